@@ -1,0 +1,574 @@
+using System;
+using System.Windows.Forms;
+using PureCloudPlatform.Client.V2.Model;
+using System.Timers;
+using CiscoJabberClientLib;
+using a;
+
+namespace TalveVo
+{
+    public partial class BriaApp
+    {
+        /// <summary>
+        /// Sets the light of the device at index e in mainConfigureForm.aoLorrenexDevices. Each
+        /// branch that acts sets 뼓뽘 to true before the device call that changes the light, and
+        /// always in that order. A negative index exits before the list is touched; an index at or
+        /// past the end of the list is not checked here.
+        /// </summary>
+        internal void UpdateDeviceLight (int e) 
+        {
+
+
+            // A negative index leaves every light as it is rather than throwing.
+            if (e < 0)
+            {
+                return;
+            }
+
+            // ei is the same index for the whole method, so every branch reads and writes one
+            // device.
+            int ei = e;
+
+            // An exact match of 뼓뻡 with eg.뻽뻲() while 뼶 is true takes precedence over every
+            // Contains test below, and always shows 뼔 with no per-device colour lookup.
+            if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Equals(eg.뻽뻲()) && 뼶)
+            {
+                
+
+                // 뼓뽘 is set to true before the light call here, as in every branch below.
+                mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
+            }
+            else if ((mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻲()) && 뼶 && 뽇)) {
+
+
+                
+
+                // While 뻮 is true, 뼔 is shown unchanged and none of the per-device settings
+                // further down are read.
+                if (뻮)
+                {
+
+                    
+
+                    // Same two steps as the exact-match branch: 뼓뽘 first, then 뼤 with 뼔.
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뽖)
+                {
+
+                    // Each branch below needs 뼓뻡 to contain its eg entry and both flags of the
+                    // matching settings group to be true. The first match wins, so moving a branch
+                    // changes which colour a device that matches several entries gets.
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    // The value passed comes from the same settings group whose two flags were
+                    // tested in the condition above.
+                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뻢)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뻼)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뽂)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+                } 
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽗)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼒)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻢)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뽒)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뼹)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽒)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻶)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽌)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽠)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+                    
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뽏)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼯()) && mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뻷)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뽕)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻶(mainConfigureForm.뼳뼡.뽕뽋);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뻤)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼛)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뽄)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뼨)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+                }
+
+                else
+                {
+                    
+                    // No settings group matched, or its flags were off, so the light falls back to
+                    // 뼔 rather than keeping its previous state.
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
+                }
+            }
+            else if ((mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻲()) && 뼶 && !뽇 && !뼔.Equals(eg.뼆뼆())))
+            {
+
+                // This branch runs only while 뽇 is false and 뼔 does not equal eg.뼆뼆(); when 뼔
+                // equals eg.뼆뼆() and 뽇 is false, no branch applies and neither 뼓뽘 nor the light
+                // changes. As in the branch above, 뻮 being true shows 뼔 directly.
+                if (뻮)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뽖)
+                {
+
+                    // The first run of checks below uses the same pairs of flags as the branch
+                    // above.
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뻢)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뻼)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뽂)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+                } 
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽗)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼒)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻢)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뽒)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뼹)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽒)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻶)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽌)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽠)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+                    
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뽏)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼯()) && mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뻷)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뽕)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뻶(mainConfigureForm.뼳뼡.뽕뽋);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뻤)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼛)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뽄)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뼨)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+                }
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뼃)
+                {
+                    // From here on, the second flag of each group differs from the one tested
+                    // earlier (뼬뼃 here instead of 뼬뽖). Such a check is reached only when the
+                    // earlier check for the same eg entry failed, for example when the first flag
+                    // is true but its earlier partner is false.
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    // The colour source is the same value as in the earlier check for this eg
+                    // entry; only the enabling flag differs.
+                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뼡)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뽟)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뼦)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽠)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼖)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻥)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뼻)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뻪)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽕)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻡)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽇)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽜)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뼸)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼯()) && mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뽉)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뻻)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뻤)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻶(mainConfigureForm.뼳뼡.뽕뽋);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뽎)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼊)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뼞)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뽚)
+                {
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+                }
+
+                else
+                {
+                    
+                    // Fallback for this branch as well: 뼓뽘 is set to true and 뼔 is shown.
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs when the softphone connects. 뼶 is set first so that UpdateDeviceLight, which tests
+        /// 뼶 in every top-level condition, can act on later calls.
+        /// </summary>
+        internal void OnConnected ()
+        {
+            뼶 = true;
+
+            // 뼾() is called only while 뼴 is false.
+            if (!뼴)
+            {
+                뼾();
+            }
+
+            // Controls are enabled only when 뼳뼳 is above zero. With zero, or with a negative
+            // value, 뼶 is still true but every control stays as it was.
+            if (mainConfigureForm.뼳뼳 > 0)
+            {
+                // 뻵뼐 is enabled here but is not disabled by OnDisconnected.
+                mainConfigureForm.뻵뼐.Enabled = true;
+                mainConfigureForm.뻵뼛.Enabled = true;
+                mainConfigureForm.뻵뼊.Enabled = true;
+                뼢.Enabled = true;
+                // 뼑 is enabled only when 뼓뼟 is true, but OnDisconnected disables it either way.
+                if (mainConfigureForm.뼓뼟)
+                {
+                    뼑.Enabled = true;
+                }
+                mainConfigureForm.뻵뽀.Enabled = true;
+                mainConfigureForm.뻵뽋.Enabled = true;
+
+                // 뻧() and 뻡() run after the controls are enabled, and only when 뼳뼳 is above zero.
+                뻧();
+                뻡();
+               
+            }
+        }
+
+        /// <summary>
+        /// Runs when the softphone disconnects. The controls are disabled with no 뼳뼳 check, so this
+        /// works whatever the device count is.
+        /// </summary>
+        internal void OnDisconnected()
+        {
+
+            mainConfigureForm.뻵뼛.Enabled = false;
+            mainConfigureForm.뻵뼊.Enabled = false;
+            뼢.Enabled = false;
+            뼑.Enabled = false;
+            mainConfigureForm.뻵뽀.Enabled = false;
+            mainConfigureForm.뻵뽋.Enabled = false;
+
+            // 뼶 is cleared after the controls are disabled and before 뻧() runs, so 뻧() sees the
+            // disconnected state. From now on UpdateDeviceLight matches none of its top-level
+            // conditions.
+            뼶 = false;
+            // Unlike OnConnected, only 뻧() is called here; 뻡() is not.
+            뻧();
+
+        }
+    }    
+}

@@ -1,0 +1,202 @@
+using CommunicatorLib;
+using System;
+using System.Windows.Forms;
+using static a;
+using System.ServiceModel;
+using System.Management;
+using Microsoft.Win32;
+using System.Net.Http;
+
+namespace TalveVo
+{
+	public partial class BroadsoftApp
+	{
+		internal void EnableGrid()
+		{
+			// Enabling depends on the form flag, but disabling is unconditional.
+			if (mainConfigureForm.뼓뼿)
+			{
+				뻽뼘.Enabled = true;
+			}
+		}
+
+		internal void DisableGrid()
+		{
+			뻽뼘.Enabled = false;
+		}
+
+		internal void Connect()
+		{
+			뼾(eg.뼆뼹());
+			try
+			{
+				communicatorClient.Connect();
+				// The handler is attached only after Connect returns. If Connect throws, the catch
+				// logs the message and no handler is attached.
+				communicatorClient.OnPresenceCallStatusChange += new CommunicatorLib.CommunicatorClient.PresenceCallStatusChangeEventHandler(OnPresenceCallStatusChanged);
+			}
+			catch (Exception e)
+			{
+				뼾(eg.뼆뼮() + e.Message);
+			}
+			뼾(eg.뼆뼰());
+		}
+
+		internal void Disconnect()
+		{
+			뼾(eg.뼆뼧());
+			communicatorClient.Disconnect();
+			// Removing a fresh delegate still detaches the earlier one, because delegates compare
+			// equal by target and method.
+			communicatorClient.OnPresenceCallStatusChange -= new CommunicatorLib.CommunicatorClient.PresenceCallStatusChangeEventHandler(OnPresenceCallStatusChanged);
+			뼾(eg.뼆뻪());
+		}
+
+		internal void Reconnect()
+		{
+			뼾(eg.뼆뽑());
+			Disconnect();
+			Connect();
+			뼾(eg.뼆뻨());
+		}
+
+		internal void CheckConnection()
+		{
+			// After a reconnect, all status fields are reset to the same value as their initial
+			// state, so the next event is handled from a fresh start.
+			if (!communicatorClient.bConnectionActive)
+			{
+				Reconnect();
+				lastStatus = eg.뼆뼆();
+				currentStatus = eg.뼆뼆();
+				뻽뼒 = false;
+				previousStatus = lastStatus;
+				뼽();
+			}
+		}
+
+		private void OnPresenceCallStatusChanged(object e, CommunicatorLib.CommunicatorClient.PresenceCallStatusChangeEventArgs f)
+		{
+			뼾(eg.뼆뻫());
+			// Any exception in the mapping is logged here, so none propagates back into the
+			// client's event raise.
+			try
+			{
+				string m = f.presenceCallStatus.presenceStatus;
+				string p = f.presenceCallStatus.callStatus;
+				뼾(eg.뼆뻣() + m);
+				뼾(eg.뼆뻼() + p);
+				// Call state is tested before presence, so an active call overrides whatever
+				// presence is reported. If nothing matches, currentStatus stays as it was and 뼆 is
+				// not called.
+				if (p == eg.뼆뼥())
+				{
+					currentStatus = eg.뼆뻧();
+					뼆();
+				}
+				else if (p == eg.뼆뼝())
+				{
+					currentStatus = eg.뼆뽐();
+					뼆();
+				}
+				else if (m == eg.뼆뻭())
+				{
+					currentStatus = eg.뼆뼍();
+					뼆();
+				}
+				else if (m == eg.뼆뼙())
+				{
+					currentStatus = eg.뻽뼕();
+					뼆();
+				}
+				else if (m == eg.뼆뽘())
+				{
+					currentStatus = eg.뻽뽈();
+					뼆();
+				}
+				else if (m == eg.뼆뽟())
+				{
+					currentStatus = eg.뼆뼛();
+					뼆();
+				}
+				else if (m == eg.뼆뻿())
+				{
+					currentStatus = eg.뼆뼆();
+					뼆();
+				}
+			}
+			catch (Exception s)
+			{
+				뼾(eg.뼆뽊() + s.Message);
+			}
+			뼾(eg.뼆뻸());
+		}
+
+		/// <summary>
+		/// Starts at -1, below any valid array index.
+		/// </summary>
+		internal int currentIndex = -1;
+
+		/// <summary>
+		/// Each table has one inner array per entry counted by MainConfigureForm.뼳뽃. The inner
+		/// arrays are null until assigned.
+		/// </summary>
+		private string[][] colorTable = new string[(int)MainConfigureForm.뼳뽃][];
+
+		private string[][] blinkTable = new string[(int)MainConfigureForm.뼳뽃][];
+
+		internal string[][] soundTable = new string[(int)MainConfigureForm.뼳뽃][];
+
+		internal string[][] volumeTable = new string[(int)MainConfigureForm.뼳뽃][];
+
+		internal string[][] dimTable = new string[(int)MainConfigureForm.뼳뽃][];
+
+		internal string[][] musicTable = new string[(int)MainConfigureForm.뼳뽃][];
+
+		internal string[][] repeatTable = new string[(int)MainConfigureForm.뼳뽃][];
+
+		internal string[][] extraTable = new string[(int)MainConfigureForm.뼳뽃][];
+
+		private string[] colorChoices = new string[] { eg.뼆뼜(), eg.뻱(), eg.뼆뼋(), eg.뼆뽄(), eg.뼆뼞(), eg.뻽뽃() };
+
+		private string[] colorChoicesExtended = new string[] { eg.뼆뼜(), eg.뻷(), eg.뻱(), eg.뼆뼋(), eg.뼆뽄(), eg.뼆뼞(), eg.뻽뽃() };
+
+		private string[] speedChoices = new string[] { eg.뻽뼡(), eg.뻽뽞(), eg.뻽뻥() };
+
+		private string[] volumeChoices = new string[] { eg.뼆뼿(), eg.뻽뼶(), eg.뻽뽍(), eg.뻽뽙(), eg.뻽뼏() };
+
+		private string[] musicChoices = new string[] { eg.뻽뼗(), eg.뻽뼊(), eg.뻽뽆(), eg.뻽뽎(), eg.뻽뻬(), eg.뻽뻴(), eg.뻽뼹(), eg.뻽뼮(), eg.뻽뼰(), eg.뻽뼧(), eg.뻽뽠() };
+
+		private string[] musicChoicesExtended = new string[] { eg.뻽뼗(), eg.뻽뼊(), eg.뻽뽆(), eg.뻽뽎(), eg.뻽뻬(), eg.뻽뻴(), eg.뻽뼹(), eg.뻽뼮(), eg.뻽뼰(), eg.뻽뼧(), eg.뻽뻪(), eg.뻽뽑(), eg.뻽뻨(), eg.뻽뻫(), eg.뻽뽠() };
+
+		private string[] soundChoices = new string[] { eg.뼃(), eg.뻽뻩(), eg.뻽뼺(), eg.뻽뼐(), eg.뻽뽋(), eg.뻽뽀(), eg.뻽뼿(), eg.뻽뼲(), eg.뻽뼵(), eg.뻽뼟(), eg.뻽뻦(), eg.뻽뻤(), eg.뻽뼛(), eg.뻽뼣(), eg.뻽뽠() };
+
+		private string[] ringChoices = new string[] { eg.뻽뻯(), eg.뻽뻣(), eg.뻽뼫(), eg.뻽뻼(), eg.뻽뼝() };
+
+		private string[] dimChoices = new string[] { eg.뻽뻳(), eg.뻽뽜(), eg.뻽뻺() };
+
+		private string[] onOffChoices = new string[] { eg.뼯(), eg.뻽뼂() };
+
+		private string[] onOffChoicesAlt = new string[] { eg.뼯(), eg.뻽뼂() };
+
+		private string[] enableChoices = new string[] { eg.뽉(), eg.뼆뼕() };
+
+		/// <summary>
+		/// This list has the same six values that the event handler can assign, leaving out the
+		/// initial status value.
+		/// </summary>
+		private string[] statusChoices = new string[] { eg.뼆뻧(), eg.뼆뽐(), eg.뼆뼛(), eg.뼆뼍(), eg.뻽뼕(), eg.뻽뽈() };
+
+		private string previousStatus = eg.뼆뼆();
+
+		internal string lastStatus = eg.뼆뼆();
+
+		internal string currentStatus = eg.뼆뼆();
+
+		public CommunicatorClient communicatorClient = new CommunicatorLib.CommunicatorClient();
+
+		internal string statusLabel = eg.뼾();
+
+		internal string statusDetail = eg.뼾();
+	}
+}

@@ -1,0 +1,714 @@
+using a;
+using TalveVo;
+using MetroFramework.Components;
+using MetroFramework.Controls;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TalveVo
+{
+    public partial class BroadViewApp
+    {
+        /// <summary>
+        /// Fills the help title (뻿뻢) and help body (뻿뻹) for the cell picked in the two grids. The
+        /// status row comes from 뼝 and the setting row from 뻭. Only rows 0 to 6 of each are
+        /// handled, so any other index leaves the old text in place.
+        /// </summary>
+        private void ShowSettingHelp(object sender, DataGridViewCellEventArgs e)
+        {
+            int statusIndex = this.뻽뼝.CurrentCell.RowIndex;
+            int settingIndex = this.뻽뻭.CurrentCell.RowIndex;
+            // The title depends only on settingIndex and repeats across every status, while the
+            // body differs for each of the 49 status and setting pairs. A new row needs a case in
+            // every block.
+            switch (statusIndex)
+            {
+                case 0:
+                    if (settingIndex == 0)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뻮());
+                        break;
+                    }
+                    if (settingIndex == 1)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼢());
+                        break;
+                    }
+                    if (settingIndex == 2)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼑());
+                        break;
+                    }
+                    if (settingIndex == 3)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽇());
+                        break;
+                    }
+                    if (settingIndex == 4)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼴());
+                        break;
+                    }
+                    if (settingIndex == 5)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽛());
+                        break;
+                    }
+                    if (settingIndex == 6)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼅());
+                        break;
+                    }
+                    break;
+                case 1:
+                    if (settingIndex == 0)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽖());
+                        break;
+                    }
+                    if (settingIndex == 1)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽅());
+                        break;
+                    }
+                    if (settingIndex == 2)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼠());
+                        break;
+                    }
+                    if (settingIndex == 3)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뻷());
+                        break;
+                    }
+                    if (settingIndex == 4)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뻱());
+                        break;
+                    }
+                    if (settingIndex == 5)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼃());
+                        break;
+                    }
+                    if (settingIndex == 6)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼯());
+                        break;
+                    }
+                    break;
+                case 2:
+                    if (settingIndex == 0)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽉());
+                        break;
+                    }
+                    if (settingIndex == 1)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽝());
+                        break;
+                    }
+                    if (settingIndex == 2)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼄());
+                        break;
+                    }
+                    if (settingIndex == 3)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼎());
+                        break;
+                    }
+                    if (settingIndex == 4)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼾());
+                        break;
+                    }
+                    if (settingIndex == 5)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻽());
+                        break;
+                    }
+                    if (settingIndex == 6)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼆());
+                        break;
+                    }
+                    break;
+                case 3:
+                    if (settingIndex == 0)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽓());
+                        break;
+                    }
+                    if (settingIndex == 1)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻶());
+                        break;
+                    }
+                    if (settingIndex == 2)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻾());
+                        break;
+                    }
+                    if (settingIndex == 3)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻧());
+                        break;
+                    }
+                    if (settingIndex == 4)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻡());
+                        break;
+                    }
+                    if (settingIndex == 5)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼽());
+                        break;
+                    }
+                    if (settingIndex == 6)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼍());
+                        break;
+                    }
+                    break;
+                case 4:
+                    if (settingIndex == 0)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽘());
+                        break;
+                    }
+                    if (settingIndex == 1)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼙());
+                        break;
+                    }
+                    if (settingIndex == 2)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼥());
+                        break;
+                    }
+                    if (settingIndex == 3)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼤());
+                        break;
+                    }
+                    if (settingIndex == 4)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽐());
+                        break;
+                    }
+                    if (settingIndex == 5)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼓());
+                        break;
+                    }
+                    if (settingIndex == 6)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼳());
+                        break;
+                    }
+                    break;
+                case 5:
+                    if (settingIndex == 0)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻰());
+                        break;
+                    }
+                    if (settingIndex == 1)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻵());
+                        break;
+                    }
+                    if (settingIndex == 2)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻿());
+                        break;
+                    }
+                    if (settingIndex == 3)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼜());
+                        break;
+                    }
+                    if (settingIndex == 4)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼋());
+                        break;
+                    }
+                    if (settingIndex == 5)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽄());
+                        break;
+                    }
+                    if (settingIndex == 6)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼞());
+                        break;
+                    }
+                    break;
+                case 6:
+                    if (settingIndex == 0)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼬());
+                        break;
+                    }
+                    if (settingIndex == 1)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽒());
+                        break;
+                    }
+                    if (settingIndex == 2)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼀());
+                        break;
+                    }
+                    if (settingIndex == 3)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼭());
+                        break;
+                    }
+                    if (settingIndex == 4)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽕());
+                        break;
+                    }
+                    if (settingIndex == 5)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽂());
+                        break;
+                    }
+                    if (settingIndex == 6)
+                    {
+                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼦());
+                        break;
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Undoes exactly what OnSettingEditingControlShowing attaches for the same row. The
+        /// DataGridView hands the same combo box to later edits, so a handler left attached would
+        /// fire again for another row and handlers would pile up with each edit.
+        /// </summary>
+        private void DetachEditingComboHandlers(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                this.뻽뽀 = this.뻽뻭.CurrentCell;
+                if (this.뻽뽀.RowIndex == 0)
+                {
+                    if (this.뻽뼫 == null)
+                        return;
+                    // Removing a new delegate that points at the same instance method removes the
+                    // one added earlier. A row with no stored combo returns early, and a row
+                    // outside 0 to 6 changes nothing.
+                    this.뻽뼫.SelectedIndexChanged -= new EventHandler(OnModeComboSelectedIndexChanged);
+                    this.뻽뼫.DrawItem -= new DrawItemEventHandler(DrawModeComboItem);
+                    // DrawMode goes back to Normal so that a reused combo box shown for another
+                    // row is not owner-drawn with no DrawItem handler attached.
+                    this.뻽뼫.DrawMode = DrawMode.Normal;
+                }
+                else if (this.뻽뽀.RowIndex == 1)
+                {
+                    if (this.뻽뻳 == null)
+                        return;
+                    this.뻽뻳.SelectedIndexChanged -= new EventHandler(뻽);
+                    this.뻽뻳.DrawItem -= new DrawItemEventHandler(DrawRow1ComboItem);
+                    this.뻽뻳.DrawMode = DrawMode.Normal;
+                }
+                else if (this.뻽뽀.RowIndex == 3)
+                {
+                    if (this.뻽뽜 == null)
+                        return;
+                    this.뻽뽜.SelectedIndexChanged -= new EventHandler(뽓);
+                    this.뻽뽜.DrawItem -= new DrawItemEventHandler(DrawRow3ComboItem);
+                    this.뻽뽜.DrawMode = DrawMode.Normal;
+                }
+                else if (this.뻽뽀.RowIndex == 2)
+                {
+                    if (this.뻽뻩 == null)
+                        return;
+                    this.뻽뻩.SelectedIndexChanged -= new EventHandler(뼆);
+                    this.뻽뻩.DrawItem -= new DrawItemEventHandler(DrawRow2ComboItem);
+                    this.뻽뻩.DrawMode = DrawMode.Normal;
+                }
+                else if (this.뻽뽀.RowIndex == 4)
+                {
+                    if (this.뻽뼺 == null)
+                        return;
+                    this.뻽뼺.SelectedIndexChanged -= new EventHandler(뻶);
+                    this.뻽뼺.DrawItem -= new DrawItemEventHandler(DrawRow4ComboItem);
+                    this.뻽뼺.DrawMode = DrawMode.Normal;
+                }
+                else if (this.뻽뽀.RowIndex == 5)
+                {
+                    if (this.뻽뼐 == null)
+                        return;
+                    this.뻽뼐.SelectedIndexChanged -= new EventHandler(뻾);
+                    this.뻽뼐.DrawItem -= new DrawItemEventHandler(DrawRow5ComboItem);
+                    this.뻽뼐.DrawMode = DrawMode.Normal;
+                }
+                else
+                {
+                    // Row 6 is the last one handled. Any higher row index falls through here and
+                    // returns without touching a combo.
+                    if (this.뻽뽀.RowIndex != 6 || this.뻽뽋 == null)
+                        return;
+                    this.뻽뽋.SelectedIndexChanged -= new EventHandler(뻧);
+                    this.뻽뽋.DrawItem -= new DrawItemEventHandler(DrawRow6ComboItem);
+                    this.뻽뽋.DrawMode = DrawMode.Normal;
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Empty on purpose, so that grid data errors raise no dialog. A value that fails is
+        /// dropped silently.
+        /// </summary>
+        private void OnSettingDataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Wires an owner-drawn combo box and its selection handler for the row that is being
+        /// edited. Every row from 0 to 6 gets both handlers. Exceptions are swallowed, so a failure
+        /// part way leaves the combo only partly set up.
+        /// </summary>
+        private void OnSettingEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            try
+            {
+                // While 뻽뻺 is negative no editor is wired up at all, so none of the combo fields
+                // below are assigned or given handlers. 뻽뻺 is also used as an index into 뻽뼿
+                // further down, which needs a value of zero or more.
+                if (this.뻽뻺 < 0)
+                    return;
+                // Handlers are chosen by the row of the current cell in 뻽뻭, not by which control
+                // raised the event. DetachEditingComboHandlers uses the same row mapping to undo
+                // them, so the two methods must change together.
+                this.뻽뽀 = this.뻽뻭.CurrentCell;
+                if (this.뻽뽀.RowIndex == 0)
+                {
+                    // The editing control may be something other than a ComboBox. In that case
+                    // nothing is stored and nothing is attached, so the matching detach step finds
+                    // the stored combo for that row unchanged.
+                    if (!((object)e.Control is ComboBox))
+                        return;
+                    this.뻽뼫 = (ComboBox)(object)e.Control;
+                    if (this.뻽뼫 == null)
+                        return;
+                    // OwnerDrawFixed is what makes DrawItem fire. Without it the centred,
+                    // highlighted drawing in DrawCenteredComboItem never runs.
+                    this.뻽뼫.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.뻽뼫.DrawItem += new DrawItemEventHandler(this.DrawModeComboItem);
+                    this.뻽뼫.SelectedIndexChanged += new EventHandler(this.OnModeComboSelectedIndexChanged);
+                }
+                else if (this.뻽뽀.RowIndex == 1)
+                {
+                    if (!((object)e.Control is ComboBox))
+                        return;
+                    this.뻽뻳 = (ComboBox)(object)e.Control;
+                    if (this.뻽뻳 == null)
+                        return;
+                    this.뻽뻳.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.뻽뻳.DrawItem += new DrawItemEventHandler(this.DrawRow1ComboItem);
+                    this.뻽뻳.SelectedIndexChanged += new EventHandler(this.뻽);
+                }
+                else if (this.뻽뽀.RowIndex == 3)
+                {
+                    if (!((object)e.Control is ComboBox))
+                        return;
+                    this.뻽뽜 = (ComboBox)(object)e.Control;
+                    if (this.뻽뽜 == null)
+                        return;
+                    // Row 3 is the only row whose item list is rebuilt each time its editor opens,
+                    // because the DataGridView reuses one combo box and items removed on an
+                    // earlier opening stay removed. ObjectCollection.Remove does nothing for an
+                    // item that is absent, so every removal here is harmless on repeat openings.
+                    if (this.뻽뽜.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                    {
+                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
+                    }
+                    else
+                    {
+                        // This branch strips all three optional entries and then re-adds two of
+                        // them at the end, so their order in the list is always the 뻽뼡 entry
+                        // followed by the 뻽뽞 entry, whatever the list held before.
+                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뻥()));
+                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
+                        this.뻽뽜.Items.Add((object)Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.뻽뽜.Items.Add((object)Localization.GetLocalizedString(eg.뻽뽞()));
+                        // The 뻽뻥 entry was just removed, so a stored value equal to it could not
+                        // be selected. In that case the 뻽뼡 entry is selected in its place. Any
+                        // other stored value is selected as it stands.
+                        if (this.뻽뼿[this.뻽뻺][this.뻽뼝.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                            this.뻽뽜.SelectedItem = (object)Localization.GetLocalizedString(eg.뻽뼡());
+                        else
+                            this.뻽뽜.SelectedItem = (object)this.뻽뼿[this.뻽뻺][this.뻽뼝.CurrentRow.Index];
+                    }
+                    this.뻽뽜.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.뻽뽜.DrawItem += new DrawItemEventHandler(this.DrawRow3ComboItem);
+                    this.뻽뽜.SelectedIndexChanged += new EventHandler(this.뽓);
+                }
+                else if (this.뻽뽀.RowIndex == 2)
+                {
+                    if (!((object)e.Control is ComboBox))
+                        return;
+                    this.뻽뻩 = (ComboBox)(object)e.Control;
+                    if (this.뻽뻩 == null)
+                        return;
+                    this.뻽뻩.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.뻽뻩.DrawItem += new DrawItemEventHandler(this.DrawRow2ComboItem);
+                    this.뻽뻩.SelectedIndexChanged += new EventHandler(this.뼆);
+                }
+                else if (this.뻽뽀.RowIndex == 4)
+                {
+                    if (!((object)e.Control is ComboBox))
+                        return;
+                    this.뻽뼺 = (ComboBox)(object)e.Control;
+                    if (this.뻽뼺 == null)
+                        return;
+                    this.뻽뼺.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.뻽뼺.DrawItem += new DrawItemEventHandler(this.DrawRow4ComboItem);
+                    this.뻽뼺.SelectedIndexChanged += new EventHandler(this.뻶);
+                }
+                else if (this.뻽뽀.RowIndex == 5)
+                {
+                    if (!((object)e.Control is ComboBox))
+                        return;
+                    this.뻽뼐 = (ComboBox)(object)e.Control;
+                    if (this.뻽뼐 == null)
+                        return;
+                    this.뻽뼐.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.뻽뼐.DrawItem += new DrawItemEventHandler(this.DrawRow5ComboItem);
+                    this.뻽뼐.SelectedIndexChanged += new EventHandler(this.뻾);
+                }
+                else
+                {
+                    if (this.뻽뽀.RowIndex != 6 || !((object)e.Control is ComboBox))
+                        return;
+                    this.뻽뽋 = (ComboBox)(object)e.Control;
+                    if (this.뻽뽋 == null)
+                        return;
+                    this.뻽뽋.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.뻽뽋.DrawItem += new DrawItemEventHandler(this.DrawRow6ComboItem);
+                    this.뻽뽋.SelectedIndexChanged += new EventHandler(this.뻧);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Each row keeps its own DrawItem method even though all of them call the same painter.
+        /// This lets the detach step remove exactly the handler that was added for that row.
+        /// </summary>
+        private void DrawModeComboItem(object sender, DrawItemEventArgs e)
+        {
+            this.DrawCenteredComboItem(sender, e);
+        }
+
+        private void DrawRow1ComboItem(object sender, DrawItemEventArgs e)
+        {
+            this.DrawCenteredComboItem(sender, e);
+        }
+
+        private void DrawRow3ComboItem(object sender, DrawItemEventArgs e)
+        {
+            this.DrawCenteredComboItem(sender, e);
+        }
+
+        private void DrawRow2ComboItem(object sender, DrawItemEventArgs e)
+        {
+            this.DrawCenteredComboItem(sender, e);
+        }
+
+        private void DrawRow4ComboItem(object sender, DrawItemEventArgs e)
+        {
+            this.DrawCenteredComboItem(sender, e);
+        }
+
+        private void DrawRow5ComboItem(object sender, DrawItemEventArgs e)
+        {
+            this.DrawCenteredComboItem(sender, e);
+        }
+
+        private void DrawRow6ComboItem(object sender, DrawItemEventArgs e)
+        {
+            this.DrawCenteredComboItem(sender, e);
+        }
+
+        /// <summary>
+        /// Shared painter for every settings combo. Each item is drawn centred both across and down
+        /// within its bounds, and the selected item is drawn in highlight text on a fixed blue
+        /// fill.
+        /// </summary>
+        private void DrawCenteredComboItem(object sender, DrawItemEventArgs e)
+        {
+            try
+            {
+                if (!(sender is ComboBox comboBox))
+                    return;
+                // The background is drawn before the index check. An index of -1 means there is no
+                // item to draw, and the area still gets cleared.
+                e.DrawBackground();
+                if (e.Index < 0)
+                    return;
+                StringFormat format = new StringFormat();
+                format.LineAlignment = StringAlignment.Center;
+                format.Alignment = StringAlignment.Center;
+                // The brush takes the combo's own ForeColor for items that are not selected.
+                Brush brush = (Brush)new SolidBrush(comboBox.ForeColor);
+                if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
+                {
+                    brush = SystemBrushes.HighlightText;
+                    // The fill is RGB (78, 175, 255), drawn over the background that was painted
+                    // just before.
+                    e.Graphics.FillRectangle((Brush)new SolidBrush(Color.FromArgb(78, 175, (int)byte.MaxValue)), e.Bounds);
+                }
+                e.Graphics.DrawString(comboBox.Items[e.Index].ToString(), comboBox.Font, brush, (RectangleF)e.Bounds, format);
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Runs when the mode combo in row 0 changes. It writes the choice into the grid, stores it
+        /// for the current status row, unlocks or locks the option rows, and pushes the change to
+        /// the light for 뻽뻺. Any exception is swallowed, so a failure part way leaves the earlier
+        /// steps in effect.
+        /// </summary>
+        private void OnModeComboSelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (this.뻽뻺 < 0)
+                    return;
+                string selected = this.뻽뼫.SelectedItem.ToString();
+                this.뻽뽀 = this.뻽뼝.CurrentCell;
+                // Row 0, column 1 of 뻽뻭 is updated straight away so the grid shows the new mode
+                // before the rest of this method runs.
+                this.뻽뻭.Rows[0].Cells[1].Value = (object)selected;
+                // Slot 0 of the array for the current status row in 뻽뼝 holds the mode. Each status
+                // row 0 to 6 has its own array, and 뻽뻺 picks the entry inside it. For example,
+                // status row 2 with 뻽뻺 = 1 writes 뻽뻦[1][0].
+                if (this.뻽뽀.RowIndex == 0)
+                    this.뻽뼵[this.뻽뻺][0] = selected;
+                else if (this.뻽뽀.RowIndex == 1)
+                    this.뻽뼟[this.뻽뻺][0] = selected;
+                else if (this.뻽뽀.RowIndex == 2)
+                    this.뻽뻦[this.뻽뻺][0] = selected;
+                else if (this.뻽뽀.RowIndex == 3)
+                    this.뻽뻤[this.뻽뻺][0] = selected;
+                else if (this.뻽뽀.RowIndex == 4)
+                    this.뻽뼛[this.뻽뻺][0] = selected;
+                else if (this.뻽뽀.RowIndex == 5)
+                    this.뻽뼣[this.뻽뻺][0] = selected;
+                else if (this.뻽뽀.RowIndex == 6)
+                    this.뻽뼗[this.뻽뻺][0] = selected;
+                // Only the 뼯 mode unlocks the option cells in rows 1 to 6. Every other mode makes
+                // them read-only, so options can be edited only while that mode is chosen.
+                if (selected.Equals(Localization.GetLocalizedString(eg.뼯())))
+                {
+                    this.뻽뻭.Rows[1].Cells[1].ReadOnly = false;
+                    this.뻽뻭.Rows[2].Cells[1].ReadOnly = false;
+                    this.뻽뻭.Rows[3].Cells[1].ReadOnly = false;
+                    this.뻽뻭.Rows[4].Cells[1].ReadOnly = false;
+                    this.뻽뻭.Rows[5].Cells[1].ReadOnly = false;
+                    this.뻽뻭.Rows[6].Cells[1].ReadOnly = false;
+                    int index = this.뻽뼝.CurrentRow.Index;
+                    // The light is updated only when 뻽뻣 equals the 뻽뽑 entry for the current status
+                    // row. For any other row the choice is stored but no device call is made.
+                    if (this.뻽뻣.Equals(this.뻽뽑[index]))
+                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼓(this.뻽뻣);
+                }
+                else
+                {
+                    this.뻽뻭.Rows[1].Cells[1].ReadOnly = true;
+                    this.뻽뻭.Rows[2].Cells[1].ReadOnly = true;
+                    this.뻽뻭.Rows[3].Cells[1].ReadOnly = true;
+                    this.뻽뻭.Rows[4].Cells[1].ReadOnly = true;
+                    this.뻽뻭.Rows[5].Cells[1].ReadOnly = true;
+                    this.뻽뻭.Rows[6].Cells[1].ReadOnly = true;
+                    int index = this.뻽뼝.CurrentRow.Index;
+                    // The device flag 뼓뼍 is set before the four calls that follow. Keep it first
+                    // if those calls are reordered or new ones are added.
+                    if (this.뻽뻣.Equals(this.뻽뽑[index]))
+                    {
+                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼓뼍 = true;
+                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뻽();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼥();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼳();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼬();
+                    }
+                }
+                // 뻶 runs only while the form flag 뼓뻦 is set. When the flag is clear, the method
+                // ends after the device update.
+                if (!this.mainConfigureForm.뼓뻦)
+                    return;
+                this.뻶();
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}

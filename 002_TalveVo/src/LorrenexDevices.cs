@@ -1,0 +1,822 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using System.Timers;
+using Blynclight;
+
+namespace TalveVo
+{
+    public partial class LorrenexDevices
+    {
+        public MainConfigureForm mainConfigureForm = null;
+        public DevicesForm devicesForm = null;
+
+        internal byte deviceType;
+
+        internal bool deviceFlag;
+        internal BlynclightController controller;
+        Thread blinkThread = null;
+        bool blinkRunning = false;
+        Thread pulsateThread = null;
+        bool pulsateRunning = false;
+        internal bool initialized = false;
+
+        internal bool lightOn = false;
+
+        bool debugEnabled = false;
+
+        byte pulseRed = 0;
+        byte pulseGreen = 0;
+        byte pulseBlue = 0;
+
+        /// <summary>
+        /// Carries both blink arguments through the single object parameter that
+        /// ParameterizedThreadStart allows.
+        /// </summary>
+        internal class BlinkParameters
+        {
+            internal bool Status;
+            internal string StartBlink;
+        }
+
+        internal static LorrenexDevices[] InitBlynclightController(ulong NoOfDevices)
+        {
+            // One instance is created per attached device. When NoOfDevices is zero the array is
+            // empty. Instances start without a controller and with deviceType 0, and both must be
+            // set before any light method is called.
+            LorrenexDevices[] ed = new LorrenexDevices[NoOfDevices];
+
+            for (ulong i = 0; i < NoOfDevices; i++)
+            {
+                ed[i] = new LorrenexDevices();
+            }
+
+            return ed;
+        }
+
+        internal void AttachTimerHandlers()
+        {
+            // Each handler is added again every time this runs, so calling it twice makes each
+            // elapsed event run its handler twice.
+            뼓뼬.Elapsed += new ElapsedEventHandler(this.MeetingTimerElapsed);
+            뼓뽒.Elapsed += new ElapsedEventHandler(this.StatusTimerElapsed);
+            뼓뼀.Elapsed += new ElapsedEventHandler(this.PresenceTimerElapsed);
+        }
+        void DebugLog(string text)
+        {
+            // Logging is off unless debugEnabled is set, and nothing in this class sets it.
+            if (!debugEnabled)
+            {
+                return;
+            }
+            Logger.WriteToLog(text);
+        }
+        private void StatusTimerElapsed(object source, ElapsedEventArgs e)
+        {
+            // The timer is stopped first so that an auto-resetting System.Timers.Timer does not
+            // fire this handler again. The handler runs on a thread-pool thread, not the UI
+            // thread.
+            뼓뽒.Stop();
+            StopLightFlash();
+            mainConfigureForm.뼳뼦.뼓();
+            mainConfigureForm.뼳뼦.뼳();
+            mainConfigureForm.뼳뼦.뼜();
+        }
+        private void PresenceTimerElapsed(object source, ElapsedEventArgs e)
+        {
+            // The timer is stopped before the flash is cleared and the form is updated, so this
+            // runs once per start of the timer.
+            뼓뼀.Stop();
+            StopLightFlash();
+            mainConfigureForm.뼳뽞.뼳();
+            mainConfigureForm.뼳뽞.뻰();
+            mainConfigureForm.뼳뽞.뽒뼠 = mainConfigureForm.뼳뽞.뽒뻱;
+            mainConfigureForm.뼳뽞.뽗();
+        }
+        private void MeetingTimerElapsed(object source, ElapsedEventArgs e)
+        {
+            // The timer is stopped first, then the flash is cleared, so a timed-out meeting state
+            // does not keep flashing.
+            뼓뼬.Stop();
+            StopLightFlash();
+
+            mainConfigureForm.뼳뽂.뻽();
+        }
+        internal void Blink(bool bStatus, string startBlink)
+        {
+            BlinkParameters blinkParameters = new BlinkParameters();
+            blinkParameters.StartBlink = startBlink;
+            blinkParameters.Status = bStatus;
+            try
+            {
+                // A new blink thread starts only when none is marked as running. Otherwise the
+                // call is ignored, and the new status and startBlink values are dropped.
+                if (!blinkRunning)
+                {
+                    // There is a 100 ms pause on the calling thread before the worker starts,
+                    // which blocks the UI if this is called from the form.
+                    Thread.Sleep(100);
+                    blinkThread = new Thread(new ParameterizedThreadStart(StartBlinking));
+                    blinkThread.Start(blinkParameters);
+                }
+            }
+            catch
+            { }
+        }
+        public void StartBlinking(object obj)
+        {
+            BlinkParameters blinkParameters = (BlinkParameters)obj;
+            bool status = blinkParameters.Status;
+            string startBlink = blinkParameters.StartBlink;
+            try
+            {
+                int statusCount = 0;
+                // The loop checks the stop flag only once per full on/off cycle, so stopping can
+                // take up to two phase delays (up to 1650 ms in the slowest mode).
+                while (!뼓뼍)
+                {
+                    Application.DoEvents();
+                    // The running flag is raised only inside the worker thread, and it is lowered
+                    // on normal exit and on any exception so that a later call to Blink can start
+                    // a new thread.
+                    blinkRunning = true;
+                    TurnOnBasicLight();
+                    switch (뼓뼓)
+                    {
+                        case string A when A == a.eg.뻽뽙():
+                            Thread.Sleep(825);  // ON 825msec
+                            break;
+                        case string A when A == a.eg.뻽뽍():
+                            Thread.Sleep(590);  // ON 590msec
+                            break;
+                        default:
+                            Thread.Sleep(330);  // ON 330msec
+                            break;
+                    }
+                    TurnOffBasicLight();
+                    switch (뼓뼓)
+                    {
+                        case string A when A == a.eg.뻽뽙():
+                            Thread.Sleep(825);  // OFF 825msec
+                            break;
+                        case string A when A == a.eg.뻽뽍():
+                            Thread.Sleep(590);  // OFF 590msec
+                            break;
+                        default:
+                            Thread.Sleep(330);  // OFF 330msec
+                            break;
+                    }
+                    // When status is true, the blink stops on its own after 6 on/off cycles. With
+                    // the default 330 ms phases that is about 3.96 s, with 590 ms phases about
+                    // 7.08 s, and with 825 ms phases about 9.9 s. When status is false it blinks
+                    // until the stop flag is set elsewhere.
+                    if (status) // status = TRUE
+                    {
+                        statusCount++;
+                        if (statusCount == 6)
+                        {
+                            // Setting the stop flag ends this loop after the current cycle. The
+                            // follow-up call is sent to the UI thread with BeginInvoke because
+                            // this method runs on the blink worker thread.
+                            뼓뼍 = true;
+                            mainConfigureForm.BeginInvoke((MethodInvoker)delegate
+                            {
+                                뼳.뼾();
+                            });
+                        }
+                    }
+                }
+                blinkRunning = false;
+                뼓뼍 = true;
+            }
+            catch
+            {
+                blinkRunning = false;
+                뼓뼍 = true;
+            }
+        }
+        internal void WaitForBlinkThread()
+        {
+            int i = 0;
+            // Waits at most 50 x 100 ms, about 5 s, for the blink thread to end. The running flag
+            // is cleared even if the thread is still alive after that, so a later Blink may start
+            // a second thread.
+            if (blinkThread != null)
+            {
+                while (blinkThread.IsAlive)
+                {
+                    Thread.Sleep(100);  // 0.1sec
+                    i++;                   // limit > abt 5Sec
+                    if (i >= 50)
+                    {
+                        break;
+                    }
+                }
+                blinkRunning = false;
+            }
+        }
+        internal void Pulsate()
+        {
+            try
+            {
+                if (!pulsateRunning)
+                {
+                    Thread.Sleep(100);
+                    pulsateThread = new Thread(new ThreadStart(StartPulsating));
+                    // The pulse thread runs at the highest priority so the 10 ms steps stay even
+                    // and the fade looks smooth.
+                    pulsateThread.Priority = ThreadPriority.Highest;
+                    pulsateThread.Start();
+                }
+            }
+            catch
+            { }
+        }
+        public void StartPulsating()
+        {
+            try
+            {
+                // The stop flag is read only between whole pulses, so stopping can take up to
+                // about 1.43 s, the length of one PulseOnce call.
+                while (!뼓뼙)
+                {
+                    // DoEvents here runs on the worker thread, not the UI thread, once for each
+                    // pulse.
+                    Application.DoEvents();
+                    pulsateRunning = true;
+                    PulseOnce(pulseRed, pulseGreen, pulseBlue);
+                }
+                pulsateRunning = false;
+                뼓뼙 = true;
+            }
+            catch
+            {
+                pulsateRunning = false;
+                뼓뼙 = true;
+            }
+        }
+        void PulseOnce(int redLithVal, int greenLithVal, int blueLithVal)
+        {
+            double i = 0.0;             // sin        (0 ~ 6.28)
+            byte peerRedLitgVal = 0;
+            byte peerGreenLitgVal = 0;
+            byte peerBlueLitgVal = 0;
+
+            // The loop takes about 143 steps of 0.04396 radians each to cover one full sine period
+            // (0 to 6.283), with a 10 ms sleep per step, so one pulse lasts at least about 1.43 s
+            // plus the USB write time for each step.
+            for (i = 0.0; i < 6.283; i += 0.04396)
+            {
+                // The scale factor runs from 0 to 1 and is 0.5 at the start of each pulse. For a
+                // channel of 255 the output starts at 127, peaks at 255 near i = 1.57, falls to 0
+                // near i = 4.71, then rises back toward 127. Because inputs are bytes, the product
+                // never goes above 255, and the cast truncates toward zero.
+                peerRedLitgVal = (byte)((((Math.Sin(i) * 127.5) + 127.5) / 255) * redLithVal);
+                peerGreenLitgVal = (byte)((((Math.Sin(i) * 127.5) + 127.5) / 255) * greenLithVal);
+                peerBlueLitgVal = (byte)((((Math.Sin(i) * 127.5) + 127.5) / 255) * blueLithVal);
+
+                controller.TurnOnRGBLights(뼓뻾, peerRedLitgVal, peerGreenLitgVal, peerBlueLitgVal);
+                Thread.Sleep(10);
+            }
+        }
+        internal void WaitForPulsateThread()
+        {
+            int i = 0;
+            // Same bounded wait as for blinking: about 5 s at most. After that the running flag is
+            // cleared whether or not the pulse thread has ended.
+            if (pulsateThread != null)
+            {
+                while (pulsateThread.IsAlive)
+                {
+                    Thread.Sleep(100);  // 0.1sec
+                    i++;                   // limit > abt 5Sec
+                    if (i >= 50)
+                    {
+                        break;
+                    }
+                }
+                pulsateRunning = false;
+            }
+        }
+
+        internal void TurnOffLight()
+        {
+            // Types 1 and 2 are treated as basic lights with blink only. Every other type value
+            // goes the advanced route, including values that match no case below.
+            if ((deviceType == 1) || (deviceType == 2))
+            {
+                StopBasicLight();
+            }
+            else
+            { StopAdvancedLight(); }
+        }
+        private void StopBasicLight()
+        { // BlynclightController - TurnOffLight
+            // The blink thread is stopped and waited for before the reset. This makes a late "on"
+            // phase from the thread less likely to switch the light back on after it was turned
+            // off.
+            뼓뼍 = true;
+            WaitForBlinkThread();
+            controller.ResetLight(뼓뻾);
+        }
+        private void StopAdvancedLight()
+        { // BlynclightController - TurnOffLight
+            // The pulse thread is stopped first so that no PulseOnce step writes a colour after
+            // the reset below.
+            뼓뼙 = true;
+            WaitForPulsateThread();
+
+            byte BYTE = deviceType;
+            controller.ResetLight(뼓뻾);
+            // The types that can play music are a subset of the types that can flash and dim, so
+            // those devices go through both switches. Music is stopped, its repeat cleared and the
+            // volume muted before flash and dim are cleared.
+            switch (BYTE)
+            {   //// TURNOFF MUSIC REPEAT & MUTE FOR CASE TRANSITION
+                case 4:
+                case 16:
+                case 24:
+                case 21:
+                case 7:
+                case 13:
+                case 22:
+                case 6:
+                case 14:
+                    controller.StopMusicPlay(뼓뻾);
+                    controller.ClearMusicRepeat(뼓뻾);
+                    controller.SetVolumeMute(뼓뻾);
+                    break;
+            }
+            switch (BYTE)       //// TURNOFF FLASH & DIM FOR CASE TRANSITION
+            {
+                case 3:
+                case 15:
+                case 23:
+                case 17:
+                case 12:
+                case 4:
+                case 16:
+                case 24:
+                case 21:
+                case 7:
+                case 13:
+                case 22:
+                case 6:
+                case 14:
+                case 5:
+                case 8:
+                case 9:
+                    controller.StopLightFlash(뼓뻾);
+                    controller.ClearLightDim(뼓뻾);
+                    // The light is reset a second time after flash and dim are cleared, so it ends
+                    // dark on the devices that have those features.
+                    controller.ResetLight(뼓뻾);
+                    break;
+            }
+        }
+        internal void SetLightDim()
+        {
+            // These device types support flash, dim and orange. The same list is repeated in the
+            // methods below and in StopAdvancedLight, so a new device type has to be added to each
+            // copy.
+            if ((deviceType == 3) || (deviceType == 15) || (deviceType == 23) || (deviceType == 17) || (deviceType == 12) || (deviceType == 4) ||
+                (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
+                 || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
+            {
+                controller.SetLightDim(뼓뻾);
+            }
+        }
+        internal void ClearLightDim()
+        {
+            if ((deviceType == 3) || (deviceType == 15) || (deviceType == 23) || (deviceType == 17) || (deviceType == 12) || (deviceType == 4) ||
+                (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
+                 || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
+            {
+                controller.ClearLightDim(뼓뻾);
+            }
+        }
+        internal void StartLightFlash()
+        {
+            if ((deviceType == 3) || (deviceType == 15) || (deviceType == 23) || (deviceType == 17) || (deviceType == 12) || (deviceType == 4) ||
+                (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
+                 || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
+            {
+                controller.StartLightFlash(뼓뻾);
+            }
+        }
+        internal void StopLightFlash()
+        {
+            if ((deviceType == 3) || (deviceType == 15) || (deviceType == 23) || (deviceType == 17) || (deviceType == 12) || (deviceType == 4) ||
+                (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
+                 || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
+            {
+                controller.StopLightFlash(뼓뻾);
+            }
+        }
+        internal void SelectLightFlashSpeed(byte value)
+        {
+            if ((deviceType == 3) || (deviceType == 15) || (deviceType == 23) || (deviceType == 17) || (deviceType == 12) || (deviceType == 4) ||
+                (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
+                 || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
+            {
+                controller.SelectLightFlashSpeed(뼓뻾, value);
+            }
+        }
+        internal void SelectMusicToPlay(byte value)
+        {
+            // Only these device types can play music. The same list guards every music and volume
+            // method below and the first switch in StopAdvancedLight.
+            if ((deviceType == 4) || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
+                 || (deviceType == 6) || (deviceType == 14))
+            {
+                controller.SelectMusicToPlay(뼓뻾, value);
+            }
+        }
+        internal void StartMusicPlay()
+        {
+            if ((deviceType == 4) || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
+                 || (deviceType == 6) || (deviceType == 14))
+            {
+                controller.StartMusicPlay(뼓뻾);
+            }
+        }
+        internal void StopMusicPlay()
+        {
+            if ((deviceType == 4) || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
+                 || (deviceType == 6) || (deviceType == 14))
+            {
+                controller.StopMusicPlay(뼓뻾);
+            }
+        }
+        internal void SetMusicRepeat()
+        {
+            if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
+                 || (deviceType == 6) || (deviceType == 14)))
+            {
+                controller.SetMusicRepeat(뼓뻾);
+            }
+        }
+        internal void ClearMusicRepeat()
+        {
+            if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
+                 || (deviceType == 6) || (deviceType == 14)))
+            {
+                controller.ClearMusicRepeat(뼓뻾);
+            }
+        }
+        internal void SetMusicVolume(byte value)
+        {
+            if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
+                 || (deviceType == 6) || (deviceType == 14)))
+            {
+                controller.SetMusicVolume(뼓뻾, value);
+            }
+        }
+        internal void ClearVolumeMute()
+        {
+            // While this form flag is set, the call never unmutes the device, whatever the device
+            // type.
+            if (mainConfigureForm.뻰뼻)
+            { return; }
+
+            if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
+                 || (deviceType == 6) || (deviceType == 14)))
+            {
+                controller.ClearVolumeMute(뼓뻾);
+            }
+        }
+        internal void SetVolumeMute()
+        {
+            if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
+                 || (deviceType == 6) || (deviceType == 14)))
+            {
+                controller.SetVolumeMute(뼓뻾);
+            }
+        }
+
+        internal void TurnOnGreenLight()    // GREEN
+        {
+            controller.TurnOnGreenLight(뼓뻾);
+        }
+        internal void TurnOnYellowLight()    // YELLOW
+        {
+            controller.TurnOnYellowLight(뼓뻾);
+        }
+        internal void TurnOnRedLight()    // RED
+        {
+            controller.TurnOnRedLight(뼓뻾);
+        }
+        internal void TurnOnMagentaLight()    // MAGENTA
+        {
+            controller.TurnOnMagentaLight(뼓뻾);
+        }
+        internal void TurnOnOrangeLight()  // ORANGE
+        {
+            if ((deviceType == 3) || (deviceType == 15) || (deviceType == 23) || (deviceType == 17) || (deviceType == 12) || (deviceType == 4) ||
+                (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
+                 || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
+            {
+                controller.TurnOnOrangeLight(뼓뻾);
+            }
+        }
+        internal void DisplayName(string text, byte value)
+        {
+            // A null or empty name clears the display instead of drawing it. Only type 17 has a
+            // name display, and every other type ignores the call.
+            if (!string.IsNullOrEmpty(text))
+            {
+                if (deviceType == 17)
+                {
+                    controller.DisplayTextOnNameDisplayUsingPixelControlNameAdjust(뼓뻾, text, value);
+                }
+            }
+            else
+            {
+                if (deviceType == 17)
+                {
+                    controller.ClearTextOnNameDisplay(뼓뻾);
+                }
+            }
+        }
+        internal void DisplayNameEx(string text, byte nValue, string efValue, byte efnValue)
+        {
+            // Unlike DisplayName, this method does not check the text for null or empty. The text
+            // is passed to the controller unchanged.
+            if (deviceType == 17)
+            {
+                controller.DisplayTextOnNameDisplayUsingPixelControlEx(뼓뻾, text, nValue, efValue, efnValue);
+            }
+        }
+        internal void TurnOnAllPixels()
+        {
+            if (deviceType == 17)
+            {
+                controller.TurnOnAllPixelsOnNameDisplay(뼓뻾);
+            }
+        }
+        internal void ClearNameDisplay()
+        {
+            if (deviceType == 17)
+            {
+                controller.ClearTextOnNameDisplay(뼓뻾);
+            }
+        }
+
+        internal void UpdateLight()
+        {
+            try
+            {
+                // The colour name is turned into its en-US form before matching, so the cases
+                // compare against English names whatever language the UI is in. The converted
+                // value is written back into the same field.
+                뼓뽐 = Localization.GetEnUsStringFromLocalizedString(뼓뽐);
+                switch (뼓뽐)
+                {
+                    case string A when A == a.eg.뼆뼜():   // Red
+                        controller.TurnOnRedLight(뼓뻾);
+                        break;
+
+                    case string A when A == a.eg.뼆뼋():   // Green
+                        controller.TurnOnGreenLight(뼓뻾);
+                        break;
+
+                    case string A when A == a.eg.뻱():   // Yellow
+                        controller.TurnOnYellowLight(뼓뻾);
+                        break;
+
+                    case string A when A == a.eg.뼆뼞():   // Magenta
+                        controller.TurnOnMagentaLight(뼓뻾);
+                        break;
+
+                    case string A when A == a.eg.뻰뽇():   // Cyan
+                        controller.TurnOnCyanLight(뼓뻾);
+                        break;
+
+                    case string A when A == a.eg.뼆뽄():   // Blue
+                        controller.TurnOnBlueLight(뼓뻾);
+                        break;
+
+                    case string A when A == a.eg.뻰뼑():   // White
+                        controller.TurnOnWhiteLight(뼓뻾);
+                        break;
+
+                    case string A when A == a.eg.뻷():   // Orange
+                        // Types 1 and 2 have no orange, so yellow is shown instead.
+                        // TurnOnBasicLight applies the same mapping.
+                        if ((deviceType == 1) || (deviceType == 2))
+                        {
+                            controller.TurnOnYellowLight(뼓뻾);
+                        }
+                        else
+                        {
+                            controller.TurnOnOrangeLight(뼓뻾);
+                        }
+                        break;
+
+                    case string A when A == a.eg.뻽뽃():   // INIT
+                        controller.ResetLight(뼓뻾);
+                        break;
+
+                    case string A when A == a.eg.뽐뻱():     // RGB
+                        try
+                        {
+                            // Expects exactly three comma-separated values, each 0 to 255, for
+                            // example "255,128,0". A value that is not a valid byte (such as "256"
+                            // or "x"), or the wrong count of parts, leaves the light unchanged and
+                            // raises no error.
+                            string[] rgb = 뼓뼤.Split(',');
+                            if (rgb.Length == 3)
+                            {
+                                string strRed = rgb[0];
+                                string strGreen = rgb[1];
+                                string strBlue = rgb[2];
+
+                                byte bR, bG, bB;
+                                bR = byte.Parse(strRed);
+                                bG = byte.Parse(strGreen);
+                                bB = byte.Parse(strBlue);
+
+                                controller.TurnOnRGBLights(뼓뻾, bR, bG, bB);
+                            }
+                        }
+                        catch
+                        { }
+                        break;
+
+                    // Unknown colour names change nothing. Any exception is swallowed, so a
+                    // controller failure also leaves the light as it was.
+                    default:
+                        break;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+        internal void StartPulsatingLight()
+        {
+            try
+            {
+                switch (뼓뽐)
+                {
+                    case string A when A == a.eg.뼆뼜():   // Red
+                        // These device types get lower pulse values than the others for the same
+                        // named colour, for example red at 128 instead of 255.
+                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 14) || (deviceType == 6))
+                        {
+                            pulseRed = 128;
+                            pulseGreen = 0;
+                            pulseBlue = 0;
+                        }
+                        else
+                        {
+                            pulseRed = 255;
+                            pulseGreen = 0;
+                            pulseBlue = 0;
+                        }
+                        break;
+
+                    case string A when A == a.eg.뻷():   // Orange
+                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22))
+                        {
+                            pulseRed = 90;
+                            pulseGreen = 20;
+                            pulseBlue = 0;
+                        }
+                        else if ((deviceType == 14) || (deviceType == 6))
+                        {
+                            pulseRed = 100;
+                            pulseGreen = 15;
+                            pulseBlue = 0;
+                        }
+                        else
+                        {
+                            pulseRed = 255;
+                            pulseGreen = 15;
+                            pulseBlue = 0;
+                        }
+                        break;
+
+                    case string A when A == a.eg.뼆뼋():   // Green
+                        pulseRed = 0;
+                        pulseGreen = 150;
+                        pulseBlue = 0;
+                        break;
+
+                    case string A when A == a.eg.뻱():   // Yellow
+                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22))
+                        {
+                            pulseRed = 90;
+                            pulseGreen = 60;
+                            pulseBlue = 0;
+                        }
+                        else if ((deviceType == 14) || (deviceType == 6))
+                        {
+                            pulseRed = 100;
+                            pulseGreen = 60;
+                            pulseBlue = 0;
+                        }
+                        else
+                        {
+                            pulseRed = 255;
+                            pulseGreen = 60;
+                            pulseBlue = 0;
+                        }
+                        break;
+
+                    case string A when A == a.eg.뼆뽄():   // Blue
+                        pulseRed = 0;
+                        pulseGreen = 0;
+                        pulseBlue = 150;
+                        break;
+
+                    case string A when A == a.eg.뼆뼞():   // Magenta
+                        if ((deviceType == 14) || (deviceType == 6))
+                        { pulseRed = 68; pulseGreen = 0; pulseBlue = 128; }
+                        else
+                        { pulseRed = 128; pulseGreen = 0; pulseBlue = 128; }      // R+B, No G
+                        break;
+
+                    default:
+                        break;
+                }
+                // The stop flag must be cleared before Pulsate starts, or the worker loop would
+                // exit at once. Colours not listed here leave the pulse colour from the previous
+                // call unchanged.
+                뼓뼙 = false;
+                Pulsate();
+            }
+            catch
+            {
+
+            }
+        }
+        /// <summary>
+        /// Only types 1 and 2 react. For any other type this is a no-op, so blinking on an advanced
+        /// device switches nothing on.
+        /// </summary>
+        private void TurnOnBasicLight()
+        { // BlynclightController - TurnOnLight
+            if ((deviceType == 1) || (deviceType == 2))
+            {
+                try
+                {
+                    switch (뼓뽐)
+                    {
+                        case string A when A == a.eg.뼆뼜():   // R
+                            controller.TurnOnRedLight(뼓뻾);
+                            break;
+
+                        case string A when A == a.eg.뼆뼋():   // G
+                            controller.TurnOnGreenLight(뼓뻾);
+                            break;
+
+                        case string A when A == a.eg.뻱():   // Y
+                            controller.TurnOnYellowLight(뼓뻾);
+                            break;
+
+                        case string A when A == a.eg.뼆뼞():   // M
+                            controller.TurnOnMagentaLight(뼓뻾);
+                            break;
+
+                        case string A when A == a.eg.뻰뽇():   // C
+                            controller.TurnOnCyanLight(뼓뻾);
+                            break;
+
+                        case string A when A == a.eg.뼆뽄():   // B
+                            controller.TurnOnBlueLight(뼓뻾);
+                            break;
+
+                        case string A when A == a.eg.뻰뼑():   // W
+                            controller.TurnOnWhiteLight(뼓뻾);
+                            break;
+
+                        // Orange shows as yellow on the basic types, the same as in UpdateLight.
+                        case string A when A == a.eg.뻷():   // O
+                            controller.TurnOnYellowLight(뼓뻾);
+                            break;
+
+                        case string A when A == a.eg.뻽뽃():   // INIT
+                            controller.ResetLight(뼓뻾);
+                            break;
+
+                        default:
+                            break;
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+        internal void TurnOffBasicLight()
+        { // BlynclightController - TurnOffLight
+            // Only the basic types are reset here, so the off phase of a blink does nothing on
+            // other types.
+            if ((deviceType == 1) || (deviceType == 2))
+            {
+                controller.ResetLight(뼓뻾);
+            }
+        }
+    }
+}

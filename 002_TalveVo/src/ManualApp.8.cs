@@ -1,0 +1,649 @@
+using System;
+using System.Windows.Forms;
+
+namespace TalveVo
+{
+	public partial class ManualApp
+	{
+		/// <summary>
+		/// Re-enables the four manual-mode grids only when the main form's 뼓뼛 flag is set, so this
+		/// never overrides a disabled main form.
+		/// </summary>
+		internal void 뻾()
+		{
+			if (this.mainConfigureForm.뼓뼛)
+			{
+				this.뼥뼟.Enabled = true;
+				this.뼥뻦.Enabled = true;
+				this.뼥뻤.Enabled = true;
+				this.뼥뼛.Enabled = true;
+			}
+		}
+
+		/// <summary>
+		/// Disables the same four grids unconditionally; pairs with 뻾, which may decline to
+		/// re-enable them.
+		/// </summary>
+		internal void 뻧()
+		{
+			this.뼥뼟.Enabled = false;
+			this.뼥뻦.Enabled = false;
+			this.뼥뻤.Enabled = false;
+			this.뼥뼛.Enabled = false;
+		}
+
+		/// <summary>
+		/// Order matters: devices are flagged and refreshed before the state is resent, and 뻽 is
+		/// queued onto the form's UI thread so grid work never runs on the caller's thread.
+		/// </summary>
+		internal void 뻡()
+		{
+			this.뽐();
+			this.뼤();
+			this.mainConfigureForm.BeginInvoke(new Action(() => this.뻽()));
+		}
+
+		internal void 뼽()
+		{
+			this.뽐();
+			this.뼤();
+			this.mainConfigureForm.BeginInvoke(new Action(() => this.뻽()));
+		}
+
+		/// <summary>
+		/// Both the current and previous state are set to the same value, so a later 뽄 comparison
+		/// sees no change until a new state arrives.
+		/// </summary>
+		internal void 뼍()
+		{
+			this.뼥뼕 = a.eg.뼆뼍();
+			this.뼥뻸 = a.eg.뼆뼍();
+			this.뽐();
+			this.뼳();
+		}
+
+		/// <summary>
+		/// 뻽 is posted to the UI thread before 뽄 runs, so the grid refresh may happen after 뽄 has
+		/// already pushed the new state.
+		/// </summary>
+		internal void 뽘()
+		{
+			this.뼥뼕 = a.eg.뼆뼆();
+			this.뼥뻸 = a.eg.뼆뼆();
+			this.mainConfigureForm.BeginInvoke(new Action(() => this.뻽()));
+			this.뽄();
+		}
+
+		internal void 뼙()
+		{
+			this.뼥뼕 = a.eg.뼆뼍();
+			this.뼥뻸 = a.eg.뼆뼍();
+			this.뽐();
+			this.뼳();
+		}
+
+		internal void 뼥()
+		{
+			this.뼥뼕 = a.eg.뼆뼆();
+			this.뼥뻸 = a.eg.뼆뼆();
+			this.mainConfigureForm.BeginInvoke(new Action(() => this.뻽()));
+			this.뽄();
+		}
+
+		internal void 뼤()
+		{
+			this.뼳();
+		}
+
+		/// <summary>
+		/// Walks every slot up to the fixed capacity 뼳뽃, not just connected devices, so empty slots
+		/// are skipped by the null-or-empty check on 뼓뻡.
+		/// </summary>
+		internal void 뽐()
+		{
+			for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+			{
+				bool flag = !string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉());
+				if (flag)
+				{
+					this.mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true;
+					this.mainConfigureForm.aoLorrenexDevices[i].뻽();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Only signals each matching device's event; the device side does the work, and slots with
+		/// an empty 뼓뻡 are skipped.
+		/// </summary>
+		internal void 뼓()
+		{
+			for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+			{
+				bool flag = !string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉());
+				if (flag)
+				{
+					this.mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Sends to the selected device first (뼾 ignores a negative index), then calls 뻶 on each of
+		/// the first 뼳뼳 devices whose 뼓뻡 matches.
+		/// </summary>
+		private void 뼳()
+		{
+			this.뼾(a.eg.뼓뽞());
+			// Unlike 뽐, this loop has no null check on 뼓뻡, so it relies on every slot below 뼳뼳
+			// holding a non-null value.
+			for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+			{
+				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉());
+				if (flag)
+				{
+					this.mainConfigureForm.aoLorrenexDevices[i].뻶();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Sends the current state 뼥뼕 only while 뼥뼨 is true; 뼜 sets it and 뼋 clears it.
+		/// </summary>
+		internal void 뻰()
+		{
+			for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+			{
+				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉()) && this.뼥뼨;
+				if (flag)
+				{
+					this.mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
+					this.mainConfigureForm.aoLorrenexDevices[i].뼳(this.뼥뼕);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same as 뻰 but ignores 뼥뼨, so it pushes the state even when 뼥뼨 is false.
+		/// </summary>
+		internal void 뻵()
+		{
+			for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+			{
+				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉());
+				if (flag)
+				{
+					this.mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
+					this.mainConfigureForm.aoLorrenexDevices[i].뼳(this.뼥뼕);
+				}
+			}
+		}
+
+		internal void 뻿()
+		{
+			// An index of -1 means no device is selected, so nothing is sent.
+			bool flag = this.뼥뻺 < 0;
+			if (!flag)
+			{
+				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].뼓뻡.Contains(a.eg.뼓뼉()) && this.뼥뼨;
+				if (flag2)
+				{
+					this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].뼓뽘 = true;
+					this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].뼳(this.뼥뼕);
+				}
+			}
+		}
+
+		internal void 뼾(int deviceIndex)
+		{
+			bool flag = deviceIndex < 0;
+			if (!flag)
+			{
+				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뼓뼉()) && this.뼥뼨;
+				if (flag2)
+				{
+					this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼳(this.뼥뼕);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Sets 뼥뼨 before calling 뼳 and 뻰 so those calls actually send; the controls are enabled
+		/// only when at least one device is connected.
+		/// </summary>
+		internal void 뼜()
+		{
+			this.뼥뼨 = true;
+			bool flag = !this.뼥뼢;
+			if (flag)
+			{
+				this.뻽();
+			}
+			bool flag2 = this.mainConfigureForm.뼳뼳 > 0;
+			if (flag2)
+			{
+				this.mainConfigureForm.뻵뽘.Enabled = true;
+				this.mainConfigureForm.뻵뼩.Enabled = true;
+				this.mainConfigureForm.뻵뼉.Enabled = true;
+				this.뼥뼟.Enabled = true;
+				this.뼥뻦.Enabled = true;
+				this.뼥뻤.Enabled = true;
+				this.뼥뼛.Enabled = true;
+				this.mainConfigureForm.뻵뼪.Enabled = true;
+				this.mainConfigureForm.뻵뽔.Enabled = true;
+				this.뼳();
+				this.뻰();
+				this.mainConfigureForm.뻽뼭();
+			}
+		}
+
+		/// <summary>
+		/// 뼥뼨 is cleared before 뼳 so the selected-device send inside it is suppressed. 뻵뽘 is left
+		/// enabled, unlike in 뼜.
+		/// </summary>
+		internal void 뼋()
+		{
+			this.mainConfigureForm.뻵뼩.Enabled = false;
+			this.mainConfigureForm.뻵뼉.Enabled = false;
+			this.뼥뼟.Enabled = false;
+			this.뼥뻦.Enabled = false;
+			this.뼥뻤.Enabled = false;
+			this.뼥뼛.Enabled = false;
+			this.mainConfigureForm.뻵뼪.Enabled = false;
+			this.mainConfigureForm.뻵뽔.Enabled = false;
+			this.뼥뼨 = false;
+			this.뼳();
+			this.mainConfigureForm.뻽뼭();
+		}
+
+		/// <summary>
+		/// Maps 뼥뽈 onto one of six known states, keeps the old state in 뼥뻸, and resends only when
+		/// the state changed. An unmatched value leaves both fields unchanged.
+		/// </summary>
+		internal void 뽄()
+		{
+			string text = this.뼥뽈;
+			bool flag = text == a.eg.뼆뽐();
+			if (flag)
+			{
+				this.뼥뻸 = this.뼥뼕;
+				this.뼥뼕 = a.eg.뼆뽐();
+				bool flag2 = this.뼥뻸.Equals(this.뼥뼕);
+				if (flag2)
+				{
+					return;
+				}
+				this.뻰();
+			}
+			else
+			{
+				bool flag3 = text == a.eg.뼆뼍();
+				if (flag3)
+				{
+					this.뼥뻸 = this.뼥뼕;
+					this.뼥뼕 = a.eg.뼆뼍();
+					bool flag4 = this.뼥뻸.Equals(this.뼥뼕);
+					if (flag4)
+					{
+						return;
+					}
+					this.뻰();
+				}
+				else
+				{
+					bool flag5 = text == a.eg.뻽뼕();
+					if (flag5)
+					{
+						this.뼥뻸 = this.뼥뼕;
+						this.뼥뼕 = a.eg.뻽뼕();
+						bool flag6 = this.뼥뻸.Equals(this.뼥뼕);
+						if (flag6)
+						{
+							return;
+						}
+						this.뻰();
+					}
+					else
+					{
+						bool flag7 = text == a.eg.뻽뽈();
+						if (flag7)
+						{
+							this.뼥뻸 = this.뼥뼕;
+							this.뼥뼕 = a.eg.뻽뽈();
+							bool flag8 = this.뼥뻸.Equals(this.뼥뼕);
+							if (flag8)
+							{
+								return;
+							}
+							this.뻰();
+						}
+						else
+						{
+							bool flag9 = text == a.eg.뼆뻵();
+							if (flag9)
+							{
+								this.뼥뻸 = this.뼥뼕;
+								this.뼥뼕 = a.eg.뼆뻵();
+								bool flag10 = this.뼥뻸.Equals(this.뼥뼕);
+								if (flag10)
+								{
+									return;
+								}
+								this.뻰();
+							}
+							else
+							{
+								bool flag11 = text == a.eg.뼆뼆();
+								if (flag11)
+								{
+									this.뼥뻸 = this.뼥뼕;
+									this.뼥뼕 = a.eg.뼆뼆();
+									bool flag12 = this.뼥뻸.Equals(this.뼥뼕);
+									if (!flag12)
+									{
+										this.뻰();
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Hotkey codes 101 to 104 select the stored light for hotkeys 1 to 4; any other code keeps
+		/// the default light. All exceptions are swallowed, so a bad grid row or device index fails
+		/// silently.
+		/// </summary>
+		internal void 뼾(byte hotkey)
+		{
+			try
+			{
+				string light = a.eg.뼾();
+				string lightEffect = a.eg.뼾();
+				bool flag = this.뼥뻺 < 0;
+				if (!flag)
+				{
+					switch (hotkey)
+					{
+					case 101:
+						light = TalveVo.Properties.ConfigSettingsManual.Default.Hotkey1_Light;
+						break;
+					case 102:
+						light = TalveVo.Properties.ConfigSettingsManual.Default.Hotkey2_Light;
+						break;
+					case 103:
+						light = TalveVo.Properties.ConfigSettingsManual.Default.Hotkey3_Light;
+						break;
+					case 104:
+						light = TalveVo.Properties.ConfigSettingsManual.Default.Hotkey4_Light;
+						break;
+					}
+					// Device types 7, 13 and 22 get a different effect for the first three lights.
+					byte deviceType = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뼥뻺].byDeviceType;
+					if (light.Equals(a.eg.뼆뼜()))
+					{
+						lightEffect = a.eg.뼓뼨();
+						switch (deviceType)
+						{
+						case 7:
+						case 13:
+						case 22:
+							lightEffect = a.eg.뼓뽚();
+							break;
+						}
+					}
+					else if (light.Equals(a.eg.뻷()))
+					{
+						lightEffect = a.eg.뼓뼌();
+						switch (deviceType)
+						{
+						case 7:
+						case 13:
+						case 22:
+							lightEffect = a.eg.뼓뼒();
+							break;
+						}
+					}
+					else if (light.Equals(a.eg.뻱()))
+					{
+						lightEffect = a.eg.뼓뼘();
+						switch (deviceType)
+						{
+						case 7:
+						case 13:
+						case 22:
+							lightEffect = a.eg.뼓뼖();
+							break;
+						}
+					}
+					else if (light.Equals(a.eg.뼆뼋()))
+					{
+						lightEffect = a.eg.뼓뼩();
+					}
+					else if (light.Equals(a.eg.뼆뽄()))
+					{
+						lightEffect = a.eg.뼓뽏();
+					}
+					else if (light.Equals(a.eg.뼆뼞()))
+					{
+						lightEffect = a.eg.뼓뼸();
+					}
+					// Copies the same light and effect into row data for every connected device,
+					// not just the selected one, then mirrors them into the visible grids.
+					for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+					{
+						this.뼥뽆[i][1] = light;
+						this.뼥뽆[i][7] = lightEffect;
+						this.뼥뽆[i][2] = Localization.GetLocalizedString(a.eg.뻽뼏());
+						this.뼥뽆[i][3] = Localization.GetLocalizedString(a.eg.뻽뼡());
+						this.뼥뽆[i][4] = a.eg.뻽뽠();
+						this.뼥뽆[i][5] = a.eg.뻽뻯();
+						this.뼥뽆[i][6] = a.eg.뻽뻺();
+					}
+					// Grid row and column positions are fixed here and must match the order in
+					// which the grids are built.
+					this.뼥뼟.Rows[1].Cells[1].Value = light;
+					this.뼥뻦.Rows[0].Cells[1].Value = lightEffect;
+					this.뼥뼟.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+					this.뼥뼟.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+					this.뼥뼟.Rows[4].Cells[1].Value = a.eg.뻽뽠();
+					this.뼥뼟.Rows[5].Cells[1].Value = a.eg.뻽뻯();
+					this.뼥뼟.Rows[6].Cells[1].Value = a.eg.뻽뻺();
+					this.뻵();
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		/// <summary>
+		/// -1 means no device is selected; every indexed access checks for a negative value first.
+		/// </summary>
+		internal int 뼥뻺 = -1;
+
+		/// <summary>
+		/// Per-device row arrays sized to the fixed capacity 뼳뽃; inner arrays are filled elsewhere.
+		/// </summary>
+		private string[][] 뼥뼣 = new string[MainConfigureForm.뼳뽃][];
+
+		private string[][] 뼥뼗 = new string[MainConfigureForm.뼳뽃][];
+
+		internal string[][] 뼥뼊 = new string[MainConfigureForm.뼳뽃][];
+
+		internal string[][] 뼥뽆 = new string[MainConfigureForm.뼳뽃][];
+
+		internal string[][] 뼥뽎 = new string[MainConfigureForm.뼳뽃][];
+
+		internal string[][] 뼥뻬 = new string[MainConfigureForm.뼳뽃][];
+
+		internal string[][] 뼥뻴 = new string[MainConfigureForm.뼳뽃][];
+
+		private string[] 뼥뼹 = new string[]
+		{
+			a.eg.뼆뼜(),
+			a.eg.뻱(),
+			a.eg.뼆뼋(),
+			a.eg.뼆뽄(),
+			a.eg.뼆뼞(),
+			a.eg.뻽뽃()
+		};
+
+		private string[] 뼥뼮 = new string[]
+		{
+			a.eg.뼆뼜(),
+			a.eg.뻷(),
+			a.eg.뻱(),
+			a.eg.뼆뼋(),
+			a.eg.뼆뽄(),
+			a.eg.뼆뼞(),
+			a.eg.뻽뽃(),
+			a.eg.뽐뻱()
+		};
+
+		private string[] 뼥뼰 = new string[]
+		{
+			a.eg.뼆뼜(),
+			a.eg.뻷(),
+			a.eg.뻱(),
+			a.eg.뼆뼋(),
+			a.eg.뼆뽄(),
+			a.eg.뼆뼞(),
+			a.eg.뻽뽃()
+		};
+
+		private string[] 뼥뼧 = new string[]
+		{
+			a.eg.뻽뼡(),
+			a.eg.뻽뽞(),
+			a.eg.뻽뻥()
+		};
+
+		private string[] 뼥뻪 = new string[]
+		{
+			a.eg.뻽뼶(),
+			a.eg.뻽뽍(),
+			a.eg.뻽뽙(),
+			a.eg.뻽뼏()
+		};
+
+		private string[] 뼥뽑 = new string[]
+		{
+			a.eg.뻽뼗(),
+			a.eg.뻽뼊(),
+			a.eg.뻽뽆(),
+			a.eg.뻽뽎(),
+			a.eg.뻽뻬(),
+			a.eg.뻽뻴(),
+			a.eg.뻽뼹(),
+			a.eg.뻽뼮(),
+			a.eg.뻽뼰(),
+			a.eg.뻽뼧(),
+			a.eg.뻽뽠()
+		};
+
+		private string[] 뼥뻨 = new string[]
+		{
+			a.eg.뻽뼗(),
+			a.eg.뻽뼊(),
+			a.eg.뻽뽆(),
+			a.eg.뻽뽎(),
+			a.eg.뻽뻬(),
+			a.eg.뻽뻴(),
+			a.eg.뻽뼹(),
+			a.eg.뻽뼮(),
+			a.eg.뻽뼰(),
+			a.eg.뻽뼧(),
+			a.eg.뻽뻪(),
+			a.eg.뻽뽑(),
+			a.eg.뻽뻨(),
+			a.eg.뻽뻫(),
+			a.eg.뻽뽠()
+		};
+
+		private string[] 뼥뻫 = new string[]
+		{
+			a.eg.뼃(),
+			a.eg.뻽뻩(),
+			a.eg.뻽뼺(),
+			a.eg.뻽뼐(),
+			a.eg.뻽뽋(),
+			a.eg.뻽뽀(),
+			a.eg.뻽뼿(),
+			a.eg.뻽뼲(),
+			a.eg.뻽뼵(),
+			a.eg.뻽뼟(),
+			a.eg.뻽뻦(),
+			a.eg.뻽뻤(),
+			a.eg.뻽뼛(),
+			a.eg.뻽뼣(),
+			a.eg.뻽뽠()
+		};
+
+		private string[] 뼥뻣 = new string[]
+		{
+			a.eg.뻽뻯(),
+			a.eg.뻽뻣(),
+			a.eg.뻽뼫(),
+			a.eg.뻽뻼(),
+			a.eg.뻽뼝()
+		};
+
+		private string[] 뼥뻼 = new string[]
+		{
+			a.eg.뻽뻳(),
+			a.eg.뻽뽜(),
+			a.eg.뻽뻺()
+		};
+
+		private string[] 뼥뼝 = new string[]
+		{
+			a.eg.뼯(),
+			a.eg.뻽뼂()
+		};
+
+		private string[] 뼥뻭 = new string[]
+		{
+			a.eg.뼆뽐(),
+			a.eg.뼆뼍(),
+			a.eg.뻽뼕(),
+			a.eg.뻽뽈(),
+			a.eg.뼆뻵()
+		};
+
+		private string[] 뼥뽟 = new string[]
+		{
+			a.eg.뼖(),
+			a.eg.뽘뼔(),
+			a.eg.뽘뻮()
+		};
+
+		private string[] 뼥뽊 = new string[]
+		{
+			a.eg.뽘뼷(),
+			a.eg.뽘뽌()
+		};
+
+		private string 뼥뻸 = a.eg.뼆뼍();
+
+		internal string 뼥뼕 = a.eg.뼆뼍();
+
+		private string 뼥뽈 = a.eg.뼆뼍();
+
+		internal string 뼥뼷 = a.eg.뽐뼃();
+
+		internal string 뼥뼂 = a.eg.뼾();
+
+		internal string 뼥뼇 = a.eg.뼾();
+
+		/// <summary>
+		/// Both byte fields start at 6.
+		/// </summary>
+		private byte 뼥뼔 = 6;
+
+		private byte 뼥뻮 = 6;
+	}
+}

@@ -1,0 +1,634 @@
+using Blynclight;
+using System;
+using System.Windows.Forms;
+
+namespace TalveVo
+{
+    public partial class ManualApp
+    {
+        public MainConfigureForm mainConfigureForm;
+        internal bool bManualActive;
+        internal const byte IDX_0 = 0;
+        internal const byte IDX_BODY_1 = 1;
+        internal const byte IDX_BODY_2 = 2;
+        internal const byte IDX_BODY_3 = 3;
+        internal const byte IDX_4 = 4;
+        internal const byte IDX_5 = 5;
+        internal const byte IDX_6 = 6;
+        internal const byte IDX_BODY_COLOR = 7;
+        internal const byte IDX_NAME_TEXT = 8;
+        internal const byte IDX_NAME_FONT = 9;
+        internal const byte IDX_NAME_SPEED = 10;
+        internal const byte GRID_ROW_FIRST = 0;
+        internal const byte GRID_COLUMN_FIRST = 0;
+        internal const byte EDIT_ROW_FIRST = 0;
+        internal const byte EDIT_ROW_SECOND = 1;
+        internal const byte STATUS_0 = 0;
+        internal const byte STATUS_1 = 1;
+        internal const byte STATUS_2 = 2;
+        internal const byte STATUS_3 = 3;
+        internal const byte STATUS_4 = 4;
+        internal const byte STATUS_5 = 5;
+        internal const byte STATUS_6 = 6;
+        internal const byte STATUS_7 = 7;
+        internal const byte STATUS_MAX = 7;
+        internal const byte VALUE_COLUMN = 1;
+        internal const byte MODE_FIRST = 1;
+        internal const byte MODE_SECOND = 2;
+        const byte WSAENETUNREACH = 58;
+        private ComboBox comboBox1;
+        private ComboBox comboBox2;
+        private ComboBox comboBox3;
+        private ComboBox comboBox4;
+        private ComboBox comboBox5;
+        private ComboBox comboBox6;
+        private ComboBox comboBox7;
+        private DataGridViewCell currentCell;
+        private ComboBox cbNameFont;
+        private ComboBox cbNameSpeed;
+        private DataGridView dgvStatusList;
+        private DataGridView dgvBody;
+        private DataGridView dgvColor;
+        private DataGridView dgvNameText;
+        private DataGridView dgvNameFont;
+        internal bool bSettingsLoaded = false;
+        private bool bLoggingEnabled = false;
+        internal bool bSettingsChanged = false;
+        public void Initialize()
+        {
+            for (int i = 0; i < 뼥뼹.Length; i++) 뼥뼹[i] = Localization.GetLocalizedString(뼥뼹[i]);
+            for (int i = 0; i < 뼥뼮.Length; i++) 뼥뼮[i] = Localization.GetLocalizedString(뼥뼮[i]);
+            for (int i = 0; i < 뼥뼰.Length; i++) 뼥뼰[i] = Localization.GetLocalizedString(뼥뼰[i]);
+            for (int i = 0; i < 뼥뼧.Length; i++) 뼥뼧[i] = Localization.GetLocalizedString(뼥뼧[i]);
+            for (int i = 0; i < 뼥뻪.Length; i++) 뼥뻪[i] = Localization.GetLocalizedString(뼥뻪[i]);
+            for (int i = 0; i < 뼥뽑.Length; i++) 뼥뽑[i] = Localization.GetLocalizedString(뼥뽑[i]);
+            for (int i = 0; i < 뼥뻨.Length; i++) 뼥뻨[i] = Localization.GetLocalizedString(뼥뻨[i]);
+            for (int i = 0; i < 뼥뻫.Length; i++) 뼥뻫[i] = Localization.GetLocalizedString(뼥뻫[i]);
+            for (int i = 0; i < 뼥뻣.Length; i++) 뼥뻣[i] = Localization.GetLocalizedString(뼥뻣[i]);
+            for (int i = 0; i < 뼥뻼.Length; i++) 뼥뻼[i] = Localization.GetLocalizedString(뼥뻼[i]);
+            for (int i = 0; i < 뼥뼝.Length; i++) 뼥뼝[i] = Localization.GetLocalizedString(뼥뼝[i]);
+            for (int i = 0; i < 뼥뽟.Length; i++) 뼥뽟[i] = Localization.GetLocalizedString(뼥뽟[i]);
+            for (int i9 = 0; i9 < MainConfigureForm.MAX_DEVICES; i9++)
+            {
+                // Each per-device array holds 11 entries, matching indices 1 to 10 used by the
+                // IDX_ constants; the two arrays of 7 are indexed by the status row.
+                뼥뼊[i9] = new string[11];
+                뼥뽆[i9] = new string[11];
+                뼥뽎[i9] = new string[11];
+                뼥뻬[i9] = new string[11];
+                뼥뻴[i9] = new string[11];
+                뼥뼣[i9] = new string[7];
+                뼥뼗[i9] = new string[7];
+            }
+            // The grids belong to the main form and are only aliased here; mainConfigureForm has
+            // to be set before Initialize runs.
+            dgvStatusList = mainConfigureForm.dbManualCurrentSettings;
+            dgvBody = mainConfigureForm.dbManualBodyLitSettings;
+            dgvColor = mainConfigureForm.dbManualBodyDarkSettings;
+            dgvNameText = mainConfigureForm.dbManualNameDisplaySettings;
+            dgvNameFont = mainConfigureForm.dbManualClockSettings;
+            dgvStatusList.CellEnter += new DataGridViewCellEventHandler(뻧);
+            dgvBody.CellEnter += new DataGridViewCellEventHandler(뻡);
+            dgvBody.CellEndEdit += new DataGridViewCellEventHandler(뼽);
+            dgvBody.DataError += new DataGridViewDataErrorEventHandler(뼾);
+            dgvBody.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(뽓);
+            dgvStatusList.CellPainting += new DataGridViewCellPaintingEventHandler(StatusGrid_CellPainting);
+            dgvBody.CellPainting += new DataGridViewCellPaintingEventHandler(BodyGrid_CellPainting);
+            dgvColor.CellPainting += new DataGridViewCellPaintingEventHandler(ColorGrid_CellPainting);
+            dgvColor.CellEnter += new DataGridViewCellEventHandler(ColorGrid_CellEnter);
+            dgvColor.CellEndEdit += new DataGridViewCellEventHandler(ColorGrid_CellEndEdit);
+            dgvColor.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(ColorGrid_EditingControlShowing);
+            dgvNameText.CellPainting += new DataGridViewCellPaintingEventHandler(NameTextGrid_CellPainting);
+            dgvNameText.CellEnter += new DataGridViewCellEventHandler(NameTextGrid_CellEnter);
+            dgvNameText.CellEndEdit += new DataGridViewCellEventHandler(NameTextGrid_CellEndEdit);
+            dgvNameText.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(NameTextGrid_EditingControlShowing);
+            dgvNameFont.CellPainting += new DataGridViewCellPaintingEventHandler(NameFontGrid_CellPainting);
+            dgvNameFont.CellEnter += new DataGridViewCellEventHandler(NameFontGrid_CellEnter);
+            dgvNameFont.CellEndEdit += new DataGridViewCellEventHandler(NameFontGrid_CellEndEdit);
+            dgvNameFont.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(NameFontGrid_EditingControlShowing);
+            this.뼥뽈 = TalveVo.Properties.ConfigSettingsManual.Default.CurrentUserStatus;
+        }
+        private void LogMessage(string message)
+        {
+            if (!bLoggingEnabled) return;
+            Logger.WriteToLog(message);
+        }
+        internal void PushNameDisplay()
+        {
+            try
+            {
+                // A negative value means no device is selected, so there is nothing to push.
+                if (뼥뻺 < 0) return;
+                string name = 뼥뽆[뼥뻺][8];
+                string sFontString = 뼥뽆[뼥뻺][9];
+                string sSpeedString = 뼥뽆[뼥뻺][10];
+                //determine oldvalues
+                this.뼥뼂 = this.뼥뼇;
+                name = mainConfigureForm.CvName.TextFont(name, mainConfigureForm.CvName.mnSettings);
+                this.뼥뼇 = name;
+                // Font and speed text together map to a single font-type byte sent along with the
+                // name.
+                byte newSpeedValue = LcdFonts.GetFontTypeFromFontDetails(sFontString, sSpeedString);
+                this.뼥뼔 = this.뼥뻮;
+                this.뼥뻮 = newSpeedValue;
+                //only push on changes
+                if (!(this.뼥뼂.Equals(this.뼥뼇) && this.뼥뼔 == this.뼥뻮))
+                {
+                    //push this name
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].SendNameDisplay(name, newSpeedValue);
+                }
+            }
+            catch
+            {
+            }
+        }
+        private void NameFontGrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            try
+            {
+                if (뼥뻺 < 0) return;
+                // The editing combo box is shared and reused by the grid, so handlers added here
+                // are removed again in NameFontGrid_CellEndEdit; without that they would pile up
+                // on each edit.
+                this.currentCell = this.dgvNameFont.CurrentCell;
+                if (currentCell.RowIndex == 0)
+                {
+                    if (e.Control is ComboBox)
+                    {
+                        this.cbNameFont = (ComboBox)e.Control;
+                        if (cbNameFont != null)
+                        {
+                            // Owner-draw is switched on only while this cell is being edited and
+                            // reset to Normal when editing ends.
+                            cbNameFont.DrawMode = DrawMode.OwnerDrawFixed;
+                            cbNameFont.DrawItem += new DrawItemEventHandler(FontCombo_DrawItem);
+                            cbNameFont.SelectedIndexChanged += new EventHandler(FontCombo_SelectedIndexChanged);
+                        }
+                    }
+                }
+                else if (currentCell.RowIndex == 1)
+                {
+                    if (e.Control is ComboBox)
+                    {
+                        this.cbNameSpeed = (ComboBox)e.Control;
+                        if (cbNameSpeed != null)
+                        {
+                            cbNameSpeed.DrawMode = DrawMode.OwnerDrawFixed;
+                            cbNameSpeed.DrawItem += new DrawItemEventHandler(SpeedCombo_DrawItem);
+                            cbNameSpeed.SelectedIndexChanged += new EventHandler(SpeedCombo_SelectedIndexChanged);
+                        }
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+        private void NameFontGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            // All cell parts except the focus rectangle are painted, so no dotted focus frame
+            // appears in these grids.
+            e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.Focus);
+            e.Handled = true;
+        }
+        private void NameFontGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                int k = dgvStatusList.CurrentCell.RowIndex;
+                int n = dgvNameFont.CurrentCell.RowIndex;
+                if (n == 0)
+                {
+                    mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(SA.CMServices.WITW());
+                    mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(SA.CMServices.GNPC());
+                }
+                else if (n == 1)
+                {
+                    mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(SA.CMServices.ITRR());
+                    mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(SA.CMServices.LOTT());
+                }
+            }
+            catch
+            {
+            }
+        }
+        private void NameFontGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                currentCell = dgvNameFont.CurrentCell;
+                if (currentCell == null) return;
+                if (currentCell.RowIndex == 0)
+                {
+                    if (cbNameFont != null)
+                    {
+                        // Removing with a new delegate still works, because delegate equality
+                        // compares target and method.
+                        cbNameFont.SelectedIndexChanged -= new EventHandler(FontCombo_SelectedIndexChanged);
+                        cbNameFont.DrawItem -= new DrawItemEventHandler(FontCombo_DrawItem);
+                        cbNameFont.DrawMode = DrawMode.Normal;
+                    }
+                }
+                else if (currentCell.RowIndex == 1)
+                {
+                    if (cbNameSpeed != null)
+                    {
+                        cbNameSpeed.SelectedIndexChanged -= new EventHandler(SpeedCombo_SelectedIndexChanged);
+                        cbNameSpeed.DrawItem -= new DrawItemEventHandler(SpeedCombo_DrawItem);
+                        cbNameSpeed.DrawMode = DrawMode.Normal;
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+        private void FontCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (뼥뻺 < 0) return;
+                // The chosen font is written into the grid cell immediately, and into the store
+                // for the selected status row, without waiting for the edit to end.
+                string sAnimationSpeed = cbNameFont.SelectedItem.ToString();
+                currentCell = dgvStatusList.CurrentCell;
+                dgvNameFont.Rows[0].Cells[1].Value = sAnimationSpeed;
+                if (currentCell.RowIndex == 0)
+                {
+                    뼥뼊[뼥뻺][9] = sAnimationSpeed;
+                }
+                else if (currentCell.RowIndex == 1)
+                {
+                    뼥뽆[뼥뻺][9] = sAnimationSpeed;
+                }
+                else if (currentCell.RowIndex == 2)
+                {
+                    뼥뽎[뼥뻺][9] = sAnimationSpeed;
+                }
+                else if (currentCell.RowIndex == 3)
+                {
+                    뼥뻬[뼥뻺][9] = sAnimationSpeed;
+                }
+                else if (currentCell.RowIndex == 4)
+                {
+                    뼥뻴[뼥뻺][9] = sAnimationSpeed;
+                }
+
+                // The extra refresh runs only while the flag on the main form is set.
+                if (mainConfigureForm.dgshow)
+                {
+                    뻶();
+                }
+                // The name display on the device is refreshed only when the edited status is the
+                // one compared here.
+                int m = dgvStatusList.CurrentRow.Index;
+                if (뼥뼕.Equals(뼥뻭[m]))
+                {
+                    mainConfigureForm.CvName.UpdateNameDisplayTextInThread();
+                }
+            }
+            catch (Exception)
+            {
+                //ignore
+            }
+        }
+        private void SpeedCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (뼥뻺 < 0) return;
+                string sAnimationSpeed = cbNameSpeed.SelectedItem.ToString();
+                currentCell = dgvStatusList.CurrentCell;
+                dgvNameFont.Rows[1].Cells[1].Value = sAnimationSpeed;
+
+                if (currentCell.RowIndex == 0)
+                {
+                    뼥뼊[뼥뻺][10] = sAnimationSpeed;
+                }
+                else if (currentCell.RowIndex == 1)
+                {
+                    뼥뽆[뼥뻺][10] = sAnimationSpeed;
+                }
+                else if (currentCell.RowIndex == 2)
+                {
+                    뼥뽎[뼥뻺][10] = sAnimationSpeed;
+                }
+                else if (currentCell.RowIndex == 3)
+                {
+                    뼥뻬[뼥뻺][10] = sAnimationSpeed;
+                }
+                else if (currentCell.RowIndex == 4)
+                {
+                    뼥뻴[뼥뻺][10] = sAnimationSpeed;
+                }
+
+                if (mainConfigureForm.dgshow)
+                {
+                    뻶();
+                }
+                int m = dgvStatusList.CurrentRow.Index;
+                if (뼥뼕.Equals(뼥뻭[m]))
+                {
+                    mainConfigureForm.CvName.UpdateNameDisplayTextInThread();
+                }
+            }
+            catch (Exception)
+            {
+                //ignore
+            }
+        }
+        private void FontCombo_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            뼍(sender, e);
+        }
+        private void SpeedCombo_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            뼍(sender, e);
+        }
+        private void NameTextGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.Focus);
+            e.Handled = true;
+        }
+
+        private void NameTextGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(SA.CMServices.GNMC());
+            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(SA.CMServices.LOET());
+        }
+
+        private void NameTextGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (뼥뻺 < 0) return;
+                // Text, font and speed are stored together, so a name edit also saves whatever
+                // font and speed cells currently show.
+                string o = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                currentCell = dgvStatusList.CurrentCell;
+
+                int f = dgvStatusList.CurrentRow.Index;
+                if (뼥뼕.Equals(뼥뻭[f]))
+                {
+                    mainConfigureForm.CvName.UpdateNameDisplayTextInThread();
+                }
+                if (currentCell.RowIndex == 0)
+                {
+                    뼥뼊[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    뼥뼊[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    뼥뼊[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                }
+                else if (currentCell.RowIndex == 1)
+                {
+                    뼥뽆[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    뼥뽆[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    뼥뽆[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                }
+                else if (currentCell.RowIndex == 2)
+                {
+                    뼥뽎[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    뼥뽎[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    뼥뽎[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                }
+                else if (currentCell.RowIndex == 3)
+                {
+                    뼥뻬[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    뼥뻬[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    뼥뻬[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                }
+                else if (currentCell.RowIndex == 4)
+                {
+                    뼥뻴[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    뼥뻴[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    뼥뻴[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                }
+
+                if (mainConfigureForm.dgshow)
+                {
+                    뻶();
+                }
+            }
+            catch (Exception ex)
+            {
+                // Failures such as null cell values or no current row are written to the console
+                // and otherwise ignored, which leaves the edit only partly stored.
+                Console.WriteLine(ex.Message);
+                //ignore
+            }
+        }
+        private void NameTextGrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+        }
+
+        private void ColorGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.Focus);
+            e.Handled = true;
+        }
+
+        private void BodyGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.Focus);
+            e.Handled = true;
+        }
+
+        private void StatusGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.Focus);
+            e.Handled = true;
+        }
+
+        private void ColorGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(SA.CMServices.LOCT());
+            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(SA.CMServices.LMMD());
+        }
+
+        private void ColorGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (뼥뻺 < 0) return;
+                string sText = dgvColor.Rows[0].Cells[1].Value.ToString();
+
+                try
+                {
+                    // The colour is accepted only as exactly three comma-separated parts, each
+                    // parsed as a byte, for example "255,128,0". Any other shape shows the same
+                    // message and puts back the value captured when editing began.
+                    string[] parts = sText.Split(new char[] { ',' });
+                    if (parts.Length == 3)
+                    {
+                        string sRed = parts[0];
+                        string sGreen = parts[1];
+                        string sBlue = parts[2];
+                        byte nRedvalue = byte.Parse(sRed);
+                        byte nGreenvalue = byte.Parse(sGreen);
+                        byte nBluevalue = byte.Parse(sBlue);
+                        // byte.Parse already rejects anything outside 0 to 255 by throwing, so
+                        // this range test cannot trigger; out-of-range parts such as "300,0,0" end
+                        // up in the catch below instead.
+                        if (nRedvalue > 0xFF || nRedvalue < 0 || nGreenvalue > 0xFF || nGreenvalue < 0 || nBluevalue > 0xFF || nBluevalue < 0)
+                        {
+                            MessageBox.Show(Localization.GetLocalizedString(SA.CMServices.GNRB()) + SA.CMServices.LMFF() + Localization.GetLocalizedString(SA.CMServices.LMFT()) + SA.CMServices.LMRC() + Localization.GetLocalizedString(SA.CMServices.LMLF()) + SA.CMServices.LMNL() + Localization.GetLocalizedString(SA.CMServices.LMTR()) + SA.CMServices.LMNL() + Localization.GetLocalizedString(SA.CMServices.LMST()), Localization.GetLocalizedString(SA.CMServices.WWCS()), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                            dgvColor.Rows[0].Cells[1].Value = 뼥뼷;
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show(Localization.GetLocalizedString(SA.CMServices.GNRB()) + SA.CMServices.LMFF() + Localization.GetLocalizedString(SA.CMServices.LMFT()) + SA.CMServices.LMRC() + Localization.GetLocalizedString(SA.CMServices.LMLF()) + SA.CMServices.LMNL() + Localization.GetLocalizedString(SA.CMServices.LMTR()) + SA.CMServices.LMNL() + Localization.GetLocalizedString(SA.CMServices.LMST()), Localization.GetLocalizedString(SA.CMServices.WWCS()), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                        dgvColor.Rows[0].Cells[1].Value = 뼥뼷;
+                        return;
+                    }
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(Localization.GetLocalizedString(SA.CMServices.GNRB()) + SA.CMServices.LMFF() + Localization.GetLocalizedString(SA.CMServices.LMFT()) + SA.CMServices.LMRC() + Localization.GetLocalizedString(SA.CMServices.LMLF()) + SA.CMServices.LMNL() + Localization.GetLocalizedString(SA.CMServices.LMTR()) + SA.CMServices.LMNL() + Localization.GetLocalizedString(SA.CMServices.LMST()), Localization.GetLocalizedString(SA.CMServices.WWCS()), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                    dgvColor.Rows[0].Cells[1].Value = 뼥뼷;
+                    return;
+                }
+                currentCell = dgvStatusList.CurrentCell;
+                // Only a real change of colour text resets the body effect row; committing the
+                // same text leaves the chosen effect alone.
+                if (!sText.Equals(뼥뼷))
+                {
+                    dgvBody.Rows[1].Cells[1].Value = Localization.GetLocalizedString(SA.CMServices.GCCM());
+                }
+                // For the listed device types the value in body row 3 is remembered per device and
+                // status before being overwritten, so it can be restored once the colour leaves
+                // the special value checked below.
+                byte bDeviceType = mainConfigureForm.oDeviceManager.aoDevInfo[뼥뻺].byDeviceType;
+                switch (bDeviceType)
+                {
+                    case 3:
+                    case 15:
+                    case 23:
+                    case 17:
+                    case 12:
+                    case 4:
+                    case 16:
+                    case 24:
+                    case 21:
+                    case 7:
+                    case 13:
+                    case 22:
+                    case 6:
+                    case 14:
+                    case 5:
+                    case 8:
+                    case 9:
+                        // The placeholder text is never saved as a remembered value, otherwise
+                        // switching back would restore the placeholder instead of the user's
+                        // choice.
+                        if (!this.dgvBody.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(SA.CMServices.WBOG())))
+                        {
+                            this.뼥뼣[뼥뻺][dgvStatusList.CurrentRow.Index] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                        }
+                        if (sText.Equals(SA.CMServices.ICDB()))
+                        {
+                            dgvBody.Rows[1].Cells[1].Value = Localization.GetLocalizedString(SA.CMServices.WBWO());
+                            dgvBody.Rows[3].Cells[1].Value = Localization.GetLocalizedString(SA.CMServices.WBOG());
+                        }
+                        else
+                        {
+                            // If the remembered value is itself the placeholder, a fixed localized
+                            // default is shown instead.
+                            if (뼥뼣[뼥뻺][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(SA.CMServices.WBOG())))
+                            {
+                                dgvBody.Rows[3].Cells[1].Value = Localization.GetLocalizedString(SA.CMServices.WBRR());
+                            }
+                            else
+                            {
+                                dgvBody.Rows[3].Cells[1].Value = 뼥뼣[뼥뻺][dgvStatusList.CurrentRow.Index];
+                            }
+                        }
+                        break;
+                }
+                // This applies to every device type: the special colour value forces the effect
+                // and row 2 to fixed localized texts, while any other colour restores row 2 from
+                // the per-status store.
+                if (sText.Equals(SA.CMServices.ICDB()))
+                {
+                    dgvBody.Rows[1].Cells[1].Value = Localization.GetLocalizedString(SA.CMServices.WBWO());
+                    dgvBody.Rows[2].Cells[1].Value = Localization.GetLocalizedString(SA.CMServices.MDOB());
+                }
+                else
+                {
+                    dgvBody.Rows[2].Cells[1].Value = this.뼥뼗[뼥뻺][dgvStatusList.CurrentRow.Index];
+                }
+                // Settings go to the hardware only when the selected status row matches the one
+                // compared here; edits to other statuses are stored but not pushed.
+                int m = dgvStatusList.CurrentRow.Index;
+                if (뼥뼕.Equals(뼥뻭[m]))
+                {
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].sBodyEffect = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].sBodyColor = sText;
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].ApplyBodySettings();
+
+                }
+                // The status grid row picks which of five per-device arrays receives the edit;
+                // rows beyond 4 are not stored. Index 7 holds the colour text, 1 to 3 the body
+                // rows.
+                if (currentCell.RowIndex == 0)
+                {
+                    뼥뼊[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    뼥뼊[뼥뻺][7] = sText;
+                    뼥뼊[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    뼥뼊[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                }
+                else if (currentCell.RowIndex == 1)
+                {
+                    뼥뽆[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    뼥뽆[뼥뻺][7] = sText;
+                    뼥뽆[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    뼥뽆[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                }
+                else if (currentCell.RowIndex == 2)
+                {
+                    뼥뽎[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    뼥뽎[뼥뻺][7] = sText;
+                    뼥뽎[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    뼥뽎[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                }
+                else if (currentCell.RowIndex == 3)
+                {
+                    뼥뻬[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    뼥뻬[뼥뻺][7] = sText;
+                    뼥뻬[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    뼥뻬[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                }
+                else if (currentCell.RowIndex == 4)
+                {
+                    뼥뻴[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    뼥뻴[뼥뻺][7] = sText;
+                    뼥뻴[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    뼥뻴[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                }
+                if (mainConfigureForm.dgshow)
+                {
+                    뻶();
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+                //ignore
+            }
+        }
+
+        private void ColorGrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            try
+            {
+                // The cell value is captured when the editor opens so that a rejected entry in
+                // ColorGrid_CellEndEdit can be rolled back to it.
+                this.뼥뼷 = dgvColor.Rows[0].Cells[1].Value.ToString();
+            }
+            catch (Exception)
+            {
+                //ignore
+            }
+        }
+    }
+}

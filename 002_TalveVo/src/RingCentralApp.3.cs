@@ -1,0 +1,185 @@
+using Microsoft.Lync.Model.Conversation;
+using Microsoft.Lync.Model.Conversation.AudioVideo;
+using Newtonsoft.Json;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Net.Http;
+using System.Text.Json;
+
+namespace TalveVo
+{
+    public partial class RingCentralApp
+    {
+        public void DisableDeviceFunctionsForActivities()
+        {
+            for (int num = 0; num < mainConfigureForm.뼳뼳; num++)
+            {
+                // Only devices whose 뼓뻡 lacks the m.xxxz[50] marker get their first entry in each
+                // of the five tables replaced.
+                if (!mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(m.xxxz[50]))
+                {
+                    this.뼬뼽[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.뼬뼍[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.뼬뽘[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.뼬뼙[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.뼬뼥[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                }
+            }
+            // The grid can be empty, and Rows[0] would throw then, so the first cell is written
+            // only when at least one row exists.
+            if (this.뼬뽒.RowCount != 0)
+            {
+                this.뼬뽒.Rows[0].Cells[1].Value = Localization.GetLocalizedString(m.xxxz[123]);
+                this.DisableActivityGrid();
+            }
+        }
+        internal void EnableActivityGrid()
+        {
+            // The grid is enabled only while mainConfigureForm.뼓뽋 is set; otherwise it keeps its
+            // current state.
+            if (mainConfigureForm.뼓뽋)
+            {
+                this.뼬뽒.Enabled = true;
+            }
+        }
+        internal void DisableActivityGrid()
+        {
+            this.뼬뽒.Enabled = false;
+        }
+        internal void DisableIntegration()
+        {
+            mainConfigureForm.뻵뼠.Enabled = false;
+            mainConfigureForm.뻵뼯.Enabled = false;
+            this.뼬뼬.Enabled = false;
+            this.뼬뽒.Enabled = false;
+            mainConfigureForm.뻿뼾.Enabled = false;
+            mainConfigureForm.뻵뽅.Enabled = false;
+            // 뼞뼔 is cleared before the devices are switched off and 뽄뻻 is stopped, so it is
+            // already false during both steps.
+            this.뼞뼔 = false;
+            this.TurnOffDevices();
+            mainConfigureForm.뽄뻻.Stop();
+        }
+        internal void EnableIntegration()
+        {
+            this.뼞뼔 = true;
+            if (!this.뼬뼘)
+            {
+                this.뼾();
+            }
+            if (!this.뼬뼖)
+            {
+                this.뼋();
+            }
+            // With no devices counted, only 뼞뼔 and the two conditional calls above take effect,
+            // and every control stays disabled.
+            if (mainConfigureForm.뼳뼳 > 0)
+            {
+                mainConfigureForm.뻵뽖.Enabled = true;
+                mainConfigureForm.뻵뼠.Enabled = true;
+                mainConfigureForm.뻵뼯.Enabled = true;
+                this.뼬뼬.Enabled = true;
+                this.뼬뽒.Enabled = true;
+                mainConfigureForm.뻿뼾.Enabled = true;
+                mainConfigureForm.뻵뽅.Enabled = true;
+                this.TurnOffDevices();
+                this.뼳();
+            }
+        }
+        internal void HandleDisconnected()
+        {
+            this.ResetDevices();
+            this.TurnOff();
+        }
+        internal void HandleSignedOut()
+        {
+            this.ResetDevices();
+            this.TurnOff();
+        }
+        internal void ClearStatusAndTurnOff()
+        {
+            this.뼬뼭 = m.xxxz[0];
+            this.뼬뼀 = m.xxxz[0];
+            this.뼬뽂 = false;
+            this.ResetDevices();
+            this.TurnOffDevices();
+        }
+        internal void ClearStatusOnResume()
+        {
+            // Unlike ClearStatusAndTurnOff, this path neither resets nor switches off the devices;
+            // it calls 뽄 instead.
+            this.뼬뼭 = m.xxxz[0];
+            this.뼬뼀 = m.xxxz[0];
+            this.뼬뽂 = false;
+            this.뽄();
+            // The flag is cleared before the refresh so that one resume triggers at most one
+            // reconnect, and only while a connection is currently reported.
+            if (mainConfigureForm.뼳뼜.bRngConnectedNow && mainConfigureForm.bResumingOnPowerModeChanged)
+            {
+                mainConfigureForm.bResumingOnPowerModeChanged = false;
+                mainConfigureForm.RefreshRingCentralConnection();
+            }
+        }
+        internal void ClearStatusAndTurnOffOnLogout()
+        {
+            this.뼬뼭 = m.xxxz[0];
+            this.뼬뼀 = m.xxxz[0];
+            this.뼬뽂 = false;
+            this.ResetDevices();
+            this.TurnOffDevices();
+        }
+        internal void ClearStatus()
+        {
+            this.뼬뼭 = m.xxxz[0];
+            this.뼬뼀 = m.xxxz[0];
+            this.뼬뽂 = false;
+            this.뽄();
+        }
+        internal void TurnOff()
+        {
+            this.TurnOffDevices();
+        }
+        internal void ResetDevices()
+        {
+            for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+            {
+                // Devices with a null or empty 뼓뻡 are skipped, so Contains is never reached for
+                // them.
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(m.xxxz[50]))
+                {
+                    // Each flag is set immediately before its matching call, so 뻽 sees 뼓뼍 already
+                    // true and 뽓 sees 뼓뼙 already true.
+                    mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true;
+                    mainConfigureForm.aoLorrenexDevices[i].뻽();
+                    mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true;
+                    mainConfigureForm.aoLorrenexDevices[i].뽓();
+                }
+            }
+        }
+        internal void SignalDevices()
+        {
+            for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+            {
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(m.xxxz[50]))
+                {
+                    // Sets 뼓뼭 only on devices whose 뼓뻡 carries the marker; other devices are left
+                    // as they are.
+                    mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+                }
+            }
+        }
+        private void TurnOffDevices()
+        {
+            // 뼾 is called with m.xxxz[125] before any device is switched off.
+            this.뼾(m.xxxz[125]);
+            for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+            {
+                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(m.xxxz[50]))
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].뻶();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,1084 @@
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using System.ServiceModel;
+using EmsPlatformServicesApi;
+using System.Windows.Forms.VisualStyles;
+using System.ComponentModel;
+
+
+namespace TalveVo
+{
+    public partial class WebExTeamsApp
+    {
+        //声明参数
+        private ComboBox row1ComboBox;
+        /// <summary>
+        /// DataGridView reuses one ComboBox editing control for these cells, so every handler
+        /// attached in EditingControlShowing must be detached here. Otherwise the next edit would
+        /// fire the old row's handlers as well as the new one's. DrawMode goes back to Normal so
+        /// the reused control does not stay owner-drawn.
+        /// </summary>
+        private void SettingsGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            // Any exception is swallowed so that ending an edit never raises an error out of the
+            // grid event.
+            try
+            {
+                뽂뻧 = 뽂뼦.CurrentCell;
+                bool flag = 뽂뻧.RowIndex == 0;
+                if (flag)
+                {
+                    bool flag2 = 뽕뼎 != null;
+                    if (flag2)
+                    {
+                        뽕뼎.SelectedIndexChanged -= Row0ComboBox_SelectedIndexChanged;
+                        뽕뼎.DrawItem -= Row0ComboBox_DrawItem;
+                        뽕뼎.DrawMode = DrawMode.Normal;
+                    }
+                }
+                else
+                {
+                    bool flag3 = 뽂뻧.RowIndex == 1;
+                    if (flag3)
+                    {
+                        bool flag4 = row1ComboBox != null;
+                        if (flag4)
+                        {
+                            row1ComboBox.SelectedIndexChanged -= Row1ComboBox_SelectedIndexChanged;
+                            row1ComboBox.DrawItem -= Row1ComboBox_DrawItem;
+                            row1ComboBox.DrawMode = DrawMode.Normal;
+                        }
+                    }
+                    else
+                    {
+                        bool flag5 = 뽂뻧.RowIndex == 3;
+                        if (flag5)
+                        {
+                            bool flag6 = 뽂뻽 != null;
+                            if (flag6)
+                            {
+                                뽂뻽.SelectedIndexChanged -= Row3ComboBox_SelectedIndexChanged;
+                                뽂뻽.DrawItem -= Row3ComboBox_DrawItem;
+                                뽂뻽.DrawMode = DrawMode.Normal;
+                            }
+                        }
+                        else
+                        {
+                            bool flag7 = 뽂뻧.RowIndex == 2;
+                            if (flag7)
+                            {
+                                bool flag8 = 뽂뼆 != null;
+                                if (flag8)
+                                {
+                                    뽂뼆.SelectedIndexChanged -= Row2ComboBox_SelectedIndexChanged;
+                                    뽂뼆.DrawItem -= Row2ComboBox_DrawItem;
+                                    뽂뼆.DrawMode = DrawMode.Normal;
+                                }
+                            }
+                            else
+                            {
+                                bool flag9 = 뽂뻧.RowIndex == 4;
+                                if (flag9)
+                                {
+                                    bool flag10 = 뽂뽓 != null;
+                                    if (flag10)
+                                    {
+                                        뽂뽓.SelectedIndexChanged -= Row4ComboBox_SelectedIndexChanged;
+                                        뽂뽓.DrawItem -= Row4ComboBox_DrawItem;
+                                        뽂뽓.DrawMode = DrawMode.Normal;
+                                    }
+                                }
+                                else
+                                {
+                                    bool flag11 = 뽂뻧.RowIndex == 5;
+                                    if (flag11)
+                                    {
+                                        bool flag12 = 뽂뻶 != null;
+                                        if (flag12)
+                                        {
+                                            뽂뻶.SelectedIndexChanged -= Row5ComboBox_SelectedIndexChanged;
+                                            뽂뻶.DrawItem -= Row5ComboBox_DrawItem;
+                                            뽂뻶.DrawMode = DrawMode.Normal;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        // Only row 6 passes here. Rows above 6 fall through with
+                                        // nothing detached.
+                                        bool flag13 = 뽂뻧.RowIndex != 6;
+                                        if (!flag13)
+                                        {
+                                            bool flag14 = 뽂뻾 != null;
+                                            if (flag14)
+                                            {
+                                                // This must be the same handler that
+                                                // EditingControlShowing attaches for row 6, or the
+                                                // subscription stays live.
+                                                뽂뻾.SelectedIndexChanged -= 뻧;
+                                                뽂뻾.DrawItem -= Row6ComboBox_DrawItem;
+                                                뽂뻾.DrawMode = DrawMode.Normal;
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+        /// <summary>
+        /// Leaving this empty stops DataGridView from showing its default error dialog when a cell
+        /// value is not in the combo's item list.
+        /// </summary>
+        private void SettingsGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Attaches the per-row draw and selection handlers to the editing control just shown.
+        /// Nothing is attached while 뽕뼄 is negative. Each += here is paired with a -= in
+        /// SettingsGrid_CellEndEdit, so a row changed in one place must change in the other.
+        /// </summary>
+        private void SettingsGrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            try
+            {
+                bool flag = 뽕뼄 < 0;
+                if (!flag)
+                {
+                    뽂뻧 = 뽂뼦.CurrentCell;
+                    bool flag2 = 뽂뻧.RowIndex == 0;
+                    if (flag2)
+                    {
+                        bool flag3 = e.Control is ComboBox;
+                        if (flag3)
+                        {
+                            뽕뼎 = (ComboBox)e.Control;
+                            bool flag4 = 뽕뼎 != null;
+                            if (flag4)
+                            {
+                                // Owner drawing has to be switched on before DrawItem is attached,
+                                // or the handler never runs.
+                                뽕뼎.DrawMode = DrawMode.OwnerDrawFixed;
+                                뽕뼎.DrawItem += Row0ComboBox_DrawItem;
+                                뽕뼎.SelectedIndexChanged += Row0ComboBox_SelectedIndexChanged;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        bool flag5 = 뽂뻧.RowIndex == 1;
+                        if (flag5)
+                        {
+                            bool flag6 = e.Control is ComboBox;
+                            if (flag6)
+                            {
+                                row1ComboBox = (ComboBox)e.Control;
+                                bool flag7 = row1ComboBox != null;
+                                if (flag7)
+                                {
+                                    row1ComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+                                    row1ComboBox.DrawItem += Row1ComboBox_DrawItem;
+                                    row1ComboBox.SelectedIndexChanged += Row1ComboBox_SelectedIndexChanged;
+                                }
+                            }
+                        }
+                        else
+                        {
+                            bool flag8 = 뽂뻧.RowIndex == 3;
+                            if (flag8)
+                            {
+                                bool flag9 = e.Control is ComboBox;
+                                if (flag9)
+                                {
+                                    뽂뻽 = (ComboBox)e.Control;
+                                    bool flag10 = 뽂뻽 != null;
+                                    if (flag10)
+                                    {
+                                        // Row 3's item list depends on the value it holds now.
+                                        // When that value is the 뻽뻥 entry, the other two entries
+                                        // are removed and only 뻽뻥 is offered. Removing an item
+                                        // that is not in the list does nothing.
+                                        bool flag11 = 뽂뻽.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                        if (flag11)
+                                        {
+                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                        }
+                                        else
+                                        {
+                                            // Otherwise 뻽뻥 is removed. The other two entries are
+                                            // removed and added again so they always appear
+                                            // exactly once and in the same order, whatever edits
+                                            // came before.
+                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                            뽂뻽.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                            뽂뻽.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                            // A stored 뻽뻥 cannot be selected once it has been
+                                            // removed from the list, so 뻽뼡 is preselected in its
+                                            // place.
+                                            bool flag12 = 뽂뻡[뽕뼄][뽂뽂.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                            if (flag12)
+                                            {
+                                                뽂뻽.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
+                                            }
+                                            else
+                                            {
+                                                뽂뻽.SelectedItem = (object)뽂뻡[뽕뼄][뽂뽂.CurrentRow.Index];
+                                            }
+                                        }
+                                        // Draw and selection handlers are attached after
+                                        // SelectedItem is set above. That way the preselection
+                                        // does not run Row3ComboBox_SelectedIndexChanged.
+                                        뽂뻽.DrawMode = DrawMode.OwnerDrawFixed;
+                                        뽂뻽.DrawItem += Row3ComboBox_DrawItem;
+                                        뽂뻽.SelectedIndexChanged += Row3ComboBox_SelectedIndexChanged;
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                bool flag13 = 뽂뻧.RowIndex == 2;
+                                if (flag13)
+                                {
+                                    bool flag14 = e.Control is ComboBox;
+                                    if (flag14)
+                                    {
+                                        뽂뼆 = (ComboBox)e.Control;
+                                        bool flag15 = 뽂뼆 != null;
+                                        if (flag15)
+                                        {
+                                            뽂뼆.DrawMode = DrawMode.OwnerDrawFixed;
+                                            뽂뼆.DrawItem += Row2ComboBox_DrawItem;
+                                            뽂뼆.SelectedIndexChanged += Row2ComboBox_SelectedIndexChanged;
+                                        }
+                                    }
+                                }
+                                else
+                                {
+                                    bool flag16 = 뽂뻧.RowIndex == 4;
+                                    if (flag16)
+                                    {
+                                        bool flag17 = e.Control is ComboBox;
+                                        if (flag17)
+                                        {
+                                            뽂뽓 = (ComboBox)e.Control;
+                                            bool flag18 = 뽂뽓 != null;
+                                            if (flag18)
+                                            {
+                                                뽂뽓.DrawMode = DrawMode.OwnerDrawFixed;
+                                                뽂뽓.DrawItem += Row4ComboBox_DrawItem;
+                                                뽂뽓.SelectedIndexChanged += Row4ComboBox_SelectedIndexChanged;
+                                            }
+                                        }
+                                    }
+                                    else
+                                    {
+                                        bool flag19 = 뽂뻧.RowIndex == 5;
+                                        if (flag19)
+                                        {
+                                            bool flag20 = e.Control is ComboBox;
+                                            if (flag20)
+                                            {
+                                                뽂뻶 = (ComboBox)e.Control;
+                                                bool flag21 = 뽂뻶 != null;
+                                                if (flag21)
+                                                {
+                                                    뽂뻶.DrawMode = DrawMode.OwnerDrawFixed;
+                                                    뽂뻶.DrawItem += Row5ComboBox_DrawItem;
+                                                    뽂뻶.SelectedIndexChanged += Row5ComboBox_SelectedIndexChanged;
+                                                }
+                                            }
+                                        }
+                                        else
+                                        {
+                                            bool flag22 = 뽂뻧.RowIndex != 6;
+                                            if (!flag22)
+                                            {
+                                                bool flag23 = e.Control is ComboBox;
+                                                if (flag23)
+                                                {
+                                                    뽂뻾 = (ComboBox)e.Control;
+                                                    bool flag24 = 뽂뻾 != null;
+                                                    if (flag24)
+                                                    {
+                                                        뽂뻾.DrawMode = DrawMode.OwnerDrawFixed;
+                                                        뽂뻾.DrawItem += Row6ComboBox_DrawItem;
+                                                        뽂뻾.SelectedIndexChanged += 뻧;
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+        /// <summary>
+        /// All per-row draw handlers share DrawCenteredItem. They are kept separate only so each
+        /// row has its own handler to attach and detach.
+        /// </summary>
+        private void Row0ComboBox_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            this.DrawCenteredItem(sender, e);
+        }
+        private void Row1ComboBox_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            DrawCenteredItem(sender, e);
+        }
+        private void Row3ComboBox_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            DrawCenteredItem(sender, e);
+        }
+        private void Row2ComboBox_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            DrawCenteredItem(sender, e);
+        }
+        private void Row4ComboBox_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            DrawCenteredItem(sender, e);
+        }
+        private void Row5ComboBox_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            DrawCenteredItem(sender, e);
+        }
+        private void Row6ComboBox_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            DrawCenteredItem(sender, e);
+        }
+
+        private void ComboBox_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            DrawCenteredItem(sender, e);
+        }
+        /// <summary>
+        /// Draws one combo entry with its text centred both ways. e.Index is -1 when there is no
+        /// item to draw, and then only the background is painted. A selected entry gets a fixed
+        /// blue fill and highlight-coloured text instead of the control's fore colour.
+        /// </summary>
+        private void DrawCenteredItem(object sender, DrawItemEventArgs e)
+        {
+            try
+            {
+                ComboBox comboBox = sender as ComboBox;
+                bool flag = comboBox != null;
+                if (flag)
+                {
+                    e.DrawBackground();
+                    bool flag2 = e.Index >= 0;
+                    if (flag2)
+                    {
+                        StringFormat stringFormat = new StringFormat();
+                        stringFormat.LineAlignment = StringAlignment.Center;
+                        stringFormat.Alignment = StringAlignment.Center;
+                        Brush brush = new SolidBrush(comboBox.ForeColor);
+                        bool flag3 = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
+                        if (flag3)
+                        {
+                            brush = SystemBrushes.HighlightText;
+                            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(78, 175, 255)), e.Bounds);
+                        }
+                        // The text always comes from Items at e.Index, so the painted label
+                        // matches what SelectedItem.ToString() returns to the selection handlers.
+                        e.Graphics.DrawString(comboBox.Items[e.Index].ToString(), comboBox.Font, brush, (RectangleF)e.Bounds, stringFormat);
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Row 0 gates the rest of the grid. Choosing the 뼯 entry makes rows 1 to 6 editable, and
+        /// any other entry locks them. Device calls are made only when 뽂뼭 equals the entry of 뽂뽒 at
+        /// the current row.
+        /// </summary>
+        private void Row0ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = 뽕뼄 < 0;
+                if (!flag)
+                {
+                    string localizedGendleString = 뽕뼎.SelectedItem.ToString();
+                    뽂뻧 = 뽂뽂.CurrentCell;
+                    뽂뼦.Rows[0].Cells[1].Value = localizedGendleString;
+
+                    // The choice is saved to slot 0 of one of four per-device arrays, picked by
+                    // the current row 0 to 3. Higher rows are shown in the grid but not saved
+                    // here.
+                    bool flag2 = 뽂뻧.RowIndex == 0;
+                    if (flag2)
+                    {
+                        뽂뼍[뽕뼄][0] = localizedGendleString;
+                    }
+                    else
+                    {
+                        bool flag3 = 뽂뻧.RowIndex == 1;
+                        if (flag3)
+                        {
+                            뽂뽘[뽕뼄][0] = localizedGendleString;
+                        }
+                        else
+                        {
+                            bool flag4 = 뽂뻧.RowIndex == 2;
+                            if (flag4)
+                            {
+                                뽂뼙[뽕뼄][0] = localizedGendleString;
+                            }
+                            else
+                            {
+                                bool flag5 = 뽂뻧.RowIndex == 3;
+                                if (flag5)
+                                {
+                                    뽂뼥[뽕뼄][0] = localizedGendleString;
+                                }
+                            }
+                        }
+                    }
+
+                    bool flag6 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뼯()));
+                    if (flag6)
+                    {
+                        뽂뼦.Rows[1].Cells[1].ReadOnly = false;
+                        뽂뼦.Rows[2].Cells[1].ReadOnly = false;
+                        뽂뼦.Rows[3].Cells[1].ReadOnly = false;
+                        뽂뼦.Rows[4].Cells[1].ReadOnly = false;
+                        뽂뼦.Rows[5].Cells[1].ReadOnly = false;
+                        뽂뼦.Rows[6].Cells[1].ReadOnly = false;
+
+                        int currentIndex = 뽂뽂.CurrentRow.Index;
+                        // 뽂뽂 and 뽂뼦 are used separately. The row index for the check comes from
+                        // 뽂뽂, while the edited values live in 뽂뼦.
+                        bool flag7 = 뽂뼭.Equals(뽂뽒[currentIndex]);
+                        if (flag7)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뽓(뽂뼭);
+                        }
+                    }
+                    else
+                    {
+                        뽂뼦.Rows[1].Cells[1].ReadOnly = true;
+                        뽂뼦.Rows[2].Cells[1].ReadOnly = true;
+                        뽂뼦.Rows[3].Cells[1].ReadOnly = true;
+                        뽂뼦.Rows[4].Cells[1].ReadOnly = true;
+                        뽂뼦.Rows[5].Cells[1].ReadOnly = true;
+                        뽂뼦.Rows[6].Cells[1].ReadOnly = true;
+
+                        int currentIndex = 뽂뽂.CurrentRow.Index;
+                        bool flag8 = 뽂뼭.Equals(뽂뽒[currentIndex]);
+                        if (flag8)
+                        {
+                            // 뼓뼍 is set before the device calls that follow, the same order used
+                            // for device types 1 and 2 in the row 2 handler.
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓뼍 = true;
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뻽();
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼥();
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼳();
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼬();
+                        }
+                    }
+                    // The refresh runs last, after both the grid values and the device have been
+                    // updated.
+                    bool refreshEnabled = mainConfigureForm.뼓뼰;
+                    if (refreshEnabled)
+                    {
+                        뻶();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+              
+            }
+        }
+        /// <summary>
+        /// Row 1 drives rows 2 and 3. When row 1 is set to 뻽뽃, rows 3 and 2 are forced to fixed
+        /// entries. When it changes to anything else, their earlier user values are restored from
+        /// 뽂뻡 and 뽂뼽.
+        /// </summary>
+        private void Row1ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = 뽕뼄 < 0;
+                if (!flag)
+                {
+                    string selectedValue = this.row1ComboBox.SelectedItem.ToString();
+                    this.뽂뻧 = this.뽂뽂.CurrentCell;
+                    this.뽂뼦.Rows[1].Cells[1].Value = selectedValue;
+
+                    byte device_type = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뽕뼄].byDeviceType;
+
+                    // This device type list is repeated in Row2ComboBox_SelectedIndexChanged. Both
+                    // copies must stay the same or the two rows will treat a device differently.
+                    bool supportsExtendedSettings = device_type == 3 || device_type == 4 || device_type == 5 || device_type == 6 || device_type == 7
+                        || device_type == 8 || device_type == 9 || device_type == 12 || device_type == 13 || device_type == 14 || device_type == 15
+                        || device_type == 16 || device_type == 17 || device_type == 21 || device_type == 22 || device_type == 23 || device_type == 24;
+                    if (supportsExtendedSettings)
+                    {
+                        // The current row 3 value is saved before it may be overwritten, unless it
+                        // is the forced 뻽뻥 entry. This keeps the user's own choice available to
+                        // restore later.
+                        if (!this.뽂뼦.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                        {
+                            this.뽂뻡[this.뽕뼄][this.뽂뽂.CurrentRow.Index] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
+                        }
+                        bool flag1 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
+                        if (flag1)
+                        {
+                            this.뽂뼦.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
+                        }
+                        else
+                        {
+                            // If only 뻽뻥 was ever stored, there is no user choice to restore, so
+                            // 뻽뼡 is used as the default.
+                            bool flag2 = this.뽂뻡[this.뽕뼄][this.뽂뽂.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                            if (flag2)
+                            {
+                                this.뽂뼦.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+                            }
+                            else
+                            {
+                                this.뽂뼦.Rows[3].Cells[1].Value = (object)this.뽂뻡[this.뽕뼄][this.뽂뽂.CurrentRow.Index];
+                            }
+                        }
+                    }
+                    // This check runs for every device type, unlike the row 3 block above.
+                    bool flag3 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
+                    if (flag3)
+                    {
+                        this.뽂뼦.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+                    }
+                    else
+                    {
+                        this.뽂뼦.Rows[2].Cells[1].Value = (object)this.뽂뼽[this.뽕뼄][this.뽂뽂.CurrentRow.Index];
+                    }
+                    // The device gets the row 1 value read back from the cell, which was set from
+                    // selectedValue above.
+                    int currentIndex = this.뽂뽂.CurrentRow.Index;
+                    bool flag4 = this.뽂뼭.Equals(this.뽂뽒[currentIndex]);
+                    if (flag4)
+                    {
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼓뽐 = this.뽂뼦.Rows[1].Cells[1].Value.ToString();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼬();
+                    }
+
+                    // Row 1 changes rows 2 and 3 as well, so all three slots are saved together to
+                    // keep the stored set matching the grid.
+                    bool flag5 = 뽂뻧.RowIndex == 0;
+                    if (flag5)
+                    {
+                        this.뽂뼍[this.뽕뼄][1] = selectedValue;
+                        this.뽂뼍[this.뽕뼄][3] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
+                        this.뽂뼍[this.뽕뼄][2] = this.뽂뼦.Rows[2].Cells[1].Value.ToString();
+                    }
+                    else
+                    {
+                        bool flag6 = 뽂뻧.RowIndex == 1;
+                        if (flag6)
+                        {
+                            this.뽂뽘[this.뽕뼄][1] = selectedValue;
+                            this.뽂뽘[this.뽕뼄][3] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
+                            this.뽂뽘[this.뽕뼄][2] = this.뽂뼦.Rows[2].Cells[1].Value.ToString();
+                        }
+                        else
+                        {
+                            bool flag7 = 뽂뻧.RowIndex == 2;
+                            if (flag7)
+                            {
+                                this.뽂뼙[this.뽕뼄][1] = selectedValue;
+                                this.뽂뼙[this.뽕뼄][3] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
+                                this.뽂뼙[this.뽕뼄][2] = this.뽂뼦.Rows[2].Cells[1].Value.ToString();
+                            }
+                            else
+                            {
+                                bool flag8 = 뽂뻧.RowIndex == 3;
+                                if (flag8)
+                                {
+                                    this.뽂뼥[this.뽕뼄][1] = selectedValue;
+                                    this.뽂뼥[this.뽕뼄][3] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
+                                    this.뽂뼥[this.뽕뼄][2] = this.뽂뼦.Rows[2].Cells[1].Value.ToString();
+                                }
+                            }
+                        }
+                    }
+                    bool refreshEnabled = this.mainConfigureForm.뼓뼰;
+                    if (refreshEnabled)
+                    {
+                        this.뻶();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // This is the only handler here that writes the exception message to the console.
+                // The others discard it.
+                Console.WriteLine(ex.Message);
+            }
+        }
+        /// <summary>
+        /// Row 2 is saved to the grid, to 뽂뼽 (the restore source used by the row 1 handler), and to
+        /// slot 2 of the row's array. Only after that is it sent to the device.
+        /// </summary>
+        private void Row2ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = 뽕뼄 < 0;
+                if (!flag)
+                {
+                    string localizedGendleString = 뽂뼆.SelectedItem.ToString();
+                    뽂뻧 = 뽂뽂.CurrentCell;
+                    뽂뼦.Rows[2].Cells[1].Value = localizedGendleString;
+                    뽂뼽[뽕뼄][뽂뽂.CurrentRow.Index] = localizedGendleString;
+
+                    bool flag2 = 뽂뻧.RowIndex == 0;
+                    if (flag2)
+                    {
+                        뽂뼍[뽕뼄][2] = localizedGendleString;
+                    }
+                    else
+                    {
+                        bool flag3 = 뽂뻧.RowIndex == 1;
+                        if (flag3)
+                        {
+                            뽂뽘[뽕뼄][2] = localizedGendleString;
+                        }
+                        else
+                        {
+                            bool flag4 = 뽂뻧.RowIndex == 2;
+                            if (flag4)
+                            {
+                                뽂뼙[뽕뼄][2] = localizedGendleString;
+                            }
+                            else
+                            {
+                                bool flag5 = 뽂뻧.RowIndex == 3;
+                                if (flag5)
+                                {
+                                    뽂뼥[뽕뼄][2] = localizedGendleString;
+                                }
+                            }
+                        }
+                    }
+
+                    // Here the refresh runs before the device update, the reverse of the order in
+                    // the row 0 and row 1 handlers.
+                    bool flag6 = mainConfigureForm.뼓뼰;
+                    if (flag6)
+                    {
+                        뻶();
+                    }
+
+                    int currentIndex = 뽂뽂.CurrentRow.Index;
+                    string selectedValue = 뽂뼦.Rows[2].Cells[1].Value.ToString();
+                    // 뼓뼓 is written whether or not the 뽂뽒 check below passes.
+                    mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓뼓 = selectedValue;
+
+                    bool flag7 = 뽂뼭.Equals(뽂뽒[currentIndex]);
+                    if (flag7)
+                    {
+                        byte device_type = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뽕뼄].byDeviceType;
+
+                        bool supportsExtendedSettings = device_type == 3 || device_type == 4 || device_type == 5 || device_type == 6 || device_type == 7
+                            || device_type == 8 || device_type == 9 || device_type == 12 || device_type == 13 || device_type == 14 || device_type == 15
+                            || device_type == 16 || device_type == 17 || device_type == 21 || device_type == 22 || device_type == 23 || device_type == 24;
+                        if (supportsExtendedSettings)
+                        {
+                            // For extended device types, the 뻽뼏 entry resets the device. Any other
+                            // entry sends a numeric level, unless 뽂뼭 equals the 뻽뼱 entry.
+                            bool flag8 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
+                            if (flag8)
+                            {
+                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뽘();
+                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼬();
+                            }
+                            else
+                            {
+                                bool flag9 = this.뽂뼭.Equals(a.eg.뻽뼱());
+                                if (!flag9)
+                                {
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼬();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼍();
+                                    bool flag10 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽙()));
+                                    // Three known entries map to 1, 2 and 3. Any other entry still
+                                    // gets 뼬 and 뼍, but no level call.
+                                    if (flag10)
+                                    {
+                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼾(1);
+                                    }
+                                    else
+                                    {
+                                        bool flag11 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽍()));
+                                        if (flag11)
+                                        {
+                                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼾(2);
+                                        }
+                                        else
+                                        {
+                                            bool flag12 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼶()));
+                                            if (flag12)
+                                            {
+                                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼾(3);
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            // Device types 1 and 2 have their own path. Any type in neither list
+                            // gets no device call from row 2.
+                            bool flag14 = device_type == 1 || device_type == 2;
+                            if (flag14)
+                            {
+                                bool flag15 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
+                                if (flag15)
+                                {
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼓뼍 = true;
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뻽();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼬();
+                                }
+                                else
+                                {
+                                    bool flag16 = !this.뽂뼭.Equals(a.eg.뻽뼱());
+                                    if (flag16)
+                                    {
+                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼓뼍 = false;
+                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼾(false, a.eg.뻽뽉());
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+        /// <summary>
+        /// Row 3 is stored in 뽂뻡, which the row 1 handler and the editing setup read back. Only the
+        /// 뻽뼡 and 뻽뽞 entries trigger a device call, so the 뻽뻥 entry updates the stored settings
+        /// only.
+        /// </summary>
+        private void Row3ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = 뽕뼄 < 0;
+                if (!flag)
+                {
+                    string localizedGendleString = 뽂뻽.SelectedItem.ToString();
+                    뽂뻧 = 뽂뽂.CurrentCell;
+                    뽂뼦.Rows[3].Cells[1].Value = localizedGendleString;
+                    뽂뻡[뽕뼄][뽂뽂.CurrentRow.Index] = localizedGendleString;
+
+                    bool flag2 = 뽂뻧.RowIndex == 0;
+                    if (flag2)
+                    {
+                        뽂뼍[뽕뼄][3] = localizedGendleString;
+                    }
+                    else
+                    {
+                        bool flag3 = 뽂뻧.RowIndex == 1;
+                        if (flag3)
+                        {
+                            뽂뽘[뽕뼄][3] = localizedGendleString;
+                        }
+                        else
+                        {
+                            bool flag4 = 뽂뻧.RowIndex == 2;
+                            if (flag4)
+                            {
+                                뽂뼙[뽕뼄][3] = localizedGendleString;
+                            }
+                            else
+                            {
+                                bool flag5 = 뽂뻧.RowIndex == 3;
+                                if (flag5)
+                                {
+                                    뽂뼥[뽕뼄][3] = localizedGendleString;
+                                }
+                            }
+                        }
+                    }
+
+                    bool flag6 = mainConfigureForm.뼓뼰;
+                    if (flag6)
+                    {
+                        뻶();
+                    }
+
+                    int currentIndex = 뽂뽂.CurrentRow.Index;
+                    bool flag7 = 뽂뼭.Equals(뽂뽒[currentIndex]);
+                    if (flag7)
+                    {
+                        string localizedGendleString2 = 뽂뼦.Rows[3].Cells[1].Value.ToString();
+                        mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓뼳 = localizedGendleString2;
+
+                        bool flag8 = localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                        if (flag8)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼽();
+                        }
+                        else
+                        {
+                            bool flag9 = localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                            if (flag9)
+                            {
+                                mainConfigureForm.aoLorrenexDevices[뽕뼄].뻡();
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Rows 4, 5 and 6 are linked. Choosing 뻽뽠 in row 4 puts fixed entries in rows 5 and 6.
+        /// Leaving 뻽뽠 swaps those fixed entries for concrete defaults so the rows never keep a
+        /// placeholder next to a real choice.
+        /// </summary>
+        private void Row4ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = 뽕뼄 < 0;
+                if (!flag)
+                {
+                    byte device_type = mainConfigureForm.뼓뼫.aoDevInfo[뽕뼄].byDeviceType;
+                    string localizedGendleString = 뽂뽓.SelectedItem.ToString();
+                    뽂뻧 = 뽂뽂.CurrentCell;
+                    뽂뼦.Rows[4].Cells[1].Value = localizedGendleString;
+
+                    bool flag2 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠()));
+                    if (flag2)
+                    {
+                        뽂뼦.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                        뽂뼦.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                    }
+                    else
+                    {
+                        bool flag3 = 뽂뼦.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
+                        if (flag3)
+                        {
+                            뽂뼦.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
+                        }
+                        bool flag4 = 뽂뼦.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺()));
+                        if (flag4)
+                        {
+                            뽂뼦.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
+                        }
+                    }
+                    // Codes are sent only when both row 4 and row 5 hold real choices. Otherwise
+                    // the device just gets 뼥 and 뼳.
+                    bool flag5 = !localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !뽂뼦.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
+                    if (flag5)
+                    {
+                        // Localized text is converted back to en-US before mapping, so the byte
+                        // codes do not depend on the UI language. Row 4's code also depends on
+                        // device_type.
+                        byte row4Code = this.뼾(device_type, Localization.GetEnUsStringFromLocalizedString(localizedGendleString));
+                        byte row5Code = 뻽(Localization.GetEnUsStringFromLocalizedString(뽂뼦.Rows[5].Cells[1].Value.ToString()));
+                        // The call order is: row 4 code, 뼓, 뼙, row 5 code, then a 300 ms pause
+                        // before 뼥. The same sequence appears in the row 5 handler. The pause
+                        // blocks the UI thread.
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뻽(row4Code);
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼓();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼙();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼆(row5Code);
+                        Thread.Sleep(300);
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼥();
+                        int currentIndex = this.뽂뽂.CurrentRow.Index;
+                        // The extra 뼙 and 뼤 are sent only when row 6 holds the 뻽뽜 entry and the 뽂뽒
+                        // check passes.
+                        bool flag6 = this.뽂뼭.Equals(this.뽂뽒[currentIndex]) && this.뽂뼦.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
+                        if (flag6)
+                        {
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼙();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼤();
+                        }
+                    }
+                    else
+                    {
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼥();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼳();
+                    }
+
+                    // Rows 5 and 6 may have been rewritten above, so they are read back from the
+                    // grid rather than taken from the selection.
+                    bool flag8 = this.뽂뻧.RowIndex == 0;
+                    if (flag8)
+                    {
+                        this.뽂뼍[this.뽕뼄][4] = localizedGendleString;
+                        this.뽂뼍[this.뽕뼄][5] = this.뽂뼦.Rows[5].Cells[1].Value.ToString();
+                        this.뽂뼍[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                    }
+                    else
+                    {
+                        bool flag9 = this.뽂뻧.RowIndex == 1;
+                        if (flag9)
+                        {
+                            this.뽂뽘[this.뽕뼄][4] = localizedGendleString;
+                            this.뽂뽘[this.뽕뼄][5] = this.뽂뼦.Rows[5].Cells[1].Value.ToString();
+                            this.뽂뽘[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                        }
+                        else
+                        {
+                            bool flag10 = this.뽂뻧.RowIndex == 2;
+                            if (flag10)
+                            {
+                                this.뽂뼙[this.뽕뼄][4] = localizedGendleString;
+                                this.뽂뼙[this.뽕뼄][5] = this.뽂뼦.Rows[5].Cells[1].Value.ToString();
+                                this.뽂뼙[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                            }
+                            else
+                            {
+                                bool flag11 = this.뽂뻧.RowIndex == 3;
+                                if (flag11)
+                                {
+                                    this.뽂뼥[this.뽕뼄][4] = localizedGendleString;
+                                    this.뽂뼥[this.뽕뼄][5] = this.뽂뼦.Rows[5].Cells[1].Value.ToString();
+                                    this.뽂뼥[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                                }
+                            }
+                        }
+                    }
+                    bool refreshEnabled = this.mainConfigureForm.뼓뼰;
+                    if (refreshEnabled)
+                    {
+                        this.뻶();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+        /// <summary>
+        /// This is the mirror of the row 4 handler. Choosing 뻽뻯 in row 5 forces row 4 to 뻽뽠 and row
+        /// 6 to 뻽뻺, keeping the three rows consistent whichever one the user edits.
+        /// </summary>
+        private void Row5ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = 뽕뼄 < 0;
+                if (!flag)
+                {
+                    byte device_type = mainConfigureForm.뼓뼫.aoDevInfo[뽕뼄].byDeviceType;
+
+                    string localizedGendleString = 뽂뻶.SelectedItem.ToString();
+                    뽂뻧 = 뽂뽂.CurrentCell;
+                    뽂뼦.Rows[5].Cells[1].Value = localizedGendleString;
+
+                    // This uses the same condition as the row 4 handler, with the roles of rows 4
+                    // and 5 swapped.
+                    bool flag2 = !뽂뼦.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString
+                        (a.eg.뻽뽠())) && !localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
+                    if (flag2)
+                    {
+                        byte row4Code = this.뼾(device_type, Localization.GetEnUsStringFromLocalizedString(뽂뼦.Rows[4].Cells[1].Value.ToString()));
+                        byte row5Code = 뻽(Localization.GetEnUsStringFromLocalizedString(localizedGendleString));
+
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뻽(row4Code);
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓();
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼙();
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼆(row5Code);
+                        Thread.Sleep(300);
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼥();
+                        int currentIndex = this.뽂뽂.CurrentRow.Index;
+                        bool flag3 = this.뽂뼭.Equals(this.뽂뽒[currentIndex]) && this.뽂뼦.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
+                        if (flag3)
+                        {
+                            this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼙();
+                            this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼤();
+                        }
+                    }
+                    else
+                    {
+                        // The forced values are written only for the 뻽뻯 entry. When row 4 is
+                        // already 뻽뽠, rows 4 and 6 keep what they hold.
+                        bool flag4 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
+                        if (flag4)
+                        {
+                            this.뽂뼦.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                            this.뽂뼦.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                        }
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼥();
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼳();
+                    }
+
+                    // All three linked slots, 4, 5 and 6, are saved together, taking rows 4 and 6
+                    // from the grid after any forced change.
+                    bool flag5 = this.뽂뻧.RowIndex == 0;
+                    if (flag5)
+                    {
+                        this.뽂뼍[this.뽕뼄][5] = localizedGendleString;
+                        this.뽂뼍[this.뽕뼄][4] = this.뽂뼦.Rows[4].Cells[1].Value.ToString();
+                        this.뽂뼍[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                    }
+                    else
+                    {
+                        bool flag6 = this.뽂뻧.RowIndex == 1;
+                        if (flag6)
+                        {
+                            this.뽂뽘[this.뽕뼄][5] = localizedGendleString;
+                            this.뽂뽘[this.뽕뼄][4] = this.뽂뼦.Rows[4].Cells[1].Value.ToString();
+                            this.뽂뽘[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                        }
+                        else
+                        {
+                            bool flag7 = this.뽂뻧.RowIndex == 2;
+                            if (flag7)
+                            {
+                                this.뽂뼙[this.뽕뼄][5] = localizedGendleString;
+                                this.뽂뼙[this.뽕뼄][4] = this.뽂뼦.Rows[4].Cells[1].Value.ToString();
+                                this.뽂뼙[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                            }
+                            else
+                            {
+                                bool flag8 = this.뽂뻧.RowIndex == 3;
+                                if (flag8)
+                                {
+                                    this.뽂뼥[this.뽕뼄][5] = localizedGendleString;
+                                    this.뽂뼥[this.뽕뼄][4] = this.뽂뼦.Rows[4].Cells[1].Value.ToString();
+                                    this.뽂뼥[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                                }
+                            }
+                        }
+                    }
+                    bool refreshEnabled = this.mainConfigureForm.뼓뼰;
+                    if (refreshEnabled)
+                    {
+                        this.뻶();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,618 @@
+using Microsoft.Win32;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using 뼾.뽓;
+
+namespace TalveVo
+{
+	public partial class ZoomApp
+	{
+		public MainConfigureForm mainConfigureForm;
+
+		internal bool zoomActive;
+
+		internal const byte SettingMode = 0;
+
+		internal const byte SettingColor = 1;
+
+		internal const byte SettingBrightness = 2;
+
+		internal const byte SettingFlash = 3;
+
+		internal const byte SettingRingtone = 4;
+
+		internal const byte SettingVolume = 5;
+
+		internal const byte SettingRepeat = 6;
+
+		internal const byte StatusAvailable = 0;
+
+		internal const byte StatusBusy = 1;
+
+		internal const byte StatusAway = 2;
+
+		internal const byte StatusDoNotDisturb = 3;
+
+		internal const byte StatusInMeeting = 4;
+
+		internal const byte StatusOffline = 5;
+
+		internal const byte StatusPresenting = 6;
+
+		internal const byte StatusUnknown = 7;
+
+		private const byte ApplicationCode = 84;
+
+		private ComboBox modeComboBox;
+
+		private ComboBox colorComboBox;
+
+		private ComboBox brightnessComboBox;
+
+		private ComboBox flashComboBox;
+
+		private ComboBox ringtoneComboBox;
+
+		private ComboBox volumeComboBox;
+
+		private ComboBox repeatComboBox;
+
+		private DataGridViewCell selectedStatusCell;
+
+		internal bool isUpdating;
+
+		private DataGridView statusGrid;
+
+		private DataGridView settingsGrid;
+
+		private bool isEditing;
+
+		internal bool isRunning;
+
+		private bool loggingEnabled;
+
+		internal bool isMonitoring;
+
+		private dm zoomMonitor;
+
+		private ZoomNotificationMessasge notificationMessage;
+
+		/// <summary>
+		/// Localizes every option list in place, so each entry is replaced by its translated text.
+		/// Calling this a second time would pass already-translated text back into the lookup.
+		/// Initialize then creates the per-device settings arrays and hooks up the grid events.
+		/// </summary>
+		public void Initialize()
+		{
+			for (int i = 0; i < 뽂뽀.Length; i++)
+			{
+				뽂뽀[i] = Localization.GetLocalizedString(뽂뽀[i]);
+			}
+			for (int j = 0; j < 뽂뼿.Length; j++)
+			{
+				뽂뼿[j] = Localization.GetLocalizedString(뽂뼿[j]);
+			}
+			for (int k = 0; k < 뽂뼲.Length; k++)
+			{
+				뽂뼲[k] = Localization.GetLocalizedString(뽂뼲[k]);
+			}
+			for (int l = 0; l < 뽂뼵.Length; l++)
+			{
+				뽂뼵[l] = Localization.GetLocalizedString(뽂뼵[l]);
+			}
+			for (int m = 0; m < 뽂뼟.Length; m++)
+			{
+				뽂뼟[m] = Localization.GetLocalizedString(뽂뼟[m]);
+			}
+			for (int n = 0; n < 뽂뻦.Length; n++)
+			{
+				뽂뻦[n] = Localization.GetLocalizedString(뽂뻦[n]);
+			}
+			for (int num = 0; num < 뽂뻤.Length; num++)
+			{
+				뽂뻤[num] = Localization.GetLocalizedString(뽂뻤[num]);
+			}
+			for (int num2 = 0; num2 < 뽂뼛.Length; num2++)
+			{
+				뽂뼛[num2] = Localization.GetLocalizedString(뽂뼛[num2]);
+			}
+			for (int num3 = 0; num3 < 뽂뼗.Length; num3++)
+			{
+				뽂뼗[num3] = Localization.GetLocalizedString(뽂뼗[num3]);
+			}
+			for (int num4 = 0; num4 < 뽂뼊.Length; num4++)
+			{
+				뽂뼊[num4] = Localization.GetLocalizedString(뽂뼊[num4]);
+			}
+			// Each device slot gets seven strings per state (settings rows 0 to 6), and two arrays
+			// get six strings each. Any earlier contents of these slots are discarded.
+			for (int num5 = 0; num5 < MainConfigureForm.뼳뽃; num5++)
+			{
+				뽂뻳[num5] = new string[7];
+				뽂뽜[num5] = new string[7];
+				뽂뻩[num5] = new string[7];
+				뽂뼺[num5] = new string[7];
+				뽂뼐[num5] = new string[7];
+				뽂뽋[num5] = new string[7];
+				뽂뻺[num5] = new string[6];
+				뽂뼫[num5] = new string[6];
+			}
+			// The grids are taken from the form, so mainConfigureForm must be set before
+			// Initialize runs. Handlers are added on each call, so calling it twice would fire
+			// every handler twice.
+			statusGrid = mainConfigureForm.뻿뼐;
+			settingsGrid = mainConfigureForm.뽄뼭;
+			statusGrid.CellEnter += StatusGrid_CellEnter;
+			settingsGrid.CellEnter += 뻽;
+			settingsGrid.CellEndEdit += 뼆;
+			settingsGrid.DataError += this.뼾;
+			settingsGrid.EditingControlShowing += this.뼾;
+			statusGrid.CellPainting += StatusGrid_CellPainting;
+			settingsGrid.CellPainting += SettingsGrid_CellPainting;
+		}
+
+		/// <summary>
+		/// Writes to the shared log only when logging is enabled for this add-in.
+		/// </summary>
+		private void WriteLog(string A_0)
+		{
+			if (loggingEnabled)
+			{
+				Logger.WriteToLog(A_0);
+			}
+		}
+
+		private void SettingsGrid_CellPainting(object A_0, DataGridViewCellPaintingEventArgs A_1)
+		{
+			// Draws every cell part except focus, so no focus rectangle appears. Setting Handled
+			// stops the grid's default painting.
+			A_1.Paint(A_1.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | DataGridViewPaintParts.ContentBackground | DataGridViewPaintParts.ContentForeground | DataGridViewPaintParts.ErrorIcon | DataGridViewPaintParts.SelectionBackground);
+			A_1.Handled = true;
+		}
+
+		private void StatusGrid_CellPainting(object A_0, DataGridViewCellPaintingEventArgs A_1)
+		{
+			A_1.Paint(A_1.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | DataGridViewPaintParts.ContentBackground | DataGridViewPaintParts.ContentForeground | DataGridViewPaintParts.ErrorIcon | DataGridViewPaintParts.SelectionBackground);
+			A_1.Handled = true;
+		}
+
+		private void StatusGrid_CellEnter(object A_0, DataGridViewCellEventArgs A_1)
+		{
+			// Runs when a presence-state row is entered. It fills the form's two labels for that
+			// state, then loads that state's stored settings into the settings grid for the
+			// current device. The settings are shaped by what that device type supports.
+			int rowIndex = statusGrid.CurrentCell.RowIndex;
+			if (settingsGrid.CurrentCell != null)
+			{
+				// The settings grid's current row is read only for a null check, and its value is
+				// discarded.
+				_ = settingsGrid.CurrentCell.RowIndex;
+			}
+			// Status rows 0 to 5 each have their own pair of label texts. Any other row leaves the
+			// labels as they were.
+			switch (rowIndex)
+			{
+			case 0:
+				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뽌());
+				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뻣());
+				break;
+			case 1:
+				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뻮());
+				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뻼());
+				break;
+			case 2:
+				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뼑());
+				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뼝());
+				break;
+			case 3:
+				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뼴());
+				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뻭());
+				break;
+			case 4:
+				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뽐뽏());
+				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뽟());
+				break;
+			case 5:
+				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뼅());
+				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뽊());
+				break;
+			}
+			try
+			{
+				// Stop when the settings grid has no rows yet or no device is selected (index
+				// below zero). Every later step indexes aoDevInfo and settingsGrid.Rows[0..6]
+				// directly, so the grid must already hold at least seven rows.
+				if (settingsGrid.Rows.Count <= 0 || 뽂뽃 < 0)
+				{
+					return;
+				}
+				// The device type decides which rows past row 2 are shown. Types in the first
+				// group show rows 3 to 6, types in the second group show only row 3, and any other
+				// type hides rows 3 to 6. Rows 0 to 2 are left as they are.
+				switch (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType)
+				{
+				case 4:
+				case 16:
+				case 21:
+				case 22:
+				case 24:
+				case 6:
+				case 7:
+				case 13:
+				case 14:
+					settingsGrid.Rows[3].Visible = true;
+					settingsGrid.Rows[4].Visible = true;
+					settingsGrid.Rows[5].Visible = true;
+					settingsGrid.Rows[6].Visible = true;
+					break;
+				case 3:
+				case 5:
+				case 8:
+				case 9:
+				case 12:
+				case 15:
+				case 17:
+				case 23:
+					settingsGrid.Rows[3].Visible = true;
+					settingsGrid.Rows[4].Visible = false;
+					settingsGrid.Rows[5].Visible = false;
+					settingsGrid.Rows[6].Visible = false;
+					break;
+				default:
+					settingsGrid.Rows[3].Visible = false;
+					settingsGrid.Rows[4].Visible = false;
+					settingsGrid.Rows[5].Visible = false;
+					settingsGrid.Rows[6].Visible = false;
+					break;
+				}
+				((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.Clear();
+				if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2)
+				{
+					((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(뽂뽀);
+				}
+				else
+				{
+					((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(뽂뼿);
+				}
+				((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.Clear();
+				if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 4 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 16 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 24 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 21)
+				{
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뽂뼟);
+				}
+				else if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 7 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 13 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 22)
+				{
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뽂뻦);
+				}
+				else if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+				{
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뽂뻤);
+				}
+				// Settings are stored per device and per state. The first index is the device (뽂뽃)
+				// and the second is the settings row, 0 to 6. States with row index 6 or above get
+				// no values here, so the grid keeps whatever it showed before.
+				selectedStatusCell = statusGrid.CurrentCell;
+				if (selectedStatusCell.RowIndex == 0)
+				{
+					settingsGrid.Rows[0].Cells[1].Value = 뽂뻳[뽂뽃][0];
+					// On device types 1 and 2, a stored row-1 value equal to one localized string
+					// is swapped for another before display. The swap also rewrites the stored
+					// array entry, so the change persists after the state is shown again. The same
+					// step repeats for every state below.
+					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뻳[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					{
+						뽂뻳[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+					}
+					settingsGrid.Rows[1].Cells[1].Value = 뽂뻳[뽂뽃][1];
+					settingsGrid.Rows[2].Cells[1].Value = 뽂뻳[뽂뽃][2];
+					settingsGrid.Rows[3].Cells[1].Value = 뽂뻳[뽂뽃][3];
+					// On device types 6 and 14, row 4 shows a fixed localized string instead of
+					// the stored value whenever the form flag 뼓뼊 is false. The stored value is
+					// left unchanged.
+					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					{
+						if (!mainConfigureForm.뼓뼊)
+						{
+							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+						}
+						else
+						{
+							settingsGrid.Rows[4].Cells[1].Value = 뽂뻳[뽂뽃][4];
+						}
+					}
+					else
+					{
+						settingsGrid.Rows[4].Cells[1].Value = 뽂뻳[뽂뽃][4];
+					}
+					settingsGrid.Rows[5].Cells[1].Value = 뽂뻳[뽂뽃][5];
+					settingsGrid.Rows[6].Cells[1].Value = 뽂뻳[뽂뽃][6];
+					// Rows 1 to 6 can be edited only when the state's row-0 value equals one
+					// particular localized string. Any other row-0 value locks them read-only. Row
+					// 0 itself is never locked here.
+					if (뽂뻳[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+					}
+					else
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = true;
+					}
+				}
+				else if (selectedStatusCell.RowIndex == 1)
+				{
+					settingsGrid.Rows[0].Cells[1].Value = 뽂뽜[뽂뽃][0];
+					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뽜[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					{
+						뽂뽜[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+					}
+					settingsGrid.Rows[1].Cells[1].Value = 뽂뽜[뽂뽃][1];
+					settingsGrid.Rows[2].Cells[1].Value = 뽂뽜[뽂뽃][2];
+					settingsGrid.Rows[3].Cells[1].Value = 뽂뽜[뽂뽃][3];
+					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					{
+						if (!mainConfigureForm.뼓뼊)
+						{
+							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+						}
+						else
+						{
+							settingsGrid.Rows[4].Cells[1].Value = 뽂뽜[뽂뽃][4];
+						}
+					}
+					else
+					{
+						settingsGrid.Rows[4].Cells[1].Value = 뽂뽜[뽂뽃][4];
+					}
+					settingsGrid.Rows[5].Cells[1].Value = 뽂뽜[뽂뽃][5];
+					settingsGrid.Rows[6].Cells[1].Value = 뽂뽜[뽂뽃][6];
+					if (뽂뽜[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+					}
+					else
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = true;
+					}
+				}
+				else if (selectedStatusCell.RowIndex == 2)
+				{
+					settingsGrid.Rows[0].Cells[1].Value = 뽂뻩[뽂뽃][0];
+					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뻩[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					{
+						뽂뻩[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+					}
+					settingsGrid.Rows[1].Cells[1].Value = 뽂뻩[뽂뽃][1];
+					settingsGrid.Rows[2].Cells[1].Value = 뽂뻩[뽂뽃][2];
+					settingsGrid.Rows[3].Cells[1].Value = 뽂뻩[뽂뽃][3];
+					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					{
+						if (!mainConfigureForm.뼓뼊)
+						{
+							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+						}
+						else
+						{
+							settingsGrid.Rows[4].Cells[1].Value = 뽂뻩[뽂뽃][4];
+						}
+					}
+					else
+					{
+						settingsGrid.Rows[4].Cells[1].Value = 뽂뻩[뽂뽃][4];
+					}
+					settingsGrid.Rows[5].Cells[1].Value = 뽂뻩[뽂뽃][5];
+					settingsGrid.Rows[6].Cells[1].Value = 뽂뻩[뽂뽃][6];
+					if (뽂뻩[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+					}
+					else
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = true;
+					}
+				}
+				else if (selectedStatusCell.RowIndex == 3)
+				{
+					settingsGrid.Rows[0].Cells[1].Value = 뽂뼺[뽂뽃][0];
+					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뼺[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					{
+						뽂뼺[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+					}
+					settingsGrid.Rows[1].Cells[1].Value = 뽂뼺[뽂뽃][1];
+					settingsGrid.Rows[2].Cells[1].Value = 뽂뼺[뽂뽃][2];
+					settingsGrid.Rows[3].Cells[1].Value = 뽂뼺[뽂뽃][3];
+					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					{
+						if (!mainConfigureForm.뼓뼊)
+						{
+							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+						}
+						else
+						{
+							settingsGrid.Rows[4].Cells[1].Value = 뽂뼺[뽂뽃][4];
+						}
+					}
+					else
+					{
+						settingsGrid.Rows[4].Cells[1].Value = 뽂뼺[뽂뽃][4];
+					}
+					settingsGrid.Rows[5].Cells[1].Value = 뽂뼺[뽂뽃][5];
+					settingsGrid.Rows[6].Cells[1].Value = 뽂뼺[뽂뽃][6];
+					if (뽂뼺[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+					}
+					else
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = true;
+					}
+				}
+				else if (selectedStatusCell.RowIndex == 4)
+				{
+					settingsGrid.Rows[0].Cells[1].Value = 뽂뼐[뽂뽃][0];
+					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뼐[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					{
+						뽂뼐[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+					}
+					settingsGrid.Rows[1].Cells[1].Value = 뽂뼐[뽂뽃][1];
+					settingsGrid.Rows[2].Cells[1].Value = 뽂뼐[뽂뽃][2];
+					settingsGrid.Rows[3].Cells[1].Value = 뽂뼐[뽂뽃][3];
+					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					{
+						if (!mainConfigureForm.뼓뼊)
+						{
+							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+						}
+						else
+						{
+							settingsGrid.Rows[4].Cells[1].Value = 뽂뼐[뽂뽃][4];
+						}
+					}
+					else
+					{
+						settingsGrid.Rows[4].Cells[1].Value = 뽂뼐[뽂뽃][4];
+					}
+					settingsGrid.Rows[5].Cells[1].Value = 뽂뼐[뽂뽃][5];
+					settingsGrid.Rows[6].Cells[1].Value = 뽂뼐[뽂뽃][6];
+					if (뽂뼐[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+					}
+					else
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = true;
+					}
+				}
+				else if (selectedStatusCell.RowIndex == 5)
+				{
+					settingsGrid.Rows[0].Cells[1].Value = 뽂뽋[뽂뽃][0];
+					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뽋[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					{
+						뽂뽋[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+					}
+					settingsGrid.Rows[1].Cells[1].Value = 뽂뽋[뽂뽃][1];
+					settingsGrid.Rows[2].Cells[1].Value = 뽂뽋[뽂뽃][2];
+					settingsGrid.Rows[3].Cells[1].Value = 뽂뽋[뽂뽃][3];
+					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					{
+						if (!mainConfigureForm.뼓뼊)
+						{
+							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+						}
+						else
+						{
+							settingsGrid.Rows[4].Cells[1].Value = 뽂뽋[뽂뽃][4];
+						}
+					}
+					else
+					{
+						settingsGrid.Rows[4].Cells[1].Value = 뽂뽋[뽂뽃][4];
+					}
+					settingsGrid.Rows[5].Cells[1].Value = 뽂뽋[뽂뽃][5];
+					settingsGrid.Rows[6].Cells[1].Value = 뽂뽋[뽂뽃][6];
+					if (뽂뽋[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+					}
+					else
+					{
+						settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+						settingsGrid.Rows[6].Cells[1].ReadOnly = true;
+					}
+				}
+				// Count the visible settings rows, then fit the grid height to them. Rows 0 to 2
+				// are never hidden here, so the count is 3 to 7. Each extra row adds 29 pixels: 3
+				// rows give 88, and 7 rows give 88 + 4 × 29 = 204. If only rows 0 to 3 show, the
+				// height is 117.
+				int num = 0;
+				for (int i = 0; i < 7; i++)
+				{
+					if (settingsGrid.Rows[i].Visible)
+					{
+						num++;
+					}
+				}
+				switch (num)
+				{
+				case 3:
+					settingsGrid.Height = 88;
+					break;
+				case 4:
+					settingsGrid.Height = 117;
+					break;
+				case 5:
+					settingsGrid.Height = 146;
+					break;
+				case 6:
+					settingsGrid.Height = 175;
+					break;
+				case 7:
+					settingsGrid.Height = 204;
+					break;
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+	}
+}
