@@ -5,7 +5,6 @@ using RestSharp;
 using RestSharp.Authenticators;
 using Newtonsoft.Json.Linq;
 
-using EmsPlatformServicesApi.Models;
 
 namespace EmsPlatformServicesApi
 {

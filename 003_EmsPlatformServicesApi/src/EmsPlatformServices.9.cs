@@ -376,8 +376,9 @@ namespace EmsPlatformServicesApi
                 createBookingResult = "";
                 bookingId = "";
 
-                // This assumes errorResponse was set by an earlier call; if it is still null this
-                // line throws from inside the catch.
+                // errorResponse may still be null here (a successful sign-in clears it), so a new
+                // one takes the message.
+                errorResponse = new ErrorResponse();
                 errorResponse.message = ex.Message;
 
                 WriteToLog("EmsPlatform CreateBooking Exception = " + ex.Message);
