@@ -57,11 +57,12 @@ namespace CommunicatorLib
         string sessionId = "";
 
         /// <summary>
-        /// Both URLs point to the client listening on the local machine at port 5506; the channel
-        /// URL in Connect has to match this host and port.
+        /// Both URLs and the channel URL in Connect start from communicatorClientUrl, by default the
+        /// client listening on the local machine at port 5506; a caller may point it at another client.
         /// </summary>
-        string communicatorClientConnectionUrl = "https://localhost.ucclient.net:5506/connect";
-        string communicatorClientApiUrl = "https://localhost.ucclient.net:5506/api";
+        public string communicatorClientUrl = "https://localhost.ucclient.net:5506";
+        string communicatorClientConnectionUrl => communicatorClientUrl + "/connect";
+        string communicatorClientApiUrl => communicatorClientUrl + "/api";
 
         public HttpStatusCode responseStatusCode = System.Net.HttpStatusCode.OK;
         public string responseDescription = "";
@@ -166,7 +167,7 @@ namespace CommunicatorLib
                 // still go out with an empty session_id.
                 if (!string.IsNullOrEmpty(sessionId))
                 {
-                    string communicatorClientChannelUrl = "wss://localhost.ucclient.net:5506/channel?session_id=" + sessionId;
+                    string communicatorClientChannelUrl = "ws" + communicatorClientUrl.Substring("http".Length) + "/channel?session_id=" + sessionId;
 
                     // The socket object is reused across calls, so handlers are attached again on
                     // every Connect. After two calls without Disconnect each notification is

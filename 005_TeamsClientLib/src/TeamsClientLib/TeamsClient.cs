@@ -27,6 +27,12 @@ namespace TeamsClientLib
         private PresenceStatus presenceStatus = new PresenceStatus();
         public string userDisplayName = StringTable.EmptyText();
 
+        /// <summary>
+        /// The client to talk to when it is not the installed one (where there is no COM, a client in
+        /// this process). Left null, CreateClient finds the running client and activates it.
+        /// </summary>
+        public UCOfficeIntegration Client { get; set; }
+
         public event PresenceChangeEventHandler OnPresenceChange
         {
             add
@@ -73,6 +79,7 @@ namespace TeamsClientLib
                 if (ucomLib == null)
                 {
                     CreateClient();
+                    AttachToClient();
                     GetProcessName_Executable();
                     presenceReady = true;
                 }
@@ -114,6 +121,8 @@ namespace TeamsClientLib
         /// </summary>
         private void CreateClient()
         {
+            // A client given through Client is taken as it is: it is neither looked up nor activated.
+            ucomLib = ucomLib ?? Client;
             if (ucomLib == null)
             {
                 try
@@ -160,6 +169,54 @@ namespace TeamsClientLib
                 {
                 }
             }
+        }
+
+        /// <summary>
+        /// Takes the signed-in user's contact from the client, subscribes to its presence fields and
+        /// hooks the change handler, so that presence changes reach Contact_OnContactInformationChanged.
+        /// </summary>
+        private void AttachToClient()
+        {
+            ucomLync = ucomLib.GetLyncClient(this.clientShortName);
+            ucomState = ucomLync.State;
+            ucomContact = ucomLync.Self;
+            userDisplayName = (string) ucomContact.GetContactInformation(ContactInformationType.ucDisplayName);
+            ucomContactSubscription = ucomLync.CreateSubscription();
+            ucomContactSubscription.AddContact(ucomContact);
+            ucomContactSubscription.Subscribe(new ContactInformationType[] { ContactInformationType.ucPresenceAvailability, ContactInformationType.ucPresenceActivity, ContactInformationType.ucPresenceActivityId, ContactInformationType.ucPresenceAttributionString });
+            ucomContact.OnContactInformationChanged += Contact_OnContactInformationChanged;
+        }
+
+        /// <summary>
+        /// Notes the executable of the running client that IsRunning found, the new client's first.
+        /// </summary>
+        private void GetProcessName_Executable()
+        {
+            Process[] processesByName = Process.GetProcessesByName(msteamsClient ? StringTable.NewClientProcessName() : StringTable.ClassicClientProcessName());
+            if (processesByName.Length != 0)
+            {
+                ucomClientExecutablePath = processesByName[0].MainModule.FileName;
+            }
+        }
+
+        /// <summary>
+        /// Unhooks the change handler, ends the subscription and lets the client go, so that the next
+        /// ConnectToTeamsClient starts afresh.
+        /// </summary>
+        public void Cleanup()
+        {
+            if (ucomContact != null)
+            {
+                ucomContact.OnContactInformationChanged -= Contact_OnContactInformationChanged;
+            }
+            if (ucomContactSubscription != null)
+            {
+                ucomContactSubscription.Unsubscribe();
+            }
+            ucomContactSubscription = null;
+            ucomContact = null;
+            ucomLync = null;
+            ucomLib = null;
         }
 
         /// <summary>
