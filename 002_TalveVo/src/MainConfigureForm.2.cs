@@ -13,10 +13,6 @@ using System.Configuration;
 using System.Net.Sockets;
 using System.Security.AccessControl;
 
-using Blynclight;
-using DeskSign;
-using BroadView;
-
 namespace TalveVo
 {
     public partial class MainConfigureForm : Form
@@ -28,8 +24,6 @@ namespace TalveVo
         /// </summary>
         public MainConfigureForm()
         {
-            blynclightController = new BlynclightController();
-            deskSignController = new DeskSignController();
 
             autoCallRejectReadyStatus = true;
             computerLock = true;
@@ -57,68 +51,10 @@ namespace TalveVo
             showStatusLog = true;
             autoSaveSettings = true;
 
-            configurationSettingsSfb = new ConfigurationSettingsSfb();
-            configurationSettingsSfh = new ConfigurationSettingsSfh();
-            configurationSettingsExchg = new ConfigurationSettingsExchg();
-            configurationSettingsCjab = new ConfigurationSettingsCjab();
-            configurationSettingsCfin = new ConfigurationSettingsCfin();
-            configurationSettingsBria = new ConfigurationSettingsBria();
-            configurationSettingsRng = new ConfigurationSettingsRng();
-            configurationSettingsManual = new ConfigurationSettingsManual();
-            configurationSettingsGenesys = new ConfigurationSettingsGenesys();
-            configurationSettingsGenesysPremium = new ConfigurationSettingsGenesysPremium();
-            configurationSettingsBroadView = new ConfigurationSettingsBroadView();
-            configurationSettingsZoom = new ConfigurationSettingsZoom();
-            configurationSettingsCxcloud = new ConfigurationSettingsCxcloud();
-            configurationSettingsPhub = new ConfigurationSettingsPhub();
-            configurationSettingsFlow = new ConfigurationSettingsFlow();
-            configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
-            configurationSettingsBsoft = new ConfigurationSettingsBsoft();
-            configurationSettingsIves = new ConfigurationSettingsIves();
-            configurationSettingsTeams = new ConfigurationSettingsTeams();
-            configurationSettingsWebExTeams = new ConfigurationSettingsWebExTeams();
-            configurationSettingsTeamsServer = new ConfigurationSettingsTeamsServer();
-            configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
-            configurationSettingsUnite = new ConfigurationSettingsUnite();
-            configurationSettingsSlack = new ConfigurationSettingsSlack();
-
-            aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
-
-            skypeApp = new SkypeForBusinessApp();
-            skypeApphome = new SkypeForHomeApp();
-            ringCentralApp = new RingCentralApp();
-            exchangeApp = new ExchangeApp();
-            broadsoftApp = new BroadsoftApp();
-            ciscoJabberCommApp = new CiscoJabberApp();
-            zoomApp = new ZoomApp();
-            cxcloudApp = new CxcloudApp();
-            phubApp = new PhubApp();
-            briaApp = new BriaApp();
-            broadviewApp = new BroadViewApp();
-            manualApp = new ManualApp();
-            ciscoFinesseApp = new CiscoFinesseApp();
-            emsApp = new EmsApp();
-            flowApp = new FlowApp();
-            spaceConnectApp = new SpaceConnectApp();
-            flowAppWrapper = new FlowAppWrapper();
-            ivesApp = new IvesApp();
-            teamsApp = new TeamsApp();
-            teamsServerApp = new TeamsServerApp();
-            webexteamsApp = new WebExTeamsApp();
-            pureConnectApp = new PureConnectApp();
-            uniteApp = new UniteApp();
-            slackApp = new SlackApp();
-            skypeAddIn = new SkypeAddIn();
-            uniteAddIn = new UniteInterfaceAddIn();
-            talveVoIvesInterface = new TalveVoIvesInterface();
-            pureConnectAddIn = new PureConnectAddIn();
-
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
             bitmapFilenameExtension = string.Empty;
             bitmapIsInUse = String.Empty;
-
-            dockingStateListener = new DockingStateListener();
 
             mainFont = Localization.GetDefaultLanguageFontName();
 
@@ -138,7 +74,6 @@ namespace TalveVo
             exeConfigFilename = String.Empty;
             ivesLastServiceUsed = String.Empty;
 
-            lorrenexHomeSettings = new ECPhoneHome();
             preMonitorTimerHomeString = string.Empty;
             currentDisplayedForm = string.Empty;
 
@@ -549,147 +484,15 @@ namespace TalveVo
             // are therefore not overwritten by localized designer defaults.
             LoadFormSettings();
 
-            // The timer and Jabber handlers are attached only after LoadFormSettings. Restoring
-            // saved values into these boxes does not raise the change handlers, and the timers do
-            // not tick while settings are still loading.
-            timer1.Tick += timer1_Tick;
-            timer2.Tick += timer2_Tick;
-            timer3.Tick += timer3_Tick;
-            timer4.Tick += timer4_Tick;
-            checkJabberAutoReadyLync.CheckedChanged += checkJabberAutoReadyLync_CheckedChanged;
-            textBoxJabberAutoReadyLync.TextChanged += textBoxJabberAutoReadyLync_TextChanged;
-            checkJabberAutoStatus.CheckedChanged += checkJabberAutoStatus_CheckedChanged;
-            textBoxJabberAutoStatus.TextChanged += textBoxJabberAutoStatus_TextChanged;
+            contextMenuStripMain.Renderer = new MenuTextRenderer();
 
-            // The initial-state snapshot is taken after settings load, so it reflects the saved
-            // configuration and not the designer defaults.
-            initialState = GetInitialState();
-
-            // The power and session subscriptions are wrapped separately, so a failure on one does
-            // not prevent the other. Either failure is swallowed silently, and the form then gets
-            // no suspend, resume, lock or unlock notices from that event. SystemEvents holds these
-            // handlers in static events, so the form stays reachable until they are removed.
-            try
-            {
-                SystemEvents.PowerModeChanged += SystemEvents_PowerModeChanged;
-            }
-            catch (Exception) { }
-
-            try
-            {
-                SystemEvents.SessionSwitch += SystemEvents_SessionSwitch;
-            }
-            catch (Exception) { }
-
-            contextMenuStripMain.Renderer = new CustomMenuRenderer();
-
-            // Any exception from InitializeSettings is swallowed, so construction goes on with
+            // Any exception from UpgradeSettings is swallowed, so construction goes on with
             // whatever it set before the failure.
             try
             {
-                InitializeSettings();
+                UpgradeSettings();
             }
             catch (Exception) { }
-
-            // Dialogs and helpers get a back-reference to this form before any app integration is
-            // initialized. An integration that opens or updates a dialog during its own Initialize
-            // therefore finds the dialog already wired.
-            formLorrenexHotPlug.mainConfigureForm = this;
-            hotKeyMonitor = new HotKeyMonitor();
-            hotKeyMonitor.mainConfigureForm = this;
-            aboutForm = new About(this);
-            updateDisplayForm = new UpdateDisplayForm(this);
-            autoUpdateConfigurationForm = new AutoUpdateConfigurationForm(this);
-            devicesForm = new DevicesForm();
-            devicesForm.mainForm = this;
-            npConfigurationForm = new NPConfigurationForm(this);
-            flowWhiteListedApps = new FlowWhiteListedApps(this);
-            reasonCodesForm = new ReasonCodesForm(this);
-            addReasonCodeForm = new AddReasonCodeForm(this);
-            slackCustomStatusForm = new SlackCustomStatusForm(this);
-            addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
-            connectionsForm = new ConnectionsForm(this);
-            broadViewHotKeysForm = new BroadViewHotKeysForm();
-            broadViewHotKeysForm.mainConfigureForm = this;
-
-            // Each integration's form reference is set before its Initialize call. Initialize can
-            // call back into the form, so keep that order when adding an integration.
-            skypeApp.mainConfigureForm = this;
-            skypeApp.Initialize();
-            // The add-ins only receive the app they forward to. They get no Initialize call here.
-            skypeAddIn.skypeForHomeApp = skypeApphome;
-            talveVoIvesInterface.mainForm = this;
-            skypeApphome.mainConfigureForm = this;
-            skypeApphome.Initialize();
-            exchangeApp.mainConfigureForm = this;
-            exchangeApp.Initialize();
-            broadsoftApp.mainConfigureForm = this;
-            broadsoftApp.Initialize();
-            ciscoJabberCommApp.mainConfigureForm = this;
-            ciscoJabberCommApp.Initialize();
-            teamsApp.mainConfigureForm = this;
-            teamsApp.Initialize();
-            teamsServerApp.mainConfigureForm = this;
-            teamsServerApp.Initialize();
-            pureConnectApp.mainConfigureForm = this;
-            pureConnectApp.Initialize();
-            pureConnectAddIn.pureConnectApp = pureConnectApp;
-            slackApp.mainConfigureForm = this;
-            slackApp.Initialize();
-            uniteApp.mainConfigureForm = this;
-            uniteApp.Initialize();
-            uniteAddIn.uniteApp = uniteApp;
-            zoomApp.mainConfigureForm = this;
-            zoomApp.Initialize();
-            cxcloudApp.mainConfigureForm = this;
-            cxcloudApp.Initialize();
-            phubApp.mainConfigureForm = this;
-            phubApp.Initialize();
-            ringCentralApp.mainConfigureForm = this;
-            ringCentralApp.Initialize();
-            briaApp.mainConfigureForm = this;
-            briaApp.Initialize();
-            webexteamsApp.mainConfigureForm = this;
-            webexteamsApp.Initialize();
-            broadviewApp.mainConfigureForm = this;
-            broadviewApp.Initialize();
-            flowAppWrapper.flowApp = flowApp;
-            ciscoFinesseApp.mainConfigureForm = this;
-            ciscoFinesseApp.Initialize();
-            emsApp.mainConfigureForm = this;
-            emsApp.Initialize();
-            spaceConnectApp.mainConfigureForm = this;
-            // This integration uses Init rather than Initialize.
-            spaceConnectApp.Init();
-            // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
-            // their constructors. Because of that they are created here, after the other
-            // integrations, rather than with the field setup at the top.
-            genesysApp = new GenesysApp(this);
-            genesysApp.Initialize();
-            flowApp.mainConfigureForm = this;
-            flowApp.Initialize();
-            flowStatusLogForm = new FlowStatusLogForm();
-            flowStatusLogForm.mainForm = this;
-            genesysPremiumApp = new GenesysPremiumApp(this);
-            genesysPremiumApp.Initialize();
-            deskSignApp = new DeskSignApp(this);
-            lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
-            lumenaHeadsetButtonInterface.mainConfigureForm = this;
-            manualApp.mainConfigureForm = this;
-            manualApp.Initialize();
-            ivesApp.mainConfigureForm = this;
-            ivesApp.Initialize();
-
-            // The loop runs MAX_NUM_RADIO_BUTTONS times over the array that GetAll returned for
-            // that same count. It assumes GetAll fills every slot. A shorter array, or a null
-            // entry, throws here. Each device gets the form and the devices dialog before Init, so
-            // devicesForm must already exist.
-            for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
-            {
-                aoLorrenexDevices[i].mainConfigureForm = this;
-                aoLorrenexDevices[i].devicesForm = devicesForm;
-                aoLorrenexDevices[i].Init();
-            }
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -698,40 +501,40 @@ namespace TalveVo
             tabControlGeneral.Selected += new TabControlEventHandler(tabControlGeneral_OtherTabSelected);
             tabControlGeneral.TabPages.RemoveAt(0);
 
-            buttonTestRingLight.MouseHover += buttonTestRingLight_MouseHover;
-            label26.MouseHover += label26_MouseHover;
-            labelCiscoJabberCommStartStopDNDstatus.MouseHover += labelCiscoJabberCommStartStopDNDstatus_MouseHover;
-            labelSlackStatusNames.MouseHover += labelSlackStatusNames_MouseHover;
-            sfhsaveappnumber.MouseHover += sfhsaveappnumber_MouseHover;
-            bsoftalert.MouseHover += bsoftalert_MouseHover;
-            zoomlabel11.MouseHover += zoomlabel11_MouseHover;
-            checkFinesseLogRakEnable.MouseHover += checkFinesseLogRakEnable_MouseHover;
-            flowAutoCalls.MouseHover += flowAutoCalls_MouseHover;
-            labelIvesUserName.MouseHover += labelIvesUserName_MouseHover;
-            checkBox10.MouseHover += checkBox10_MouseHover;
-            buttonTestRingCentral.MouseHover += buttonTestRingCentral_MouseHover;
-            buttonAddCurrentCallBridgeA.MouseHover += buttonAddCurrentCallBridgeA_MouseHover;
-            radiozoomalert.MouseHover += radiozoomalert_MouseHover;
-            label34.MouseHover += label34_MouseHover;
-            label6.MouseHover += label6_MouseHover;
-            label19.MouseHover += label19_MouseHover;
-            labelTeamsCallRefreshSeconds.MouseHover += labelTeamsCallRefreshSeconds_MouseHover;
-            checkmicdevices.MouseHover += checkmicdevices_MouseHover;
-            checkJabberAutoReadyLync.MouseHover += checkJabberAutoReadyLync_MouseHover;
-            textBoxJabberAutoReadyLync.MouseHover += textBoxJabberAutoReadyLync_MouseHover;
-            checkJabberAutoStatus.MouseHover += checkJabberAutoStatus_MouseHover;
-            textBoxJabberAutoStatus.MouseHover += textBoxJabberAutoStatus_MouseHover;
-            label47.MouseHover += label47_MouseHover;
-            label7.MouseHover += label7_MouseHover;
-            buttonConnectGenesys.MouseHover += buttonConnectGenesys_MouseHover;
-            buttonConnectGenesysPremium.MouseHover += buttonConnectGenesysPremium_MouseHover;
+            buttonTestRingLight.MouseHover += ShowHoverTip;
+            label26.MouseHover += ShowHoverTip;
+            labelCiscoJabberCommStartStopDNDstatus.MouseHover += ShowHoverTip;
+            labelSlackStatusNames.MouseHover += ShowHoverTip;
+            sfhsaveappnumber.MouseHover += ShowHoverTip;
+            bsoftalert.MouseHover += ShowHoverTip;
+            zoomlabel11.MouseHover += ShowHoverTip;
+            checkFinesseLogRakEnable.MouseHover += ShowHoverTip;
+            flowAutoCalls.MouseHover += ShowHoverTip;
+            labelIvesUserName.MouseHover += ShowHoverTip;
+            checkBox10.MouseHover += ShowHoverTip;
+            buttonTestRingCentral.MouseHover += ShowHoverTip;
+            buttonAddCurrentCallBridgeA.MouseHover += ShowHoverTip;
+            radiozoomalert.MouseHover += ShowHoverTip;
+            label34.MouseHover += ShowHoverTip;
+            label6.MouseHover += ShowHoverTip;
+            label19.MouseHover += ShowHoverTip;
+            labelTeamsCallRefreshSeconds.MouseHover += ShowHoverTip;
+            checkmicdevices.MouseHover += ShowHoverTip;
+            checkJabberAutoReadyLync.MouseHover += ShowHoverTip;
+            textBoxJabberAutoReadyLync.MouseHover += ShowHoverTip;
+            checkJabberAutoStatus.MouseHover += ShowHoverTip;
+            textBoxJabberAutoStatus.MouseHover += ShowHoverTip;
+            label47.MouseHover += ShowHoverTip;
+            label7.MouseHover += ShowHoverTip;
+            buttonConnectGenesys.MouseHover += ShowHoverTip;
+            buttonConnectGenesysPremium.MouseHover += ShowHoverTip;
 
-            toolStripMenuItem5.DropDownOpened += toolStripMenuItem5_DropDownOpened;
-            toolStripMenuItem5.DropDownClosed += toolStripMenuItem5_DropDownClosed;
-            toolStripMenuItem5.MouseHover += toolStripMenuItem5_MouseHover;
+            toolStripMenuItem5.DropDownOpened += SetFirstMenuItemDarkText;
+            toolStripMenuItem5.DropDownClosed += SetFirstMenuItemLightText;
+            toolStripMenuItem5.MouseHover += ShowHoverTip;
 
-            toolStripMenuItem10.DropDownOpened += toolStripMenuItem10_DropDownOpened;
-            toolStripMenuItem10.DropDownClosed += toolStripMenuItem10_DropDownClosed;
+            toolStripMenuItem10.DropDownOpened += SetSecondMenuItemDarkText;
+            toolStripMenuItem10.DropDownClosed += SetSecondMenuItemLightText;
 
             // Upper-case casing makes typed hot-key letters compare the same however the user
             // enters them.
@@ -740,192 +543,165 @@ namespace TalveVo
             textBoxHotKey3.CharacterCasing = CharacterCasing.Upper;
             textBoxHotKey4.CharacterCasing = CharacterCasing.Upper;
 
-            dockingStateListener.OnDockingStateChanged += new DockingStateListener.DockingStateChangedEventHandler(dockingStateListener_OnDockingStateChanged);
-
             // Controls that change look when enabled or disabled get both handlers, EnabledChanged
             // and Paint. The pairs must stay together so the disabled look is redrawn
             // consistently.
-            buttonTestMuteLight.EnabledChanged += ButtonTestMuteLight_EnabledChanged;
-            buttonTestMuteLight.Paint += ButtonTestMuteLight_Paint;
+            buttonTestMuteLight.EnabledChanged += DisabledLook_EnabledChanged;
+            buttonTestMuteLight.Paint += DisabledLook_Paint;
 
-            buttonTestRingLight.EnabledChanged += ButtonTestRingLight_EnabledChanged;
-            buttonTestRingLight.Paint += ButtonTestRingLight_Paint;
+            buttonTestRingLight.EnabledChanged += DisabledLook_EnabledChanged;
+            buttonTestRingLight.Paint += DisabledLook_Paint;
 
-            label17l.EnabledChanged += Label17l_EnabledChanged;
-            label17l.Paint += Label17l_Paint;
+            label17l.EnabledChanged += DisabledLook_EnabledChanged;
+            label17l.Paint += DisabledLook_Paint;
 
-            checkBox10.EnabledChanged += CheckBox10_EnabledChanged;
-            checkBox10.Paint += CheckBox10_Paint;
+            checkBox10.EnabledChanged += DisabledLook_EnabledChanged;
+            checkBox10.Paint += DisabledLook_Paint;
 
-            label1.EnabledChanged += Label1_EnabledChanged;
-            label1.Paint += Label1_Paint;
+            label1.EnabledChanged += DisabledLook_EnabledChanged;
+            label1.Paint += DisabledLook_Paint;
 
-            label26.EnabledChanged += Label26_EnabledChanged;
-            label26.Paint += Label26_Paint;
+            label26.EnabledChanged += DisabledLook_EnabledChanged;
+            label26.Paint += DisabledLook_Paint;
 
-            checkBoxMicOff.EnabledChanged += CheckBoxMicOff_EnabledChanged;
-            checkBoxMicOff.Paint += CheckBoxMicOff_Paint;
+            checkBoxMicOff.EnabledChanged += DisabledLook_EnabledChanged;
+            checkBoxMicOff.Paint += DisabledLook_Paint;
 
-            labelCiscoJabberCommStartStopDNDstatus.EnabledChanged += LabelCiscoJabberCommStartStopDNDstatus_EnabledChanged;
-            labelCiscoJabberCommStartStopDNDstatus.Paint += LabelCiscoJabberCommStartStopDNDstatus_Paint;
+            labelCiscoJabberCommStartStopDNDstatus.EnabledChanged += DisabledLook_EnabledChanged;
+            labelCiscoJabberCommStartStopDNDstatus.Paint += DisabledLook_Paint;
 
-            enableDummyReasonCodes.EnabledChanged += EnableDummyReasonCodes_EnabledChanged;
-            enableDummyReasonCodes.Paint += EnableDummyReasonCodes_Paint;
+            enableDummyReasonCodes.EnabledChanged += DisabledLook_EnabledChanged;
+            enableDummyReasonCodes.Paint += DisabledLook_Paint;
 
-            labelSlackStatusNames.EnabledChanged += LabelSlackStatusNames_EnabledChanged;
-            labelSlackStatusNames.Paint += LabelSlackStatusNames_Paint;
+            labelSlackStatusNames.EnabledChanged += DisabledLook_EnabledChanged;
+            labelSlackStatusNames.Paint += DisabledLook_Paint;
 
-            sfhdisablePopups.EnabledChanged += SfhdisablePopups_EnabledChanged;
-            sfhdisablePopups.Paint += SfhdisablePopups_Paint;
+            sfhdisablePopups.EnabledChanged += DisabledLook_EnabledChanged;
+            sfhdisablePopups.Paint += DisabledLook_Paint;
 
-            sfhsaveappnumber.EnabledChanged += Sfhsaveappnumber_EnabledChanged;
-            sfhsaveappnumber.Paint += Sfhsaveappnumber_Paint;
+            sfhsaveappnumber.EnabledChanged += DisabledLook_EnabledChanged;
+            sfhsaveappnumber.Paint += DisabledLook_Paint;
 
-            bsoftAutoIntegration.EnabledChanged += BsoftAutoIntegration_EnabledChanged;
-            bsoftAutoIntegration.Paint += BsoftAutoIntegration_Paint;
+            bsoftAutoIntegration.EnabledChanged += DisabledLook_EnabledChanged;
+            bsoftAutoIntegration.Paint += DisabledLook_Paint;
 
-            bsoftalert.EnabledChanged += Bsoftalert_EnabledChanged;
-            bsoftalert.Paint += Bsoftalert_Paint;
+            bsoftalert.EnabledChanged += DisabledLook_EnabledChanged;
+            bsoftalert.Paint += DisabledLook_Paint;
 
-            zoomlabel10.EnabledChanged += Zoomlabel10_EnabledChanged;
-            zoomlabel10.Paint += Zoomlabel10_Paint;
+            zoomlabel10.EnabledChanged += DisabledLook_EnabledChanged;
+            zoomlabel10.Paint += DisabledLook_Paint;
 
-            zoomlabel11.EnabledChanged += Zoomlabel11_EnabledChanged;
-            zoomlabel11.Paint += Zoomlabel11_Paint;
+            zoomlabel11.EnabledChanged += DisabledLook_EnabledChanged;
+            zoomlabel11.Paint += DisabledLook_Paint;
 
-            label46.EnabledChanged += Label46_EnabledChanged;
-            label46.Paint += Label46_Paint;
+            label46.EnabledChanged += DisabledLook_EnabledChanged;
+            label46.Paint += DisabledLook_Paint;
 
-            label47.EnabledChanged += Label47_EnabledChanged;
-            label47.Paint += Label47_Paint;
+            label47.EnabledChanged += DisabledLook_EnabledChanged;
+            label47.Paint += DisabledLook_Paint;
 
-            label49.EnabledChanged += Label49_EnabledChanged;
-            label49.Paint += Label49_Paint;
+            label49.EnabledChanged += DisabledLook_EnabledChanged;
+            label49.Paint += DisabledLook_Paint;
 
-            label48.EnabledChanged += Label48_EnabledChanged;
-            label48.Paint += Label48_Paint;
+            label48.EnabledChanged += DisabledLook_EnabledChanged;
+            label48.Paint += DisabledLook_Paint;
 
-            label9.EnabledChanged += Label9_EnabledChanged;
-            label9.Paint += Label9_Paint;
+            label9.EnabledChanged += DisabledLook_EnabledChanged;
+            label9.Paint += DisabledLook_Paint;
 
-            label7.EnabledChanged += Label7_EnabledChanged;
-            label7.Paint += Label7_Paint;
+            label7.EnabledChanged += DisabledLook_EnabledChanged;
+            label7.Paint += DisabledLook_Paint;
 
-            linkLabelClientCredentials.EnabledChanged += LinkLabelClientCredentials_EnabledChanged;
-            linkLabelClientCredentials.Paint += LinkLabelClientCredentials_Paint;
+            linkLabelClientCredentials.EnabledChanged += DisabledLook_EnabledChanged;
+            linkLabelClientCredentials.Paint += DisabledLook_Paint;
 
-            buttonConnectGenesys.EnabledChanged += ButtonConnectGenesys_EnabledChanged;
-            buttonConnectGenesys.Paint += ButtonConnectGenesys_Paint;
+            buttonConnectGenesys.EnabledChanged += DisabledLook_EnabledChanged;
+            buttonConnectGenesys.Paint += DisabledLook_Paint;
 
-            radioMain.EnabledChanged += RadioMain_EnabledChanged;
-            radioMain.Paint += RadioMain_Paint;
+            radioMain.EnabledChanged += DisabledLook_EnabledChanged;
+            radioMain.Paint += DisabledLook_Paint;
 
-            label50.EnabledChanged += Label50_EnabledChanged;
-            label50.Paint += Label50_Paint;
+            label50.EnabledChanged += DisabledLook_EnabledChanged;
+            label50.Paint += DisabledLook_Paint;
 
-            // label51 gets only hover handlers, with no Paint or EnabledChanged. label52 gets both
-            // kinds.
-            label51.MouseEnter += Label51_MouseEnter;
-            label51.MouseLeave += Label51_MouseLeave;
+            label52.EnabledChanged += DisabledLook_EnabledChanged;
+            label52.Paint += DisabledLook_Paint;
 
-            label52.EnabledChanged += Label52_EnabledChanged;
-            label52.Paint += Label52_Paint;
-            label52.MouseEnter += Label52_MouseEnter;
-            label52.MouseLeave += Label52_MouseLeave;
+            linkLabelGenesysPremiumClientCredentials.EnabledChanged += DisabledLook_EnabledChanged;
+            linkLabelGenesysPremiumClientCredentials.Paint += DisabledLook_Paint;
 
-            linkLabelGenesysPremiumClientCredentials.EnabledChanged += LinkLabelGenesysPremiumClientCredentials_EnabledChanged;
-            linkLabelGenesysPremiumClientCredentials.Paint += LinkLabelGenesysPremiumClientCredentials_Paint;
+            buttonConnectGenesysPremium.EnabledChanged += DisabledLook_EnabledChanged;
+            buttonConnectGenesysPremium.Paint += DisabledLook_Paint;
 
-            buttonConnectGenesysPremium.EnabledChanged += ButtonConnectGenesysPremium_EnabledChanged;
-            buttonConnectGenesysPremium.Paint += ButtonConnectGenesysPremium_Paint;
+            labelMicMuteSettings.EnabledChanged += DisabledLook_EnabledChanged;
+            labelMicMuteSettings.Paint += DisabledLook_Paint;
 
-            labelMicMuteSettings.EnabledChanged += LabelMicMuteSettings_EnabledChanged;
-            labelMicMuteSettings.Paint += LabelMicMuteSettings_Paint;
+            checkmicdevices.EnabledChanged += DisabledLook_EnabledChanged;
+            checkmicdevices.Paint += DisabledLook_Paint;
 
-            checkmicdevices.EnabledChanged += Checkmicdevices_EnabledChanged;
-            checkmicdevices.Paint += Checkmicdevices_Paint;
+            finesseActiveRefreshSeconds.EnabledChanged += DisabledLook_EnabledChanged;
+            finesseActiveRefreshSeconds.Paint += DisabledLook_Paint;
 
-            finesseActiveRefreshSeconds.EnabledChanged += FinesseActiveRefreshSeconds_EnabledChanged;
-            finesseActiveRefreshSeconds.Paint += FinesseActiveRefreshSeconds_Paint;
+            checkFinesseLogRakEnable.EnabledChanged += DisabledLook_EnabledChanged;
+            checkFinesseLogRakEnable.Paint += DisabledLook_Paint;
 
-            checkFinesseLogRakEnable.EnabledChanged += CheckFinesseLogRakEnable_EnabledChanged;
-            checkFinesseLogRakEnable.Paint += CheckFinesseLogRakEnable_Paint;
+            label41.EnabledChanged += DisabledLook_EnabledChanged;
+            label41.Paint += DisabledLook_Paint;
 
-            label41.EnabledChanged += Label41_EnabledChanged;
-            label41.Paint += Label41_Paint;
+            flowAutoCalls.EnabledChanged += DisabledLook_EnabledChanged;
+            flowAutoCalls.Paint += DisabledLook_Paint;
 
-            flowAutoCalls.EnabledChanged += FlowAutoCalls_EnabledChanged;
-            flowAutoCalls.Paint += FlowAutoCalls_Paint;
+            labelIvesAuxStatus.EnabledChanged += DisabledLook_EnabledChanged;
+            labelIvesAuxStatus.Paint += DisabledLook_Paint;
 
-            labelIvesAuxStatus.EnabledChanged += LabelIvesAuxStatus_EnabledChanged;
-            labelIvesAuxStatus.Paint += LabelIvesAuxStatus_Paint;
+            labelIvesUserName.EnabledChanged += DisabledLook_EnabledChanged;
+            labelIvesUserName.Paint += DisabledLook_Paint;
 
-            labelIvesUserName.EnabledChanged += LabelIvesUserName_EnabledChanged;
-            labelIvesUserName.Paint += LabelIvesUserName_Paint;
+            label40.EnabledChanged += DisabledLook_EnabledChanged;
+            label40.Paint += DisabledLook_Paint;
 
-            label40.EnabledChanged += Label40_EnabledChanged;
-            label40.Paint += Label40_Paint;
+            buttonTestRingCentral.EnabledChanged += DisabledLook_EnabledChanged;
+            buttonTestRingCentral.Paint += DisabledLook_Paint;
 
-            buttonTestRingCentral.EnabledChanged += ButtonTestRingCentral_EnabledChanged;
-            buttonTestRingCentral.Paint += ButtonTestRingCentral_Paint;
+            label15.EnabledChanged += DisabledLook_EnabledChanged;
+            label15.Paint += DisabledLook_Paint;
 
-            label15.EnabledChanged += Label15_EnabledChanged;
-            label15.Paint += Label15_Paint;
+            buttonAddCurrentCallBridgeA.EnabledChanged += DisabledLook_EnabledChanged;
+            buttonAddCurrentCallBridgeA.Paint += DisabledLook_Paint;
 
-            buttonAddCurrentCallBridgeA.EnabledChanged += ButtonAddCurrentCallBridgeA_EnabledChanged;
-            buttonAddCurrentCallBridgeA.Paint += ButtonAddCurrentCallBridgeA_Paint;
+            cbPromptBeforeExiting.EnabledChanged += DisabledLook_EnabledChanged;
+            cbPromptBeforeExiting.Paint += DisabledLook_Paint;
 
-            cbPromptBeforeExiting.EnabledChanged += CbPromptBeforeExiting_EnabledChanged;
-            cbPromptBeforeExiting.Paint += CbPromptBeforeExiting_Paint;
+            labelTeamsCallRefreshSeconds.EnabledChanged += DisabledLook_EnabledChanged;
+            labelTeamsCallRefreshSeconds.Paint += DisabledLook_Paint;
 
-            labelTeamsCallRefreshSeconds.EnabledChanged += LabelTeamsCallRefreshSeconds_EnabledChanged;
-            labelTeamsCallRefreshSeconds.Paint += LabelTeamsCallRefreshSeconds_Paint;
+            buttonAddCurrentCall.EnabledChanged += DisabledLook_EnabledChanged;
+            buttonAddCurrentCall.Paint += DisabledLook_Paint;
 
-            buttonAddCurrentCall.EnabledChanged += ButtonAddCurrentCall_EnabledChanged;
-            buttonAddCurrentCall.Paint += ButtonAddCurrentCall_Paint;
+            label34.EnabledChanged += DisabledLook_EnabledChanged;
+            label34.Paint += DisabledLook_Paint;
 
-            label34.EnabledChanged += Label34_EnabledChanged;
-            label34.Paint += Label34_Paint;
+            label13.EnabledChanged += DisabledLook_EnabledChanged;
+            label13.Paint += DisabledLook_Paint;
 
-            label13.EnabledChanged += Label13_EnabledChanged;
-            label13.Paint += Label13_Paint;
+            label6.EnabledChanged += DisabledLook_EnabledChanged;
+            label6.Paint += DisabledLook_Paint;
 
-            label6.EnabledChanged += Label6_EnabledChanged;
-            label6.Paint += Label6_Paint;
+            label18.EnabledChanged += DisabledLook_EnabledChanged;
+            label18.Paint += DisabledLook_Paint;
 
-            label18.EnabledChanged += Label18_EnabledChanged;
-            label18.Paint += Label18_Paint;
+            label19.EnabledChanged += DisabledLook_EnabledChanged;
+            label19.Paint += DisabledLook_Paint;
 
-            label19.EnabledChanged += Label19_EnabledChanged;
-            label19.Paint += Label19_Paint;
+            label25.EnabledChanged += DisabledLook_EnabledChanged;
+            label25.Paint += DisabledLook_Paint;
 
-            label25.EnabledChanged += Label25_EnabledChanged;
-            label25.Paint += Label25_Paint;
+            radiozoomalert.EnabledChanged += DisabledLook_EnabledChanged;
+            radiozoomalert.Paint += DisabledLook_Paint;
 
-            radiozoomalert.EnabledChanged += Radiozoomalert_EnabledChanged;
-            radiozoomalert.Paint += Radiozoomalert_Paint;
+            zoomlabel14.EnabledChanged += DisabledLook_EnabledChanged;
+            zoomlabel14.Paint += DisabledLook_Paint;
 
-            zoomlabel14.EnabledChanged += Zoomlabel14_EnabledChanged;
-            zoomlabel14.Paint += Zoomlabel14_Paint;
-
-            // The worker is created and started last, after every integration and device has
-            // initialized. Its DoWork runs on a thread-pool thread from this point, so any control
-            // it touches must be accessed through Invoke.
-            backgroundWorkerTimeControl = new BackgroundWorker();
-
-            // tell the background worker to support cancelling operation                          
-            backgroundWorkerTimeControl.WorkerSupportsCancellation = true;
-            // command that will be run in a background thread (it won't block UI)                        
-            backgroundWorkerTimeControl.DoWork += new DoWorkEventHandler(backgroundWorkerTimeControl_DoWork);
-            // function that will be called when worker completes its tasks                                
-            backgroundWorkerTimeControl.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorkerTimeControl_RunWorkerCompleted);
-            // tell the background worker to start running its commands                               
-            backgroundWorkerTimeControl.RunWorkerAsync();
-
-            // The Exchange tab handler is called directly with an empty string as its argument, to
-            // set that tab's initial state. It runs on the UI thread while the background worker
-            // may already be running.
-            tabSettingsExchange_Selecting("");
         }
     }
 }

@@ -14,12 +14,6 @@ namespace TalveVo
 {
     public partial class MainConfigureForm : Form
     {
-        /// <summary>
-        /// Created once when the type is initialized and shared by every MainConfigureForm
-        /// instance.
-        /// </summary>
-        public static LorrenexHotPlug formLorrenexHotPlug = new LorrenexHotPlug();
-        
         public class HttpProcessor
         {
             public TcpClient socket;
@@ -427,35 +421,6 @@ namespace TalveVo
             public string parameter3;
         }
 
-        public class UpdateInformation
-        {
-            public string version;
-            public string installerUrl;
-            public string installerAlternateUrl;
-            public string releaseDate;
-            public string releaseNotes;
-        }
-
-        private class MenuTextRenderer : ToolStripProfessionalRenderer
-        {
-            public MenuTextRenderer()
-            {
-            }
-
-            public MenuTextRenderer(ProfessionalColorTable e) : base (e)
-            {
-            }
-
-            /// <summary>
-            /// Clearing HidePrefix lets an &amp; prefix in item text render as an underlined access
-            /// key instead of being hidden.
-            /// </summary>
-            protected override void OnRenderItemText(ToolStripItemTextRenderEventArgs e)
-            {
-                e.TextFormat &= ~ TextFormatFlags.HidePrefix;
-                base.OnRenderItemText(e);
-            }
-        }
         internal static byte settingsState = 3;
         /// <summary>
         /// Sleeps 50 ms on the calling thread before the texts change.

@@ -3,30 +3,17 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using BroadViewClient;
 using System.Diagnostics;
-using DeskSign;
-using Microsoft.Lync.Model;
 using EmsPlatformServicesApi;
-using PureCloudPlatform.Client.V2.Model;
-using BriaClientConnect;
 using System.Drawing;
 using System.Threading;
-using TalveVo.JsonClass;
-using PureCloudPlatform.Client.V2.Client;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
-using RingCentral.Net;
-using MetroFramework;
 using System.Xml;
 using System.Configuration;
 using System.Reflection;
 using Newtonsoft.Json;
 using System.Timers;
-using MetroFramework.Drawing;
-using MetroFramework.Drawing.Html;
-using MetroFramework.Controls;
-using MetroFramework.Components;
 
 namespace TalveVo
 {
@@ -34,8 +21,6 @@ namespace TalveVo
     {
         #region Properties and Variables
 
-        internal Blynclight.BlynclightController oBlynclightController;
-        internal DeskSignController oDeskSignController;
 
         internal bool bSfbActive = false;
         internal bool bSfhActive = false;
@@ -55,7 +40,6 @@ namespace TalveVo
         internal bool bFlowActive = false;
         internal bool bSpaceConnectActive = false;
         internal bool bNamePlateActive = false;
-        public FlowAppWrapper flowAppWrapper = null;
         internal bool bIvesActive = false;
         internal bool bTeamsActive = false;
         internal bool bWbxTeamsActive = false;
@@ -63,69 +47,16 @@ namespace TalveVo
         internal bool bPureConnectActive = false;
         internal bool bUniteActive = false;
         internal bool bSlackActive = false;
-        internal ConfigurationSettingsSfb oSfbConfigSettings = null;
-        internal ConfigurationSettingsSfh oSfhConfigSettings = null;
-        internal ConfigurationSettingsExchg oExchgConfigSettings = null;
-        internal ConfigurationSettingsCjab oCjabConfigSettings = null;
-        internal ConfigurationSettingsCfin oCfinConfigSettings = null;
-        internal ConfigurationSettingsBria oBriaConfigSettings = null;
-        internal ConfigurationSettingsRng oRngConfigSettings = null;
-        internal ConfigurationSettingsManual oManualConfigSettings = null;
-        internal ConfigurationSettingsGenesys oGenesysConfigSettings = null;
-        internal ConfigurationSettingsGenesysPremium oGenesysPremiumConfigSettings = null;
-        internal ConfigurationSettingsBroadView oBvConfigSettings = null;
-        internal ConfigurationSettingsZoom oZoomConfigSettings = null;
-        internal ConfigurationSettingsCxcloud oCxCloudConfigSettings = null;
-        internal ConfigurationSettingsPhub oPhubConfigSettings = null;
-        internal ConfigurationSettingsFlow oFlowConfigSettings = null;
-        internal ConfigurationSettingsNamePlate oNamePlateConfigSettings = null;
-        internal ConfigurationSettingsBsoft oBsoftConfigSettings = null;
 
-        internal ConfigurationSettingsIves oIvesConfigSettings = null;
-        internal ConfigurationSettingsTeams oTeamsConfigSettings = null;
-        internal ConfigurationSettingsWebExTeams oWebExTeamsConfigSettings = null;
-        internal ConfigurationSettingsTeamsServer oTeamsServerConfigSettings = null;
-        internal ConfigurationSettingsPureConnect oPureConnectConfigSettings = null;
-        internal ConfigurationSettingsUnite oUniteConfigSettings = null;
-        internal ConfigurationSettingsSlack oSlackConfigSettings = null;
 
-        public LorrenexDevices[] aoLorrenexDevices = null;
 
-        internal SkypeForBusinessApp oSkypeAppCls;
-        internal SkypeForHomeApp oSkype4BAppCls;
-        internal RingCentralApp oRingCentralAppCls;
-        internal ExchangeApp oExchangeAppCls;
-        internal BroadsoftApp oBroadsoftAppCls;
-        internal CiscoJabberApp oCiscoJabberAppCls;
-        internal ZoomApp oZoomAppCls;
-        internal CxcloudApp oCxCloudAppCls;
-        internal PhubApp oPhubAppCls;
-        internal BriaApp oBriaAppCls;
-        internal CiscoFinesseApp oCiscoFinesseAppCls;
-        internal BroadViewApp oBVAppCls;
-        internal ManualApp oManualAppCls;
-        internal EmsApp oEmsAppCls;
-        internal FlowApp oFlowAppCls;
-        internal SpaceConnectApp oSpaceConnectAppCls;
 
-        internal IvesApp oIvesAppCls;
-        internal TeamsApp oTeamsAppCls;
-        internal TeamsServerApp oTeamsServerAppCls;
-        internal WebExTeamsApp oWebExTeamsAppCls;
-        internal PureConnectApp oPureConnectAppCls;
-        internal UniteApp oUniteAppCls;
-        internal SlackApp oSlackAppClc;
 
-        public SkypeAddIn skypeAddIn;
-        public UniteInterfaceAddIn uniteAddIn;
-        public TalveVoIvesInterface talveVoIvesInterface;
-        internal PureConnectAddIn oPureConnectAddInCls;
 
         private string sClipCallNumber;
         private string sClipCallName;
         private string sClipCallDirection;
         private string sClipCallState;
-        private DockingStateListener dsDockHandler;
 
         string AppName = Localization.GetLocalizedString("RES_100_MESSAGE_LABEL") + " - " + "v" + System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location).ProductVersion;
         private string sAppTitle;
@@ -141,7 +72,6 @@ namespace TalveVo
         internal string sLogFilePath;
         #endregion
 
-        internal ECPhoneHome objHome;
         internal string sLogonUser=null;
         private string sLastStatus;
 
@@ -156,39 +86,6 @@ namespace TalveVo
         {
         }
 
-        #region Session Lock Support
-        /// <summary>
-        /// Only lock and unlock reach the desk sign. Every other session switch reason is just
-        /// logged.
-        /// </summary>
-        private void SystemEvents_SessionSwitch(object sender, Microsoft.Win32.SessionSwitchEventArgs e)
-        {
-            WriteToLog("");
-            if (e.Reason == Microsoft.Win32.SessionSwitchReason.SessionLock)
-            {
-                Console.WriteLine("");
-                WriteToLog("");
-                DeskSignSessionLocked();
-            }
-            else if (e.Reason == Microsoft.Win32.SessionSwitchReason.SessionUnlock)
-            {
-                Console.WriteLine("");
-                WriteToLog("");
-                DeskSignSessionUnlocked();
-            }
-            WriteToLog("");
-        }
-
-        private void DeskSignSessionLocked()
-        {
-            oDeskSignAppCls.OnSessionLocked();
-        }
-
-        private void DeskSignSessionUnlocked()
-        {
-            oDeskSignAppCls.OnSessionUnlocked();
-        }
-        #endregion Session Lock Support
 
         #region Config Backup
         /// <summary>
@@ -507,56 +404,6 @@ namespace TalveVo
             {
                 b.ForeColor = Color.White;
             }
-        }
-
-        /// <summary>
-        /// The caption depends on the selected device: models whose name contains "HUB" get one
-        /// localized label, and all others get the default. If looking up the selection fails, the
-        /// default label stays.
-        /// </summary>
-        private void btn_activate_Paint(object sender, PaintEventArgs e)
-        {
-
-            object activateButton = sender as Button;
-            SolidBrush drawBrush = new SolidBrush(((Button)sender).ForeColor);
-            StringFormat sf = new StringFormat();
-            sf.Alignment = StringAlignment.Center;
-            sf.LineAlignment = StringAlignment.Center;
-
-            // Get the device product name that was selected
-            string deviceProductNameToDisplay = Localization.GetLocalizedString("RES_382_MESSAGE_LABEL");
-            // A negative index means nothing is selected, so the default label is kept without
-            // touching the device array.
-            if (cbxLorrenexDevicesList.SelectedIndex >= 0)
-            {
-                try
-                {
-                    if (aoLorrenexDevices[cbxLorrenexDevicesList.SelectedIndex].sDeviceModel.Contains("HUB"))
-                    {
-                        deviceProductNameToDisplay = Localization.GetLocalizedString("RES_383_MESSAGE_LABEL");
-                    }
-                    else
-                    {
-                        deviceProductNameToDisplay = Localization.GetLocalizedString("RES_382_MESSAGE_LABEL");
-                    }
-                }
-                catch
-                {
-
-                }
-            }
-            // Text is cleared through a dynamic reference. This has the same effect as in the
-            // other paint handlers: the button's own caption is suppressed.
-            dynamic dynActivateButton = activateButton;
-            dynActivateButton.Text = "";
-            // A localized lookup that returns an empty string leaves the button with no caption
-            // instead of drawing an empty string.
-            if (!string.IsNullOrEmpty(deviceProductNameToDisplay))
-            {
-                e.Graphics.DrawString(deviceProductNameToDisplay, dynActivateButton.Font, drawBrush, e.ClipRectangle, sf);
-            }
-            drawBrush.Dispose();
-            sf.Dispose();
         }
 
         private void btnSign_EnabledChanged(object sender, EventArgs e)

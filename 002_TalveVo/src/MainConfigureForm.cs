@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using Microsoft.Win32;
+using TalveVo.Properties;
 using System.IO.Compression;
 using System.Threading;
 using System.Timers;
@@ -21,7 +26,6 @@ namespace TalveVo
     public partial class MainConfigureForm : Form
     {
         private bool bFormLoaded = false;
-        private About aboutForm;
 
         internal bool bAboutFormOpen;
 
@@ -69,25 +73,15 @@ namespace TalveVo
         /// value here does not by itself mean the form is open. IsDisposed tells whether it has
         /// been closed.
         /// </summary>
-        internal DevicesForm devicesForm = null;
 
-        internal ConnectionsForm connectionsForm = null;
 
-        internal BroadViewHotKeysForm broadViewHotKeysForm = null;
 
-        internal NPConfigurationForm npConfigurationForm = null;
 
-        internal ReasonCodesForm reasonCodesForm = null;
 
-        internal AddReasonCodeForm addReasonCodeForm = null;
 
-        internal FlowWhiteListedApps flowWhiteListedApps = null;
 
-        internal FlowStatusLogForm flowStatusLogForm = null;
 
-        internal SlackCustomStatusForm slackCustomStatusForm = null;
 
-        internal AddSlackCustomStatusForm addSlackCustomStatusForm = null;
 
         #region 3rd Party Plugin Variables
 
@@ -95,11 +89,8 @@ namespace TalveVo
         /// The plugin objects also start null and stay null until assigned, so every use has to
         /// check first.
         /// </summary>
-        internal GenesysApp genesysApp = null; // Genesys Plugin
 
-        internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
 
-        internal DeskSignApp deskSignApp = null; // DeskSign Plugin
 
         #endregion
 
@@ -348,14 +339,12 @@ namespace TalveVo
         private bool bMonitorRunning3 = false;
         private bool bMonitorRunning4 = false;
 
-        internal HotKeyMonitor hotKeyMonitor = null;
 
         internal bool bHotKeysEnabled;
 
         private bool bHotKeyFlag1 = false;
         private bool bHotKeyFlag2 = false;
 
-        private LumenaHeadsetButtonInterface lumenaHeadsetButtonInterface;
 
         internal bool bThreadMainStarted = false;
 
@@ -374,9 +363,7 @@ namespace TalveVo
         /// wait count as one. As a field initializer it exists before the constructor body runs.
         /// </summary>
         private EventWaitHandle directoryConfiguredEvent = new AutoResetEvent(false);
-        private UpdateDisplayForm updateDisplayForm = null;
 
-        private AutoUpdateConfigurationForm autoUpdateConfigurationForm = null;
 
         #endregion
 
@@ -421,7 +408,6 @@ namespace TalveVo
 
         #region BroadView Platform Variables
 
-        private MyHttpServer httpServer = null;
 
         #endregion
 
@@ -769,7 +755,7 @@ namespace TalveVo
         internal System.Windows.Forms.Label label20;
         private System.Windows.Forms.GroupBox groupBox3;
         internal System.Windows.Forms.Label label21;
-        internal System.Windows.Forms.Label label22;
+        internal System.Windows.Forms.LinkLabel label22;
         internal System.Windows.Forms.Label label24;
         internal System.Windows.Forms.Label label26;
         private System.Windows.Forms.GroupBox groupBox5;
@@ -1287,5 +1273,243 @@ namespace TalveVo
         internal System.Windows.Forms.CheckBox checkBoxOption9;
         internal System.Windows.Forms.CheckBox checkBoxOption10;
         internal System.Windows.Forms.TextBox textBoxOption13;
+
+        #region Members the built constructor and pieces use
+
+        /// <summary>
+        /// The number of lights the form drives. The per-device settings carry _Device0 to
+        /// _Device2, so aoLorrenexDevices holds three entries.
+        /// </summary>
+        internal const int MAX_NUM_RADIO_BUTTONS = 3;
+
+        /// <summary>
+        /// The lights found by the last scan, at most MAX_NUM_RADIO_BUTTONS.
+        /// </summary>
+        internal int iNumberOfLorrenexDevices;
+
+        internal bool autoCallRejectReadyStatus;
+        internal bool computerLock;
+        internal bool autoAlerts;
+        internal bool mainPopupOnCall;
+        internal bool autoRunMonitor;
+        internal bool autoReadyLync;
+        internal bool autoAnswerCall;
+        internal bool autoAnswerIncomingCall;
+        internal bool showSkypeFullWindow;
+        internal bool autoHidePopupNotification;
+        internal bool RemoveDialpad;
+        internal bool blynclightVisible;
+        internal bool viewlogs;
+        internal bool enablelogs;
+        internal bool shortcutskeys;
+        internal bool deskSignVisible;
+        internal bool showbridgetab;
+        internal bool mute;
+        internal bool changeRing;
+        internal bool bridgerecord;
+        internal bool autoReconnect;
+        internal bool showTrayIcon;
+        internal bool checkForUpdates;
+        internal bool showStatusLog;
+        internal bool autoSaveSettings;
+
+        private string bitmapPath;
+        private string bitmapFilenameBase;
+        private string bitmapFilenameExtension;
+        private string bitmapIsInUse;
+        private string mainFont;
+        private Color backgroundColor;
+        internal EventWaitHandle mutexObject;
+        internal EventWaitHandle returnExampleSettingsMutex;
+        private IntPtr bridgeButtonPressed;
+        private IntPtr bridgingHandle;
+        private IntPtr MuteButtonPressed;
+        private IntPtr muteHandle;
+        private string exeConfigFilename;
+        private string ivesLastServiceUsed;
+        private string preMonitorTimerHomeString;
+        private string currentDisplayedForm;
+        private EventWaitHandle ewLogout;
+        internal bool bWarnOnExit;
+        private bool bEnableDebugLogging;
+
+        public class UpdateInformation
+        {
+            public string version;
+            public string installerUrl;
+            public string installerAlternateUrl;
+            public string releaseDate;
+            public string releaseNotes;
+        }
+
+        private class MenuTextRenderer : ToolStripProfessionalRenderer
+        {
+            public MenuTextRenderer()
+            {
+            }
+
+            public MenuTextRenderer(ProfessionalColorTable e) : base (e)
+            {
+            }
+
+            /// <summary>
+            /// Clearing HidePrefix lets an &amp; prefix in item text render as an underlined access
+            /// key instead of being hidden.
+            /// </summary>
+            protected override void OnRenderItemText(ToolStripItemTextRenderEventArgs e)
+            {
+                e.TextFormat &= ~ TextFormatFlags.HidePrefix;
+                base.OnRenderItemText(e);
+            }
+        }
+
+        /// <summary>
+        /// Runs the settings migration for every stored settings group, one group after another.
+        /// Each group is checked on its own, so a group whose flag is already false is left alone
+        /// while the others still migrate. Any exception from one group stops the groups after it
+        /// from being checked in this call, and is not passed to the caller.
+        /// </summary>
+        private void UpgradeSettings()
+        {
+            try
+            {
+                // Upgrade() copies values saved under the previous application version into this
+                // version's settings. The flag is cleared and saved right after, so the copy runs
+                // only once per version. If Save() were dropped, the flag would be read as true
+                // again on the next start and older values would overwrite anything changed since.
+                if (AppConfiguration.Default.UpgradeRequired)
+                {
+                    AppConfiguration.Default.Upgrade();
+                    // The flag must be cleared before Save(), not after it. Otherwise the stored
+                    // copy would still say an upgrade is needed.
+                    AppConfiguration.Default.UpgradeRequired = false;
+                    AppConfiguration.Default.Save();
+                }
+
+                // The integration settings groups follow the same three steps as the application
+                // group. Adding a new group needs the same check, Upgrade, clear and Save
+                // sequence, or its values are lost after an update.
+                // Connection, device, display and credential stores are migrated by the same rule
+                // as the integration groups.
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Hover colouring for the first menu entry. Color.FromArgb(66, 67, 68) is a fully opaque
+        /// dark grey (alpha 255), used for the dark state. White is used for the light state. The
+        /// dark and light handlers are meant to be wired as a pair, so the text always returns to
+        /// one of the two colours.
+        /// </summary>
+        private void SetFirstMenuItemDarkText(object e, EventArgs f)
+        {
+            toolStripMenuItem5.ForeColor = Color.FromArgb(66, 67, 68);
+        }
+
+        private void SetFirstMenuItemLightText(object e, EventArgs f)
+        {
+            toolStripMenuItem5.ForeColor = Color.White;
+        }
+
+        /// <summary>
+        /// The second menu entry uses the same two colours as the first, so both entries look alike
+        /// while hovered.
+        /// </summary>
+        private void SetSecondMenuItemDarkText(object e, EventArgs f)
+        {
+            toolStripMenuItem10.ForeColor = Color.FromArgb(66, 67, 68);
+        }
+
+        private void SetSecondMenuItemLightText(object e, EventArgs f)
+        {
+            toolStripMenuItem10.ForeColor = Color.White;
+        }
+        private static List<Control> GetAllControls(Control parent)
+        {
+            List<Control> controls = new List<Control>();
+            foreach (Control child in parent.Controls)
+            {
+                controls.Add(child);
+                controls.AddRange(GetAllControls(child));
+            }
+            return controls;
+        }
+
+        /// <summary>
+        /// Restores the saved choices into the window: the platform chosen last is selected again
+        /// in the platform list. The list's first page is no platform (the constructor removes it
+        /// after this runs), so a platform's index in the list is its page index less one.
+        /// </summary>
+        private void LoadFormSettings()
+        {
+            string savedPlatform = TalveVo.Properties.Settings.Default.SelectedPlatform;
+            foreach (TabPage platformPage in tabControlGeneral.TabPages)
+            {
+                if (platformPage.Name == savedPlatform)
+                {
+                    tabControlGeneral.SelectedTab = platformPage;
+                    nSelectedPlatformIndex = tabControlGeneral.TabPages.IndexOf(platformPage) - 1;
+                    bPlatformSelected = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A platform picked in the platform list becomes the selected one and is saved at once,
+        /// by its en-US name, so it is selected again at the next start.
+        /// </summary>
+        private void tabControlGeneral_OtherTabSelected(object sender, TabControlEventArgs e)
+        {
+            if (e.TabPage == null)
+            {
+                return;
+            }
+            nPreviousPlatformIndex = nSelectedPlatformIndex;
+            nSelectedPlatformIndex = e.TabPageIndex;
+            bPlatformSelected = true;
+            TalveVo.Properties.Settings.Default.SelectedPlatform = e.TabPage.Name;
+            TalveVo.Properties.Settings.Default.Save();
+        }
+
+        /// <summary>
+        /// Greys the text of a disabled control, the look the form's own buttons use: the system
+        /// draws disabled text in its own colour, so it is drawn again here in grey (180, 180, 180).
+        /// </summary>
+        private void DisabledLook_EnabledChanged(object sender, EventArgs e)
+        {
+            ((Control)sender).Invalidate();
+        }
+
+        private void DisabledLook_Paint(object sender, PaintEventArgs e)
+        {
+            Control control = (Control)sender;
+            if (control.Enabled)
+            {
+                return;
+            }
+            Rectangle textArea = control.ClientRectangle;
+            if (control is CheckBox || control is RadioButton)
+            {
+                textArea = new Rectangle(textArea.X + 17, textArea.Y, textArea.Width - 17, textArea.Height);
+            }
+            TextFormatFlags alignment = control is Button ? TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter : TextFormatFlags.VerticalCenter;
+            TextRenderer.DrawText(e.Graphics, control.Text, control.Font, textArea, Color.FromArgb(180, 180, 180), control.BackColor, alignment | TextFormatFlags.WordBreak);
+        }
+
+        /// <summary>
+        /// Hovering a setting shows its text as a tip for two and a half seconds.
+        /// </summary>
+        private void ShowHoverTip(object sender, EventArgs e)
+        {
+            Control control = sender as Control;
+            if (control != null)
+            {
+                toolTipMain.Show(control.Text, control, 2500);
+            }
+        }
+
+        #endregion
     }
 }

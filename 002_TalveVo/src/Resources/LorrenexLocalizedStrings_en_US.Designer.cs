@@ -4,6 +4,19 @@ namespace TalveVo.Resources
     
     
     internal partial class LorrenexLocalizedStrings_en_US {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("TalveVo.Resources.LorrenexLocalizedStrings_en-US", typeof(LorrenexLocalizedStrings_en_US).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
 		
         /// <summary>
         /// Looks up a localized string similar to Manually control your availability..

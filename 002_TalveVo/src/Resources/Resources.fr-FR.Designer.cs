@@ -10,6 +10,19 @@ namespace TalveVo.Resources {
     // To add or remove a member, edit your .ResX file then rerun ResGen
     // with the /str option, or rebuild your VS project.
     internal partial class LorrenexLocalizedStrings_fr_FR {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("TalveVo.Resources.LorrenexLocalizedStrings_fr-FR", typeof(LorrenexLocalizedStrings_fr_FR).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
         
 		internal static string Manually_control_your_availability_ => ResourceManager.GetString("Manually control your availability.", resourceCulture);
 		internal static string Meal_Alert => ResourceManager.GetString("Meal Alert", resourceCulture);

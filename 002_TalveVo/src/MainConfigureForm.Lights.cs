@@ -1,0 +1,89 @@
+using System;
+using Microsoft.Win32;
+
+namespace TalveVo
+{
+    /// <summary>
+    /// The main window's side of the lights (issue 4): these members build with LorrenexDevices,
+    /// LorrenexHotPlug and the Blynclight stand-in.
+    /// </summary>
+    public partial class MainConfigureForm
+    {
+        /// <summary>
+        /// Created once when the type is initialized and shared by every MainConfigureForm
+        /// instance.
+        /// </summary>
+        public static LorrenexHotPlug formLorrenexHotPlug = new LorrenexHotPlug();
+
+        /// <summary>
+        /// On resume the light controller is made again if it is missing and bResumingOnPowerModeChanged
+        /// tells the apps that a resume is under way; on suspend every light is switched off.
+        /// </summary>
+        private void SystemEvents_PowerModeChanged(object sender, PowerModeChangedEventArgs e)
+        {
+            Logger.WriteToLog("PowerModeChanged: " + e.Mode.ToString());
+            try
+            {
+                if (blynclightController == null)
+                {
+                    blynclightController = new Blynclight.BlynclightController();
+                }
+                if (e.Mode == PowerModes.Resume)
+                {
+                    bResumingOnPowerModeChanged = true;
+                }
+                else if (e.Mode == PowerModes.Suspend)
+                {
+                    for (int i = 0; i < iNumberOfLorrenexDevices; i++)
+                    {
+                        aoLorrenexDevices[i].TurnOff();
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Rescans the lights after one is plugged in or pulled out: the devices of the last scan
+        /// are closed, at most MAX_NUM_RADIO_BUTTONS are used, the hot-plug window gets the count
+        /// and the device list is filled again.
+        /// </summary>
+        internal void BlyncDeviceConnect()
+        {
+            if (iNumberOfLorrenexDevices > 0)
+            {
+                blynclightController.CloseDevices(iNumberOfLorrenexDevices);
+            }
+            iNumberOfLorrenexDevices = blynclightController.InitBlyncDevices();
+            if (iNumberOfLorrenexDevices > MAX_NUM_RADIO_BUTTONS)
+            {
+                iNumberOfLorrenexDevices = MAX_NUM_RADIO_BUTTONS;
+            }
+            formLorrenexHotPlug.count = iNumberOfLorrenexDevices;
+            FillDeviceLists();
+        }
+
+        internal void BlyncDeviceDisconnect()
+        {
+            BlyncDeviceConnect();
+        }
+
+        /// <summary>
+        /// Lists the attached lights by model, in scan order, so a list index is a light index.
+        /// </summary>
+        internal void FillDeviceLists()
+        {
+            cbxLorrenexDevicesList.Items.Clear();
+            for (int i = 0; i < iNumberOfLorrenexDevices; i++)
+            {
+                cbxLorrenexDevicesList.Items.Add(aoLorrenexDevices[i].sDeviceModel);
+            }
+            if (cbxLorrenexDevicesList.Items.Count > 0)
+            {
+                cbxLorrenexDevicesList.SelectedIndex = 0;
+            }
+        }
+    }
+}

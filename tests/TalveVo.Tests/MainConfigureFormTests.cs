@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace TalveVo.Tests
+{
+    // Issue 3: the main window as Program.Main starts it. The platform picked in its platform list is
+    // saved and is the selected platform again at the next start.
+    [Collection("MainConfigureForm")]
+    public class MainConfigureFormTests
+    {
+        [Fact]
+        public void PlatformChosenInTheListIsSelectedAgainAtTheNextStart()
+        {
+            using (var firstStart = new MainConfigureForm())
+            {
+                firstStart.Show();
+                firstStart.tabControlGeneral.SelectedTab = firstStart.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
+                Assert.Equal(firstStart.tabControlGeneral.SelectedIndex, firstStart.nSelectedPlatformIndex);
+            }
+            TalveVo.Properties.Settings.Default.Reload();
+
+            using (var secondStart = new MainConfigureForm())
+            {
+                Assert.Equal(MainConfigureForm.ZOOM_APP, secondStart.tabControlGeneral.SelectedTab.Name);
+                Assert.Equal(secondStart.tabControlGeneral.SelectedIndex, secondStart.nSelectedPlatformIndex);
+            }
+        }
+    }
+}
