@@ -8,14 +8,9 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using TalveVo.Properties;
 using Newtonsoft.Json;
-using Clifton.Pipes;
-using Clifton.Pipes.Interfaces;
 using System.Security.Principal;
 using System.ServiceModel;
 using WebSocketSharp;
-using QsInv = PureCloudPlatform.Client.V2.Api.RoutingApi;
-using PureCloudPlatform.Client.V2.Client;
-using MetroFramework.Drawing.Html;
 using System.Diagnostics.Eventing.Reader;
 
 namespace TalveVo
