@@ -36,7 +36,7 @@ namespace TalveVo
                 {
                     for (int i = 0; i < iNumberOfLorrenexDevices; i++)
                     {
-                        aoLorrenexDevices[i].TurnOff();
+                        aoLorrenexDevices[i].TurnOffLight();
                     }
                 }
             }
@@ -46,7 +46,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Rescans the lights after one is plugged in or pulled out: the devices of the last scan
+        /// Scans the lights at start and again after one is plugged in or pulled out: the devices of the last scan
         /// are closed, at most MAX_NUM_RADIO_BUTTONS are used, the hot-plug window gets the count
         /// and the device list is filled again.
         /// </summary>
@@ -62,6 +62,15 @@ namespace TalveVo
                 iNumberOfLorrenexDevices = MAX_NUM_RADIO_BUTTONS;
             }
             formLorrenexHotPlug.count = iNumberOfLorrenexDevices;
+            // Each slot learns its index, type and controller. The table of model names by device
+            // type is declared nowhere in the code, so a light is listed by its type number.
+            for (int p = 0; p < iNumberOfLorrenexDevices; p++)
+            {
+                aoLorrenexDevices[p].deviceIndex = p;
+                aoLorrenexDevices[p].deviceType = blynclightController.aoDevInfo[p].byDeviceType;
+                aoLorrenexDevices[p].sDeviceModel = blynclightController.aoDevInfo[p].byDeviceType.ToString();
+                aoLorrenexDevices[p].controller = blynclightController;
+            }
             FillDeviceLists();
         }
 

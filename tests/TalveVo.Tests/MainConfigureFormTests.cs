@@ -11,6 +11,7 @@ namespace TalveVo.Tests
         [Fact]
         public void PlatformChosenInTheListIsSelectedAgainAtTheNextStart()
         {
+            TalveVo.Properties.Settings.Default.Reset();
             using (var firstStart = new MainConfigureForm())
             {
                 firstStart.Show();
