@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Microsoft.Win32;
 using TalveVo.Properties;
 using System.IO.Compression;
 using System.Threading;
