@@ -9,7 +9,6 @@ namespace TalveVo
     public partial class LorrenexDevices
     {
         public MainConfigureForm mainConfigureForm = null;
-        public DevicesForm devicesForm = null;
 
         internal byte deviceType;
 
@@ -29,6 +28,16 @@ namespace TalveVo
         byte pulseGreen = 0;
         byte pulseBlue = 0;
 
+        // The light's index in the controller; lightOff ends a blink and pulseStopped a pulse.
+        internal int deviceIndex;
+        internal bool lightOff;
+        internal bool pulseStopped;
+        internal System.Timers.Timer statusTimer = new System.Timers.Timer(6000);
+        internal System.Timers.Timer meetingTimer = new System.Timers.Timer(6000);
+        internal System.Timers.Timer presenceTimer = new System.Timers.Timer(6000);
+        // The model name the device lists show.
+        internal string sDeviceModel;
+
         /// <summary>
         /// Carries both blink arguments through the single object parameter that
         /// ParameterizedThreadStart allows.
@@ -39,7 +48,7 @@ namespace TalveVo
             internal string StartBlink;
         }
 
-        internal static LorrenexDevices[] InitBlynclightController(ulong NoOfDevices)
+        internal static LorrenexDevices[] GetAll(ulong NoOfDevices)
         {
             // One instance is created per attached device. When NoOfDevices is zero the array is
             // empty. Instances start without a controller and with deviceType 0, and both must be
@@ -54,13 +63,13 @@ namespace TalveVo
             return ed;
         }
 
-        internal void AttachTimerHandlers()
+        internal void Init()
         {
             // Each handler is added again every time this runs, so calling it twice makes each
             // elapsed event run its handler twice.
-            뼓뼬.Elapsed += new ElapsedEventHandler(this.MeetingTimerElapsed);
-            뼓뽒.Elapsed += new ElapsedEventHandler(this.StatusTimerElapsed);
-            뼓뼀.Elapsed += new ElapsedEventHandler(this.PresenceTimerElapsed);
+            meetingTimer.Elapsed += new ElapsedEventHandler(this.MeetingTimerElapsed);
+            statusTimer.Elapsed += new ElapsedEventHandler(this.StatusTimerElapsed);
+            presenceTimer.Elapsed += new ElapsedEventHandler(this.PresenceTimerElapsed);
         }
         void DebugLog(string text)
         {
@@ -76,124 +85,22 @@ namespace TalveVo
             // The timer is stopped first so that an auto-resetting System.Timers.Timer does not
             // fire this handler again. The handler runs on a thread-pool thread, not the UI
             // thread.
-            뼓뽒.Stop();
+            statusTimer.Stop();
             StopLightFlash();
-            mainConfigureForm.뼳뼦.뼓();
-            mainConfigureForm.뼳뼦.뼳();
-            mainConfigureForm.뼳뼦.뼜();
         }
         private void PresenceTimerElapsed(object source, ElapsedEventArgs e)
         {
             // The timer is stopped before the flash is cleared and the form is updated, so this
             // runs once per start of the timer.
-            뼓뼀.Stop();
+            presenceTimer.Stop();
             StopLightFlash();
-            mainConfigureForm.뼳뽞.뼳();
-            mainConfigureForm.뼳뽞.뻰();
-            mainConfigureForm.뼳뽞.뽒뼠 = mainConfigureForm.뼳뽞.뽒뻱;
-            mainConfigureForm.뼳뽞.뽗();
         }
         private void MeetingTimerElapsed(object source, ElapsedEventArgs e)
         {
             // The timer is stopped first, then the flash is cleared, so a timed-out meeting state
             // does not keep flashing.
-            뼓뼬.Stop();
+            meetingTimer.Stop();
             StopLightFlash();
-
-            mainConfigureForm.뼳뽂.뻽();
-        }
-        internal void Blink(bool bStatus, string startBlink)
-        {
-            BlinkParameters blinkParameters = new BlinkParameters();
-            blinkParameters.StartBlink = startBlink;
-            blinkParameters.Status = bStatus;
-            try
-            {
-                // A new blink thread starts only when none is marked as running. Otherwise the
-                // call is ignored, and the new status and startBlink values are dropped.
-                if (!blinkRunning)
-                {
-                    // There is a 100 ms pause on the calling thread before the worker starts,
-                    // which blocks the UI if this is called from the form.
-                    Thread.Sleep(100);
-                    blinkThread = new Thread(new ParameterizedThreadStart(StartBlinking));
-                    blinkThread.Start(blinkParameters);
-                }
-            }
-            catch
-            { }
-        }
-        public void StartBlinking(object obj)
-        {
-            BlinkParameters blinkParameters = (BlinkParameters)obj;
-            bool status = blinkParameters.Status;
-            string startBlink = blinkParameters.StartBlink;
-            try
-            {
-                int statusCount = 0;
-                // The loop checks the stop flag only once per full on/off cycle, so stopping can
-                // take up to two phase delays (up to 1650 ms in the slowest mode).
-                while (!뼓뼍)
-                {
-                    Application.DoEvents();
-                    // The running flag is raised only inside the worker thread, and it is lowered
-                    // on normal exit and on any exception so that a later call to Blink can start
-                    // a new thread.
-                    blinkRunning = true;
-                    TurnOnBasicLight();
-                    switch (뼓뼓)
-                    {
-                        case string A when A == a.eg.뻽뽙():
-                            Thread.Sleep(825);  // ON 825msec
-                            break;
-                        case string A when A == a.eg.뻽뽍():
-                            Thread.Sleep(590);  // ON 590msec
-                            break;
-                        default:
-                            Thread.Sleep(330);  // ON 330msec
-                            break;
-                    }
-                    TurnOffBasicLight();
-                    switch (뼓뼓)
-                    {
-                        case string A when A == a.eg.뻽뽙():
-                            Thread.Sleep(825);  // OFF 825msec
-                            break;
-                        case string A when A == a.eg.뻽뽍():
-                            Thread.Sleep(590);  // OFF 590msec
-                            break;
-                        default:
-                            Thread.Sleep(330);  // OFF 330msec
-                            break;
-                    }
-                    // When status is true, the blink stops on its own after 6 on/off cycles. With
-                    // the default 330 ms phases that is about 3.96 s, with 590 ms phases about
-                    // 7.08 s, and with 825 ms phases about 9.9 s. When status is false it blinks
-                    // until the stop flag is set elsewhere.
-                    if (status) // status = TRUE
-                    {
-                        statusCount++;
-                        if (statusCount == 6)
-                        {
-                            // Setting the stop flag ends this loop after the current cycle. The
-                            // follow-up call is sent to the UI thread with BeginInvoke because
-                            // this method runs on the blink worker thread.
-                            뼓뼍 = true;
-                            mainConfigureForm.BeginInvoke((MethodInvoker)delegate
-                            {
-                                뼳.뼾();
-                            });
-                        }
-                    }
-                }
-                blinkRunning = false;
-                뼓뼍 = true;
-            }
-            catch
-            {
-                blinkRunning = false;
-                뼓뼍 = true;
-            }
         }
         internal void WaitForBlinkThread()
         {
@@ -238,7 +145,7 @@ namespace TalveVo
             {
                 // The stop flag is read only between whole pulses, so stopping can take up to
                 // about 1.43 s, the length of one PulseOnce call.
-                while (!뼓뼙)
+                while (!pulseStopped)
                 {
                     // DoEvents here runs on the worker thread, not the UI thread, once for each
                     // pulse.
@@ -247,12 +154,12 @@ namespace TalveVo
                     PulseOnce(pulseRed, pulseGreen, pulseBlue);
                 }
                 pulsateRunning = false;
-                뼓뼙 = true;
+                pulseStopped = true;
             }
             catch
             {
                 pulsateRunning = false;
-                뼓뼙 = true;
+                pulseStopped = true;
             }
         }
         void PulseOnce(int redLithVal, int greenLithVal, int blueLithVal)
@@ -275,7 +182,7 @@ namespace TalveVo
                 peerGreenLitgVal = (byte)((((Math.Sin(i) * 127.5) + 127.5) / 255) * greenLithVal);
                 peerBlueLitgVal = (byte)((((Math.Sin(i) * 127.5) + 127.5) / 255) * blueLithVal);
 
-                controller.TurnOnRGBLights(뼓뻾, peerRedLitgVal, peerGreenLitgVal, peerBlueLitgVal);
+                controller.TurnOnRGBLights(deviceIndex, peerRedLitgVal, peerGreenLitgVal, peerBlueLitgVal);
                 Thread.Sleep(10);
             }
         }
@@ -315,19 +222,19 @@ namespace TalveVo
             // The blink thread is stopped and waited for before the reset. This makes a late "on"
             // phase from the thread less likely to switch the light back on after it was turned
             // off.
-            뼓뼍 = true;
+            lightOff = true;
             WaitForBlinkThread();
-            controller.ResetLight(뼓뻾);
+            controller.ResetLight(deviceIndex);
         }
         private void StopAdvancedLight()
         { // BlynclightController - TurnOffLight
             // The pulse thread is stopped first so that no PulseOnce step writes a colour after
             // the reset below.
-            뼓뼙 = true;
+            pulseStopped = true;
             WaitForPulsateThread();
 
             byte BYTE = deviceType;
-            controller.ResetLight(뼓뻾);
+            controller.ResetLight(deviceIndex);
             // The types that can play music are a subset of the types that can flash and dim, so
             // those devices go through both switches. Music is stopped, its repeat cleared and the
             // volume muted before flash and dim are cleared.
@@ -342,9 +249,9 @@ namespace TalveVo
                 case 22:
                 case 6:
                 case 14:
-                    controller.StopMusicPlay(뼓뻾);
-                    controller.ClearMusicRepeat(뼓뻾);
-                    controller.SetVolumeMute(뼓뻾);
+                    controller.StopMusicPlay(deviceIndex);
+                    controller.ClearMusicRepeat(deviceIndex);
+                    controller.SetVolumeMute(deviceIndex);
                     break;
             }
             switch (BYTE)       //// TURNOFF FLASH & DIM FOR CASE TRANSITION
@@ -366,11 +273,11 @@ namespace TalveVo
                 case 5:
                 case 8:
                 case 9:
-                    controller.StopLightFlash(뼓뻾);
-                    controller.ClearLightDim(뼓뻾);
+                    controller.StopLightFlash(deviceIndex);
+                    controller.ClearLightDim(deviceIndex);
                     // The light is reset a second time after flash and dim are cleared, so it ends
                     // dark on the devices that have those features.
-                    controller.ResetLight(뼓뻾);
+                    controller.ResetLight(deviceIndex);
                     break;
             }
         }
@@ -383,7 +290,7 @@ namespace TalveVo
                 (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
                  || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
             {
-                controller.SetLightDim(뼓뻾);
+                controller.SetLightDim(deviceIndex);
             }
         }
         internal void ClearLightDim()
@@ -392,7 +299,7 @@ namespace TalveVo
                 (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
                  || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
             {
-                controller.ClearLightDim(뼓뻾);
+                controller.ClearLightDim(deviceIndex);
             }
         }
         internal void StartLightFlash()
@@ -401,7 +308,7 @@ namespace TalveVo
                 (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
                  || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
             {
-                controller.StartLightFlash(뼓뻾);
+                controller.StartLightFlash(deviceIndex);
             }
         }
         internal void StopLightFlash()
@@ -410,7 +317,7 @@ namespace TalveVo
                 (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
                  || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
             {
-                controller.StopLightFlash(뼓뻾);
+                controller.StopLightFlash(deviceIndex);
             }
         }
         internal void SelectLightFlashSpeed(byte value)
@@ -419,7 +326,7 @@ namespace TalveVo
                 (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
                  || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
             {
-                controller.SelectLightFlashSpeed(뼓뻾, value);
+                controller.SelectLightFlashSpeed(deviceIndex, value);
             }
         }
         internal void SelectMusicToPlay(byte value)
@@ -429,7 +336,7 @@ namespace TalveVo
             if ((deviceType == 4) || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
                  || (deviceType == 6) || (deviceType == 14))
             {
-                controller.SelectMusicToPlay(뼓뻾, value);
+                controller.SelectMusicToPlay(deviceIndex, value);
             }
         }
         internal void StartMusicPlay()
@@ -437,7 +344,7 @@ namespace TalveVo
             if ((deviceType == 4) || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
                  || (deviceType == 6) || (deviceType == 14))
             {
-                controller.StartMusicPlay(뼓뻾);
+                controller.StartMusicPlay(deviceIndex);
             }
         }
         internal void StopMusicPlay()
@@ -445,7 +352,7 @@ namespace TalveVo
             if ((deviceType == 4) || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
                  || (deviceType == 6) || (deviceType == 14))
             {
-                controller.StopMusicPlay(뼓뻾);
+                controller.StopMusicPlay(deviceIndex);
             }
         }
         internal void SetMusicRepeat()
@@ -453,7 +360,7 @@ namespace TalveVo
             if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
                  || (deviceType == 6) || (deviceType == 14)))
             {
-                controller.SetMusicRepeat(뼓뻾);
+                controller.SetMusicRepeat(deviceIndex);
             }
         }
         internal void ClearMusicRepeat()
@@ -461,7 +368,7 @@ namespace TalveVo
             if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
                  || (deviceType == 6) || (deviceType == 14)))
             {
-                controller.ClearMusicRepeat(뼓뻾);
+                controller.ClearMusicRepeat(deviceIndex);
             }
         }
         internal void SetMusicVolume(byte value)
@@ -469,20 +376,20 @@ namespace TalveVo
             if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
                  || (deviceType == 6) || (deviceType == 14)))
             {
-                controller.SetMusicVolume(뼓뻾, value);
+                controller.SetMusicVolume(deviceIndex, value);
             }
         }
         internal void ClearVolumeMute()
         {
             // While this form flag is set, the call never unmutes the device, whatever the device
             // type.
-            if (mainConfigureForm.뻰뼻)
+            if (mainConfigureForm.devicesMuted)
             { return; }
 
             if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
                  || (deviceType == 6) || (deviceType == 14)))
             {
-                controller.ClearVolumeMute(뼓뻾);
+                controller.ClearVolumeMute(deviceIndex);
             }
         }
         internal void SetVolumeMute()
@@ -490,25 +397,25 @@ namespace TalveVo
             if ((deviceType == 4 || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22)
                  || (deviceType == 6) || (deviceType == 14)))
             {
-                controller.SetVolumeMute(뼓뻾);
+                controller.SetVolumeMute(deviceIndex);
             }
         }
 
         internal void TurnOnGreenLight()    // GREEN
         {
-            controller.TurnOnGreenLight(뼓뻾);
+            controller.TurnOnGreenLight(deviceIndex);
         }
         internal void TurnOnYellowLight()    // YELLOW
         {
-            controller.TurnOnYellowLight(뼓뻾);
+            controller.TurnOnYellowLight(deviceIndex);
         }
         internal void TurnOnRedLight()    // RED
         {
-            controller.TurnOnRedLight(뼓뻾);
+            controller.TurnOnRedLight(deviceIndex);
         }
         internal void TurnOnMagentaLight()    // MAGENTA
         {
-            controller.TurnOnMagentaLight(뼓뻾);
+            controller.TurnOnMagentaLight(deviceIndex);
         }
         internal void TurnOnOrangeLight()  // ORANGE
         {
@@ -516,7 +423,7 @@ namespace TalveVo
                 (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 6)
                  || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
             {
-                controller.TurnOnOrangeLight(뼓뻾);
+                controller.TurnOnOrangeLight(deviceIndex);
             }
         }
         internal void DisplayName(string text, byte value)
@@ -527,14 +434,14 @@ namespace TalveVo
             {
                 if (deviceType == 17)
                 {
-                    controller.DisplayTextOnNameDisplayUsingPixelControlNameAdjust(뼓뻾, text, value);
+                    controller.DisplayTextOnNameDisplayUsingPixelControlNameAdjust(deviceIndex, text, value);
                 }
             }
             else
             {
                 if (deviceType == 17)
                 {
-                    controller.ClearTextOnNameDisplay(뼓뻾);
+                    controller.ClearTextOnNameDisplay(deviceIndex);
                 }
             }
         }
@@ -544,278 +451,31 @@ namespace TalveVo
             // is passed to the controller unchanged.
             if (deviceType == 17)
             {
-                controller.DisplayTextOnNameDisplayUsingPixelControlEx(뼓뻾, text, nValue, efValue, efnValue);
+                controller.DisplayTextOnNameDisplayUsingPixelControlEx(deviceIndex, text, nValue, efValue, efnValue);
             }
         }
         internal void TurnOnAllPixels()
         {
             if (deviceType == 17)
             {
-                controller.TurnOnAllPixelsOnNameDisplay(뼓뻾);
+                controller.TurnOnAllPixelsOnNameDisplay(deviceIndex);
             }
         }
         internal void ClearNameDisplay()
         {
             if (deviceType == 17)
             {
-                controller.ClearTextOnNameDisplay(뼓뻾);
+                controller.ClearTextOnNameDisplay(deviceIndex);
             }
         }
 
-        internal void UpdateLight()
-        {
-            try
-            {
-                // The colour name is turned into its en-US form before matching, so the cases
-                // compare against English names whatever language the UI is in. The converted
-                // value is written back into the same field.
-                뼓뽐 = Localization.GetEnUsStringFromLocalizedString(뼓뽐);
-                switch (뼓뽐)
-                {
-                    case string A when A == a.eg.뼆뼜():   // Red
-                        controller.TurnOnRedLight(뼓뻾);
-                        break;
-
-                    case string A when A == a.eg.뼆뼋():   // Green
-                        controller.TurnOnGreenLight(뼓뻾);
-                        break;
-
-                    case string A when A == a.eg.뻱():   // Yellow
-                        controller.TurnOnYellowLight(뼓뻾);
-                        break;
-
-                    case string A when A == a.eg.뼆뼞():   // Magenta
-                        controller.TurnOnMagentaLight(뼓뻾);
-                        break;
-
-                    case string A when A == a.eg.뻰뽇():   // Cyan
-                        controller.TurnOnCyanLight(뼓뻾);
-                        break;
-
-                    case string A when A == a.eg.뼆뽄():   // Blue
-                        controller.TurnOnBlueLight(뼓뻾);
-                        break;
-
-                    case string A when A == a.eg.뻰뼑():   // White
-                        controller.TurnOnWhiteLight(뼓뻾);
-                        break;
-
-                    case string A when A == a.eg.뻷():   // Orange
-                        // Types 1 and 2 have no orange, so yellow is shown instead.
-                        // TurnOnBasicLight applies the same mapping.
-                        if ((deviceType == 1) || (deviceType == 2))
-                        {
-                            controller.TurnOnYellowLight(뼓뻾);
-                        }
-                        else
-                        {
-                            controller.TurnOnOrangeLight(뼓뻾);
-                        }
-                        break;
-
-                    case string A when A == a.eg.뻽뽃():   // INIT
-                        controller.ResetLight(뼓뻾);
-                        break;
-
-                    case string A when A == a.eg.뽐뻱():     // RGB
-                        try
-                        {
-                            // Expects exactly three comma-separated values, each 0 to 255, for
-                            // example "255,128,0". A value that is not a valid byte (such as "256"
-                            // or "x"), or the wrong count of parts, leaves the light unchanged and
-                            // raises no error.
-                            string[] rgb = 뼓뼤.Split(',');
-                            if (rgb.Length == 3)
-                            {
-                                string strRed = rgb[0];
-                                string strGreen = rgb[1];
-                                string strBlue = rgb[2];
-
-                                byte bR, bG, bB;
-                                bR = byte.Parse(strRed);
-                                bG = byte.Parse(strGreen);
-                                bB = byte.Parse(strBlue);
-
-                                controller.TurnOnRGBLights(뼓뻾, bR, bG, bB);
-                            }
-                        }
-                        catch
-                        { }
-                        break;
-
-                    // Unknown colour names change nothing. Any exception is swallowed, so a
-                    // controller failure also leaves the light as it was.
-                    default:
-                        break;
-                }
-            }
-            catch (Exception)
-            {
-            }
-        }
-        internal void StartPulsatingLight()
-        {
-            try
-            {
-                switch (뼓뽐)
-                {
-                    case string A when A == a.eg.뼆뼜():   // Red
-                        // These device types get lower pulse values than the others for the same
-                        // named colour, for example red at 128 instead of 255.
-                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 14) || (deviceType == 6))
-                        {
-                            pulseRed = 128;
-                            pulseGreen = 0;
-                            pulseBlue = 0;
-                        }
-                        else
-                        {
-                            pulseRed = 255;
-                            pulseGreen = 0;
-                            pulseBlue = 0;
-                        }
-                        break;
-
-                    case string A when A == a.eg.뻷():   // Orange
-                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22))
-                        {
-                            pulseRed = 90;
-                            pulseGreen = 20;
-                            pulseBlue = 0;
-                        }
-                        else if ((deviceType == 14) || (deviceType == 6))
-                        {
-                            pulseRed = 100;
-                            pulseGreen = 15;
-                            pulseBlue = 0;
-                        }
-                        else
-                        {
-                            pulseRed = 255;
-                            pulseGreen = 15;
-                            pulseBlue = 0;
-                        }
-                        break;
-
-                    case string A when A == a.eg.뼆뼋():   // Green
-                        pulseRed = 0;
-                        pulseGreen = 150;
-                        pulseBlue = 0;
-                        break;
-
-                    case string A when A == a.eg.뻱():   // Yellow
-                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22))
-                        {
-                            pulseRed = 90;
-                            pulseGreen = 60;
-                            pulseBlue = 0;
-                        }
-                        else if ((deviceType == 14) || (deviceType == 6))
-                        {
-                            pulseRed = 100;
-                            pulseGreen = 60;
-                            pulseBlue = 0;
-                        }
-                        else
-                        {
-                            pulseRed = 255;
-                            pulseGreen = 60;
-                            pulseBlue = 0;
-                        }
-                        break;
-
-                    case string A when A == a.eg.뼆뽄():   // Blue
-                        pulseRed = 0;
-                        pulseGreen = 0;
-                        pulseBlue = 150;
-                        break;
-
-                    case string A when A == a.eg.뼆뼞():   // Magenta
-                        if ((deviceType == 14) || (deviceType == 6))
-                        { pulseRed = 68; pulseGreen = 0; pulseBlue = 128; }
-                        else
-                        { pulseRed = 128; pulseGreen = 0; pulseBlue = 128; }      // R+B, No G
-                        break;
-
-                    default:
-                        break;
-                }
-                // The stop flag must be cleared before Pulsate starts, or the worker loop would
-                // exit at once. Colours not listed here leave the pulse colour from the previous
-                // call unchanged.
-                뼓뼙 = false;
-                Pulsate();
-            }
-            catch
-            {
-
-            }
-        }
-        /// <summary>
-        /// Only types 1 and 2 react. For any other type this is a no-op, so blinking on an advanced
-        /// device switches nothing on.
-        /// </summary>
-        private void TurnOnBasicLight()
-        { // BlynclightController - TurnOnLight
-            if ((deviceType == 1) || (deviceType == 2))
-            {
-                try
-                {
-                    switch (뼓뽐)
-                    {
-                        case string A when A == a.eg.뼆뼜():   // R
-                            controller.TurnOnRedLight(뼓뻾);
-                            break;
-
-                        case string A when A == a.eg.뼆뼋():   // G
-                            controller.TurnOnGreenLight(뼓뻾);
-                            break;
-
-                        case string A when A == a.eg.뻱():   // Y
-                            controller.TurnOnYellowLight(뼓뻾);
-                            break;
-
-                        case string A when A == a.eg.뼆뼞():   // M
-                            controller.TurnOnMagentaLight(뼓뻾);
-                            break;
-
-                        case string A when A == a.eg.뻰뽇():   // C
-                            controller.TurnOnCyanLight(뼓뻾);
-                            break;
-
-                        case string A when A == a.eg.뼆뽄():   // B
-                            controller.TurnOnBlueLight(뼓뻾);
-                            break;
-
-                        case string A when A == a.eg.뻰뼑():   // W
-                            controller.TurnOnWhiteLight(뼓뻾);
-                            break;
-
-                        // Orange shows as yellow on the basic types, the same as in UpdateLight.
-                        case string A when A == a.eg.뻷():   // O
-                            controller.TurnOnYellowLight(뼓뻾);
-                            break;
-
-                        case string A when A == a.eg.뻽뽃():   // INIT
-                            controller.ResetLight(뼓뻾);
-                            break;
-
-                        default:
-                            break;
-                    }
-                }
-                catch (Exception)
-                {
-                }
-            }
-        }
         internal void TurnOffBasicLight()
         { // BlynclightController - TurnOffLight
             // Only the basic types are reset here, so the off phase of a blink does nothing on
             // other types.
             if ((deviceType == 1) || (deviceType == 2))
             {
-                controller.ResetLight(뼓뻾);
+                controller.ResetLight(deviceIndex);
             }
         }
     }

@@ -18,7 +18,6 @@ namespace TalveVo
     /// </summary>
     public class LorrenexHotPlug : Form
     {
-		private Guid ClassGuid = new Guid(a.eg.뻵뻢());
 		private IntPtr deviceNotificationHandle = IntPtr.Zero;
 		public MainConfigureForm mainConfigureForm;
 
@@ -32,9 +31,6 @@ namespace TalveVo
 		public LorrenexHotPlug()
 		{
 			InitializeComponent();
-			// Registration needs a window handle, so this runs after InitializeComponent; the
-			// handle is released in the Disposed handler.
-			deviceNotificationHandle = DeviceNotification.RegisterDeviceNotification(this.Handle, ClassGuid);
 			Disposed += LorrenexHotPlug_Disposed;
 		}
 		private void _logDebug(string s)
@@ -72,7 +68,7 @@ namespace TalveVo
 								// the recount; this blocks the UI thread.
 								Thread.Sleep(1000);
 								oldCount = count;
-								count = mcForm.dongleKey.InitBlyncDevices();
+								count = mcForm.blynclightController.InitBlyncDevices();
 								// The connect notice is raised only when the light count actually
 								// changed, not for unrelated devices of the class.
 								if (oldCount != count)
@@ -85,11 +81,9 @@ namespace TalveVo
 								{
 									System.Console.WriteLine("istm:" + is_device_connected.ToString());
 									System.Console.WriteLine("device arrival call ststus" );
-									is_device_connected = mcForm.GetBlyncStatus();
 									if (tempDeviceConnect != is_device_connected)
 									{
 										System.Console.WriteLine("device arrival call ststus changed" );
-										mcForm.SetMyStatus();
 									}
 								}
 							}
@@ -98,7 +92,7 @@ namespace TalveVo
 						case DeviceNotification.DBT_DEVICEREMOVECOMPLETE:
 							{
 								oldCount = count;
-								count = mcForm.dongleKey.InitBlyncDevices();
+								count = mcForm.blynclightController.InitBlyncDevices();
 
 								if (oldCount != count)
 									mcForm.BlyncDeviceDisconnect();
@@ -106,16 +100,6 @@ namespace TalveVo
 								Thread.Sleep(1000);
 								tempDeviceConnect = is_device_connected;
 								ulong sipid = 0;
-								bool blyncret = mcForm.BlyncGetMySelfSipURI(ref sipid);
-								// A zero SIP id or a failed lookup is treated as a lost link: the
-								// flags are cleared and the client reconnects.
-								if (sipid == 0 || blyncret == false)
-								{
-									System.Console.WriteLine("device removed call status" );
-									is_device_connected = 0;
-									mcForm.is_device_connectedtmp = 0;
-									mcForm.BlyncClientConnect();
-								}
 							}
 							break;
 					}
