@@ -1,4 +1,3 @@
-using Clifton.Core.Pipes;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -7,22 +6,10 @@ using System.Windows.Forms;
 using System.Net.Http;
 using System.Media;
 using System.Web;
-using Localize.WinFormsUI;
 using System.Web.Configuration;
 using System.Net.WebSockets;
-using FlaUI.Core.WindowsAPI;
 using Newtonsoft.Json.Serialization;
 using System.Net.Http.Headers;
-using FlaUI.Core.Tools;
-using FlaUI.Core.Definitions;
-using FlaUI.Core.Identifiers;
-using Websocket.Client.Exceptions;
-using Websocket.Client;
-using FlaUI.Core;
-using FlaUI.Core.AutomationElements;
-using FlaUI.Core.Conditions;
-using FlaUI.Core.Input;
-using FlaUI.UIA3;
 using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 
@@ -33,55 +20,55 @@ namespace TalveVo
         /// <summary>
         /// Copies every alert and status choice for devices 0, 1 and 2 from the in-memory tables
         /// into ConfigSettingsSlack and saves them. Each table is indexed [device][slot]. For
-        /// example, incomingImSettings[1][3] lands in InComingIMBrightness_Device1. Every table
+        /// example, incomingIMSettings[1][3] lands in InComingIMBrightness_Device1. Every table
         /// therefore needs at least three rows, and each row needs enough slots for the highest
         /// index read from it, or the indexer throws partway through.
         /// </summary>
         internal void SaveSettings()
         {
-            // Waits until settingsSyncEvent is set, so this write does not overlap other code that
+            // Waits until mutexObject is set, so this write does not overlap other code that
             // waits on the same event before touching the settings.
-            mainConfigureForm.settingsSyncEvent.WaitOne();
-            // Clearing the event makes other waiters on settingsSyncEvent block until the Set at
+            mainConfigureForm.mutexObject.WaitOne();
+            // Clearing the event makes other waiters on mutexObject block until the Set at
             // the end. Any early return added to this method has to call Set first, or those
             // waiters stay blocked.
-            mainConfigureForm.settingsSyncEvent.Reset();
+            mainConfigureForm.mutexObject.Reset();
             // Slot layout used by every table: 0 Enabled, 1 Light, 2 FlashSpeed, 3 Brightness, 4
             // Sound, 5 Volume, 6 RingMode. The custom status tables also use 7 for StatusBusy. The
             // test is on the string returned by GetEnUsStringFromLocalizedString, not on the
             // displayed text. When that returns null or empty, the stored value keeps whatever it
             // held before, so a field can never be saved as blank.
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][1])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][1])))
             {
                 // The stored value is the result of GetEnUsStringFromLocalizedString, computed
                 // again here rather than reused from the test above.
-                Properties.ConfigSettingsSlack.Default.InComingIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][1]);
+                Properties.ConfigSettingsSlack.Default.InComingIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][1]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][3])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][3])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][3]);
+                Properties.ConfigSettingsSlack.Default.InComingIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][3]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][2])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][2])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][2]);
+                Properties.ConfigSettingsSlack.Default.InComingIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][2]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][4])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][4])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][4]);
+                Properties.ConfigSettingsSlack.Default.InComingIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][4]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][5])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][5])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][5]);
+                Properties.ConfigSettingsSlack.Default.InComingIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][5]);
             }
             // The enabled flag is kept as a string and goes through the same translation and empty
             // check as the other slots.
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][0])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][0])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][0]);
+                Properties.ConfigSettingsSlack.Default.InComingIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][0]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][6])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][6])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][6]);
+                Properties.ConfigSettingsSlack.Default.InComingIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][6]);
             }
             // Incoming call settings for device 0 use the same seven-slot layout as incoming IM.
             if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][1])))
@@ -402,33 +389,33 @@ namespace TalveVo
             }
             // Row 1 of each table is device 1. It uses the same slot layout and the same order of
             // categories as device 0 above.
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][1])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][1])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][1]);
+                Properties.ConfigSettingsSlack.Default.InComingIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][1]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][3])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][3])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][3]);
+                Properties.ConfigSettingsSlack.Default.InComingIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][3]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][2])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][2])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][2]);
+                Properties.ConfigSettingsSlack.Default.InComingIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][2]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][4])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][4])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][4]);
+                Properties.ConfigSettingsSlack.Default.InComingIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][4]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][5])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][5])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][5]);
+                Properties.ConfigSettingsSlack.Default.InComingIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][5]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][0])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][0])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][0]);
+                Properties.ConfigSettingsSlack.Default.InComingIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][0]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][6])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][6])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][6]);
+                Properties.ConfigSettingsSlack.Default.InComingIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][6]);
             }
             if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][1])))
             {
@@ -738,33 +725,33 @@ namespace TalveVo
             }
             // Row 2 of each table is device 2, the last one written. A fourth row, if present, is
             // never saved here.
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][1])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][1])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][1]);
+                Properties.ConfigSettingsSlack.Default.InComingIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][1]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][3])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][3])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][3]);
+                Properties.ConfigSettingsSlack.Default.InComingIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][3]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][2])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][2])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][2]);
+                Properties.ConfigSettingsSlack.Default.InComingIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][2]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][4])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][4])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][4]);
+                Properties.ConfigSettingsSlack.Default.InComingIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][4]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][5])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][5])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][5]);
+                Properties.ConfigSettingsSlack.Default.InComingIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][5]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][0])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][0])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][0]);
+                Properties.ConfigSettingsSlack.Default.InComingIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][0]);
             }
-            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][6])))
+            if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][6])))
             {
-                Properties.ConfigSettingsSlack.Default.InComingIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][6]);
+                Properties.ConfigSettingsSlack.Default.InComingIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][6]);
             }
             if (!String.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][1])))
             {
@@ -1085,9 +1072,9 @@ namespace TalveVo
             // The assignments above only change the in-memory settings object. Nothing is written
             // to the settings store until this call.
             Properties.ConfigSettingsSlack.Default.Save();
-            // Lets waiters blocked at their WaitOne on settingsSyncEvent continue. It runs only
+            // Lets waiters blocked at their WaitOne on mutexObject continue. It runs only
             // after Save has returned.
-            mainConfigureForm.settingsSyncEvent.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

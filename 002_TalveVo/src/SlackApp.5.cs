@@ -22,8 +22,8 @@ namespace TalveVo
         {
             // Per-device mode reads each device's own saved entries for devices 0, 1 and 2 only.
             // Shared mode copies one set of values into every device row up to
-            // MainConfigureForm.MaxDevices.
-            if (mainConfigureForm.bDeviceSpecificSettings)
+            // MainConfigureForm.MAX_NUM_RADIO_BUTTONS.
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
             {
                 incomingCallSettings[0][0] = Localization.GetLocalizedString(ConfigSettingsSlack.Default.InComingCallEnabled_Device0);
                 incomingCallSettings[0][1] = Localization.GetLocalizedString(ConfigSettingsSlack.Default.InComingCallLight_Device0);
@@ -291,7 +291,7 @@ namespace TalveVo
                 brightnessSettings[1][10] = customStatus5Settings[1][3]; //brightness
                 flashSpeedSettings[1][10] = customStatus5Settings[1][2]; //flashspeed
 
-                // Device 2 is the last row filled in this mode, even if MaxDevices is larger.
+                // Device 2 is the last row filled in this mode, even if MAX_NUM_RADIO_BUTTONS is larger.
                 incomingCallSettings[2][0] = Localization.GetLocalizedString(ConfigSettingsSlack.Default.InComingCallEnabled_Device2);
                 incomingCallSettings[2][1] = Localization.GetLocalizedString(ConfigSettingsSlack.Default.InComingCallLight_Device2);
                 incomingCallSettings[2][2] = Localization.GetLocalizedString(ConfigSettingsSlack.Default.InComingCallFlashSpeed_Device2);
@@ -423,151 +423,151 @@ namespace TalveVo
                 // values, not per device. In this mode they come from ConfigSettingsSlack.Default.
                 customStatusList = Localization.GetLocalizedString(ConfigSettingsSlack.Default.CustomStatusList);
 
-                // DND is read from the per-device store here but from slackSettings.bSlackDndMode
+                // DND is read from the per-device store here but from configurationSettingsSlack.bSlackDndMode
                 // in shared mode. A change to one source does not carry over to the other mode.
                 slackDndMode = ConfigSettingsSlack.Default.SlackDndMode;
-                alertTillImIsRead = ConfigSettingsSlack.Default.IncomingIMAlertTillImIsRead;
+                incomingImAlertTillImIsRead = ConfigSettingsSlack.Default.IncomingIMAlertTillImIsRead;
             }
             else
             {
                 // Every device row gets identical strings, so slot and column lookups behave the
                 // same whichever device is asked for.
-                for (int i = 0; i < MainConfigureForm.MaxDevices; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    incomingCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingCallEnabled);
-                    incomingCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingCallLight);
-                    incomingCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingCallFlashSpeed);
-                    incomingCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingCallBrightness);
-                    incomingCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingCallSound);
-                    incomingCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingCallVolume);
-                    incomingCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingCallRingMode);
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingCallEnabled);
+                    incomingCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingCallLight);
+                    incomingCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingCallFlashSpeed);
+                    incomingCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingCallBrightness);
+                    incomingCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingCallSound);
+                    incomingCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingCallVolume);
+                    incomingCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingCallRingMode);
 
                     // Slot order matches the per-device branch, so readers need no mode check.
                     brightnessSettings[i][0] = incomingCallSettings[i][3]; //brightness
                     flashSpeedSettings[i][0] = incomingCallSettings[i][2]; //flashspeed
 
-                    incomingIMSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingIMEnabled);
-                    incomingIMSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingIMLight);
-                    incomingIMSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingIMFlashSpeed);
-                    incomingIMSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingIMBrightness);
-                    incomingIMSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingIMSound);
-                    incomingIMSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingIMVolume);
-                    incomingIMSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.InComingIMRingMode);
+                    incomingIMSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingIMEnabled);
+                    incomingIMSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingIMLight);
+                    incomingIMSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingIMFlashSpeed);
+                    incomingIMSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingIMBrightness);
+                    incomingIMSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingIMSound);
+                    incomingIMSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingIMVolume);
+                    incomingIMSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.InComingIMRingMode);
 
                     brightnessSettings[i][1] = incomingIMSettings[i][3]; //brightness
                     flashSpeedSettings[i][1] = incomingIMSettings[i][2]; //flashspeed
 
-                    onCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.OnCallEnabled);
-                    onCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.OnCallLight);
-                    onCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.OnCallFlashSpeed);
-                    onCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.OnCallBrightness);
-                    onCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.OnCallSound);
-                    onCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.OnCallVolume);
-                    onCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.OnCallRingMode);
+                    onCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.OnCallEnabled);
+                    onCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.OnCallLight);
+                    onCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.OnCallFlashSpeed);
+                    onCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.OnCallBrightness);
+                    onCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.OnCallSound);
+                    onCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.OnCallVolume);
+                    onCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.OnCallRingMode);
 
                     brightnessSettings[i][2] = onCallSettings[i][3]; //brightness
                     flashSpeedSettings[i][2] = onCallSettings[i][2]; //flashspeed
 
-                    activeSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.ActiveEnabled);
-                    activeSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.ActiveLight);
-                    activeSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.ActiveFlashSpeed);
-                    activeSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.ActiveBrightness);
-                    activeSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.ActiveSound);
-                    activeSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.ActiveVolume);
-                    activeSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.ActiveRingMode);
+                    activeSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.ActiveEnabled);
+                    activeSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.ActiveLight);
+                    activeSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.ActiveFlashSpeed);
+                    activeSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.ActiveBrightness);
+                    activeSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.ActiveSound);
+                    activeSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.ActiveVolume);
+                    activeSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.ActiveRingMode);
 
                     brightnessSettings[i][3] = activeSettings[i][3]; //brightness
                     flashSpeedSettings[i][3] = activeSettings[i][2]; //flashspeed
 
-                    awaySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.AwayEnabled);
-                    awaySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.AwayLight);
-                    awaySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.AwayFlashSpeed);
-                    awaySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.AwayBrightness);
-                    awaySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.AwaySound);
-                    awaySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.AwayVolume);
-                    awaySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.AwayRingMode);
+                    awaySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.AwayEnabled);
+                    awaySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.AwayLight);
+                    awaySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.AwayFlashSpeed);
+                    awaySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.AwayBrightness);
+                    awaySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.AwaySound);
+                    awaySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.AwayVolume);
+                    awaySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.AwayRingMode);
 
                     brightnessSettings[i][4] = awaySettings[i][3]; //brightness
                     flashSpeedSettings[i][4] = awaySettings[i][2]; //flashspeed
 
-                    customStatusSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusEnabled);
-                    customStatusSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusLight);
-                    customStatusSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusFlashSpeed);
-                    customStatusSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusBrightness);
-                    customStatusSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusSound);
-                    customStatusSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusVolume);
-                    customStatusSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusRingMode);
-                    customStatusSettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusStatusBusy);
+                    customStatusSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusEnabled);
+                    customStatusSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusLight);
+                    customStatusSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusFlashSpeed);
+                    customStatusSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusBrightness);
+                    customStatusSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusSound);
+                    customStatusSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusVolume);
+                    customStatusSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusRingMode);
+                    customStatusSettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusStatusBusy);
 
                     brightnessSettings[i][5] = customStatusSettings[i][3]; //brightness
                     flashSpeedSettings[i][5] = customStatusSettings[i][2]; //flashspeed
 
-                    customStatus1Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus1Enabled);
-                    customStatus1Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus1Light);
-                    customStatus1Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus1FlashSpeed);
-                    customStatus1Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus1Brightness);
-                    customStatus1Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus1Sound);
-                    customStatus1Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus1Volume);
-                    customStatus1Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus1RingMode);
-                    customStatus1Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus1StatusBusy);
+                    customStatus1Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus1Enabled);
+                    customStatus1Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus1Light);
+                    customStatus1Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus1FlashSpeed);
+                    customStatus1Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus1Brightness);
+                    customStatus1Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus1Sound);
+                    customStatus1Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus1Volume);
+                    customStatus1Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus1RingMode);
+                    customStatus1Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus1StatusBusy);
 
                     brightnessSettings[i][6] = customStatus1Settings[i][3]; //brightness
                     flashSpeedSettings[i][6] = customStatus1Settings[i][2]; //flashspeed
 
-                    customStatus2Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus2Enabled);
-                    customStatus2Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus2Light);
-                    customStatus2Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus2FlashSpeed);
-                    customStatus2Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus2Brightness);
-                    customStatus2Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus2Sound);
-                    customStatus2Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus2Volume);
-                    customStatus2Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus2RingMode);
-                    customStatus2Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus2StatusBusy);
+                    customStatus2Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus2Enabled);
+                    customStatus2Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus2Light);
+                    customStatus2Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus2FlashSpeed);
+                    customStatus2Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus2Brightness);
+                    customStatus2Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus2Sound);
+                    customStatus2Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus2Volume);
+                    customStatus2Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus2RingMode);
+                    customStatus2Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus2StatusBusy);
 
                     brightnessSettings[i][7] = customStatus2Settings[i][3]; //brightness
                     flashSpeedSettings[i][7] = customStatus2Settings[i][2]; //flashspeed
 
-                    customStatus3Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus3Enabled);
-                    customStatus3Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus3Light);
-                    customStatus3Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus3FlashSpeed);
-                    customStatus3Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus3Brightness);
-                    customStatus3Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus3Sound);
-                    customStatus3Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus3Volume);
-                    customStatus3Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus3RingMode);
-                    customStatus3Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus3StatusBusy);
+                    customStatus3Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus3Enabled);
+                    customStatus3Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus3Light);
+                    customStatus3Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus3FlashSpeed);
+                    customStatus3Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus3Brightness);
+                    customStatus3Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus3Sound);
+                    customStatus3Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus3Volume);
+                    customStatus3Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus3RingMode);
+                    customStatus3Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus3StatusBusy);
 
                     brightnessSettings[i][8] = customStatus3Settings[i][3]; //brightness
                     flashSpeedSettings[i][8] = customStatus3Settings[i][2]; //flashspeed
 
-                    customStatus4Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus4Enabled);
-                    customStatus4Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus4Light);
-                    customStatus4Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus4FlashSpeed);
-                    customStatus4Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus4Brightness);
-                    customStatus4Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus4Sound);
-                    customStatus4Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus4Volume);
-                    customStatus4Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus4RingMode);
-                    customStatus4Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus4StatusBusy);
+                    customStatus4Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus4Enabled);
+                    customStatus4Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus4Light);
+                    customStatus4Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus4FlashSpeed);
+                    customStatus4Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus4Brightness);
+                    customStatus4Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus4Sound);
+                    customStatus4Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus4Volume);
+                    customStatus4Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus4RingMode);
+                    customStatus4Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus4StatusBusy);
 
                     brightnessSettings[i][9] = customStatus4Settings[i][3]; //brightness
                     flashSpeedSettings[i][9] = customStatus4Settings[i][2]; //flashspeed
 
-                    customStatus5Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus5Enabled);
-                    customStatus5Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus5Light);
-                    customStatus5Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus5FlashSpeed);
-                    customStatus5Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus5Brightness);
-                    customStatus5Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus5Sound);
-                    customStatus5Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus5Volume);
-                    customStatus5Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus5RingMode);
-                    customStatus5Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatus5StatusBusy);
+                    customStatus5Settings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus5Enabled);
+                    customStatus5Settings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus5Light);
+                    customStatus5Settings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus5FlashSpeed);
+                    customStatus5Settings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus5Brightness);
+                    customStatus5Settings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus5Sound);
+                    customStatus5Settings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus5Volume);
+                    customStatus5Settings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus5RingMode);
+                    customStatus5Settings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatus5StatusBusy);
 
                     brightnessSettings[i][10] = customStatus5Settings[i][3]; //brightness
                     flashSpeedSettings[i][10] = customStatus5Settings[i][2]; //flashspeed
 
                     // These three values do not depend on i. Every pass writes the same result.
-                    customStatusList = Localization.GetLocalizedString(mainConfigureForm.slackSettings.CustomStatusList);
-                    slackDndMode = mainConfigureForm.slackSettings.bSlackDndMode;
-                    // Both modes read alertTillImIsRead from ConfigSettingsSlack.Default. It does
-                    // not come from slackSettings.
-                    alertTillImIsRead = ConfigSettingsSlack.Default.IncomingIMAlertTillImIsRead; 
+                    customStatusList = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSlack.CustomStatusList);
+                    slackDndMode = mainConfigureForm.configurationSettingsSlack.bSlackDndMode;
+                    // Both modes read incomingImAlertTillImIsRead from ConfigSettingsSlack.Default. It does
+                    // not come from configurationSettingsSlack.
+                    incomingImAlertTillImIsRead = ConfigSettingsSlack.Default.IncomingIMAlertTillImIsRead; 
                 }
             }
 
@@ -577,7 +577,7 @@ namespace TalveVo
             {
                 // The status timer runs only in per-device mode. Switching to shared mode stops it
                 // the next time this method runs.
-                if (mainConfigureForm.bDeviceSpecificSettings)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
                     statusTimer.Enabled = true;
                 }
