@@ -4,9 +4,7 @@ using System.Threading;
 using System.Net.NetworkInformation;
 using System.Linq;
 using Microsoft.Win32;
-using FlaUI.Core.AutomationElements;
 using System.Management;
-using FlaUI.Core.Definitions;
 using CommonUtility;
 using System.Net.NetworkInformation;
 
@@ -18,27 +16,26 @@ namespace TalveVo
     public partial class TeamsApp
     {
         TeamsClient oTeamsClient = new TeamsClient();
-        TeamsIMCallCapture oTeamsIMCallCapture = new TeamsIMCallCapture();
 
         /// <summary>
         /// Each jagged array has one slot per supported device. The inner arrays are not created
         /// here and stay null until filled.
         /// </summary>
-        private string[][] TeamsAppStatusData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
+        private string[][] TeamsAppStatusData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         /// <summary>
         /// -1 means no current data index has been chosen yet.
         /// </summary>
         internal int nTeamsAppCurrentDataIndex = -1;
-        private string[][] TeamsAppColleagueNameData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppColleagueStatusData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppColleagueStatusBackupData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppRingtoneData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppRingtoneNameData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppContactGroupNameData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppColleagueStatusGroupData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppColleagueSearchedData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppColleagueSearchedElementData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
-        internal string[][] TeamsAppColleagueSearchedProfileData = new string[(int)MainConfigureForm.nMaxSupportedDevices][];
+        private string[][] TeamsAppColleagueNameData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppColleagueStatusData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppColleagueStatusBackupData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppRingtoneData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppRingtoneNameData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppContactGroupNameData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppColleagueStatusGroupData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppColleagueSearchedData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppColleagueSearchedElementData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] TeamsAppColleagueSearchedProfileData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         /// <summary>
         /// These presence lists are read from application settings once, when the instance is
@@ -86,21 +83,21 @@ namespace TalveVo
         {
             fnLogAppMessage(CommonUtility.LogMessages.MsgEnteringSubSection);
 
-            // 뼀뻢 is set here and cleared in fnSTOPPED. The InCall and ShuttingDown handlers check
+            // Enabled is set here and cleared in fnSTOPPED. The InCall and ShuttingDown handlers check
             // it before they reconnect.
-            뼀뻢 = true;
+            Enabled = true;
 
-            if (!뼀뽛)
+            if (!isInitialized)
             {
                 fnInitTeamsApp();
             }
 
-            // The prompt about the default IM app is shown at most once per session, because 뼀뼅 is
+            // The prompt about the default IM app is shown at most once per session, because bNotDefaultIMAppShown is
             // set after the first showing.
-            if ((!뼀뼅) && (!string.Equals(CommonUtility.Utils.GetDefaultIMApp(), CommonUtility.StaticVariables.sQualifiedAppNameIMTeams, StringComparison.OrdinalIgnoreCase)))
+            if ((!bNotDefaultIMAppShown) && (!string.Equals(CommonUtility.Utils.GetDefaultIMApp(), CommonUtility.StaticVariables.sQualifiedAppNameIMTeams, StringComparison.OrdinalIgnoreCase)))
             {
                 MessageBox.Show(CommonUtility.LogMessages.MsgNotSetAsDefaultIMApp, Properties.Settings.Default.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                뼀뼅 = true;
+                bNotDefaultIMAppShown = true;
             }
             
             fnConnectToTeams();
@@ -109,27 +106,23 @@ namespace TalveVo
 
             // The controls are enabled only when at least one device is present. With zero devices
             // they keep their earlier state.
-            if (mainConfigureForm.iNumDevices > 0)
+            if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
                 mainConfigureForm.buttonConfigureSettings.Enabled = true;
                 mainConfigureForm.buttonConfigureSave.Enabled = true;
                 mainConfigureForm.buttonConfigureTest.Enabled = true;
-                뼀뼂.Enabled = true;
+                statusGridView.Enabled = true;
 
                 if (mainConfigureForm.bBlockApplicationsSelected == true)
                 {
                     // This control is enabled only when block-applications was selected, but it is
                     // disabled without that condition in fnSTOPPED.
-                    뼀뼇.Enabled = true;
+                    ruleGridView.Enabled = true;
                 }
 
                 mainConfigureForm.checkBoxBlockApplications.Enabled = true;
 
                 mainConfigureForm.radioButtonBlockApplications.Enabled = true;
-
-                fnToogleIncomingCallIMCheckBoxesState();
-                    
-                fnDisplayAvailableTabsInGUI();
             }
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
@@ -138,7 +131,7 @@ namespace TalveVo
 
         /// <summary>
         /// This mirrors fnRUNNING. It disconnects, stops all three timers and disables the
-        /// controls. 뼀뻢 is cleared before the check boxes are refreshed so that the refresh sees
+        /// controls. Enabled is cleared before the check boxes are refreshed so that the refresh sees
         /// the stopped state. The settings button is left enabled.
         /// </summary>
         internal void fnSTOPPED()
@@ -155,15 +148,13 @@ namespace TalveVo
             
             mainConfigureForm.buttonConfigureSave.Enabled = false;
             mainConfigureForm.buttonConfigureTest.Enabled = false;
-            뼀뼂.Enabled = false;
-            뼀뼇.Enabled = false;
+            statusGridView.Enabled = false;
+            ruleGridView.Enabled = false;
             mainConfigureForm.checkBoxBlockApplications.Enabled = false;
 
             mainConfigureForm.radioButtonBlockApplications.Enabled = false;
 
-            뼀뻢 = false;
-
-            fnToogleIncomingCallIMCheckBoxesState();
+            Enabled = false;
             
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
 
@@ -172,8 +163,6 @@ namespace TalveVo
         internal void fnCONNECTED()
         {
             fnLogAppMessage(CommonUtility.LogMessages.MsgEnteringSubSection);
-
-            fnEStationTestInitiated();
 
             fnRefreshTeamsAppState();
 
@@ -184,8 +173,6 @@ namespace TalveVo
         internal void fnDISCONNECTED_Handler()
         {
             fnLogAppMessage(CommonUtility.LogMessages.MsgEnteringSubSection);
-
-            fnEStationTestInitiated();
 
             fnRefreshTeamsAppState();
 
@@ -203,11 +190,7 @@ namespace TalveVo
 
             sCurrentActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
             sPreviousActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
-            뼀뽌 = false;
-
-            fnEStationTestInitiated();
-
-            fnToogleIncomingCallIMCheckBoxesState();
+            OnCall = false;
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
 
@@ -223,9 +206,9 @@ namespace TalveVo
 
             sCurrentActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
             sPreviousActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
-            뼀뽌 = false;
+            OnCall = false;
 
-            if (뼀뻢)
+            if (Enabled)
             {
                 fnConnectToTeams_Guarded();
                 fnStartTeamsAppConcurrentThread();
@@ -241,11 +224,7 @@ namespace TalveVo
 
             sCurrentActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
             sPreviousActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
-            뼀뽌 = false;
-
-            fnEStationTestInitiated();
-
-            fnToogleIncomingCallIMCheckBoxesState();
+            OnCall = false;
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
 
@@ -257,9 +236,9 @@ namespace TalveVo
 
             sCurrentActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
             sPreviousActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
-            뼀뽌 = false;
+            OnCall = false;
 
-            if (뼀뻢)
+            if (Enabled)
             {
                 fnConnectToTeams_Guarded();
                 fnStartTeamsAppConcurrentThread();
@@ -273,44 +252,8 @@ namespace TalveVo
         {
             fnLogAppMessage(CommonUtility.LogMessages.MsgEnteringSubSection);
 
-            fnToogleIncomingCallIMCheckBoxesState();
-
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
 
-        }
-
-        /// <summary>
-        /// Only devices whose configured deskphone setting contains the EStation type are handled.
-        /// A null or empty setting skips the device. The flags are set around SetAestationLed and
-        /// the device wait is then signalled.
-        /// </summary>
-        internal void fnEStationTestInitiated()
-        {
-            for (int i = 0; i < MainConfigureForm.nMaxSupportedDevices; i++)
-            {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].sConfiguredDeskphoneSetting) && mainConfigureForm.aoLorrenexDevices[i].sConfiguredDeskphoneSetting.Contains(CommonUtility.StaticVariables.sDeskphoneTypeEStation))
-                {
-                    mainConfigureForm.aoLorrenexDevices[i].bEStationLedTestInitiated = true;
-                    mainConfigureForm.aoLorrenexDevices[i].SetAestationLed();
-                    mainConfigureForm.aoLorrenexDevices[i].bEStationLedUpdateRequired = true;
-                    mainConfigureForm.aoLorrenexDevices[i].SignalLorrenexDeviceWait();
-                }
-            }
-        }
-
-        /// <summary>
-        /// Only the special wait handle of each EStation device is released. The LED flags set by
-        /// fnEStationTestInitiated are not touched here.
-        /// </summary>
-        internal void fnEStationTestCompleted()
-        {
-            for (int i = 0; i < MainConfigureForm.nMaxSupportedDevices; i++)
-            {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].sConfiguredDeskphoneSetting) && mainConfigureForm.aoLorrenexDevices[i].sConfiguredDeskphoneSetting.Contains(CommonUtility.StaticVariables.sDeskphoneTypeEStation))
-                {
-                    mainConfigureForm.aoLorrenexDevices[i].LorrenexDeviceSpecialWaitEventWaitHandle.Set();
-                }
-            }
         }
 
         /// <summary>
@@ -341,61 +284,14 @@ namespace TalveVo
                 // still be the old one. fnConnectUpdateTeamsAppData sets it again once the
                 // connection is made.
                 userDisplayName = oTeamsClient.userDisplayName;
-
-
-                oTeamsIMCallCapture.OnIncomingCallIMStatusChange += new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.fnTeamsIMCallCapture_OnIncomingCallIMStatusChange);
-
-
-                oTeamsIMCallCapture.Initialize();
             }
             catch (Exception exp)
             {
                 fnLogAppMessage(String.Format(CommonUtility.LogMessages.MsgGenericException, exp));
 
-                // Any failure while setting up leaves 뼀뼔 false, so the next handler call tries to
+                // Any failure while setting up leaves bIsConnectedToTeams false, so the next handler call tries to
                 // connect again.
-                뼀뼔 = false;
-            }
-
-            fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
-
-        }
-
-        private void fnTeamsIMCallCapture_OnIncomingCallIMStatusChange(object sender, TeamsIMCallCapture.IncomingCallIMStatusChangeEventArgs e)
-        {
-            fnLogAppMessage(CommonUtility.LogMessages.MsgEnteringSubSection);
-
-            string sIncomingCallOrIM = e.incomingCallIMStatus.sIncomingCallOrIM;
-            
-            fnLogAppMessage(CommonUtility.LogMessages.MsgEventGeneratedString+sIncomingCallOrIM);
-            
-            // While the last presence value is DND, incoming-call and IM events are dropped. No
-            // thread is started and the lights are not changed.
-            if (sCurrentCallStatus == CommonUtility.StaticVariables.sVolatilePresenceStatusDND)
-            {
-                return;
-            }
-
-            // A call event stores the event marker itself in sCurrentCallStatus, not a presence
-            // value. The processing thread tells the two call kinds apart by that marker.
-            if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sALLIncomingCallEventTeams))
-            {
-                sCurrentCallStatus = CommonUtility.StaticVariables.sALLIncomingCallEventTeams;
-                fnStartTeamsAppConcurrentThread();
-            }
-            else if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sP2PIncomingCallEventTeams))
-            {
-                sCurrentCallStatus = CommonUtility.StaticVariables.sP2PIncomingCallEventTeams;
-                fnStartTeamsAppConcurrentThread();
-            }
-            else if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sIncomingIMEventTeams))
-            {
-
-                string sPresence = CommonUtility.StaticVariables.sEmptyString;
-                string sClientResetPresence = CommonUtility.StaticVariables.sEmptyString;
-
-                sClientResetPresence = oTeamsClient.GetCurrentPresenceStatus().presenceAvailability;
-                fnUpdateCurrentPresenceStatus(sClientResetPresence, sPresence);
+                bIsConnectedToTeams = false;
             }
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
@@ -412,15 +308,11 @@ namespace TalveVo
 
             try
             {
-                // 뼀뼔 is cleared first, so it stays false even if the cleanup calls below throw.
-                뼀뼔 = false;
+                // bIsConnectedToTeams is cleared first, so it stays false even if the cleanup calls below throw.
+                bIsConnectedToTeams = false;
                 oTeamsClient.OnPresenceChange -= new TeamsClient.PresenceChangeEventHandler(TeamsClient_OnPresenceChange);
 
                 oTeamsClient.Cleanup();
-
-                oTeamsIMCallCapture.OnIncomingCallIMStatusChange -= new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.fnTeamsIMCallCapture_OnIncomingCallIMStatusChange);
-
-                oTeamsIMCallCapture.DeInit();
             }
             catch (Exception exp)
             {
@@ -509,17 +401,12 @@ namespace TalveVo
                 // this pass.
                 mainConfigureForm.BeginInvoke(new Action(delegateTeamsAppTimerStop));
 
-                if (!뼀뼔)
+                if (bIsConnectedToTeams == true)
                 {
-                    fnToogleIncomingCallIMCheckBoxesState();
-                }
-
-                if (뼀뼔 == true)
-                {
-                    if ((sCurrentActivityStatus == CommonUtility.StaticVariables.sP2PIncomingCallEventTeams) && 뼀뼰)
+                    if ((sCurrentActivityStatus == CommonUtility.StaticVariables.sP2PIncomingCallEventTeams) && bP2PCallWaitEnabled)
                     {
                         // A person-to-person call followed by Online, NotAvailable or Connecting
-                        // waits up to 뼀뼧 seconds, or less if a presence-change event sets the
+                        // waits up to nP2PCallWaitSeconds seconds, or less if a presence-change event sets the
                         // special handle first. This lets a later presence value replace
                         // sCurrentCallStatus before the branches below read it.
                         if ((sCurrentCallStatus == CommonUtility.StaticVariables.sColleagueStatusOnline) || (sCurrentCallStatus == CommonUtility.StaticVariables.sColleagueStatusNotAvailable) || (sCurrentCallStatus == CommonUtility.StaticVariables.sColleagueStatusConnecting))
@@ -527,8 +414,8 @@ namespace TalveVo
                             // Reset before waiting so that an event set during an earlier pass
                             // does not end this wait at once.
                             TeamsAppSpecialWaitEventWaitHandle.Reset();
-                            // 뼀뼧 is taken as seconds. For example, 뼀뼧 = 5 waits at most 5000 ms.
-                            TeamsAppSpecialWaitEventWaitHandle.WaitOne(뼀뼧 * 1000);
+                            // nP2PCallWaitSeconds is taken as seconds. For example, nP2PCallWaitSeconds = 5 waits at most 5000 ms.
+                            TeamsAppSpecialWaitEventWaitHandle.WaitOne(nP2PCallWaitSeconds * 1000);
                         }
                     }
 
@@ -543,13 +430,13 @@ namespace TalveVo
                             // marker and not a presence value.
                             if (oTeamsClient.GetCurrentPresenceStatus().presenceAvailability == CommonUtility.StaticVariables.sVolatilePresenceStatusAvailable)
                             {
-                                뼀뽖 = true;
-                                Console.WriteLine(CommonUtility.LogMessages.MsgIncomingCallTeams + 뼀뽖.ToString());
+                                bIncomingCallTeams = true;
+                                Console.WriteLine(CommonUtility.LogMessages.MsgIncomingCallTeams + bIncomingCallTeams.ToString());
                             }
                             else
                             {
-                                뼀뽖 = false;
-                                Console.WriteLine(CommonUtility.LogMessages.MsgIncomingCallTeams + 뼀뽖.ToString());
+                                bIncomingCallTeams = false;
+                                Console.WriteLine(CommonUtility.LogMessages.MsgIncomingCallTeams + bIncomingCallTeams.ToString());
                             }
 
                             // Each branch saves the previous status before it overwrites the
@@ -558,36 +445,34 @@ namespace TalveVo
                             sPreviousActivityStatus = sCurrentActivityStatus;
 
                             sCurrentActivityStatus = CommonUtility.StaticVariables.sALLIncomingCallEventTeams;
-                            뼀뽌 = true;
+                            OnCall = true;
 
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
-                                뼀뼠 = true;
-                                fnDisplayAvailableTabsInGUI();
+                                isStatusApplied = true;
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sP2PIncomingCallEventTeams))
                         {
                             if (oTeamsClient.GetCurrentPresenceStatus().presenceAvailability == CommonUtility.StaticVariables.sVolatilePresenceStatusAvailable)
                             {
-                                뼀뽅 = true;
-                                Console.WriteLine(CommonUtility.LogMessages.MsgP2PIncomingCall + 뼀뽅.ToString());
+                                bP2PIncomingCall = true;
+                                Console.WriteLine(CommonUtility.LogMessages.MsgP2PIncomingCall + bP2PIncomingCall.ToString());
                             }
                             else
                             {
-                                뼀뽅 = false;
-                                Console.WriteLine(CommonUtility.LogMessages.MsgP2PIncomingCall + 뼀뽅.ToString());
+                                bP2PIncomingCall = false;
+                                Console.WriteLine(CommonUtility.LogMessages.MsgP2PIncomingCall + bP2PIncomingCall.ToString());
                             }
 
                             sPreviousActivityStatus = sCurrentActivityStatus;
 
                             sCurrentActivityStatus = CommonUtility.StaticVariables.sP2PIncomingCallEventTeams;
-                            뼀뽌 = true;
+                            OnCall = true;
 
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
-                                뼀뼠 = true;
-                                fnDisplayAvailableTabsInGUI();
+                                isStatusApplied = true;
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusDND))
@@ -595,12 +480,11 @@ namespace TalveVo
                             sPreviousActivityStatus = sCurrentActivityStatus;
 
                             sCurrentActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusDND;
-                            뼀뽌 = true;
+                            OnCall = true;
 
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
-                                뼀뼠 = true;
-                                fnDisplayAvailableTabsInGUI();
+                                isStatusApplied = true;
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sColleagueStatusOnline))
@@ -609,12 +493,11 @@ namespace TalveVo
 
                             sCurrentActivityStatus = CommonUtility.StaticVariables.sColleagueStatusOnline;
 
-                            뼀뽌 = false;
+                            OnCall = false;
 
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
-                                뼀뼠 = true;
-                                fnDisplayAvailableTabsInGUI();
+                                isStatusApplied = true;
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusAvailable))
@@ -624,32 +507,31 @@ namespace TalveVo
 
                             sCurrentActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusAvailable;
 
-                            뼀뽌 = false;
+                            OnCall = false;
 
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
-                                뼀뼠 = true;
-                                fnDisplayAvailableTabsInGUI();
+                                isStatusApplied = true;
                             }
 
 
                             // When presence returns to Available after an incoming call, the call
-                            // flags are cleared and a timer is restarted on the UI thread. 뼀뽖
-                            // comes from an all-incoming call and starts the log timer. 뼀뽅 comes
+                            // flags are cleared and a timer is restarted on the UI thread. bIncomingCallTeams
+                            // comes from an all-incoming call and starts the log timer. bP2PIncomingCall comes
                             // from a person-to-person call and starts the status-log timer. Only
-                            // one of the two runs, and 뼀뽖 is checked first.
-                            if (뼀뽖)
+                            // one of the two runs, and bIncomingCallTeams is checked first.
+                            if (bIncomingCallTeams)
                             {
-                                뼀뽖 = false;
-                                // 뼀뼠 is set when the tabs were redrawn just above and cleared here
+                                bIncomingCallTeams = false;
+                                // isStatusApplied is set when the tabs were redrawn just above and cleared here
                                 // once the timer takes over.
-                                뼀뼠 = false;
+                                isStatusApplied = false;
                                 mainConfigureForm.BeginInvoke(new Action(delegateTeamsAppTimerStart));
                             }
-                            else if (뼀뽅)
+                            else if (bP2PIncomingCall)
                             {
-                                뼀뽅 = false;
-                                뼀뼠 = false;
+                                bP2PIncomingCall = false;
+                                isStatusApplied = false;
                                 mainConfigureForm.BeginInvoke(new Action(delegateTeamsAppTimerStart_Handler));
                             }
                         }
@@ -658,12 +540,11 @@ namespace TalveVo
                             sPreviousActivityStatus = sCurrentActivityStatus;
 
                             sCurrentActivityStatus = CommonUtility.StaticVariables.sColleagueStatusConnecting;
-                            뼀뽌 = true;
+                            OnCall = true;
 
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
-                                뼀뼠 = true;
-                                fnDisplayAvailableTabsInGUI();
+                                isStatusApplied = true;
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sColleagueStatusNotAvailable))
@@ -671,12 +552,11 @@ namespace TalveVo
                             sPreviousActivityStatus = sCurrentActivityStatus;
 
                             sCurrentActivityStatus = CommonUtility.StaticVariables.sColleagueStatusNotAvailable;
-                            뼀뽌 = true;
+                            OnCall = true;
 
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
-                                뼀뼠 = true;
-                                fnDisplayAvailableTabsInGUI();
+                                isStatusApplied = true;
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown))
@@ -684,12 +564,11 @@ namespace TalveVo
                             sPreviousActivityStatus = sCurrentActivityStatus;
 
                             sCurrentActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
-                            뼀뽌 = false;
+                            OnCall = false;
 
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
-                                뼀뼠 = true;
-                                fnDisplayAvailableTabsInGUI();
+                                isStatusApplied = true;
                             }
                         }
                     }
@@ -709,14 +588,14 @@ namespace TalveVo
 
 
         /// <summary>
-        /// Each call creates a new thread and overwrites the reference held in 뼀뻱. Earlier threads
+        /// Each call creates a new thread and overwrites the reference held in workerThread1. Earlier threads
         /// keep running and are serialized only by the waiter handle.
         /// </summary>
         internal void fnStartTeamsAppConcurrentThread()
         {
-            뼀뻱 = new Thread(new ThreadStart(fnTeamsAppThreadProcessing));
-            뼀뻱.Priority = ThreadPriority.Normal;
-            뼀뻱.Start();
+            workerThread1 = new Thread(new ThreadStart(fnTeamsAppThreadProcessing));
+            workerThread1.Priority = ThreadPriority.Normal;
+            workerThread1.Start();
         }
 
         /// <summary>
@@ -764,8 +643,8 @@ namespace TalveVo
 
 
         /// <summary>
-        /// Runs on its own thread. It connects only when 뼀뼔 is false. Cleanup runs before
-        /// ConnectToTeamsClient so that a reconnect starts from a released client. 뼀뼔 is set only
+        /// Runs on its own thread. It connects only when bIsConnectedToTeams is false. Cleanup runs before
+        /// ConnectToTeamsClient so that a reconnect starts from a released client. bIsConnectedToTeams is set only
         /// after the connect succeeds, and any exception leaves it false.
         /// </summary>
         private void fnConnectUpdateTeamsAppData()
@@ -774,7 +653,7 @@ namespace TalveVo
 
             try
             {
-                if (!뼀뼔)
+                if (!bIsConnectedToTeams)
                 {
                     fnLogAppMessage(CommonUtility.LogMessages.MsgConnectUpdateDataConnect);
 
@@ -785,7 +664,7 @@ namespace TalveVo
 
                     fnLogAppMessage(CommonUtility.LogMessages.MsgConnectUpdateDataConnectionEstablished);
 
-                    뼀뼔 = true;
+                    bIsConnectedToTeams = true;
 
                 }
                 else
@@ -798,13 +677,13 @@ namespace TalveVo
             {
                 fnLogAppMessage(CommonUtility.LogMessages.MsgConnectUpdateDataConnectionFailed);
                 fnLogAppMessage(String.Format(CommonUtility.LogMessages.MsgGenericException, exp));
-                뼀뼔 = false;
+                bIsConnectedToTeams = false;
             }
             finally
             {
                 // This runs on success and on failure, so a failed attempt does not block later
                 // attempts to connect.
-                뼀뽉 = false;
+                bConnectingToTeams = false;
             }
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
@@ -812,7 +691,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// 뼀뽉 is set before the connect thread starts and cleared in that thread's finally block.
+        /// bConnectingToTeams is set before the connect thread starts and cleared in that thread's finally block.
         /// While a connect attempt is running, more calls to this method do nothing. The check and
         /// the set are not atomic.
         /// </summary>
@@ -820,15 +699,15 @@ namespace TalveVo
         {
             fnLogAppMessage(CommonUtility.LogMessages.MsgEnteringSubSection);
 
-            if (!뼀뽉)
+            if (!bConnectingToTeams)
             {
                 try
                 {
-                    뼀뽉 = true;
+                    bConnectingToTeams = true;
 
-                    뼀뼯 = new Thread(new ThreadStart(fnConnectUpdateTeamsAppData));
-                    뼀뼯.Priority = ThreadPriority.Normal;
-                    뼀뼯.Start();
+                    workerThread2 = new Thread(new ThreadStart(fnConnectUpdateTeamsAppData));
+                    workerThread2.Priority = ThreadPriority.Normal;
+                    workerThread2.Start();
 
                 }
                 catch (Exception exp)
@@ -856,7 +735,7 @@ namespace TalveVo
                 string sDefaultIMApp = Utils.GetDefaultIMApp();
                 fnLogAppMessage("Teams => sDefaultIMApp: " + (sDefaultIMApp ?? CommonUtility.LogMessages.MsgNullValue) + CommonUtility.LogMessages.MsgLogLineEnd);
 
-                if (!뼀뼔)
+                if (!bIsConnectedToTeams)
                 {
                     fnLogAppMessage(CommonUtility.LogMessages.MsgStartTeamsAppEventHandlersNotSetAsDefaultIMApp);
                     fnConnectToTeams_Guarded();
@@ -869,15 +748,14 @@ namespace TalveVo
                     {
                         fnLogAppMessage(CommonUtility.LogMessages.MsgStartTeamsAppEventHandlersAvailabilityChanged);
 
-                        뼀뼔 = false;
+                        bIsConnectedToTeams = false;
                         sCurrentActivityStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
                         sCurrentCallStatus = CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown;
-                        뼀뽌 = false;
+                        OnCall = false;
                         // The previous status is set equal to the current one, so the next pass
                         // sees no change until a real status arrives.
                         sPreviousActivityStatus = sCurrentActivityStatus;
 
-                        fnDisplayAvailableTabsInGUI();
                     }
                 }
 

@@ -1,4 +1,3 @@
-using Microsoft.Lync.Model;
 
 namespace TalveVo
 {
@@ -7,79 +6,79 @@ namespace TalveVo
         /// <summary>
         /// Copies the current alert and presence choices for all three light devices into the Teams
         /// settings store, then saves the store. Access goes through
-        /// mainConfigureForm.settingsLock, which stays unsignaled for the whole run so other users
+        /// mainConfigureForm.mutexObject, which stays unsignaled for the whole run so other users
         /// of the handle wait until the save is done.
         /// </summary>
         internal void SaveSettings()
         {
-            // Blocks until settingsLock is signaled, so this save does not start while other code
+            // Blocks until mutexObject is signaled, so this save does not start while other code
             // holding the same handle is between its own Reset and Set.
-            mainConfigureForm.settingsLock.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // Returns the handle to unsignaled straight after the wait, so any other code calling
             // WaitOne on it blocks until the Set at the end, after Save has run. If this moved
             // below the first assignment, a waiter could be released while the values are only
             // partly updated.
-            mainConfigureForm.settingsLock.Reset();
+            mainConfigureForm.mutexObject.Reset();
 
             // Each settings array is indexed [device][field]. The device index 0 to 2 selects the
             // _Device0 to _Device2 property suffix. The field index means 0 Enabled, 1 Light, 2
             // FlashSpeed, 3 Brightness, 4 Sound, 5 Volume and 6 RingMode. Every block converts the
             // displayed text to its English form and writes it only when the result is neither
             // null nor empty. Otherwise the property keeps the value it already held, and Save
-            // writes that older value back. For example, if incomingImSettings[0][4] converts to
+            // writes that older value back. For example, if incomingIMSettings[0][4] converts to
             // an empty string, InComingIMSound_Device0 is left unchanged.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][1])))
             {
                 // Index 1 is Light. This assignment calls the conversion again with the same
                 // element the condition just tested.
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][1]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][1]);
             }
 
             // Index 3 is Brightness and is written before index 2. Each group runs Light,
             // Brightness, FlashSpeed, Sound, Volume, Enabled, RingMode rather than index order.
             // When adding or moving a block, match the index to the property name, not to the
             // block's position.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][3]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][3]);
             }
 
             // Index 2 is FlashSpeed. Like every field, it is stored as the English form of the
             // displayed choice, so the saved text does not depend on the interface language in use
             // when the user saves.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][2]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][2]);
             }
 
             // Index 4 is Sound. A null or empty conversion leaves InComingIMSound_Device0
             // unchanged rather than clearing it, so a choice cannot be removed by emptying the
             // displayed text.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][4]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][4]);
             }
 
             // Index 5 is Volume. Its value is stored as converted text, and no numeric range is
             // checked here.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][5]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][5]);
             }
 
             // Index 0 holds the enabled choice even though it is written sixth in each group. The
             // property receives the English text of the displayed option rather than a bool, so
             // the enabled state is kept as text.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][0]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][0]);
             }
 
             // Index 6 is the highest field index used, so every device's inner array needs an
             // entry at 6. A shorter inner array throws here.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][6]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][6]);
             }
 
             // Incoming-call fields for device 0 map incomingCallSettings[0] onto the
@@ -120,41 +119,41 @@ namespace TalveVo
                 TalveVo.Properties.ConfigSettingsTeams.Default.InComingCallRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][6]);
             }
 
-            // Missed-message fields for device 0 come from missedImSettings[0] and go to the
+            // Missed-message fields for device 0 come from missedIMSettings[0] and go to the
             // MissedIM*_Device0 properties. Only non-empty English results replace what is stored.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][1]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][1]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][3]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][3]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][2]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][2]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][4]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][4]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][5]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][5]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][0]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][0]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][6]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][6]);
             }
 
             // Missed-call fields for device 0 come from missedCallSettings[0] and go to the
@@ -386,39 +385,39 @@ namespace TalveVo
             // every property suffix changed to _Device1. Index and suffix must change together.
             // Reading [1] into a _Device0 property would overwrite the first light's saved choice
             // with the second light's.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][1]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][1]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][3]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][3]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][2]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][2]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][4]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][4]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][5]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][5]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][0]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][0]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][6]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][6]);
             }
 
             // Incoming-call fields for device 1 come from incomingCallSettings[1] and go to
@@ -458,41 +457,41 @@ namespace TalveVo
                 TalveVo.Properties.ConfigSettingsTeams.Default.InComingCallRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][6]);
             }
 
-            // Missed-message fields for device 1 come from missedImSettings[1] and go to
+            // Missed-message fields for device 1 come from missedIMSettings[1] and go to
             // MissedIM*_Device1.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][1]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][1]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][3]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][3]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][2]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][2]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][4]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][4]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][5]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][5]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][0]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][0]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][6]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][6]);
             }
 
             // Missed-call fields for device 1 come from missedCallSettings[1] and go to
@@ -717,39 +716,39 @@ namespace TalveVo
             // Device 2 is the last device saved, so every settings array needs an outer entry at
             // index 2 whether or not a third light is in use. Its fields are kept or replaced by
             // the same non-empty rule, and the suffix is _Device2.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][1]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][1]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][3]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][3]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][2]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][2]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][4]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][4]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][5]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][5]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][0]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][0]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][6]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.InComingIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][6]);
             }
 
             // Incoming-call fields for device 2 come from incomingCallSettings[2] and go to
@@ -789,41 +788,41 @@ namespace TalveVo
                 TalveVo.Properties.ConfigSettingsTeams.Default.InComingCallRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][6]);
             }
 
-            // Missed-message fields for device 2 come from missedImSettings[2] and go to
+            // Missed-message fields for device 2 come from missedIMSettings[2] and go to
             // MissedIM*_Device2.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][1]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][1]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][3]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][3]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][2]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][2]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][4]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][4]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][5]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][5]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][0]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][0]);
             }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][6]);
+                TalveVo.Properties.ConfigSettingsTeams.Default.MissedIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][6]);
             }
 
             // Missed-call fields for device 2 come from missedCallSettings[2] and go to
@@ -1064,7 +1063,7 @@ namespace TalveVo
             // Signals the handle that was reset at the start, which releases code blocked in
             // WaitOne on it. This is the only Set in the method, so it is reached only after every
             // assignment and Save have completed without throwing.
-            mainConfigureForm.settingsLock.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

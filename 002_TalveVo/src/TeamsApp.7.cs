@@ -1,12 +1,7 @@
-using CiscoJabberClientLib;
-using Clifton.Core.Pipes;
-using Microsoft.Lync.Model;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using System;
 using System.Diagnostics.Eventing.Reader;
-using System.DirectoryServices;
-using System.DirectoryServices.AccountManagement;
 using System.Net.WebSockets;
 using System.Security.Cryptography;
 using System.Threading;
@@ -14,10 +9,6 @@ using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using TeamsClientLib;
-using Websocket.Client;
-using AppointmentItem = CiscoJabberClientLib.AppointmentItem;
-using ContactItem = CiscoJabberClientLib.ContactItem;
-using MessageResult = CiscoJabberClientLib.MessageResult;
 using Timer = System.Windows.Forms.Timer;
 
 
@@ -37,8 +28,8 @@ namespace TalveVo
 		{
 			// In per-device mode each light reads its own saved keys, suffixed _Device0, _Device1
 			// and _Device2. This branch fills rows 0, 1 and 2 only. The shared branch below fills
-			// every row up to MainConfigureForm.DeviceCount from one set of values.
-			if (mainConfigureForm.IsPerDeviceSettings)
+			// every row up to MainConfigureForm.MAX_NUM_RADIO_BUTTONS from one set of values.
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
 				incomingCallSettings[0][0] = Localization.GetLocalizedString(Properties.ConfigSettingsTeams.Default.InComingCallEnabled_Device0);
 				incomingCallSettings[0][1] = Localization.GetLocalizedString(Properties.ConfigSettingsTeams.Default.InComingCallLight_Device0);
@@ -300,92 +291,92 @@ namespace TalveVo
             else
             {
 				// In shared mode every light gets the same values from
-				// mainConfigureForm.TeamsSettings. Each row still gets its own entries, so
+				// mainConfigureForm.configurationSettingsTeams. Each row still gets its own entries, so
 				// indexing by light works the same way in both modes.
-				for (int i = 0; i < MainConfigureForm.DeviceCount; i++)
+				for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 				{
-					incomingCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingCallEnabled);
-					incomingCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingCallLight);
-					incomingCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingCallFlashSpeed);
-					incomingCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingCallBrightness);
-					incomingCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingCallSound);
-					incomingCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingCallVolume);
-					incomingCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingCallRingMode);
+					incomingCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingCallEnabled);
+					incomingCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingCallLight);
+					incomingCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingCallFlashSpeed);
+					incomingCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingCallBrightness);
+					incomingCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingCallSound);
+					incomingCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingCallVolume);
+					incomingCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingCallRingMode);
 					// Same column layout as the per-device branch: 0 incoming call, 2 incoming
 					// message, 1 missed call, 3 missed message, 4 on call, 5 available, 6 away, 7
 					// busy, 8 do not disturb.
 					brightnessLevels[i][0] = incomingCallSettings[i][3];
 					flashSpeeds[i][0] = incomingCallSettings[i][2];
-					incomingIMSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingIMEnabled);
-					incomingIMSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingIMLight);
-					incomingIMSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingIMFlashSpeed);
-					incomingIMSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingIMBrightness);
-					incomingIMSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingIMSound);
-					incomingIMSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingIMVolume);
-					incomingIMSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.InComingIMRingMode);
+					incomingIMSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingIMEnabled);
+					incomingIMSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingIMLight);
+					incomingIMSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingIMFlashSpeed);
+					incomingIMSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingIMBrightness);
+					incomingIMSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingIMSound);
+					incomingIMSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingIMVolume);
+					incomingIMSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.InComingIMRingMode);
 					brightnessLevels[i][2] = incomingIMSettings[i][3];
 					flashSpeeds[i][2] = incomingIMSettings[i][2];
-					missedCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedCallEnabled);
-					missedCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedCallLight);
-					missedCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedCallFlashSpeed);
-					missedCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedCallBrightness);
-					missedCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedCallSound);
-					missedCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedCallVolume);
-					missedCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedCallRingMode);
+					missedCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedCallEnabled);
+					missedCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedCallLight);
+					missedCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedCallFlashSpeed);
+					missedCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedCallBrightness);
+					missedCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedCallSound);
+					missedCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedCallVolume);
+					missedCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedCallRingMode);
 					brightnessLevels[i][1] = missedCallSettings[i][3];
 					flashSpeeds[i][1] = missedCallSettings[i][2];
-					missedIMSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedIMEnabled);
-					missedIMSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedIMLight);
-					missedIMSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedIMFlashSpeed);
-					missedIMSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedIMBrightness);
-					missedIMSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedIMSound);
-					missedIMSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedIMVolume);
-					missedIMSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.MissedIMRingMode);
+					missedIMSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedIMEnabled);
+					missedIMSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedIMLight);
+					missedIMSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedIMFlashSpeed);
+					missedIMSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedIMBrightness);
+					missedIMSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedIMSound);
+					missedIMSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedIMVolume);
+					missedIMSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.MissedIMRingMode);
 					brightnessLevels[i][3] = missedIMSettings[i][3];
 					flashSpeeds[i][3] = missedIMSettings[i][2];
-					onCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.OnCallEnabled);
-					onCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.OnCallLight);
-					onCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.OnCallFlashSpeed);
-					onCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.OnCallBrightness);
-					onCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.OnCallSound);
-					onCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.OnCallVolume);
-					onCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.OnCallRingMode);
+					onCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.OnCallEnabled);
+					onCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.OnCallLight);
+					onCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.OnCallFlashSpeed);
+					onCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.OnCallBrightness);
+					onCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.OnCallSound);
+					onCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.OnCallVolume);
+					onCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.OnCallRingMode);
 					brightnessLevels[i][4] = onCallSettings[i][3];
 					flashSpeeds[i][4] = onCallSettings[i][2];
-					availableSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AvailableEnabled);
-					availableSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AvailableLight);
-					availableSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AvailableFlashSpeed);
-					availableSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AvailableBrightness);
-					availableSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AvailableSound);
-					availableSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AvailableVolume);
-					availableSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AvailableRingMode);
+					availableSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AvailableEnabled);
+					availableSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AvailableLight);
+					availableSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AvailableFlashSpeed);
+					availableSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AvailableBrightness);
+					availableSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AvailableSound);
+					availableSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AvailableVolume);
+					availableSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AvailableRingMode);
 					brightnessLevels[i][5] = availableSettings[i][3];
 					flashSpeeds[i][5] = availableSettings[i][2];
-					awaySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AwayEnabled);
-					awaySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AwayLight);
-					awaySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AwayFlashSpeed);
-					awaySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AwayBrightness);
-					awaySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AwaySound);
-					awaySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AwayVolume);
-					awaySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.AwayRingMode);
+					awaySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AwayEnabled);
+					awaySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AwayLight);
+					awaySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AwayFlashSpeed);
+					awaySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AwayBrightness);
+					awaySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AwaySound);
+					awaySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AwayVolume);
+					awaySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.AwayRingMode);
 					brightnessLevels[i][6] = awaySettings[i][3];
 					flashSpeeds[i][6] = awaySettings[i][2];
-					busySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.BusyEnabled);
-					busySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.BusyLight);
-					busySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.BusyFlashSpeed);
-					busySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.BusyBrightness);
-					busySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.BusySound);
-					busySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.BusyVolume);
-					busySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.BusyRingMode);
+					busySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.BusyEnabled);
+					busySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.BusyLight);
+					busySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.BusyFlashSpeed);
+					busySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.BusyBrightness);
+					busySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.BusySound);
+					busySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.BusyVolume);
+					busySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.BusyRingMode);
 					brightnessLevels[i][7] = busySettings[i][3];
 					flashSpeeds[i][7] = busySettings[i][2];
-					dndSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.DNDEnabled);
-					dndSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.DNDLight);
-					dndSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.DNDFlashSpeed);
-					dndSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.DNDBrightness);
-					dndSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.DNDSound);
-					dndSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.DNDVolume);
-					dndSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.TeamsSettings.DNDRingMode);
+					dndSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.DNDEnabled);
+					dndSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.DNDLight);
+					dndSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.DNDFlashSpeed);
+					dndSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.DNDBrightness);
+					dndSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.DNDSound);
+					dndSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.DNDVolume);
+					dndSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeams.DNDRingMode);
 					brightnessLevels[i][8] = dndSettings[i][3];
 					flashSpeeds[i][8] = dndSettings[i][2];
 				}
@@ -395,7 +386,7 @@ namespace TalveVo
             // swallowed, so loading the extra alert time below still runs.
             try
             {
-				if (mainConfigureForm.IsPerDeviceSettings)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
 					perDeviceControl.Enabled = true;
 				}
@@ -416,20 +407,20 @@ namespace TalveVo
 				// These reset values are also what TryParse leaves in the fields when the text
 				// does not parse: false and 0.
 				imAlertExtraDurationEnabled = false;
-				imAlertExtraDurationSeconds = 0;
+				imAlertExtraDurationInSeconds = 0;
 				// bool.TryParse accepts "true" or "false" in any letter case, with surrounding
 				// whitespace allowed. Anything else, including null or an empty string, leaves the
 				// flag false.
 				bool.TryParse(text, out imAlertExtraDurationEnabled);
 				// Text that is empty, null, not a whole number, or beyond int range gives 0. The
 				// range check below then turns that 0 into the default.
-				int.TryParse(text2, out imAlertExtraDurationSeconds);
+				int.TryParse(text2, out imAlertExtraDurationInSeconds);
 				// The allowed range is 1 to 1800 seconds, which is 30 minutes. Anything outside it
 				// falls back to 10 seconds. For example, "45" stays 45, while "0", "-5", "2000"
 				// and "abc" all become 10. The enabled flag is not touched by this check.
-				if (imAlertExtraDurationSeconds < 1 || imAlertExtraDurationSeconds > 1800)
+				if (imAlertExtraDurationInSeconds < 1 || imAlertExtraDurationInSeconds > 1800)
 				{
-					imAlertExtraDurationSeconds = 10;
+					imAlertExtraDurationInSeconds = 10;
 				}
 			}
             catch (Exception)

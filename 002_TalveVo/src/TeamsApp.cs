@@ -51,73 +51,111 @@ namespace TalveVo
     private Thread workerThread2;
     private bool flag10;
 
+    // Members the built pieces use (TeamsApp.6.cs, TeamsApp.7.cs, TeamsApp.11.cs) that the first commit
+    // declares nowhere, and the obfuscated fields of TeamsApp.11.cs under readable names.
+
+    /// <summary>
+    /// Each light's settings of each state: a row per light, filled by Initialize and LoadSettings and
+    /// stored by SaveSettings. Slots: 0 enabled, 1 colour, 2 flash speed, 3 brightness, 4 sound,
+    /// 5 volume, 6 ring mode.
+    /// </summary>
+    internal string[][] incomingCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] incomingIMSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] missedCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] missedIMSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] onCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] availableSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] awaySettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] busySettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] dndSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    /// <summary>
+    /// Each light's brightness and flash speed by state: 0 incoming call, 1 missed call, 2 incoming
+    /// message, 3 missed message, 4 on call, 5 available, 6 away, 7 busy, 8 do not disturb.
+    /// </summary>
+    internal string[][] brightnessLevels = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal string[][] flashSpeeds = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+    internal bool imAlertExtraDurationEnabled;
+    internal int imAlertExtraDurationInSeconds;
+    /// <summary>
+    /// The Teams page's per-light control, enabled by LoadSettings when each light has its own
+    /// settings. No layout in the first commit creates it, so it stays null and LoadSettings' own
+    /// try passes over it.
+    /// </summary>
+    private Control perDeviceControl;
+
+    /// <summary>The platform runs: set by fnRUNNING, cleared by fnSTOPPED.</summary>
+    internal bool Enabled;
+    /// <summary>A call, do-not-disturb or not-available state holds the light (the processing pass sets it).</summary>
+    internal bool OnCall;
+    internal bool bIsConnectedToTeams;
+    /// <summary>A connect attempt runs (fnConnectToTeams_Guarded .. fnConnectUpdateTeamsAppData).</summary>
+    private bool bConnectingToTeams;
+    private bool bNotDefaultIMAppShown;
+    internal bool bIncomingCallTeams;
+    internal bool bP2PIncomingCall;
+    internal bool isStatusApplied;
+    internal bool bP2PCallWaitEnabled;
+    internal int nP2PCallWaitSeconds;
+
+    /// <summary>
+    /// The Teams client that TeamsApp follows (TeamsClient.Client). Null, the default, is the installed
+    /// client, which TeamsClient finds and activates through COM; on a machine without it (no COM under
+    /// Mono) a stand-in client is handed in here (stubs/Microsoft.Office.Uc, UcClient).
+    /// </summary>
+    internal Microsoft.Office.Uc.UCOfficeIntegration teamsClientHost
+    {
+      get { return this.oTeamsClient.Client; }
+      set { this.oTeamsClient.Client = value; }
+    }
+
+    /// <summary>
+    /// The class's log (TeamsApp.11.cs): written only while debug logging is on.
+    /// </summary>
+    private void fnLogAppMessage(string message)
+    {
+      if (!this.debugLogEnabled)
+        return;
+      Logger.WriteToLog(message);
+    }
+
+    /// <summary>
+    /// First start of the platform (fnRUNNING): loads the stored light settings once.
+    /// </summary>
+    private void fnInitTeamsApp()
+    {
+      this.LoadSettings();
+      this.isInitialized = true;
+    }
+
     public void Initialize()
     {
-      // Each entry is overwritten in place with its translation. Calling Initialize a second time
-      // would pass already translated text back through the lookup.
-      for (int index = 0; index < this.뼀뻪.Length; ++index)
-        this.뼀뻪[index] = Localization.GetLocalizedString(this.뼀뻪[index]);
-      for (int index = 0; index < this.뼀뽑.Length; ++index)
-        this.뼀뽑[index] = Localization.GetLocalizedString(this.뼀뽑[index]);
-      for (int index = 0; index < this.뼀뻨.Length; ++index)
-        this.뼀뻨[index] = Localization.GetLocalizedString(this.뼀뻨[index]);
-      for (int index = 0; index < this.뼀뻫.Length; ++index)
-        this.뼀뻫[index] = Localization.GetLocalizedString(this.뼀뻫[index]);
-      for (int index = 0; index < this.뼀뻣.Length; ++index)
-        this.뼀뻣[index] = Localization.GetLocalizedString(this.뼀뻣[index]);
-      for (int index = 0; index < this.뼀뻼.Length; ++index)
-        this.뼀뻼[index] = Localization.GetLocalizedString(this.뼀뻼[index]);
-      for (int index = 0; index < this.뼀뼝.Length; ++index)
-        this.뼀뼝[index] = Localization.GetLocalizedString(this.뼀뼝[index]);
-      for (int index = 0; index < this.뼀뻭.Length; ++index)
-        this.뼀뻭[index] = Localization.GetLocalizedString(this.뼀뻭[index]);
-      for (int index = 0; index < this.뼀뽊.Length; ++index)
-        this.뼀뽊[index] = Localization.GetLocalizedString(this.뼀뽊[index]);
-      for (int index = 0; index < this.뼀뼕.Length; ++index)
-        this.뼀뼕[index] = Localization.GetLocalizedString(this.뼀뼕[index]);
-      // The outer arrays must already exist with at least MainConfigureForm.뼳뽃 slots. Every row is
-      // replaced with a fresh empty one, so any earlier row contents are lost.
-      for (int index = 0; index < MainConfigureForm.뼳뽃; ++index)
+      // The outer arrays must already exist with at least MainConfigureForm.MAX_NUM_RADIO_BUTTONS
+      // slots. Every row is replaced with a fresh empty one, so any earlier row contents are lost.
+      for (int index = 0; index < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++index)
       {
         // Seven cells per row, matching RuleColumnCount and the RuleColumn0 to RuleColumn6
         // indexes.
-        this.뼀뼣[index] = new string[7];
-        this.뼀뼗[index] = new string[7];
-        this.뼀뼊[index] = new string[7];
-        this.뼀뽆[index] = new string[7];
-        this.뼀뽎[index] = new string[7];
-        this.뼀뻬[index] = new string[7];
-        this.뼀뻴[index] = new string[7];
-        this.뼀뼹[index] = new string[7];
-        this.뼀뼮[index] = new string[7];
+        this.incomingCallSettings[index] = new string[7];
+        this.incomingIMSettings[index] = new string[7];
+        this.missedCallSettings[index] = new string[7];
+        this.missedIMSettings[index] = new string[7];
+        this.onCallSettings[index] = new string[7];
+        this.availableSettings[index] = new string[7];
+        this.awaySettings[index] = new string[7];
+        this.busySettings[index] = new string[7];
+        this.dndSettings[index] = new string[7];
         // These two tables hold nine cells per row, not seven.
-        this.뼀뻤[index] = new string[9];
-        this.뼀뼛[index] = new string[9];
+        this.brightnessLevels[index] = new string[9];
+        this.flashSpeeds[index] = new string[9];
       }
       // mainConfigureForm must be assigned before Initialize runs, or this throws a
       // NullReferenceException.
-      this.statusGridView = this.mainConfigureForm.뼋뼎;
-      this.ruleGridView = this.mainConfigureForm.뼋뽉;
+      this.statusGridView = this.mainConfigureForm.teamsCallsDataGridView;
+      this.ruleGridView = this.mainConfigureForm.teamsConfigurationDataGridView;
       // Handlers are added, never removed. Each repeated Initialize call attaches them again, so
       // every event would fire them more than once.
-      this.statusGridView.CellEnter += new DataGridViewCellEventHandler(this.뼾);
-      this.ruleGridView.CellEnter += new DataGridViewCellEventHandler(this.뻽);
-      this.ruleGridView.CellEndEdit += new DataGridViewCellEventHandler(this.뼆);
-      // The same name 뼾 serves three events. The compiler picks the overload by the delegate's
-      // signature.
-      this.ruleGridView.DataError += new DataGridViewDataErrorEventHandler(this.뼾);
-      this.ruleGridView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.뼾);
       this.statusGridView.CellPainting += new DataGridViewCellPaintingEventHandler(this.PaintStatusGridCell);
       this.ruleGridView.CellPainting += new DataGridViewCellPaintingEventHandler(this.PaintRuleGridCell);
-    }
-
-    private void WriteLog(string message)
-    {
-      // Returns before the message is concatenated, so nothing is built when logging is off.
-      if (!this.debugLogEnabled)
-        return;
-      string text = a.eg.뼦뻷() + message;
-      Logger.WriteToLog(text);
     }
 
     private void PaintRuleGridCell(object sender, DataGridViewCellPaintingEventArgs e)

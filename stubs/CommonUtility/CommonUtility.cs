@@ -1,0 +1,72 @@
+// Stands in for CommonUtility, the shared library of constants, log texts and helpers that TeamsApp
+// (TeamsApp.11.cs) uses and that no registry serves. Only the members TeamsApp calls are here.
+// Where TeamsApp compares a constant with what the Teams client reports (TeamsClient's
+// presenceAvailability), the constant is the TeamsClient library's own text (Localization.StringTable),
+// taken by reference, so the comparison holds; the other values are this stand-in's own.
+using Microsoft.Win32;
+
+namespace CommonUtility
+{
+    public static class StaticVariables
+    {
+        public const string sEmptyString = "";
+
+        // Presence values the Teams client reports (TeamsClient.GetCurrentPresenceStatus / OnPresenceChange).
+        public static readonly string sVolatilePresenceStatusAvailable = Localization.StringTable.AvailableText();
+        public static readonly string sVolatilePresenceStatusDND = Localization.StringTable.DoNotDisturbText();
+        public static readonly string sColleagueStatusNotAvailable = Localization.StringTable.NotAvailableText();
+
+        // Values the Teams client library never reports: the state before any report, and colleague states.
+        public const string sVolatilePresenceStatusUnknown = "Unknown";
+        public const string sColleagueStatusOnline = "Online";
+        public const string sColleagueStatusConnecting = "Connecting";
+
+        // Markers of the incoming call and message events.
+        public const string sALLIncomingCallEventTeams = "IncomingCall";
+        public const string sALLIncomingCallEventAltTeams = "IncomingCallAlt";
+        public const string sP2PIncomingCallEventTeams = "P2PIncomingCall";
+        public const string sP2PIncomingCallEventAltTeams = "P2PIncomingCallAlt";
+        public const string sIncomingIMEventTeams = "IncomingIM";
+
+        // The name under which Teams is the default IM application (Utils.GetDefaultIMApp).
+        public const string sQualifiedAppNameIMTeams = "Teams";
+
+        public const string sDeskphoneTypeEStation = "EStation";
+    }
+
+    public static class LogMessages
+    {
+        public const string MsgEnteringSubSection = "Teams: entering";
+        public const string MsgLeavingSubSection = "Teams: leaving";
+        public const string MsgGenericException = "Teams: exception: {0}";
+        public const string MsgNullValue = "(null)";
+        public const string MsgLogLineEnd = ".";
+        public const string MsgNotSetAsDefaultIMApp = "Microsoft Teams is not set as the default IM application. Set it as the default IM application in Teams to show its presence on the lights.";
+        public const string MsgEventGeneratedString = "Teams: event: ";
+        public const string MsgPresenceStatus = "Teams: presence {0}";
+        public const string MsgPresenceAvailabilityAndActivity = ", availability ";
+        public const string MsgPresenceActivity = ", activity ";
+        public const string MsgIncomingCallTeams = "Teams: incoming call while available: ";
+        public const string MsgP2PIncomingCall = "Teams: person-to-person call while available: ";
+        public const string MsgConnectUpdateData = "Teams: status ";
+        public const string MsgConnectUpdateDataConnect = "Teams: connecting to the client";
+        public const string MsgConnectUpdateDataConnectionEstablished = "Teams: connected to the client";
+        public const string MsgConnectUpdateDataConnectionExists = "Teams: already connected to the client";
+        public const string MsgConnectUpdateDataConnectionFailed = "Teams: connecting to the client failed";
+        public const string MsgStartTeamsAppEventHandlersNotSetAsDefaultIMApp = "Teams: not connected, connecting";
+        public const string MsgStartTeamsAppEventHandlersAlreadySetAsDefaultIMApp = "Teams: connected";
+        public const string MsgStartTeamsAppEventHandlersAvailabilityChanged = "Teams: the client is no longer running";
+    }
+
+    public static class Utils
+    {
+        /// <summary>
+        /// The application registered as the default IM provider of the signed-in user
+        /// (HKEY_CURRENT_USER\Software\IM Providers, value DefaultIMApp); null when none is.
+        /// </summary>
+        public static string GetDefaultIMApp()
+        {
+            return Registry.GetValue(@"HKEY_CURRENT_USER\Software\IM Providers", "DefaultIMApp", null) as string;
+        }
+    }
+}
