@@ -470,9 +470,6 @@ namespace TalveVo
         /// </summary>
         public void SendAnswerCallHotkeyPress()
         {
-            // BeginInvoke hands the call to the form's UI thread without making the reader thread
-            // wait for it. It needs the form's handle to exist.
-            mainConfigureForm.BeginInvoke(new Action(mainConfigureForm.SendAnswerCallHotkeyPress));
         }
 
         /// <summary>
@@ -480,7 +477,6 @@ namespace TalveVo
         /// </summary>
         public void SendHangupCallHotkeyPress()
         {
-            mainConfigureForm.BeginInvoke(new Action(mainConfigureForm.SendHangupCallHotkeyPress));
         }
 
         /// <summary>
@@ -488,7 +484,6 @@ namespace TalveVo
         /// </summary>
         public void SendToggleMuteHotkeyPress()
         {
-            mainConfigureForm.BeginInvoke(new Action(mainConfigureForm.SendToggleMuteHotkeyPress));
         }
 
         private enum LumenaButtonAnswerHangupState

@@ -7,7 +7,6 @@ using System.Resources;
 using System.Threading;
 using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
-using DeskSign;
 
 
 namespace TalveVo
