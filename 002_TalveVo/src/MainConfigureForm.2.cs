@@ -13,6 +13,8 @@ using System.Configuration;
 using System.Net.Sockets;
 using System.Security.AccessControl;
 
+using Blynclight;
+
 namespace TalveVo
 {
     public partial class MainConfigureForm : Form
@@ -24,6 +26,7 @@ namespace TalveVo
         /// </summary>
         public MainConfigureForm()
         {
+            blynclightController = new BlynclightController();
 
             autoCallRejectReadyStatus = true;
             computerLock = true;
@@ -50,6 +53,11 @@ namespace TalveVo
             checkForUpdates = true;
             showStatusLog = true;
             autoSaveSettings = true;
+
+            configurationSettingsManual = new ConfigurationSettingsManual();
+            configurationSettingsSlack = new ConfigurationSettingsSlack();
+
+            aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
@@ -484,6 +492,16 @@ namespace TalveVo
             // are therefore not overwritten by localized designer defaults.
             LoadFormSettings();
 
+            // The power and session subscriptions are wrapped separately, so a failure on one does
+            // not prevent the other. Either failure is swallowed silently, and the form then gets
+            // no suspend, resume, lock or unlock notices from that event. SystemEvents holds these
+            // handlers in static events, so the form stays reachable until they are removed.
+            try
+            {
+                SystemEvents.PowerModeChanged += SystemEvents_PowerModeChanged;
+            }
+            catch (Exception) { }
+
             contextMenuStripMain.Renderer = new MenuTextRenderer();
 
             // Any exception from UpgradeSettings is swallowed, so construction goes on with
@@ -493,6 +511,26 @@ namespace TalveVo
                 UpgradeSettings();
             }
             catch (Exception) { }
+
+            // Dialogs and helpers get a back-reference to this form before any app integration is
+            // initialized. An integration that opens or updates a dialog during its own Initialize
+            // therefore finds the dialog already wired.
+            formLorrenexHotPlug.mainConfigureForm = this;
+
+            // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
+            // their constructors. Because of that they are created here, after the other
+            // integrations, rather than with the field setup at the top.
+            lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
+            lumenaHeadsetButtonInterface.mainConfigureForm = this;
+
+            // The loop runs MAX_NUM_RADIO_BUTTONS times over the array that GetAll returned for
+            // that same count. It assumes GetAll fills every slot. A shorter array, or a null
+            // entry, throws here. Each device gets the form before Init.
+            for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
+            {
+                aoLorrenexDevices[i].mainConfigureForm = this;
+                aoLorrenexDevices[i].Init();
+            }
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -702,6 +740,9 @@ namespace TalveVo
             zoomlabel14.EnabledChanged += DisabledLook_EnabledChanged;
             zoomlabel14.Paint += DisabledLook_Paint;
 
+            // The lights attached at start are scanned and listed here; the hot-plug window rescans
+            // when one is plugged in or pulled out.
+            BlyncDeviceConnect();
         }
     }
 }

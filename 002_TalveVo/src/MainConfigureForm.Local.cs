@@ -21,6 +21,7 @@ namespace TalveVo
     {
         #region Properties and Variables
 
+        internal Blynclight.BlynclightController blynclightController;
 
         internal bool bSfbActive = false;
         internal bool bSfhActive = false;
@@ -48,10 +49,10 @@ namespace TalveVo
         internal bool bUniteActive = false;
         internal bool bSlackActive = false;
 
+        internal ConfigurationSettingsManual configurationSettingsManual = null;
+        internal ConfigurationSettingsSlack configurationSettingsSlack = null;
 
-
-
-
+        public LorrenexDevices[] aoLorrenexDevices = null;
 
         private string sClipCallNumber;
         private string sClipCallName;
@@ -404,6 +405,56 @@ namespace TalveVo
             {
                 b.ForeColor = Color.White;
             }
+        }
+
+        /// <summary>
+        /// The caption depends on the selected device: models whose name contains "HUB" get one
+        /// localized label, and all others get the default. If looking up the selection fails, the
+        /// default label stays.
+        /// </summary>
+        private void btn_activate_Paint(object sender, PaintEventArgs e)
+        {
+
+            object activateButton = sender as Button;
+            SolidBrush drawBrush = new SolidBrush(((Button)sender).ForeColor);
+            StringFormat sf = new StringFormat();
+            sf.Alignment = StringAlignment.Center;
+            sf.LineAlignment = StringAlignment.Center;
+
+            // Get the device product name that was selected
+            string deviceProductNameToDisplay = Localization.GetLocalizedString("RES_382_MESSAGE_LABEL");
+            // A negative index means nothing is selected, so the default label is kept without
+            // touching the device array.
+            if (cbxLorrenexDevicesList.SelectedIndex >= 0)
+            {
+                try
+                {
+                    if (aoLorrenexDevices[cbxLorrenexDevicesList.SelectedIndex].sDeviceModel.Contains("HUB"))
+                    {
+                        deviceProductNameToDisplay = Localization.GetLocalizedString("RES_383_MESSAGE_LABEL");
+                    }
+                    else
+                    {
+                        deviceProductNameToDisplay = Localization.GetLocalizedString("RES_382_MESSAGE_LABEL");
+                    }
+                }
+                catch
+                {
+
+                }
+            }
+            // Text is cleared through a dynamic reference. This has the same effect as in the
+            // other paint handlers: the button's own caption is suppressed.
+            dynamic dynActivateButton = activateButton;
+            dynActivateButton.Text = "";
+            // A localized lookup that returns an empty string leaves the button with no caption
+            // instead of drawing an empty string.
+            if (!string.IsNullOrEmpty(deviceProductNameToDisplay))
+            {
+                e.Graphics.DrawString(deviceProductNameToDisplay, dynActivateButton.Font, drawBrush, e.ClipRectangle, sf);
+            }
+            drawBrush.Dispose();
+            sf.Dispose();
         }
 
         private void btnSign_EnabledChanged(object sender, EventArgs e)

@@ -344,6 +344,7 @@ namespace TalveVo
         private bool bHotKeyFlag1 = false;
         private bool bHotKeyFlag2 = false;
 
+        private LumenaHeadsetButtonInterface lumenaHeadsetButtonInterface;
 
         internal bool bThreadMainStarted = false;
 
@@ -1286,6 +1287,16 @@ namespace TalveVo
         /// </summary>
         internal int iNumberOfLorrenexDevices;
 
+        /// <summary>
+        /// Set while the lights are muted; a light then keeps its sound off.
+        /// </summary>
+        internal bool devicesMuted;
+
+        /// <summary>
+        /// Set when each light has its own settings rather than one set shared by all lights.
+        /// </summary>
+        internal bool bManageDeviceIndependentlyInPhonesForm;
+
         internal bool autoCallRejectReadyStatus;
         internal bool computerLock;
         internal bool autoAlerts;
@@ -1388,8 +1399,32 @@ namespace TalveVo
                 // The integration settings groups follow the same three steps as the application
                 // group. Adding a new group needs the same check, Upgrade, clear and Save
                 // sequence, or its values are lost after an update.
+                if (ConfigSettingsSlack.Default.UpgradeRequired)
+                {
+                    ConfigSettingsSlack.Default.Upgrade();
+                    ConfigSettingsSlack.Default.UpgradeRequired = false;
+                    ConfigSettingsSlack.Default.Save();
+                }
+                if (ConfigSettingsZoom.Default.UpgradeRequired)
+                {
+                    ConfigSettingsZoom.Default.Upgrade();
+                    ConfigSettingsZoom.Default.UpgradeRequired = false;
+                    ConfigSettingsZoom.Default.Save();
+                }
+                if (ConfigSettingsManual.Default.UpgradeRequired)
+                {
+                    ConfigSettingsManual.Default.Upgrade();
+                    ConfigSettingsManual.Default.UpgradeRequired = false;
+                    ConfigSettingsManual.Default.Save();
+                }
                 // Connection, device, display and credential stores are migrated by the same rule
                 // as the integration groups.
+                if (EmsSettings.Default.UpgradeRequired)
+                {
+                    EmsSettings.Default.Upgrade();
+                    EmsSettings.Default.UpgradeRequired = false;
+                    EmsSettings.Default.Save();
+                }
             }
             catch (Exception)
             {
