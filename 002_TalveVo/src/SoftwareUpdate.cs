@@ -47,13 +47,17 @@ namespace TalveVo
                         {
                             byte[] buffer = new byte[8192];
                             long received = 0;
-                            int read;
+                            int read, shownPercent = -1;
                             while ((read = body.Read(buffer, 0, buffer.Length)) > 0)
                             {
                                 installer.Write(buffer, 0, read);
                                 received += read;
                                 int percent = (int)(received * 100 / Math.Max(response.ContentLength, received));
-                                progressForm.BeginInvoke((MethodInvoker)(() => progressForm.DownloadProgressBar.Value = percent));
+                                if (percent != shownPercent)
+                                {
+                                    shownPercent = percent;
+                                    progressForm.BeginInvoke((MethodInvoker)(() => progressForm.DownloadProgressBar.Value = percent));
+                                }
                             }
                         }
                     }
