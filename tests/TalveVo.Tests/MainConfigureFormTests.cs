@@ -3,6 +3,11 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
+    // Windows Forms under Mono draws through one libgdiplus, which does not take forms made on two
+    // threads at once: the tests that make the main window run alone.
+    [CollectionDefinition("MainConfigureForm", DisableParallelization = true)]
+    public class MainConfigureFormCollection { }
+
     // Issue 3: the main window as Program.Main starts it. The platform picked in its platform list is
     // saved and is the selected platform again at the next start.
     [Collection("MainConfigureForm")]
