@@ -55,6 +55,7 @@ namespace TalveVo
             autoSaveSettings = true;
 
             configurationSettingsManual = new ConfigurationSettingsManual();
+            configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsSlack = new ConfigurationSettingsSlack();
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
@@ -63,6 +64,8 @@ namespace TalveVo
             bitmapFilenameBase = string.Empty;
             bitmapFilenameExtension = string.Empty;
             bitmapIsInUse = String.Empty;
+
+            dockingStateListener = new DockingStateListener();
 
             mainFont = Localization.GetDefaultLanguageFontName();
 
@@ -82,6 +85,7 @@ namespace TalveVo
             exeConfigFilename = String.Empty;
             ivesLastServiceUsed = String.Empty;
 
+            lorrenexHomeSettings = new ECPhoneHome();
             preMonitorTimerHomeString = string.Empty;
             currentDisplayedForm = string.Empty;
 

@@ -403,6 +403,7 @@ namespace TalveVo
             this.toolStripMenuItem14 = new ToolStripMenuItem();
             this.toolStripMenuItem15 = new ToolStripMenuItem();
             this.toolStripMenuItem16 = new ToolStripMenuItem();
+            this.toolStripMenuItemCheckForUpdates = new ToolStripMenuItem();
             this.contextMenuStripMain = new ContextMenuStrip(this.components);
             this.tabControlGeneral = new TabControl();
             this.checkJabberAutoStatus = new CheckBox();
@@ -1536,6 +1537,9 @@ namespace TalveVo
             this.toolStripMenuItem14.Name = "toolStripMenuItem14";
             this.toolStripMenuItem15.Name = "toolStripMenuItem15";
             this.toolStripMenuItem16.Name = "toolStripMenuItem16";
+            this.toolStripMenuItemCheckForUpdates.Name = "toolStripMenuItemCheckForUpdates";
+            this.toolStripMenuItemCheckForUpdates.Text = "toolStripMenuItemCheckForUpdates";
+            this.toolStripMenuItemCheckForUpdates.Click += new System.EventHandler(this.toolStripMenuItemCheckForUpdates_Click);
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
@@ -1560,7 +1564,8 @@ namespace TalveVo
                 this.toolStripMenuItem13,
                 this.toolStripMenuItem14,
                 this.toolStripMenuItem15,
-                this.toolStripMenuItem16 });
+                this.toolStripMenuItem16,
+                this.toolStripMenuItemCheckForUpdates });
             this.contextMenuStripMain.Name = "contextMenuStripMain";
             //
             // notifyIcon

@@ -50,6 +50,7 @@ namespace TalveVo
         internal bool bSlackActive = false;
 
         internal ConfigurationSettingsManual configurationSettingsManual = null;
+        internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
         internal ConfigurationSettingsSlack configurationSettingsSlack = null;
 
         public LorrenexDevices[] aoLorrenexDevices = null;
@@ -58,6 +59,7 @@ namespace TalveVo
         private string sClipCallName;
         private string sClipCallDirection;
         private string sClipCallState;
+        private DockingStateListener dockingStateListener;
 
         string AppName = Localization.GetLocalizedString("RES_100_MESSAGE_LABEL") + " - " + "v" + System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location).ProductVersion;
         private string sAppTitle;
@@ -73,6 +75,7 @@ namespace TalveVo
         internal string sLogFilePath;
         #endregion
 
+        internal ECPhoneHome lorrenexHomeSettings;
         internal string sLogonUser=null;
         private string sLastStatus;
 

@@ -1419,11 +1419,29 @@ namespace TalveVo
                 }
                 // Connection, device, display and credential stores are migrated by the same rule
                 // as the integration groups.
+                if (ConnectionsSettings.Default.UpgradeRequired)
+                {
+                    ConnectionsSettings.Default.Upgrade();
+                    ConnectionsSettings.Default.UpgradeRequired = false;
+                    ConnectionsSettings.Default.Save();
+                }
+                if (NameDisplaySettings.Default.UpgradeRequired)
+                {
+                    NameDisplaySettings.Default.Upgrade();
+                    NameDisplaySettings.Default.UpgradeRequired = false;
+                    NameDisplaySettings.Default.Save();
+                }
                 if (EmsSettings.Default.UpgradeRequired)
                 {
                     EmsSettings.Default.Upgrade();
                     EmsSettings.Default.UpgradeRequired = false;
                     EmsSettings.Default.Save();
+                }
+                if (ECPhoneHome.Default.UpgradeRequired)
+                {
+                    ECPhoneHome.Default.Upgrade();
+                    ECPhoneHome.Default.UpgradeRequired = false;
+                    ECPhoneHome.Default.Save();
                 }
             }
             catch (Exception)
@@ -1530,6 +1548,15 @@ namespace TalveVo
             }
             TextFormatFlags alignment = control is Button ? TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter : TextFormatFlags.VerticalCenter;
             TextRenderer.DrawText(e.Graphics, control.Text, control.Font, textArea, Color.FromArgb(180, 180, 180), control.BackColor, alignment | TextFormatFlags.WordBreak);
+        }
+
+        /// <summary>
+        /// The tray menu's update check: the latest release is read and, when it is newer than this
+        /// program, downloaded (SoftwareUpdate).
+        /// </summary>
+        private void toolStripMenuItemCheckForUpdates_Click(object sender, EventArgs e)
+        {
+            SoftwareUpdate.CheckAndDownload(this);
         }
 
         /// <summary>
