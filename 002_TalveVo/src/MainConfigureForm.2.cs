@@ -60,6 +60,8 @@ namespace TalveVo
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            configurationSettingsTeams = new ConfigurationSettingsTeams();
+            teamsApp = new TeamsApp();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
             bitmapFilenameExtension = string.Empty;
@@ -90,6 +92,7 @@ namespace TalveVo
             currentDisplayedForm = string.Empty;
 
             InitializeComponent();
+            InitializeTeamsComponent();
 
             try
             {
@@ -535,6 +538,10 @@ namespace TalveVo
                 aoLorrenexDevices[i].mainConfigureForm = this;
                 aoLorrenexDevices[i].Init();
             }
+
+            teamsApp.mainConfigureForm = this;
+            teamsApp.Initialize();
+            TeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

@@ -43,6 +43,8 @@ namespace TalveVo
         internal bool bNamePlateActive = false;
         internal bool bIvesActive = false;
         internal bool bTeamsActive = false;
+        internal ConfigurationSettingsTeams configurationSettingsTeams = null;
+        internal TeamsApp teamsApp;
         internal bool bWbxTeamsActive = false;
         internal bool bTeamsServerActive = false;
         internal bool bPureConnectActive = false;

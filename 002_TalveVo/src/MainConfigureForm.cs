@@ -1405,6 +1405,12 @@ namespace TalveVo
                     ConfigSettingsSlack.Default.UpgradeRequired = false;
                     ConfigSettingsSlack.Default.Save();
                 }
+                if (ConfigSettingsTeams.Default.UpgradeRequired)
+                {
+                    ConfigSettingsTeams.Default.Upgrade();
+                    ConfigSettingsTeams.Default.UpgradeRequired = false;
+                    ConfigSettingsTeams.Default.Save();
+                }
                 if (ConfigSettingsZoom.Default.UpgradeRequired)
                 {
                     ConfigSettingsZoom.Default.Upgrade();
@@ -1523,6 +1529,7 @@ namespace TalveVo
             bPlatformSelected = true;
             TalveVo.Properties.Settings.Default.SelectedPlatform = e.TabPage.Name;
             TalveVo.Properties.Settings.Default.Save();
+            TeamsPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

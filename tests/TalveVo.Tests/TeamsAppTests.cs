@@ -1,0 +1,131 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using CommonUtility;
+using Microsoft.Office.Uc;
+using Microsoft.Win32;
+using TeamsClientLib;
+using Xunit;
+
+namespace TalveVo.Tests
+{
+    // Issue 6: the Teams client platform as the main window runs it. Choosing its page starts TeamsApp,
+    // which follows the Teams client through TeamsClientLib; the client here is the stand-in
+    // (stubs/Microsoft.Office.Uc, UcClient), handed in through TeamsApp.teamsClientHost. The presence
+    // texts are the client library's own (hidden), so they are compared, never spelled out.
+    [Collection("MainConfigureForm")]
+    public class TeamsAppTests : IDisposable
+    {
+        private const string ImProvidersKey = @"HKEY_CURRENT_USER\Software\IM Providers";
+        private readonly UcClient client = new UcClient("Pat Example");
+        private readonly MainConfigureForm form;
+
+        public TeamsAppTests()
+        {
+            TalveVo.Properties.Settings.Default.Reset();
+            // Teams is the default IM application, so starting the platform shows no message.
+            Registry.SetValue(ImProvidersKey, "DefaultIMApp", StaticVariables.sQualifiedAppNameIMTeams);
+            form = new MainConfigureForm();
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            TalveVo.Properties.Settings.Default.Reset();
+            using (RegistryKey providers = Registry.CurrentUser.OpenSubKey(@"Software\IM Providers", true))
+            {
+                providers?.DeleteValue("DefaultIMApp", false);
+            }
+        }
+
+        private TeamsApp ChooseTeams()
+        {
+            form.teamsApp.teamsClientHost = client;
+            form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.TEAMS_APP];
+            Assert.True(form.teamsApp.Enabled, "choosing Teams did not start it");
+            WaitFor(() => form.teamsApp.bIsConnectedToTeams, "not connected to the client");
+            return form.teamsApp;
+        }
+
+        private static void WaitFor(Func<bool> condition, string what)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < 10000, what);
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private void Report(TeamsApp teams, ContactAvailability availability, string expectedActivity)
+        {
+            client.SetPresence((int)availability, "activity " + availability, "");
+            WaitFor(() => teams.sCurrentActivityStatus == expectedActivity, availability + " not followed");
+        }
+
+        [Fact]
+        public void ChoosingTeamsFollowsTheClientsPresenceUntilAnotherPlatformIsChosen()
+        {
+            TeamsApp teams = ChooseTeams();
+            Assert.Equal("Pat Example", teams.GetUserDisplayName());
+
+            Report(teams, ContactAvailability.Free, StaticVariables.sVolatilePresenceStatusAvailable);
+            Assert.False(teams.OnCall);
+            Report(teams, ContactAvailability.DoNotDisturb, StaticVariables.sVolatilePresenceStatusDND);
+            Assert.True(teams.OnCall);
+
+            form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
+            Assert.False(teams.Enabled);
+            Assert.False(teams.bIsConnectedToTeams);
+        }
+
+        // The processing pass follows available and do-not-disturb (do-not-disturb holds the light:
+        // OnCall); busy and away have no branch, so the state followed before stays.
+        [Theory]
+        [InlineData(ContactAvailability.DoNotDisturb, ContactAvailability.Free, ContactAvailability.Free, false)]
+        [InlineData(ContactAvailability.DoNotDisturb, ContactAvailability.FreeIdle, ContactAvailability.Free, false)]
+        [InlineData(ContactAvailability.Free, ContactAvailability.DoNotDisturb, ContactAvailability.DoNotDisturb, true)]
+        [InlineData(ContactAvailability.Free, ContactAvailability.Busy, ContactAvailability.Free, false)]
+        [InlineData(ContactAvailability.DoNotDisturb, ContactAvailability.Away, ContactAvailability.DoNotDisturb, true)]
+        public void ClientAvailabilityMapsToTheFollowedState(ContactAvailability before, ContactAvailability reported, ContactAvailability followedAs, bool onCall)
+        {
+            TeamsApp teams = ChooseTeams();
+            Report(teams, before, StateOf(before));
+
+            client.SetPresence((int)reported, "activity " + reported, "");
+            if (followedAs == before)
+            {
+                // Give the processing pass of the change time to run before checking that it kept the state.
+                System.Threading.Thread.Sleep(500);
+            }
+
+            WaitFor(() => teams.sCurrentActivityStatus == StateOf(followedAs), reported + " not followed as " + followedAs);
+            Assert.Equal(onCall, teams.OnCall);
+        }
+
+        private static string StateOf(ContactAvailability availability)
+        {
+            return availability == ContactAvailability.DoNotDisturb ? StaticVariables.sVolatilePresenceStatusDND : StaticVariables.sVolatilePresenceStatusAvailable;
+        }
+
+        // Without a client handed in, TeamsApp looks for the installed Teams client, which is not here:
+        // the connect fails, TeamsApp stays unconnected, and the failed attempt does not block the next
+        // one (the reconnect of the shutting-down handler connects once a client is there).
+        [Fact]
+        public void FailedConnectLeavesTeamsUnconnectedAndAllowsTheNextAttempt()
+        {
+            form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.TEAMS_APP];
+            TeamsApp teams = form.teamsApp;
+            Assert.True(teams.Enabled);
+            System.Threading.Thread.Sleep(1000);
+            Assert.False(teams.bIsConnectedToTeams);
+
+            teams.teamsClientHost = client;
+            teams.fnSHUTTINGDOWN();
+
+            WaitFor(() => teams.bIsConnectedToTeams, "the next attempt did not connect");
+        }
+    }
+}
