@@ -60,6 +60,8 @@ namespace TalveVo
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            slackApp = new SlackApp();
+
             configurationSettingsTeams = new ConfigurationSettingsTeams();
             teamsApp = new TeamsApp();
             bitmapPath = string.Empty;
@@ -523,6 +525,9 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+
+            slackApp.mainConfigureForm = this;
+            slackApp.Initialize();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other

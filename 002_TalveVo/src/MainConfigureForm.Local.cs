@@ -57,6 +57,8 @@ namespace TalveVo
 
         public LorrenexDevices[] aoLorrenexDevices = null;
 
+        internal SlackApp slackApp;
+
         private string sClipCallNumber;
         private string sClipCallName;
         private string sClipCallDirection;
