@@ -1,5 +1,3 @@
-using BroadWorksConnector;
-using Clifton.Tasks;
 using TalveVo.Properties;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
@@ -8,7 +6,6 @@ using System.Timers;
 using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Websocket.Client;
 
 namespace TalveVo
 {
@@ -16,7 +13,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Copies the status-light choices for three devices from the six settings tables into
-        /// ConfigSettingsBsoft.Default, then saves them while holding settingsSaveEvent. Each table
+        /// ConfigSettingsBsoft.Default, then saves them while holding mutexObject. Each table
         /// is indexed as [device][field], with device 0 to 2 and field 0 to 6. Every table
         /// therefore needs at least three rows of seven entries. In total that is 3 devices × 6
         /// states × 7 fields = 126 candidate values, each written to its own property.
@@ -25,10 +22,10 @@ namespace TalveVo
         {
             // Blocks until the event is signalled, so this save does not interleave its writes to
             // the shared settings object with another holder of the same event.
-            mainConfigureForm.settingsSaveEvent.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // Resetting straight after the wait makes any later caller block in WaitOne until the
             // Set at the end of this method. Without it, a second save could run during this one.
-            mainConfigureForm.settingsSaveEvent.Reset();
+            mainConfigureForm.mutexObject.Reset();
 
             // The field index maps the same way for every state and device: 0 Enabled, 1 Light, 2
             // FlashSpeed, 3 Brightness, 4 Sound, 5 Volume, 6 RingMode. Each line writes a
@@ -231,7 +228,7 @@ namespace TalveVo
             // Signals the event only after Save has returned, so callers waiting in WaitOne resume
             // only once the settings are fully written. Moving this earlier would let another save
             // start on half-written state.
-            mainConfigureForm.settingsSaveEvent.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

@@ -56,10 +56,12 @@ namespace TalveVo
 
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
+            configurationSettingsBsoft = new ConfigurationSettingsBsoft();
             configurationSettingsSlack = new ConfigurationSettingsSlack();
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            broadsoftApp = new BroadsoftApp();
             slackApp = new SlackApp();
 
             configurationSettingsTeams = new ConfigurationSettingsTeams();
@@ -526,6 +528,8 @@ namespace TalveVo
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
 
+            broadsoftApp.mainConfigureForm = this;
+            broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
 

@@ -53,10 +53,12 @@ namespace TalveVo
 
         internal ConfigurationSettingsManual configurationSettingsManual = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
+        internal ConfigurationSettingsBsoft configurationSettingsBsoft = null;
         internal ConfigurationSettingsSlack configurationSettingsSlack = null;
 
         public LorrenexDevices[] aoLorrenexDevices = null;
 
+        internal BroadsoftApp broadsoftApp;
         internal SlackApp slackApp;
 
         private string sClipCallNumber;

@@ -1423,6 +1423,12 @@ namespace TalveVo
                     ConfigSettingsManual.Default.UpgradeRequired = false;
                     ConfigSettingsManual.Default.Save();
                 }
+                if (ConfigSettingsBsoft.Default.UpgradeRequired)
+                {
+                    ConfigSettingsBsoft.Default.Upgrade();
+                    ConfigSettingsBsoft.Default.UpgradeRequired = false;
+                    ConfigSettingsBsoft.Default.Save();
+                }
                 // Connection, device, display and credential stores are migrated by the same rule
                 // as the integration groups.
                 if (ConnectionsSettings.Default.UpgradeRequired)
