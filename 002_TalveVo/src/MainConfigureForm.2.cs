@@ -54,6 +54,7 @@ namespace TalveVo
             showStatusLog = true;
             autoSaveSettings = true;
 
+            configurationSettingsCfin = new ConfigurationSettingsCfin();
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();

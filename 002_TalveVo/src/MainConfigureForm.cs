@@ -1399,6 +1399,12 @@ namespace TalveVo
                 // The integration settings groups follow the same three steps as the application
                 // group. Adding a new group needs the same check, Upgrade, clear and Save
                 // sequence, or its values are lost after an update.
+                if (ConfigSettingsCfin.Default.UpgradeRequired)
+                {
+                    ConfigSettingsCfin.Default.Upgrade();
+                    ConfigSettingsCfin.Default.UpgradeRequired = false;
+                    ConfigSettingsCfin.Default.Save();
+                }
                 if (ConfigSettingsSlack.Default.UpgradeRequired)
                 {
                     ConfigSettingsSlack.Default.Upgrade();
