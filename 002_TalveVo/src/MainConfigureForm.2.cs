@@ -54,6 +54,7 @@ namespace TalveVo
             showStatusLog = true;
             autoSaveSettings = true;
 
+            configurationSettingsCjab = new ConfigurationSettingsCjab();
             configurationSettingsCfin = new ConfigurationSettingsCfin();
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();

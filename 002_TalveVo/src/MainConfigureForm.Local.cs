@@ -51,6 +51,7 @@ namespace TalveVo
         internal bool bUniteActive = false;
         internal bool bSlackActive = false;
 
+        internal ConfigurationSettingsCjab configurationSettingsCjab = null;
         internal ConfigurationSettingsCfin configurationSettingsCfin = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;

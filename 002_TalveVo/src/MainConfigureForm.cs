@@ -1405,6 +1405,12 @@ namespace TalveVo
                     ConfigSettingsCfin.Default.UpgradeRequired = false;
                     ConfigSettingsCfin.Default.Save();
                 }
+                if (ConfigSettingsCjab.Default.UpgradeRequired)
+                {
+                    ConfigSettingsCjab.Default.Upgrade();
+                    ConfigSettingsCjab.Default.UpgradeRequired = false;
+                    ConfigSettingsCjab.Default.Save();
+                }
                 if (ConfigSettingsSlack.Default.UpgradeRequired)
                 {
                     ConfigSettingsSlack.Default.Upgrade();
