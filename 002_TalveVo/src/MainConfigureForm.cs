@@ -1423,6 +1423,12 @@ namespace TalveVo
                     ConfigSettingsTeams.Default.UpgradeRequired = false;
                     ConfigSettingsTeams.Default.Save();
                 }
+                if (ConfigSettingsTeamsServer.Default.UpgradeRequired)
+                {
+                    ConfigSettingsTeamsServer.Default.Upgrade();
+                    ConfigSettingsTeamsServer.Default.UpgradeRequired = false;
+                    ConfigSettingsTeamsServer.Default.Save();
+                }
                 if (ConfigSettingsZoom.Default.UpgradeRequired)
                 {
                     ConfigSettingsZoom.Default.Upgrade();
@@ -1460,6 +1466,12 @@ namespace TalveVo
                     EmsSettings.Default.Upgrade();
                     EmsSettings.Default.UpgradeRequired = false;
                     EmsSettings.Default.Save();
+                }
+                if (TeamsServerCredentials.Default.UpgradeRequired)
+                {
+                    TeamsServerCredentials.Default.Upgrade();
+                    TeamsServerCredentials.Default.UpgradeRequired = false;
+                    TeamsServerCredentials.Default.Save();
                 }
                 if (ECPhoneHome.Default.UpgradeRequired)
                 {

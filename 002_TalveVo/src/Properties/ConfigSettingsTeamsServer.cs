@@ -1,0 +1,27 @@
+using System.Configuration;
+
+namespace TalveVo.Properties
+{
+    /// <summary>
+    /// Teams (server side) stored settings (user.config). The built code reads only the upgrade flag
+    /// (MainConfigureForm.UpgradeSettings); the settings the platform class reads and writes belong to
+    /// pieces that are not in the build (README, "Left out of the build").
+    /// </summary>
+    internal sealed partial class ConfigSettingsTeamsServer : ApplicationSettingsBase
+    {
+        private static ConfigSettingsTeamsServer defaultInstance = (ConfigSettingsTeamsServer)Synchronized(new ConfigSettingsTeamsServer());
+
+        public static ConfigSettingsTeamsServer Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("True")]
+        public bool UpgradeRequired
+        {
+            get { return (bool)this["UpgradeRequired"]; }
+            set { this["UpgradeRequired"] = value; }
+        }
+    }
+}
