@@ -56,6 +56,7 @@ namespace TalveVo
 
             configurationSettingsCjab = new ConfigurationSettingsCjab();
             configurationSettingsCfin = new ConfigurationSettingsCfin();
+            configurationSettingsSfb = new ConfigurationSettingsSfb();
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();

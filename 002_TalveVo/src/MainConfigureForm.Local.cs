@@ -53,6 +53,7 @@ namespace TalveVo
 
         internal ConfigurationSettingsCjab configurationSettingsCjab = null;
         internal ConfigurationSettingsCfin configurationSettingsCfin = null;
+        internal ConfigurationSettingsSfb configurationSettingsSfb = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
         internal ConfigurationSettingsBsoft configurationSettingsBsoft = null;

@@ -1441,6 +1441,12 @@ namespace TalveVo
                     ConfigSettingsManual.Default.UpgradeRequired = false;
                     ConfigSettingsManual.Default.Save();
                 }
+                if (ConfigSettingsSfb.Default.UpgradeRequired)
+                {
+                    ConfigSettingsSfb.Default.Upgrade();
+                    ConfigSettingsSfb.Default.UpgradeRequired = false;
+                    ConfigSettingsSfb.Default.Save();
+                }
                 if (ConfigSettingsBsoft.Default.UpgradeRequired)
                 {
                     ConfigSettingsBsoft.Default.Upgrade();
