@@ -1447,6 +1447,12 @@ namespace TalveVo
                     ConfigSettingsSfb.Default.UpgradeRequired = false;
                     ConfigSettingsSfb.Default.Save();
                 }
+                if (ConfigSettingsSfh.Default.UpgradeRequired)
+                {
+                    ConfigSettingsSfh.Default.Upgrade();
+                    ConfigSettingsSfh.Default.UpgradeRequired = false;
+                    ConfigSettingsSfh.Default.Save();
+                }
                 if (ConfigSettingsBsoft.Default.UpgradeRequired)
                 {
                     ConfigSettingsBsoft.Default.Upgrade();
