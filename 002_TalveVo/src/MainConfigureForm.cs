@@ -1435,6 +1435,12 @@ namespace TalveVo
                     ConfigSettingsZoom.Default.UpgradeRequired = false;
                     ConfigSettingsZoom.Default.Save();
                 }
+                if (ConfigSettingsExchg.Default.UpgradeRequired)
+                {
+                    ConfigSettingsExchg.Default.Upgrade();
+                    ConfigSettingsExchg.Default.UpgradeRequired = false;
+                    ConfigSettingsExchg.Default.Save();
+                }
                 if (ConfigSettingsManual.Default.UpgradeRequired)
                 {
                     ConfigSettingsManual.Default.Upgrade();
