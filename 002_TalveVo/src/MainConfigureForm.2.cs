@@ -54,9 +54,9 @@ namespace TalveVo
             showStatusLog = true;
             autoSaveSettings = true;
 
+            configurationSettingsSfb = new ConfigurationSettingsSfb();
             configurationSettingsCjab = new ConfigurationSettingsCjab();
             configurationSettingsCfin = new ConfigurationSettingsCfin();
-            configurationSettingsSfb = new ConfigurationSettingsSfb();
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();

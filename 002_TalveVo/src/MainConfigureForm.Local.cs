@@ -51,9 +51,9 @@ namespace TalveVo
         internal bool bUniteActive = false;
         internal bool bSlackActive = false;
 
+        internal ConfigurationSettingsSfb configurationSettingsSfb = null;
         internal ConfigurationSettingsCjab configurationSettingsCjab = null;
         internal ConfigurationSettingsCfin configurationSettingsCfin = null;
-        internal ConfigurationSettingsSfb configurationSettingsSfb = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
         internal ConfigurationSettingsBsoft configurationSettingsBsoft = null;
