@@ -55,6 +55,7 @@ namespace TalveVo
             autoSaveSettings = true;
 
             configurationSettingsSfb = new ConfigurationSettingsSfb();
+            configurationSettingsSfh = new ConfigurationSettingsSfh();
             configurationSettingsCjab = new ConfigurationSettingsCjab();
             configurationSettingsCfin = new ConfigurationSettingsCfin();
             configurationSettingsManual = new ConfigurationSettingsManual();

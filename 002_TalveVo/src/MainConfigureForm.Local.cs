@@ -52,6 +52,7 @@ namespace TalveVo
         internal bool bSlackActive = false;
 
         internal ConfigurationSettingsSfb configurationSettingsSfb = null;
+        internal ConfigurationSettingsSfh configurationSettingsSfh = null;
         internal ConfigurationSettingsCjab configurationSettingsCjab = null;
         internal ConfigurationSettingsCfin configurationSettingsCfin = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
