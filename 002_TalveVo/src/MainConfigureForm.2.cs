@@ -56,6 +56,7 @@ namespace TalveVo
 
             configurationSettingsSfb = new ConfigurationSettingsSfb();
             configurationSettingsSfh = new ConfigurationSettingsSfh();
+            configurationSettingsExchg = new ConfigurationSettingsExchg();
             configurationSettingsCjab = new ConfigurationSettingsCjab();
             configurationSettingsCfin = new ConfigurationSettingsCfin();
             configurationSettingsManual = new ConfigurationSettingsManual();

@@ -53,6 +53,7 @@ namespace TalveVo
 
         internal ConfigurationSettingsSfb configurationSettingsSfb = null;
         internal ConfigurationSettingsSfh configurationSettingsSfh = null;
+        internal ConfigurationSettingsExchg configurationSettingsExchg = null;
         internal ConfigurationSettingsCjab configurationSettingsCjab = null;
         internal ConfigurationSettingsCfin configurationSettingsCfin = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
