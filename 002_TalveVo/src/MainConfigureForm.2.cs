@@ -60,6 +60,7 @@ namespace TalveVo
             configurationSettingsCjab = new ConfigurationSettingsCjab();
             configurationSettingsCfin = new ConfigurationSettingsCfin();
             configurationSettingsManual = new ConfigurationSettingsManual();
+            configurationSettingsGenesysPremium = new ConfigurationSettingsGenesysPremium();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();
             configurationSettingsSlack = new ConfigurationSettingsSlack();

@@ -57,6 +57,7 @@ namespace TalveVo
         internal ConfigurationSettingsCjab configurationSettingsCjab = null;
         internal ConfigurationSettingsCfin configurationSettingsCfin = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
+        internal ConfigurationSettingsGenesysPremium configurationSettingsGenesysPremium = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
         internal ConfigurationSettingsBsoft configurationSettingsBsoft = null;
         internal ConfigurationSettingsSlack configurationSettingsSlack = null;

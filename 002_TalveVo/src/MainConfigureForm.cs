@@ -1465,6 +1465,12 @@ namespace TalveVo
                     ConfigSettingsBsoft.Default.UpgradeRequired = false;
                     ConfigSettingsBsoft.Default.Save();
                 }
+                    if (ConfigSettingsGenesysPremium.Default.UpgradeRequired)
+                    {
+                        ConfigSettingsGenesysPremium.Default.Upgrade();
+                        ConfigSettingsGenesysPremium.Default.UpgradeRequired = false;
+                        ConfigSettingsGenesysPremium.Default.Save();
+                    }
                 // Connection, device, display and credential stores are migrated by the same rule
                 // as the integration groups.
                 if (ConnectionsSettings.Default.UpgradeRequired)
@@ -1485,6 +1491,12 @@ namespace TalveVo
                     EmsSettings.Default.UpgradeRequired = false;
                     EmsSettings.Default.Save();
                 }
+                    if (ConfigSettingsGenesysPremiumCco.Default.UpgradeRequired)
+                    {
+                        ConfigSettingsGenesysPremiumCco.Default.Upgrade();
+                        ConfigSettingsGenesysPremiumCco.Default.UpgradeRequired = false;
+                        ConfigSettingsGenesysPremiumCco.Default.Save();
+                    }
                 if (TeamsServerCredentials.Default.UpgradeRequired)
                 {
                     TeamsServerCredentials.Default.Upgrade();
