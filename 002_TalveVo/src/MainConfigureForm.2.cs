@@ -71,7 +71,9 @@ namespace TalveVo
             slackApp = new SlackApp();
 
             configurationSettingsTeams = new ConfigurationSettingsTeams();
+            configurationSettingsWebExTeams = new ConfigurationSettingsWebExTeams();
             teamsApp = new TeamsApp();
+            webexteamsApp = new WebExTeamsApp();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
             bitmapFilenameExtension = string.Empty;
@@ -103,6 +105,7 @@ namespace TalveVo
 
             InitializeComponent();
             InitializeTeamsComponent();
+            InitializeWebExTeamsComponent();
 
             try
             {
@@ -557,6 +560,9 @@ namespace TalveVo
             teamsApp.mainConfigureForm = this;
             teamsApp.Initialize();
             TeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            webexteamsApp.mainConfigureForm = this;
+            webexteamsApp.Initialize();
+            WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

@@ -46,6 +46,8 @@ namespace TalveVo
         internal ConfigurationSettingsTeams configurationSettingsTeams = null;
         internal TeamsApp teamsApp;
         internal bool bWbxTeamsActive = false;
+        internal ConfigurationSettingsWebExTeams configurationSettingsWebExTeams = null;
+        internal WebExTeamsApp webexteamsApp;
         internal bool bTeamsServerActive = false;
         internal bool bPureConnectActive = false;
         internal bool bUniteActive = false;

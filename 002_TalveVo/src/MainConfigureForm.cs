@@ -1399,6 +1399,12 @@ namespace TalveVo
                 // The integration settings groups follow the same three steps as the application
                 // group. Adding a new group needs the same check, Upgrade, clear and Save
                 // sequence, or its values are lost after an update.
+                if (ConfigSettingsWebExTeams.Default.UpgradeRequired)
+                {
+                    ConfigSettingsWebExTeams.Default.Upgrade();
+                    ConfigSettingsWebExTeams.Default.UpgradeRequired = false;
+                    ConfigSettingsWebExTeams.Default.Save();
+                }
                 if (ConfigSettingsCfin.Default.UpgradeRequired)
                 {
                     ConfigSettingsCfin.Default.Upgrade();
@@ -1590,6 +1596,7 @@ namespace TalveVo
             TalveVo.Properties.Settings.Default.SelectedPlatform = e.TabPage.Name;
             TalveVo.Properties.Settings.Default.Save();
             TeamsPlatformChosen(e.TabPage.Name);
+            WebExTeamsPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
