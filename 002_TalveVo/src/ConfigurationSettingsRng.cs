@@ -1,4 +1,3 @@
-using BriaClientConnect;
 using TalveVo.Properties;
 
 namespace TalveVo

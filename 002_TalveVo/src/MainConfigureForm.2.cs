@@ -59,6 +59,7 @@ namespace TalveVo
             configurationSettingsExchg = new ConfigurationSettingsExchg();
             configurationSettingsCjab = new ConfigurationSettingsCjab();
             configurationSettingsCfin = new ConfigurationSettingsCfin();
+            configurationSettingsRng = new ConfigurationSettingsRng();
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsGenesysPremium = new ConfigurationSettingsGenesysPremium();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
@@ -67,6 +68,7 @@ namespace TalveVo
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
             slackApp = new SlackApp();
 
@@ -541,6 +543,8 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            ringCentralApp.mainConfigureForm = this;
+            ringCentralApp.Initialize();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other

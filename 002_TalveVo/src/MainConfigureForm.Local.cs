@@ -58,6 +58,7 @@ namespace TalveVo
         internal ConfigurationSettingsExchg configurationSettingsExchg = null;
         internal ConfigurationSettingsCjab configurationSettingsCjab = null;
         internal ConfigurationSettingsCfin configurationSettingsCfin = null;
+        internal ConfigurationSettingsRng configurationSettingsRng = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
         internal ConfigurationSettingsGenesysPremium configurationSettingsGenesysPremium = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
@@ -66,6 +67,7 @@ namespace TalveVo
 
         public LorrenexDevices[] aoLorrenexDevices = null;
 
+        internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
         internal SlackApp slackApp;
 

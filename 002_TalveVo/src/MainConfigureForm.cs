@@ -1405,6 +1405,12 @@ namespace TalveVo
                     ConfigSettingsWebExTeams.Default.UpgradeRequired = false;
                     ConfigSettingsWebExTeams.Default.Save();
                 }
+                if (ConfigSettingsRng.Default.UpgradeRequired)
+                {
+                    ConfigSettingsRng.Default.Upgrade();
+                    ConfigSettingsRng.Default.UpgradeRequired = false;
+                    ConfigSettingsRng.Default.Save();
+                }
                 if (ConfigSettingsCfin.Default.UpgradeRequired)
                 {
                     ConfigSettingsCfin.Default.Upgrade();
@@ -1497,6 +1503,12 @@ namespace TalveVo
                     EmsSettings.Default.UpgradeRequired = false;
                     EmsSettings.Default.Save();
                 }
+                    if (RingCentralCredentials.Default.UpgradeRequired)
+                    {
+                        RingCentralCredentials.Default.Upgrade();
+                        RingCentralCredentials.Default.UpgradeRequired = false;
+                        RingCentralCredentials.Default.Save();
+                    }
                     if (ConfigSettingsGenesysPremiumCco.Default.UpgradeRequired)
                     {
                         ConfigSettingsGenesysPremiumCco.Default.Upgrade();

@@ -1,5 +1,4 @@
 using TalveVo.Properties;
-using RingCentral;
 using System.CodeDom;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
@@ -22,11 +21,11 @@ namespace TalveVo
             //Blynclight normal call
             //Device 0
 
-            mainConfigureForm.saveSettingsbool.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // Close the gate right after passing it, so any other code that waits on the same
             // event blocks until this save finishes and signals at the end. Other code can then
             // never see a half-updated settings set.
-            mainConfigureForm.saveSettingsbool.Reset();
+            mainConfigureForm.mutexObject.Reset();
 
 
             // Each row is indexed by device (0 to 2), then by field. The fields are 0 enabled, 1
@@ -553,7 +552,7 @@ namespace TalveVo
             // Reopen the gate closed at the start, releasing anyone waiting for the save to
             // finish. This must stay the last step, after Save(), so waiters only go on once the
             // file is written.
-            mainConfigureForm.saveSettingsbool.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }
