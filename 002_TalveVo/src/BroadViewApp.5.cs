@@ -7,10 +7,8 @@ using System.Net;
 using System.Net.Mime;
 using System.Runtime.Remoting.Contexts;
 using static System.Net.WebRequestMethods;
-using CommunicatorLib.CLS;
 
 using CommunicatorLib;
-using BroadViewClient;
 using System.Net.Http;
 
 namespace TalveVo
@@ -28,14 +26,14 @@ namespace TalveVo
 		/// </summary>
 		internal void LoadLightSettings()
 		{
-			// PerDeviceSettings picks the source of the values. When true, each device reads its
+			// bManageDeviceIndependentlyInPhonesForm picks the source of the values. When true, each device reads its
 			// own _DeviceN keys from ConfigSettingsBroadView.Default. When false, every device
-			// gets the same values from mainConfigureForm.BroadViewSettings. The same flag is read
+			// gets the same values from mainConfigureForm.configurationSettingsBroadView. The same flag is read
 			// again at the end to set perDeviceControl, so both steps follow one choice.
-			if (mainConfigureForm.PerDeviceSettings)
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
 				// This branch writes device rows 0, 1 and 2 only, by fixed index. If
-				// MainConfigureForm.MaxDevices allows a row at index 3 or above, that row keeps
+				// MainConfigureForm.MAX_NUM_RADIO_BUTTONS allows a row at index 3 or above, that row keeps
 				// whatever it held before this call, whereas the shared branch below writes every
 				// row up to MaxDevices. Adding a device here means adding a full block of _DeviceN
 				// reads and the matching brightness and flash-speed copies.
@@ -260,75 +258,75 @@ namespace TalveVo
 				// checking the mode. Each outer array must have at least MaxDevices rows, or the
 				// indexing throws IndexOutOfRangeException. Example: with MaxDevices = 3, rows 0,
 				// 1 and 2 all receive identical strings.
-				for (int i = 0; i < MainConfigureForm.MaxDevices; i++)
+				for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 				{
-					// The values are read from mainConfigureForm.BroadViewSettings, not from the
+					// The values are read from mainConfigureForm.configurationSettingsBroadView, not from the
 					// _DeviceN keys. Changing a shared setting therefore never touches the stored
 					// per-device values.
-					incomingCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.InComingCallEnabled);
-					incomingCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.InComingCallLight);
-					incomingCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.InComingCallFlashSpeed);
-					incomingCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.InComingCallBrightness);
-					incomingCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.InComingCallSound);
-					incomingCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.InComingCallVolume);
-					incomingCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.InComingCallRingMode);
+					incomingCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.InComingCallEnabled);
+					incomingCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.InComingCallLight);
+					incomingCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.InComingCallFlashSpeed);
+					incomingCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.InComingCallBrightness);
+					incomingCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.InComingCallSound);
+					incomingCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.InComingCallVolume);
+					incomingCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.InComingCallRingMode);
 					// The copies follow the same column rule as the per-device branch: brightness
 					// from column 3 and flash speed from column 2, placed at the state's column
 					// index. They stay inside the loop so each row gets its own copy.
 					brightnessSettings[i][0] = incomingCallSettings[i][3];
 					flashSpeedSettings[i][0] = incomingCallSettings[i][2];
-					onCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.OnCallEnabled);
-					onCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.OnCallLight);
-					onCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.OnCallFlashSpeed);
-					onCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.OnCallBrightness);
-					onCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.OnCallSound);
-					onCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.OnCallVolume);
-					onCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.OnCallRingMode);
+					onCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.OnCallEnabled);
+					onCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.OnCallLight);
+					onCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.OnCallFlashSpeed);
+					onCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.OnCallBrightness);
+					onCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.OnCallSound);
+					onCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.OnCallVolume);
+					onCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.OnCallRingMode);
 					brightnessSettings[i][1] = onCallSettings[i][3];
 					flashSpeedSettings[i][1] = onCallSettings[i][2];
-					availableSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AvailableEnabled);
-					availableSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AvailableLight);
-					availableSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AvailableFlashSpeed);
-					availableSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AvailableBrightness);
-					availableSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AvailableSound);
-					availableSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AvailableVolume);
-					availableSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AvailableRingMode);
+					availableSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AvailableEnabled);
+					availableSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AvailableLight);
+					availableSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AvailableFlashSpeed);
+					availableSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AvailableBrightness);
+					availableSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AvailableSound);
+					availableSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AvailableVolume);
+					availableSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AvailableRingMode);
 					brightnessSettings[i][2] = availableSettings[i][3];
 					flashSpeedSettings[i][2] = availableSettings[i][2];
-					awaySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AwayEnabled);
-					awaySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AwayLight);
-					awaySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AwayFlashSpeed);
-					awaySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AwayBrightness);
-					awaySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AwaySound);
-					awaySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AwayVolume);
-					awaySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.AwayRingMode);
+					awaySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AwayEnabled);
+					awaySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AwayLight);
+					awaySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AwayFlashSpeed);
+					awaySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AwayBrightness);
+					awaySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AwaySound);
+					awaySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AwayVolume);
+					awaySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.AwayRingMode);
 					brightnessSettings[i][3] = awaySettings[i][3];
 					flashSpeedSettings[i][3] = awaySettings[i][2];
-					busySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.BusyEnabled);
-					busySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.BusyLight);
-					busySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.BusyFlashSpeed);
-					busySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.BusyBrightness);
-					busySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.BusySound);
-					busySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.BusyVolume);
-					busySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.BusyRingMode);
+					busySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.BusyEnabled);
+					busySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.BusyLight);
+					busySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.BusyFlashSpeed);
+					busySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.BusyBrightness);
+					busySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.BusySound);
+					busySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.BusyVolume);
+					busySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.BusyRingMode);
 					brightnessSettings[i][4] = busySettings[i][3];
 					flashSpeedSettings[i][4] = busySettings[i][2];
-					dndSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.DNDEnabled);
-					dndSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.DNDLight);
-					dndSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.DNDFlashSpeed);
-					dndSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.DNDBrightness);
-					dndSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.DNDSound);
-					dndSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.DNDVolume);
-					dndSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.DNDRingMode);
+					dndSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.DNDEnabled);
+					dndSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.DNDLight);
+					dndSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.DNDFlashSpeed);
+					dndSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.DNDBrightness);
+					dndSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.DNDSound);
+					dndSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.DNDVolume);
+					dndSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.DNDRingMode);
 					brightnessSettings[i][5] = dndSettings[i][3];
 					flashSpeedSettings[i][5] = dndSettings[i][2];
-					notAvailableForCallsSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.NotAvailableForCallsEnabled);
-					notAvailableForCallsSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.NotAvailableForCallsLight);
-					notAvailableForCallsSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.NotAvailableForCallsFlashSpeed);
-					notAvailableForCallsSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.NotAvailableForCallsBrightness);
-					notAvailableForCallsSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.NotAvailableForCallsSound);
-					notAvailableForCallsSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.NotAvailableForCallsVolume);
-					notAvailableForCallsSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.BroadViewSettings.NotAvailableForCallsRingMode);
+					notAvailableForCallsSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.NotAvailableForCallsEnabled);
+					notAvailableForCallsSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.NotAvailableForCallsLight);
+					notAvailableForCallsSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.NotAvailableForCallsFlashSpeed);
+					notAvailableForCallsSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.NotAvailableForCallsBrightness);
+					notAvailableForCallsSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.NotAvailableForCallsSound);
+					notAvailableForCallsSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.NotAvailableForCallsVolume);
+					notAvailableForCallsSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsBroadView.NotAvailableForCallsRingMode);
 					brightnessSettings[i][6] = notAvailableForCallsSettings[i][3];
 					flashSpeedSettings[i][6] = notAvailableForCallsSettings[i][2];
 				}
@@ -339,7 +337,7 @@ namespace TalveVo
 			{
 				// perDeviceControl is enabled only in per-device mode, so the per-device control
 				// is usable exactly when the tables were loaded from the _DeviceN keys.
-				if (mainConfigureForm.PerDeviceSettings)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
 					// The return skips the assignment below, so in per-device mode the control
 					// ends up enabled. In shared mode the control ends up disabled.

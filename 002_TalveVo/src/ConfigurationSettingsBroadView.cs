@@ -1,5 +1,3 @@
-using Clifton.Core.Pipes;
-using Lorrenex.DataAccessLib;
 using static System.Net.Mime.MediaTypeNames;
 using Newtonsoft.Json;
 using System.Management.Instrumentation;

@@ -62,6 +62,7 @@ namespace TalveVo
             configurationSettingsRng = new ConfigurationSettingsRng();
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsGenesysPremium = new ConfigurationSettingsGenesysPremium();
+            configurationSettingsBroadView = new ConfigurationSettingsBroadView();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();
             configurationSettingsSlack = new ConfigurationSettingsSlack();
@@ -70,6 +71,7 @@ namespace TalveVo
 
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            broadviewApp = new BroadViewApp();
             slackApp = new SlackApp();
 
             configurationSettingsTeams = new ConfigurationSettingsTeams();
@@ -543,6 +545,8 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            broadviewApp.mainConfigureForm = this;
+            broadviewApp.Initialize();
             ringCentralApp.mainConfigureForm = this;
             ringCentralApp.Initialize();
 

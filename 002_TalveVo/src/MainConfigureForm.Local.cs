@@ -62,6 +62,7 @@ namespace TalveVo
         internal ConfigurationSettingsManual configurationSettingsManual = null;
         internal ConfigurationSettingsGenesysPremium configurationSettingsGenesysPremium = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
+        internal ConfigurationSettingsBroadView configurationSettingsBroadView = null;
         internal ConfigurationSettingsBsoft configurationSettingsBsoft = null;
         internal ConfigurationSettingsSlack configurationSettingsSlack = null;
 
@@ -69,6 +70,7 @@ namespace TalveVo
 
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
+        internal BroadViewApp broadviewApp;
         internal SlackApp slackApp;
 
         private string sClipCallNumber;

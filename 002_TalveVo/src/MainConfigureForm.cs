@@ -1471,6 +1471,12 @@ namespace TalveVo
                     ConfigSettingsSfh.Default.UpgradeRequired = false;
                     ConfigSettingsSfh.Default.Save();
                 }
+                if (ConfigSettingsBroadView.Default.UpgradeRequired)
+                {
+                    ConfigSettingsBroadView.Default.Upgrade();
+                    ConfigSettingsBroadView.Default.UpgradeRequired = false;
+                    ConfigSettingsBroadView.Default.Save();
+                }
                 if (ConfigSettingsBsoft.Default.UpgradeRequired)
                 {
                     ConfigSettingsBsoft.Default.Upgrade();
