@@ -78,6 +78,9 @@ namespace TalveVo
             configurationSettingsWebExTeams = new ConfigurationSettingsWebExTeams();
             teamsApp = new TeamsApp();
             webexteamsApp = new WebExTeamsApp();
+            configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
+            pureConnectApp = new PureConnectApp();
+            pureConnectAddIn = new PureConnectAddIn();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
             bitmapFilenameExtension = string.Empty;
@@ -110,6 +113,7 @@ namespace TalveVo
             InitializeComponent();
             InitializeTeamsComponent();
             InitializeWebExTeamsComponent();
+            InitializePureConnectComponent();
 
             try
             {
@@ -571,6 +575,10 @@ namespace TalveVo
             webexteamsApp.mainConfigureForm = this;
             webexteamsApp.Initialize();
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            pureConnectApp.mainConfigureForm = this;
+            pureConnectApp.Initialize();
+            pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
+            PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

@@ -72,6 +72,9 @@ namespace TalveVo
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
         internal SlackApp slackApp;
+        internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
+        internal PureConnectApp pureConnectApp;
+        internal PureConnectAddIn pureConnectAddIn;
 
         private string sClipCallNumber;
         private string sClipCallName;

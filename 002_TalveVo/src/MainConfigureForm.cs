@@ -1465,6 +1465,12 @@ namespace TalveVo
                     ConfigSettingsSfb.Default.UpgradeRequired = false;
                     ConfigSettingsSfb.Default.Save();
                 }
+                if (ConfigSettingsPureConnect.Default.UpgradeRequired)
+                {
+                    ConfigSettingsPureConnect.Default.Upgrade();
+                    ConfigSettingsPureConnect.Default.UpgradeRequired = false;
+                    ConfigSettingsPureConnect.Default.Save();
+                }
                 if (ConfigSettingsSfh.Default.UpgradeRequired)
                 {
                     ConfigSettingsSfh.Default.Upgrade();
@@ -1615,6 +1621,7 @@ namespace TalveVo
             TalveVo.Properties.Settings.Default.Save();
             TeamsPlatformChosen(e.TabPage.Name);
             WebExTeamsPlatformChosen(e.TabPage.Name);
+            PureConnectPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

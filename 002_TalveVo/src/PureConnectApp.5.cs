@@ -18,7 +18,7 @@ namespace TalveVo
             // own _DeviceN entries from ConfigSettingsPureConnect.Default. Otherwise all devices
             // get identical copies of the shared PureConnectSettings values held by the configure
             // form.
-            if (mainConfigureForm.UseIndividualDeviceSettings)
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
             {
                 
                 // Each status row has seven slots in a fixed order: 0 enabled, 1 light, 2 flash
@@ -248,7 +248,7 @@ namespace TalveVo
                 flashSpeedSettings[1][9] = trainingSettings[1][2];
 
                 // Device 2 reads the _Device2 settings into row 2. In this branch only rows 0, 1
-                // and 2 are filled, whatever MainConfigureForm.MaxDevices is.
+                // and 2 are filled, whatever MainConfigureForm.MAX_NUM_RADIO_BUTTONS is.
                 incomingCallSettings[2][0] = Localization.GetLocalizedString(ConfigSettingsPureConnect.Default.InComingCallEnabled_Device2);
                 incomingCallSettings[2][1] = Localization.GetLocalizedString(ConfigSettingsPureConnect.Default.InComingCallLight_Device2);
                 incomingCallSettings[2][2] = Localization.GetLocalizedString(ConfigSettingsPureConnect.Default.InComingCallFlashSpeed_Device2);
@@ -351,112 +351,112 @@ namespace TalveVo
             }
             else
             {
-                // The shared path fills every row from 0 to MaxDevices - 1 with the same values.
+                // The shared path fills every row from 0 to MAX_NUM_RADIO_BUTTONS - 1 with the same values.
                 // Devices therefore behave identically until individual settings are switched on.
-                for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MaxDevices; deviceIndex++)
+                for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; deviceIndex++)
                 {
                     // The shared values are read again for each device rather than copied from row
                     // 0. Each row gets its own strings from the lookup, following the same
                     // seven-slot order as the individual branch.
-                    incomingCallSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.InComingCallEnabled);
-                    incomingCallSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.InComingCallLight);
-                    incomingCallSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.InComingCallFlashSpeed);
-                    incomingCallSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.InComingCallBrightness);
-                    incomingCallSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.InComingCallSound);
-                    incomingCallSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.InComingCallVolume);
-                    incomingCallSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.InComingCallRingMode);
+                    incomingCallSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.InComingCallEnabled);
+                    incomingCallSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.InComingCallLight);
+                    incomingCallSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.InComingCallFlashSpeed);
+                    incomingCallSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.InComingCallBrightness);
+                    incomingCallSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.InComingCallSound);
+                    incomingCallSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.InComingCallVolume);
+                    incomingCallSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.InComingCallRingMode);
                     // These use the same status columns as the individual branch, so code reading
                     // the tables does not need to know which branch filled them.
                     brightnessSettings[deviceIndex][0] = incomingCallSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][0] = incomingCallSettings[deviceIndex][2];
 
-                    onCallSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.OnCallEnabled);
-                    onCallSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.OnCallLight);
-                    onCallSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.OnCallFlashSpeed);
-                    onCallSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.OnCallBrightness);
-                    onCallSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.OnCallSound);
-                    onCallSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.OnCallVolume);
-                    onCallSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.OnCallRingMode);
+                    onCallSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.OnCallEnabled);
+                    onCallSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.OnCallLight);
+                    onCallSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.OnCallFlashSpeed);
+                    onCallSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.OnCallBrightness);
+                    onCallSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.OnCallSound);
+                    onCallSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.OnCallVolume);
+                    onCallSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.OnCallRingMode);
                     brightnessSettings[deviceIndex][1] = onCallSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][1] = onCallSettings[deviceIndex][2];
 
-                    acdAgentNotAnsweringSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AcdAgentNotAnsweringEnabled);
-                    acdAgentNotAnsweringSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AcdAgentNotAnsweringLight);
-                    acdAgentNotAnsweringSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AcdAgentNotAnsweringFlashSpeed);
-                    acdAgentNotAnsweringSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AcdAgentNotAnsweringBrightness);
-                    acdAgentNotAnsweringSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AcdAgentNotAnsweringSound);
-                    acdAgentNotAnsweringSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AcdAgentNotAnsweringVolume);
-                    acdAgentNotAnsweringSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AcdAgentNotAnsweringRingMode);
+                    acdAgentNotAnsweringSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AcdAgentNotAnsweringEnabled);
+                    acdAgentNotAnsweringSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AcdAgentNotAnsweringLight);
+                    acdAgentNotAnsweringSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AcdAgentNotAnsweringFlashSpeed);
+                    acdAgentNotAnsweringSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AcdAgentNotAnsweringBrightness);
+                    acdAgentNotAnsweringSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AcdAgentNotAnsweringSound);
+                    acdAgentNotAnsweringSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AcdAgentNotAnsweringVolume);
+                    acdAgentNotAnsweringSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AcdAgentNotAnsweringRingMode);
                     brightnessSettings[deviceIndex][2] = acdAgentNotAnsweringSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][2] = acdAgentNotAnsweringSettings[deviceIndex][2];
 
-                    availableSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AvailableEnabled);
-                    availableSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AvailableLight);
-                    availableSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AvailableFlashSpeed);
-                    availableSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AvailableBrightness);
-                    availableSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AvailableSound);
-                    availableSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AvailableVolume);
-                    availableSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AvailableRingMode);
+                    availableSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AvailableEnabled);
+                    availableSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AvailableLight);
+                    availableSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AvailableFlashSpeed);
+                    availableSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AvailableBrightness);
+                    availableSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AvailableSound);
+                    availableSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AvailableVolume);
+                    availableSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AvailableRingMode);
                     brightnessSettings[deviceIndex][3] = availableSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][3] = availableSettings[deviceIndex][2];
 
-                    dndSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.DNDEnabled);
-                    dndSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.DNDLight);
-                    dndSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.DNDFlashSpeed);
-                    dndSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.DNDBrightness);
-                    dndSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.DNDSound);
-                    dndSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.DNDVolume);
-                    dndSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.DNDRingMode);
+                    dndSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.DNDEnabled);
+                    dndSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.DNDLight);
+                    dndSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.DNDFlashSpeed);
+                    dndSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.DNDBrightness);
+                    dndSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.DNDSound);
+                    dndSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.DNDVolume);
+                    dndSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.DNDRingMode);
                     brightnessSettings[deviceIndex][4] = dndSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][4] = dndSettings[deviceIndex][2];
 
-                    awaySettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AwayEnabled);
-                    awaySettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AwayLight);
-                    awaySettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AwayFlashSpeed);
-                    awaySettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AwayBrightness);
-                    awaySettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AwaySound);
-                    awaySettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AwayVolume);
-                    awaySettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.AwayRingMode);
+                    awaySettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AwayEnabled);
+                    awaySettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AwayLight);
+                    awaySettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AwayFlashSpeed);
+                    awaySettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AwayBrightness);
+                    awaySettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AwaySound);
+                    awaySettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AwayVolume);
+                    awaySettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.AwayRingMode);
                     brightnessSettings[deviceIndex][5] = awaySettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][5] = awaySettings[deviceIndex][2];
 
-                    followUpSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.FollowUpEnabled);
-                    followUpSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.FollowUpLight);
-                    followUpSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.FollowUpFlashSpeed);
-                    followUpSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.FollowUpBrightness);
-                    followUpSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.FollowUpSound);
-                    followUpSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.FollowUpVolume);
-                    followUpSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.FollowUpRingMode);
+                    followUpSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.FollowUpEnabled);
+                    followUpSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.FollowUpLight);
+                    followUpSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.FollowUpFlashSpeed);
+                    followUpSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.FollowUpBrightness);
+                    followUpSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.FollowUpSound);
+                    followUpSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.FollowUpVolume);
+                    followUpSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.FollowUpRingMode);
                     brightnessSettings[deviceIndex][6] = followUpSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][6] = followUpSettings[deviceIndex][2];
 
-                    workingAtHomeSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.WorkingAtHomeEnabled);
-                    workingAtHomeSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.WorkingAtHomeLight);
-                    workingAtHomeSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.WorkingAtHomeFlashSpeed);
-                    workingAtHomeSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.WorkingAtHomeBrightness);
-                    workingAtHomeSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.WorkingAtHomeSound);
-                    workingAtHomeSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.WorkingAtHomeVolume);
-                    workingAtHomeSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.WorkingAtHomeRingMode);
+                    workingAtHomeSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.WorkingAtHomeEnabled);
+                    workingAtHomeSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.WorkingAtHomeLight);
+                    workingAtHomeSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.WorkingAtHomeFlashSpeed);
+                    workingAtHomeSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.WorkingAtHomeBrightness);
+                    workingAtHomeSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.WorkingAtHomeSound);
+                    workingAtHomeSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.WorkingAtHomeVolume);
+                    workingAtHomeSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.WorkingAtHomeRingMode);
                     brightnessSettings[deviceIndex][7] = workingAtHomeSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][7] = workingAtHomeSettings[deviceIndex][2];
 
-                    meetingSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.MeetingEnabled);
-                    meetingSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.MeetingLight);
-                    meetingSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.MeetingFlashSpeed);
-                    meetingSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.MeetingBrightness);
-                    meetingSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.MeetingSound);
-                    meetingSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.MeetingVolume);
-                    meetingSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.MeetingRingMode);
+                    meetingSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.MeetingEnabled);
+                    meetingSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.MeetingLight);
+                    meetingSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.MeetingFlashSpeed);
+                    meetingSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.MeetingBrightness);
+                    meetingSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.MeetingSound);
+                    meetingSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.MeetingVolume);
+                    meetingSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.MeetingRingMode);
                     brightnessSettings[deviceIndex][8] = meetingSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][8] = meetingSettings[deviceIndex][2];
 
-                    trainingSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.TrainingEnabled);
-                    trainingSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.TrainingLight);
-                    trainingSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.TrainingFlashSpeed);
-                    trainingSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.TrainingBrightness);
-                    trainingSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.TrainingSound);
-                    trainingSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.TrainingVolume);
-                    trainingSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.PureConnectSettings.TrainingRingMode);
+                    trainingSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.TrainingEnabled);
+                    trainingSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.TrainingLight);
+                    trainingSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.TrainingFlashSpeed);
+                    trainingSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.TrainingBrightness);
+                    trainingSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.TrainingSound);
+                    trainingSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.TrainingVolume);
+                    trainingSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsPureConnect.TrainingRingMode);
                     brightnessSettings[deviceIndex][9] = trainingSettings[deviceIndex][3];
                     flashSpeedSettings[deviceIndex][9] = trainingSettings[deviceIndex][2];
                 }
@@ -469,7 +469,7 @@ namespace TalveVo
                 // The device selector is only usable when each device has its own settings. In
                 // shared mode, choosing a device would have no effect, because every row holds the
                 // same values.
-                if (mainConfigureForm.UseIndividualDeviceSettings)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                     deviceSelector.Enabled = true;
                 else
                     deviceSelector.Enabled = false;

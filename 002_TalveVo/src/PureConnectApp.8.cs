@@ -1,8 +1,4 @@
-using CIC.ININ.ICWS.CSharpClient;
-using Clifton.Core.ExtensionMethods;
 using TalveVo.Properties;
-using GenesysAttributes;
-using PureCloudPlatform.Client.V2.Model;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -30,8 +26,8 @@ namespace TalveVo
 		{
 			// Blocks until any other settings work has set the event, then holds it reset so that
 			// work waits until this save finishes.
-			mainConfigureForm.settingsSaveEvent.WaitOne();
-			mainConfigureForm.settingsSaveEvent.Reset();
+			mainConfigureForm.mutexObject.WaitOne();
+			mainConfigureForm.mutexObject.Reset();
 			var states = new List<Tuple<string, Func<int, int, string>>>
 			{
 				Tuple.Create<string, Func<int, int, string>>("InComingCall", (device, column) => incomingCallSettings[device][column]),
@@ -66,7 +62,7 @@ namespace TalveVo
 			TalveVo.Properties.ConfigSettingsPureConnect.Default.Save();
 			// Release waiting settings work only after Save, so it sees the stored values. If
 			// anything above throws, the event stays reset.
-			mainConfigureForm.settingsSaveEvent.Set();
+			mainConfigureForm.mutexObject.Set();
 		}
 
 		private static string GetSettingName(string statePrefix, string settingName, int device)

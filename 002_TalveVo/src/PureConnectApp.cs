@@ -10,7 +10,6 @@ namespace TalveVo
     {
         #region Variables
         public MainConfigureForm mainConfigureForm;
-        private PureConnectLoginForm pureConnectLoginForm;
 
         // Declare and Define the variables
         private DataGridView dataGridView1;
@@ -61,99 +60,64 @@ namespace TalveVo
         private bool deskproCtiConnected;
         internal int shortcutKeyForDeskpro;
         internal bool useRequestInteractionForDeskpro;
+
+        // The light settings of each state per light, in the slot order of GetPureConnectConfigurationSettings
+        // (0 enabled, 1 light, 2 flash speed, 3 brightness, 4 sound, 5 volume, 6 ring mode), and each light's
+        // brightness and flash speed by state (0 incoming call ... 9 training). Initialize makes the rows.
+        internal string[][] incomingCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] onCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] acdAgentNotAnsweringSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] availableSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] dndSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] awaySettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] followUpSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] workingAtHomeSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] meetingSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] trainingSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] brightnessSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] flashSpeedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+
+        // The stored sign-in (Initialize) and what the PureConnect client answered through the add-in.
+        internal string PureConnectServerName = "";
+        internal string PureConnectServerPort = "";
+        internal string PureConnectUsername = "";
+        internal string PureConnectPassword = "";
+        internal bool bPureConnectConnected;
+        internal string PureConnectStatusMessage = "";
+        internal string PureConnectUserState = "";
+
+        // The page's light selector, usable only when each light has its own settings
+        // (GetPureConnectConfigurationSettings). No layout in the first commit creates it, so it stays null and
+        // that method's own try passes over it.
+        private Control deviceSelector;
         #endregion
 
         #region Initialize
 
         public void Initialize()
         {
-            for (var i = 0; i < 뻡뽕.Length; i++)
-                뻡뽕[i] = Localization.GetLocalizedString(뻡뽕[i]);
-
-            for (var i = 0; i < 뻡뽂.Length; i++)
-                뻡뽂[i] = Localization.GetLocalizedString(뻡뽂[i]);
-
-            for (var i = 0; i < 뻡뼦.Length; i++)
-                뻡뼦[i] = Localization.GetLocalizedString(뻡뼦[i]);
-
-            for (var i = 0; i < 뻡뼻.Length; i++)
-                뻡뼻[i] = Localization.GetLocalizedString(뻡뼻[i]);
-
-            for (var i = 0; i < 뻡뽗.Length; i++)
-                뻡뽗[i] = Localization.GetLocalizedString(뻡뽗[i]);
-
-            for (var i = 0; i < 뻡뽁.Length; i++)
-                뻡뽁[i] = Localization.GetLocalizedString(뻡뽁[i]);
-
-            for (var i = 0; i < 뻡뻻.Length; i++)
-                뻡뻻[i] = Localization.GetLocalizedString(뻡뻻[i]);
-
-            for (var i = 0; i < 뻡뼨.Length; i++)
-                뻡뼨[i] = Localization.GetLocalizedString(뻡뼨[i]);
-
-            for (var i = 0; i < 뻡뽚.Length; i++)
-                뻡뽚[i] = Localization.GetLocalizedString(뻡뽚[i]);
-
-            for (var i = 0; i < 뻡뼌.Length; i++)
-                뻡뼌[i] = Localization.GetLocalizedString(뻡뼌[i]);
-
-            for (var i = 0; i < 뻡뼒.Length; i++)
-                뻡뼒[i] = Localization.GetLocalizedString(뻡뼒[i]);
-
-            for (var index = 0; index < MainConfigureForm.TotalNumberOfButton; index++)
+            for (var index = 0; index < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; index++)
             {
-                뻡뻵[index] = new string[7];
-                뻡뻿[index] = new string[7];
-                뻡뼜[index] = new string[7];
-                뻡뼋[index] = new string[7];
-                뻡뽄[index] = new string[7];
-                뻡뼞[index] = new string[7];
-                뻡뼬[index] = new string[7];
-                뻡뽒[index] = new string[7];
-                뻡뼀[index] = new string[7];
-                뻡뼭[index] = new string[7];
+                incomingCallSettings[index] = new string[7];
+                onCallSettings[index] = new string[7];
+                acdAgentNotAnsweringSettings[index] = new string[7];
+                availableSettings[index] = new string[7];
+                dndSettings[index] = new string[7];
+                awaySettings[index] = new string[7];
+                followUpSettings[index] = new string[7];
+                workingAtHomeSettings[index] = new string[7];
+                meetingSettings[index] = new string[7];
+                trainingSettings[index] = new string[7];
 
-                뻡뼳[index] = new string[10];
-                뻡뻰[index] = new string[10];
+                brightnessSettings[index] = new string[10];
+                flashSpeedSettings[index] = new string[10];
             }
 
-            dataGridView1 = mainConfigureForm.dataGridView1;
-            dataGridView2 = mainConfigureForm.dataGridView2;
-            dataGridView1.CellEnter += OnCellEnter;
-            dataGridView2.CellEnter += DataGridView2_CurrentCellDirtyStateChanged;
-            dataGridView2.CellEndEdit += DataGridView2_CellEndEdit;
-
-            dataGridView2.DataError += OnCellEnter;
-            dataGridView2.EditingControlShowing += OnCellEnter;
-            dataGridView1.CellPainting += OnCellEnter;
-            dataGridView2.CellPainting += DataGridView2_CurrentCellDirtyStateChanged;
-
-            뻡뼚 = PureConnectLoginConfiguration.Default.PureConnectServerName;
-            뻡뼉 = PureConnectLoginConfiguration.Default.PureConnectServerPort;
+            PureConnectServerName = PureConnectLoginConfiguration.Default.PureConnectServerName;
+            PureConnectServerPort = PureConnectLoginConfiguration.Default.PureConnectServerPort;
             useWindowsAuthentication = PureConnectLoginConfiguration.Default.UseWindowsAuthentication;
-            뻡뻢 = PureConnectLoginConfiguration.Default.PureConnectUsername;
+            PureConnectUsername = PureConnectLoginConfiguration.Default.PureConnectUsername;
             var pureconnectPassword = PureConnectLoginConfiguration.Default.PureConnectPassword;
-
-            try
-            {
-                _aesEncryption = Aes.Create();
-                _aesEncryption.Key = Encoding.ASCII.GetBytes(뻡뼼);
-                _aesEncryption.IV = Encoding.ASCII.GetBytes(뻡뻥);
-
-                if (!string.IsNullOrEmpty(pureconnectPassword))
-                {
-                    var byteArray = Convert.FromBase64String(pureconnectPassword);
-                    뻡뼪 = Utils.AesDecryptStringFromBytes(byteArray, _aesEncryption.Key, _aesEncryption.IV);
-                }
-                else
-                {
-                    뻡뼪 = TalveVo.a.eg.뼾();
-                }
-            }
-            catch (Exception)
-            {
-                뻡뼪 = TalveVo.a.eg.뼾();
-            }
         }
 
         private void Logging(string message)
@@ -164,102 +128,45 @@ namespace TalveVo
         }
         #endregion
 
-        #region PureConnect IE Web Service
+        #region PureConnect add-in
 
-        internal void SubmitSessionButton()
+        /// <summary>
+        /// The connect control's action: the stored sign-in goes to the PureConnect client through the add-in
+        /// (PureConnectAddIn.SendMessagetoLorrenexPureConnect), only when it is complete, as the other version's
+        /// ConnectToPureConnectCic (PureConnectApp.12.cs) checks it: server name and port, and user name and password
+        /// unless the Windows user signs in.
+        /// </summary>
+        internal void ConnectToPureConnect()
         {
-            뻡뽔 = TalveVo.a.eg.뼆뼆();
-            뻡뼖 = TalveVo.a.eg.뼆뼆();
-            useShowNewNotificationBanner = false;
-            mainConfigureForm.BeginInvoke(new Action(SubmitButtonControls));
-
-            LogonSessionForEmbeddedMode();
-        }
-
-        internal void CloseSessionButton()
-        {
-            뻡뽔 = TalveVo.a.eg.뼆뼆();
-            뻡뼖 = TalveVo.a.eg.뼆뼆();
-            useShowNewNotificationBanner = false;
-
-            mainConfigureForm.BeginInvoke(new Action(CloseButtonControls));
-
-            LogonSessionForEmbeddedMode();
-        }
-        internal void SubmitPresenceButton()
-        {
-            뻡뽔 = TalveVo.a.eg.뼆뼆();
-            뻡뼖 = TalveVo.a.eg.뼆뼆();
-            useShowNewNotificationBanner = false;
-            SubmitButtonControlsForConnectButton();
-            RefreshPresenceStatus();
-        }
-
-        internal void SubmitStatusButton()
-        {
-            뻡뽔 = TalveVo.a.eg.뼆뼆();
-            뻡뼖 = TalveVo.a.eg.뼆뼆();
-            useShowNewNotificationBanner = false;
-            SubmitButtonControlsForConnectButton();
-            RefreshPresenceStatus();
-        }
-
-        public void AnalyzePureConnectPresenceStatus(string pureconnectPresenceStatus)
-        {
-            Logging(TalveVo.a.eg.뼙뼸());
-            Logging(TalveVo.a.eg.뼙뼚() + pureconnectPresenceStatus);
-
-            if (string.IsNullOrEmpty(pureconnectPresenceStatus))
-            {
+            if (string.IsNullOrEmpty(PureConnectServerName) || string.IsNullOrEmpty(PureConnectServerPort))
                 return;
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼆뼥()))
-            {
-                뻡뼩 = TalveVo.a.eg.뼆뻧();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼆뼝()))
-            {
-                뻡뼩 = TalveVo.a.eg.뼆뽐();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼙뼉()))
-            {
-                뻡뼩 = TalveVo.a.eg.뼙뻹();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼆뼽()))
-            {
-                뻡뼩 = TalveVo.a.eg.뻽뻸();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼙뻢()))
-            {
-                뻡뼩 = TalveVo.a.eg.뼆뻵();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼆뼙()))
-            {
-                뻡뼩 = TalveVo.a.eg.뻽뼕();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼙뼪()))
-            {
-                뻡뼩 = TalveVo.a.eg.뼙뼼();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼙뻥()))
-            {
-                뻡뼩 = TalveVo.a.eg.뼙뼡();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뻧뼊()))
-            {
-                뻡뼩 = TalveVo.a.eg.뻶뼴();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뻧뽆()))
-            {
-                뻡뼩 = TalveVo.a.eg.뻶뼷();
-            }
-            else if (pureconnectPresenceStatus.ToLower().Equals(TalveVo.a.eg.뼆뻿()))
-            {
-                뻡뼩 = TalveVo.a.eg.뼆뼆();
-            }
+            if (!useWindowsAuthentication && (string.IsNullOrEmpty(PureConnectUsername) || string.IsNullOrEmpty(PureConnectPassword)))
+                return;
+            mainConfigureForm.pureConnectAddIn.SendMessagetoLorrenexPureConnect(PureConnectServerName, PureConnectServerPort, useWindowsAuthentication, PureConnectUsername, PureConnectPassword);
+        }
 
-            Logging(TalveVo.a.eg.뼙뽞() + 뻡뼩);
-            Logging(TalveVo.a.eg.뼙뽃());
+        /// <summary>
+        /// The client's answer to the sign-in (PureConnectAddIn.MessageReceivedFromLorrenexPureConnect). Once signed
+        /// in, the user's presence is asked for; from then on the client reports each change.
+        /// </summary>
+        internal void PureConnect_LoginResult_Handler(bool bStatusSuccess, string szErrorMessage)
+        {
+            bPureConnectConnected = bStatusSuccess;
+            PureConnectStatusMessage = szErrorMessage;
+            Logging(szErrorMessage);
+            if (bStatusSuccess)
+            {
+                mainConfigureForm.pureConnectAddIn.SendMessagetoLorrenexPureConnectGetCurrentPresence();
+            }
+        }
+
+        /// <summary>
+        /// The presence the client reports. Its mapping to a status (AnalyzePureConnectPresenceStatus) is left out
+        /// of the build: its only copy compares with hidden strings.
+        /// </summary>
+        internal void PureConnect_SetCurrentPresence(string szPresenceStatus)
+        {
+            PureConnectUserState = szPresenceStatus;
         }
         #endregion
     }
