@@ -63,6 +63,7 @@ namespace TalveVo
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsGenesysPremium = new ConfigurationSettingsGenesysPremium();
             configurationSettingsBroadView = new ConfigurationSettingsBroadView();
+            configurationSettingsPhub = new ConfigurationSettingsPhub();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();
             configurationSettingsSlack = new ConfigurationSettingsSlack();
@@ -71,6 +72,7 @@ namespace TalveVo
 
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            phubApp = new PhubApp();
             broadviewApp = new BroadViewApp();
             slackApp = new SlackApp();
 
@@ -549,6 +551,8 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            phubApp.mainConfigureForm = this;
+            phubApp.Initialize();
             broadviewApp.mainConfigureForm = this;
             broadviewApp.Initialize();
             ringCentralApp.mainConfigureForm = this;

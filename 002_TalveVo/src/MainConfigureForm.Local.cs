@@ -63,6 +63,7 @@ namespace TalveVo
         internal ConfigurationSettingsGenesysPremium configurationSettingsGenesysPremium = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
         internal ConfigurationSettingsBroadView configurationSettingsBroadView = null;
+        internal ConfigurationSettingsPhub configurationSettingsPhub = null;
         internal ConfigurationSettingsBsoft configurationSettingsBsoft = null;
         internal ConfigurationSettingsSlack configurationSettingsSlack = null;
 
@@ -71,6 +72,7 @@ namespace TalveVo
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
+        internal PhubApp phubApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;

@@ -1483,6 +1483,12 @@ namespace TalveVo
                     ConfigSettingsBroadView.Default.UpgradeRequired = false;
                     ConfigSettingsBroadView.Default.Save();
                 }
+                if (ConfigSettingsPhub.Default.UpgradeRequired)
+                {
+                    ConfigSettingsPhub.Default.Upgrade();
+                    ConfigSettingsPhub.Default.UpgradeRequired = false;
+                    ConfigSettingsPhub.Default.Save();
+                }
                 if (ConfigSettingsBsoft.Default.UpgradeRequired)
                 {
                     ConfigSettingsBsoft.Default.Upgrade();

@@ -30,122 +30,122 @@ namespace TalveVo
             // no other code waiting on the same handle runs while the settings are being written.
             // If a step before the Set at the end throws, the handle stays reset and later callers
             // of WaitOne wait indefinitely.
-            mainConfigureForm.뻰뼌.WaitOne();
-            mainConfigureForm.뻰뼌.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
 
             // Inside each state's row, column 0 is Enabled, 1 is Light, 2 is FlashSpeed, 3 is
             // Brightness, 4 is Sound, 5 is Volume and 6 is RingMode. The columns are read in the
             // order 1, 3, 2, 4, 5, 0, 6, but each one goes to its own setting, so the order has no
             // effect on the result. The value is converted back to its en-US string before it is
             // stored, so the saved settings do not depend on the UI language.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][1]))) { ConfigSettingsPhub.Default.HeadsetAttachedLight_Device0            = Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][3]))) { ConfigSettingsPhub.Default.HeadsetAttachedBrightness_Device0        = Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][2]))) { ConfigSettingsPhub.Default.HeadsetAttachedFlashSpeed_Device0        = Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][4]))) { ConfigSettingsPhub.Default.HeadsetAttachedSound_Device0              = Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][5]))) { ConfigSettingsPhub.Default.HeadsetAttachedVolume_Device0             = Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][0]))) { ConfigSettingsPhub.Default.HeadsetAttachedEnabled_Device0            = Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][6]))) { ConfigSettingsPhub.Default.HeadsetAttachedRingMode_Device0          = Localization.GetEnUsStringFromLocalizedString(뻶뼴[0][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][1]))) { ConfigSettingsPhub.Default.HeadsetAttachedLight_Device0            = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][3]))) { ConfigSettingsPhub.Default.HeadsetAttachedBrightness_Device0        = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][2]))) { ConfigSettingsPhub.Default.HeadsetAttachedFlashSpeed_Device0        = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][4]))) { ConfigSettingsPhub.Default.HeadsetAttachedSound_Device0              = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][5]))) { ConfigSettingsPhub.Default.HeadsetAttachedVolume_Device0             = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][0]))) { ConfigSettingsPhub.Default.HeadsetAttachedEnabled_Device0            = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][6]))) { ConfigSettingsPhub.Default.HeadsetAttachedRingMode_Device0          = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[0][6]); }
 
             // The incoming-call row is stored under the InComingCall… names, except ring mode,
             // which goes to IncomingCallRingMode_DeviceN with a lower-case "c". That naming has to
             // be kept when these lines are copied or edited.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][1]))) { ConfigSettingsPhub.Default.InComingCallLight_Device0                 = Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][3]))) { ConfigSettingsPhub.Default.InComingCallBrightness_Device0             = Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][2]))) { ConfigSettingsPhub.Default.InComingCallFlashSpeed_Device0             = Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][4]))) { ConfigSettingsPhub.Default.InComingCallSound_Device0                   = Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][5]))) { ConfigSettingsPhub.Default.InComingCallVolume_Device0                  = Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][0]))) { ConfigSettingsPhub.Default.InComingCallEnabled_Device0                 = Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][6]))) { ConfigSettingsPhub.Default.IncomingCallRingMode_Device0               = Localization.GetEnUsStringFromLocalizedString(뻶뽛[0][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][1]))) { ConfigSettingsPhub.Default.InComingCallLight_Device0                 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][3]))) { ConfigSettingsPhub.Default.InComingCallBrightness_Device0             = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][2]))) { ConfigSettingsPhub.Default.InComingCallFlashSpeed_Device0             = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][4]))) { ConfigSettingsPhub.Default.InComingCallSound_Device0                   = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][5]))) { ConfigSettingsPhub.Default.InComingCallVolume_Device0                  = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][0]))) { ConfigSettingsPhub.Default.InComingCallEnabled_Device0                 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][6]))) { ConfigSettingsPhub.Default.IncomingCallRingMode_Device0               = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][6]); }
 
             // These seven lines store the on-call state for device 0, using the same column layout
             // as the other states.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][1]))) { ConfigSettingsPhub.Default.OnCallLight_Device0                     = Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][3]))) { ConfigSettingsPhub.Default.OnCallBrightness_Device0                 = Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][2]))) { ConfigSettingsPhub.Default.OnCallFlashSpeed_Device0                 = Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][4]))) { ConfigSettingsPhub.Default.OnCallSound_Device0                       = Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][5]))) { ConfigSettingsPhub.Default.OnCallVolume_Device0                      = Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][0]))) { ConfigSettingsPhub.Default.OnCallEnabled_Device0                     = Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][6]))) { ConfigSettingsPhub.Default.OnCallRingMode_Device0                   = Localization.GetEnUsStringFromLocalizedString(뻶뼅[0][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][1]))) { ConfigSettingsPhub.Default.OnCallLight_Device0                     = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][3]))) { ConfigSettingsPhub.Default.OnCallBrightness_Device0                 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][2]))) { ConfigSettingsPhub.Default.OnCallFlashSpeed_Device0                 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][4]))) { ConfigSettingsPhub.Default.OnCallSound_Device0                       = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][5]))) { ConfigSettingsPhub.Default.OnCallVolume_Device0                      = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][0]))) { ConfigSettingsPhub.Default.OnCallEnabled_Device0                     = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][6]))) { ConfigSettingsPhub.Default.OnCallRingMode_Device0                   = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][6]); }
 
             // These seven lines store the headset-detached state for device 0.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][1]))) { ConfigSettingsPhub.Default.HeadsetDetachedLight_Device0            = Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][3]))) { ConfigSettingsPhub.Default.HeadsetDetachedBrightness_Device0        = Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][2]))) { ConfigSettingsPhub.Default.HeadsetDetachedFlashSpeed_Device0        = Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][4]))) { ConfigSettingsPhub.Default.HeadsetDetachedSound_Device0              = Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][5]))) { ConfigSettingsPhub.Default.HeadsetDetachedVolume_Device0             = Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][0]))) { ConfigSettingsPhub.Default.HeadsetDetachedEnabled_Device0            = Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][6]))) { ConfigSettingsPhub.Default.HeadsetDetachedRingMode_Device0          = Localization.GetEnUsStringFromLocalizedString(뻶뽖[0][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][1]))) { ConfigSettingsPhub.Default.HeadsetDetachedLight_Device0            = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][3]))) { ConfigSettingsPhub.Default.HeadsetDetachedBrightness_Device0        = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][2]))) { ConfigSettingsPhub.Default.HeadsetDetachedFlashSpeed_Device0        = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][4]))) { ConfigSettingsPhub.Default.HeadsetDetachedSound_Device0              = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][5]))) { ConfigSettingsPhub.Default.HeadsetDetachedVolume_Device0             = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][0]))) { ConfigSettingsPhub.Default.HeadsetDetachedEnabled_Device0            = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][6]))) { ConfigSettingsPhub.Default.HeadsetDetachedRingMode_Device0          = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[0][6]); }
 
 
             // Device 1 uses the same layout, with the first index set to 1. Each array needs at
             // least three rows and seven columns, or this method throws an
             // IndexOutOfRangeException while the handle is still reset.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][1]))) { ConfigSettingsPhub.Default.HeadsetAttachedLight_Device1          = Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][3]))) { ConfigSettingsPhub.Default.HeadsetAttachedBrightness_Device1      = Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][2]))) { ConfigSettingsPhub.Default.HeadsetAttachedFlashSpeed_Device1      = Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][4]))) { ConfigSettingsPhub.Default.HeadsetAttachedSound_Device1            = Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][5]))) { ConfigSettingsPhub.Default.HeadsetAttachedVolume_Device1           = Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][0]))) { ConfigSettingsPhub.Default.HeadsetAttachedEnabled_Device1          = Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][6]))) { ConfigSettingsPhub.Default.HeadsetAttachedRingMode_Device1        = Localization.GetEnUsStringFromLocalizedString(뻶뼴[1][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][1]))) { ConfigSettingsPhub.Default.HeadsetAttachedLight_Device1          = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][3]))) { ConfigSettingsPhub.Default.HeadsetAttachedBrightness_Device1      = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][2]))) { ConfigSettingsPhub.Default.HeadsetAttachedFlashSpeed_Device1      = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][4]))) { ConfigSettingsPhub.Default.HeadsetAttachedSound_Device1            = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][5]))) { ConfigSettingsPhub.Default.HeadsetAttachedVolume_Device1           = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][0]))) { ConfigSettingsPhub.Default.HeadsetAttachedEnabled_Device1          = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][6]))) { ConfigSettingsPhub.Default.HeadsetAttachedRingMode_Device1        = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[1][6]); }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][1]))) { ConfigSettingsPhub.Default.InComingCallLight_Device1               = Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][3]))) { ConfigSettingsPhub.Default.InComingCallBrightness_Device1           = Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][2]))) { ConfigSettingsPhub.Default.InComingCallFlashSpeed_Device1           = Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][4]))) { ConfigSettingsPhub.Default.InComingCallSound_Device1                 = Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][5]))) { ConfigSettingsPhub.Default.InComingCallVolume_Device1                = Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][0]))) { ConfigSettingsPhub.Default.InComingCallEnabled_Device1               = Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][6]))) { ConfigSettingsPhub.Default.IncomingCallRingMode_Device1             = Localization.GetEnUsStringFromLocalizedString(뻶뽛[1][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][1]))) { ConfigSettingsPhub.Default.InComingCallLight_Device1               = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][3]))) { ConfigSettingsPhub.Default.InComingCallBrightness_Device1           = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][2]))) { ConfigSettingsPhub.Default.InComingCallFlashSpeed_Device1           = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][4]))) { ConfigSettingsPhub.Default.InComingCallSound_Device1                 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][5]))) { ConfigSettingsPhub.Default.InComingCallVolume_Device1                = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][0]))) { ConfigSettingsPhub.Default.InComingCallEnabled_Device1               = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][6]))) { ConfigSettingsPhub.Default.IncomingCallRingMode_Device1             = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][6]); }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][1]))) { ConfigSettingsPhub.Default.OnCallLight_Device1                   = Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][3]))) { ConfigSettingsPhub.Default.OnCallBrightness_Device1               = Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][2]))) { ConfigSettingsPhub.Default.OnCallFlashSpeed_Device1               = Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][4]))) { ConfigSettingsPhub.Default.OnCallSound_Device1                     = Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][5]))) { ConfigSettingsPhub.Default.OnCallVolume_Device1                    = Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][0]))) { ConfigSettingsPhub.Default.OnCallEnabled_Device1                   = Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][6]))) { ConfigSettingsPhub.Default.OnCallRingMode_Device1                 = Localization.GetEnUsStringFromLocalizedString(뻶뼅[1][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][1]))) { ConfigSettingsPhub.Default.OnCallLight_Device1                   = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][3]))) { ConfigSettingsPhub.Default.OnCallBrightness_Device1               = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][2]))) { ConfigSettingsPhub.Default.OnCallFlashSpeed_Device1               = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][4]))) { ConfigSettingsPhub.Default.OnCallSound_Device1                     = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][5]))) { ConfigSettingsPhub.Default.OnCallVolume_Device1                    = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][0]))) { ConfigSettingsPhub.Default.OnCallEnabled_Device1                   = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][6]))) { ConfigSettingsPhub.Default.OnCallRingMode_Device1                 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][6]); }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][1]))) { ConfigSettingsPhub.Default.HeadsetDetachedLight_Device1          = Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][3]))) { ConfigSettingsPhub.Default.HeadsetDetachedBrightness_Device1      = Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][2]))) { ConfigSettingsPhub.Default.HeadsetDetachedFlashSpeed_Device1      = Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][4]))) { ConfigSettingsPhub.Default.HeadsetDetachedSound_Device1            = Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][5]))) { ConfigSettingsPhub.Default.HeadsetDetachedVolume_Device1           = Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][0]))) { ConfigSettingsPhub.Default.HeadsetDetachedEnabled_Device1          = Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][6]))) { ConfigSettingsPhub.Default.HeadsetDetachedRingMode_Device1        = Localization.GetEnUsStringFromLocalizedString(뻶뽖[1][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][1]))) { ConfigSettingsPhub.Default.HeadsetDetachedLight_Device1          = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][3]))) { ConfigSettingsPhub.Default.HeadsetDetachedBrightness_Device1      = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][2]))) { ConfigSettingsPhub.Default.HeadsetDetachedFlashSpeed_Device1      = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][4]))) { ConfigSettingsPhub.Default.HeadsetDetachedSound_Device1            = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][5]))) { ConfigSettingsPhub.Default.HeadsetDetachedVolume_Device1           = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][0]))) { ConfigSettingsPhub.Default.HeadsetDetachedEnabled_Device1          = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][6]))) { ConfigSettingsPhub.Default.HeadsetDetachedRingMode_Device1        = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[1][6]); }
 
 
             // Device 2 is the last device handled. Any device index above 2 is never saved by this
             // method.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][1]))) { ConfigSettingsPhub.Default.HeadsetAttachedLight_Device2            = Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][3]))) { ConfigSettingsPhub.Default.HeadsetAttachedBrightness_Device2        = Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][2]))) { ConfigSettingsPhub.Default.HeadsetAttachedFlashSpeed_Device2        = Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][4]))) { ConfigSettingsPhub.Default.HeadsetAttachedSound_Device2              = Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][5]))) { ConfigSettingsPhub.Default.HeadsetAttachedVolume_Device2             = Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][0]))) { ConfigSettingsPhub.Default.HeadsetAttachedEnabled_Device2            = Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][6]))) { ConfigSettingsPhub.Default.HeadsetAttachedRingMode_Device2          = Localization.GetEnUsStringFromLocalizedString(뻶뼴[2][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][1]))) { ConfigSettingsPhub.Default.HeadsetAttachedLight_Device2            = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][3]))) { ConfigSettingsPhub.Default.HeadsetAttachedBrightness_Device2        = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][2]))) { ConfigSettingsPhub.Default.HeadsetAttachedFlashSpeed_Device2        = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][4]))) { ConfigSettingsPhub.Default.HeadsetAttachedSound_Device2              = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][5]))) { ConfigSettingsPhub.Default.HeadsetAttachedVolume_Device2             = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][0]))) { ConfigSettingsPhub.Default.HeadsetAttachedEnabled_Device2            = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][6]))) { ConfigSettingsPhub.Default.HeadsetAttachedRingMode_Device2          = Localization.GetEnUsStringFromLocalizedString(headsetAttachedSettings[2][6]); }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][1]))) { ConfigSettingsPhub.Default.InComingCallLight_Device2                 = Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][3]))) { ConfigSettingsPhub.Default.InComingCallBrightness_Device2             = Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][2]))) { ConfigSettingsPhub.Default.InComingCallFlashSpeed_Device2             = Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][4]))) { ConfigSettingsPhub.Default.InComingCallSound_Device2                   = Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][5]))) { ConfigSettingsPhub.Default.InComingCallVolume_Device2                  = Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][0]))) { ConfigSettingsPhub.Default.InComingCallEnabled_Device2                 = Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][6]))) { ConfigSettingsPhub.Default.IncomingCallRingMode_Device2               = Localization.GetEnUsStringFromLocalizedString(뻶뽛[2][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][1]))) { ConfigSettingsPhub.Default.InComingCallLight_Device2                 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][3]))) { ConfigSettingsPhub.Default.InComingCallBrightness_Device2             = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][2]))) { ConfigSettingsPhub.Default.InComingCallFlashSpeed_Device2             = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][4]))) { ConfigSettingsPhub.Default.InComingCallSound_Device2                   = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][5]))) { ConfigSettingsPhub.Default.InComingCallVolume_Device2                  = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][0]))) { ConfigSettingsPhub.Default.InComingCallEnabled_Device2                 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][6]))) { ConfigSettingsPhub.Default.IncomingCallRingMode_Device2               = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][6]); }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][1]))) { ConfigSettingsPhub.Default.OnCallLight_Device2                     = Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][3]))) { ConfigSettingsPhub.Default.OnCallBrightness_Device2                 = Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][2]))) { ConfigSettingsPhub.Default.OnCallFlashSpeed_Device2                 = Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][4]))) { ConfigSettingsPhub.Default.OnCallSound_Device2                       = Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][5]))) { ConfigSettingsPhub.Default.OnCallVolume_Device2                      = Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][0]))) { ConfigSettingsPhub.Default.OnCallEnabled_Device2                     = Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][6]))) { ConfigSettingsPhub.Default.OnCallRingMode_Device2                   = Localization.GetEnUsStringFromLocalizedString(뻶뼅[2][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][1]))) { ConfigSettingsPhub.Default.OnCallLight_Device2                     = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][3]))) { ConfigSettingsPhub.Default.OnCallBrightness_Device2                 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][2]))) { ConfigSettingsPhub.Default.OnCallFlashSpeed_Device2                 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][4]))) { ConfigSettingsPhub.Default.OnCallSound_Device2                       = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][5]))) { ConfigSettingsPhub.Default.OnCallVolume_Device2                      = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][0]))) { ConfigSettingsPhub.Default.OnCallEnabled_Device2                     = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][6]))) { ConfigSettingsPhub.Default.OnCallRingMode_Device2                   = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][6]); }
 
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][1]))) { ConfigSettingsPhub.Default.HeadsetDetachedLight_Device2            = Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][1]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][3]))) { ConfigSettingsPhub.Default.HeadsetDetachedBrightness_Device2        = Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][3]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][2]))) { ConfigSettingsPhub.Default.HeadsetDetachedFlashSpeed_Device2        = Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][2]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][4]))) { ConfigSettingsPhub.Default.HeadsetDetachedSound_Device2              = Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][4]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][5]))) { ConfigSettingsPhub.Default.HeadsetDetachedVolume_Device2             = Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][5]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][0]))) { ConfigSettingsPhub.Default.HeadsetDetachedEnabled_Device2            = Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][0]); }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][6]))) { ConfigSettingsPhub.Default.HeadsetDetachedRingMode_Device2          = Localization.GetEnUsStringFromLocalizedString(뻶뽖[2][6]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][1]))) { ConfigSettingsPhub.Default.HeadsetDetachedLight_Device2            = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][1]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][3]))) { ConfigSettingsPhub.Default.HeadsetDetachedBrightness_Device2        = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][3]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][2]))) { ConfigSettingsPhub.Default.HeadsetDetachedFlashSpeed_Device2        = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][2]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][4]))) { ConfigSettingsPhub.Default.HeadsetDetachedSound_Device2              = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][4]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][5]))) { ConfigSettingsPhub.Default.HeadsetDetachedVolume_Device2             = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][5]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][0]))) { ConfigSettingsPhub.Default.HeadsetDetachedEnabled_Device2            = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][0]); }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][6]))) { ConfigSettingsPhub.Default.HeadsetDetachedRingMode_Device2          = Localization.GetEnUsStringFromLocalizedString(headsetDetachedSettings[2][6]); }
 
 
             // All values are saved in one call, after every assignment has been made.
@@ -153,7 +153,7 @@ namespace TalveVo
 
             // Signals the handle again so that waiting callers can continue. This only happens
             // when the method has run to completion.
-            mainConfigureForm.뻰뼌.Set();
+            mainConfigureForm.mutexObject.Set();
         }
 
 
@@ -163,98 +163,14 @@ namespace TalveVo
         /// </summary>
         internal void EnableSettingsGrid()
         {
-            if (mainConfigureForm.뼓뽎) 뻾뻧.Enabled = true;
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) dataGridView2.Enabled = true;
         }
         /// <summary>
         /// Turns the grid off unconditionally, with no check on the form's flag.
         /// </summary>
         internal void DisableSettingsGrid()
         {
-            뻾뻧.Enabled = false;
-        }
-
-
-        //log Norsafen Headset Events
-        private void LogHeadsetEvent(Interop.Norsafen.COMDeviceListenerEventArgs e)
-        {
-            // Writes the event type to the console. The headset state change is appended only for
-            // headset-state-changed events, so every other event type produces just its name on
-            // one line.
-            Console.Write(e.DeviceEventType.ToString() + ": ");
-            if (e.DeviceEventType == Interop.Norsafen.COMDeviceEventType.DeviceEventType_HeadsetStateChanged)
-                Console.Write(e.HeadsetStateChange);
-            Console.WriteLine();
-        }
-
-        //log Norsafen Call Events
-        private void LogCallEvent(Interop.Norsafen.COMCallEventArgs e)
-        {
-            // Every call event is written both to the console and through this.뼾, before the call
-            // state decides what happens next.
-            System.Console.WriteLine("Call: " + e.call.Id.ToString() + " State: " + e.CallState.ToString());
-            this.뼾("Call: " + e.call.Id.ToString() + " State: " + e.CallState.ToString());
-
-            // Desk-phone and mobile ringing are handled the same way. 뻾뽓 is set to "RINGING" and 뻽
-            // is called. The return skips the later checks, so only one state branch can run per
-            // event.
-            if (e.CallState == Interop.Norsafen.CallState.CallState_CallRinging || e.CallState == Interop.Norsafen.CallState.CallState_MobileCallRinging)
-            {
-                System.Console.WriteLine("RINGING");
-                this.뼾("RINGING");
-                뻾뽓 = "RINGING";
-                뻽();
-                return;
-            }
-
-            // Desk-phone and mobile calls in progress set 뻾뽓 to "LIVECALL", and 뻽 is then called
-            // with that value.
-            if (e.CallState == Interop.Norsafen.CallState.CallState_CallInProgress || e.CallState == Interop.Norsafen.CallState.CallState_MobileCallInProgress)
-            {
-                System.Console.WriteLine("LIVECALL");
-                this.뼾("LIVECALL");
-                뻾뽓 = "LIVECALL";
-                뻽();
-                return;
-            }
-
-            // Call ended, mobile call ended and call idle are all treated as the end of a call.
-            // Any call state not listed in these three checks is logged but leaves 뻾뽓 unchanged.
-            if (e.CallState == Interop.Norsafen.CallState.CallState_CallEnded || e.CallState == Interop.Norsafen.CallState.CallState_MobileCallEnded || e.CallState == Interop.Norsafen.CallState.CallState_CallIdle)
-            {
-                System.Console.WriteLine("TERMINATED STATE: " + e.CallState.ToString());
-                this.뼾("TERMINATED STATE: " + e.CallState.ToString());
-                // 뻾뽓 is set back to the value held in 뻾뼓 rather than to a fixed string, and 뻽 is
-                // called before any of the form's objects below are called.
-                뻾뽓 = 뻾뼓;
-                뻽();
-
-                // After a call ends, each object on mainConfigureForm below is called once, in the
-                // order shown. The same calls are made for all three end states.
-                mainConfigureForm.뼳뽂.뼙();
-
-                mainConfigureForm.뼳뼦.뻶();
-
-                mainConfigureForm.뼳뽗.뽐();
-
-                mainConfigureForm.뼳뽁.뼽();
-
-                mainConfigureForm.뼳뻹.뻡();
-                mainConfigureForm.뼳뻢.뻡();
-                mainConfigureForm.뼳뻻.뻡();
-                mainConfigureForm.뼳뼨.뻡();
-
-                mainConfigureForm.뼳뼻.뼳();
-                mainConfigureForm.뼳뼒.뻡();
-                mainConfigureForm.뼳뼈.뻡();
-                mainConfigureForm.뼳뼘.뻰();
-
-                mainConfigureForm.뼳뼸.뻾();
-
-                mainConfigureForm.뼳뼖.뽒();
-
-                mainConfigureForm.뼳뼩.뻡();
-                mainConfigureForm.뼳뼚.뻶();
-            }
+            dataGridView2.Enabled = false;
         }
     #endregion SC0 Configuration Tabs
 
