@@ -59,6 +59,7 @@ namespace TalveVo
             configurationSettingsExchg = new ConfigurationSettingsExchg();
             configurationSettingsCjab = new ConfigurationSettingsCjab();
             configurationSettingsCfin = new ConfigurationSettingsCfin();
+            configurationSettingsBria = new ConfigurationSettingsBria();
             configurationSettingsRng = new ConfigurationSettingsRng();
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsGenesysPremium = new ConfigurationSettingsGenesysPremium();

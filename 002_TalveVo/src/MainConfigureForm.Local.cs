@@ -58,6 +58,7 @@ namespace TalveVo
         internal ConfigurationSettingsExchg configurationSettingsExchg = null;
         internal ConfigurationSettingsCjab configurationSettingsCjab = null;
         internal ConfigurationSettingsCfin configurationSettingsCfin = null;
+        internal ConfigurationSettingsBria configurationSettingsBria = null;
         internal ConfigurationSettingsRng configurationSettingsRng = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
         internal ConfigurationSettingsGenesysPremium configurationSettingsGenesysPremium = null;

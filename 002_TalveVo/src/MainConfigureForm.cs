@@ -1405,6 +1405,12 @@ namespace TalveVo
                     ConfigSettingsWebExTeams.Default.UpgradeRequired = false;
                     ConfigSettingsWebExTeams.Default.Save();
                 }
+                if (ConfigSettingsBria.Default.UpgradeRequired)
+                {
+                    ConfigSettingsBria.Default.Upgrade();
+                    ConfigSettingsBria.Default.UpgradeRequired = false;
+                    ConfigSettingsBria.Default.Save();
+                }
                 if (ConfigSettingsRng.Default.UpgradeRequired)
                 {
                     ConfigSettingsRng.Default.Upgrade();
