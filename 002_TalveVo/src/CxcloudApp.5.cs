@@ -13,13 +13,13 @@ namespace TalveVo
         internal void SaveCustomLightSettings()
         {
             // Custom lights related stuff
-            mainConfigureForm.settingsAccessEvent.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // The event acts as a gate around the shared settings object. WaitOne blocks until
             // another holder calls Set. Reset then closes the gate again, so other code that waits
             // on the same event stays blocked until Set is called below. The gate is reopened only
             // after Save returns. Any new early return or thrown exception between here and the
             // Set call leaves the event unsignalled, and every later waiter stays blocked.
-            mainConfigureForm.settingsAccessEvent.Reset();
+            mainConfigureForm.mutexObject.Reset();
             // Default is the single shared settings instance. All assignments below change that
             // instance in memory. Nothing reaches storage until Save is called, so a reader of the
             // same instance inside this window can see a mix of old and new values. The event gate
@@ -232,7 +232,7 @@ namespace TalveVo
             settings.Save();
             // This reopens the gate closed at the start, and it is reached only after Save
             // returns. Waiters released here see the settings in their saved state.
-            mainConfigureForm.settingsAccessEvent.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

@@ -1,13 +1,4 @@
-using Clifton.Core.ExtensionMethods;
-using Clifton.Core.Pipes;
-using RenlaDor.CyberService.Basic;
-using RenlaDor.CyberService.Comet;
-using RenlaDor.CyberService.Cyber_led;
-using RenlaDor.CyberService.Global;
-using RenlaDor.Logger;
-using RenlaDor.Logger.Basic;
 using TalveVo.Properties;
-using MetroFramework;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Win32;
 using System.IO.Ports;
@@ -34,7 +25,7 @@ namespace TalveVo
 			// settings. It writes exactly three rows whatever MaxDeviceCount is, so the arrays
 			// need at least three rows here. Adding a device means adding another full block like
 			// the ones below.
-			if (mainConfigureForm.UsePerDeviceSettings)
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
 				// Every stored value is passed through Localization.GetLocalizedString before use.
 				// Consumers of these arrays therefore see the localized form, not the raw stored
@@ -242,71 +233,71 @@ namespace TalveVo
 				// In shared mode, every device row gets the same CommonSettings values. For
 				// example, with MaxDeviceCount rows, row 0 and the last row end up holding
 				// identical strings. The arrays must have at least MaxDeviceCount rows.
-				for (int index = 0; index < MainConfigureForm.MaxDeviceCount; ++index)
+				for (int index = 0; index < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++index)
 				{
-					incomingCallSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingCallEnabled);
-					incomingCallSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingCallLight);
-					incomingCallSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingCallFlashSpeed);
-					incomingCallSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingCallBrightness);
-					incomingCallSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingCallSound);
-					incomingCallSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingCallVolume);
-					incomingCallSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingCallRingMode);
+					incomingCallSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingCallEnabled);
+					incomingCallSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingCallLight);
+					incomingCallSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingCallFlashSpeed);
+					incomingCallSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingCallBrightness);
+					incomingCallSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingCallSound);
+					incomingCallSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingCallVolume);
+					incomingCallSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingCallRingMode);
 					// As in the per-device branch, each copy follows the row it reads from, so
 					// that it takes this load's value.
 					brightnessSettings[index][0] = incomingCallSettings[index][3];
 					flashSpeedSettings[index][0] = incomingCallSettings[index][2];
-					onCallSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnCallEnabled);
-					onCallSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnCallLight);
-					onCallSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnCallFlashSpeed);
-					onCallSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnCallBrightness);
-					onCallSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnCallSound);
-					onCallSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnCallVolume);
-					onCallSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnCallRingMode);
+					onCallSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnCallEnabled);
+					onCallSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnCallLight);
+					onCallSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnCallFlashSpeed);
+					onCallSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnCallBrightness);
+					onCallSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnCallSound);
+					onCallSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnCallVolume);
+					onCallSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnCallRingMode);
 					brightnessSettings[index][1] = onCallSettings[index][3];
 					flashSpeedSettings[index][1] = onCallSettings[index][2];
-					incomingChatSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingChatEnabled);
-					incomingChatSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingChatLight);
-					incomingChatSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingChatFlashSpeed);
-					incomingChatSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingChatBrightness);
-					incomingChatSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingChatSound);
-					incomingChatSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingChatVolume);
-					incomingChatSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.InComingChatRingMode);
+					incomingChatSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingChatEnabled);
+					incomingChatSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingChatLight);
+					incomingChatSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingChatFlashSpeed);
+					incomingChatSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingChatBrightness);
+					incomingChatSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingChatSound);
+					incomingChatSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingChatVolume);
+					incomingChatSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.InComingChatRingMode);
 					brightnessSettings[index][2] = incomingChatSettings[index][3];
 					flashSpeedSettings[index][2] = incomingChatSettings[index][2];
-					onChatSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnChatEnabled);
-					onChatSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnChatLight);
-					onChatSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnChatFlashSpeed);
-					onChatSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnChatBrightness);
-					onChatSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnChatSound);
-					onChatSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnChatVolume);
-					onChatSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.OnChatRingMode);
+					onChatSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnChatEnabled);
+					onChatSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnChatLight);
+					onChatSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnChatFlashSpeed);
+					onChatSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnChatBrightness);
+					onChatSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnChatSound);
+					onChatSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnChatVolume);
+					onChatSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.OnChatRingMode);
 					brightnessSettings[index][3] = onChatSettings[index][3];
 					flashSpeedSettings[index][3] = onChatSettings[index][2];
-					availableSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.AvailableEnabled);
-					availableSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.AvailableLight);
-					availableSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.AvailableFlashSpeed);
-					availableSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.AvailableBrightness);
-					availableSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.AvailableSound);
-					availableSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.AvailableVolume);
-					availableSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.AvailableRingMode);
+					availableSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.AvailableEnabled);
+					availableSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.AvailableLight);
+					availableSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.AvailableFlashSpeed);
+					availableSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.AvailableBrightness);
+					availableSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.AvailableSound);
+					availableSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.AvailableVolume);
+					availableSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.AvailableRingMode);
 					brightnessSettings[index][4] = availableSettings[index][3];
 					flashSpeedSettings[index][4] = availableSettings[index][2];
-					unavailableSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.UnavailableEnabled);
-					unavailableSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.UnavailableLight);
-					unavailableSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.UnavailableFlashSpeed);
-					unavailableSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.UnavailableBrightness);
-					unavailableSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.UnavailableSound);
-					unavailableSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.UnavailableVolume);
-					unavailableSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.UnavailableRingMode);
+					unavailableSettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.UnavailableEnabled);
+					unavailableSettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.UnavailableLight);
+					unavailableSettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.UnavailableFlashSpeed);
+					unavailableSettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.UnavailableBrightness);
+					unavailableSettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.UnavailableSound);
+					unavailableSettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.UnavailableVolume);
+					unavailableSettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.UnavailableRingMode);
 					brightnessSettings[index][5] = unavailableSettings[index][3];
 					flashSpeedSettings[index][5] = unavailableSettings[index][2];
-					busySettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.BusyEnabled);
-					busySettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.BusyLight);
-					busySettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.BusyFlashSpeed);
-					busySettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.BusyBrightness);
-					busySettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.BusySound);
-					busySettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.BusyVolume);
-					busySettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.CommonSettings.BusyRingMode);
+					busySettings[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.BusyEnabled);
+					busySettings[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.BusyLight);
+					busySettings[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.BusyFlashSpeed);
+					busySettings[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.BusyBrightness);
+					busySettings[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.BusySound);
+					busySettings[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.BusyVolume);
+					busySettings[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsCxcloud.BusyRingMode);
 					brightnessSettings[index][6] = busySettings[index][3];
 					flashSpeedSettings[index][6] = busySettings[index][2];
 				}
@@ -319,7 +310,7 @@ namespace TalveVo
 			{
 				// The selector is enabled only when each device has its own settings. In shared
 				// mode, choosing a device would show the same values for all of them.
-				if (mainConfigureForm.UsePerDeviceSettings)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 					deviceSelectorControl.Enabled = true;
 				else
 					deviceSelectorControl.Enabled = false;

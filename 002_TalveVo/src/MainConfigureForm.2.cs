@@ -64,6 +64,7 @@ namespace TalveVo
             configurationSettingsManual = new ConfigurationSettingsManual();
             configurationSettingsGenesysPremium = new ConfigurationSettingsGenesysPremium();
             configurationSettingsBroadView = new ConfigurationSettingsBroadView();
+            configurationSettingsCxcloud = new ConfigurationSettingsCxcloud();
             configurationSettingsPhub = new ConfigurationSettingsPhub();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();
@@ -73,6 +74,7 @@ namespace TalveVo
 
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
             broadviewApp = new BroadViewApp();
             slackApp = new SlackApp();
@@ -552,6 +554,8 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            cxcloudApp.mainConfigureForm = this;
+            cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
             phubApp.Initialize();
             broadviewApp.mainConfigureForm = this;

@@ -64,6 +64,7 @@ namespace TalveVo
         internal ConfigurationSettingsGenesysPremium configurationSettingsGenesysPremium = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
         internal ConfigurationSettingsBroadView configurationSettingsBroadView = null;
+        internal ConfigurationSettingsCxcloud configurationSettingsCxcloud = null;
         internal ConfigurationSettingsPhub configurationSettingsPhub = null;
         internal ConfigurationSettingsBsoft configurationSettingsBsoft = null;
         internal ConfigurationSettingsSlack configurationSettingsSlack = null;
@@ -73,6 +74,7 @@ namespace TalveVo
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
+        internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;

@@ -1489,6 +1489,12 @@ namespace TalveVo
                     ConfigSettingsBroadView.Default.UpgradeRequired = false;
                     ConfigSettingsBroadView.Default.Save();
                 }
+                if (ConfigSettingsCxcloud.Default.UpgradeRequired)
+                {
+                    ConfigSettingsCxcloud.Default.Upgrade();
+                    ConfigSettingsCxcloud.Default.UpgradeRequired = false;
+                    ConfigSettingsCxcloud.Default.Save();
+                }
                 if (ConfigSettingsPhub.Default.UpgradeRequired)
                 {
                     ConfigSettingsPhub.Default.Upgrade();
