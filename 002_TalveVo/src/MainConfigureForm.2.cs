@@ -68,6 +68,7 @@ namespace TalveVo
             configurationSettingsPhub = new ConfigurationSettingsPhub();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();
+            configurationSettingsIves = new ConfigurationSettingsIves();
             configurationSettingsSlack = new ConfigurationSettingsSlack();
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
@@ -81,6 +82,7 @@ namespace TalveVo
 
             configurationSettingsTeams = new ConfigurationSettingsTeams();
             configurationSettingsWebExTeams = new ConfigurationSettingsWebExTeams();
+            ivesApp = new IvesApp();
             teamsApp = new TeamsApp();
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
@@ -560,6 +562,8 @@ namespace TalveVo
             phubApp.Initialize();
             broadviewApp.mainConfigureForm = this;
             broadviewApp.Initialize();
+            ivesApp.mainConfigureForm = this;
+            ivesApp.Initialize();
             ringCentralApp.mainConfigureForm = this;
             ringCentralApp.Initialize();
 

@@ -44,6 +44,7 @@ namespace TalveVo
         internal bool bIvesActive = false;
         internal bool bTeamsActive = false;
         internal ConfigurationSettingsTeams configurationSettingsTeams = null;
+        internal IvesApp ivesApp;
         internal TeamsApp teamsApp;
         internal bool bWbxTeamsActive = false;
         internal ConfigurationSettingsWebExTeams configurationSettingsWebExTeams = null;
@@ -67,6 +68,7 @@ namespace TalveVo
         internal ConfigurationSettingsCxcloud configurationSettingsCxcloud = null;
         internal ConfigurationSettingsPhub configurationSettingsPhub = null;
         internal ConfigurationSettingsBsoft configurationSettingsBsoft = null;
+        internal ConfigurationSettingsIves configurationSettingsIves = null;
         internal ConfigurationSettingsSlack configurationSettingsSlack = null;
 
         public LorrenexDevices[] aoLorrenexDevices = null;

@@ -1513,6 +1513,12 @@ namespace TalveVo
                         ConfigSettingsGenesysPremium.Default.UpgradeRequired = false;
                         ConfigSettingsGenesysPremium.Default.Save();
                     }
+                if (ConfigSettingsIves.Default.UpgradeRequired)
+                {
+                    ConfigSettingsIves.Default.Upgrade();
+                    ConfigSettingsIves.Default.UpgradeRequired = false;
+                    ConfigSettingsIves.Default.Save();
+                }
                 // Connection, device, display and credential stores are migrated by the same rule
                 // as the integration groups.
                 if (ConnectionsSettings.Default.UpgradeRequired)
