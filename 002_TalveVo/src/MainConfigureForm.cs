@@ -1447,6 +1447,12 @@ namespace TalveVo
                     ConfigSettingsTeamsServer.Default.UpgradeRequired = false;
                     ConfigSettingsTeamsServer.Default.Save();
                 }
+                if (ConfigSettingsUnite.Default.UpgradeRequired)
+                {
+                    ConfigSettingsUnite.Default.Upgrade();
+                    ConfigSettingsUnite.Default.UpgradeRequired = false;
+                    ConfigSettingsUnite.Default.Save();
+                }
                 if (ConfigSettingsZoom.Default.UpgradeRequired)
                 {
                     ConfigSettingsZoom.Default.Upgrade();
