@@ -55,9 +55,8 @@ namespace TalveVo
                 }
 
 
-                // CodeBase is in URI form, so this directory string can carry a file: prefix.
-                string workDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
-                string appName = workDir + @"\LorrenexFlowClient.exe";
+                string workDir = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
+                string appName = workDir + Path.DirectorySeparatorChar + "LorrenexFlowClient.exe";
                 eccProcess = Process.Start(appName);
             }
             catch (Exception ex)
@@ -158,7 +157,6 @@ namespace TalveVo
                     
                     m_pFlowApp.m_SFBPreSet = sfbValue;
                     m_pFlowApp.m_WRPreSet = wrValue;
-                    m_pFlowApp.CopySfbStatusToWorkRhythm();
                 }
                 else if (str.Contains(TalveVo.Properties.ConfigSettings.Default.AVAILABLEUPDATESFBSTATUS_DEVICE0) && bUserInitiatedConfig == false)
                 {

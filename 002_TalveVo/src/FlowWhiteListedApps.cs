@@ -101,13 +101,13 @@ namespace TalveVo
         void LoadWhiteListedAppsToConfig()
         {
             //Write to config.
-            mainConfigureForm.semaphoreConfigFile.WaitOne();
-            mainConfigureForm.semaphoreConfigFile.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
 
             TalveVo.Properties.ConfigSettingsFlow.Default.WhitelistedApps = strAppsList;
             TalveVo.Properties.ConfigSettingsFlow.Default.Save();
 
-            mainConfigureForm.semaphoreConfigFile.Set();
+            mainConfigureForm.mutexObject.Set();
         }
 
         protected override void Dispose(bool disposing)

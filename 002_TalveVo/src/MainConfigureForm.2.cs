@@ -66,6 +66,8 @@ namespace TalveVo
             configurationSettingsBroadView = new ConfigurationSettingsBroadView();
             configurationSettingsCxcloud = new ConfigurationSettingsCxcloud();
             configurationSettingsPhub = new ConfigurationSettingsPhub();
+            configurationSettingsZoom = new ConfigurationSettingsZoom();
+            configurationSettingsFlow = new ConfigurationSettingsFlow();
             configurationSettingsNamePlate = new ConfigurationSettingsNamePlate();
             configurationSettingsBsoft = new ConfigurationSettingsBsoft();
             configurationSettingsIves = new ConfigurationSettingsIves();
@@ -78,6 +80,8 @@ namespace TalveVo
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
             broadviewApp = new BroadViewApp();
+            flowApp = new FlowApp();
+            flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
 
             configurationSettingsTeams = new ConfigurationSettingsTeams();
@@ -551,6 +555,7 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            flowWhiteListedApps = new FlowWhiteListedApps(this);
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -567,9 +572,13 @@ namespace TalveVo
             ringCentralApp.mainConfigureForm = this;
             ringCentralApp.Initialize();
 
+            flowAppWrapper.m_pFlowApp = flowApp;
+
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
             // integrations, rather than with the field setup at the top.
+            flowApp.mainConfigureForm = this;
+            flowApp.Initialize();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
 
@@ -585,6 +594,7 @@ namespace TalveVo
             teamsApp.mainConfigureForm = this;
             teamsApp.Initialize();
             TeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             webexteamsApp.mainConfigureForm = this;
             webexteamsApp.Initialize();
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);

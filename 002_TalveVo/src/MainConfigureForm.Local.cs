@@ -41,6 +41,7 @@ namespace TalveVo
         internal bool bFlowActive = false;
         internal bool bSpaceConnectActive = false;
         internal bool bNamePlateActive = false;
+        public FlowAppWrapper flowAppWrapper = null;
         internal bool bIvesActive = false;
         internal bool bTeamsActive = false;
         internal ConfigurationSettingsTeams configurationSettingsTeams = null;
@@ -63,6 +64,8 @@ namespace TalveVo
         internal ConfigurationSettingsRng configurationSettingsRng = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
         internal ConfigurationSettingsGenesysPremium configurationSettingsGenesysPremium = null;
+        internal ConfigurationSettingsZoom configurationSettingsZoom = null;
+        internal ConfigurationSettingsFlow configurationSettingsFlow = null;
         internal ConfigurationSettingsNamePlate configurationSettingsNamePlate = null;
         internal ConfigurationSettingsBroadView configurationSettingsBroadView = null;
         internal ConfigurationSettingsCxcloud configurationSettingsCxcloud = null;
@@ -78,6 +81,7 @@ namespace TalveVo
         internal BroadViewApp broadviewApp;
         internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
+        internal FlowApp flowApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;

@@ -78,6 +78,7 @@ namespace TalveVo
 
 
 
+        internal FlowWhiteListedApps flowWhiteListedApps = null;
 
 
 
@@ -1459,6 +1460,12 @@ namespace TalveVo
                     ConfigSettingsZoom.Default.UpgradeRequired = false;
                     ConfigSettingsZoom.Default.Save();
                 }
+                if (ConfigSettingsFlow.Default.UpgradeRequired)
+                {
+                    ConfigSettingsFlow.Default.Upgrade();
+                    ConfigSettingsFlow.Default.UpgradeRequired = false;
+                    ConfigSettingsFlow.Default.Save();
+                }
                 if (ConfigSettingsExchg.Default.UpgradeRequired)
                 {
                     ConfigSettingsExchg.Default.Upgrade();
@@ -1650,6 +1657,7 @@ namespace TalveVo
             TalveVo.Properties.Settings.Default.SelectedPlatform = e.TabPage.Name;
             TalveVo.Properties.Settings.Default.Save();
             TeamsPlatformChosen(e.TabPage.Name);
+            FlowPlatformChosen(e.TabPage.Name);
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
         }
