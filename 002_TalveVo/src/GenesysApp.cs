@@ -62,7 +62,6 @@ namespace TalveVo
         internal ComboBox comboRingCentralIntegrationBehavior;
         private bool bTracer;
         public bool bConnectionBroken;
-        private LorrenexBrowserWindow LorrenexBrowser;
         internal bool bGenesysLoginPending;
         /// <summary>
         /// Cleared to 0 together with accessToken whenever the browser window is recreated.
@@ -233,15 +232,6 @@ namespace TalveVo
         // setup tab
         dgvStatusMap = mainConfigureForm.dataGridView1;
 		dgvHolidays = mainConfigureForm.dataGridView2;
-        // Handlers are attached with +=, so calling Initialize more than once makes every grid,
-        // checkbox and combo handler fire once per call.
-        dgvStatusMap.CellEnter += new DataGridViewCellEventHandler(dgvStatusMap_CellEnter);
-        dgvHolidays.CellEnter += new DataGridViewCellEventHandler(dgvHolidays_CellEnter);
-        dgvHolidays.CellEndEdit += new DataGridViewCellEventHandler(dgvHolidays_CellEndEdit);
-        dgvHolidays.DataError += new DataGridViewDataErrorEventHandler(dgvHolidays_DataError);
-        dgvHolidays.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(dgvHolidays_EditingControlShowing);
-        dgvStatusMap.CellPainting += new DataGridViewCellPaintingEventHandler(dgvStatusMap_CellPainting);
-        dgvHolidays.CellPainting += new DataGridViewCellPaintingEventHandler(dgvHolidays_CellPainting);
 
         //Connection Monitoring
         genesysClient.OnPresenceChange += new genesyslib.GenesysClient.PresenceChangeEventHandler(OnGenesysPresenceChange);
@@ -259,9 +249,6 @@ namespace TalveVo
 
         //event change
         cbEnableGenesys.CheckedChanged += new System.EventHandler(asGenesysStatusMonitoringCheckBoxChanged);
-        comboGenesysEnvironmentNA.SelectedIndexChanged += new System.EventHandler(asGenesysStatusMonitoringComboChanged);
-        comboGenesysEnvironmentEU.SelectedIndexChanged += new System.EventHandler(asGenesysEnvironmentEUComboChanged);
-        tbPurecloudClientID.TextChanged += new System.EventHandler(asPurecloudClientIdMonitoringTextBoxChanged);
 
 		cbEnablePurecloud = mainConfigureForm.checkBox2;
 		tbPurecloudUserName = mainConfigureForm.textBox2;
@@ -278,22 +265,6 @@ namespace TalveVo
         comboPurecloudEnvironmentEU.Items.AddRange(cMenuStatusChange_pexa);
         comboRingCentralIntegrationBehavior.Items.AddRange(cMenuStatusChange_ecms);
         comboRingcentralEnv.Items.AddRange(cMenuStatusChange_pexa);
-
-        //event change
-		cbEnablePurecloud.CheckedChanged += new System.EventHandler(asEnablePurecloudCheckBoxChanged);
-        tbPurecloudUserName.TextChanged += new System.EventHandler(asPurecloudUserNameTextBoxChanged);
-        comboPurecloudEnvironmentEU.SelectedIndexChanged += new System.EventHandler(asPurecloudEnvEUComboChanged);
-        comboPurecloudEnvironmentNA.SelectedIndexChanged += new System.EventHandler(asPurecloudEnvNAComboChanged);
-
-        cbEnableRingCentral.CheckedChanged += new System.EventHandler(cbEnableRingCentral_CheckedChanged);
-		tbRingCentralPw.TextChanged += new System.EventHandler(asRingcentralPwTextBoxChanged);
-		comboRingcentralEnv.SelectedIndexChanged += new System.EventHandler(asRingcentralEnvComboChanged);
-		comboRingCentralIntegrationBehavior.SelectedIndexChanged += new System.EventHandler(asRingcentralIntegrationBehaviorComboChanged);
-
-        // LostFocus is wired as well as TextChanged, giving a hook when the user leaves the field,
-        // not only on every keystroke.
-        tbPurecloudUserName.LostFocus += new System.EventHandler(asPurecloudUserNameTextBoxLostFocus);
-        tbRingCentralPw.LostFocus += new System.EventHandler(asRingcentralPwTextBoxLostFocus);
         }
         
         private void tracer(string logstr)
@@ -318,8 +289,6 @@ namespace TalveVo
         {
             string sGenesysPresenceStatus = e.presenceStatus.currentPresence;
             AnalyzeGenesysPresenceStatus(sGenesysPresenceStatus);
-
-            NotifyBrowserOfGenesysPresenceChange();
         }
         private string GetCurrentGenesysPresenceStatus()
         {
@@ -328,7 +297,6 @@ namespace TalveVo
             // Reading the presence also overwrites sGenesysLastStatus with the raw client value,
             // without the normalising that AnalyzeGenesysPresenceStatus applies.
             sGenesysLastStatus = sGenesysPresenceStatus;
-            NotifyBrowserOfGenesysPresenceChange();
             
             return sGenesysLastStatus;
         }
@@ -351,12 +319,6 @@ namespace TalveVo
             sGenesysDefaultPresenceValue = "";
 
             bAutomatedPresence = false;
-
-            // BeginInvoke queues genesysUpdateMainForm on the form's UI thread and returns without
-            // waiting. It throws InvalidOperationException if the form's window handle has not
-            // been created yet.
-            mainConfigureForm.BeginInvoke(new Action(genesysUpdateMainForm));
-            NotifyBrowserOfGenesysPresenceChange();
         }
         internal void genesys_LogOutPurecloud()
         {
@@ -364,11 +326,6 @@ namespace TalveVo
             sGenesysDefaultPresenceValue = "";
 
             bAutomatedPresence = false;
-
-            // These logout paths reset the session and refresh status directly instead of posting
-            // an update to the form.
-            ResetGenesysSession();
-            RefreshGenesysStatus();
         }
         internal void genesys_LogOutPurecloudAPAC()
         {
@@ -376,9 +333,6 @@ namespace TalveVo
             sGenesysDefaultPresenceValue = "";
 
             bAutomatedPresence = false;
-
-            ResetGenesysSession();
-            RefreshGenesysStatus();
         }
         internal void genesys_LogOutPurecloudEMEA()
         {
@@ -386,63 +340,57 @@ namespace TalveVo
             sGenesysDefaultPresenceValue = "";
 
             bAutomatedPresence = false;
-
-            mainConfigureForm.BeginInvoke(new Action(genesysUpdateMainFormEMEA));
-
-            NotifyBrowserOfGenesysPresenceChange();
-        }
-        private void NotifyLorrenexBrowserHtmlEditorControlOfGenesysPresenceChange(string eventData)
-        {
-            // Token, expiry and error are cleared before any window is built, so an old token
-            // never carries over into the new browser session.
-            accessToken = "";
-            tokenExpiresInSeconds = 0;
-            error = "";
-            if (LorrenexBrowser != null)
-            {
-                try
-                {
-                    // Dispose errors are ignored. The following IsDisposed check means a
-                    // replacement window is only created when the old one was really disposed;
-                    // otherwise nothing is sent.
-                    LorrenexBrowser.Dispose();
-                } catch
-                {
-                }
-
-                if (LorrenexBrowser.IsDisposed)
-                {
-                    LorrenexBrowser = new LorrenexBrowserWindow();
-                    LorrenexBrowser.genesysApp = this;
-                    LorrenexBrowser.sCurrentApplication = "";
-                    LorrenexBrowser.Text = Localization.GetLocalizedString("Presence");
-                    LorrenexBrowser.NotifyBrowserOfClicktoEvent(eventData);
-                }
-            } else
-            {
-                LorrenexBrowser = new LorrenexBrowserWindow();
-                LorrenexBrowser.genesysApp = this;
-                LorrenexBrowser.sCurrentApplication = "";
-                LorrenexBrowser.Text = Localization.GetLocalizedString("Presence");
-                LorrenexBrowser.NotifyBrowserOfClicktoEvent(eventData);
-            }
         }
         public void DisconnectFromGenesys()
         {
             try
             {
-     			// Local state is cleared and refreshed before unsubscribing, so it is reset even
+     			// Local state is cleared before unsubscribing, so it is reset even
      			// if RemoveSubscriptionNotification throws. All exceptions here are discarded.
      			sGenesysMainStatus = "";
                 bAutomatedPresence = false;
 				sGenesysLastStatus = "";
  	      		sGenesysDefaultPresenceValue = "";
-                RefreshGenesysStatus();
                 genesysClient.RemoveSubscriptionNotification();
             }
             catch
             {
             }
+        }
+        /// <summary>
+        /// Starts following the user's presence: points the client at the Genesys service named by the
+        /// program's setting (ConfigSettingsGenesys.GenesysApiUrl), opens its notification channel (the
+        /// client then raises OnPresenceChange) and takes the presence the service holds now. A service
+        /// that cannot be reached leaves the connection broken (IsConnectionBroken).
+        /// </summary>
+        internal void StartGenesysMonitoring()
+        {
+            sGenesysApiUrl = TalveVo.Properties.ConfigSettingsGenesys.Default.GenesysApiUrl;
+            genesysClient.AssignApiBaseUrl(sGenesysApiUrl);
+            try
+            {
+                bConnectionBroken = !genesysClient.InitializeNotificationHandler();
+            }
+            catch (Exception)
+            {
+                bConnectionBroken = true;
+            }
+            if (!bConnectionBroken)
+                AnalyzeGenesysPresenceStatus(GetCurrentPresence());
+        }
+        /// <summary>
+        /// The Genesys page's enable check box (cbEnableGenesys): turns status monitoring on or off, and
+        /// while Genesys is the chosen platform starts or stops following the presence.
+        /// </summary>
+        private void asGenesysStatusMonitoringCheckBoxChanged(object sender, EventArgs e)
+        {
+            bGenesysMonitoringStatus = cbEnableGenesys.Checked;
+            if (!mainConfigureForm.bGenesysActive)
+                return;
+            if (bGenesysMonitoringStatus)
+                StartGenesysMonitoring();
+            else
+                DisconnectFromGenesys();
         }
         public void AnalyzeGenesysPresenceStatus(string genesysPresenceStatus)
         {

@@ -62,6 +62,7 @@ namespace TalveVo
             configurationSettingsBria = new ConfigurationSettingsBria();
             configurationSettingsRng = new ConfigurationSettingsRng();
             configurationSettingsManual = new ConfigurationSettingsManual();
+            configurationSettingsGenesys = new ConfigurationSettingsGenesys();
             configurationSettingsGenesysPremium = new ConfigurationSettingsGenesysPremium();
             configurationSettingsBroadView = new ConfigurationSettingsBroadView();
             configurationSettingsCxcloud = new ConfigurationSettingsCxcloud();
@@ -123,6 +124,7 @@ namespace TalveVo
 
             InitializeComponent();
             InitializeTeamsComponent();
+            InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
 
@@ -577,6 +579,8 @@ namespace TalveVo
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
             // integrations, rather than with the field setup at the top.
+            genesysApp = new GenesysApp(this);
+            genesysApp.Initialize();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
@@ -594,6 +598,7 @@ namespace TalveVo
             teamsApp.mainConfigureForm = this;
             teamsApp.Initialize();
             TeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            GenesysPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             webexteamsApp.mainConfigureForm = this;
             webexteamsApp.Initialize();

@@ -63,6 +63,7 @@ namespace TalveVo
         internal ConfigurationSettingsBria configurationSettingsBria = null;
         internal ConfigurationSettingsRng configurationSettingsRng = null;
         internal ConfigurationSettingsManual configurationSettingsManual = null;
+        internal ConfigurationSettingsGenesys configurationSettingsGenesys = null;
         internal ConfigurationSettingsGenesysPremium configurationSettingsGenesysPremium = null;
         internal ConfigurationSettingsZoom configurationSettingsZoom = null;
         internal ConfigurationSettingsFlow configurationSettingsFlow = null;

@@ -89,6 +89,7 @@ namespace TalveVo
         /// The plugin objects also start null and stay null until assigned, so every use has to
         /// check first.
         /// </summary>
+        internal GenesysApp genesysApp = null; // Genesys Plugin
 
 
 
@@ -1532,6 +1533,12 @@ namespace TalveVo
                     ConfigSettingsIves.Default.UpgradeRequired = false;
                     ConfigSettingsIves.Default.Save();
                 }
+                if (ConfigSettingsGenesys.Default.UpgradeRequired)
+                {
+                    ConfigSettingsGenesys.Default.Upgrade();
+                    ConfigSettingsGenesys.Default.UpgradeRequired = false;
+                    ConfigSettingsGenesys.Default.Save();
+                }
                 // Connection, device, display and credential stores are migrated by the same rule
                 // as the integration groups.
                 if (ConnectionsSettings.Default.UpgradeRequired)
@@ -1551,6 +1558,18 @@ namespace TalveVo
                     EmsSettings.Default.Upgrade();
                     EmsSettings.Default.UpgradeRequired = false;
                     EmsSettings.Default.Save();
+                }
+                if (GenesysCredentials.Default.UpgradeRequired)
+                {
+                    GenesysCredentials.Default.Upgrade();
+                    GenesysCredentials.Default.UpgradeRequired = false;
+                    GenesysCredentials.Default.Save();
+                }
+                if (ConfigSettingsGenesysCco.Default.UpgradeRequired)
+                {
+                    ConfigSettingsGenesysCco.Default.Upgrade();
+                    ConfigSettingsGenesysCco.Default.UpgradeRequired = false;
+                    ConfigSettingsGenesysCco.Default.Save();
                 }
                     if (RingCentralCredentials.Default.UpgradeRequired)
                     {
@@ -1657,6 +1676,7 @@ namespace TalveVo
             TalveVo.Properties.Settings.Default.SelectedPlatform = e.TabPage.Name;
             TalveVo.Properties.Settings.Default.Save();
             TeamsPlatformChosen(e.TabPage.Name);
+            GenesysPlatformChosen(e.TabPage.Name);
             FlowPlatformChosen(e.TabPage.Name);
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
