@@ -25,7 +25,6 @@ namespace TalveVo.Tests
             var server = new UpdateServer.UpdateServer("http://localhost:" + port + "/");
             server.Publish(version, "TalveVoSetup.msi", installer, "");
             server.Start();
-            TalveVo.Properties.AppConfiguration.Default.UpdateServerUrl = server.UpdateInformationUrl;
             return server;
         }
 
@@ -37,6 +36,8 @@ namespace TalveVo.Tests
             using (var server = StartUpdateServer("9.2.0.0", installer))
             using (var mainForm = new MainConfigureForm())
             {
+                // The window's start upgrades the stored settings; the server is set after it, as a user would.
+                TalveVo.Properties.AppConfiguration.Default.UpdateServerUrl = server.UpdateInformationUrl;
                 string installerPath = SoftwareUpdate.CheckAndDownload(mainForm);
 
                 Assert.Equal("9.2.0.0", mainForm.updateInformation.version);
@@ -52,6 +53,8 @@ namespace TalveVo.Tests
             using (var server = StartUpdateServer(thisVersion, new byte[10]))
             using (var mainForm = new MainConfigureForm())
             {
+                // The window's start upgrades the stored settings; the server is set after it, as a user would.
+                TalveVo.Properties.AppConfiguration.Default.UpdateServerUrl = server.UpdateInformationUrl;
                 Assert.Null(SoftwareUpdate.CheckAndDownload(mainForm));
                 Assert.Equal(0, server.CompletedDownloads);
             }

@@ -55,7 +55,7 @@ namespace TalveVo.Properties
         /// <summary>
         /// Where the update check reads the latest release (SoftwareUpdate.CheckAndDownload).
         /// </summary>
-        [UserScopedSetting]
+        [ApplicationScopedSetting]
         [DefaultSettingValue("http://localhost:8089/update.json")]
         public string UpdateServerUrl
         {
