@@ -7,6 +7,19 @@ namespace 뼾 {
     // To add or remove a member, edit your .ResX file then rerun ResGen
     // with the /str option, or rebuild your VS project.
     internal partial class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo 뽂뼝;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("뼾.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
 
         internal static string RingCentral_Access_Token_failure {
             get {

@@ -11,6 +11,19 @@ namespace 뼾 {
     // with the /str option, or rebuild your VS project.
     internal partial class 뻡 {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo 뽂뽟;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("뼾.뻡", typeof(뻡).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
         /// <summary>
         ///   Looks up a localized string similar to Select ringtone volume for Skype for Business - Busy activity:.
         /// </summary>

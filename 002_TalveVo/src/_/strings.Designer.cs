@@ -8,6 +8,19 @@ namespace 뼾 {
     // with the /str option, or rebuild your VS project.
     internal partial class 뻧 {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo 뽂뼝;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("뼾.뻧", typeof(뻧).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
         /// <summary>
         ///   Looks up a localized string similar to Enable or disable alerts for Cisco Finesse - Working activity.
         /// </summary>
