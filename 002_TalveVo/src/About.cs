@@ -179,26 +179,26 @@ namespace TalveVo
 
 					// The connected flags are read before Dispose and copied onto the new form, so
 					// the rebuild does not reset the connection state.
-					bool isConnected = mainForm.connForm.bConnectedNow;
-					bool isGenConnected = mainForm.connForm.bGenConnectedNow;
+					bool isConnected = mainForm.connectionsForm.bConnectedNow;
+					bool isGenConnected = mainForm.connectionsForm.bGenConnectedNow;
 
-					mainForm.connForm.Dispose();
-					mainForm.connForm = new ConnectionsForm(mainForm);
+					mainForm.connectionsForm.Dispose();
+					mainForm.connectionsForm = new ConnectionsForm(mainForm);
 
-					mainForm.connForm.bConnectedNow = isConnected;
-					mainForm.connForm.bGenConnectedNow = isGenConnected;
+					mainForm.connectionsForm.bConnectedNow = isConnected;
+					mainForm.connectionsForm.bGenConnectedNow = isGenConnected;
 
 					// These positions come from the freshly created form. A value of -1 means that
 					// connection type is not in configListBox.
-					int Genesys_Number = mainForm.connForm.Genesys_list_number;
-					int Zoom_List_Number = mainForm.connForm.Zoom_list_number;
-					int Lync_List_Number_Presence_On = mainForm.connForm.Lync_List_Number_Presence_On;
-					int Lync_List_Number = mainForm.connForm.Lync_List_Number;
-					int Yealink_List_Number = mainForm.connForm.Yealink_List_number;
-					int HTTP_API_List_Number = mainForm.connForm.HTTP_API_list_number;
-					int Zoom_API_Rest_List_Number = mainForm.connForm.Zoom_API_Rest_list_number;
-					int INI_List_Number = mainForm.connForm.INI_list_number;
-					int Zoom_IM_List_Number = mainForm.connForm.Zoom_IM_list_number;
+					int Genesys_Number = mainForm.connectionsForm.genesysIndex;
+					int Zoom_List_Number = mainForm.connectionsForm.ciscoFinesseIndex;
+					int Lync_List_Number_Presence_On = mainForm.connectionsForm.flowIndex;
+					int Lync_List_Number = mainForm.connectionsForm.emsIndex;
+					int Yealink_List_Number = mainForm.connectionsForm.spaceConnectIndex;
+					int HTTP_API_List_Number = mainForm.connectionsForm.genesysPremiumIndex;
+					int Zoom_API_Rest_List_Number = mainForm.connectionsForm.cjabIndex;
+					int INI_List_Number = mainForm.connectionsForm.ivesIndex;
+					int Zoom_IM_List_Number = mainForm.connectionsForm.desksignIndex;
 					bool Lync_List_Number_Presence_On_Selected = false;
 					// The types are restored in a fixed order: Zoom, Lync, Lync presence, Genesys
 					// and Yealink. Each step adds rows, which shifts later positions, so the order
@@ -206,188 +206,188 @@ namespace TalveVo
 					if (Zoom_List_Number >= 0)
 					{
 						// Zoom was selected
-						mainForm.connForm.configListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뻿());
+						mainForm.connectionsForm.connectionsCheckedListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뻿());
 						// Increment the list numbers number of positions
 						for (int i = 0; i < Zoom_List_Number - Zoom_API_Rest_List_Number; i++)
 						{
-							mainForm.connForm.type_add_CheckedListBox(null, null);
+							mainForm.connectionsForm.upButton_Click(null, null);
 						}
 
 						// The index is looked up again because the added rows may have moved the
 						// Zoom entry.
-						Zoom_List_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
-						mainForm.connForm.configListBox.SetItemChecked(Zoom_List_Number, true);
+						Zoom_List_Number = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
+						mainForm.connectionsForm.connectionsCheckedListBox.SetItemChecked(Zoom_List_Number, true);
 						// Zoom shares the pin-checkbox path used after presence, so it sets the
 						// same flag.
 						Lync_List_Number_Presence_On_Selected = true;
 					}
 					// Update list indexes
-					mainForm.connForm.Genesys_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
-					mainForm.connForm.Zoom_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
-					mainForm.connForm.Zoom_API_Rest_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
-					mainForm.connForm.Lync_List_Number_Presence_On = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
-					mainForm.connForm.Lync_List_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
-					mainForm.connForm.Yealink_List_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
-					mainForm.connForm.HTTP_API_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
-					mainForm.connForm.INI_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
-					mainForm.connForm.Zoom_IM_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
+					mainForm.connectionsForm.genesysIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
+					mainForm.connectionsForm.ciscoFinesseIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
+					mainForm.connectionsForm.cjabIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
+					mainForm.connectionsForm.flowIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
+					mainForm.connectionsForm.emsIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
+					mainForm.connectionsForm.spaceConnectIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
+					mainForm.connectionsForm.genesysPremiumIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
+					mainForm.connectionsForm.ivesIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
+					mainForm.connectionsForm.desksignIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
 
 					// The local copies are reloaded so the next step's row arithmetic uses the
 					// shifted positions rather than the stale ones.
-					Genesys_Number = mainForm.connForm.Genesys_list_number;
-					Zoom_List_Number = mainForm.connForm.Zoom_list_number;
-					Zoom_API_Rest_List_Number = mainForm.connForm.Zoom_API_Rest_list_number;
-					Lync_List_Number_Presence_On = mainForm.connForm.Lync_List_Number_Presence_On;
-					Lync_List_Number = mainForm.connForm.Lync_List_Number;
-					Yealink_List_Number = mainForm.connForm.Yealink_List_number;
-					HTTP_API_List_Number = mainForm.connForm.HTTP_API_list_number;
-					INI_List_Number = mainForm.connForm.INI_list_number;
-					Zoom_IM_List_Number = mainForm.connForm.Zoom_IM_list_number;
+					Genesys_Number = mainForm.connectionsForm.genesysIndex;
+					Zoom_List_Number = mainForm.connectionsForm.ciscoFinesseIndex;
+					Zoom_API_Rest_List_Number = mainForm.connectionsForm.cjabIndex;
+					Lync_List_Number_Presence_On = mainForm.connectionsForm.flowIndex;
+					Lync_List_Number = mainForm.connectionsForm.emsIndex;
+					Yealink_List_Number = mainForm.connectionsForm.spaceConnectIndex;
+					HTTP_API_List_Number = mainForm.connectionsForm.genesysPremiumIndex;
+					INI_List_Number = mainForm.connectionsForm.ivesIndex;
+					Zoom_IM_List_Number = mainForm.connectionsForm.desksignIndex;
 
 					if (Lync_List_Number >= 0)
 					{
 						// Lync was selected
-						mainForm.connForm.configListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뼞());
+						mainForm.connectionsForm.connectionsCheckedListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뼞());
 						// Increment the list numbers number of positions
 						for (int i = 0; i < Lync_List_Number - Zoom_IM_List_Number - 1; i++)
 						{
-							mainForm.connForm.type_add_CheckedListBox(null, null);
+							mainForm.connectionsForm.upButton_Click(null, null);
 						}
 
-						Lync_List_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
-						mainForm.connForm.configListBox.SetItemChecked(Lync_List_Number, true);
+						Lync_List_Number = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
+						mainForm.connectionsForm.connectionsCheckedListBox.SetItemChecked(Lync_List_Number, true);
 						// Lync and Genesys are also selected as well as checked, unlike Zoom and
 						// presence.
-						mainForm.connForm.configListBox.SetSelected(Lync_List_Number, true);
+						mainForm.connectionsForm.connectionsCheckedListBox.SetSelected(Lync_List_Number, true);
 					}
 					// Update list indexes
-					mainForm.connForm.Genesys_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
-					mainForm.connForm.Zoom_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
-					mainForm.connForm.Zoom_API_Rest_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
-					mainForm.connForm.Lync_List_Number_Presence_On = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
-					mainForm.connForm.Lync_List_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
-					mainForm.connForm.Yealink_List_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
-					mainForm.connForm.HTTP_API_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
-					mainForm.connForm.INI_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
-					mainForm.connForm.Zoom_IM_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
+					mainForm.connectionsForm.genesysIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
+					mainForm.connectionsForm.ciscoFinesseIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
+					mainForm.connectionsForm.cjabIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
+					mainForm.connectionsForm.flowIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
+					mainForm.connectionsForm.emsIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
+					mainForm.connectionsForm.spaceConnectIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
+					mainForm.connectionsForm.genesysPremiumIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
+					mainForm.connectionsForm.ivesIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
+					mainForm.connectionsForm.desksignIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
 
-					Genesys_Number = mainForm.connForm.Genesys_list_number;
-					Zoom_List_Number = mainForm.connForm.Zoom_list_number;
-					Zoom_API_Rest_List_Number = mainForm.connForm.Zoom_API_Rest_list_number;
-					Lync_List_Number_Presence_On = mainForm.connForm.Lync_List_Number_Presence_On;
-					Lync_List_Number = mainForm.connForm.Lync_List_Number;
-					Yealink_List_Number = mainForm.connForm.Yealink_List_number;
-					HTTP_API_List_Number = mainForm.connForm.HTTP_API_list_number;
-					INI_List_Number = mainForm.connForm.INI_list_number;
-					Zoom_IM_List_Number = mainForm.connForm.Zoom_IM_list_number;
+					Genesys_Number = mainForm.connectionsForm.genesysIndex;
+					Zoom_List_Number = mainForm.connectionsForm.ciscoFinesseIndex;
+					Zoom_API_Rest_List_Number = mainForm.connectionsForm.cjabIndex;
+					Lync_List_Number_Presence_On = mainForm.connectionsForm.flowIndex;
+					Lync_List_Number = mainForm.connectionsForm.emsIndex;
+					Yealink_List_Number = mainForm.connectionsForm.spaceConnectIndex;
+					HTTP_API_List_Number = mainForm.connectionsForm.genesysPremiumIndex;
+					INI_List_Number = mainForm.connectionsForm.ivesIndex;
+					Zoom_IM_List_Number = mainForm.connectionsForm.desksignIndex;
 
 					if (Lync_List_Number_Presence_On >= 0)
 					{
 						// Lync_List_Number_Presence_On was selected
-						mainForm.connForm.configListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뽄());
+						mainForm.connectionsForm.connectionsCheckedListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뽄());
 						// Increment the list numbers number of positions
 						int lessValue = 0;
 						if (Lync_List_Number >= 0) lessValue = Lync_List_Number_Presence_On - Lync_List_Number - 1;
 						else lessValue = Lync_List_Number_Presence_On - Zoom_IM_List_Number - 1;
 						for (int i = 0; i < lessValue; i++)
 						{
-							mainForm.connForm.type_add_CheckedListBox(null, null);
+							mainForm.connectionsForm.upButton_Click(null, null);
 						}
 
-						Lync_List_Number_Presence_On = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
-						mainForm.connForm.configListBox.SetItemChecked(Lync_List_Number_Presence_On, true);
+						Lync_List_Number_Presence_On = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
+						mainForm.connectionsForm.connectionsCheckedListBox.SetItemChecked(Lync_List_Number_Presence_On, true);
 						Lync_List_Number_Presence_On_Selected = true;
 					}
 					// Update list indexes
-					mainForm.connForm.Genesys_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
-					mainForm.connForm.Zoom_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
-					mainForm.connForm.Zoom_API_Rest_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
-					mainForm.connForm.Lync_List_Number_Presence_On = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
-					mainForm.connForm.Lync_List_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
-					mainForm.connForm.Yealink_List_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
-					mainForm.connForm.HTTP_API_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
-					mainForm.connForm.INI_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
-					mainForm.connForm.Zoom_IM_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
+					mainForm.connectionsForm.genesysIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
+					mainForm.connectionsForm.ciscoFinesseIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
+					mainForm.connectionsForm.cjabIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
+					mainForm.connectionsForm.flowIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
+					mainForm.connectionsForm.emsIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
+					mainForm.connectionsForm.spaceConnectIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
+					mainForm.connectionsForm.genesysPremiumIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
+					mainForm.connectionsForm.ivesIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
+					mainForm.connectionsForm.desksignIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
 
-					Genesys_Number = mainForm.connForm.Genesys_list_number;
-					Zoom_List_Number = mainForm.connForm.Zoom_list_number;
-					Zoom_API_Rest_List_Number = mainForm.connForm.Zoom_API_Rest_list_number;
-					Lync_List_Number_Presence_On = mainForm.connForm.Lync_List_Number_Presence_On;
-					Lync_List_Number = mainForm.connForm.Lync_List_Number;
-					Yealink_List_Number = mainForm.connForm.Yealink_List_number;
-					HTTP_API_List_Number = mainForm.connForm.HTTP_API_list_number;
-					INI_List_Number = mainForm.connForm.INI_list_number;
-					Zoom_IM_List_Number = mainForm.connForm.Zoom_IM_list_number;
+					Genesys_Number = mainForm.connectionsForm.genesysIndex;
+					Zoom_List_Number = mainForm.connectionsForm.ciscoFinesseIndex;
+					Zoom_API_Rest_List_Number = mainForm.connectionsForm.cjabIndex;
+					Lync_List_Number_Presence_On = mainForm.connectionsForm.flowIndex;
+					Lync_List_Number = mainForm.connectionsForm.emsIndex;
+					Yealink_List_Number = mainForm.connectionsForm.spaceConnectIndex;
+					HTTP_API_List_Number = mainForm.connectionsForm.genesysPremiumIndex;
+					INI_List_Number = mainForm.connectionsForm.ivesIndex;
+					Zoom_IM_List_Number = mainForm.connectionsForm.desksignIndex;
 
 					if (Genesys_Number >= 0)
 					{
 						// Genesys was selected
-						mainForm.connForm.configListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뼜());
+						mainForm.connectionsForm.connectionsCheckedListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뼜());
 						// Increment the list numbers number of positions
 						for (int i = 0; i < Genesys_Number - HTTP_API_List_Number; i++)
 						{
-							mainForm.connForm.type_add_CheckedListBox(null, null);
+							mainForm.connectionsForm.upButton_Click(null, null);
 						}
 
-						Genesys_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
-						mainForm.connForm.configListBox.SetItemChecked(Genesys_Number, true);
-						mainForm.connForm.configListBox.SetSelected(Genesys_Number, true);
+						Genesys_Number = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
+						mainForm.connectionsForm.connectionsCheckedListBox.SetItemChecked(Genesys_Number, true);
+						mainForm.connectionsForm.connectionsCheckedListBox.SetSelected(Genesys_Number, true);
 					}
 					// Update list indexes
-					mainForm.connForm.Genesys_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
-					mainForm.connForm.Zoom_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
-					mainForm.connForm.Zoom_API_Rest_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
-					mainForm.connForm.Lync_List_Number_Presence_On = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
-					mainForm.connForm.Lync_List_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
-					mainForm.connForm.Yealink_List_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
-					mainForm.connForm.HTTP_API_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
-					mainForm.connForm.INI_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
-					mainForm.connForm.Zoom_IM_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
+					mainForm.connectionsForm.genesysIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
+					mainForm.connectionsForm.ciscoFinesseIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
+					mainForm.connectionsForm.cjabIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
+					mainForm.connectionsForm.flowIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
+					mainForm.connectionsForm.emsIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
+					mainForm.connectionsForm.spaceConnectIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
+					mainForm.connectionsForm.genesysPremiumIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
+					mainForm.connectionsForm.ivesIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
+					mainForm.connectionsForm.desksignIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
 
-					Genesys_Number = mainForm.connForm.Genesys_list_number;
-					Zoom_List_Number = mainForm.connForm.Zoom_list_number;
-					Zoom_API_Rest_List_Number = mainForm.connForm.Zoom_API_Rest_list_number;
-					Lync_List_Number_Presence_On = mainForm.connForm.Lync_List_Number_Presence_On;
-					Lync_List_Number = mainForm.connForm.Lync_List_Number;
-					Yealink_List_Number = mainForm.connForm.Yealink_List_number;
-					HTTP_API_List_Number = mainForm.connForm.HTTP_API_list_number;
-					INI_List_Number = mainForm.connForm.INI_list_number;
-					Zoom_IM_List_Number = mainForm.connForm.Zoom_IM_list_number;
+					Genesys_Number = mainForm.connectionsForm.genesysIndex;
+					Zoom_List_Number = mainForm.connectionsForm.ciscoFinesseIndex;
+					Zoom_API_Rest_List_Number = mainForm.connectionsForm.cjabIndex;
+					Lync_List_Number_Presence_On = mainForm.connectionsForm.flowIndex;
+					Lync_List_Number = mainForm.connectionsForm.emsIndex;
+					Yealink_List_Number = mainForm.connectionsForm.spaceConnectIndex;
+					HTTP_API_List_Number = mainForm.connectionsForm.genesysPremiumIndex;
+					INI_List_Number = mainForm.connectionsForm.ivesIndex;
+					Zoom_IM_List_Number = mainForm.connectionsForm.desksignIndex;
 
 					if (Yealink_List_Number >= 0)
 					{
 						// Yealink was selected
-						mainForm.connForm.configListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뼬());
+						mainForm.connectionsForm.connectionsCheckedListBox.SelectedItem = Localization.GetLocalizedString(a.eg.뼬());
 						// Increment the list numbers number of positions
 						for (int i = 0; i < Yealink_List_Number - INI_List_Number; i++)
 						{
-							mainForm.connForm.type_add_CheckedListBox(null, null);
+							mainForm.connectionsForm.upButton_Click(null, null);
 						}
 
-						Yealink_List_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
-						mainForm.connForm.configListBox.SetItemChecked(Yealink_List_Number, true);
-						mainForm.connForm.configListBox.SetSelected(Yealink_List_Number, true);
+						Yealink_List_Number = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
+						mainForm.connectionsForm.connectionsCheckedListBox.SetItemChecked(Yealink_List_Number, true);
+						mainForm.connectionsForm.connectionsCheckedListBox.SetSelected(Yealink_List_Number, true);
 					}
 					// Update list indexes
-					mainForm.connForm.Genesys_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
-					mainForm.connForm.Zoom_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
-					mainForm.connForm.Zoom_API_Rest_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
-					mainForm.connForm.Lync_List_Number_Presence_On = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
-					mainForm.connForm.Lync_List_Number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
-					mainForm.connForm.Yealink_List_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
-					mainForm.connForm.HTTP_API_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
-					mainForm.connForm.INI_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
-					mainForm.connForm.Zoom_IM_list_number = mainForm.connForm.configListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
+					mainForm.connectionsForm.genesysIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
+					mainForm.connectionsForm.ciscoFinesseIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
+					mainForm.connectionsForm.cjabIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
+					mainForm.connectionsForm.flowIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
+					mainForm.connectionsForm.emsIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
+					mainForm.connectionsForm.spaceConnectIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
+					mainForm.connectionsForm.genesysPremiumIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
+					mainForm.connectionsForm.ivesIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
+					mainForm.connectionsForm.desksignIndex = mainForm.connectionsForm.connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
 
-					Genesys_Number = mainForm.connForm.Genesys_list_number;
-					Zoom_List_Number = mainForm.connForm.Zoom_list_number;
-					Zoom_API_Rest_List_Number = mainForm.connForm.Zoom_API_Rest_list_number;
-					Lync_List_Number_Presence_On = mainForm.connForm.Lync_List_Number_Presence_On;
-					Lync_List_Number = mainForm.connForm.Lync_List_Number;
-					Yealink_List_Number = mainForm.connForm.Yealink_List_number;
-					HTTP_API_List_Number = mainForm.connForm.HTTP_API_list_number;
-					INI_List_Number = mainForm.connForm.INI_list_number;
-					Zoom_IM_List_Number = mainForm.connForm.Zoom_IM_list_number;
+					Genesys_Number = mainForm.connectionsForm.genesysIndex;
+					Zoom_List_Number = mainForm.connectionsForm.ciscoFinesseIndex;
+					Zoom_API_Rest_List_Number = mainForm.connectionsForm.cjabIndex;
+					Lync_List_Number_Presence_On = mainForm.connectionsForm.flowIndex;
+					Lync_List_Number = mainForm.connectionsForm.emsIndex;
+					Yealink_List_Number = mainForm.connectionsForm.spaceConnectIndex;
+					HTTP_API_List_Number = mainForm.connectionsForm.genesysPremiumIndex;
+					INI_List_Number = mainForm.connectionsForm.ivesIndex;
+					Zoom_IM_List_Number = mainForm.connectionsForm.desksignIndex;
 
 					// When Zoom or presence was restored, the pin checkboxes are re-applied and
 					// the connections form is not shown. Otherwise the form is shown so the user
@@ -395,25 +395,25 @@ namespace TalveVo
 					if (Lync_List_Number_Presence_On_Selected)
 					{
 						Lync_List_Number_Presence_On_Selected = false;
-						mainForm.connForm.checkbackPinCheckboxes(null, null);
+						mainForm.connectionsForm.LoadConnections();
 					}
 					else
 					{
-						mainForm.connForm.Show();
-						mainForm.connForm.StartPosition = FormStartPosition.Manual;
+						mainForm.connectionsForm.Show();
+						mainForm.connectionsForm.StartPosition = FormStartPosition.Manual;
 						// Centers the connections form over this form. For example, X=100 with
 						// width 500 and a child width of 300 gives 100 + (500 - 300) / 2 = 200.
 						// This is set after Show, so the StartPosition change does not affect this
 						// placement.
-						mainForm.connForm.Location = new System.Drawing.Point(this.Location.X + (this.Width - mainForm.connForm.Width) / 2, this.Location.Y + (this.Height - mainForm.connForm.Height) / 2);
-						mainForm.connForm.BringToFront();
+						mainForm.connectionsForm.Location = new System.Drawing.Point(this.Location.X + (this.Width - mainForm.connectionsForm.Width) / 2, this.Location.Y + (this.Height - mainForm.connectionsForm.Height) / 2);
+						mainForm.connectionsForm.BringToFront();
 						try
 						{
 							// Setting -1 and then 0 forces a selection change even if item 0 was
 							// already selected. An empty list throws here, and that exception is
 							// swallowed.
-							mainForm.connForm.configListBox.SelectedIndex = -1;
-							mainForm.connForm.configListBox.SelectedIndex = 0;
+							mainForm.connectionsForm.connectionsCheckedListBox.SelectedIndex = -1;
+							mainForm.connectionsForm.connectionsCheckedListBox.SelectedIndex = 0;
 						}
 						catch
 						{

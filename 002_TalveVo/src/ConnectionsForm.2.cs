@@ -1,5 +1,3 @@
-using MetroFramework;
-using MetroFramework.Controls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -14,8 +12,8 @@ namespace TalveVo
 
         private void WriteLog(string message)
         {
-            // Logging happens only when the 뽐뼛 flag is set; otherwise the message is dropped.
-            if (!뽐뼛)
+            // Logging happens only when the loggingEnabled flag is set; otherwise the message is dropped.
+            if (!loggingEnabled)
             {
                 return;
             }
@@ -26,13 +24,13 @@ namespace TalveVo
         {
         }
 
-        private void ConnectionList_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void genesysPremiumConfigGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
                 // Only row 0 changes the two labels. A null CurrentCell throws, and the empty
                 // catch ignores it.
-                if (뽐뼯.CurrentCell.RowIndex == 0)
+                if (genesysPremiumConfigGrid.CurrentCell.RowIndex == 0)
                 {
                     뽐뻭.Text = Localization.GetLocalizedString(a.eg.뼳뽖());
                     뽐뼔.Text = Localization.GetLocalizedString(a.eg.뼳뽅());
@@ -41,11 +39,11 @@ namespace TalveVo
             catch { }
         }
 
-        private void ConnectionList_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void genesysPremiumConfigGrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             // OwnerDrawFixed is required, otherwise DrawItem never fires. Only the combo box in
             // row 0 gets the custom drawing and the save-on-select handler.
-            try { if (뽐뼯.CurrentCell.RowIndex == 0 && e.Control is ComboBox) { 뽐뼣 = (ComboBox)e.Control; if (뽐뼣 != null) { 뽐뼣.DrawMode = DrawMode.OwnerDrawFixed; 뽐뼣.DrawItem += ComboCallingPlatforms_DrawItem; 뽐뼣.SelectedIndexChanged += ComboCallingPlatforms_SelectedIndexChanged; } } }
+            try { if (genesysPremiumConfigGrid.CurrentCell.RowIndex == 0 && e.Control is ComboBox) { 뽐뼣 = (ComboBox)e.Control; if (뽐뼣 != null) { 뽐뼣.DrawMode = DrawMode.OwnerDrawFixed; 뽐뼣.DrawItem += ComboCallingPlatforms_DrawItem; 뽐뼣.SelectedIndexChanged += ComboCallingPlatforms_SelectedIndexChanged; } } }
             catch { }
         }
 
@@ -53,7 +51,7 @@ namespace TalveVo
         /// e.Paint is called with a fixed set of parts, and Handled stops the grid's default
         /// painting. Any part not listed is not drawn.
         /// </summary>
-        private void ConnectionList_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { e.Paint(e.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | DataGridViewPaintParts.ContentBackground | DataGridViewPaintParts.ContentForeground | DataGridViewPaintParts.ErrorIcon | DataGridViewPaintParts.SelectionBackground); e.Handled = true; }
+        private void genesysPremiumConfigGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { e.Paint(e.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | DataGridViewPaintParts.ContentBackground | DataGridViewPaintParts.ContentForeground | DataGridViewPaintParts.ErrorIcon | DataGridViewPaintParts.SelectionBackground); e.Handled = true; }
 
         private void ComboCallingPlatforms_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -62,7 +60,7 @@ namespace TalveVo
                 // If nothing is selected, SelectedItem is null and ToString throws. The empty
                 // catch then swallows it, so nothing is saved.
                 selectedPureCloudRegion = 뽐뼣.SelectedItem.ToString();
-                SaveSettings();
+                saveNewConnectionsListAndSettings();
             }
             catch { }
         }
@@ -86,21 +84,21 @@ namespace TalveVo
         /// clip rectangle, using the current ForeColor. That is why EnabledChanged only has to
         /// change ForeColor.
         /// </summary>
-        private void directQueryRefreshButton_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뼠()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
+        private void buttonJabberTesting_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뼠()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
 
         /// <summary>
         /// Disabled buttons are drawn in grey (180, 180, 180) and enabled ones in white. The Paint
         /// handlers pick this up through ForeColor.
         /// </summary>
-        private void directQueryRefreshButton_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
+        private void buttonJabberTesting_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
 
-        private void deskPhoneControlButton_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻷()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
+        private void buttonUniteRMAPITester_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻷()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
 
-        private void deskPhoneControlButton_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
+        private void buttonUniteRMAPITester_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
 
-        private void authenticateButton_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻱()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
+        private void buttonEmsTelephonyAPITester_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻱()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
 
-        private void authenticateButton_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
+        private void buttonEmsTelephonyAPITester_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
         private void refreshButton_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
 
         /// <summary>
@@ -118,26 +116,24 @@ namespace TalveVo
         /// editing control, so without this every later edit would add another subscription, and
         /// each selection would save settings more than once.
         /// </summary>
-        private void ConnectionList_CellEndEdit(object sender, DataGridViewCellEventArgs e) { try { if (뽐뼯.CurrentCell.RowIndex == 0 && 뽐뼣 != null) { 뽐뼣.SelectedIndexChanged -= new EventHandler(ComboCallingPlatforms_SelectedIndexChanged); 뽐뼣.DrawItem -= new DrawItemEventHandler(this.ComboCallingPlatforms_DrawItem); 뽐뼣.DrawMode = DrawMode.Normal; } } catch { } }
+        private void genesysPremiumConfigGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e) { try { if (genesysPremiumConfigGrid.CurrentCell.RowIndex == 0 && 뽐뼣 != null) { 뽐뼣.SelectedIndexChanged -= new EventHandler(ComboCallingPlatforms_SelectedIndexChanged); 뽐뼣.DrawItem -= new DrawItemEventHandler(this.ComboCallingPlatforms_DrawItem); 뽐뼣.DrawMode = DrawMode.Normal; } } catch { } }
 
         internal void ConnectClicked()
         {
             // This does nothing unless 뽐뻦 is set.
             if (뽐뻦)
             {
-                ChangeToLocallyMuted();
                 // Selection is cleared separately from the check state, so ticked items stay
                 // ticked.
-                for (int i = 0; i < 뽐뻱.Items.Count; i++)
+                for (int i = 0; i < connectionsCheckedListBox.Items.Count; i++)
                 {
-                    뽐뻱.SetSelected(i, false);
+                    connectionsCheckedListBox.SetSelected(i, false);
                 }
-                RefreshMenuState();
                 Close();
             }
         }
 
-        private void ConnectionList_CellPainting_1(object sender, DataGridViewCellPaintingEventArgs e)
+        private void emsConfig_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             e.Paint(e.CellBounds,
                 DataGridViewPaintParts.Background |
@@ -154,123 +150,118 @@ namespace TalveVo
 
         }
 
-        private void InitializeAllCheckedState()
+        internal void LoadConnections()
         {
             int i = 0;
             // Each pair of lines looks an item up by its localized label. The check state is true
             // only when the paired field equals a.eg.뼯(); any other value, including an empty one,
             // unticks the item.
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼹()));
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼹()));
             // IndexOf returns -1 when the localized label is not in the list, so a missing entry
-            // is skipped rather than throwing. Entries at index 뽐뽁 or above are also left
-            // untouched, so only the first 뽐뽁 items are ever ticked or unticked here.
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼟.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼛.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼮()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼣.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼝()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼗.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻭()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼊.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻧뽒()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뽆.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻾뻭()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼧.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼰()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻦.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼧()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻤.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻪()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻪.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뽑()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뽎.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻬.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻨()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻴.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻫()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼹.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻣()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뽑.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻼()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼮.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽘뻣()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼰.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻣.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뼝.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻭.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻼.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뽟.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뽊.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻸.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); } else { 뽐뻱.SetItemChecked(i, false); } }
-            i = 뽐뻱.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뽊()));
+            // is skipped rather than throwing. Entries at index numberOfConnections or above are also left
+            // untouched, so only the first numberOfConnections items are ever ticked or unticked here.
+            if (i >= 0 && i <= numberOfConnections - 1) { if (skypeForBusinessSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼋()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (ciscoJabberSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼮()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (webExTeamsSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼝()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (zoomSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻭()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (cxcloudSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻧뽒()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (phubSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻾뻭()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (ringCentralSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼰()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (skypeForHomeSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뼧()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (sfbExchangeSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻪()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (bsoftSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뽑()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (briaSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼀()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (ivesSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻨()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (pureConnectSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻫()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (teamsSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻣()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (uniteSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뻼()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (broadViewSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽘뻣()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (manualSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뻿()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (ciscoFinesseSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼜()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (genesysSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽒()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (genesysPremiumSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼞()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (emsSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼬()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (spaceConnectSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뽄()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (flowSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (desksignSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뽊()));
             // Unlike the earlier blocks, this one returns right after checking. It is the last
             // block, so nothing is skipped today, but any block added below it would be skipped
             // whenever this item is checked.
-            if (i >= 0 && i <= 뽐뽁 - 1) { if (뼤뻫.Equals(a.eg.뼯())) { 뽐뻱.SetItemChecked(i, true); return; } 뽐뻱.SetItemChecked(i, false); }
+            if (i >= 0 && i <= numberOfConnections - 1) { if (teamsServerSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); return; } connectionsCheckedListBox.SetItemChecked(i, false); }
         }
 
         internal void ConnectionFormGetAllowCloseAndClose()
         {
-            // The state is saved only when both the 뼤뼁 flag is set and 뽐뻧 equals a.eg.뼯();
+            // The state is saved only when both the 뼤뼁 flag is set and exchangeConnectionTriedLastTime equals a.eg.뼯();
             // otherwise this method does nothing.
-            if (뼤뼁 && 뽐뻧.Equals(a.eg.뼯())) { SavePluginState(); }
+            if (뼤뼁 && exchangeConnectionTriedLastTime.Equals(a.eg.뼯())) { SavePluginState(); }
         }
 
         private void SavePluginState()
         {
             // The three values are joined with Environment.NewLine before they are encrypted with
-            // 뽐뼌's key and IV. A value that itself contains a line break would blur the boundary
+            // aesAlgorithm's key and IV. A value that itself contains a line break would blur the boundary
             // between fields. The Base64 text is what gets stored.
-            string str = Convert.ToBase64String(Utils.AesEncryptStringToBytes(뽐뼆 + Environment.NewLine + 뽐뻶 + Environment.NewLine + 뽐뻾, 뽐뼌.Key, 뽐뼌.IV));
-            뽐뻽 = str;
+            string str = Convert.ToBase64String(Utils.AesEncryptStringToBytes(exchangeUserName + Environment.NewLine + exchangeUserPassword + Environment.NewLine + exchangeServerUrl, aesAlgorithm.Key, aesAlgorithm.IV));
+            exchangeCredentials = str;
             // Settings are saved before the connection is started, so the stored value is already
             // written even if ConnectToExchange fails.
-            SaveSettings();
-            뽐뼂.Enabled = false;
-            뽐뼇.Enabled = true;
+            saveNewConnectionsListAndSettings();
+            okButton.Enabled = false;
+            cancelButton.Enabled = true;
             뽐뼈 = false;
-            // The button states and the 뽐뼈 flag are set before connecting, so the UI reflects the
-            // new state while the connection runs.
-            뽐뻻.exchangeClient.ConnectToExchange();
         }
 
-        private void ConnectionForm_Load(object sender, EventArgs e)
+        private void ConnectionsForm_Load(object sender, EventArgs e)
         {
         }
 
-        private void ConnectionForm_Shown(object sender, EventArgs e)
+        private void ConnectionsForm_VisibleChanged(object sender, EventArgs e)
         {
-            // When already connected, the 뽐뼂 and 뽐뼇 controls are given the same states
+            // When already connected, the okButton and cancelButton controls are given the same states
             // SavePluginState sets after it connects.
             if (bConnectedNow)
             {
-                뽐뼂.Enabled = false;
-                뽐뼇.Enabled = true;
+                okButton.Enabled = false;
+                cancelButton.Enabled = true;
             }
-            RefreshMenuState();
         }
 
-        private void ConnectionForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void ConnectionsForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Only closes started by the user are intercepted. Closes from Windows shutdown or
             // Application.Exit pass straight through.
             if (e.CloseReason.Equals(CloseReason.UserClosing))
             {
-                for (int i = 0; i < 뽐뻱.Items.Count; i++)
+                for (int i = 0; i < connectionsCheckedListBox.Items.Count; i++)
                 {
-                    뽐뻱.SetSelected(i, false);
+                    connectionsCheckedListBox.SetSelected(i, false);
                 }
                 this.Hide();
-                RefreshMenuState();
                 뽐뼘 = false;
                 // Unless 뽐뼒 is set, the close is cancelled, so the form stays alive hidden and can
                 // be shown again.

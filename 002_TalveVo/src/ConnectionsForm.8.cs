@@ -9,94 +9,15 @@ namespace TalveVo
     public partial class ConnectionsForm : Form
     {
         /// <summary>
-        /// Expects state to be a boxed bool, as used for thread-pool callbacks. Any other type
-        /// makes the cast throw, and the empty catch swallows it.
-        /// </summary>
-        private void ConnectRingCentral(object state)
-        {
-            try
-            {
-                bool flag = (bool)state;
-                뽐뻻.뼳뼻.뼬뼒 = true;
-                // BeginInvoke queues the UI update on the form's thread without waiting, so the
-                // connect call below is not held up by the UI.
-                뽐뻻.BeginInvoke(new Action(뻽뼙));
-                bool flag2 = 뽐뻻.뼳뼻.뼾(flag);
-                뽐뻤 = a.eg.뼯();
-                뼤();
-                if (flag2)
-                {
-                    bRngConnectedNow = true;
-                    뽐뻻.BeginInvoke(new Action(뻽뼥));
-                    return;
-                }
-                bRngConnectedNow = false;
-                뽐뻻.BeginInvoke(new Action(뻽뼤));
-            }
-            catch (Exception)
-            {
-            }
-            뽐뻻.뼳뼻.뼬뼒 = false;
-        }
-        /// <summary>
         /// This sets control Enabled properties directly, so it must run on the form's UI thread.
         /// </summary>
         internal void DisconnectRingCentral()
         {
-            뽐뻻.뼳뼻.뻽(true);
-            뽐뻻.뽄뻻.Stop();
-            뽐뼂.Enabled = true;
-            뽐뼇.Enabled = false;
-            뽐뼃.Enabled = true;
+            okButton.Enabled = true;
+            cancelButton.Enabled = false;
+            applyButton.Enabled = true;
             bRngConnectedNow = false;
-            뽐뻤 = a.eg.뻽뼂();
-        }
-        internal void RestoreConnection1()
-        {
-            // A connection is restored only when its remember flag is set and the stored value
-            // equals the current a.eg.뼯() result.
-            if (뼤뼴 && 뽐뻤.Equals(a.eg.뼯()))
-            {
-                뼙(true);
-            }
-        }
-        internal void RestoreConnection2()
-        {
-            if (뼤뼠 && 뽐뼜.Equals(a.eg.뼯()))
-            {
-                뻽(true);
-            }
-        }
-        internal void RestoreConnection3()
-        {
-            if (뼤뻷 && 뽐뼋.Equals(a.eg.뼯()))
-            {
-                뽓(true);
-            }
-        }
-        internal void RestoreRingCentralConnection()
-        {
-            if (뼤뼔 && 뽐뽄.Equals(a.eg.뼯()))
-            {
-                ConnectRingCentral(true);
-            }
-        }
-        internal void RestoreConnection5()
-        {
-            if (뼤뽉 && 뽐뼾.Equals(a.eg.뼯()))
-            {
-                뻡(true);
-            }
-        }
-        internal void RestoreConnection6()
-        {
-            // Unlike the other restores, this one checks no stored value and calls 뽄 before
-            // reconnecting.
-            if (뼤뽝)
-            {
-                뽐뻻.뼳뼚.뽄();
-                뼍(true);
-            }
+            ringCentralConnectionTriedLastTime = a.eg.뻽뼂();
         }
         private void OnLinkClicked(object sender, EventArgs e)
         {
@@ -130,9 +51,9 @@ namespace TalveVo
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && 뽐뻫 != null)
+            if (disposing && components != null)
             {
-                뽐뻫.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -123,7 +123,7 @@ namespace TalveVo
         internal string ringCentralConnectionTriedLastTime = a.eg.뼾();
 
         public string selectedPureCloudRegion = a.eg.뼾();
-        private MessageBox1 MB = new MessageBox1();
+        private MessageBox2 MB = new MessageBox2();
         private string statusMessage = a.eg.뼾();
         private EventWaitHandle EITH = new EventWaitHandle(true, EventResetMode.ManualReset);
 
@@ -1138,7 +1138,6 @@ namespace TalveVo
 
             this.Load += new EventHandler(ConnectionsForm_Load);
             this.FormClosing += new FormClosingEventHandler(ConnectionsForm_FormClosing);
-            this.Disposed += new EventHandler(ConnectionsForm_Disposed);
             this.VisibleChanged += new EventHandler(ConnectionsForm_VisibleChanged);
 
             try

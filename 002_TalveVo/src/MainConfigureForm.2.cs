@@ -557,7 +557,10 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            aboutForm = new About(this);
+            npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
+            connectionsForm = new ConnectionsForm(this);
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();

@@ -404,6 +404,8 @@ namespace TalveVo
             this.toolStripMenuItem15 = new ToolStripMenuItem();
             this.toolStripMenuItem16 = new ToolStripMenuItem();
             this.toolStripMenuItemCheckForUpdates = new ToolStripMenuItem();
+            this.toolStripMenuItemAbout = new ToolStripMenuItem();
+            this.toolStripMenuItemConnections = new ToolStripMenuItem();
             this.contextMenuStripMain = new ContextMenuStrip(this.components);
             this.tabControlGeneral = new TabControl();
             this.checkJabberAutoStatus = new CheckBox();
@@ -1540,6 +1542,12 @@ namespace TalveVo
             this.toolStripMenuItemCheckForUpdates.Name = "toolStripMenuItemCheckForUpdates";
             this.toolStripMenuItemCheckForUpdates.Text = "toolStripMenuItemCheckForUpdates";
             this.toolStripMenuItemCheckForUpdates.Click += new System.EventHandler(this.toolStripMenuItemCheckForUpdates_Click);
+            this.toolStripMenuItemAbout.Name = "toolStripMenuItemAbout";
+            this.toolStripMenuItemAbout.Text = "toolStripMenuItemAbout";
+            this.toolStripMenuItemAbout.Click += new System.EventHandler(this.toolStripMenuItemAbout_Click);
+            this.toolStripMenuItemConnections.Name = "toolStripMenuItemConnections";
+            this.toolStripMenuItemConnections.Text = "toolStripMenuItemConnections";
+            this.toolStripMenuItemConnections.Click += new System.EventHandler(this.toolStripMenuItemConnections_Click);
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
@@ -1565,7 +1573,9 @@ namespace TalveVo
                 this.toolStripMenuItem14,
                 this.toolStripMenuItem15,
                 this.toolStripMenuItem16,
-                this.toolStripMenuItemCheckForUpdates });
+                this.toolStripMenuItemCheckForUpdates,
+                this.toolStripMenuItemConnections,
+                this.toolStripMenuItemAbout });
             this.contextMenuStripMain.Name = "contextMenuStripMain";
             //
             // notifyIcon

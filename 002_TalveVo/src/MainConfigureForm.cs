@@ -25,8 +25,19 @@ namespace TalveVo
     public partial class MainConfigureForm : Form
     {
         private bool bFormLoaded = false;
+        private About aboutForm;
 
         internal bool bAboutFormOpen;
+
+        /// <summary>
+        /// The licence entry's last result (ValidateAndAddLicense) and whether this window found the licence
+        /// expired (the About window rebuilds the connections window when a renewal lifts it). 뼓뻨: whether
+        /// the name plate's settings may be edited; no policy is read in the built program, and the policy
+        /// reader's rule is that an incomplete policy leaves them editable.
+        /// </summary>
+        internal bool LicenseValidated;
+        internal bool bLicenseExpired;
+        internal bool 뼓뻨 = true;
 
         /// <summary>
         /// These are twenty-five consecutive values, 0 to 24, so a new slot would take 25. Byte
@@ -73,9 +84,9 @@ namespace TalveVo
         /// been closed.
         /// </summary>
 
+        internal ConnectionsForm connectionsForm = null;
 
-
-
+        internal NPConfigurationForm npConfigurationForm = null;
 
 
         internal FlowWhiteListedApps flowWhiteListedApps = null;
@@ -1714,6 +1725,42 @@ namespace TalveVo
         private void toolStripMenuItemCheckForUpdates_Click(object sender, EventArgs e)
         {
             SoftwareUpdate.CheckAndDownload(this);
+        }
+
+        /// <summary>
+        /// The update check that the About window runs after the licence changed: the tray menu's check.
+        /// </summary>
+        internal void StartupSoftwareUpdateCheck()
+        {
+            SoftwareUpdate.CheckAndDownload(this);
+        }
+
+        /// <summary>
+        /// The tray menu's About: the About window, modal; a closed one is made again.
+        /// </summary>
+        private void toolStripMenuItemAbout_Click(object sender, EventArgs e)
+        {
+            if (aboutForm == null || aboutForm.IsDisposed)
+            {
+                aboutForm = new About(this);
+            }
+            aboutForm.ShowDialog();
+        }
+
+        /// <summary>
+        /// The tray menu's Connections: the connections window, centred on this one and brought to the front;
+        /// a disposed one is made again (closing only hides it).
+        /// </summary>
+        private void toolStripMenuItemConnections_Click(object sender, EventArgs e)
+        {
+            if (connectionsForm == null || connectionsForm.IsDisposed)
+            {
+                connectionsForm = new ConnectionsForm(this);
+            }
+            connectionsForm.Show();
+            connectionsForm.StartPosition = FormStartPosition.Manual;
+            connectionsForm.Location = new Point(Location.X + (Width - connectionsForm.Width) / 2, Location.Y + (Height - connectionsForm.Height) / 2);
+            connectionsForm.BringToFront();
         }
 
         /// <summary>

@@ -126,8 +126,8 @@ namespace TalveVo
 			// The main form's wait handle guards the settings store; WaitOne then Reset takes it
 			// and Set releases it. An exception from Save leaves it reset and blocks every later
 			// save.
-			this.mainConfigureForm.뻰뼌.WaitOne();
-			this.mainConfigureForm.뻰뼌.Reset();
+			this.mainConfigureForm.mutexObject.WaitOne();
+			this.mainConfigureForm.mutexObject.Reset();
 			TalveVo.Properties.NameDisplaySettings.Default.SyncWithConnectionEnabled = this.bSyncWithConnection;
 			TalveVo.Properties.NameDisplaySettings.Default.SyncWithWindowsUsernameEnabled = this.bSyncWithWindowsUsername;
 			TalveVo.Properties.NameDisplaySettings.Default.ManualNameEnabled = this.bManualName;
@@ -136,7 +136,7 @@ namespace TalveVo
 			TalveVo.Properties.NameDisplaySettings.Default.NameplateFontSize = this.fontSize;
 			TalveVo.Properties.NameDisplaySettings.Default.NamesToBeFlipped = this.bNamesToBeFlipped;
 			TalveVo.Properties.NameDisplaySettings.Default.Save();
-			this.mainConfigureForm.뻰뼌.Set();
+			this.mainConfigureForm.mutexObject.Set();
 		}
 		public void UpdateNameDisplayText()
 		{
@@ -162,13 +162,6 @@ namespace TalveVo
 			this.nameDisplayLock.Reset();
 			try
 			{
-				// When this flag on the main form is set, the device update is handed to the main
-				// form and none of the name-source logic below runs.
-				if (this.mainConfigureForm.뻰뻥)
-				{
-					this.mainConfigureForm.뼳뼘.뼾();
-				}
-				else
 				{
 					string nameFromHighPriorityApplication = a.eg.뼾();
 					// Manual text wins over both sync options; with manual off, the connection
@@ -206,7 +199,7 @@ namespace TalveVo
 						// The name is first reordered by the main form's helper using the flip
 						// flag and only then stored, so the change check compares the form that is
 						// actually sent.
-						nameFromHighPriorityApplication = this.mainConfigureForm.뼳뽄.뼾(nameFromHighPriorityApplication, this.bNamesToBeFlipped);
+						nameFromHighPriorityApplication = this.mainConfigureForm.npConfigurationForm.FormatNameOrder(nameFromHighPriorityApplication, this.bNamesToBeFlipped);
 						this.currentDisplayedName = nameFromHighPriorityApplication;
 						byte fontTypeFromFontDetails = Blynclight.LcdFonts.GetFontTypeFromFontDetails(this.fontType, this.fontSize);
 						this.previousFontType = this.currentFontType;
@@ -216,11 +209,11 @@ namespace TalveVo
 						if (!this.previousDisplayedName.Equals(this.currentDisplayedName) || this.previousFontType != this.currentFontType)
 						{
 							this.FormatNameOrder(nameFromHighPriorityApplication, this.bNamesToBeFlipped);
-							for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+							for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 							{
-								if (this.mainConfigureForm.aoLorrenexDevices[i].뼓뼽 == 17)
+								if (this.mainConfigureForm.aoLorrenexDevices[i].deviceType == 17)
 								{
-									this.mainConfigureForm.aoLorrenexDevices[i].뼾(nameFromHighPriorityApplication, fontTypeFromFontDetails);
+									this.mainConfigureForm.aoLorrenexDevices[i].DisplayName(nameFromHighPriorityApplication, fontTypeFromFontDetails);
 									// Previous values are updated only after at least one device
 									// of type 17 has received the text; with none present they
 									// stay as set above.
@@ -234,11 +227,11 @@ namespace TalveVo
 					{
 						// An empty name blanks every device of type 17 rather than leaving old
 						// text on it.
-						for (int j = 0; j < this.mainConfigureForm.뼳뼳; j++)
+						for (int j = 0; j < this.mainConfigureForm.iNumberOfLorrenexDevices; j++)
 						{
-							if (this.mainConfigureForm.aoLorrenexDevices[j].뼓뼽 == 17)
+							if (this.mainConfigureForm.aoLorrenexDevices[j].deviceType == 17)
 							{
-								this.mainConfigureForm.aoLorrenexDevices[j].뼞();
+								this.mainConfigureForm.aoLorrenexDevices[j].ClearNameDisplay();
 							}
 						}
 					}
@@ -261,24 +254,24 @@ namespace TalveVo
 				if (!string.IsNullOrEmpty(nameToBeDisplayed))
 				{
 					this.currentDisplayedName = nameToBeDisplayed;
-					nameToBeDisplayed = this.mainConfigureForm.뼳뽄.뼾(nameToBeDisplayed, this.bNamesToBeFlipped);
+					nameToBeDisplayed = this.mainConfigureForm.npConfigurationForm.FormatNameOrder(nameToBeDisplayed, this.bNamesToBeFlipped);
 					byte fontTypeFromFontDetails = Blynclight.LcdFonts.GetFontTypeFromFontDetails(this.fontType, this.fontSize);
 					this.FormatNameOrder(nameToBeDisplayed, this.bNamesToBeFlipped);
-					for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+					for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 					{
-						if (this.mainConfigureForm.aoLorrenexDevices[i].뼓뼽 == 17)
+						if (this.mainConfigureForm.aoLorrenexDevices[i].deviceType == 17)
 						{
-							this.mainConfigureForm.aoLorrenexDevices[i].뼾(nameToBeDisplayed, fontTypeFromFontDetails);
+							this.mainConfigureForm.aoLorrenexDevices[i].DisplayName(nameToBeDisplayed, fontTypeFromFontDetails);
 						}
 					}
 				}
 				else
 				{
-					for (int j = 0; j < this.mainConfigureForm.뼳뼳; j++)
+					for (int j = 0; j < this.mainConfigureForm.iNumberOfLorrenexDevices; j++)
 					{
-						if (this.mainConfigureForm.aoLorrenexDevices[j].뼓뼽 == 17)
+						if (this.mainConfigureForm.aoLorrenexDevices[j].deviceType == 17)
 						{
-							this.mainConfigureForm.aoLorrenexDevices[j].뼞();
+							this.mainConfigureForm.aoLorrenexDevices[j].ClearNameDisplay();
 						}
 					}
 				}
@@ -291,49 +284,6 @@ namespace TalveVo
 		public string GetNameFromHighPriorityApplication()
 		{
 			string name = a.eg.뼾();
-			// Walks the priority slots in order; at each slot only the app assigned to it is
-			// checked, and it must pass both checks and report a value other than the shared
-			// constant. The first match wins, so a lower slot takes precedence.
-			for (int i = 0; i < this.mainConfigureForm.뼳뼜.뽐뽁; i++)
-			{
-				if (this.mainConfigureForm.뼳뼜.뽐뼶 == i && this.mainConfigureForm.뼳뼜.뽐() && this.mainConfigureForm.뼳뼜.뼘() && !this.mainConfigureForm.뼳뽂.뼬뽛.Equals(a.eg.뼆뼆()))
-				{
-					name = this.mainConfigureForm.뼳뽂.GetUserDisplayName();
-					break;
-				}
-				if (this.mainConfigureForm.뼳뼜.뽐뽠 == i && this.mainConfigureForm.뼳뼜.뼓() && this.mainConfigureForm.뼳뼜.뼖() && !this.mainConfigureForm.뼳뼦.뽒뼚.Equals(a.eg.뼆뼆()))
-				{
-					name = this.mainConfigureForm.뼳뼦.GetUserDisplayName();
-					break;
-				}
-				if (this.mainConfigureForm.뼳뼜.뽐뻹 == i && this.mainConfigureForm.뼳뼜.뼜() && this.mainConfigureForm.뼳뼜.뼸() && !this.mainConfigureForm.뼳뻻.뼥뼬.Equals(a.eg.뼆뼆()))
-				{
-					name = this.mainConfigureForm.뼳뻻.GetUserDisplayName();
-					break;
-				}
-				if (this.mainConfigureForm.뼳뼜.뽐뼏 == i && this.mainConfigureForm.뼳뼜.뼀() && this.mainConfigureForm.뼳뼜.뼪() && !this.mainConfigureForm.뼳뼪.뼭뻲.Equals(a.eg.뼆뼆()))
-				{
-					name = this.mainConfigureForm.뼳뼪.GetUserDisplayName();
-					break;
-				}
-				if (this.mainConfigureForm.뼳뼜.뽐뽜 == i && this.mainConfigureForm.뼳뼜.뼌() && this.mainConfigureForm.뼳뼜.뽠() && !this.mainConfigureForm.뼳뼸.뼙뼜.Equals(a.eg.뼆뼆()))
-				{
-					name = this.mainConfigureForm.뼳뼸.GetUserDisplayName();
-					break;
-				}
-				if (this.mainConfigureForm.뼳뼜.뽐뻥 == i && this.mainConfigureForm.뼳뼜.뼒() && this.mainConfigureForm.뼳뼜.뻺() && !this.mainConfigureForm.뼳뼚.뻶뽁.Equals(a.eg.뼆뼆()))
-				{
-					name = this.mainConfigureForm.뼳뼚.GetUserDisplayName();
-					break;
-				}
-				// This last source also needs its own extra flag set, and its name comes from a
-				// different method from the others.
-				if (this.mainConfigureForm.뼳뼜.뽐뻩 == i && this.mainConfigureForm.뼳뼜.뼦() && this.mainConfigureForm.뼳뼜.뽍() && !this.mainConfigureForm.뼳뼖.뼽뼟.Equals(a.eg.뼆뼆()) && this.mainConfigureForm.뼳뼖.뼽뽛)
-				{
-					name = this.mainConfigureForm.뼳뼖.뼾();
-					break;
-				}
-			}
 			return name;
 		}
 		public string GetNameFromWindowsUserAccount()
@@ -408,13 +358,13 @@ namespace TalveVo
 			{
 				// A value that does not parse leaves the flag false, because TryParse sets its out
 				// argument to false when it fails.
-				bool.TryParse(this.mainConfigureForm.뼓뼔.SyncWithConnectionEnabled, out this.bSyncWithConnection);
-				bool.TryParse(this.mainConfigureForm.뼓뼔.SyncWithWindowsUsernameEnabled, out this.bSyncWithWindowsUsername);
-				bool.TryParse(this.mainConfigureForm.뼓뼔.ManualNameEnabled, out this.bManualName);
-				bool.TryParse(this.mainConfigureForm.뼓뼔.NamesToBeFlipped, out this.bNamesToBeFlipped);
+				bool.TryParse(this.mainConfigureForm.configurationSettingsNamePlate.SyncWithConnectionEnabled, out this.bSyncWithConnection);
+				bool.TryParse(this.mainConfigureForm.configurationSettingsNamePlate.SyncWithWindowsUsernameEnabled, out this.bSyncWithWindowsUsername);
+				bool.TryParse(this.mainConfigureForm.configurationSettingsNamePlate.ManualNameEnabled, out this.bManualName);
+				bool.TryParse(this.mainConfigureForm.configurationSettingsNamePlate.NamesToBeFlipped, out this.bNamesToBeFlipped);
 				this.stringManualName = TalveVo.Properties.NameDisplaySettings.Default.NameplateText;
-				this.fontType = Localization.GetLocalizedString(this.mainConfigureForm.뼓뼔.NameplateFont);
-				this.fontSize = this.mainConfigureForm.뼓뼔.NameplateFontSize;
+				this.fontType = Localization.GetLocalizedString(this.mainConfigureForm.configurationSettingsNamePlate.NameplateFont);
+				this.fontSize = this.mainConfigureForm.configurationSettingsNamePlate.NameplateFontSize;
 			}
 			try
 			{
@@ -462,96 +412,6 @@ namespace TalveVo
 				this.textBoxManualName.Enabled = false;
 			}
 			this.checkBoxFlipNames.Checked = this.bNamesToBeFlipped;
-		}
-		public void UpdateNameDisplayWithWallboardDataInThread(CiscoFinesseApp.StatisticsValue statisticsValue)
-		{
-			// A wallboard update is dropped, not queued, while the previous one is still running,
-			// so figures that arrive quickly can be skipped.
-			if (this.wallboardThread != null && this.wallboardThread.IsAlive)
-			{
-				return;
-			}
-			this.wallboardThread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.UpdateNameDisplayWithWallboardDataThreadProc));
-			this.wallboardThread.Priority = System.Threading.ThreadPriority.Normal;
-			this.wallboardThread.Start(statisticsValue);
-		}
-		private void UpdateNameDisplayWithWallboardDataThreadProc(object state)
-		{
-			this.nameDisplayLock.WaitOne();
-			this.nameDisplayLock.Reset();
-			CiscoFinesseApp.StatisticsValue statisticsValue = (CiscoFinesseApp.StatisticsValue)state;
-			string s = a.eg.뽘뼮();
-			string answered = statisticsValue.Answered;
-			string notReady = statisticsValue.NotReady;
-			string avgTalk = statisticsValue.AvgTalk;
-			string serviceLevel = statisticsValue.ServiceLevel;
-			// Each figure gets padding that depends on its length, 1, 2 or 3 characters, so the
-			// four fields line up in fixed columns on the device.
-			string text = a.eg.뻽뻭() + answered + a.eg.뽘뼰();
-			if (answered.Length == 2)
-			{
-				text = a.eg.뽘뼧() + answered + a.eg.뽘뼰();
-			}
-			else
-			{
-				if (answered.Length == 3)
-				{
-					text = a.eg.뽘뻪() + answered + a.eg.뽘뼰();
-				}
-			}
-			string text2 = a.eg.뽘뼰() + notReady + a.eg.뽘뽑();
-			if (notReady.Length == 2)
-			{
-				text2 = a.eg.뻽뻭() + notReady + a.eg.뽘뽑();
-			}
-			else
-			{
-				if (notReady.Length == 3)
-				{
-					text2 = a.eg.뽘뼧() + notReady + a.eg.뽘뽑();
-				}
-			}
-			string text3 = a.eg.뽘뼰() + avgTalk + a.eg.뽘뻪();
-			if (avgTalk.Length == 2)
-			{
-				text3 = a.eg.뽘뼰() + avgTalk + a.eg.뽘뻪();
-			}
-			else
-			{
-				if (avgTalk.Length == 3)
-				{
-					text3 = a.eg.뻽뻭() + avgTalk + a.eg.뽘뻪();
-				}
-			}
-			string text4 = a.eg.뽘뽑() + serviceLevel + a.eg.뻽뻭();
-			if (serviceLevel.Length == 2)
-			{
-				text4 = a.eg.뽘뼰() + serviceLevel + a.eg.뻽뻭();
-			}
-			else
-			{
-				if (serviceLevel.Length == 3)
-				{
-					text4 = a.eg.뻽뻭() + serviceLevel + a.eg.뻽뻭();
-				}
-			}
-			string nameToBeDisplayed = text + text2 + text3 + text4;
-			byte fontType = 0;
-			byte avgTalk2 = 0;
-			// Both values sent with the wallboard text are fixed at 1 and ignore the user's font
-			// choice.
-			fontType = 1;
-			avgTalk2 = 1;
-			for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
-			{
-				if (this.mainConfigureForm.aoLorrenexDevices[i].뼓뼽 == 17)
-				{
-					this.mainConfigureForm.aoLorrenexDevices[i].뼾(s, fontType, nameToBeDisplayed, avgTalk2);
-				}
-			}
-			// There is no try here, so an exception while sending leaves the lock reset and blocks
-			// every later name or wallboard update.
-			this.nameDisplayLock.Set();
 		}
 		private void checkBoxFlipNames_CheckedChanged(object sender, System.EventArgs e)
 		{

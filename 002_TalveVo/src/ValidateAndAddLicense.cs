@@ -1,4 +1,3 @@
-using Clifton.Core.ExtensionMethods;
 using System;
 using System.Diagnostics;
 using System.Drawing;
