@@ -207,6 +207,8 @@ namespace TalveVo
             if (i >= 0 && i <= numberOfConnections - 1) { if (flowSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
             i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼭()));
             if (i >= 0 && i <= numberOfConnections - 1) { if (desksignSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
+            i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뽟()));
+            if (i >= 0 && i <= numberOfConnections - 1) { if (slackSelected.Equals(a.eg.뼯())) { connectionsCheckedListBox.SetItemChecked(i, true); } else { connectionsCheckedListBox.SetItemChecked(i, false); } }
             i = connectionsCheckedListBox.Items.IndexOf(Localization.GetLocalizedString(a.eg.뼳뽊()));
             // Unlike the earlier blocks, this one returns right after checking. It is the last
             // block, so nothing is skipped today, but any block added below it would be skipped

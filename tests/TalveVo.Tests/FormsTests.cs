@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Blynclight;
 using Microsoft.Win32;
 using Xunit;
 
@@ -12,7 +15,8 @@ namespace TalveVo.Tests
     [CollectionDefinition("Forms", DisableParallelization = true)]
     public class FormsCollection { }
 
-    // Issue 5: the update download (against stubs/UpdateServer) and the licence check.
+    // Issue 5: the update download (against stubs/UpdateServer) and the licence check. Issue 37: the About,
+    // licence entry, connections and name plate windows the main window makes.
     [Collection("Forms")]
     public class FormsTests
     {
@@ -80,6 +84,161 @@ namespace TalveVo.Tests
             {
                 key.DeleteValue(GlobalValues.licenseKeyName);
                 key.Close();
+            }
+        }
+
+        // Runs the tray menu item and, once its window is shown modally, hands that window to look, then
+        // closes it.
+        static void WithModalFromTray(MainConfigureForm mainForm, string item, Action<Form> look)
+        {
+            Form shown = null;
+            using (System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                watch.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open.Modal && shown == null)
+                        {
+                            shown = open;
+                            watch.Stop();
+                            try { look(open); } finally { open.Close(); }
+                            return;
+                        }
+                    }
+                };
+                watch.Start();
+                mainForm.contextMenuStripMain.Items[item].PerformClick();
+            }
+            Assert.NotNull(shown);
+        }
+
+        static Control Named(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true)[0];
+        }
+
+        // The tray menu's About opens the About window; with no licence it offers the link to get one and
+        // hides the licence details.
+        [Fact]
+        public void AboutFromTheTrayMenuOffersALicenceWhenNoneIsStored()
+        {
+            using (var mainForm = new MainConfigureForm())
+            {
+                WithModalFromTray(mainForm, "toolStripMenuItemAbout", about =>
+                {
+                    Assert.IsType<About>(about);
+                    Assert.True(Named(about, a.eg.뼡()).Visible);
+                    Assert.False(Named(about, a.eg.뼐()).Visible);
+                });
+            }
+        }
+
+        // The licence entry: a key LicenseHelper cannot decrypt is refused with the window's own message and
+        // leaves the licence unvalidated; an empty key is caught before any check.
+        [Theory]
+        [InlineData("q83vEjRWeJCrze8SNFZ4kKvN7xI0VniQq83vEjRWeJA=", "뻻뼡")]
+        [InlineData("   ", "뻻뽞")]
+        public void LicenceEntryRefusesAKeyTheCheckRefuses(string key, string message)
+        {
+            using (var mainForm = new MainConfigureForm())
+            using (var entry = new ValidateAndAddLicense(mainForm, a.eg.뻵()))
+            {
+                mainForm.LicenseValidated = true;
+                entry.Show();
+                Named(entry, "zTextBox_Emp_License_Key").Text = key;
+                entry.zButton_Validate_and_Apply.PerformClick();
+
+                Control shown = Named(entry, "zLabel_Message");
+                Assert.Equal(message + a.eg.뻸(), shown.Text);
+                Assert.Equal(System.Drawing.Color.Red, shown.ForeColor);
+                Assert.Equal(key.Trim().Length == 0, mainForm.LicenseValidated);
+                Assert.False(LicenseHelper.CheckIfLicenseAvailableInRegistry(out _, out _, out _, out _, out _, out _, out _));
+            }
+        }
+
+        // The connections window from the tray menu: a connection ticked there is stored, and a new window
+        // (as the next start makes it) reads it back ticked.
+        [Fact]
+        public void ConnectionTickedInTheConnectionsWindowIsTickedWhenItOpensAgain()
+        {
+            TalveVo.Properties.ConnectionsSettings.Default.Reset();
+            using (var mainForm = new MainConfigureForm())
+            {
+                mainForm.contextMenuStripMain.Items["toolStripMenuItemConnections"].PerformClick();
+                Assert.True(mainForm.connectionsForm.Visible);
+                CheckedListBox list = mainForm.connectionsForm.connectionsCheckedListBox;
+                int slack = list.Items.IndexOf(a.eg.뼳뽟());
+                Assert.False(list.GetItemChecked(slack));
+
+                list.SetItemChecked(slack, true);
+                Assert.True(mainForm.connectionsForm.isSlackSelected());
+
+                mainForm.connectionsForm.Dispose();
+                TalveVo.Properties.ConnectionsSettings.Default.Reload();
+                mainForm.contextMenuStripMain.Items["toolStripMenuItemConnections"].PerformClick();
+                list = mainForm.connectionsForm.connectionsCheckedListBox;
+                Assert.True(list.GetItemChecked(list.Items.IndexOf(a.eg.뼳뽟())));
+                Assert.False(list.GetItemChecked(list.Items.IndexOf(a.eg.뼳뼹())));
+            }
+            TalveVo.Properties.ConnectionsSettings.Default.Reset();
+        }
+
+        // The licensed connections (EMS, Genesys CCO, Finesse CCO, Flow, Space Connect) stay out of the list
+        // while the licence check refuses, and are stored as not in it.
+        [Fact]
+        public void LicensedConnectionsAreNotListedWithoutALicence()
+        {
+            TalveVo.Properties.ConnectionsSettings.Default.Reset();
+            using (var mainForm = new MainConfigureForm())
+            {
+                CheckedListBox list = mainForm.connectionsForm.connectionsCheckedListBox;
+                Assert.Equal(20, list.Items.Count);
+                foreach (string licensed in new[] { a.eg.뼞(), a.eg.뼜(), a.eg.뻿(), a.eg.뽄(), a.eg.뼬() })
+                {
+                    Assert.Equal(-1, list.Items.IndexOf(licensed));
+                }
+                Assert.Equal(-1, mainForm.connectionsForm.emsIndex);
+                Assert.Equal(-1, TalveVo.Properties.ConnectionsSettings.Default.FlowIndex);
+            }
+            TalveVo.Properties.ConnectionsSettings.Default.Reset();
+        }
+
+        // The name plate: a name typed as the manual source is stored with the window's OK and shown on the
+        // name display of a type-17 light.
+        [Fact]
+        public void NamePlateShowsTheManualNameOnANameDisplayLight()
+        {
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", "1");
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", "17");
+            BlynclightStandIn.Reset();
+            TalveVo.Properties.NameDisplaySettings.Default.Reset();
+            try
+            {
+                using (var mainForm = new MainConfigureForm())
+                {
+                    NPConfigurationForm namePlate = mainForm.npConfigurationForm;
+                    namePlate.LoadNameDisplaySettings();
+                    namePlate.ApplySettingsToControls();
+                    namePlate.Show();
+                    ((RadioButton)Named(namePlate, a.eg.뽘뻫())).Checked = true;
+                    Named(namePlate, a.eg.뽘뽊()).Text = "Pat Example";
+                    ((Button)Named(namePlate, a.eg.뼽뻱())).PerformClick();
+
+                    Assert.True(TalveVo.Properties.NameDisplaySettings.Default.ManualNameEnabled);
+                    Assert.Equal("Pat Example", TalveVo.Properties.NameDisplaySettings.Default.NameplateText);
+                    DateTime end = DateTime.Now.AddSeconds(5);
+                    while (BlynclightStandIn.Light(0).NameDisplay != "Pat Example" && DateTime.Now < end)
+                    {
+                        Thread.Sleep(50);
+                    }
+                    Assert.Equal("Pat Example", BlynclightStandIn.Light(0).NameDisplay);
+                }
+            }
+            finally
+            {
+                TalveVo.Properties.NameDisplaySettings.Default.Reset();
+                Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", null);
             }
         }
     }
