@@ -87,10 +87,14 @@ namespace TalveVo.Tests
             }
         }
 
-        // Runs the tray menu item and, once its window is shown modally, hands that window to look, then
-        // closes it.
-        static void WithModalFromTray(MainConfigureForm mainForm, string item, Action<Form> look)
+        // Runs open and, once the window it opens is shown modally, hands that window to look, then closes it.
+        static void WithModal(Action open, Action<Form> look)
         {
+            var before = new System.Collections.Generic.List<Form>();
+            foreach (Form form in Application.OpenForms)
+            {
+                before.Add(form);
+            }
             Form shown = null;
             using (System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer { Interval = 100 })
             {
@@ -98,7 +102,7 @@ namespace TalveVo.Tests
                 {
                     foreach (Form open in Application.OpenForms)
                     {
-                        if (open.Modal && shown == null)
+                        if (open.Modal && shown == null && !before.Contains(open))
                         {
                             shown = open;
                             watch.Stop();
@@ -108,9 +112,20 @@ namespace TalveVo.Tests
                     }
                 };
                 watch.Start();
-                mainForm.contextMenuStripMain.Items[item].PerformClick();
+                open();
             }
             Assert.NotNull(shown);
+        }
+
+        static void WithModalFromTray(MainConfigureForm mainForm, string item, Action<Form> look)
+        {
+            WithModal(() => mainForm.contextMenuStripMain.Items[item].PerformClick(), look);
+        }
+
+        static void ClickLink(LinkLabel link)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
         }
 
         static Control Named(Control parent, string name)
@@ -134,24 +149,31 @@ namespace TalveVo.Tests
             }
         }
 
-        // The licence entry: a key LicenseHelper cannot decrypt is refused with the window's own message and
-        // leaves the licence unvalidated; an empty key is caught before any check.
+        // The licence entry, from the About window's link: a key LicenseHelper cannot decrypt is refused with
+        // the window's own message and leaves the licence unvalidated; an empty key is caught before any
+        // check. The About window then still offers a licence.
         [Theory]
         [InlineData("q83vEjRWeJCrze8SNFZ4kKvN7xI0VniQq83vEjRWeJA=", "뻻뼡")]
         [InlineData("   ", "뻻뽞")]
         public void LicenceEntryRefusesAKeyTheCheckRefuses(string key, string message)
         {
             using (var mainForm = new MainConfigureForm())
-            using (var entry = new ValidateAndAddLicense(mainForm, a.eg.뻵()))
             {
                 mainForm.LicenseValidated = true;
-                entry.Show();
-                Named(entry, "zTextBox_Emp_License_Key").Text = key;
-                entry.zButton_Validate_and_Apply.PerformClick();
+                WithModalFromTray(mainForm, "toolStripMenuItemAbout", about =>
+                {
+                    WithModal(() => ClickLink((LinkLabel)Named(about, a.eg.뼡())), entry =>
+                    {
+                        ValidateAndAddLicense licenceEntry = Assert.IsType<ValidateAndAddLicense>(entry);
+                        Named(licenceEntry, "zTextBox_Emp_License_Key").Text = key;
+                        licenceEntry.zButton_Validate_and_Apply.PerformClick();
 
-                Control shown = Named(entry, "zLabel_Message");
-                Assert.Equal(message + a.eg.뻸(), shown.Text);
-                Assert.Equal(System.Drawing.Color.Red, shown.ForeColor);
+                        Control shown = Named(licenceEntry, "zLabel_Message");
+                        Assert.Equal(message + a.eg.뻸(), shown.Text);
+                        Assert.Equal(System.Drawing.Color.Red, shown.ForeColor);
+                    });
+                    Assert.True(Named(about, a.eg.뼡()).Visible);
+                });
                 Assert.Equal(key.Trim().Length == 0, mainForm.LicenseValidated);
                 Assert.False(LicenseHelper.CheckIfLicenseAvailableInRegistry(out _, out _, out _, out _, out _, out _, out _));
             }
