@@ -3,22 +3,20 @@ using System.Management;
 using System.Net.WebSockets;
 using System.Threading;
 using System.Windows.Forms;
-using CiscoJabberClientLib;
 using Newtonsoft.Json;
 using WebSocketSharp;
 using WebExTeamsClientLib;
 using TeamsClientLib;
-using Microsoft.Lync.Model;
 
 namespace TalveVo
 {
     public partial class LorrenexDevices
     {
-        internal int selectedDeviceIndex = -1;
+        internal int deviceIndex = -1;
         internal string currentState = a.eg.뼾();
         internal string activeClients = a.eg.뻰뼯();
-        internal bool needsRefresh = true;
-        internal bool isActive = true;
+        internal bool lightOff = true;
+        internal bool pulseStopped = true;
         internal string statusName = a.eg.뼓뼨();
         internal string lightColor = a.eg.뼆뼜();
         internal string flashSetting = a.eg.뻽뽍();
@@ -27,8 +25,6 @@ namespace TalveVo
         internal string extraSetting2 = a.eg.뻽뼝();
         private string extraSetting3 = a.eg.뻽뻳();
         internal System.Timers.Timer statusTimer = new System.Timers.Timer(6000);
-        internal System.Timers.Timer reconnectTimer = new System.Timers.Timer(6000);
-        internal System.Timers.Timer pollTimer = new System.Timers.Timer(6000);
         internal System.Threading.EventWaitHandle statusUpdateHandle = new EventWaitHandle(true, EventResetMode.ManualReset);
         private string lastClient = a.eg.뻽뼏();
         private string lastState = a.eg.뼾();
@@ -42,8 +38,8 @@ namespace TalveVo
         #region Lorrenex Devices Methods
         /// <summary>
         /// Looks up the settings row for the selected device under the table that matches the given
-        /// status. It copies colour, sound and flash, plus the extra settings when 뼓뼽 calls for
-        /// them, and then passes the status on to 뼾. Statuses with no matching branch, and rows
+        /// status. It copies colour, sound and flash, plus the extra settings when deviceType calls for
+        /// them, and then passes the status on to ApplyStatus. Statuses with no matching branch, and rows
         /// whose first column is not the enabled value, leave every field as it was.
         /// </summary>
         internal void UpdateStatusLight(string status)
@@ -53,7 +49,7 @@ namespace TalveVo
             bool enabled = false;
             // Returning here happens before the handle is touched, so an early exit never leaves
             // it reset.
-            if (뼓뽕 || 뼓뽂 || mainConfigureForm.뼳뽌 || mainConfigureForm.뻰뽚)
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
             {
                 return;
             }
@@ -83,7 +79,7 @@ namespace TalveVo
                                     // Column 0 of the row for the selected device is compared in
                                     // its en-US form, so the enabled check works whatever language
                                     // the settings table is shown in.
-                                    if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.뼳뽁.뻽뻰[selectedDeviceIndex][0]).Equals(a.eg.뼯()))
+                                    if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][0]).Equals(a.eg.뼯()))
                                     {
                                         enabled = true;
                                     }
@@ -93,44 +89,44 @@ namespace TalveVo
                                         // 6 the extra settings. With the extra settings in use a
                                         // row needs at least seven entries, otherwise indexing
                                         // throws and Set is skipped.
-                                        lightColor = mainConfigureForm.뼳뽁.뻽뻰[selectedDeviceIndex][1];
-                                        soundSetting = mainConfigureForm.뼳뽁.뻽뻰[selectedDeviceIndex][3];
-                                        flashSetting = mainConfigureForm.뼳뽁.뻽뻰[selectedDeviceIndex][2];
-                                        // Only these values of 뼓뼽 carry the three extra settings;
+                                        lightColor = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][1];
+                                        soundSetting = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][3];
+                                        flashSetting = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][2];
+                                        // Only these values of deviceType carry the three extra settings;
                                         // for any other value the extra fields keep whatever an
                                         // earlier call left in them.
-                                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 || 뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                                         {
-                                            extraSetting1 = mainConfigureForm.뼳뽁.뻽뻰[selectedDeviceIndex][4];
-                                            extraSetting2 = mainConfigureForm.뼳뽁.뻽뻰[selectedDeviceIndex][5];
-                                            extraSetting3 = mainConfigureForm.뼳뽁.뻽뻰[selectedDeviceIndex][6];
+                                            extraSetting1 = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][4];
+                                            extraSetting2 = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][5];
+                                            extraSetting3 = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][6];
                                         }
-                                        // 뼾 is called while the handle is still reset, so any code
+                                        // ApplyStatus is called while the handle is still reset, so any code
                                         // it reaches that calls this method again on the same path
                                         // would wait on the handle forever.
-                                        this.뼾(a.eg.뻽뼴(), status);
+                                        this.ApplyStatus(a.eg.뻽뼴(), status);
                                     }
                                 }
                                 break;
                             case 'l':
                                 if (status == a.eg.뼆뼍())
                                 {
-                                    if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.뼳뽁.뻽뻿[selectedDeviceIndex][0]).Equals(a.eg.뼯()))
+                                    if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.broadsoftApp.availableSettings[deviceIndex][0]).Equals(a.eg.뼯()))
                                     {
                                         enabled = true;
                                     }
                                     if (enabled)
                                     {
-                                        lightColor = mainConfigureForm.뼳뽁.뻽뻿[selectedDeviceIndex][1];
-                                        soundSetting = mainConfigureForm.뼳뽁.뻽뻿[selectedDeviceIndex][3];
-                                        flashSetting = mainConfigureForm.뼳뽁.뻽뻿[selectedDeviceIndex][2];
-                                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 || 뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                                        lightColor = mainConfigureForm.broadsoftApp.availableSettings[deviceIndex][1];
+                                        soundSetting = mainConfigureForm.broadsoftApp.availableSettings[deviceIndex][3];
+                                        flashSetting = mainConfigureForm.broadsoftApp.availableSettings[deviceIndex][2];
+                                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                                         {
-                                            extraSetting1 = mainConfigureForm.뼳뽁.뻽뻿[selectedDeviceIndex][4];
-                                            extraSetting2 = mainConfigureForm.뼳뽁.뻽뻿[selectedDeviceIndex][5];
-                                            extraSetting3 = mainConfigureForm.뼳뽁.뻽뻿[selectedDeviceIndex][6];
+                                            extraSetting1 = mainConfigureForm.broadsoftApp.availableSettings[deviceIndex][4];
+                                            extraSetting2 = mainConfigureForm.broadsoftApp.availableSettings[deviceIndex][5];
+                                            extraSetting3 = mainConfigureForm.broadsoftApp.availableSettings[deviceIndex][6];
                                         }
-                                        this.뼾(a.eg.뻽뼴(), status);
+                                        this.ApplyStatus(a.eg.뻽뼴(), status);
                                     }
                                 }
                                 break;
@@ -142,44 +138,44 @@ namespace TalveVo
                             case 'A':
                                 if (status == a.eg.뻽뼕())
                                 {
-                                    if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.뼳뽁.뻽뼜[selectedDeviceIndex][0]).Equals(a.eg.뼯()))
+                                    if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.broadsoftApp.awaySettings[deviceIndex][0]).Equals(a.eg.뼯()))
                                     {
                                         enabled = true;
                                     }
                                     if (enabled)
                                     {
-                                        lightColor = mainConfigureForm.뼳뽁.뻽뼜[selectedDeviceIndex][1];
-                                        soundSetting = mainConfigureForm.뼳뽁.뻽뼜[selectedDeviceIndex][3];
-                                        flashSetting = mainConfigureForm.뼳뽁.뻽뼜[selectedDeviceIndex][2];
-                                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 || 뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                                        lightColor = mainConfigureForm.broadsoftApp.awaySettings[deviceIndex][1];
+                                        soundSetting = mainConfigureForm.broadsoftApp.awaySettings[deviceIndex][3];
+                                        flashSetting = mainConfigureForm.broadsoftApp.awaySettings[deviceIndex][2];
+                                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                                         {
-                                            extraSetting1 = mainConfigureForm.뼳뽁.뻽뼜[selectedDeviceIndex][4];
-                                            extraSetting2 = mainConfigureForm.뼳뽁.뻽뼜[selectedDeviceIndex][5];
-                                            extraSetting3 = mainConfigureForm.뼳뽁.뻽뼜[selectedDeviceIndex][6];
+                                            extraSetting1 = mainConfigureForm.broadsoftApp.awaySettings[deviceIndex][4];
+                                            extraSetting2 = mainConfigureForm.broadsoftApp.awaySettings[deviceIndex][5];
+                                            extraSetting3 = mainConfigureForm.broadsoftApp.awaySettings[deviceIndex][6];
                                         }
-                                        this.뼾(a.eg.뻽뼴(), status);
+                                        this.ApplyStatus(a.eg.뻽뼴(), status);
                                     }
                                 }
                                 break;
                             case 'B':
                                 if (status == a.eg.뻽뽈())
                                 {
-                                    if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.뼳뽁.뻽뼋[selectedDeviceIndex][0]).Equals(a.eg.뼯()))
+                                    if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.broadsoftApp.busySettings[deviceIndex][0]).Equals(a.eg.뼯()))
                                     {
                                         enabled = true;
                                     }
                                     if (enabled)
                                     {
-                                        lightColor = mainConfigureForm.뼳뽁.뻽뼋[selectedDeviceIndex][1];
-                                        soundSetting = mainConfigureForm.뼳뽁.뻽뼋[selectedDeviceIndex][3];
-                                        flashSetting = mainConfigureForm.뼳뽁.뻽뼋[selectedDeviceIndex][2];
-                                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 || 뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                                        lightColor = mainConfigureForm.broadsoftApp.busySettings[deviceIndex][1];
+                                        soundSetting = mainConfigureForm.broadsoftApp.busySettings[deviceIndex][3];
+                                        flashSetting = mainConfigureForm.broadsoftApp.busySettings[deviceIndex][2];
+                                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                                         {
-                                            extraSetting1 = mainConfigureForm.뼳뽁.뻽뼋[selectedDeviceIndex][4];
-                                            extraSetting2 = mainConfigureForm.뼳뽁.뻽뼋[selectedDeviceIndex][5];
-                                            extraSetting3 = mainConfigureForm.뼳뽁.뻽뼋[selectedDeviceIndex][6];
+                                            extraSetting1 = mainConfigureForm.broadsoftApp.busySettings[deviceIndex][4];
+                                            extraSetting2 = mainConfigureForm.broadsoftApp.busySettings[deviceIndex][5];
+                                            extraSetting3 = mainConfigureForm.broadsoftApp.busySettings[deviceIndex][6];
                                         }
-                                        this.뼾(a.eg.뻽뼴(), status);
+                                        this.ApplyStatus(a.eg.뻽뼴(), status);
                                     }
                                 }
                                 break;
@@ -188,56 +184,56 @@ namespace TalveVo
                     case 12:
                         if (status == a.eg.뼆뻧())
                         {
-                            if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.뼳뽁.뻽뼳[selectedDeviceIndex][0]).Equals(a.eg.뼯()))
+                            if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.broadsoftApp.incomingCallSettings[deviceIndex][0]).Equals(a.eg.뼯()))
                             {
                                 enabled = true;
                             }
                             if (enabled)
                             {
-                                lightColor = mainConfigureForm.뼳뽁.뻽뼳[selectedDeviceIndex][1];
-                                soundSetting = mainConfigureForm.뼳뽁.뻽뼳[selectedDeviceIndex][3];
-                                flashSetting = mainConfigureForm.뼳뽁.뻽뼳[selectedDeviceIndex][2];
-                                if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 || 뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                                lightColor = mainConfigureForm.broadsoftApp.incomingCallSettings[deviceIndex][1];
+                                soundSetting = mainConfigureForm.broadsoftApp.incomingCallSettings[deviceIndex][3];
+                                flashSetting = mainConfigureForm.broadsoftApp.incomingCallSettings[deviceIndex][2];
+                                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                                 {
-                                    extraSetting1 = mainConfigureForm.뼳뽁.뻽뼳[selectedDeviceIndex][4];
-                                    extraSetting2 = mainConfigureForm.뼳뽁.뻽뼳[selectedDeviceIndex][5];
-                                    extraSetting3 = mainConfigureForm.뼳뽁.뻽뼳[selectedDeviceIndex][6];
+                                    extraSetting1 = mainConfigureForm.broadsoftApp.incomingCallSettings[deviceIndex][4];
+                                    extraSetting2 = mainConfigureForm.broadsoftApp.incomingCallSettings[deviceIndex][5];
+                                    extraSetting3 = mainConfigureForm.broadsoftApp.incomingCallSettings[deviceIndex][6];
                                 }
-                                this.뼾(a.eg.뻽뼴(), status);
+                                this.ApplyStatus(a.eg.뻽뼴(), status);
                             }
                         }
                         break;
                     case 10:
                         if (status == a.eg.뼆뼛())
                         {
-                            if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.뼳뽁.뻽뻵[selectedDeviceIndex][0]).Equals(a.eg.뼯()))
+                            if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.broadsoftApp.busyInCallSettings[deviceIndex][0]).Equals(a.eg.뼯()))
                             {
                                 enabled = true;
                             }
                             if (enabled)
                             {
-                                lightColor = mainConfigureForm.뼳뽁.뻽뻵[selectedDeviceIndex][1];
-                                soundSetting = mainConfigureForm.뼳뽁.뻽뻵[selectedDeviceIndex][3];
-                                flashSetting = mainConfigureForm.뼳뽁.뻽뻵[selectedDeviceIndex][2];
-                                if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 || 뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                                lightColor = mainConfigureForm.broadsoftApp.busyInCallSettings[deviceIndex][1];
+                                soundSetting = mainConfigureForm.broadsoftApp.busyInCallSettings[deviceIndex][3];
+                                flashSetting = mainConfigureForm.broadsoftApp.busyInCallSettings[deviceIndex][2];
+                                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                                 {
-                                    extraSetting1 = mainConfigureForm.뼳뽁.뻽뻵[selectedDeviceIndex][4];
-                                    extraSetting2 = mainConfigureForm.뼳뽁.뻽뻵[selectedDeviceIndex][5];
-                                    extraSetting3 = mainConfigureForm.뼳뽁.뻽뻵[selectedDeviceIndex][6];
+                                    extraSetting1 = mainConfigureForm.broadsoftApp.busyInCallSettings[deviceIndex][4];
+                                    extraSetting2 = mainConfigureForm.broadsoftApp.busyInCallSettings[deviceIndex][5];
+                                    extraSetting3 = mainConfigureForm.broadsoftApp.busyInCallSettings[deviceIndex][6];
                                 }
-                                this.뼾(a.eg.뻽뼴(), status);
+                                this.ApplyStatus(a.eg.뻽뼴(), status);
                             }
                         }
                         break;
                     case 7:
                         if (status == a.eg.뼆뼆())
                         {
-                            // This status applies no colour settings. It marks the light for
-                            // refresh and calls 뻽 and then 뻶 in that order, still inside the
-                            // locked section.
-                            needsRefresh = true;
-                            뻽();
-                            뻶();
+                            // This status applies no colour settings. It sets lightOff and calls
+                            // WaitForBlinkThread and then TurnOffLight in that order, still inside
+                            // the locked section.
+                            lightOff = true;
+                            WaitForBlinkThread();
+                            TurnOffLight();
                         }
                         break;
                 }

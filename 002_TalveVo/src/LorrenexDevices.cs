@@ -28,15 +28,19 @@ namespace TalveVo
         byte pulseGreen = 0;
         byte pulseBlue = 0;
 
-        // The light's index in the controller; lightOff ends a blink and pulseStopped a pulse.
-        internal int deviceIndex;
-        internal bool lightOff;
-        internal bool pulseStopped;
-        internal System.Timers.Timer statusTimer = new System.Timers.Timer(6000);
+        // deviceIndex, lightOff (ends a blink), pulseStopped (ends a pulse), statusTimer and the
+        // status-handler fields are declared in LorrenexDevices.9.cs.
         internal System.Timers.Timer meetingTimer = new System.Timers.Timer(6000);
         internal System.Timers.Timer presenceTimer = new System.Timers.Timer(6000);
         // The model name the device lists show.
         internal string sDeviceModel;
+        // Set before each status handler is called for this light.
+        internal bool StatusChanged;
+        // While either is set (devices window, identify flash) the status handlers drop statuses.
+        internal bool sleep;
+        internal bool bIdentifying;
+        // "red,green,blue" for UpdateLight's RGB colour.
+        internal string 뼓뼤;
 
         /// <summary>
         /// Carries both blink arguments through the single object parameter that
@@ -101,6 +105,93 @@ namespace TalveVo
             // does not keep flashing.
             meetingTimer.Stop();
             StopLightFlash();
+        }
+        internal void Blink(bool bStatus, string startBlink)
+        {
+            BlinkParameters blinkParameters = new BlinkParameters();
+            blinkParameters.StartBlink = startBlink;
+            blinkParameters.Status = bStatus;
+            try
+            {
+                // A new blink thread starts only when none is marked as running. Otherwise the
+                // call is ignored, and the new status and startBlink values are dropped.
+                if (!blinkRunning)
+                {
+                    // There is a 100 ms pause on the calling thread before the worker starts,
+                    // which blocks the UI if this is called from the form.
+                    Thread.Sleep(100);
+                    blinkThread = new Thread(new ParameterizedThreadStart(StartBlinking));
+                    blinkThread.Start(blinkParameters);
+                }
+            }
+            catch
+            { }
+        }
+        public void StartBlinking(object obj)
+        {
+            BlinkParameters blinkParameters = (BlinkParameters)obj;
+            bool status = blinkParameters.Status;
+            string startBlink = blinkParameters.StartBlink;
+            try
+            {
+                int statusCount = 0;
+                // The loop checks the stop flag only once per full on/off cycle, so stopping can
+                // take up to two phase delays (up to 1650 ms in the slowest mode).
+                while (!lightOff)
+                {
+                    Application.DoEvents();
+                    // The running flag is raised only inside the worker thread, and it is lowered
+                    // on normal exit and on any exception so that a later call to Blink can start
+                    // a new thread.
+                    blinkRunning = true;
+                    TurnOnBasicLight();
+                    switch (flashSetting)
+                    {
+                        case string A when A == a.eg.뻽뽙():
+                            Thread.Sleep(825);  // ON 825msec
+                            break;
+                        case string A when A == a.eg.뻽뽍():
+                            Thread.Sleep(590);  // ON 590msec
+                            break;
+                        default:
+                            Thread.Sleep(330);  // ON 330msec
+                            break;
+                    }
+                    TurnOffBasicLight();
+                    switch (flashSetting)
+                    {
+                        case string A when A == a.eg.뻽뽙():
+                            Thread.Sleep(825);  // OFF 825msec
+                            break;
+                        case string A when A == a.eg.뻽뽍():
+                            Thread.Sleep(590);  // OFF 590msec
+                            break;
+                        default:
+                            Thread.Sleep(330);  // OFF 330msec
+                            break;
+                    }
+                    // When status is true, the blink stops on its own after 6 on/off cycles. With
+                    // the default 330 ms phases that is about 3.96 s, with 590 ms phases about
+                    // 7.08 s, and with 825 ms phases about 9.9 s. When status is false it blinks
+                    // until the stop flag is set elsewhere.
+                    if (status) // status = TRUE
+                    {
+                        statusCount++;
+                        if (statusCount == 6)
+                        {
+                            // Setting the stop flag ends this loop after the current cycle.
+                            lightOff = true;
+                        }
+                    }
+                }
+                blinkRunning = false;
+                lightOff = true;
+            }
+            catch
+            {
+                blinkRunning = false;
+                lightOff = true;
+            }
         }
         internal void WaitForBlinkThread()
         {
@@ -469,6 +560,359 @@ namespace TalveVo
             }
         }
 
+        /// <summary>
+        /// Shows on this light the row a status handler has just loaded: lightColor, flashSetting,
+        /// soundSetting (the brightness) and, on the types that play music, extraSetting1 to 3 (sound,
+        /// volume, repeat). source is the app tag of the handler's platform. Each column is applied
+        /// as the settings pages apply it when a row of the active status is edited; the third
+        /// brightness option, which no page applies at once, pulses the colour.
+        /// </summary>
+        internal void ApplyStatus(string source, string status)
+        {
+            try
+            {
+                // The previous status's blink and pulse end first.
+                lightOff = true;
+                WaitForBlinkThread();
+                pulseStopped = true;
+                WaitForPulsateThread();
+
+                string flash = Localization.GetEnUsStringFromLocalizedString(flashSetting);
+                if ((deviceType == 1) || (deviceType == 2))
+                {
+                    // Basic lights have no flash: StartBlinking blinks the colour at flashSetting's
+                    // speed.
+                    if (flash == a.eg.뻽뼏())
+                    {
+                        UpdateLight();
+                    }
+                    else
+                    {
+                        lightOff = false;
+                        Blink(false, source);
+                    }
+                }
+                else
+                {
+                    UpdateLight();
+                    if (flash == a.eg.뻽뼏())
+                    {
+                        StopLightFlash();
+                    }
+                    else
+                    {
+                        StartLightFlash();
+                        if (flash == a.eg.뻽뽙()) SelectLightFlashSpeed(1);
+                        else if (flash == a.eg.뻽뽍()) SelectLightFlashSpeed(2);
+                        else if (flash == a.eg.뻽뼶()) SelectLightFlashSpeed(3);
+                        else if (flash == a.eg.뼆뼿()) SelectLightFlashSpeed(4);
+                    }
+                    string brightness = Localization.GetEnUsStringFromLocalizedString(soundSetting);
+                    if (brightness == a.eg.뻽뼡()) SetLightDim();
+                    else if (brightness == a.eg.뻽뽞()) ClearLightDim();
+                    else if (brightness == a.eg.뻽뻥()) StartPulsatingLight();
+                }
+
+                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                {
+                    string sound = Localization.GetEnUsStringFromLocalizedString(extraSetting1);
+                    string volume = Localization.GetEnUsStringFromLocalizedString(extraSetting2);
+                    // No sound, or the volume that means none, silences the light.
+                    if (!sound.Equals(a.eg.뻽뽠()) && !volume.Equals(a.eg.뻽뻯()))
+                    {
+                        SelectMusicToPlay(SoundNumber(sound));
+                        ClearVolumeMute();
+                        SetMusicVolume(VolumeLevel(volume));
+                        if (Localization.GetEnUsStringFromLocalizedString(extraSetting3).Equals(a.eg.뻽뽜()))
+                        {
+                            SetMusicRepeat();
+                        }
+                        else
+                        {
+                            ClearMusicRepeat();
+                        }
+                        StartMusicPlay();
+                    }
+                    else
+                    {
+                        StopMusicPlay();
+                        SetVolumeMute();
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+        /// <summary>
+        /// The device's number for a sound name, 1 to 14, in the order of the settings pages' sound
+        /// lists (types 6 and 14 have their own); an unknown name plays sound 1.
+        /// </summary>
+        private byte SoundNumber(string sound)
+        {
+            string[] sounds = ((deviceType == 6) || (deviceType == 14))
+                ? new string[] { a.eg.뼃(), a.eg.뻽뻩(), a.eg.뻽뼺(), a.eg.뻽뼐(), a.eg.뻽뽋(), a.eg.뻽뽀(), a.eg.뻽뼿(), a.eg.뻽뼲(), a.eg.뻽뼵(), a.eg.뻽뼟(), a.eg.뻽뻦(), a.eg.뻽뻤(), a.eg.뻽뼛(), a.eg.뻽뼣() }
+                : new string[] { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뻪(), a.eg.뻽뽑(), a.eg.뻽뻨(), a.eg.뻽뻫() };
+            int i = Array.IndexOf(sounds, sound);
+            return (byte)(i < 0 ? 1 : i + 1);
+        }
+        /// <summary>
+        /// The device's volume for a volume name (1, 2, 5, 7 or 10); an unknown name gives 2.
+        /// </summary>
+        private static byte VolumeLevel(string volume)
+        {
+            byte[] levels = { 1, 2, 5, 7, 10 };
+            int i = Array.IndexOf(new string[] { a.eg.뻽뻯(), a.eg.뻽뻣(), a.eg.뻽뼫(), a.eg.뻽뻼(), a.eg.뻽뼝() }, volume);
+            return (i < 0) ? (byte)2 : levels[i];
+        }
+
+        internal void UpdateLight()
+        {
+            try
+            {
+                // The colour name is turned into its en-US form before matching, so the cases
+                // compare against English names whatever language the UI is in. The converted
+                // value is written back into the same field.
+                lightColor = Localization.GetEnUsStringFromLocalizedString(lightColor);
+                switch (lightColor)
+                {
+                    case string A when A == a.eg.뼆뼜():   // Red
+                        controller.TurnOnRedLight(deviceIndex);
+                        break;
+
+                    case string A when A == a.eg.뼆뼋():   // Green
+                        controller.TurnOnGreenLight(deviceIndex);
+                        break;
+
+                    case string A when A == a.eg.뻱():   // Yellow
+                        controller.TurnOnYellowLight(deviceIndex);
+                        break;
+
+                    case string A when A == a.eg.뼆뼞():   // Magenta
+                        controller.TurnOnMagentaLight(deviceIndex);
+                        break;
+
+                    case string A when A == a.eg.뻰뽇():   // Cyan
+                        controller.TurnOnCyanLight(deviceIndex);
+                        break;
+
+                    case string A when A == a.eg.뼆뽄():   // Blue
+                        controller.TurnOnBlueLight(deviceIndex);
+                        break;
+
+                    case string A when A == a.eg.뻰뼑():   // White
+                        controller.TurnOnWhiteLight(deviceIndex);
+                        break;
+
+                    case string A when A == a.eg.뻷():   // Orange
+                        // Types 1 and 2 have no orange, so yellow is shown instead.
+                        // TurnOnBasicLight applies the same mapping.
+                        if ((deviceType == 1) || (deviceType == 2))
+                        {
+                            controller.TurnOnYellowLight(deviceIndex);
+                        }
+                        else
+                        {
+                            controller.TurnOnOrangeLight(deviceIndex);
+                        }
+                        break;
+
+                    case string A when A == a.eg.뻽뽃():   // INIT
+                        controller.ResetLight(deviceIndex);
+                        break;
+
+                    case string A when A == a.eg.뽐뻱():     // RGB
+                        try
+                        {
+                            // Expects exactly three comma-separated values, each 0 to 255, for
+                            // example "255,128,0". A value that is not a valid byte (such as "256"
+                            // or "x"), or the wrong count of parts, leaves the light unchanged and
+                            // raises no error.
+                            string[] rgb = 뼓뼤.Split(',');
+                            if (rgb.Length == 3)
+                            {
+                                string strRed = rgb[0];
+                                string strGreen = rgb[1];
+                                string strBlue = rgb[2];
+
+                                byte bR, bG, bB;
+                                bR = byte.Parse(strRed);
+                                bG = byte.Parse(strGreen);
+                                bB = byte.Parse(strBlue);
+
+                                controller.TurnOnRGBLights(deviceIndex, bR, bG, bB);
+                            }
+                        }
+                        catch
+                        { }
+                        break;
+
+                    // Unknown colour names change nothing. Any exception is swallowed, so a
+                    // controller failure also leaves the light as it was.
+                    default:
+                        break;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+        internal void StartPulsatingLight()
+        {
+            try
+            {
+                switch (lightColor)
+                {
+                    case string A when A == a.eg.뼆뼜():   // Red
+                        // These device types get lower pulse values than the others for the same
+                        // named colour, for example red at 128 instead of 255.
+                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22) || (deviceType == 14) || (deviceType == 6))
+                        {
+                            pulseRed = 128;
+                            pulseGreen = 0;
+                            pulseBlue = 0;
+                        }
+                        else
+                        {
+                            pulseRed = 255;
+                            pulseGreen = 0;
+                            pulseBlue = 0;
+                        }
+                        break;
+
+                    case string A when A == a.eg.뻷():   // Orange
+                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22))
+                        {
+                            pulseRed = 90;
+                            pulseGreen = 20;
+                            pulseBlue = 0;
+                        }
+                        else if ((deviceType == 14) || (deviceType == 6))
+                        {
+                            pulseRed = 100;
+                            pulseGreen = 15;
+                            pulseBlue = 0;
+                        }
+                        else
+                        {
+                            pulseRed = 255;
+                            pulseGreen = 15;
+                            pulseBlue = 0;
+                        }
+                        break;
+
+                    case string A when A == a.eg.뼆뼋():   // Green
+                        pulseRed = 0;
+                        pulseGreen = 150;
+                        pulseBlue = 0;
+                        break;
+
+                    case string A when A == a.eg.뻱():   // Yellow
+                        if ((deviceType == 7) || (deviceType == 13) || (deviceType == 22))
+                        {
+                            pulseRed = 90;
+                            pulseGreen = 60;
+                            pulseBlue = 0;
+                        }
+                        else if ((deviceType == 14) || (deviceType == 6))
+                        {
+                            pulseRed = 100;
+                            pulseGreen = 60;
+                            pulseBlue = 0;
+                        }
+                        else
+                        {
+                            pulseRed = 255;
+                            pulseGreen = 60;
+                            pulseBlue = 0;
+                        }
+                        break;
+
+                    case string A when A == a.eg.뼆뽄():   // Blue
+                        pulseRed = 0;
+                        pulseGreen = 0;
+                        pulseBlue = 150;
+                        break;
+
+                    case string A when A == a.eg.뼆뼞():   // Magenta
+                        if ((deviceType == 14) || (deviceType == 6))
+                        { pulseRed = 68; pulseGreen = 0; pulseBlue = 128; }
+                        else
+                        { pulseRed = 128; pulseGreen = 0; pulseBlue = 128; }      // R+B, No G
+                        break;
+
+                    default:
+                        break;
+                }
+                // The stop flag must be cleared before Pulsate starts, or the worker loop would
+                // exit at once. Colours not listed here leave the pulse colour from the previous
+                // call unchanged.
+                pulseStopped = false;
+                Pulsate();
+            }
+            catch
+            {
+
+            }
+        }
+        /// <summary>
+        /// Only types 1 and 2 react. For any other type this is a no-op, so blinking on an advanced
+        /// device switches nothing on.
+        /// </summary>
+        private void TurnOnBasicLight()
+        { // BlynclightController - TurnOnLight
+            if ((deviceType == 1) || (deviceType == 2))
+            {
+                try
+                {
+                    switch (lightColor)
+                    {
+                        case string A when A == a.eg.뼆뼜():   // R
+                            controller.TurnOnRedLight(deviceIndex);
+                            break;
+
+                        case string A when A == a.eg.뼆뼋():   // G
+                            controller.TurnOnGreenLight(deviceIndex);
+                            break;
+
+                        case string A when A == a.eg.뻱():   // Y
+                            controller.TurnOnYellowLight(deviceIndex);
+                            break;
+
+                        case string A when A == a.eg.뼆뼞():   // M
+                            controller.TurnOnMagentaLight(deviceIndex);
+                            break;
+
+                        case string A when A == a.eg.뻰뽇():   // C
+                            controller.TurnOnCyanLight(deviceIndex);
+                            break;
+
+                        case string A when A == a.eg.뼆뽄():   // B
+                            controller.TurnOnBlueLight(deviceIndex);
+                            break;
+
+                        case string A when A == a.eg.뻰뼑():   // W
+                            controller.TurnOnWhiteLight(deviceIndex);
+                            break;
+
+                        // Orange shows as yellow on the basic types, the same as in UpdateLight.
+                        case string A when A == a.eg.뻷():   // O
+                            controller.TurnOnYellowLight(deviceIndex);
+                            break;
+
+                        case string A when A == a.eg.뻽뽃():   // INIT
+                            controller.ResetLight(deviceIndex);
+                            break;
+
+                        default:
+                            break;
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
         internal void TurnOffBasicLight()
         { // BlynclightController - TurnOffLight
             // Only the basic types are reset here, so the off phase of a blink does nothing on

@@ -16,6 +16,12 @@ namespace TalveVo
         public static LorrenexHotPlug formLorrenexHotPlug = new LorrenexHotPlug();
 
         /// <summary>
+        /// While either is set, the lights' status handlers drop every status (LorrenexDevices).
+        /// </summary>
+        internal bool pauseSync;
+        internal bool overrideActive;
+
+        /// <summary>
         /// On resume the light controller is made again if it is missing and bResumingOnPowerModeChanged
         /// tells the apps that a resume is under way; on suspend every light is switched off.
         /// </summary>

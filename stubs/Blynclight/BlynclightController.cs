@@ -63,6 +63,9 @@ namespace Blynclight
         public void TurnOnYellowLight(int index) { Colour(index, "Yellow", 255, 255, 0); }
         public void TurnOnMagentaLight(int index) { Colour(index, "Magenta", 255, 0, 255); }
         public void TurnOnOrangeLight(int index) { Colour(index, "Orange", 255, 165, 0); }
+        public void TurnOnCyanLight(int index) { Colour(index, "Cyan", 0, 255, 255); }
+        public void TurnOnBlueLight(int index) { Colour(index, "Blue", 0, 0, 255); }
+        public void TurnOnWhiteLight(int index) { Colour(index, "White", 255, 255, 255); }
 
         public void TurnOnRGBLights(int index, byte red, byte green, byte blue)
         {
