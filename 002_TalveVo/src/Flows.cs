@@ -134,7 +134,7 @@ namespace TalveVo
 		public bool bClientConfigurationDisabled;
 	}
 
-	public class Constants
+	public partial class Constants
 	{
 		/// <summary>
 		/// Win32 handle sentinel returned by a failed CreateFile; uint.MaxValue is the unsigned

@@ -561,6 +561,61 @@ namespace TalveVo
         }
 
         /// <summary>
+        /// Teams' status handler (its light loop's tag a.eg.뻽뻷()). Every platform's light loop calls
+        /// it and no file holds its body: it is written in the form of UpdateSecondaryPresence over
+        /// teamsApp's tables, with the nine states of UpdatePresence (Teams' server side), which are
+        /// Teams' own in the same order (incoming call, missed call, incoming message, missed message,
+        /// on call, available, away, busy, do not disturb).
+        /// </summary>
+        internal void SetTeamsStatus(string status)
+        {
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+            {
+                return;
+            }
+
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+
+            TeamsApp teams = mainConfigureForm.teamsApp;
+            if (status == a.eg.뼆뻧()) ApplyBehaviour(teams.incomingCallSettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뻰뼴()) ApplyBehaviour(teams.missedCallSettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뻽뼱()) ApplyBehaviour(teams.incomingIMSettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뻰뽛()) ApplyBehaviour(teams.missedIMSettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뼆뽐()) ApplyBehaviour(teams.onCallSettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뼆뼍()) ApplyBehaviour(teams.availableSettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뻽뼕()) ApplyBehaviour(teams.awaySettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뻽뽈()) ApplyBehaviour(teams.busySettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뼆뻵()) ApplyBehaviour(teams.dndSettings[deviceIndex], a.eg.뻽뻷(), status);
+            else if (status == a.eg.뼆뼆()) SwitchOff();
+
+            statusUpdateHandle.Set();
+        }
+        /// <summary>
+        /// Phub's status handler (tag a.eg.뻽뼠()), written like SetTeamsStatus: Phub's states in the
+        /// order of PhubApp's UpdateStatus and its tables (headset attached, incoming call, on call,
+        /// headset detached).
+        /// </summary>
+        internal void SetPhubStatus(string status)
+        {
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+            {
+                return;
+            }
+
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+
+            PhubApp phub = mainConfigureForm.phubApp;
+            if (status == a.eg.뻶뻸()) ApplyBehaviour(phub.headsetAttachedSettings[deviceIndex], a.eg.뻽뼠(), status);
+            else if (status == a.eg.뼆뻧()) ApplyBehaviour(phub.incomingCallSettings[deviceIndex], a.eg.뻽뼠(), status);
+            else if (status == a.eg.뼆뽐()) ApplyBehaviour(phub.onCallSettings[deviceIndex], a.eg.뻽뼠(), status);
+            else if (status == a.eg.뻶뽟()) ApplyBehaviour(phub.headsetDetachedSettings[deviceIndex], a.eg.뻽뼠(), status);
+            else if (status == a.eg.뼆뼆()) SwitchOff();
+
+            statusUpdateHandle.Set();
+        }
+        /// <summary>
         /// Shows on this light the row a status handler has just loaded: lightColor, flashSetting,
         /// soundSetting (the brightness) and, on the types that play music, extraSetting1 to 3 (sound,
         /// volume, repeat). source is the app tag of the handler's platform. Each column is applied

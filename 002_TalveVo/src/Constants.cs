@@ -1,0 +1,24 @@
+namespace TalveVo
+{
+    /// <summary>
+    /// Hidden strings (PLAN rule 5): the Constants members that LorrenexDevices.8.cs calls and the
+    /// Win32 Constants class (Flows.cs) lacks. Their text is not in the commit; each gives its own
+    /// name, a token.
+    /// </summary>
+    public partial class Constants
+    {
+        internal static string STR사용여부값() { return nameof(STR사용여부값); }
+        internal static string STR상황문자열해제() { return nameof(STR상황문자열해제); }
+        internal static string STR시황데스드릭스위치오프() { return nameof(STR시황데스드릭스위치오프); }
+        internal static string STR시황뮨광무드라이트셋() { return nameof(STR시황뮨광무드라이트셋); }
+        internal static string STR시황뮨광무드라이트오프() { return nameof(STR시황뮨광무드라이트오프); }
+        internal static string STR시황블린라이트셋() { return nameof(STR시황블린라이트셋); }
+        internal static string STR시황블린미니라이트셋() { return nameof(STR시황블린미니라이트셋); }
+        internal static string STR시황블린미니라이트오프() { return nameof(STR시황블린미니라이트오프); }
+        internal static string STR시황블린컨트롤라이트셋() { return nameof(STR시황블린컨트롤라이트셋); }
+        internal static string STR시황삼보건강보조제무선푸시폰충전기위치셋() { return nameof(STR시황삼보건강보조제무선푸시폰충전기위치셋); }
+        internal static string STR시황스위치셋() { return nameof(STR시황스위치셋); }
+        internal static string STR시황스위치오프() { return nameof(STR시황스위치오프); }
+        internal static string STR시황인디케이라이트셋() { return nameof(STR시황인디케이라이트셋); }
+    }
+}
