@@ -1024,6 +1024,7 @@ namespace a {
         public static string 뻰뼍() { return nameof(뻰뼍); }
         public static string 뻰뼎() { return nameof(뻰뼎); }
         public static string 뻰뼏() { return nameof(뻰뼏); }
+        public static string 뻰뼑() { return nameof(뻰뼑); }
         public static string 뻰뼒() { return nameof(뻰뼒); }
         public static string 뻰뼓() { return nameof(뻰뼓); }
         public static string 뻰뼖() { return nameof(뻰뼖); }
@@ -1058,6 +1059,7 @@ namespace a {
         public static string 뻰뽃() { return nameof(뻰뽃); }
         public static string 뻰뽄() { return nameof(뻰뽄); }
         public static string 뻰뽅() { return nameof(뻰뽅); }
+        public static string 뻰뽇() { return nameof(뻰뽇); }
         public static string 뻰뽉() { return nameof(뻰뽉); }
         public static string 뻰뽍() { return nameof(뻰뽍); }
         public static string 뻰뽏() { return nameof(뻰뽏); }
@@ -1080,6 +1082,7 @@ namespace a {
         public static string 뻲() { return nameof(뻲); }
         public static string 뻳() { return nameof(뻳); }
         public static string 뻵() { return nameof(뻵); }
+        public static string 뻵뻢() { return nameof(뻵뻢); }
         public static string 뻵뻣() { return nameof(뻵뻣); }
         public static string 뻵뻧() { return nameof(뻵뻧); }
         public static string 뻵뻨() { return nameof(뻵뻨); }
@@ -1208,6 +1211,7 @@ namespace a {
         public static string 뻻뻧() { return nameof(뻻뻧); }
         public static string 뻻뻩() { return nameof(뻻뻩); }
         public static string 뻻뻪() { return nameof(뻻뻪); }
+        public static string 뻻뻫() { return nameof(뻻뻫); }
         public static string 뻻뻬() { return nameof(뻻뻬); }
         public static string 뻻뻭() { return nameof(뻻뻭); }
         public static string 뻻뻮() { return nameof(뻻뻮); }
@@ -1923,8 +1927,10 @@ namespace a {
         public static string 뼘() { return nameof(뼘); }
         public static string 뼙() { return nameof(뼙); }
         public static string 뼙뻡() { return nameof(뼙뻡); }
+        public static string 뼙뻢() { return nameof(뼙뻢); }
         public static string 뼙뻣() { return nameof(뼙뻣); }
         public static string 뼙뻤() { return nameof(뼙뻤); }
+        public static string 뼙뻥() { return nameof(뼙뻥); }
         public static string 뼙뻦() { return nameof(뼙뻦); }
         public static string 뼙뻧() { return nameof(뼙뻧); }
         public static string 뼙뻨() { return nameof(뼙뻨); }
@@ -1944,6 +1950,7 @@ namespace a {
         public static string 뼙뻶() { return nameof(뼙뻶); }
         public static string 뼙뻷() { return nameof(뼙뻷); }
         public static string 뼙뻸() { return nameof(뼙뻸); }
+        public static string 뼙뻹() { return nameof(뼙뻹); }
         public static string 뼙뻺() { return nameof(뼙뻺); }
         public static string 뼙뻼() { return nameof(뼙뻼); }
         public static string 뼙뻽() { return nameof(뼙뻽); }
@@ -1956,6 +1963,7 @@ namespace a {
         public static string 뼙뼅() { return nameof(뼙뼅); }
         public static string 뼙뼆() { return nameof(뼙뼆); }
         public static string 뼙뼇() { return nameof(뼙뼇); }
+        public static string 뼙뼉() { return nameof(뼙뼉); }
         public static string 뼙뼊() { return nameof(뼙뼊); }
         public static string 뼙뼋() { return nameof(뼙뼋); }
         public static string 뼙뼍() { return nameof(뼙뼍); }
@@ -1968,17 +1976,20 @@ namespace a {
         public static string 뼙뼕() { return nameof(뼙뼕); }
         public static string 뼙뼗() { return nameof(뼙뼗); }
         public static string 뼙뼙() { return nameof(뼙뼙); }
+        public static string 뼙뼚() { return nameof(뼙뼚); }
         public static string 뼙뼛() { return nameof(뼙뼛); }
         public static string 뼙뼜() { return nameof(뼙뼜); }
         public static string 뼙뼝() { return nameof(뼙뼝); }
         public static string 뼙뼞() { return nameof(뼙뼞); }
         public static string 뼙뼟() { return nameof(뼙뼟); }
         public static string 뼙뼠() { return nameof(뼙뼠); }
+        public static string 뼙뼡() { return nameof(뼙뼡); }
         public static string 뼙뼢() { return nameof(뼙뼢); }
         public static string 뼙뼣() { return nameof(뼙뼣); }
         public static string 뼙뼤() { return nameof(뼙뼤); }
         public static string 뼙뼥() { return nameof(뼙뼥); }
         public static string 뼙뼧() { return nameof(뼙뼧); }
+        public static string 뼙뼪() { return nameof(뼙뼪); }
         public static string 뼙뼫() { return nameof(뼙뼫); }
         public static string 뼙뼮() { return nameof(뼙뼮); }
         public static string 뼙뼯() { return nameof(뼙뼯); }
@@ -1990,12 +2001,15 @@ namespace a {
         public static string 뼙뼵() { return nameof(뼙뼵); }
         public static string 뼙뼶() { return nameof(뼙뼶); }
         public static string 뼙뼷() { return nameof(뼙뼷); }
+        public static string 뼙뼸() { return nameof(뼙뼸); }
         public static string 뼙뼹() { return nameof(뼙뼹); }
         public static string 뼙뼺() { return nameof(뼙뼺); }
+        public static string 뼙뼼() { return nameof(뼙뼼); }
         public static string 뼙뼽() { return nameof(뼙뼽); }
         public static string 뼙뼾() { return nameof(뼙뼾); }
         public static string 뼙뼿() { return nameof(뼙뼿); }
         public static string 뼙뽀() { return nameof(뼙뽀); }
+        public static string 뼙뽃() { return nameof(뼙뽃); }
         public static string 뼙뽄() { return nameof(뼙뽄); }
         public static string 뼙뽅() { return nameof(뼙뽅); }
         public static string 뼙뽆() { return nameof(뼙뽆); }
@@ -2015,6 +2029,7 @@ namespace a {
         public static string 뼙뽛() { return nameof(뼙뽛); }
         public static string 뼙뽜() { return nameof(뼙뽜); }
         public static string 뼙뽝() { return nameof(뼙뽝); }
+        public static string 뼙뽞() { return nameof(뼙뽞); }
         public static string 뼙뽟() { return nameof(뼙뽟); }
         public static string 뼙뽠() { return nameof(뼙뽠); }
         public static string 뼚() { return nameof(뼚); }
@@ -2278,6 +2293,7 @@ namespace a {
         public static string 뼦뻱() { return nameof(뼦뻱); }
         public static string 뼦뻵() { return nameof(뼦뻵); }
         public static string 뼦뻶() { return nameof(뼦뻶); }
+        public static string 뼦뻷() { return nameof(뼦뻷); }
         public static string 뼦뻽() { return nameof(뼦뻽); }
         public static string 뼦뻾() { return nameof(뼦뻾); }
         public static string 뼦뻿() { return nameof(뼦뻿); }
