@@ -18,15 +18,15 @@ namespace TalveVo
 {
     public partial class BriaApp
     {
-        private string[][] BriaRingingVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
-        private string[][] BriaRingingAudioAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
-        internal string[][] BriaRejectedVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
-        internal string[][] BriaRejectedAudioAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
-        internal string[][] BriaStartedVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
-        internal string[][] BriaMissedCallVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
-        internal string[][] BriaEndedVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
-        internal string[][] BriaOnHoldVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
-        internal string[][] BriaOnHoldAudioAlertCommandData = new string[(int)MainConfigureForm.MAX_RESOURCES][];
+        private string[][] BriaRingingVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        private string[][] BriaRingingAudioAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] BriaRejectedVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] BriaRejectedAudioAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] BriaStartedVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] BriaMissedCallVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] BriaEndedVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] BriaOnHoldVisualAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] BriaOnHoldAudioAlertCommandData = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         private string[] DeskSignLorrenexAvailableCommands = new string[] { MainConfigureForm.DESKSIGN_GREEN_COMMAND, MainConfigureForm.DESKSIGN_YELLOW_COMMAND, MainConfigureForm.DESKSIGN_DND_COMMAND, MainConfigureForm.DESKSIGN_RED_COMMAND, MainConfigureForm.DESKSIGN_BLINKING_RED_COMMAND, MainConfigureForm.DESKSIGN_VISUAL_OFF_COMMAND };
         private string[] DeskSignLorrenexCallStatusCommands = new string[] { MainConfigureForm.DESKSIGN_GREEN_COMMAND, MainConfigureForm.DESKSIGN_ALERT_COMMAND, MainConfigureForm.DESKSIGN_YELLOW_COMMAND, MainConfigureForm.DESKSIGN_DND_COMMAND, MainConfigureForm.DESKSIGN_RED_COMMAND, MainConfigureForm.DESKSIGN_BLINKING_RED_COMMAND, MainConfigureForm.DESKSIGN_VISUAL_OFF_COMMAND };
         private string[] PresenceStatusStable = new string[] { PRESENCE_STATUS_AVAILABLE, PRESENCE_STATUS_DND, PRESENCE_STATUS_AWAY };
@@ -68,16 +68,15 @@ namespace TalveVo
             // This applies to every enable, disable, suspend and resume method.
             PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
             PresenceStatusAndStringOld = ONLINE_VISUAL_OFF_COMMAND;
-            뻮 = false;
+            IsBusy = false;
             ResetDeskSignDevices();
-            PresenceStatusAndString_Clear();
         }
 
         internal void EnableIntegration()
         {
             PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
             PresenceStatusAndStringOld = ONLINE_VISUAL_OFF_COMMAND;
-            뻮 = false;
+            IsBusy = false;
             // The first presence is applied only when the connection is up. Otherwise
             // SetLorrenexPresenceAndString clears the lights.
             SetLorrenexPresenceAndString();
@@ -87,51 +86,49 @@ namespace TalveVo
         {
             PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
             PresenceStatusAndStringOld = ONLINE_VISUAL_OFF_COMMAND;
-            뻮 = false;
+            IsBusy = false;
             ResetDeskSignDevices();
-            PresenceStatusAndString_Clear();
         }
 
         internal void ResumeIntegration()
         {
             PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
             PresenceStatusAndStringOld = ONLINE_VISUAL_OFF_COMMAND;
-            뻮 = false;
+            IsBusy = false;
             SetLorrenexPresenceAndString();
         }
 
         internal void ClearPresence()
         {
-            PresenceStatusAndString_Clear();
         }
 
         internal void ResetDeskSignDevices()
         {
             // Only devices whose name contains the desk sign name are touched. Slots with an empty
             // name are skipped.
-            for (int i = 0; i < MainConfigureForm.MAX_RESOURCES; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].DeviceName) && mainConfigureForm.aoLorrenexDevices[i].DeviceName.Contains(MainConfigureForm.DESKSIGN_DEVICE_NAME))
+                if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(MainConfigureForm.DESKSIGN_DEVICE_NAME))
                 {
                     // Each flag is set just before its matching call, so that the clear runs first
                     // and the refresh runs after it.
-                    mainConfigureForm.aoLorrenexDevices[i].bClearDisplay = true;
-                    mainConfigureForm.aoLorrenexDevices[i].ClearDisplay();
-                    mainConfigureForm.aoLorrenexDevices[i].bRefreshDisplay = true;
-                    mainConfigureForm.aoLorrenexDevices[i].RefreshDisplay();
+                    mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
+                    mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true;
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForPulsateThread();
                 }
             }
         }
 
         internal void SignalDeskSignDevices()
         {
-            for (int i = 0; i < MainConfigureForm.MAX_RESOURCES; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].DeviceName) && mainConfigureForm.aoLorrenexDevices[i].DeviceName.Contains(MainConfigureForm.DESKSIGN_DEVICE_NAME))
+                if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(MainConfigureForm.DESKSIGN_DEVICE_NAME))
                 {
                     // Only signals the device's update event. The display itself is redrawn
                     // wherever that event is waited on.
-                    mainConfigureForm.aoLorrenexDevices[i].DisplayUpdateEvent.Set();
+                    mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
                 }
             }
         }
@@ -169,11 +166,10 @@ namespace TalveVo
             ReconnectToBria(5000);//wait 5 seconds before calling briaAPI.Start()
             CurrentActionTxt = ONLINE_VISUAL_OFF_COMMAND;
             PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
-            뻮 = false;
+            IsBusy = false;
             // Old and current are both set to the off state, so the next presence that arrives
             // counts as a change and is sent to the devices.
             PresenceStatusAndStringOld = PresenceStatusAndString;
-            PresenceStatusChangedHandler();
             Console.WriteLine(MainConfigureForm.LOG_BRIA_CONNECTION_CLOSED);
         }
         private void connectionClosedHandler(object sender, EventArgs e)
@@ -189,9 +185,8 @@ namespace TalveVo
             ReconnectToBria(5000);//wait 5 seconds before calling briaAPI.Start()
             CurrentActionTxt = ONLINE_VISUAL_OFF_COMMAND;
             PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
-            뻮 = false;
+            IsBusy = false;
             PresenceStatusAndStringOld = PresenceStatusAndString;
-            PresenceStatusChangedHandler();
             Console.WriteLine(MainConfigureForm.LOG_BRIA_CONNECTION_CLOSED);
         }
 
@@ -411,7 +406,6 @@ namespace TalveVo
                 // state is never shown.
                 if (!bIsConnectedToBria)
                 {
-                    PresenceStatusAndString_Clear();
                     return;
                 }
 
@@ -424,80 +418,72 @@ namespace TalveVo
                     {
                         PresenceStatusAndStringOld = PresenceStatusAndString;
                         PresenceStatusAndString = AWAY_YELLOW_COMMAND;
-                        뻮 = false;
+                        IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(AVAILABLE_GREEN_COMMAND))
                     {
                         PresenceStatusAndStringOld = PresenceStatusAndString;
                         PresenceStatusAndString = AVAILABLE_GREEN_COMMAND;
-                        뻮 = false;
+                        IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(BUSY_RED_COMMAND))
                     {
                         PresenceStatusAndStringOld = PresenceStatusAndString;
                         PresenceStatusAndString = BUSY_RED_COMMAND;
-                        뻮 = true;
+                        IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(INCALL_1_BINK_COMMAND))
                     {
                         PresenceStatusAndStringOld = PresenceStatusAndString;
                         PresenceStatusAndString = INCALL_1_BINK_COMMAND;
-                        뻮 = true;
+                        IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(DND_BLUE_COMMAND))
                     {
                         PresenceStatusAndStringOld = PresenceStatusAndString;
                         PresenceStatusAndString = DND_BLUE_COMMAND;
-                        뻮 = true;
+                        IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(RINGING_COMMAND))
                     {
                         PresenceStatusAndStringOld = PresenceStatusAndString;
                         PresenceStatusAndString = RINGING_COMMAND;
-                        뻮 = true;
+                        IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(ON_HOLD_COMMAND))
                     {
                         PresenceStatusAndStringOld = PresenceStatusAndString;
                         PresenceStatusAndString = ON_HOLD_COMMAND;
-                        뻮 = true;
+                        IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(ONLINE_VISUAL_OFF_COMMAND))
                     {
                         PresenceStatusAndStringOld = PresenceStatusAndString;
                         PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
-                        뻮 = false;
+                        IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                 }

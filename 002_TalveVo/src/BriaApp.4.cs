@@ -4,8 +4,6 @@ using CommunicatorLib;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using System.Net.Cache;
-using static a;
-using 긭;
 using System.Linq.Expressions;
 using System.Timers;
 using System.Diagnostics.Eventing.Reader;
@@ -29,31 +27,31 @@ namespace TalveVo
         {
             try
             {
-                var cell = 뼢.CurrentCell;
+                var cell = statusGrid.CurrentCell;
                 if (cell == null)
                 {
-                    뼢.CurrentCell = 뼢.Rows[1].Cells[0];
-                    뼢.CurrentCell = 뼢.Rows[0].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[1].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[0].Cells[0];
                 }
                 else
                 {
-                    뼢.CurrentCell = 뼢.Rows[1].Cells[0];
-                    뼢.CurrentCell = 뼢.Rows[0].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[1].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[0].Cells[0];
                     // Restores the cell the user had chosen after the forced round trip.
-                    뼢.CurrentCell = cell;
+                    statusGrid.CurrentCell = cell;
                 }
-                // A negative 뻤 means no device is chosen, so 뼑 keeps its previous enabled state.
-                if (뻤 >= 0)
+                // A negative selectedDeviceIndex means no device is chosen, so settingsGrid keeps its previous enabled state.
+                if (selectedDeviceIndex >= 0)
                 {
-                    // Enabled only when 뼓뼟 and 뼶 are true and the chosen device lists the current
+                    // Enabled only when ShowSecondGrid and bIsConnectedToBria are true and the chosen device lists the current
                     // option.
-                    if (mainConfigureForm.뼓뼟 && 뼶 && mainConfigureForm.aoLorrenexDevices[뻤].뼓뻡.Contains(a.eg.뻽뻲())) 
+                    if (mainConfigureForm.ShowSecondGrid && bIsConnectedToBria && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뻲())) 
                     {
-                        뼑.Enabled = true;
+                        settingsGrid.Enabled = true;
                     }
                     else
                     {
-                        뼑.Enabled = false;
+                        settingsGrid.Enabled = false;
                     }
                 }            
             }

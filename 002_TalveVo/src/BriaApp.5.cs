@@ -8,8 +8,8 @@ namespace TalveVo
         {
             // Wait for the event to be signalled, then reset it so other waiters block until this
             // save sets it again.
-            mainConfigureForm.SettingsSync.WaitOne();
-            mainConfigureForm.SettingsSync.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
 
             for (int device = 0; device < 3; device++)
             {
@@ -25,7 +25,7 @@ namespace TalveVo
             // Persist once, after all three devices are written.
             TalveVo.Properties.ConfigSettingsBria.Default.Save();
 
-            mainConfigureForm.SettingsSync.Set();
+            mainConfigureForm.mutexObject.Set();
         }
 
         private static void StoreStateSettings(int device, string prefix, string ringModeName, IList<string> values)

@@ -80,6 +80,7 @@ namespace TalveVo
             broadsoftApp = new BroadsoftApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
+            briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
@@ -127,6 +128,7 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeBriaComponent();
 
             try
             {
@@ -573,6 +575,8 @@ namespace TalveVo
             ivesApp.Initialize();
             ringCentralApp.mainConfigureForm = this;
             ringCentralApp.Initialize();
+            briaApp.mainConfigureForm = this;
+            briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
 
@@ -607,6 +611,7 @@ namespace TalveVo
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

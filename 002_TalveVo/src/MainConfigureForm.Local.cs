@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
 using EmsPlatformServicesApi;
+using BriaClientConnect;
 using System.Drawing;
 using System.Threading;
 using System.Net.Http;
@@ -82,6 +83,7 @@ namespace TalveVo
         internal BroadViewApp broadviewApp;
         internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
+        internal BriaApp briaApp;
         internal FlowApp flowApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
