@@ -1691,6 +1691,7 @@ namespace TalveVo
             FlowPlatformChosen(e.TabPage.Name);
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
+            BriaPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
