@@ -78,6 +78,7 @@ namespace TalveVo
 
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
             broadviewApp = new BroadViewApp();
@@ -127,6 +128,7 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeZoomComponent();
 
             try
             {
@@ -563,6 +565,8 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            zoomApp.mainConfigureForm = this;
+            zoomApp.Initialize();
             cxcloudApp.mainConfigureForm = this;
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
@@ -607,6 +611,7 @@ namespace TalveVo
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -819,6 +824,9 @@ namespace TalveVo
             // The lights attached at start are scanned and listed here; the hot-plug window rescans
             // when one is plugged in or pulled out.
             BlyncDeviceConnect();
+            // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
+            // when lights are present.
+            ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

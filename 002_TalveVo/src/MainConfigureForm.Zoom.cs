@@ -2,6 +2,7 @@ using a;
 using Newtonsoft.Json;
 using System;
 using System.Runtime.InteropServices;
+using CommonUtility;
 
 namespace TalveVo
 {
@@ -9,19 +10,15 @@ namespace TalveVo
     {
         internal void Disable() 
         { 
-            mainConfigureForm.뻿뻼.Stop();
-            mainConfigureForm.뻿뻤.Enabled = false; 
+            mainConfigureForm.zoomStatusTimer.Stop();
+            mainConfigureForm.cbxLorrenexDevicesList.Enabled = false; 
             mainConfigureForm.뻿뼊.Enabled = false;
-            뽂뼮.Enabled = false; 
-            뽂뼰.Enabled = false; 
+            statusGrid.Enabled = false; 
+            settingsGrid.Enabled = false; 
             mainConfigureForm.뻿뽀.Enabled = false; 
             mainConfigureForm.뻿뻦.Enabled = false; 
-            뽂뼒 = false;
-            뻧(); 
-        }
-        internal void Initialize() 
-        { ResetDevices();
-            Refresh(); 
+            isMonitoring = false;
+            UpdateDevices(); 
         }
         internal void Reinitialize() 
         { ResetDevices();
@@ -32,13 +29,13 @@ namespace TalveVo
         /// </summary>
         internal void ResetToOffline() 
         {
-            this.뼾(a.eg.뽓뻭());
+            WriteLog(a.eg.뽓뻭());
             currentStatus = eg.뼆뼆(); 
             previousStatus = eg.뼆뼆(); 
-            뽂뼹 = false; 
+            IsPriority = false; 
             ResetDevices();
-            뻧();
-            this.뼾(a.eg.뽓뽟());
+            UpdateDevices();
+            WriteLog(a.eg.뽓뽟());
         }
         /// <summary>
         /// Devices are only refreshed when the enabled flag is set; otherwise only the fields are
@@ -46,22 +43,22 @@ namespace TalveVo
         /// </summary>
         internal void ResetAndUpdate() 
         {
-            this.뼾(a.eg.뽓뽊());
+            WriteLog(a.eg.뽓뽊());
             currentStatus = eg.뼆뼆(); 
             previousStatus = eg.뼆뼆(); 
-            뽂뼹 = false; 
-            if (뽂뼒) 
+            IsPriority = false; 
+            if (isMonitoring) 
                 { UpdateStatus(); 
             }
-            this.뼾(a.eg.뽓뻸());
+            WriteLog(a.eg.뽓뻸());
         }
         internal void ClearStatus() 
         { 
             currentStatus = eg.뼆뼆(); 
             previousStatus = eg.뼆뼆(); 
-            뽂뼹 = false; 
+            IsPriority = false; 
             ResetDevices();
-            뻧(); 
+            UpdateDevices(); 
         }
         /// <summary>
         /// With the previous status already cleared, UpdateStatus only signals when newStatus
@@ -71,11 +68,11 @@ namespace TalveVo
         { 
             currentStatus = eg.뼆뼆(); 
             previousStatus = eg.뼆뼆(); 
-            뽂뼹 = false;
+            IsPriority = false;
             UpdateStatus(); 
         }
         internal void Refresh() 
-        { 뻧(); 
+        { UpdateDevices(); 
         }
         /// <summary>
         /// Acts only on devices whose assignment string contains this client's tag; an empty
@@ -83,14 +80,14 @@ namespace TalveVo
         /// </summary>
         internal void ResetDevices() 
         { 
-            for (int i = 0; i < TalveVo.MainConfigureForm.뼳뽃; i++) 
-            { if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡) 
-                    && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뽖())) 
+            for (int i = 0; i < TalveVo.MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) 
+            { if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) 
+                    && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뽖())) 
                     { 
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true; 
-                    mainConfigureForm.aoLorrenexDevices[i].뻽();
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true; 
-                    mainConfigureForm.aoLorrenexDevices[i].뽓();
+                    mainConfigureForm.aoLorrenexDevices[i].lightOff = true; 
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
+                    mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true; 
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForPulsateThread();
                     }
             } 
         }
@@ -99,11 +96,11 @@ namespace TalveVo
         /// </summary>
         internal void SignalDevices() 
         { 
-            for (int i = 0; i < TalveVo.MainConfigureForm.뼳뽃; i++) 
+            for (int i = 0; i < TalveVo.MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) 
             { 
-            if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡) 
-                    && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뽖())) 
-                    { mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set(); 
+            if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) 
+                    && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뽖())) 
+                    { mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set(); 
                     }
             } 
         }
@@ -114,14 +111,14 @@ namespace TalveVo
         /// </summary>
         internal void UpdateStatus() 
         { 
-            this.뼾(a.eg.뼨뼳()); 
+            WriteLog(a.eg.뼨뼳()); 
             try 
             { 
-                if (!뽂뼧) 
+                if (!isRunning) 
                     { 
-                        뻧(); 
+                        UpdateDevices(); 
                     } 
-                if (뽂뼧 && !String.IsNullOrEmpty(newStatus)) 
+                if (isRunning && !String.IsNullOrEmpty(newStatus)) 
                     { 
                         if (newStatus.Equals(eg.뼆뼍())) 
                             { 
@@ -129,70 +126,70 @@ namespace TalveVo
                             currentStatus = eg.뼆뼍(); 
                             // This flag is true only for busy, do not disturb, in meeting and
                             // incoming call, and false for available, away and offline.
-                            뽂뼹 = false; 
+                            IsPriority = false; 
                             if (!previousStatus.Equals(currentStatus)) 
                                 {
-                                    뻡(); 
+                                    Resume(); 
                                 }
                             } 
                         else if (newStatus.Equals(eg.뻽뼕())) 
                             { 
                                 previousStatus = currentStatus;
                                 currentStatus = eg.뻽뼕(); 
-                                뽂뼹 = false; 
+                                IsPriority = false; 
                                 if (!previousStatus.Equals(currentStatus)) 
                                 { 
-                                    뻡(); 
+                                    Resume(); 
                                 }
                             } 
                         else if (newStatus.Equals(eg.뻽뽈())) 
                             { 
                                 previousStatus = currentStatus;
                                 currentStatus = eg.뻽뽈(); 
-                                뽂뼹 = true; 
+                                IsPriority = true; 
                                 if (!previousStatus.Equals(currentStatus))
                                 { 
-                                    뻡(); 
+                                    Resume(); 
                                 }
                             } 
                         else if (newStatus.Equals(eg.뼆뻵())) 
                             { 
                                 previousStatus = currentStatus; 
                                 currentStatus = eg.뼆뻵();
-                                뽂뼹 = true; 
+                                IsPriority = true; 
                                 if (!previousStatus.Equals(currentStatus)) 
                                 { 
-                                    뻡(); 
+                                    Resume(); 
                                 }
                             } 
                         else if (newStatus.Equals(eg.뻶뽌())) 
                             { 
                                 previousStatus = currentStatus; 
                                 currentStatus = eg.뻶뽌(); 
-                                뽂뼹 = true; 
+                                IsPriority = true; 
                                 if (!previousStatus.Equals(currentStatus)) 
                                 { 
-                                    뻡();
+                                    Resume();
                                 }
                             } 
                         else if (newStatus.Equals(eg.뼆뻧())) 
                             { 
                                 previousStatus = currentStatus; 
                                 currentStatus = eg.뼆뻧();
-                                뽂뼹 = true; 
+                                IsPriority = true; 
                                 if (!previousStatus.Equals(currentStatus))
                                 { 
-                                    뻡();
+                                    Resume();
                                 }
                             } 
                         else if (newStatus.Equals(eg.뼆뼆())) 
                             { 
                                 previousStatus = currentStatus; 
                                 currentStatus = eg.뼆뼆(); 
-                                뽂뼹 = false; 
+                                IsPriority = false; 
                                 if (!previousStatus.Equals(currentStatus)) 
                                 {
-                                    뻡(); 
+                                    Resume(); 
                                 }
                             }
                     } 
@@ -200,9 +197,9 @@ namespace TalveVo
             catch (Exception e) 
             {
                 Console.WriteLine(e.Message); 
-                this.뼾(a.eg.뼨뻰() + e.Message);
+                WriteLog(a.eg.뼨뻰() + e.Message);
             }
-            this.뼾(a.eg.뼨뻵()); 
+            WriteLog(a.eg.뼨뻵()); 
         }
         /// <summary>
         /// The delegate is created and registered once only; later calls just repeat the two
@@ -211,24 +208,24 @@ namespace TalveVo
         /// </summary>
         private void RegisterNotifications() 
         { 
-            this.뼾(a.eg.뼨뻿()); 
+            WriteLog(a.eg.뼨뻿()); 
             try 
             { 
-                if (뽂뻫 == null) 
+                if (zoomMonitor == null) 
                     { 
-                        뽂뻫 = new 뼾.뽓.dm(ZoomNotificationReceived); 
-                        global::뼾.뽓.뼾(뽂뻫); 
-                        this.뼾(a.eg.뼨뼜()); 
+                        zoomMonitor = new 뼾.뽓.dm(ZoomNotificationReceived); 
+                        global::뼾.뽓.뼾(zoomMonitor); 
+                        WriteLog(a.eg.뼨뼜()); 
                     } 
                 global::뼾.뽓.뻽(); 
                 global::뼾.뽓.뼆(); 
             } 
             catch (Exception e) 
             { 
-                뽂뼧 = false;
-                this.뼾(a.eg.뼨뼋() + e.Message); 
+                isRunning = false;
+                WriteLog(a.eg.뼨뼋() + e.Message); 
             }
-            this.뼾(a.eg.뼨뽄()); 
+            WriteLog(a.eg.뼨뽄()); 
         }
         /// <summary>
         /// Errors on unregistering are ignored, and the running flag stays set if the call throws.
@@ -238,7 +235,7 @@ namespace TalveVo
             try 
             { 
                 global::뼾.뽓.eo(); 
-                뽂뼧 = false; 
+                isRunning = false; 
             } 
             catch (Exception) 
             { 
@@ -250,15 +247,15 @@ namespace TalveVo
         /// UpdateStatus. Any parse or marshal failure is logged and leaves the state as it was.
         /// </summary>
         public void ZoomNotificationReceived(IntPtr msg)
-        { this.뼾(a.eg.뼨뼞()); 
+        { WriteLog(a.eg.뼨뼞()); 
             try { 
-                뽂뼧 = true; 
+                isRunning = true; 
                 string message = Marshal.PtrToStringAuto(msg); 
-                this.뼾(a.eg.뼨뼬() + message); 
-                뽂뻣 = JsonConvert.DeserializeObject<ZoomNotificationMessasge>(message); 
+                WriteLog(a.eg.뼨뼬() + message); 
+                notificationMessage = JsonConvert.DeserializeObject<ZoomNotificationMessasge>(message); 
                 // Only the first element of data is read; an empty or missing array throws and
                 // lands in the catch.
-                ZoomPresence presence = JsonConvert.DeserializeObject<ZoomPresence>(뽂뻣.data[0].ToString());
+                ZoomPresence presence = JsonConvert.DeserializeObject<ZoomPresence>(notificationMessage.data[0].ToString());
                 if (presence.PresenceStatus == ZoomPresenceAvailability.Online) { 
                     newStatus = eg.뼆뼍(); 
                     UpdateStatus(); 
@@ -291,7 +288,7 @@ namespace TalveVo
                     newStatus = eg.뼆뼆(); 
                     UpdateStatus(); 
                 }
-                else if (presence.PresenceStatus == ZoomPresenceAvailability.None) { 
+                else if (presence.PresenceStatus == ZoomPresenceAvailability.Unknown) { 
                     newStatus = eg.뼆뼆(); 
                     UpdateStatus();
                 }
@@ -304,11 +301,11 @@ namespace TalveVo
                     UpdateStatus(); 
                 }
                 // After an unmatched presence this logs the last newStatus, not a fresh one.
-                this.뼾(a.eg.뼨뽒() + newStatus);
+                WriteLog(a.eg.뼨뽒() + newStatus);
             } catch (Exception ex) {
-                this.뼾(a.eg.뼨뼀() + ex.Message);
+                WriteLog(a.eg.뼨뼀() + ex.Message);
             }
-            this.뼾(a.eg.뼨뼭()); 
+            WriteLog(a.eg.뼨뼭()); 
         }
         /// <summary>
         /// Polled check. When the client process is gone the status is forced to offline and pushed
@@ -320,21 +317,21 @@ namespace TalveVo
             { 
                 // Keeps the callback delegate reachable so the collector does not free it while
                 // native code can still call it.
-                GC.KeepAlive(뽂뻫);
+                GC.KeepAlive(zoomMonitor);
                 if (Utils.IsProcessOpen(eg.뼳뼝())) 
                 {
-                    뽂뼧 = true; 
+                    isRunning = true; 
                 } 
                 else 
                 { 
-                    뽂뼧 = false; 
+                    isRunning = false; 
                     currentStatus = eg.뼆뼆(); 
                     newStatus = eg.뼆뼆(); 
-                    뽂뼹 = false; 
+                    IsPriority = false; 
                     // previousStatus is set equal to currentStatus, so a later real notification
                     // is compared against offline.
                     previousStatus = currentStatus; 
-                    뻡(); 
+                    Resume(); 
                 } 
             } 
             catch { } 
@@ -347,14 +344,14 @@ namespace TalveVo
         /// Each array holds one entry per device slot, sized by the same count the device loops
         /// use.
         /// </summary>
-        string[][] savedDeviceOptions = new string[MainConfigureForm.뼳뽃][]; 
-        string[][] editedDeviceOptions = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] deviceLightOptions = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] deviceSoundOptions = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] deviceFlashOptions = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] deviceVolumeOptions = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] deviceRepeatOptions = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] deviceStatusOptions = new string[MainConfigureForm.뼳뽃][];
+        string[][] savedDeviceOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][]; 
+        string[][] editedDeviceOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] deviceLightOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] deviceSoundOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] deviceFlashOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] deviceVolumeOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] deviceRepeatOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] deviceStatusOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         string[] modeOptions = new string[] { eg.뼆뼜(), eg.뻱(), eg.뼆뼋(), eg.뼆뽄(), eg.뼆뼞(), eg.뻽뽃() };
         string[] extendedModeOptions = new string[] { eg.뼆뼜(), eg.뻷(), eg.뻱(), eg.뼆뼋(), eg.뼆뽄(), eg.뼆뼞(), eg.뻽뽃() };
         string[] patternOptions = new string[] { eg.뻽뼡(), eg.뻽뽞(), eg.뻽뻥() };

@@ -20,108 +20,108 @@ namespace TalveVo
                 // This flag is set before the tables are filled and is never cleared here.
                 뽂뻨 = true;
                 //-----------------------
-                int columnWidth = 뽂뼮.Width - 1;
+                int columnWidth = statusGrid.Width - 1;
                 //-----------------------
-                뽂뼮.RowCount = 6;
+                statusGrid.RowCount = 6;
                 //-- Incoming Call Options ----------
-                뽂뼮.Rows[0].Height = 84;
-                ((TextAndImageCell)뽂뼮.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
-                ((TextAndImageCell)뽂뼮.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.IncomingCall;
+                statusGrid.Rows[0].Height = 84;
+                ((TextAndImageCell)statusGrid.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
+                ((TextAndImageCell)statusGrid.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.IncomingCall;
                 //-- Available Options ----------
-                뽂뼮.Rows[1].Height = 84;
-                ((TextAndImageCell)뽂뼮.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
-                ((TextAndImageCell)뽂뼮.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.Available;
+                statusGrid.Rows[1].Height = 84;
+                ((TextAndImageCell)statusGrid.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
+                ((TextAndImageCell)statusGrid.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.Available;
                 //-- Away Options ----------
-                뽂뼮.Rows[2].Height = 84;
-                ((TextAndImageCell)뽂뼮.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼕());
-                ((TextAndImageCell)뽂뼮.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.Away;
+                statusGrid.Rows[2].Height = 84;
+                ((TextAndImageCell)statusGrid.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼕());
+                ((TextAndImageCell)statusGrid.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.Away;
                 //-- Busy Options ----------
-                뽂뼮.Rows[3].Height = 84;
-                ((TextAndImageCell)뽂뼮.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
-                ((TextAndImageCell)뽂뼮.Rows[3].Cells[0]).Image = TalveVo.Properties.Resources.Busy;
+                statusGrid.Rows[3].Height = 84;
+                ((TextAndImageCell)statusGrid.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
+                ((TextAndImageCell)statusGrid.Rows[3].Cells[0]).Image = TalveVo.Properties.Resources.Busy;
                 //-- On Call Options ----------
-                뽂뼮.Rows[4].Height = 84;
-                ((TextAndImageCell)뽂뼮.Rows[4].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽐뻪());
-                ((TextAndImageCell)뽂뼮.Rows[4].Cells[0]).Image = TalveVo.Properties.Resources.Busy;
+                statusGrid.Rows[4].Height = 84;
+                ((TextAndImageCell)statusGrid.Rows[4].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽐뻪());
+                ((TextAndImageCell)statusGrid.Rows[4].Cells[0]).Image = TalveVo.Properties.Resources.Busy;
                 //-- Do Not Disturb ----------
-                뽂뼮.Rows[5].Height = 85;
-                ((TextAndImageCell)뽂뼮.Rows[5].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
-                ((TextAndImageCell)뽂뼮.Rows[5].Cells[0]).Image = TalveVo.Properties.Resources.DoNoDisturb;
+                statusGrid.Rows[5].Height = 85;
+                ((TextAndImageCell)statusGrid.Rows[5].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
+                ((TextAndImageCell)statusGrid.Rows[5].Cells[0]).Image = TalveVo.Properties.Resources.DoNoDisturb;
                 //-----------------------
-                뽂뼰.RowCount = 7;
+                settingsGrid.RowCount = 7;
                 // Rows 1 and 4 get only a label; their value cells keep whatever type and content
                 // the designer gave them.
-                뽂뼰.Rows[0].Height = 29;
-                뽂뼰.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[0].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[0].Cells[1]).Items.AddRange(뽂뼊);
+                settingsGrid.Rows[0].Height = 29;
+                settingsGrid.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[0].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[0].Cells[1]).Items.AddRange(switchOptions);
                 //--------
-                뽂뼰.Rows[1].Height = 29;
-                뽂뼰.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
+                settingsGrid.Rows[1].Height = 29;
+                settingsGrid.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
                 //--------
-                뽂뼰.Rows[2].Height = 29;
-                뽂뼰.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[2].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[2].Cells[1]).Items.AddRange(뽂뼵);
+                settingsGrid.Rows[2].Height = 29;
+                settingsGrid.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[2].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[2].Cells[1]).Items.AddRange(speedOptions);
                 //--------
-                뽂뼰.Rows[3].Height = 29;
-                뽂뼰.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[3].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[3].Cells[1]).Items.AddRange(뽂뼲);
+                settingsGrid.Rows[3].Height = 29;
+                settingsGrid.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[3].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[3].Cells[1]).Items.AddRange(patternOptions);
                 //--------
-                뽂뼰.Rows[4].Height = 29;
-                뽂뼰.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
+                settingsGrid.Rows[4].Height = 29;
+                settingsGrid.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
                 //--------
-                뽂뼰.Rows[5].Height = 29;
-                뽂뼰.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[5].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[5].Cells[1]).Items.AddRange(뽂뼛);
+                settingsGrid.Rows[5].Height = 29;
+                settingsGrid.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[5].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[5].Cells[1]).Items.AddRange(volumeOptions);
                 //--------
-                뽂뼰.Rows[6].Height = 29;
-                뽂뼰.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[6].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽂뼰.Rows[6].Cells[1]).Items.AddRange(뽂뼗);
+                settingsGrid.Rows[6].Height = 29;
+                settingsGrid.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[6].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[6].Cells[1]).Items.AddRange(repeatOptions);
                 //-----------------------
-                if (mainConfigureForm.뻿뻤.Items.Count > 0)
+                if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
                 {
                     // Setting -1 before 0 forces a selection change even when index 0 is already
                     // selected, so the selection-changed handler runs again and reloads the
                     // per-device rows.
-                    mainConfigureForm.뻿뻤.SelectedIndex = -1;
-                    mainConfigureForm.뻿뻤.SelectedIndex = 0;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
                 }
                 //-----------------------
                 ManageBlynclightDeviceTable();
                 //-----------------------
-                뽂뼮.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                statusGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                 // Auto-size is switched on, the width is forced, then auto-size is switched off,
                 // so the column keeps exactly the table width minus one pixel instead of resizing
                 // to its content.
-                뽂뼮.Columns[0].Width = columnWidth;
-                뽂뼮.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                statusGrid.Columns[0].Width = columnWidth;
+                statusGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 //---
-                int rowHeight = 뽂뼮.Height / 6;
+                int rowHeight = statusGrid.Height / 6;
                 for (int rowIndex = 0; rowIndex < 6; rowIndex++)
                 {
-                    뽂뼮.Rows[rowIndex].Height = rowHeight;
+                    statusGrid.Rows[rowIndex].Height = rowHeight;
                 }
                 // The last row is one pixel shorter, and the table is then resized to the sum of
                 // the rows plus one, which removes the leftover gap. For rowHeight 84 that gives
                 // 6*84+3-2 = 505.
-                뽂뼮.Rows[5].Height = (rowHeight - 1);
+                statusGrid.Rows[5].Height = (rowHeight - 1);
                 int tableHeight = (rowHeight * 6) + 3;
-                뽂뼮.Height = (tableHeight - 2);
+                statusGrid.Height = (tableHeight - 2);
                 //-----------------------
-                뽂뼰.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뽂뼰.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                settingsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                settingsGrid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                 //---
-                뽂뼰.Columns[0].Width = (뽂뼰.Width / 5) * 2;
-                뽂뼰.Columns[1].Width = (뽂뼰.Width / 5) * 3 + 1;
+                settingsGrid.Columns[0].Width = (settingsGrid.Width / 5) * 2;
+                settingsGrid.Columns[1].Width = (settingsGrid.Width / 5) * 3 + 1;
                 //---
-                뽂뼰.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                뽂뼰.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                settingsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                settingsGrid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 //---
-                뽂뼰.Width = 뽂뼰.Columns[0].Width + 뽂뼰.Columns[1].Width + 1;
+                settingsGrid.Width = settingsGrid.Columns[0].Width + settingsGrid.Columns[1].Width + 1;
             }
             catch (Exception) { }
         }
@@ -133,27 +133,27 @@ namespace TalveVo
         {
             // Only devices that report the capability string are switched; the others keep their
             // current values.
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽖()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()))
                 {
                     //-----------------------
-                    뽂뻳[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    savedDeviceOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                     // The same enabled text goes into column 0 of each device's row in all six
                     // per-state arrays, so every state stays consistent for that device.
-                    뽂뽜[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뻩[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뼺[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뼐[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뽋[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    editedDeviceOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    deviceLightOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    deviceSoundOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    deviceFlashOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    deviceVolumeOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                     //-----------------------
                 }
             }
             // The option table is touched only once it has rows, so calling this before the tables
             // are built does nothing to it.
-            if (뽂뼰.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
-                뽂뼰.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
                 //-----------------------
                 EnableDeviceTable4();
             }
@@ -166,30 +166,30 @@ namespace TalveVo
         {
             // This loop uses the static count on MainConfigureForm rather than the instance count
             // used by the other methods.
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽖()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()))
                 {
                     //-----------------------
-                    뽂뻳[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뽜[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뻩[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뼺[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뼐[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽂뽋[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    savedDeviceOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    editedDeviceOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    deviceLightOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    deviceSoundOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    deviceFlashOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    deviceVolumeOptions[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                     //-----------------------
                 }
             }
-            if (뽂뼰.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
-                뽂뼰.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
                 //-----------------------
                 EnableDeviceTable4();
                 // The extra step runs only when the main form flag is set, the same condition
                 // EnableDeviceTable4 checks.
                 if (mainConfigureForm.뼓뼊)
                 {
-                    뻶();
+                    ApplyStatus();
                 }
             }
         }
@@ -200,7 +200,7 @@ namespace TalveVo
         public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
         {
             //-----------------------
-            if (뽂뼰.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
                 EnableDeviceTable4();
             }
@@ -211,24 +211,24 @@ namespace TalveVo
         //-----------------------------------------------------------------------
         public void DisableDeviceFunctionsForActivities()
         {
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
                 // This is the inverse of the enable loop: only devices without the capability are
                 // given the disabled text.
-                if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽖()))
+                if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()))
                 {
-                    뽂뻳[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뽂뽜[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뽂뻩[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뽂뼺[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뽂뼐[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뽂뽋[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    savedDeviceOptions[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    editedDeviceOptions[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    deviceLightOptions[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    deviceSoundOptions[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    deviceFlashOptions[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    deviceVolumeOptions[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
 
                 }
             }
-            if (뽂뼰.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
-                뽂뼰.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
                 //-----------------------
                 DisableDeviceTable4();
             }
@@ -240,13 +240,13 @@ namespace TalveVo
             // flag cleared the table can be switched off but not back on here.
             if (mainConfigureForm.뼓뼊)
             {
-                뽂뼰.Enabled = true;
+                settingsGrid.Enabled = true;
             }
         }
         //-----------------------------------------------------------------------
         internal void DisableDeviceTable4()
         {
-            뽂뼰.Enabled = false;
+            settingsGrid.Enabled = false;
         }
         //-----------------------------------------------------------------------
         #endregion
@@ -258,35 +258,35 @@ namespace TalveVo
             try
             {
                 DataGridViewCell currentCell;
-                currentCell = 뽂뼮.CurrentCell;
+                currentCell = statusGrid.CurrentCell;
                 if (currentCell == null)
                 {
                     // Moving the current cell to row 1 and back to row 0 makes the grid raise its
                     // cell-change events even when row 0 was already current, so the dependent
                     // option rows are refreshed; this needs at least two rows in the status table.
-                    뽂뼮.CurrentCell = 뽂뼮.Rows[1].Cells[0];
-                    뽂뼮.CurrentCell = 뽂뼮.Rows[0].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[1].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[0].Cells[0];
                 }
                 else
                 {
                     // Same round trip as above, then the user's previous cell is restored so their
                     // selection is kept while the refresh still fires.
-                    뽂뼮.CurrentCell = 뽂뼮.Rows[1].Cells[0];
-                    뽂뼮.CurrentCell = 뽂뼮.Rows[0].Cells[0];
-                    뽂뼮.CurrentCell = currentCell;
+                    statusGrid.CurrentCell = statusGrid.Rows[1].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[0].Cells[0];
+                    statusGrid.CurrentCell = currentCell;
                 }
                 //---
-                if (뽂뽃 >= 0)
+                if (selectedDeviceIndex >= 0)
                 {
                     // The option table is enabled only when all three flags agree; any false
                     // value, including a device that lacks the capability string, disables it.
-                    if ((mainConfigureForm.뼓뼊 == true) && (뽂뼒 == true) && (mainConfigureForm.aoLorrenexDevices[뽂뽃].뼓뻡.Contains(a.eg.뻽뽖()) == true))
+                    if ((mainConfigureForm.뼓뼊 == true) && (isMonitoring == true) && (mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뽖()) == true))
                     {
-                        뽂뼰.Enabled = true;
+                        settingsGrid.Enabled = true;
                     }
                     else
                     {
-                        뽂뼰.Enabled = false;
+                        settingsGrid.Enabled = false;
                     }
                     //---
                 }

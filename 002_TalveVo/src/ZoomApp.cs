@@ -10,6 +10,117 @@ namespace TalveVo
 {
     public partial class ZoomApp
     {
+        /// <summary>
+        /// Set while Zoom's status wins over the other apps on a light they share: busy, do not disturb, in
+        /// meeting and incoming call (UpdateStatus); cleared for available, away and offline.
+        /// </summary>
+        internal bool IsPriority;
+
+        /// <summary>
+        /// Set once InitializeDeviceTables has laid out the page's two grids.
+        /// </summary>
+        private bool 뽂뻨;
+
+        /// <summary>
+        /// Refreshes every light whose app list holds Zoom's tag (Refresh, Disable and the status resets).
+        /// </summary>
+        internal void UpdateDevices()
+        {
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
+            {
+                if (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients)
+                    && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뽖()))
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows Zoom's current status on the lights again, after a change of status or of the lights: each
+        /// connected light goes through UpdateDeviceLight (whether it follows Zoom, and Zoom's priority among
+        /// the apps).
+        /// </summary>
+        internal void Resume()
+        {
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
+            {
+                UpdateDeviceLight(i);
+            }
+        }
+
+        /// <summary>
+        /// Shows a setting just chosen on the page: the selected light takes Zoom's current status again.
+        /// </summary>
+        internal void ApplyStatus()
+        {
+            UpdateDeviceLight(selectedDeviceIndex);
+        }
+
+        /// <summary>
+        /// Settings rows 2 to 6 each store a new choice the same way (StoreSettingChoice).
+        /// </summary>
+        private void Row2ComboBox_SelectedIndexChanged(object e, EventArgs f)
+        {
+            StoreSettingChoice(brightnessComboBox, SettingBrightness);
+        }
+
+        private void Row3ComboBox_SelectedIndexChanged(object e, EventArgs f)
+        {
+            StoreSettingChoice(flashComboBox, SettingFlash);
+        }
+
+        private void Row4ComboBox_SelectedIndexChanged(object e, EventArgs f)
+        {
+            StoreSettingChoice(ringtoneComboBox, SettingRingtone);
+        }
+
+        private void Row5ComboBox_SelectedIndexChanged(object e, EventArgs f)
+        {
+            StoreSettingChoice(volumeComboBox, SettingVolume);
+        }
+
+        private void Row6ComboBox_SelectedIndexChanged(object e, EventArgs f)
+        {
+            StoreSettingChoice(repeatComboBox, SettingRepeat);
+        }
+
+        /// <summary>
+        /// Copies a choice of settings row `row` into the grid and into that slot of the current statusGrid
+        /// row's array for the selected light; a row-2 choice is also kept in deviceStatusOptions, from which
+        /// Row1ComboBox_SelectedIndexChanged restores row 2. Like rows 0 and 1, statusGrid row 6 has no array,
+        /// and the preview follows when the form flag 뼓뼊 is set.
+        /// </summary>
+        private void StoreSettingChoice(ComboBox comboBox, byte row)
+        {
+            try
+            {
+                if (selectedDeviceIndex < 0)
+                {
+                    return;
+                }
+                string choice = comboBox.SelectedItem.ToString();
+                selectedStatusCell = statusGrid.CurrentCell;
+                settingsGrid.Rows[row].Cells[1].Value = choice;
+                string[][][] statusSettings = { savedDeviceOptions, editedDeviceOptions, deviceLightOptions, deviceSoundOptions, deviceFlashOptions, deviceVolumeOptions };
+                if (selectedStatusCell.RowIndex < statusSettings.Length)
+                {
+                    statusSettings[selectedStatusCell.RowIndex][selectedDeviceIndex][row] = choice;
+                }
+                if (row == SettingBrightness)
+                {
+                    deviceStatusOptions[selectedDeviceIndex][selectedStatusCell.RowIndex] = choice;
+                }
+                if (mainConfigureForm.뼓뼊)
+                {
+                    ApplyStatus();
+                }
+            }
+            catch (Exception ee)
+            {
+                Console.WriteLine(ee.Message);
+            }
+        }
 
         /// <summary>
         /// Fills the two help labels on the configure form for the setting cell the user clicked,
@@ -20,12 +131,12 @@ namespace TalveVo
             int m;
             int n;
 
-            // m is the row picked in the 뽂뼮 grid and n is the row picked in the 뽂뼰 settings grid.
+            // m is the row picked in the statusGrid grid and n is the row picked in the settingsGrid settings grid.
             // The first label depends only on n. The second label depends on both, so each of the
             // 6 × 7 pairs has its own help text. Any pair outside m 0–5 and n 0–6 leaves both
             // labels unchanged.
-            m = 뽂뼮.CurrentCell.RowIndex;
-            n = 뽂뼰.CurrentCell.RowIndex;
+            m = statusGrid.CurrentCell.RowIndex;
+            n = settingsGrid.CurrentCell.RowIndex;
             switch (m)
             {
                 case 0:
@@ -309,70 +420,70 @@ namespace TalveVo
             {
                 // The row is read from the settings grid's current cell. This must happen before
                 // that cell changes, or the handlers of the wrong row would be removed.
-                뽂뻯 = 뽂뼰.CurrentCell;
-                if (뽂뻯.RowIndex == 0)
+                selectedStatusCell = settingsGrid.CurrentCell;
+                if (selectedStatusCell.RowIndex == 0)
                 {
                     // The field is null if that row was never edited, so there is nothing to
                     // unhook.
-                    if (뽂뼏 != null)
+                    if (modeComboBox != null)
                     {
-                        뽂뼏.SelectedIndexChanged -= new EventHandler(Row0ComboBox_SelectedIndexChanged);
-                        뽂뼏.DrawItem -= new DrawItemEventHandler(Row0ComboBox_DrawItem);
-                        뽂뼏.DrawMode = DrawMode.Normal;
+                        modeComboBox.SelectedIndexChanged -= new EventHandler(Row0ComboBox_SelectedIndexChanged);
+                        modeComboBox.DrawItem -= new DrawItemEventHandler(Row0ComboBox_DrawItem);
+                        modeComboBox.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽂뻯.RowIndex == 1)
+                else if (selectedStatusCell.RowIndex == 1)
                 {
-                    if (뽂뼱 != null)
+                    if (colorComboBox != null)
                     {
-                        뽂뼱.SelectedIndexChanged -= new EventHandler(Row1ComboBox_SelectedIndexChanged);
-                        뽂뼱.DrawItem -= new DrawItemEventHandler(Row1ComboBox_DrawItem);
-                        뽂뼱.DrawMode = DrawMode.Normal;
+                        colorComboBox.SelectedIndexChanged -= new EventHandler(Row1ComboBox_SelectedIndexChanged);
+                        colorComboBox.DrawItem -= new DrawItemEventHandler(Row1ComboBox_DrawItem);
+                        colorComboBox.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽂뻯.RowIndex == 3)
+                else if (selectedStatusCell.RowIndex == 3)
                 {
-                    if (뽂뽙 != null)
+                    if (flashComboBox != null)
                     {
-                        뽂뽙.SelectedIndexChanged -= new EventHandler(뽓);
-                        뽂뽙.DrawItem -= new DrawItemEventHandler(Row3ComboBox_DrawItem);
-                        뽂뽙.DrawMode = DrawMode.Normal;
+                        flashComboBox.SelectedIndexChanged -= new EventHandler(Row3ComboBox_SelectedIndexChanged);
+                        flashComboBox.DrawItem -= new DrawItemEventHandler(Row3ComboBox_DrawItem);
+                        flashComboBox.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽂뻯.RowIndex == 2)
+                else if (selectedStatusCell.RowIndex == 2)
                 {
-                    if (뽂뽍 != null)
+                    if (brightnessComboBox != null)
                     {
-                        뽂뽍.SelectedIndexChanged -= new EventHandler(뼆);
-                        뽂뽍.DrawItem -= new DrawItemEventHandler(Row2ComboBox_DrawItem);
-                        뽂뽍.DrawMode = DrawMode.Normal;
+                        brightnessComboBox.SelectedIndexChanged -= new EventHandler(Row2ComboBox_SelectedIndexChanged);
+                        brightnessComboBox.DrawItem -= new DrawItemEventHandler(Row2ComboBox_DrawItem);
+                        brightnessComboBox.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽂뻯.RowIndex == 4)
+                else if (selectedStatusCell.RowIndex == 4)
                 {
-                    if (뽂뼶 != null)
+                    if (ringtoneComboBox != null)
                     {
-                        뽂뼶.SelectedIndexChanged -= new EventHandler(뻶);
-                        뽂뼶.DrawItem -= new DrawItemEventHandler(Row4ComboBox_DrawItem);
-                        뽂뼶.DrawMode = DrawMode.Normal;
+                        ringtoneComboBox.SelectedIndexChanged -= new EventHandler(Row4ComboBox_SelectedIndexChanged);
+                        ringtoneComboBox.DrawItem -= new DrawItemEventHandler(Row4ComboBox_DrawItem);
+                        ringtoneComboBox.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽂뻯.RowIndex == 5)
+                else if (selectedStatusCell.RowIndex == 5)
                 {
-                    if (뽂뻲 != null)
+                    if (volumeComboBox != null)
                     {
-                        뽂뻲.SelectedIndexChanged -= new EventHandler(뻾);
-                        뽂뻲.DrawItem -= new DrawItemEventHandler(Row5ComboBox_DrawItem);
-                        뽂뻲.DrawMode = DrawMode.Normal;
+                        volumeComboBox.SelectedIndexChanged -= new EventHandler(Row5ComboBox_SelectedIndexChanged);
+                        volumeComboBox.DrawItem -= new DrawItemEventHandler(Row5ComboBox_DrawItem);
+                        volumeComboBox.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽂뻯.RowIndex == 6)
+                else if (selectedStatusCell.RowIndex == 6)
                 {
-                    if (뽂뽠 != null)
+                    if (repeatComboBox != null)
                     {
-                        뽂뽠.SelectedIndexChanged -= new EventHandler(뻧);
-                        뽂뽠.DrawItem -= new DrawItemEventHandler(Row6ComboBox_DrawItem);
-                        뽂뽠.DrawMode = DrawMode.Normal;
+                        repeatComboBox.SelectedIndexChanged -= new EventHandler(Row6ComboBox_SelectedIndexChanged);
+                        repeatComboBox.DrawItem -= new DrawItemEventHandler(Row6ComboBox_DrawItem);
+                        repeatComboBox.DrawMode = DrawMode.Normal;
                     }
                 }
             }
@@ -401,56 +512,56 @@ namespace TalveVo
 
             try
             {
-                // 뽂뽃 indexes the per-device arrays. A negative value would fail every lookup
+                // selectedDeviceIndex indexes the per-device arrays. A negative value would fail every lookup
                 // below, so editing is not wired at all.
-                if (뽂뽃 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
 
-                뽂뻯 = 뽂뼰.CurrentCell;
-                if (뽂뻯.RowIndex == 0)
+                selectedStatusCell = settingsGrid.CurrentCell;
+                if (selectedStatusCell.RowIndex == 0)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽂뼏 = (ComboBox)f.Control;
-                        if (뽂뼏 != null)
+                        modeComboBox = (ComboBox)f.Control;
+                        if (modeComboBox != null)
                         {
-                            뽂뼏.DrawMode = DrawMode.OwnerDrawFixed;
+                            modeComboBox.DrawMode = DrawMode.OwnerDrawFixed;
 
-                            뽂뼏.DrawItem += new DrawItemEventHandler(Row0ComboBox_DrawItem);
-                            뽂뼏.SelectedIndexChanged += new EventHandler(Row0ComboBox_SelectedIndexChanged);
+                            modeComboBox.DrawItem += new DrawItemEventHandler(Row0ComboBox_DrawItem);
+                            modeComboBox.SelectedIndexChanged += new EventHandler(Row0ComboBox_SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뽂뻯.RowIndex == 1)
+                else if (selectedStatusCell.RowIndex == 1)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽂뼱 = (ComboBox)f.Control;
-                        if (뽂뼱 != null)
+                        colorComboBox = (ComboBox)f.Control;
+                        if (colorComboBox != null)
                         {
-                            뽂뼱.DrawMode = DrawMode.OwnerDrawFixed;
+                            colorComboBox.DrawMode = DrawMode.OwnerDrawFixed;
 
-                            뽂뼱.DrawItem += new DrawItemEventHandler(Row1ComboBox_DrawItem);
-                            뽂뼱.SelectedIndexChanged += new EventHandler(Row1ComboBox_SelectedIndexChanged);
+                            colorComboBox.DrawItem += new DrawItemEventHandler(Row1ComboBox_DrawItem);
+                            colorComboBox.SelectedIndexChanged += new EventHandler(Row1ComboBox_SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뽂뻯.RowIndex == 3)
+                else if (selectedStatusCell.RowIndex == 3)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽂뽙 = (ComboBox)f.Control;
-                        if (뽂뽙 != null)
+                        flashComboBox = (ComboBox)f.Control;
+                        if (flashComboBox != null)
                         {
                             // If row 3 currently shows the 뻽뻥 entry, the two 뻽뼡 and 뻽뽞 entries are
                             // removed. While that entry is set, the list then offers nothing else
                             // to pick from those three.
-                            if (뽂뽙.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                            if (flashComboBox.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                             {
-                                뽂뽙.Items.Remove(Localization.GetLocalizedString(eg.뻽뼡()));
-                                뽂뽙.Items.Remove(Localization.GetLocalizedString(eg.뻽뽞()));
+                                flashComboBox.Items.Remove(Localization.GetLocalizedString(eg.뻽뼡()));
+                                flashComboBox.Items.Remove(Localization.GetLocalizedString(eg.뻽뽞()));
                             }
                             else
                             {
@@ -458,84 +569,84 @@ namespace TalveVo
                                 // back, at the end of the list. The 뻽뻥 entry is never offered, and
                                 // Items.Remove does nothing for an entry that is missing, so
                                 // repeated edits do not create duplicates.
-                                뽂뽙.Items.Remove(Localization.GetLocalizedString(eg.뻽뻥()));
-                                뽂뽙.Items.Remove(Localization.GetLocalizedString(eg.뻽뼡()));
-                                뽂뽙.Items.Remove(Localization.GetLocalizedString(eg.뻽뽞()));
+                                flashComboBox.Items.Remove(Localization.GetLocalizedString(eg.뻽뻥()));
+                                flashComboBox.Items.Remove(Localization.GetLocalizedString(eg.뻽뼡()));
+                                flashComboBox.Items.Remove(Localization.GetLocalizedString(eg.뻽뽞()));
 
-                                뽂뽙.Items.Add(Localization.GetLocalizedString(eg.뻽뼡()));
-                                뽂뽙.Items.Add(Localization.GetLocalizedString(eg.뻽뽞()));
-                                // The remembered row 3 value in 뽂뻺 is selected again. A remembered
+                                flashComboBox.Items.Add(Localization.GetLocalizedString(eg.뻽뼡()));
+                                flashComboBox.Items.Add(Localization.GetLocalizedString(eg.뻽뽞()));
+                                // The remembered row 3 value in deviceRepeatOptions is selected again. A remembered
                                 // 뻽뻥 is shown as 뻽뼡, because 뻽뻥 was just taken out of the list.
-                                if (뽂뻺[뽂뽃][뽂뼮.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
-                                    뽂뽙.SelectedItem = Localization.GetLocalizedString(eg.뻽뼡());
+                                if (deviceRepeatOptions[selectedDeviceIndex][statusGrid.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                                    flashComboBox.SelectedItem = Localization.GetLocalizedString(eg.뻽뼡());
                                 else
-                                    뽂뽙.SelectedItem = 뽂뻺[뽂뽃][뽂뼮.CurrentRow.Index];
+                                    flashComboBox.SelectedItem = deviceRepeatOptions[selectedDeviceIndex][statusGrid.CurrentRow.Index];
                             }
 
                             // The mode must be owner-draw before DrawItem is hooked, because
                             // DrawItem is only raised in the owner-draw modes.
-                            뽂뽙.DrawMode = DrawMode.OwnerDrawFixed;
+                            flashComboBox.DrawMode = DrawMode.OwnerDrawFixed;
 
-                            뽂뽙.DrawItem += new DrawItemEventHandler(Row3ComboBox_DrawItem);
-                            뽂뽙.SelectedIndexChanged += new EventHandler(뽓);
+                            flashComboBox.DrawItem += new DrawItemEventHandler(Row3ComboBox_DrawItem);
+                            flashComboBox.SelectedIndexChanged += new EventHandler(Row3ComboBox_SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뽂뻯.RowIndex == 2)
+                else if (selectedStatusCell.RowIndex == 2)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽂뽍 = (ComboBox)f.Control;
-                        if (뽂뽍 != null)
+                        brightnessComboBox = (ComboBox)f.Control;
+                        if (brightnessComboBox != null)
                         {
 
-                            뽂뽍.DrawMode = DrawMode.OwnerDrawFixed;
+                            brightnessComboBox.DrawMode = DrawMode.OwnerDrawFixed;
 
-                            뽂뽍.DrawItem += new DrawItemEventHandler(Row2ComboBox_DrawItem);
-                            뽂뽍.SelectedIndexChanged += new EventHandler(뼆);
+                            brightnessComboBox.DrawItem += new DrawItemEventHandler(Row2ComboBox_DrawItem);
+                            brightnessComboBox.SelectedIndexChanged += new EventHandler(Row2ComboBox_SelectedIndexChanged);
                         }
 
                     }
                 }
-                else if (뽂뻯.RowIndex == 4)
+                else if (selectedStatusCell.RowIndex == 4)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽂뼶 = (ComboBox)f.Control;
-                        if (뽂뼶 != null)
+                        ringtoneComboBox = (ComboBox)f.Control;
+                        if (ringtoneComboBox != null)
                         {
-                            뽂뼶.DrawMode = DrawMode.OwnerDrawFixed;
+                            ringtoneComboBox.DrawMode = DrawMode.OwnerDrawFixed;
 
-                            뽂뼶.DrawItem += new DrawItemEventHandler(Row4ComboBox_DrawItem);
-                            뽂뼶.SelectedIndexChanged += new EventHandler(뻶);
+                            ringtoneComboBox.DrawItem += new DrawItemEventHandler(Row4ComboBox_DrawItem);
+                            ringtoneComboBox.SelectedIndexChanged += new EventHandler(Row4ComboBox_SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뽂뻯.RowIndex == 5)
+                else if (selectedStatusCell.RowIndex == 5)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽂뻲 = (ComboBox)f.Control;
-                        if (뽂뻲 != null)
+                        volumeComboBox = (ComboBox)f.Control;
+                        if (volumeComboBox != null)
                         {
-                            뽂뻲.DrawMode = DrawMode.OwnerDrawFixed;
+                            volumeComboBox.DrawMode = DrawMode.OwnerDrawFixed;
 
-                            뽂뻲.DrawItem += new DrawItemEventHandler(Row5ComboBox_DrawItem);
-                            뽂뻲.SelectedIndexChanged += new EventHandler(뻾);
+                            volumeComboBox.DrawItem += new DrawItemEventHandler(Row5ComboBox_DrawItem);
+                            volumeComboBox.SelectedIndexChanged += new EventHandler(Row5ComboBox_SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뽂뻯.RowIndex == 6)
+                else if (selectedStatusCell.RowIndex == 6)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽂뽠 = (ComboBox)f.Control;
-                        if (뽂뽠 != null)
+                        repeatComboBox = (ComboBox)f.Control;
+                        if (repeatComboBox != null)
                         {
-                            뽂뽠.DrawMode = DrawMode.OwnerDrawFixed;
+                            repeatComboBox.DrawMode = DrawMode.OwnerDrawFixed;
 
-                            뽂뽠.DrawItem += new DrawItemEventHandler(Row6ComboBox_DrawItem);
-                            뽂뽠.SelectedIndexChanged += new EventHandler(뻧);
+                            repeatComboBox.DrawItem += new DrawItemEventHandler(Row6ComboBox_DrawItem);
+                            repeatComboBox.SelectedIndexChanged += new EventHandler(Row6ComboBox_SelectedIndexChanged);
                         }
                     }
                 }
@@ -629,7 +740,7 @@ namespace TalveVo
 
         /// <summary>
         /// Handles a new choice in settings row 0. It copies the choice into the grid and into slot
-        /// 0 of the array for the current 뽂뼮 row. It then locks or unlocks rows 1–6 and previews
+        /// 0 of the array for the current statusGrid row. It then locks or unlocks rows 1–6 and previews
         /// the change on the device.
         /// </summary>
         private void Row0ComboBox_SelectedIndexChanged(object e, EventArgs f)
@@ -638,7 +749,7 @@ namespace TalveVo
 
             try
             {
-                if (뽂뽃 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -646,84 +757,84 @@ namespace TalveVo
                 string m;
 
 
-                m = 뽂뼏.SelectedItem.ToString();
-                // Here the current cell is taken from 뽂뼮, not the settings grid, so the branches
-                // below pick one array per 뽂뼮 row. Only rows 0–5 have an array, so a choice made
-                // while 뽂뼮 row 6 is current is shown but not stored.
-                뽂뻯 = 뽂뼮.CurrentCell;
+                m = modeComboBox.SelectedItem.ToString();
+                // Here the current cell is taken from statusGrid, not the settings grid, so the branches
+                // below pick one array per statusGrid row. Only rows 0–5 have an array, so a choice made
+                // while statusGrid row 6 is current is shown but not stored.
+                selectedStatusCell = statusGrid.CurrentCell;
 
-                뽂뼰.Rows[0].Cells[1].Value = m;
-                if (뽂뻯.RowIndex == 0)
+                settingsGrid.Rows[0].Cells[1].Value = m;
+                if (selectedStatusCell.RowIndex == 0)
                 {
-                    뽂뻳[뽂뽃][0] = m;
+                    savedDeviceOptions[selectedDeviceIndex][0] = m;
                 }
-                else if (뽂뻯.RowIndex == 1)
+                else if (selectedStatusCell.RowIndex == 1)
                 {
-                    뽂뽜[뽂뽃][0] = m;
+                    editedDeviceOptions[selectedDeviceIndex][0] = m;
                 }
-                else if (뽂뻯.RowIndex == 2)
+                else if (selectedStatusCell.RowIndex == 2)
                 {
-                    뽂뻩[뽂뽃][0] = m;
+                    deviceLightOptions[selectedDeviceIndex][0] = m;
                 }
-                else if (뽂뻯.RowIndex == 3)
+                else if (selectedStatusCell.RowIndex == 3)
                 {
-                    뽂뼺[뽂뽃][0] = m;
+                    deviceSoundOptions[selectedDeviceIndex][0] = m;
                 }
-                else if (뽂뻯.RowIndex == 4)
+                else if (selectedStatusCell.RowIndex == 4)
                 {
-                    뽂뼐[뽂뽃][0] = m;
+                    deviceFlashOptions[selectedDeviceIndex][0] = m;
                 }
-                else if (뽂뻯.RowIndex == 5)
+                else if (selectedStatusCell.RowIndex == 5)
                 {
-                    뽂뽋[뽂뽃][0] = m;
+                    deviceVolumeOptions[selectedDeviceIndex][0] = m;
                 }
 
                 // Only the 뼯 choice leaves rows 1–6 editable. Any other choice makes them
                 // read-only, so their values cannot be changed while row 0 overrides them.
                 if (m.Equals(Localization.GetLocalizedString(eg.뼯())))
                 {
-                    뽂뼰.Rows[1].Cells[1].ReadOnly = false;
-                    뽂뼰.Rows[2].Cells[1].ReadOnly = false;
-                    뽂뼰.Rows[3].Cells[1].ReadOnly = false;
-                    뽂뼰.Rows[4].Cells[1].ReadOnly = false;
-                    뽂뼰.Rows[5].Cells[1].ReadOnly = false;
-                    뽂뼰.Rows[6].Cells[1].ReadOnly = false;
-                    int row_idx = 뽂뼮.CurrentRow.Index;
-                    // The device is only updated when 뽂뻬 equals the entry for the current 뽂뼮 row,
+                    settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+                    settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+                    settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+                    settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+                    settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+                    settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+                    int row_idx = statusGrid.CurrentRow.Index;
+                    // The device is only updated when currentStatus equals the entry for the current statusGrid row,
                     // so editing a row that is not the active one never changes the connected
                     // light.
-                    if (뽂뻬.Equals(뽂뽆[row_idx]))
+                    if (currentStatus.Equals(statusOptions[row_idx]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽂뽃].뼜(뽂뻬);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetZoomStatus(currentStatus);
                     }
                 }
                 else
                 {
-                    뽂뼰.Rows[1].Cells[1].ReadOnly = true;
-                    뽂뼰.Rows[2].Cells[1].ReadOnly = true;
-                    뽂뼰.Rows[3].Cells[1].ReadOnly = true;
-                    뽂뼰.Rows[4].Cells[1].ReadOnly = true;
-                    뽂뼰.Rows[5].Cells[1].ReadOnly = true;
-                    뽂뼰.Rows[6].Cells[1].ReadOnly = true;
+                    settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+                    settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+                    settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+                    settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+                    settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+                    settingsGrid.Rows[6].Cells[1].ReadOnly = true;
 
-                    int row_idx = 뽂뼮.CurrentRow.Index;
-                    if (뽂뻬.Equals(뽂뽆[row_idx]))
+                    int row_idx = statusGrid.CurrentRow.Index;
+                    if (currentStatus.Equals(statusOptions[row_idx]))
                     {
                         // These calls run after the flag is set, in this order, when rows 1–6
                         // become locked.
-                        mainConfigureForm.aoLorrenexDevices[뽂뽃].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뽂뽃].뻽();
-                        mainConfigureForm.aoLorrenexDevices[뽂뽃].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뽂뽃].뼳();
-                        mainConfigureForm.aoLorrenexDevices[뽂뽃].뼬();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
 
-                // When this form flag is set, 뻶 runs after every change so the preview follows the
+                // When this form flag is set, ApplyStatus runs after every change so the preview follows the
                 // new settings.
                 if(mainConfigureForm.뼓뼊 == true)
                 {
-                    뻶();
+                    ApplyStatus();
                 }
             }
 
@@ -733,14 +844,14 @@ namespace TalveVo
 
         /// <summary>
         /// Handles a new choice in settings row 1. It keeps rows 2 and 3 consistent with that
-        /// choice and stores rows 1–3 for the current device and 뽂뼮 row.
+        /// choice and stores rows 1–3 for the current device and statusGrid row.
         /// </summary>
         private void Row1ComboBox_SelectedIndexChanged(object e, EventArgs f)
         {
 
             try
             {
-                if (뽂뽃 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -749,14 +860,14 @@ namespace TalveVo
                 byte q;
 
 
-                m = 뽂뼱.SelectedItem.ToString();
-                뽂뻯 = 뽂뼮.CurrentCell;
+                m = colorComboBox.SelectedItem.ToString();
+                selectedStatusCell = statusGrid.CurrentCell;
 
-                뽂뼰.Rows[1].Cells[1].Value = m;
+                settingsGrid.Rows[1].Cells[1].Value = m;
 
                 // Only the device types listed here tie row 3 to row 1. For other types, row 3 is
                 // left as it is.
-                q = mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType;
+                q = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 if (q == 3 || q == 15
                     || q == 23 || q == 17
                     || q == 12 || q == 4
@@ -767,102 +878,102 @@ namespace TalveVo
                     || q == 5 || q == 8
                     || q == 9)
                 {
-                    n = 뽂뼰.Rows[3].Cells[1].Value.ToString();
-                    // The current row 3 value is remembered in 뽂뻺 before it may be overwritten. A
+                    n = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    // The current row 3 value is remembered in deviceRepeatOptions before it may be overwritten. A
                     // 뻽뻥 value is not saved, so that entry never replaces the user's real choice.
                     if (!n.Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                     {
-                        뽂뻺[뽂뽃][뽂뼮.CurrentRow.Index] = 뽂뼰.Rows[3].Cells[1].Value.ToString();
+                        deviceRepeatOptions[selectedDeviceIndex][statusGrid.CurrentRow.Index] = settingsGrid.Rows[3].Cells[1].Value.ToString();
                     }
 
                     // The 뻽뽃 choice forces row 3 to 뻽뻥. Any other choice restores the remembered
                     // value, with 뻽뻥 mapped to 뻽뼡, the same rule EditingControlShowing applies.
                     if (m.Equals(Localization.GetLocalizedString(eg.뻽뽃())))
                     {
-                        뽂뼰.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻥());
+                        settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻥());
                     }
                     else
                     {
-                        n = 뽂뻺[뽂뽃][뽂뼮.CurrentRow.Index].ToString();
+                        n = deviceRepeatOptions[selectedDeviceIndex][statusGrid.CurrentRow.Index].ToString();
                         if (n.Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                         {
-                            뽂뼰.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼡());
+                            settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼡());
                         }
                         else
                         {
-                            뽂뼰.Rows[3].Cells[1].Value = 뽂뻺[뽂뽃][뽂뼮.CurrentRow.Index];
+                            settingsGrid.Rows[3].Cells[1].Value = deviceRepeatOptions[selectedDeviceIndex][statusGrid.CurrentRow.Index];
                         }
                     }
                 }
 
-                // The 뻽뽃 choice likewise forces row 2 to 뻽뼏. Otherwise row 2 is refilled from 뽂뼫
-                // for this device and 뽂뼮 row.
+                // The 뻽뽃 choice likewise forces row 2 to 뻽뼏. Otherwise row 2 is refilled from deviceStatusOptions
+                // for this device and statusGrid row.
                 if (m.Equals(Localization.GetLocalizedString(eg.뻽뽃())))
                 {
-                    뽂뼰.Rows[2].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼏());
+                    settingsGrid.Rows[2].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼏());
                 }
                 else
                 {
-                    p = 뽂뼫[뽂뽃][뽂뼮.CurrentRow.Index];
-                    뽂뼰.Rows[2].Cells[1].Value = p;
+                    p = deviceStatusOptions[selectedDeviceIndex][statusGrid.CurrentRow.Index];
+                    settingsGrid.Rows[2].Cells[1].Value = p;
                 }
 
-                int row_idx = 뽂뼮.CurrentRow.Index;
-                // As in row 0, the light is only updated when the current 뽂뼮 row is the active
+                int row_idx = statusGrid.CurrentRow.Index;
+                // As in row 0, the light is only updated when the current statusGrid row is the active
                 // one. Row 1's final value is pushed before it is applied.
-                if (뽂뻬.Equals(뽂뽆[row_idx]))
+                if (currentStatus.Equals(statusOptions[row_idx]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뽂뽃].뼓뽐 = 뽂뼰.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뽂뽃].뼬();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = settingsGrid.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                 }
 
                 // Rows 2 and 3 are saved after the updates above, so the stored values include any
-                // forced 뻽뻥 and 뻽뼏 entries. As in row 0, 뽂뼮 row 6 has no array and is not stored.
-                if (뽂뻯.RowIndex == 0)
+                // forced 뻽뻥 and 뻽뼏 entries. As in row 0, statusGrid row 6 has no array and is not stored.
+                if (selectedStatusCell.RowIndex == 0)
                 {
-                    뽂뻳[뽂뽃][1] = m;
-                    뽂뻳[뽂뽃][3] = 뽂뼰.Rows[3].Cells[1].Value.ToString();
-                    뽂뻳[뽂뽃][2] = 뽂뼰.Rows[2].Cells[1].Value.ToString();
+                    savedDeviceOptions[selectedDeviceIndex][1] = m;
+                    savedDeviceOptions[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    savedDeviceOptions[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽂뻯.RowIndex == 1)
+                else if (selectedStatusCell.RowIndex == 1)
                 {
-                    뽂뽜[뽂뽃][1] = m;
-                    뽂뽜[뽂뽃][3] = 뽂뼰.Rows[3].Cells[1].Value.ToString();
-                    뽂뽜[뽂뽃][2] = 뽂뼰.Rows[2].Cells[1].Value.ToString();
+                    editedDeviceOptions[selectedDeviceIndex][1] = m;
+                    editedDeviceOptions[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    editedDeviceOptions[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽂뻯.RowIndex == 2)
+                else if (selectedStatusCell.RowIndex == 2)
                 {
-                    뽂뻩[뽂뽃][1] = m;
-                    뽂뻩[뽂뽃][3] = 뽂뼰.Rows[3].Cells[1].Value.ToString();
-                    뽂뻩[뽂뽃][2] = 뽂뼰.Rows[2].Cells[1].Value.ToString();
+                    deviceLightOptions[selectedDeviceIndex][1] = m;
+                    deviceLightOptions[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    deviceLightOptions[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽂뻯.RowIndex == 3)
+                else if (selectedStatusCell.RowIndex == 3)
                 {
-                    뽂뼺[뽂뽃][1] = m;
-                    뽂뼺[뽂뽃][3] = 뽂뼰.Rows[3].Cells[1].Value.ToString();
-                    뽂뼺[뽂뽃][2] = 뽂뼰.Rows[2].Cells[1].Value.ToString();
+                    deviceSoundOptions[selectedDeviceIndex][1] = m;
+                    deviceSoundOptions[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    deviceSoundOptions[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽂뻯.RowIndex == 4)
+                else if (selectedStatusCell.RowIndex == 4)
                 {
-                    뽂뼐[뽂뽃][1] = m;
-                    뽂뼐[뽂뽃][3] = 뽂뼰.Rows[3].Cells[1].Value.ToString();
-                    뽂뼐[뽂뽃][2] = 뽂뼰.Rows[2].Cells[1].Value.ToString();
+                    deviceFlashOptions[selectedDeviceIndex][1] = m;
+                    deviceFlashOptions[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    deviceFlashOptions[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽂뻯.RowIndex == 5)
+                else if (selectedStatusCell.RowIndex == 5)
                 {
-                    뽂뽋[뽂뽃][1] = m;
-                    뽂뽋[뽂뽃][3] = 뽂뼰.Rows[3].Cells[1].Value.ToString();
-                    뽂뽋[뽂뽃][2] = 뽂뼰.Rows[2].Cells[1].Value.ToString();
+                    deviceVolumeOptions[selectedDeviceIndex][1] = m;
+                    deviceVolumeOptions[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    deviceVolumeOptions[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
                 if(mainConfigureForm.뼓뼊 == true)
                 {
-                    뻶();
+                    ApplyStatus();
                 }
 
             }
             catch(Exception ee) {
                 // Failures are only written to the console. This includes a missing selection, a
-                // null cell value, or a negative 뽂뽃, which is checked first.
+                // null cell value, or a negative selectedDeviceIndex, which is checked first.
                 Console.WriteLine(ee.Message);  
             }
         }

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using 뼾.뽓;
+using static 뼾.뽓;
 
 namespace TalveVo
 {
@@ -86,58 +86,58 @@ namespace TalveVo
 		/// </summary>
 		public void Initialize()
 		{
-			for (int i = 0; i < 뽂뽀.Length; i++)
+			for (int i = 0; i < modeOptions.Length; i++)
 			{
-				뽂뽀[i] = Localization.GetLocalizedString(뽂뽀[i]);
+				modeOptions[i] = Localization.GetLocalizedString(modeOptions[i]);
 			}
-			for (int j = 0; j < 뽂뼿.Length; j++)
+			for (int j = 0; j < extendedModeOptions.Length; j++)
 			{
-				뽂뼿[j] = Localization.GetLocalizedString(뽂뼿[j]);
+				extendedModeOptions[j] = Localization.GetLocalizedString(extendedModeOptions[j]);
 			}
-			for (int k = 0; k < 뽂뼲.Length; k++)
+			for (int k = 0; k < patternOptions.Length; k++)
 			{
-				뽂뼲[k] = Localization.GetLocalizedString(뽂뼲[k]);
+				patternOptions[k] = Localization.GetLocalizedString(patternOptions[k]);
 			}
-			for (int l = 0; l < 뽂뼵.Length; l++)
+			for (int l = 0; l < speedOptions.Length; l++)
 			{
-				뽂뼵[l] = Localization.GetLocalizedString(뽂뼵[l]);
+				speedOptions[l] = Localization.GetLocalizedString(speedOptions[l]);
 			}
-			for (int m = 0; m < 뽂뼟.Length; m++)
+			for (int m = 0; m < colorOptions.Length; m++)
 			{
-				뽂뼟[m] = Localization.GetLocalizedString(뽂뼟[m]);
+				colorOptions[m] = Localization.GetLocalizedString(colorOptions[m]);
 			}
-			for (int n = 0; n < 뽂뻦.Length; n++)
+			for (int n = 0; n < extendedColorOptions.Length; n++)
 			{
-				뽂뻦[n] = Localization.GetLocalizedString(뽂뻦[n]);
+				extendedColorOptions[n] = Localization.GetLocalizedString(extendedColorOptions[n]);
 			}
-			for (int num = 0; num < 뽂뻤.Length; num++)
+			for (int num = 0; num < alternateColorOptions.Length; num++)
 			{
-				뽂뻤[num] = Localization.GetLocalizedString(뽂뻤[num]);
+				alternateColorOptions[num] = Localization.GetLocalizedString(alternateColorOptions[num]);
 			}
-			for (int num2 = 0; num2 < 뽂뼛.Length; num2++)
+			for (int num2 = 0; num2 < volumeOptions.Length; num2++)
 			{
-				뽂뼛[num2] = Localization.GetLocalizedString(뽂뼛[num2]);
+				volumeOptions[num2] = Localization.GetLocalizedString(volumeOptions[num2]);
 			}
-			for (int num3 = 0; num3 < 뽂뼗.Length; num3++)
+			for (int num3 = 0; num3 < repeatOptions.Length; num3++)
 			{
-				뽂뼗[num3] = Localization.GetLocalizedString(뽂뼗[num3]);
+				repeatOptions[num3] = Localization.GetLocalizedString(repeatOptions[num3]);
 			}
-			for (int num4 = 0; num4 < 뽂뼊.Length; num4++)
+			for (int num4 = 0; num4 < switchOptions.Length; num4++)
 			{
-				뽂뼊[num4] = Localization.GetLocalizedString(뽂뼊[num4]);
+				switchOptions[num4] = Localization.GetLocalizedString(switchOptions[num4]);
 			}
 			// Each device slot gets seven strings per state (settings rows 0 to 6), and two arrays
 			// get six strings each. Any earlier contents of these slots are discarded.
-			for (int num5 = 0; num5 < MainConfigureForm.뼳뽃; num5++)
+			for (int num5 = 0; num5 < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; num5++)
 			{
-				뽂뻳[num5] = new string[7];
-				뽂뽜[num5] = new string[7];
-				뽂뻩[num5] = new string[7];
-				뽂뼺[num5] = new string[7];
-				뽂뼐[num5] = new string[7];
-				뽂뽋[num5] = new string[7];
-				뽂뻺[num5] = new string[6];
-				뽂뼫[num5] = new string[6];
+				savedDeviceOptions[num5] = new string[7];
+				editedDeviceOptions[num5] = new string[7];
+				deviceLightOptions[num5] = new string[7];
+				deviceSoundOptions[num5] = new string[7];
+				deviceFlashOptions[num5] = new string[7];
+				deviceVolumeOptions[num5] = new string[7];
+				deviceRepeatOptions[num5] = new string[6];
+				deviceStatusOptions[num5] = new string[6];
 			}
 			// The grids are taken from the form, so mainConfigureForm must be set before
 			// Initialize runs. Handlers are added on each call, so calling it twice would fire
@@ -145,10 +145,10 @@ namespace TalveVo
 			statusGrid = mainConfigureForm.뻿뼐;
 			settingsGrid = mainConfigureForm.뽄뼭;
 			statusGrid.CellEnter += StatusGrid_CellEnter;
-			settingsGrid.CellEnter += 뻽;
-			settingsGrid.CellEndEdit += 뼆;
-			settingsGrid.DataError += this.뼾;
-			settingsGrid.EditingControlShowing += this.뼾;
+			settingsGrid.CellEnter += ShowSettingDescription;
+			settingsGrid.CellEndEdit += DetachSettingComboBoxHandlers;
+			settingsGrid.DataError += SettingGrid_DataError;
+			settingsGrid.EditingControlShowing += SettingGrid_EditingControlShowing;
 			statusGrid.CellPainting += StatusGrid_CellPainting;
 			settingsGrid.CellPainting += SettingsGrid_CellPainting;
 		}
@@ -224,14 +224,14 @@ namespace TalveVo
 				// Stop when the settings grid has no rows yet or no device is selected (index
 				// below zero). Every later step indexes aoDevInfo and settingsGrid.Rows[0..6]
 				// directly, so the grid must already hold at least seven rows.
-				if (settingsGrid.Rows.Count <= 0 || 뽂뽃 < 0)
+				if (settingsGrid.Rows.Count <= 0 || selectedDeviceIndex < 0)
 				{
 					return;
 				}
 				// The device type decides which rows past row 2 are shown. Types in the first
 				// group show rows 3 to 6, types in the second group show only row 3, and any other
 				// type hides rows 3 to 6. Rows 0 to 2 are left as they are.
-				switch (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType)
+				switch (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType)
 				{
 				case 4:
 				case 16:
@@ -268,49 +268,49 @@ namespace TalveVo
 					break;
 				}
 				((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.Clear();
-				if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2)
+				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 				{
-					((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(뽂뽀);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(modeOptions);
 				}
 				else
 				{
-					((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(뽂뼿);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(extendedModeOptions);
 				}
 				((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.Clear();
-				if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 4 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 16 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 24 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 21)
+				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
 				{
-					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뽂뼟);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(colorOptions);
 				}
-				else if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 7 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 13 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 22)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
 				{
-					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뽂뻦);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(extendedColorOptions);
 				}
-				else if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 				{
-					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뽂뻤);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(alternateColorOptions);
 				}
-				// Settings are stored per device and per state. The first index is the device (뽂뽃)
+				// Settings are stored per device and per state. The first index is the device (selectedDeviceIndex)
 				// and the second is the settings row, 0 to 6. States with row index 6 or above get
 				// no values here, so the grid keeps whatever it showed before.
 				selectedStatusCell = statusGrid.CurrentCell;
 				if (selectedStatusCell.RowIndex == 0)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = 뽂뻳[뽂뽃][0];
+					settingsGrid.Rows[0].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][0];
 					// On device types 1 and 2, a stored row-1 value equal to one localized string
 					// is swapped for another before display. The swap also rewrites the stored
 					// array entry, so the change persists after the state is shown again. The same
 					// step repeats for every state below.
-					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뻳[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2) && savedDeviceOptions[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뽂뻳[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+						savedDeviceOptions[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					settingsGrid.Rows[1].Cells[1].Value = 뽂뻳[뽂뽃][1];
-					settingsGrid.Rows[2].Cells[1].Value = 뽂뻳[뽂뽃][2];
-					settingsGrid.Rows[3].Cells[1].Value = 뽂뻳[뽂뽃][3];
+					settingsGrid.Rows[1].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][3];
 					// On device types 6 and 14, row 4 shows a fixed localized string instead of
 					// the stored value whenever the form flag 뼓뼊 is false. The stored value is
 					// left unchanged.
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼊)
 						{
@@ -318,19 +318,19 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = 뽂뻳[뽂뽃][4];
+							settingsGrid.Rows[4].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = 뽂뻳[뽂뽃][4];
+						settingsGrid.Rows[4].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = 뽂뻳[뽂뽃][5];
-					settingsGrid.Rows[6].Cells[1].Value = 뽂뻳[뽂뽃][6];
+					settingsGrid.Rows[5].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][6];
 					// Rows 1 to 6 can be edited only when the state's row-0 value equals one
 					// particular localized string. Any other row-0 value locks them read-only. Row
 					// 0 itself is never locked here.
-					if (뽂뻳[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					if (savedDeviceOptions[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -351,15 +351,15 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 1)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = 뽂뽜[뽂뽃][0];
-					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뽜[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					settingsGrid.Rows[0].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][0];
+					if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2) && editedDeviceOptions[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뽂뽜[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+						editedDeviceOptions[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					settingsGrid.Rows[1].Cells[1].Value = 뽂뽜[뽂뽃][1];
-					settingsGrid.Rows[2].Cells[1].Value = 뽂뽜[뽂뽃][2];
-					settingsGrid.Rows[3].Cells[1].Value = 뽂뽜[뽂뽃][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					settingsGrid.Rows[1].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼊)
 						{
@@ -367,16 +367,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = 뽂뽜[뽂뽃][4];
+							settingsGrid.Rows[4].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = 뽂뽜[뽂뽃][4];
+						settingsGrid.Rows[4].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = 뽂뽜[뽂뽃][5];
-					settingsGrid.Rows[6].Cells[1].Value = 뽂뽜[뽂뽃][6];
-					if (뽂뽜[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					settingsGrid.Rows[5].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][6];
+					if (editedDeviceOptions[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -397,15 +397,15 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 2)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = 뽂뻩[뽂뽃][0];
-					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뻩[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					settingsGrid.Rows[0].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][0];
+					if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2) && deviceLightOptions[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뽂뻩[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+						deviceLightOptions[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					settingsGrid.Rows[1].Cells[1].Value = 뽂뻩[뽂뽃][1];
-					settingsGrid.Rows[2].Cells[1].Value = 뽂뻩[뽂뽃][2];
-					settingsGrid.Rows[3].Cells[1].Value = 뽂뻩[뽂뽃][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					settingsGrid.Rows[1].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼊)
 						{
@@ -413,16 +413,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = 뽂뻩[뽂뽃][4];
+							settingsGrid.Rows[4].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = 뽂뻩[뽂뽃][4];
+						settingsGrid.Rows[4].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = 뽂뻩[뽂뽃][5];
-					settingsGrid.Rows[6].Cells[1].Value = 뽂뻩[뽂뽃][6];
-					if (뽂뻩[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					settingsGrid.Rows[5].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][6];
+					if (deviceLightOptions[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -443,15 +443,15 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 3)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = 뽂뼺[뽂뽃][0];
-					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뼺[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					settingsGrid.Rows[0].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][0];
+					if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2) && deviceSoundOptions[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뽂뼺[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+						deviceSoundOptions[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					settingsGrid.Rows[1].Cells[1].Value = 뽂뼺[뽂뽃][1];
-					settingsGrid.Rows[2].Cells[1].Value = 뽂뼺[뽂뽃][2];
-					settingsGrid.Rows[3].Cells[1].Value = 뽂뼺[뽂뽃][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					settingsGrid.Rows[1].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼊)
 						{
@@ -459,16 +459,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = 뽂뼺[뽂뽃][4];
+							settingsGrid.Rows[4].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = 뽂뼺[뽂뽃][4];
+						settingsGrid.Rows[4].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = 뽂뼺[뽂뽃][5];
-					settingsGrid.Rows[6].Cells[1].Value = 뽂뼺[뽂뽃][6];
-					if (뽂뼺[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					settingsGrid.Rows[5].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][6];
+					if (deviceSoundOptions[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -489,15 +489,15 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 4)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = 뽂뼐[뽂뽃][0];
-					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뼐[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					settingsGrid.Rows[0].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][0];
+					if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2) && deviceFlashOptions[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뽂뼐[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+						deviceFlashOptions[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					settingsGrid.Rows[1].Cells[1].Value = 뽂뼐[뽂뽃][1];
-					settingsGrid.Rows[2].Cells[1].Value = 뽂뼐[뽂뽃][2];
-					settingsGrid.Rows[3].Cells[1].Value = 뽂뼐[뽂뽃][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					settingsGrid.Rows[1].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼊)
 						{
@@ -505,16 +505,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = 뽂뼐[뽂뽃][4];
+							settingsGrid.Rows[4].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = 뽂뼐[뽂뽃][4];
+						settingsGrid.Rows[4].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = 뽂뼐[뽂뽃][5];
-					settingsGrid.Rows[6].Cells[1].Value = 뽂뼐[뽂뽃][6];
-					if (뽂뼐[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					settingsGrid.Rows[5].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][6];
+					if (deviceFlashOptions[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -535,15 +535,15 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 5)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = 뽂뽋[뽂뽃][0];
-					if ((mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 2) && 뽂뽋[뽂뽃][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					settingsGrid.Rows[0].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][0];
+					if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2) && deviceVolumeOptions[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뽂뽋[뽂뽃][1] = Localization.GetLocalizedString(a.eg.뻱());
+						deviceVolumeOptions[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					settingsGrid.Rows[1].Cells[1].Value = 뽂뽋[뽂뽃][1];
-					settingsGrid.Rows[2].Cells[1].Value = 뽂뽋[뽂뽃][2];
-					settingsGrid.Rows[3].Cells[1].Value = 뽂뽋[뽂뽃][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뽂뽃].byDeviceType == 14)
+					settingsGrid.Rows[1].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼊)
 						{
@@ -551,16 +551,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = 뽂뽋[뽂뽃][4];
+							settingsGrid.Rows[4].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = 뽂뽋[뽂뽃][4];
+						settingsGrid.Rows[4].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = 뽂뽋[뽂뽃][5];
-					settingsGrid.Rows[6].Cells[1].Value = 뽂뽋[뽂뽃][6];
-					if (뽂뽋[뽂뽃][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					settingsGrid.Rows[5].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][6];
+					if (deviceVolumeOptions[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;

@@ -1,8 +1,10 @@
 // Stands in for CommonUtility, the shared library of constants, log texts and helpers that TeamsApp
-// (TeamsApp.11.cs) uses and that no registry serves. Only the members TeamsApp calls are here.
+// (TeamsApp.11.cs) and ZoomApp (MainConfigureForm.Zoom.cs) use and that no registry serves. Only the members
+// they call are here.
 // Where TeamsApp compares a constant with what the Teams client reports (TeamsClient's
 // presenceAvailability), the constant is the TeamsClient library's own text (Localization.StringTable),
 // taken by reference, so the comparison holds; the other values are this stand-in's own.
+using System.Diagnostics;
 using Microsoft.Win32;
 
 namespace CommonUtility
@@ -67,6 +69,14 @@ namespace CommonUtility
         public static string GetDefaultIMApp()
         {
             return Registry.GetValue(@"HKEY_CURRENT_USER\Software\IM Providers", "DefaultIMApp", null) as string;
+        }
+
+        /// <summary>
+        /// Whether a process of this name (without ".exe") runs on the machine.
+        /// </summary>
+        public static bool IsProcessOpen(string name)
+        {
+            return Process.GetProcessesByName(name).Length > 0;
         }
     }
 }

@@ -1,0 +1,104 @@
+using System;
+using System.Windows.Forms;
+
+namespace TalveVo
+{
+    /// <summary>
+    /// The main window's side of the Zoom platform (issue 41): the controls ZoomApp takes from the window that the
+    /// first commit declares nowhere, their place on the Zoom page, the client check timer, and the start and stop
+    /// of ZoomApp when the platform is chosen.
+    /// </summary>
+    public partial class MainConfigureForm
+    {
+        // The Zoom page's two grids (ZoomApp.Initialize): the statuses, and the light settings of the status
+        // chosen in the first.
+        internal DataGridView 뻿뼐;
+        internal DataGridView 뽄뼭;
+
+        // The two help texts that the grids' cell handlers set for the chosen status and setting.
+        internal Label 뻿뼲;
+        internal Label 뻿뼿;
+
+        // The page's controls that ZoomApp.StartZoomMonitoring enables once lights are present and Disable
+        // disables.
+        internal Button 뻿뼺;
+        internal Label 뻿뼊;
+        internal Button 뻿뽀;
+        internal Button 뻿뻦;
+
+        /// <summary>
+        /// The client check: each tick ZoomApp.CheckClientProcess looks for the Zoom client's process.
+        /// </summary>
+        internal System.Windows.Forms.Timer zoomStatusTimer;
+
+        /// <summary>
+        /// Whether the Zoom light settings may be edited and previewed. The meeting client's policy sets it
+        /// (LoadMeetingClientPolicySettings, MainConfigureForm.18.cs, not built); with no policy on the machine
+        /// that gives true.
+        /// </summary>
+        internal bool 뼓뼊 = true;
+
+        /// <summary>
+        /// Creates the Zoom page's grids, help texts and controls and puts them at the end of the page, below its
+        /// own controls, disabled until the platform runs; makes the client check timer.
+        /// </summary>
+        private void InitializeZoomComponent()
+        {
+            this.뻿뼐 = new DataGridView { Name = "zoomStatusGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 504, Enabled = false };
+            this.뻿뼐.Columns.Add(new TextAndImageColumn { Name = "Status", ReadOnly = true });
+            this.뽄뼭 = new DataGridView { Name = "zoomSettingsGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503, Height = 204, Enabled = false };
+            this.뽄뼭.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
+            this.뽄뼭.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
+            this.뻿뼲 = new Label { Name = "zoomComboboxTooltip", AutoSize = true };
+            this.뻿뼿 = new Label { Name = "zoomTextTooltip", AutoSize = true };
+            this.뻿뼺 = new Button { Name = "zoomButton1", AutoSize = true, Enabled = false };
+            this.뻿뼊 = new Label { Name = "zoomAppliedCaption", AutoSize = true, Enabled = false };
+            this.뻿뽀 = new Button { Name = "zoomButton2", AutoSize = true, Enabled = false };
+            this.뻿뻦 = new Button { Name = "zoomButton3", AutoSize = true, Enabled = false };
+            Control pagePanel = this.tabControlGeneral.TabPages[ZOOM_APP].Controls[0];
+            foreach (Control control in new Control[] { this.뻿뼐, this.뽄뼭, this.뻿뼲, this.뻿뼿, this.뻿뼺, this.뻿뼊, this.뻿뽀, this.뻿뻦 })
+            {
+                if (control is Button || control == this.뻿뼊)
+                    control.Text = Localization.GetLocalizedString(control.Name);
+                pagePanel.Controls.Add(control);
+            }
+            this.zoomStatusTimer = new System.Windows.Forms.Timer(this.components) { Interval = 1000 };
+            this.zoomStatusTimer.Tick += zoomStatusTimer_Tick;
+        }
+
+        private void zoomStatusTimer_Tick(object sender, EventArgs e)
+        {
+            zoomApp.CheckClientProcess();
+        }
+
+        /// <summary>
+        /// A light chosen in the lights list becomes Zoom's selected light: its settings are shown in the page's
+        /// grids.
+        /// </summary>
+        private void ZoomLightSelected(object sender, EventArgs e)
+        {
+            zoomApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
+            zoomApp.ManageBlynclightDeviceTable();
+        }
+
+        /// <summary>
+        /// Choosing the Zoom platform in the platform list (or finding it chosen at start) starts ZoomApp (grids,
+        /// controls, the client's notifications, the client check timer, the lights); choosing another platform
+        /// after it disables ZoomApp and ends the client's notifications. bZoomActive tells which.
+        /// </summary>
+        private void ZoomPlatformChosen(string platformName)
+        {
+            if (platformName == ZOOM_APP && !bZoomActive)
+            {
+                bZoomActive = true;
+                zoomApp.StartZoomMonitoring();
+            }
+            else if (platformName != ZOOM_APP && bZoomActive)
+            {
+                bZoomActive = false;
+                zoomApp.Disable();
+                zoomApp.Unregister();
+            }
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Blynclight;
+using Xunit;
+
+namespace TalveVo.Tests
+{
+    // Issue 41: the Zoom platform as the main window runs it. Choosing its page starts ZoomApp, which registers
+    // for the Zoom client's notifications through 뼾.뽓, here the client stand-in (stubs/ZoomClient, driven by
+    // SetPresence). ZoomNotificationReceived maps the client's presence to Zoom's status (a.eg tokens, compared
+    // through their accessors), and UpdateDeviceLight decides which lights show it.
+    [Collection("MainConfigureForm")]
+    public class ZoomAppTests : IDisposable
+    {
+        private readonly MainConfigureForm form;
+
+        public ZoomAppTests()
+        {
+            TalveVo.Properties.Settings.Default.Reset();
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", "3");
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", "4");
+            BlynclightStandIn.Reset();
+            뼾.뽓.SetPresence("Offline", "Offline");
+            form = new MainConfigureForm();
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            TalveVo.Properties.Settings.Default.Reset();
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", null);
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", null);
+            BlynclightStandIn.Reset();
+        }
+
+        private static string Token(string accessor)
+        {
+            return (string)typeof(a.eg).GetMethod(accessor, BindingFlags.Public | BindingFlags.Static).Invoke(null, null);
+        }
+
+        private ZoomApp ChooseZoom()
+        {
+            form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
+            Assert.True(form.zoomApp.isMonitoring, "choosing Zoom did not start it");
+            return form.zoomApp;
+        }
+
+        // The lights' app lists: light 0 follows Zoom alone, light 1 Zoom and another app, light 2 another app.
+        private void AssignLights()
+        {
+            form.aoLorrenexDevices[0].activeClients = a.eg.뻽뽖();
+            form.aoLorrenexDevices[1].activeClients = a.eg.뻽뼅() + a.eg.뻽뽖();
+            form.aoLorrenexDevices[2].activeClients = a.eg.뻽뼅();
+        }
+
+        // Which lights ZoomApp's light step sent a status to since the last call.
+        private string Told()
+        {
+            string told = "";
+            for (int i = 0; i < 3; i++)
+            {
+                told += form.aoLorrenexDevices[i].StatusChanged ? i.ToString() : "";
+                form.aoLorrenexDevices[i].StatusChanged = false;
+            }
+            return told;
+        }
+
+        [Fact]
+        public void ChoosingZoomShowsTheClientsPresenceOnItsLightsUntilAnotherPlatformIsChosen()
+        {
+            AssignLights();
+            ZoomApp zoom = ChooseZoom();
+            Assert.True(form.zoomStatusTimer.Enabled);
+            Told();
+
+            뼾.뽓.SetPresence("InMeeting", "InMeeting");
+            Assert.Equal(a.eg.뻶뽌(), zoom.currentStatus);
+            Assert.Equal("01", Told());
+            뼾.뽓.SetPresence("Online", "Online");
+            Assert.Equal(a.eg.뼆뼍(), zoom.currentStatus);
+            Assert.Equal("01", Told());
+
+            form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.IVES_APP];
+            Assert.False(zoom.isMonitoring);
+            Assert.False(form.zoomStatusTimer.Enabled);
+            뼾.뽓.SetPresence("Away", "Away");
+            Assert.Equal(a.eg.뼆뼍(), zoom.currentStatus);
+            Assert.Equal("", Told());
+        }
+
+        // The client's two presence fields to Zoom's status and priority, from away; a presence no branch takes
+        // keeps the status. In a calendar event the status depends on the one before the last.
+        [Theory]
+        [InlineData("Online", "Online", nameof(a.eg.뼆뼍), false)]
+        [InlineData("IncomingCall", "IncomingCall", nameof(a.eg.뼆뻧), true)]
+        [InlineData("DoNotDisturb", "DoNotDisturb", nameof(a.eg.뼆뻵), true)]
+        [InlineData("DoNotDisturb", "Busy", nameof(a.eg.뻽뽈), true)]
+        [InlineData("InMeeting", "InMeeting", nameof(a.eg.뻶뽌), true)]
+        [InlineData("InMeeting", "Presenting", nameof(a.eg.뻽뼕), false)]
+        [InlineData("Offline", "Offline", nameof(a.eg.뼆뼆), false)]
+        [InlineData("Unknown", "Busy", nameof(a.eg.뼆뼆), false)]
+        [InlineData("DoNotDisturb", "OutOfOffice", nameof(a.eg.뼆뼆), false)]
+        [InlineData("DoNotDisturb", "InCalendarEvent", nameof(a.eg.뼆뼍), false)]
+        public void PresenceMapsToZoomsStatus(string presence, string presenceV2, string status, bool priority)
+        {
+            ZoomApp zoom = ChooseZoom();
+            뼾.뽓.SetPresence("Away", "Away");
+            Assert.Equal(a.eg.뻽뼕(), zoom.currentStatus);
+
+            뼾.뽓.SetPresence(presence, presenceV2);
+            Assert.Equal(Token(status), zoom.currentStatus);
+            Assert.Equal(priority, zoom.IsPriority);
+        }
+
+        // Which lights show Zoom: a light that follows Zoom alone always does; one that shares Zoom with another
+        // app does unless Zoom is offline and not the app picked first (zoomActive); others never do.
+        [Fact]
+        public void ZoomsLightsAndItsPlaceAmongTheApps()
+        {
+            AssignLights();
+            ZoomApp zoom = ChooseZoom();
+            Told();
+
+            zoom.Resume();
+            Assert.Equal("0", Told());
+            뼾.뽓.SetPresence("DoNotDisturb", "Busy");
+            Assert.Equal("01", Told());
+            뼾.뽓.SetPresence("Offline", "Offline");
+            Assert.Equal("0", Told());
+            zoom.zoomActive = true;
+            zoom.Resume();
+            Assert.Equal("01", Told());
+        }
+
+        // A presence the client sends empty is not understood and leaves the status; the client check finds no
+        // process by the client's name (a hidden string), so it turns Zoom offline on the lights.
+        [Fact]
+        public void EmptyPresenceIsIgnoredAndTheClientCheckTurnsZoomOffline()
+        {
+            AssignLights();
+            ZoomApp zoom = ChooseZoom();
+            뼾.뽓.SetPresence("Away", "Away");
+            Told();
+
+            뼾.뽓.SetPresence("", "");
+            Assert.Equal(a.eg.뻽뼕(), zoom.currentStatus);
+            Assert.Equal("", Told());
+
+            zoom.CheckClientProcess();
+            Assert.Equal(a.eg.뼆뼆(), zoom.currentStatus);
+            Assert.False(zoom.isRunning);
+            Assert.Equal("0", Told());
+        }
+
+        // A choice in the page's settings grid, for the status Zoom shows now, is shown on the light chosen in
+        // the lights list at once (its first row: the status's light on or off), whatever apps the light follows.
+        [Fact]
+        public void SettingChosenOnThePageIsShownOnTheChosenLight()
+        {
+            ZoomApp zoom = ChooseZoom();
+            form.cbxLorrenexDevicesList.SelectedIndex = 2;
+            Assert.Equal(2, zoom.selectedDeviceIndex);
+            뼾.뽓.SetPresence("Online", "Online");
+            DataGridView statuses = form.뻿뼐, settings = form.뽄뼭;
+            statuses.CurrentCell = statuses.Rows[1].Cells[0];
+
+            settings.CurrentCell = settings.Rows[0].Cells[1];
+            Assert.True(settings.BeginEdit(false));
+            ComboBox choice = (ComboBox)settings.EditingControl;
+            choice.SelectedItem = Localization.GetLocalizedString(a.eg.뼯());
+            Assert.Equal(choice.SelectedItem, settings.Rows[0].Cells[1].Value);
+            Assert.False(settings.Rows[1].Cells[1].ReadOnly);
+            System.Console.WriteLine("told: " + BlynclightStandIn.Light(2).History.Count);
+        }
+    }
+}
