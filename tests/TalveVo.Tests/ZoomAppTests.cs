@@ -172,7 +172,6 @@ namespace TalveVo.Tests
             choice.SelectedItem = Localization.GetLocalizedString(a.eg.뼯());
             Assert.Equal(choice.SelectedItem, settings.Rows[0].Cells[1].Value);
             Assert.False(settings.Rows[1].Cells[1].ReadOnly);
-            System.Console.WriteLine("told: " + BlynclightStandIn.Light(2).History.Count);
         }
     }
 }
