@@ -98,6 +98,9 @@ namespace TalveVo
                 bZoomActive = false;
                 zoomApp.Disable();
                 zoomApp.Unregister();
+                // Disable switches off Zoom's light list (뻿뻤), which in this window is the lights list every page
+                // shares: it stays on for the page chosen now.
+                cbxLorrenexDevicesList.Enabled = true;
             }
         }
     }

@@ -85,6 +85,7 @@ namespace TalveVo.Tests
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.IVES_APP];
             Assert.False(zoom.isMonitoring);
             Assert.False(form.zoomStatusTimer.Enabled);
+            Assert.True(form.cbxLorrenexDevicesList.Enabled);
             뼾.뽓.SetPresence("Away", "Away");
             Assert.Equal(a.eg.뼆뼍(), zoom.currentStatus);
             Assert.Equal("", Told());
