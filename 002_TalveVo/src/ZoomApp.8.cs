@@ -30,7 +30,6 @@ namespace TalveVo
                 // Every branch sets StatusChanged to true before the device call, and nothing in this method
                 // ever sets it back to false.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && zoomActive &&
@@ -41,7 +40,6 @@ namespace TalveVo
                 // fallback at the end of that half, so its only effect is to stop a service value
                 // from being shown. The zoomActive half never tests currentStatus against 뼆뼆().
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive)
             {
@@ -49,7 +47,6 @@ namespace TalveVo
                 // has both flags set. The device then gets SetZoomStatus(currentStatus) even though other service values
                 // are in activeClients.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
@@ -63,7 +60,6 @@ namespace TalveVo
                 // device whose activeClients equals 뻽뽖() exactly, which the first branch already handled. As
                 // in the other half, IsPriority here shadows all service branches.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
@@ -72,7 +68,6 @@ namespace TalveVo
                 // Fallback of the zoomActive-false half. It still needs currentStatus to differ from 뼆뼆(), and when
                 // it does not, the method ends without any change to the device.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
         }
 

@@ -805,7 +805,6 @@ namespace TalveVo
                     // light.
                     if (currentStatus.Equals(statusOptions[row_idx]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetZoomStatus(currentStatus);
                     }
                 }
                 else

@@ -9,7 +9,8 @@ namespace TalveVo.Tests
     // Issue 41: the Zoom platform as the main window runs it. Choosing its page starts ZoomApp, which registers
     // for the Zoom client's notifications through 뼾.뽓, here the client stand-in (stubs/ZoomClient, driven by
     // SetPresence). ZoomNotificationReceived maps the client's presence to Zoom's status (a.eg tokens, compared
-    // through their accessors), and UpdateDeviceLight decides which lights show it.
+    // through their accessors), and UpdateDeviceLight decides which lights show it (StatusChanged; the lights' Zoom
+    // handler that would then show it, SetZoomStatus, is not written yet). The page's settings reach the light.
     [Collection("MainConfigureForm")]
     public class ZoomAppTests : IDisposable
     {
@@ -19,7 +20,7 @@ namespace TalveVo.Tests
         {
             TalveVo.Properties.Settings.Default.Reset();
             Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", "3");
-            Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", "4");
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", "1");
             BlynclightStandIn.Reset();
             뼾.뽓.SetPresence("Offline", "Offline");
             form = new MainConfigureForm();
@@ -55,7 +56,7 @@ namespace TalveVo.Tests
             form.aoLorrenexDevices[2].activeClients = a.eg.뻽뼅();
         }
 
-        // Which lights ZoomApp's light step sent a status to since the last call.
+        // Which lights ZoomApp's light step chose since the last call.
         private string Told()
         {
             string told = "";
@@ -68,7 +69,7 @@ namespace TalveVo.Tests
         }
 
         [Fact]
-        public void ChoosingZoomShowsTheClientsPresenceOnItsLightsUntilAnotherPlatformIsChosen()
+        public void ChoosingZoomTakesTheClientsPresenceToItsLightsUntilAnotherPlatformIsChosen()
         {
             AssignLights();
             ZoomApp zoom = ChooseZoom();
@@ -155,10 +156,18 @@ namespace TalveVo.Tests
             Assert.Equal("0", Told());
         }
 
-        // A choice in the page's settings grid, for the status Zoom shows now, is shown on the light chosen in
-        // the lights list at once (its first row: the status's light on or off), whatever apps the light follows.
+        private static void Choose(DataGridView grid, int row, string option)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[1];
+            Assert.True(grid.BeginEdit(false), "row " + row + " can't be edited");
+            ((ComboBox)grid.EditingControl).SelectedItem = Localization.GetLocalizedString(option);
+            grid.EndEdit();
+        }
+
+        // The light chosen in the lights list shows a colour chosen on the page for the status Zoom shows now, at
+        // once and whatever apps the light follows; a colour chosen for another status changes no light.
         [Fact]
-        public void SettingChosenOnThePageIsShownOnTheChosenLight()
+        public void ColourChosenOnThePageForZoomsStatusShowsOnTheChosenLight()
         {
             ZoomApp zoom = ChooseZoom();
             form.cbxLorrenexDevicesList.SelectedIndex = 2;
@@ -167,12 +176,16 @@ namespace TalveVo.Tests
             DataGridView statuses = form.뻿뼐, settings = form.뽄뼭;
             statuses.CurrentCell = statuses.Rows[1].Cells[0];
 
-            settings.CurrentCell = settings.Rows[0].Cells[1];
-            Assert.True(settings.BeginEdit(false));
-            ComboBox choice = (ComboBox)settings.EditingControl;
-            choice.SelectedItem = Localization.GetLocalizedString(a.eg.뼯());
-            Assert.Equal(choice.SelectedItem, settings.Rows[0].Cells[1].Value);
+            Choose(settings, 0, a.eg.뼯());
             Assert.False(settings.Rows[1].Cells[1].ReadOnly);
+            Choose(settings, 1, a.eg.뼆뼋());
+            Assert.Equal("Green", BlynclightStandIn.Light(2).Colour);
+            Choose(settings, 1, a.eg.뼆뽄());
+            Assert.Equal("Blue", BlynclightStandIn.Light(2).Colour);
+
+            statuses.CurrentCell = statuses.Rows[2].Cells[0];
+            Choose(settings, 1, a.eg.뼆뼜());
+            Assert.Equal("Blue", BlynclightStandIn.Light(2).Colour);
         }
     }
 }
