@@ -41,6 +41,12 @@ namespace TalveVo
                 // from being shown. The zoomActive half never tests currentStatus against 뼆뼆().
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
             }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+            }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive)
             {
                 // Fallback of the zoomActive half. It is reached when IsPriority is false and no listed service
@@ -60,6 +66,14 @@ namespace TalveVo
                 // device whose activeClients equals 뻽뽖() exactly, which the first branch already handled. As
                 // in the other half, IsPriority here shadows all service branches.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&

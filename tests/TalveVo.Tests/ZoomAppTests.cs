@@ -136,6 +136,28 @@ namespace TalveVo.Tests
             Assert.Equal("01", Told());
         }
 
+        // A light Zoom shares with Teams shows Teams while Teams is on a call, unless Zoom's status has priority.
+        [Fact]
+        public void LightSharedWithTeamsOnACallShowsTeamsUnlessZoomHasPriority()
+        {
+            form.aoLorrenexDevices[1].activeClients = a.eg.뻽뻷() + a.eg.뻽뽖();
+            form.teamsApp.Enabled = true;
+            form.teamsApp.OnCall = true;
+            form.teamsApp.sCurrentActivityStatus = a.eg.뼆뼆();
+            ZoomApp zoom = ChooseZoom();
+            LorrenexDevices light = form.aoLorrenexDevices[1];
+            light.lightColor = a.eg.뼆뼋();
+            light.UpdateLight();
+
+            뼾.뽓.SetPresence("Online", "Online");
+            Assert.Equal("Off", BlynclightStandIn.Light(1).Colour);
+            light.lightColor = a.eg.뼆뼋();
+            light.UpdateLight();
+            뼾.뽓.SetPresence("DoNotDisturb", "DoNotDisturb");
+            Assert.True(zoom.IsPriority);
+            Assert.Equal("Green", BlynclightStandIn.Light(1).Colour);
+        }
+
         // A presence the client sends empty is not understood and leaves the status; the client check finds no
         // process by the client's name (a hidden string), so it turns Zoom offline on the lights.
         [Fact]
