@@ -81,6 +81,7 @@ namespace TalveVo
             zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
+            briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
@@ -129,6 +130,7 @@ namespace TalveVo
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
             InitializeZoomComponent();
+            InitializeBriaComponent();
 
             try
             {
@@ -577,6 +579,8 @@ namespace TalveVo
             ivesApp.Initialize();
             ringCentralApp.mainConfigureForm = this;
             ringCentralApp.Initialize();
+            briaApp.mainConfigureForm = this;
+            briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
 
@@ -612,6 +616,7 @@ namespace TalveVo
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
+            BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

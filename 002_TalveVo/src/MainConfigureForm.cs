@@ -1681,6 +1681,7 @@ namespace TalveVo
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
+            BriaPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
