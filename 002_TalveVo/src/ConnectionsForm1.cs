@@ -18,6 +18,7 @@ using System.IO;
 using System.IO.Pipes;
 using Microsoft.Web.WebView2.WinForms;
 using System.Net.Http;
+using CommonUtility;
 
 namespace TalveVo
 {

@@ -78,6 +78,7 @@ namespace TalveVo
 
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
             briaApp = new BriaApp();
@@ -128,6 +129,7 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeZoomComponent();
             InitializeBriaComponent();
 
             try
@@ -568,6 +570,8 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            zoomApp.mainConfigureForm = this;
+            zoomApp.Initialize();
             cxcloudApp.mainConfigureForm = this;
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
@@ -614,6 +618,7 @@ namespace TalveVo
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
@@ -827,6 +832,9 @@ namespace TalveVo
             // The lights attached at start are scanned and listed here; the hot-plug window rescans
             // when one is plugged in or pulled out.
             BlyncDeviceConnect();
+            // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
+            // when lights are present.
+            ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }
