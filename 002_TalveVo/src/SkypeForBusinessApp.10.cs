@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Microsoft.Lync.Model.Conversation;
-using Microsoft.Lync.Model.Conversation.AudioVideo;
 using Microsoft.Lync.Model;
 using TalveVo;
 using System.ServiceModel;
@@ -27,7 +26,7 @@ namespace TalveVo
 
         /// <summary>
         /// Copies the per-device alert choices into the saved settings and saves them. It waits
-        /// first on settingsSavedEvent and sets it again only after Save, so two saves never
+        /// first on mutexObject and sets it again only after Save, so two saves never
         /// interleave their writes into the same settings object. If anything before the final Set
         /// throws, the event stays reset and the next call to this method blocks in WaitOne.
         /// </summary>
@@ -36,12 +35,12 @@ namespace TalveVo
             // Blocks until the event is signalled. Because the method resets it straight after and
             // sets it again at the end, the event works as a gate: a second caller waits here
             // until the first caller's Save has finished.
-            mainConfigureForm.settingsSavedEvent.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // The reset must come right after WaitOne and before any field is written. Without it
             // the gate would stay open and another save could run over the same settings at the
             // same time. WaitOne and Reset are two separate calls, so this relies on the event not
             // opening the gate to two waiters at once.
-            mainConfigureForm.settingsSavedEvent.Reset();
+            mainConfigureForm.mutexObject.Reset();
             // All writes below go to this one Default instance. Nothing reaches storage until Save
             // runs at the end, so a failure partway through leaves the stored file as it was.
             var settings = TalveVo.Properties.ConfigSettingsSfb.Default;
@@ -262,7 +261,7 @@ namespace TalveVo
             settings.Save();
             // Reopens the gate only after Save has returned, so a caller blocked in WaitOne sees
             // the settings already saved.
-            mainConfigureForm.settingsSavedEvent.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 

@@ -7,23 +7,19 @@ namespace TalveVo
 	public partial class SkypeForBusinessApp 
 	{
 		#region Members
-		public MainConfigureForm mainConfigureForm;
-
-		DataGridView settingsGrid;
-
 		internal void EnableSettingsGrid()
 		{
-			// The grid is only re-enabled when the form's 뼓뼺 flag is set, so a call here can leave
+			// The grid is only re-enabled when the form's bManageDeviceIndependentlyInPhonesForm flag is set, so a call here can leave
 			// it disabled; DisableSettingsGrid has no such condition.
-			if (mainConfigureForm.뼓뼺)
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
-				settingsGrid.Enabled = true;
+				commandGridView.Enabled = true;
 			}
 		}
 
 		internal void DisableSettingsGrid()
 		{
-			settingsGrid.Enabled = false;
+			commandGridView.Enabled = false;
 		}
 
 		/// <summary>
@@ -32,18 +28,18 @@ namespace TalveVo
 		internal int selectedIndex = -1;
 
 		/// <summary>
-		/// Each table holds one row array per entry of MainConfigureForm.뼳뽃; the rows themselves
+		/// Each table holds one row array per entry of MainConfigureForm.MAX_NUM_RADIO_BUTTONS; the rows themselves
 		/// start as null until filled.
 		/// </summary>
-		string[][] settingsTable1 = new string[(int)MainConfigureForm.뼳뽃][];
-		string[][] settingsTable2 = new string[(int)MainConfigureForm.뼳뽃][];
-		internal string[][] settingsTable3 = new string[(int)MainConfigureForm.뼳뽃][];
-		internal string[][] settingsTable4 = new string[(int)MainConfigureForm.뼳뽃][];
-		internal string[][] settingsTable5 = new string[(int)MainConfigureForm.뼳뽃][];
-		internal string[][] settingsTable6 = new string[(int)MainConfigureForm.뼳뽃][];
-		internal string[][] settingsTable7 = new string[(int)MainConfigureForm.뼳뽃][];
-		internal string[][] settingsTable8 = new string[(int)MainConfigureForm.뼳뽃][];
-		internal string[][] settingsTable9 = new string[(int)MainConfigureForm.뼳뽃][];
+		string[][] brightnessLevels = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+		string[][] flashSpeeds = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+		internal string[][] incomingCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+		internal string[][] incomingImSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+		internal string[][] onCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+		internal string[][] availableSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+		internal string[][] awaySettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+		internal string[][] busySettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+		internal string[][] dndSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
 		string[] optionList1 = { eg.뼆뼜(), eg.뻱(), eg.뼆뼋(), eg.뼆뽄(), eg.뼆뼞(), eg.뻽뽃() };
 		/// <summary>

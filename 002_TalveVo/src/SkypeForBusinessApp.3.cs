@@ -3,7 +3,6 @@ using Microsoft.Lync.Model.Conversation;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SpaceConnectApp;
 using TalveVo.Properties;
 
 namespace TalveVo
@@ -135,106 +134,104 @@ namespace TalveVo
 		{
 			try {
 				// This flag is set before the grids are filled and is not cleared in this method.
-				뼬뽉 = true;
+				papi_init = true;
 				// The seven rows are filled in the order incoming call, incoming IM, on call,
 				// available, away, busy, do not disturb.
-				뼬뽅.RowCount = 7;
-				뼬뽅.Rows[0].Height = 50;
-				((TextAndImageCell)뼬뽅.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
-				((TextAndImageCell)뼬뽅.Rows[0].Cells[0]).Image = Resources.IncomingCall;
-				뼬뽅.Rows[1].Height = 50;
-				((TextAndImageCell)뼬뽅.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽂뼬());
-				((TextAndImageCell)뼬뽅.Rows[1].Cells[0]).Image = Resources.IncomingIM;
-				뼬뽅.Rows[2].Height = 50;
-				((TextAndImageCell)뼬뽅.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽊());
-				((TextAndImageCell)뼬뽅.Rows[2].Cells[0]).Image = Resources.OnCall;
-				뼬뽅.Rows[3].Height = 50;
-				((TextAndImageCell)뼬뽅.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
-				((TextAndImageCell)뼬뽅.Rows[3].Cells[0]).Image = Resources.Available;
-				뼬뽅.Rows[4].Height = 50;
-				((TextAndImageCell)뼬뽅.Rows[4].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼕());
-				((TextAndImageCell)뼬뽅.Rows[4].Cells[0]).Image = Resources.Away;
-				뼬뽅.Rows[5].Height = 50;
-				((TextAndImageCell)뼬뽅.Rows[5].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
-				((TextAndImageCell)뼬뽅.Rows[5].Cells[0]).Image = Resources.Busy;
+				contactGridView.RowCount = 7;
+				contactGridView.Rows[0].Height = 50;
+				((TextAndImageCell)contactGridView.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
+				((TextAndImageCell)contactGridView.Rows[0].Cells[0]).Image = Properties.Resources.IncomingCall;
+				contactGridView.Rows[1].Height = 50;
+				((TextAndImageCell)contactGridView.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽂뼬());
+				((TextAndImageCell)contactGridView.Rows[1].Cells[0]).Image = Properties.Resources.IncomingIM;
+				contactGridView.Rows[2].Height = 50;
+				((TextAndImageCell)contactGridView.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽊());
+				((TextAndImageCell)contactGridView.Rows[2].Cells[0]).Image = Properties.Resources.OnCall;
+				contactGridView.Rows[3].Height = 50;
+				((TextAndImageCell)contactGridView.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
+				((TextAndImageCell)contactGridView.Rows[3].Cells[0]).Image = Properties.Resources.Available;
+				contactGridView.Rows[4].Height = 50;
+				((TextAndImageCell)contactGridView.Rows[4].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼕());
+				((TextAndImageCell)contactGridView.Rows[4].Cells[0]).Image = Properties.Resources.Away;
+				contactGridView.Rows[5].Height = 50;
+				((TextAndImageCell)contactGridView.Rows[5].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
+				((TextAndImageCell)contactGridView.Rows[5].Cells[0]).Image = Properties.Resources.Busy;
 				// 6 × 50 + 49 = 349 pixels in total before the rows are resized below.
-				뼬뽅.Rows[6].Height = 49;
-				((TextAndImageCell)뼬뽅.Rows[6].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
-				((TextAndImageCell)뼬뽅.Rows[6].Cells[0]).Image = Resources.DoNoDisturb;
-				뼬뼠.RowCount = 10;
-				뼬뼠.Rows[0].Height = 29;
-				뼬뼠.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
-				((DataGridViewComboBoxCell)뼬뼠.Rows[0].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뼬뼠.Rows[0].Cells[1]).Items.AddRange(뼬뻮);
-				뼬뼠.Rows[1].Height = 29;
-				뼬뼠.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
-				뼬뼠.Rows[2].Height = 29;
-				뼬뼠.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
-				((DataGridViewComboBoxCell)뼬뼠.Rows[2].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뼬뼠.Rows[2].Cells[1]).Items.AddRange(뼬뽈);
-				뼬뼠.Rows[3].Height = 29;
-				뼬뼠.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
-				((DataGridViewComboBoxCell)뼬뼠.Rows[3].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뼬뼠.Rows[3].Cells[1]).Items.AddRange(뼬뼕);
-				뼬뼠.Rows[4].Height = 29;
-				뼬뼠.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
-				뼬뼠.Rows[5].Height = 29;
-				뼬뼠.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
-				((DataGridViewComboBoxCell)뼬뼠.Rows[5].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뼬뼠.Rows[5].Cells[1]).Items.AddRange(뼬뼂);
-				뼬뼠.Rows[6].Height = 29;
-				뼬뼠.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
-				((DataGridViewComboBoxCell)뼬뼠.Rows[6].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뼬뼠.Rows[6].Cells[1]).Items.AddRange(뼬뼔);
-				뼬뼠.Rows[7].Height = 29;
-				뼬뼠.Rows[7].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽕뼴());
-				((DataGridViewComboBoxCell)뼬뼠.Rows[7].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뼬뼠.Rows[7].Cells[1]).Items.AddRange(뼬뼇);
-				뼬뼠.Rows[8].Height = 29;
-				뼬뼠.Rows[8].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽐뽞());
-				((DataGridViewComboBoxCell)뼬뼠.Rows[8].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뼬뼠.Rows[8].Cells[1]).Items.AddRange(뼬뼢);
-				뼬뼠.Rows[9].Height = 29;
-				뼬뼠.Rows[9].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽕뼝());
-				((DataGridViewComboBoxCell)뼬뼠.Rows[9].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뼬뼠.Rows[9].Cells[1]).Items.AddRange(뼬뽇);
-				var state = mainConfigureForm.뼍();
-				뼾(state);
+				contactGridView.Rows[6].Height = 49;
+				((TextAndImageCell)contactGridView.Rows[6].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
+				((TextAndImageCell)contactGridView.Rows[6].Cells[0]).Image = Properties.Resources.DoNoDisturb;
+				commandGridView.RowCount = 10;
+				commandGridView.Rows[0].Height = 29;
+				commandGridView.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
+				((DataGridViewComboBoxCell)commandGridView.Rows[0].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)commandGridView.Rows[0].Cells[1]).Items.AddRange(optionList11);
+				commandGridView.Rows[1].Height = 29;
+				commandGridView.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
+				commandGridView.Rows[2].Height = 29;
+				commandGridView.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
+				((DataGridViewComboBoxCell)commandGridView.Rows[2].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)commandGridView.Rows[2].Cells[1]).Items.AddRange(optionList4);
+				commandGridView.Rows[3].Height = 29;
+				commandGridView.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
+				((DataGridViewComboBoxCell)commandGridView.Rows[3].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)commandGridView.Rows[3].Cells[1]).Items.AddRange(optionList3);
+				commandGridView.Rows[4].Height = 29;
+				commandGridView.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
+				commandGridView.Rows[5].Height = 29;
+				commandGridView.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
+				((DataGridViewComboBoxCell)commandGridView.Rows[5].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)commandGridView.Rows[5].Cells[1]).Items.AddRange(optionList10);
+				commandGridView.Rows[6].Height = 29;
+				commandGridView.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
+				((DataGridViewComboBoxCell)commandGridView.Rows[6].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)commandGridView.Rows[6].Cells[1]).Items.AddRange(optionList8);
+				commandGridView.Rows[7].Height = 29;
+				commandGridView.Rows[7].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽕뼴());
+				((DataGridViewComboBoxCell)commandGridView.Rows[7].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)commandGridView.Rows[7].Cells[1]).Items.AddRange(optionList9);
+				commandGridView.Rows[8].Height = 29;
+				commandGridView.Rows[8].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽐뽞());
+				((DataGridViewComboBoxCell)commandGridView.Rows[8].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)commandGridView.Rows[8].Cells[1]).Items.AddRange(optionList12);
+				commandGridView.Rows[9].Height = 29;
+				commandGridView.Rows[9].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽕뼝());
+				((DataGridViewComboBoxCell)commandGridView.Rows[9].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)commandGridView.Rows[9].Cells[1]).Items.AddRange(optionList14);
 
-				if (mainConfigureForm.뻿뼻.Items.Count > 0) {
+				if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0) {
 					// Make sure its fresh and not cached.
-					mainConfigureForm.뻿뼻.SelectedIndex = -1;
-					mainConfigureForm.뻿뼻.SelectedIndex = 0;
+					mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+					mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
 				}
 
-				뼍();
+				RefreshGridSelection();
 				// Auto-sizing once and then switching back to None fixes the width at the grid
 				// width minus 1.
-				뼬뽅.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-				뼬뽅.Columns[0].Width = 뼬뽅.Width - 1;
-				뼬뽅.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				contactGridView.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				contactGridView.Columns[0].Width = contactGridView.Width - 1;
+				contactGridView.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 				// Integer division drops the remainder; the grid is then shrunk to seven whole
 				// rows plus 1. For example, a height of 352 gives rows of 50 and a new height of
 				// 351.
-				var rowHeight = 뼬뽅.Height / 7;
+				var rowHeight = contactGridView.Height / 7;
 				int row;
 				int totalHeight;
 
 				for (row = 0; row < 7; row++) {
-					뼬뽅.Rows[row].Height = rowHeight;
+					contactGridView.Rows[row].Height = rowHeight;
 				}
 
-				row = 뼬뽅.Height = (totalHeight = rowHeight * 7 + 1);
-				뼬뼠.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-				뼬뼠.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				row = contactGridView.Height = (totalHeight = rowHeight * 7 + 1);
+				commandGridView.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				commandGridView.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
 				// The first column gets two fifths of the width and the second three fifths plus
 				// 1. For example, a width of 503 gives 200 and 301 (100 × 3 + 1), and the grid is
 				// then set to 502.
-				뼬뼠.Columns[0].Width = (뼬뼠.Width / 5 * 2);
-				뼬뼠.Columns[1].Width = (뼬뼠.Width / 5 * 3 + 1);
-				뼬뼠.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-				뼬뼠.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-				뼬뼠.Width = 뼬뼠.Columns[0].Width + 뼬뼠.Columns[1].Width + 1;
+				commandGridView.Columns[0].Width = (commandGridView.Width / 5 * 2);
+				commandGridView.Columns[1].Width = (commandGridView.Width / 5 * 3 + 1);
+				commandGridView.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				commandGridView.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				commandGridView.Width = commandGridView.Columns[0].Width + commandGridView.Columns[1].Width + 1;
 			}
 			catch (Exception) {
 			}
@@ -244,182 +241,155 @@ namespace TalveVo
 		{
 			// Only devices whose 뼓뻡 contains the marker string get the enabled value in column 0
 			// of every activity table; the others are left unchanged.
-			for (int i = 0; i < mainConfigureForm.뼳뼳; i++) {
+			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
 				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔())) {
-					뼬뻨[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뻫[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뻣[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뻼[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뼝[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뻭[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뽟[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					incomingImSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 				}
 			}
 
-			if (뼬뼠.RowCount != 0) {
-				뼬뼠.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
-				뽒();
+			if (commandGridView.RowCount != 0) {
+				commandGridView.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+				EnableSettingsGrid();
 			}
 		}
 
 		public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
 		{
-			// This loop is bounded by the static count 뼳뽃, not the instance count 뼳뼳 used
+			// This loop is bounded by the static count MAX_NUM_RADIO_BUTTONS, not the instance count iNumberOfLorrenexDevices used
 			// elsewhere.
-			for (int i = 0; i < MainConfigureForm.뼳뽃; i++) {
+			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
 				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔())) {
-					뼬뻨[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뻫[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뻣[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뻼[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뼝[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뻭[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼬뽟[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					incomingImSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 				}
 			}
 
-			if (뼬뼠.RowCount != 0) {
-				뼬뼠.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
-				뽒();
+			if (commandGridView.RowCount != 0) {
+				commandGridView.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+				EnableSettingsGrid();
 
-				// 뼬() runs only when 뼓뼺 is set and the settings grid has rows.
-				if (mainConfigureForm.뼓뼺) {
-					뼬();
+				// SaveDeviceSettings() runs only when bManageDeviceIndependentlyInPhonesForm is set and the settings grid has rows.
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) {
+					SaveDeviceSettings();
 				}
 			}
 		}
 
 		public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
 		{
-			if (뼬뼠.RowCount != 0) {
-				뽒();
+			if (commandGridView.RowCount != 0) {
+				EnableSettingsGrid();
 			}
 		}
 
 		public void DisableDeviceFunctionsForActivities()
 		{
-			for (int i = 0; i < mainConfigureForm.뼳뼳; i++) {
+			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
 				// Only devices without the marker get the disabled value, the reverse of the
 				// enable methods.
 				if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔())) {
-					뼬뻨[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼬뻫[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼬뻣[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼬뻼[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼬뼝[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼬뻭[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼬뽟[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					incomingImSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
 				}
 			}
 
-			if (뼬뼠.RowCount != 0) {
-				뼬뼠.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
-				뼀();
+			if (commandGridView.RowCount != 0) {
+				commandGridView.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
+				DisableSettingsGrid();
 			}
 		}
 
 		internal void UpdatePresenceStatus()
 		{
 			try {
-				// Devices are prepared on the first pass that finds 뼬뻷 false; if it is still false
+				// Devices are prepared on the first pass that finds hookedSfb false; if it is still false
 				// afterwards, nothing below runs.
-				if (!뼬뻷) {
+				if (!hookedSfb) {
 					PrepareDevices();
 				}
 
-				if (뼬뻷 == true) {
-					// An Invalid availability skips every branch except the busy check, and 뼬뻱 is
+				if (hookedSfb == true) {
+					// An Invalid availability skips every branch except the busy check, and login_ok is
 					// then not reset before it is read.
-					if (뼬뼅.Equals(ContactAvailability.Invalid) == false) {
-						뼬뻱 = false;
+					if (currentContactStatus.Equals(ContactAvailability.Invalid) == false) {
+						login_ok = false;
 
-						if (뼬뼅.Equals(ContactAvailability.Away) || 뼬뼅.Equals(ContactAvailability.TemporarilyAway)) {
+						if (currentContactStatus.Equals(ContactAvailability.Away) || currentContactStatus.Equals(ContactAvailability.TemporarilyAway)) {
 							// This includes BeRightBack which is 12500
-							뼬뼴 = 뼬뽛;
-							뼬뽛 = a.eg.뻽뼕();
-							뼬뽖 = false;					
+							initialText = currentText;
+							currentText = a.eg.뻽뼕();
+							AlarmOn = false;					
 
-							// Each branch moves the previous status into 뼬뼴 before storing the new
+							// Each branch moves the previous status into initialText before storing the new
 							// one, so the lights and the occupancy service are updated only when
 							// the status changes. Repeated events with the same availability do
 							// nothing here.
-							if (뼬뼴.Equals(뼬뽛) == false) {
-								뼙();
+							if (initialText.Equals(currentText) == false) {
+								UpdateDeviceStatus();
 
-								// The occupancy service is told only when 뼍() holds, this
-								// activity's row for the current device has the enabled value in
-								// column 9, and 뼬뼎 is false.
-								if (mainConfigureForm.뼍() && 뼬뼝[뼬뼛][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
-									if (뼬뼅 == ContactAvailability.TemporarilyAway) {
-										mainConfigureForm.뼳뽏.뼀뼉 = BritevioUserStatus.BeRightBack;
-									} 
-									else {
-										mainConfigureForm.뼳뽏.뼀뼉 = BritevioUserStatus.AppearAway;
-									}
-
-									mainConfigureForm.뼳뽏.뻧();
-								}
 							}
 
 							// Leaving the status stored by 뼆뻧() for away also refreshes the name
 							// display.
-							if (뼬뼴 == a.eg.뼆뻧() && 뼬뽛 == a.eg.뻽뼕()) {
-								mainConfigureForm.뻰뽋 = false;
+							if (initialText == a.eg.뼆뻧() && currentText == a.eg.뻽뼕()) {
+								mainConfigureForm.dontUpdateNameDisplayText = false;
 								mainConfigureForm.뼳뽄.UpdateNameDisplayText();
 							}
 						}
 
-						if (뼬뼅.Equals(ContactAvailability.DoNotDisturb) == true) {
-							뼬뼴 = 뼬뽛;
-							뼬뽛 = a.eg.뼆뻵();
-							뼬뽖 = true;
+						if (currentContactStatus.Equals(ContactAvailability.DoNotDisturb) == true) {
+							initialText = currentText;
+							currentText = a.eg.뼆뻵();
+							AlarmOn = true;
 
-							if (뼬뼴.Equals(뼬뽛) == false) {
-								뼙();
+							if (initialText.Equals(currentText) == false) {
+								UpdateDeviceStatus();
 
-								if (mainConfigureForm.뼍() && 뼬뽟[뼬뼛][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
-									mainConfigureForm.뼳뽏.뼀뼉 = BritevioUserStatus.DoNotDisturb;
-									mainConfigureForm.뼳뽏.뻧();
-								}
 							}
 						}
 
-						if (뼬뼅.Equals(ContactAvailability.Free) || 뼬뼅.Equals(ContactAvailability.FreeIdle)) {
-							뼬뼴 = 뼬뽛;
-							뼬뽛 = a.eg.뼆뼍();
-							뼬뽖 = false;
+						if (currentContactStatus.Equals(ContactAvailability.Free) || currentContactStatus.Equals(ContactAvailability.FreeIdle)) {
+							initialText = currentText;
+							currentText = a.eg.뼆뼍();
+							AlarmOn = false;
 
-							if (뼬뼴.Equals(뼬뽛) == false) {
-								뼙();
+							if (initialText.Equals(currentText) == false) {
+								UpdateDeviceStatus();
 
-								if (mainConfigureForm.뼍() && 뼬뻼[뼬뼛][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
-									mainConfigureForm.뼳뽏.뼀뼉 = BritevioUserStatus.Available;
-									mainConfigureForm.뼳뽏.뻧();
-								}
 							}
 						}
 
-						if (뼬뼅.Equals(ContactAvailability.Offline) == true) {
-							뼬뼴 = 뼬뽛;
-							뼬뽛 = a.eg.뼆뼆();
-							뼬뽖 = false;
+						if (currentContactStatus.Equals(ContactAvailability.Offline) == true) {
+							initialText = currentText;
+							currentText = a.eg.뼆뼆();
+							AlarmOn = false;
 
-							if (뼬뼴.Equals(뼬뽛) == false) {
-								뼙();
+							if (initialText.Equals(currentText) == false) {
+								UpdateDeviceStatus();
 
-								// Offline sends None to the occupancy service without checking any
-								// per-activity setting.
-								if (mainConfigureForm.뼍() && 뼬뼎 == false) {
-									mainConfigureForm.뼳뽏.뼀뼉 = BritevioUserStatus.None;
-									mainConfigureForm.뼳뽏.뻧();
-								}
 							}
 						}
 					}
 
-					if (뼬뼅.Equals(ContactAvailability.Busy) || 뼬뼅.Equals(ContactAvailability.BusyIdle)) {
+					if (currentContactStatus.Equals(ContactAvailability.Busy) || currentContactStatus.Equals(ContactAvailability.BusyIdle)) {
 						// 6500 looks like sometimes user is not on a call but still shows as 6500.
-						if (뼬뻱 == false) {
+						if (login_ok == false) {
 							try {
 								foreach (Conversation conversation in _LyncClient.ConversationManager.Conversations) {
 									// The right-hand test binds tighter: the loop is entered when
@@ -428,12 +398,12 @@ namespace TalveVo
 									// once per conversation and acts as an if.
 									while (conversation.Modalities[ModalityTypes.AudioVideo].State == (Microsoft.Lync.Model.Conversation.ModalityState)5 || conversation.Modalities[ModalityTypes.AudioVideo].State == (Microsoft.Lync.Model.Conversation.ModalityState)7 && conversation.Modalities[ModalityTypes.AudioVideo].Conversation.Participants.Count >= 2) {
 										// A conversation in state 3 is skipped even when its
-										// audio/video modality qualifies, so 뼬뻱 stays as it was.
+										// audio/video modality qualifies, so login_ok stays as it was.
 										if (conversation.State == (ConversationState)3) {
 											break;
 										}
 
-										뼬뻱 = true;
+										login_ok = true;
 										break;
 									}
 								}
@@ -452,7 +422,7 @@ namespace TalveVo
 												break;
 											}
 
-											뼬뻱 = true;
+											login_ok = true;
 											break;
 										}
 									}
@@ -464,34 +434,26 @@ namespace TalveVo
 
 						// Busy or BusyIdle without a qualifying call is shown as busy; with one it
 						// is shown as on a call.
-						if (뼬뻱 == false) {
-							뼬뼴 = 뼬뽛;
-							뼬뽛 = a.eg.뻽뽈();
-							뼬뽖 = true;
+						if (login_ok == false) {
+							initialText = currentText;
+							currentText = a.eg.뻽뽈();
+							AlarmOn = true;
 
-							if (뼬뼴.Equals(뼬뽛) == false) {
-								뼙();
+							if (initialText.Equals(currentText) == false) {
+								UpdateDeviceStatus();
 
-								if (mainConfigureForm.뼍() && 뼬뻭[뼬뼛][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
-									mainConfigureForm.뼳뽏.뼀뼉 = BritevioUserStatus.Busy;
-									mainConfigureForm.뼳뽏.뻧();
-								}
 							}
 						}
 						else {
-							뼬뼴 = 뼬뽛;
-							뼬뽛 = a.eg.뼆뽐();
-							뼬뽖 = true;
+							initialText = currentText;
+							currentText = a.eg.뼆뽐();
+							AlarmOn = true;
 
-							if (뼬뼴.Equals(뼬뽛) == false) {
-								뼙();
-								mainConfigureForm.뻰뽋 = false;
+							if (initialText.Equals(currentText) == false) {
+								UpdateDeviceStatus();
+								mainConfigureForm.dontUpdateNameDisplayText = false;
 								mainConfigureForm.뼳뽄.UpdateNameDisplayTextInThread();
 
-								if (mainConfigureForm.뼍() && 뼬뻣[뼬뼛][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
-									mainConfigureForm.뼳뽏.뼀뼉 = BritevioUserStatus.OnCall;
-									mainConfigureForm.뼳뽏.뻧();
-								}
 							}
 						}
 					}
@@ -503,10 +465,10 @@ namespace TalveVo
 
 		private void PrepareDevices()
 		{
-			// 뼾 runs before the marked devices have 뻶() called on them.
-			this.뼾(a.eg.뼍뼉());
+			// Log runs before the marked devices have 뻶() called on them.
+			this.Log(a.eg.뼍뼉());
 
-			for (int i = 0; i < mainConfigureForm.뼳뼳; i++) {
+			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
 				if(mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔())) {
 					mainConfigureForm.aoLorrenexDevices[i].뻶();
 				}

@@ -17,9 +17,9 @@ namespace TalveVo
         {
 			// The flag picks the source. When it is set, each device reads its own "_DeviceN"
 			// properties from ConfigSettingsSfb. When it is clear, all devices read the one shared
-			// set on mainConfigureForm.sfbSettings. The same flag decides below whether the device
+			// set on mainConfigureForm.configurationSettingsSfb. The same flag decides below whether the device
 			// selector is enabled, so both are read from one place.
-			if (mainConfigureForm.perDeviceSettingsEnabled)
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
             {
             
                 // Device 0 block. The device index must stay the first subscript in every table,
@@ -289,102 +289,102 @@ namespace TalveVo
             else
             {
                 // Shared mode copies one settings set into every device index from 0 to
-                // MaxDeviceCount - 1. Each device ends up holding equal strings. The tables must
-                // have at least MaxDeviceCount device rows, or the loop throws
-                // IndexOutOfRangeException. If MaxDeviceCount is 0, nothing is written and the
+                // MAX_NUM_RADIO_BUTTONS - 1. Each device ends up holding equal strings. The tables must
+                // have at least MAX_NUM_RADIO_BUTTONS device rows, or the loop throws
+                // IndexOutOfRangeException. If MAX_NUM_RADIO_BUTTONS is 0, nothing is written and the
                 // tables keep their earlier contents.
-                for (int i = 0; i < MainConfigureForm.MaxDeviceCount; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
                     // GetLocalizedString runs again for each device on the same source value. Any
-                    // side effect or cost of that call is repeated MaxDeviceCount times per field.
-                    incomingCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingCallEnabled);
-                    incomingCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingCallLight);
-                    incomingCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingCallFlashSpeed);
-                    incomingCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingCallBrightness);
-                    incomingCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingCallSound);
-                    incomingCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingCallVolume);
-                    incomingCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingCallRingMode);
+                    // side effect or cost of that call is repeated MAX_NUM_RADIO_BUTTONS times per field.
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingCallEnabled);
+                    incomingCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingCallLight);
+                    incomingCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingCallFlashSpeed);
+                    incomingCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingCallBrightness);
+                    incomingCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingCallSound);
+                    incomingCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingCallVolume);
+                    incomingCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingCallRingMode);
                     // As in the per-device branch, slot 8 is filled only for incoming calls, and
                     // slot 7 is not written for this row.
-                    incomingCallSettings[i][8] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.IncomingCallDisplayCallerIdOption);
+                    incomingCallSettings[i][8] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.IncomingCallDisplayCallerIdOption);
                     // The same derivation as in the per-device branch. The column number is the
                     // state, the first subscript is the loop device, and the source is the slot 3
                     // or slot 2 value just written for that device.
                     brightnessLevels[i][0] = incomingCallSettings[i][3];
                     flashSpeeds[i][0] = incomingCallSettings[i][2];
-                    incomingImSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingIMEnabled);
-                    incomingImSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingIMLight);
-                    incomingImSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingIMFlashSpeed);
-                    incomingImSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingIMBrightness);
-                    incomingImSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingIMSound);
-                    incomingImSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingIMVolume);
-                    incomingImSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingIMRingMode);
+                    incomingImSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingIMEnabled);
+                    incomingImSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingIMLight);
+                    incomingImSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingIMFlashSpeed);
+                    incomingImSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingIMBrightness);
+                    incomingImSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingIMSound);
+                    incomingImSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingIMVolume);
+                    incomingImSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingIMRingMode);
                     brightnessLevels[i][1] = incomingImSettings[i][3];
                     flashSpeeds[i][1] = incomingImSettings[i][2];
-                    onCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallEnabled);
-                    onCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallLight);
-                    onCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallFlashSpeed);
-                    onCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallBrightness);
-                    onCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallSound);
-                    onCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallVolume);
-                    onCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallRingMode);
+                    onCallSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallEnabled);
+                    onCallSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallLight);
+                    onCallSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallFlashSpeed);
+                    onCallSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallBrightness);
+                    onCallSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallSound);
+                    onCallSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallVolume);
+                    onCallSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallRingMode);
                     // Here slot 6 is written before slot 7, the reverse of the per-device branch.
                     // The two slots are independent, so the final table contents are the same
                     // either way.
-                    onCallSettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallCallHandling);
+                    onCallSettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallCallHandling);
                     brightnessLevels[i][2] = onCallSettings[i][3];
                     flashSpeeds[i][2] = onCallSettings[i][2];
-                    availableSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableEnabled);
-                    availableSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableLight);
-                    availableSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableFlashSpeed);
-                    availableSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableBrightness);
-                    availableSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableSound);
-                    availableSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableVolume);
-                    availableSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableRingMode);
-                    availableSettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableCallHandling);
+                    availableSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableEnabled);
+                    availableSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableLight);
+                    availableSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableFlashSpeed);
+                    availableSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableBrightness);
+                    availableSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableSound);
+                    availableSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableVolume);
+                    availableSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableRingMode);
+                    availableSettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableCallHandling);
                     brightnessLevels[i][3] = availableSettings[i][3];
                     flashSpeeds[i][3] = availableSettings[i][2];
-                    awaySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwayEnabled);
-                    awaySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwayLight);
-                    awaySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwayFlashSpeed);
-                    awaySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwayBrightness);
-                    awaySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwaySound);
-                    awaySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwayVolume);
-                    awaySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwayRingMode);
-                    awaySettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwayCallHandling);
+                    awaySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwayEnabled);
+                    awaySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwayLight);
+                    awaySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwayFlashSpeed);
+                    awaySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwayBrightness);
+                    awaySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwaySound);
+                    awaySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwayVolume);
+                    awaySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwayRingMode);
+                    awaySettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwayCallHandling);
                     brightnessLevels[i][4] = awaySettings[i][3];
                     flashSpeeds[i][4] = awaySettings[i][2];
-                    busySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusyEnabled);
-                    busySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusyLight);
-                    busySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusyFlashSpeed);
-                    busySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusyBrightness);
-                    busySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusySound);
-                    busySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusyVolume);
-                    busySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusyRingMode);
-                    busySettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusyCallHandling);
+                    busySettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusyEnabled);
+                    busySettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusyLight);
+                    busySettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusyFlashSpeed);
+                    busySettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusyBrightness);
+                    busySettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusySound);
+                    busySettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusyVolume);
+                    busySettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusyRingMode);
+                    busySettings[i][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusyCallHandling);
                     brightnessLevels[i][5] = busySettings[i][3];
                     flashSpeeds[i][5] = busySettings[i][2];
                     // DND again stops at slot 6. Slot 7 of the DND row keeps its previous value in
                     // both modes.
-                    dndSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.DNDEnabled);
-                    dndSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.DNDLight);
-                    dndSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.DNDFlashSpeed);
-                    dndSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.DNDBrightness);
-                    dndSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.DNDSound);
-                    dndSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.DNDVolume);
-                    dndSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.DNDRingMode);
+                    dndSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.DNDEnabled);
+                    dndSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.DNDLight);
+                    dndSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.DNDFlashSpeed);
+                    dndSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.DNDBrightness);
+                    dndSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.DNDSound);
+                    dndSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.DNDVolume);
+                    dndSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.DNDRingMode);
                     brightnessLevels[i][6] = dndSettings[i][3];
                     flashSpeeds[i][6] = dndSettings[i][2];
                     // Slot 9 for all seven states is filled per device at the end of each loop
                     // pass. It uses the same slot as in the per-device branch, so code reading
                     // slot 9 does not depend on which mode loaded it.
-                    incomingCallSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingCallSendToSpaceConnectOption);
-                    incomingImSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.InComingIMSendToSpaceConnectOption);
-                    onCallSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.OnCallSendToSpaceConnectOption);
-                    availableSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AvailableSendToSpaceConnectOption);
-                    awaySettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.AwaySendToSpaceConnectOption);
-                    busySettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.BusySendToSpaceConnectOption);
-                    dndSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.sfbSettings.DNDSendToSpaceConnectOption);
+                    incomingCallSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingCallSendToSpaceConnectOption);
+                    incomingImSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.InComingIMSendToSpaceConnectOption);
+                    onCallSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.OnCallSendToSpaceConnectOption);
+                    availableSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AvailableSendToSpaceConnectOption);
+                    awaySettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.AwaySendToSpaceConnectOption);
+                    busySettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.BusySendToSpaceConnectOption);
+                    dndSettings[i][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsSfb.DNDSendToSpaceConnectOption);
                 }
             }
             // The selector state is set only after all tables are filled. If setting Enabled
@@ -394,13 +394,13 @@ namespace TalveVo
             {
                 // The selector is enabled only in per-device mode. In shared mode every device
                 // holds the same values, so there is nothing to choose between.
-                if (mainConfigureForm.perDeviceSettingsEnabled)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    deviceSelectionControl.Enabled = true;
+                    commandGridView.Enabled = true;
                 }
                 else
                 {
-                    deviceSelectionControl.Enabled = false;
+                    commandGridView.Enabled = false;
                 }
             }
             catch { }

@@ -5,12 +5,12 @@ namespace TalveVo {
 public partial class SkypeForBusinessApp {
 	internal void ConnectToLyncClient() {
 		try {
-			if (!this.뼬뻷) {
+			if (!this.hookedSfb) {
 				this._LyncClient = null;
-				this.뼬뽝 = string.Empty;
-				this.뼾(a.eg.뽂뽒());
+				this.secondaryText = string.Empty;
+				this.Log(a.eg.뽂뽒());
 				this._LyncClient = Microsoft.Lync.Model.LyncClient.GetClient(false);
-				this.뼾(a.eg.뽂뼀());
+				this.Log(a.eg.뽂뼀());
 				// A capability value of None or -1 means the client is not usable. Nothing is
 				// subscribed then and the connected flag stays false, so RefreshConnection will
 				// try again on its next call.
@@ -62,14 +62,14 @@ public partial class SkypeForBusinessApp {
 						// This seeds the cached availability so the first
 						// ContactInformationChanged compares against a real value. If the read
 						// fails, the cached value is left unchanged.
-						this.뼬뼅 = (Microsoft.Lync.Model.ContactAvailability)this._LyncClient.Self.Contact.GetContactInformation(Microsoft.Lync.Model.ContactInformationType.Availability);
+						this.currentContactStatus = (Microsoft.Lync.Model.ContactAvailability)this._LyncClient.Self.Contact.GetContactInformation(Microsoft.Lync.Model.ContactInformationType.Availability);
 					} catch {
 					}
 
 					// The connected flag is set before the display-name lookup. A failure in the
 					// URI or registry steps below does not undo the connection.
-					this.뼬뻷 = true;
-					this.뻽();
+					this.hookedSfb = true;
+					this.UpdatePresenceStatus();
 					if (this._LyncClient.Self.Contact != null) {
 						try {
 							// Only the second element of the split is kept. If the separator is
@@ -77,7 +77,7 @@ public partial class SkypeForBusinessApp {
 							// string set at the top of the method.
 							string[] uriParts = this._LyncClient.Self.Contact.Uri.Split(new string[] {a.eg.뽂뼭()}, System.StringSplitOptions.None);
 							if (uriParts.Length > 1) {
-								this.뼬뽝 = uriParts[1];
+								this.secondaryText = uriParts[1];
 							}
 
 							// ToString on the opened base key gives its name. That name becomes
@@ -90,21 +90,21 @@ public partial class SkypeForBusinessApp {
 								// ends with the part taken from the URI, and the first non-empty
 								// value wins. If all are missing, GetValue returns null and the
 								// display name stays null.
-								registryPath = registryRoot + a.eg.뽂뽕() + this.뼬뽝;
-								this.뼬뼄 = (string)Microsoft.Win32.Registry.GetValue(registryPath, a.eg.뽂뽂(), null);
-								if (string.IsNullOrEmpty(this.뼬뼄)) {
-									registryPath = registryRoot + a.eg.뽂뼦() + this.뼬뽝;
-									this.뼬뼄 = (string)Microsoft.Win32.Registry.GetValue(registryPath, a.eg.뽂뽂(), null);
+								registryPath = registryRoot + a.eg.뽂뽕() + this.secondaryText;
+								this.tertiaryText = (string)Microsoft.Win32.Registry.GetValue(registryPath, a.eg.뽂뽂(), null);
+								if (string.IsNullOrEmpty(this.tertiaryText)) {
+									registryPath = registryRoot + a.eg.뽂뼦() + this.secondaryText;
+									this.tertiaryText = (string)Microsoft.Win32.Registry.GetValue(registryPath, a.eg.뽂뽂(), null);
 								}
 
-								if (string.IsNullOrEmpty(this.뼬뼄)) {
-									registryPath = registryRoot + a.eg.뽂뼻() + this.뼬뽝;
-									this.뼬뼄 = (string)Microsoft.Win32.Registry.GetValue(registryPath, a.eg.뽂뽂(), null);
+								if (string.IsNullOrEmpty(this.tertiaryText)) {
+									registryPath = registryRoot + a.eg.뽂뼻() + this.secondaryText;
+									this.tertiaryText = (string)Microsoft.Win32.Registry.GetValue(registryPath, a.eg.뽂뽂(), null);
 								}
 
-								if (string.IsNullOrEmpty(this.뼬뼄)) {
-									registryPath = registryRoot + a.eg.뽂뽗() + this.뼬뽝;
-									this.뼬뼄 = (string)Microsoft.Win32.Registry.GetValue(registryPath, a.eg.뽂뽂(), null);
+								if (string.IsNullOrEmpty(this.tertiaryText)) {
+									registryPath = registryRoot + a.eg.뽂뽗() + this.secondaryText;
+									this.tertiaryText = (string)Microsoft.Win32.Registry.GetValue(registryPath, a.eg.뽂뽂(), null);
 								}
 							} catch {
 							}
@@ -112,37 +112,37 @@ public partial class SkypeForBusinessApp {
 						}
 					}
 				} else {
-					this.뼬뻷 = false;
+					this.hookedSfb = false;
 				}
 			}
 		} catch (System.Exception exception) {
 			// Any failure is logged with its message and stack trace, and the connected flag is
 			// cleared so a later RefreshConnection retries from the start.
-			this.뼾(a.eg.뽂뽁());
-			this.뼾(a.eg.뽂뻻() + exception.Message);
-			this.뼾(a.eg.뽂뼨() + exception.StackTrace);
-			this.뼬뻷 = false;
+			this.Log(a.eg.뽂뽁());
+			this.Log(a.eg.뽂뻻() + exception.Message);
+			this.Log(a.eg.뽂뼨() + exception.StackTrace);
+			this.hookedSfb = false;
 		}
 	}
 
 	private void OnClientStateChanged(object sender, Microsoft.Lync.Model.ClientStateChangedEventArgs e) {
-		this.뼾(a.eg.뽂뽚());
+		this.Log(a.eg.뽂뽚());
 		try {
 			// Signing out, shutting down and signing out in progress all count as disconnected.
 			// The current status is saved as the previous one before being replaced.
 			if (e.NewState == Microsoft.Lync.Model.ClientState.SignedOut || e.NewState == Microsoft.Lync.Model.ClientState.ShuttingDown || e.NewState == Microsoft.Lync.Model.ClientState.SigningOut) {
-				this.뼬뻷 = false;
-				this.뼬뼴 = this.뼬뽛;
-				this.뼬뽛 = a.eg.뼆뼆();
-				this.뼬뽖 = false;
-				this.뼙();
+				this.hookedSfb = false;
+				this.initialText = this.currentText;
+				this.currentText = a.eg.뼆뼆();
+				this.AlarmOn = false;
+				this.UpdateDeviceStatus();
 			}
 		} catch {
 		}
 	}
 
 	private void OnConversationAdded(object sender, Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs e) {
-		this.뼾(a.eg.뽂뼌());
+		this.Log(a.eg.뽂뼌());
 		try {
 			e.Conversation.StateChanged += new EventHandler<Microsoft.Lync.Model.Conversation.ConversationStateChangedEventArgs>(this.OnConversationStateChanged);
 			e.Conversation.Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.InstantMessage].ModalityStateChanged += new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnInstantMessageModalityStateChanged);
@@ -152,7 +152,7 @@ public partial class SkypeForBusinessApp {
 					if (e.Conversation.Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].State == Microsoft.Lync.Model.Conversation.ModalityState.Notified || e.Conversation.Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].State == Microsoft.Lync.Model.Conversation.ModalityState.ConnectingToCaller || e.Conversation.Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].State == Microsoft.Lync.Model.Conversation.ModalityState.Disconnecting || e.Conversation.Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].State == Microsoft.Lync.Model.Conversation.ModalityState.Joining || e.Conversation.Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].State == Microsoft.Lync.Model.Conversation.ModalityState.Forwarding) {
 						if (this._LyncClient.DeviceManager.ActiveAudioDevice != null || this._LyncClient.DeviceManager.ActiveVideoDevice != null) {
 							// No redirect is tried while the status is the value set on sign-out.
-							if (!this.뼬뽛.Equals(a.eg.뼆뼆())) {
+							if (!this.currentText.Equals(a.eg.뼆뼆())) {
 								try {
 									if (this.ShouldRedirectIncomingCall()) {
 										bool callForwarded = false;
@@ -189,8 +189,8 @@ public partial class SkypeForBusinessApp {
 							this.SetIncomingCallStatus();
 							// Column 8 of the selected device row is compared through its en-US
 							// form, so a localized setting still matches.
-							if (Localization.GetEnUsStringFromLocalizedString(this.뼬뻨[this.뼬뼛][8]) == a.eg.뽉()) {
-								this.mainConfigureForm.뻰뽋 = true;
+							if (Localization.GetEnUsStringFromLocalizedString(this.incomingCallSettings[this.selectedIndex][8]) == a.eg.뽉()) {
+								this.mainConfigureForm.dontUpdateNameDisplayText = true;
 								int participantCount = e.Conversation.Participants.Count;
 								// Only conversations with more than one participant are looked at.
 								// Every participant that is not self writes to the name display,
@@ -241,14 +241,14 @@ public partial class SkypeForBusinessApp {
 	}
 
 	private void OnConversationRemoved(object sender, Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs e) {
-		this.뼾(a.eg.뽂뼘());
+		this.Log(a.eg.뽂뼘());
 		try {
 			// A conversation that still has a connected audio/video call does not clear the call
 			// state or the name display.
-			if (this.뼬뻷 && e.Conversation.Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].State != Microsoft.Lync.Model.Conversation.ModalityState.Connected) {
-				this.뼬뻱 = false;
-				this.뻽();
-				this.mainConfigureForm.뻰뽋 = false;
+			if (this.hookedSfb && e.Conversation.Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].State != Microsoft.Lync.Model.Conversation.ModalityState.Connected) {
+				this.login_ok = false;
+				this.UpdatePresenceStatus();
+				this.mainConfigureForm.dontUpdateNameDisplayText = false;
 				this.mainConfigureForm.뼳뽄.UpdateNameDisplayTextInThread();
 			}
 		} catch (System.Exception) {
@@ -256,7 +256,7 @@ public partial class SkypeForBusinessApp {
 	}
 
 	private void OnDelegatorClientAdded(object sender, Microsoft.Lync.Model.DelegatorClientCollectionEventArgs e) {
-		this.뼾(a.eg.뽂뼖());
+		this.Log(a.eg.뽂뼖());
 		try {
 			e.DelegatorClient.ConversationManager.ConversationAdded += new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationAdded);
 			e.DelegatorClient.ConversationManager.ConversationRemoved += new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationRemoved);
@@ -278,35 +278,35 @@ public partial class SkypeForBusinessApp {
 
 		// OnHold is treated like an ended call: the in-call flag is cleared.
 		if (e.NewState == Microsoft.Lync.Model.Conversation.ModalityState.Disconnected || e.NewState == Microsoft.Lync.Model.Conversation.ModalityState.Invalid || e.NewState == Microsoft.Lync.Model.Conversation.ModalityState.OnHold) {
-			this.뼬뻱 = false;
-			this.뻽();
+			this.login_ok = false;
+			this.UpdatePresenceStatus();
 		}
 
 		if (e.NewState == Microsoft.Lync.Model.Conversation.ModalityState.Connected) {
-			this.뼬뻱 = true;
-			this.뻽();
+			this.login_ok = true;
+			this.UpdatePresenceStatus();
 		}
 	}
 
 	private void OnContactInformationChanged(object sender, Microsoft.Lync.Model.ContactInformationChangedEventArgs e) {
-		this.뼾(a.eg.뽂뽔());
+		this.Log(a.eg.뽂뽔());
 		try {
-			if (this.뼬뻷) {
+			if (this.hookedSfb) {
 				try {
-					Microsoft.Lync.Model.ContactAvailability previousAvailability = this.뼬뼅;
-					this.뼬뼅 = (Microsoft.Lync.Model.ContactAvailability)this._LyncClient.Self.Contact.GetContactInformation(Microsoft.Lync.Model.ContactInformationType.Availability);
-					this.뼾(a.eg.뽂뼩() + this.뼬뼅.ToString());
-					this.뼾(a.eg.뽂뽏() + previousAvailability.ToString());
+					Microsoft.Lync.Model.ContactAvailability previousAvailability = this.currentContactStatus;
+					this.currentContactStatus = (Microsoft.Lync.Model.ContactAvailability)this._LyncClient.Self.Contact.GetContactInformation(Microsoft.Lync.Model.ContactInformationType.Availability);
+					this.Log(a.eg.뽂뼩() + this.currentContactStatus.ToString());
+					this.Log(a.eg.뽂뽏() + previousAvailability.ToString());
 					// The lights are refreshed only when availability actually changed. Other
 					// contact-information changes raise this event too.
-					if (this.뼬뼅 != previousAvailability) {
-						this.뻽();
+					if (this.currentContactStatus != previousAvailability) {
+						this.UpdatePresenceStatus();
 					}
 				} catch (System.Exception exception) {
-					this.뼾(a.eg.뽂뻻() + exception.Message);
+					this.Log(a.eg.뽂뻻() + exception.Message);
 					// A failed availability read marks the client as disconnected so
 					// RefreshConnection reconnects.
-					this.뼬뻷 = false;
+					this.hookedSfb = false;
 				}
 			}
 		} catch {
@@ -315,35 +315,24 @@ public partial class SkypeForBusinessApp {
 
 	private void OnConversationStateChanged(object sender, Microsoft.Lync.Model.Conversation.ConversationStateChangedEventArgs e) {
 		if (e.NewState == Microsoft.Lync.Model.Conversation.ConversationState.Inactive || e.NewState == Microsoft.Lync.Model.Conversation.ConversationState.Terminated || e.NewState == Microsoft.Lync.Model.Conversation.ConversationState.Invalid) {
-			this.뼬뻱 = false;
-			this.뻽();
+			this.login_ok = false;
+			this.UpdatePresenceStatus();
 		}
 	}
 
 	private void SetIncomingCallStatus() {
 		// The current status is saved as the previous one before it is overwritten.
-		this.뼬뼴 = this.뼬뽛;
-		this.뼬뽛 = a.eg.뼆뻧();
-		this.뼬뽖 = true;
-		this.뼙();
-		// The status is pushed to the other app only when the form check passes, column 9 of the
-		// selected row matches, and the last flag is false.
-		if (this.mainConfigureForm.뼍() && this.뼬뻨[this.뼬뼛][9] == a.eg.뼯() && !this.뼬뼎) {
-			this.mainConfigureForm.뼳뽏.뼀뼉 = SpaceConnectApp.BritevioUserStatus.IncomingCall;
-			this.mainConfigureForm.뼳뽏.뻧();
-		}
+		this.initialText = this.currentText;
+		this.currentText = a.eg.뼆뻧();
+		this.AlarmOn = true;
+		this.UpdateDeviceStatus();
 	}
 
 	private void SetIncomingImStatus() {
-		this.뼬뼴 = this.뼬뽛;
-		this.뼬뽛 = a.eg.뻽뼱();
-		this.뼬뽖 = true;
-		this.뼙();
-		// This is the same rule as for calls, but it reads column 9 from a different table.
-		if (this.mainConfigureForm.뼍() && this.뼬뻫[this.뼬뼛][9] == a.eg.뼯() && !this.뼬뼎) {
-			this.mainConfigureForm.뼳뽏.뼀뼉 = SpaceConnectApp.BritevioUserStatus.IncomingIm;
-			this.mainConfigureForm.뼳뽏.뻧();
-		}
+		this.initialText = this.currentText;
+		this.currentText = a.eg.뻽뼱();
+		this.AlarmOn = true;
+		this.UpdateDeviceStatus();
 	}
 
 	private void OnModalityOperationCompleted(System.IAsyncResult result) {
@@ -351,31 +340,31 @@ public partial class SkypeForBusinessApp {
 
 	internal void RefreshConnection() {
 		try {
-			if (!this.뼬뻷) {
-				this.뼬뽛 = a.eg.뼆뼆();
-				this.뼬뽖 = false;
-				this.뼬뼴 = this.뼬뽛;
-				this.뼙();
+			if (!this.hookedSfb) {
+				this.currentText = a.eg.뼆뼆();
+				this.AlarmOn = false;
+				this.initialText = this.currentText;
+				this.UpdateDeviceStatus();
 				this.ConnectToLyncClient();
 			} else {
 				// While connected, the client is fetched again. Capabilities of -1 means it went
 				// away, so the flag is cleared and the next call takes the reconnect branch.
 				this._LyncClient = Microsoft.Lync.Model.LyncClient.GetClient(false);
 				if (this._LyncClient != null && (int)this._LyncClient.Capabilities == -1) {
-					this.뼬뻷 = false;
+					this.hookedSfb = false;
 				}
 			}
 		} catch (System.Exception) {
-			this.뼬뻷 = false;
+			this.hookedSfb = false;
 		}
 	}
 
 	public string GetUserDisplayName() {
-		return this.뼬뼄;
+		return this.tertiaryText;
 	}
 
 	private void ResetMatchingDevices() {
-		for (int deviceIndex = 0; deviceIndex < this.mainConfigureForm.뼳뼳; deviceIndex++) {
+		for (int deviceIndex = 0; deviceIndex < this.mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++) {
 			if (this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Equals(a.eg.뻽뼔())) {
 				this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뻶();
 			}
@@ -384,25 +373,25 @@ public partial class SkypeForBusinessApp {
 
 	internal void RefreshGridSelection() {
 		try {
-			DataGridViewCell currentCell = this.뼬뽅.CurrentCell;
+			DataGridViewCell currentCell = this.contactGridView.CurrentCell;
 			if (currentCell == null) {
 				// Moving the current cell to row 1 and then row 0 forces a selection change, after
 				// which the earlier cell is restored. This needs at least two rows; with fewer,
 				// the exception is swallowed and the Enabled update below is skipped.
-				this.뼬뽅.CurrentCell = this.뼬뽅.Rows[1].Cells[0];
-				this.뼬뽅.CurrentCell = this.뼬뽅.Rows[0].Cells[0];
+				this.contactGridView.CurrentCell = this.contactGridView.Rows[1].Cells[0];
+				this.contactGridView.CurrentCell = this.contactGridView.Rows[0].Cells[0];
 			} else {
-				this.뼬뽅.CurrentCell = this.뼬뽅.Rows[1].Cells[0];
-				this.뼬뽅.CurrentCell = this.뼬뽅.Rows[0].Cells[0];
-				this.뼬뽅.CurrentCell = currentCell;
+				this.contactGridView.CurrentCell = this.contactGridView.Rows[1].Cells[0];
+				this.contactGridView.CurrentCell = this.contactGridView.Rows[0].Cells[0];
+				this.contactGridView.CurrentCell = currentCell;
 			}
 
 			// A negative index means no row is selected, and the button state is left as it is.
-			if (this.뼬뼛 >= 0) {
-				if (this.mainConfigureForm.뼓뼺 && this.뼬뽙 && this.mainConfigureForm.aoLorrenexDevices[this.뼬뼛].뼓뻡.Contains(a.eg.뻽뼔())) {
-					this.뼬뼠.Enabled = true;
+			if (this.selectedIndex >= 0) {
+				if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && this.sfbActive && this.mainConfigureForm.aoLorrenexDevices[this.selectedIndex].뼓뻡.Contains(a.eg.뻽뼔())) {
+					this.commandGridView.Enabled = true;
 				} else {
-					this.뼬뼠.Enabled = false;
+					this.commandGridView.Enabled = false;
 				}
 			}
 		} catch (System.Exception) {
@@ -441,23 +430,23 @@ public partial class SkypeForBusinessApp {
 	/// </summary>
 	private bool ShouldRedirectIncomingCall() {
 		bool redirect = false;
-		for (int deviceIndex = 0; deviceIndex < this.mainConfigureForm.뼳뼳; deviceIndex++) {
+		for (int deviceIndex = 0; deviceIndex < this.mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++) {
 			if (this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼔())) {
-				string status = this.뼬뽛;
+				string status = this.currentText;
 				if (status == a.eg.뼆뽐()) {
-					if (this.뼬뻣[deviceIndex][7].Equals(this.뼬뼇[1])) {
+					if (this.onCallSettings[deviceIndex][7].Equals(this.optionList9[1])) {
 						redirect = true;
 					}
 				} else if (status == a.eg.뼆뼍()) {
-					if (this.뼬뻼[deviceIndex][7].Equals(this.뼬뼇[1])) {
+					if (this.availableSettings[deviceIndex][7].Equals(this.optionList9[1])) {
 						redirect = true;
 					}
 				} else if (status == a.eg.뻽뼕()) {
-					if (this.뼬뼝[deviceIndex][7].Equals(this.뼬뼇[1])) {
+					if (this.awaySettings[deviceIndex][7].Equals(this.optionList9[1])) {
 						redirect = true;
 					}
 				} else if (status == a.eg.뻽뽈()) {
-					if (this.뼬뻭[deviceIndex][7].Equals(this.뼬뼇[1])) {
+					if (this.busySettings[deviceIndex][7].Equals(this.optionList9[1])) {
 						redirect = true;
 					}
 				}

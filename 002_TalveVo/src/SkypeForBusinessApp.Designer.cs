@@ -9,8 +9,8 @@ namespace TalveVo
 	{
 		private void SettingsGrid_CellEnter(object e, DataGridViewCellEventArgs f)
 		{
-			int num = this.뼬뽅.CurrentCell.RowIndex;
-			int num2 = this.뼬뼠.CurrentCell.RowIndex;
+			int num = this.contactGridView.CurrentCell.RowIndex;
+			int num2 = this.commandGridView.CurrentCell.RowIndex;
 			switch (num)
 			{
 			case 0:
@@ -402,102 +402,102 @@ namespace TalveVo
 		{
 			try
 			{
-				this.뼬뼧 = this.뼬뼠.CurrentCell;
-				if (this.뼬뼧.RowIndex == 0)
+				this.currCell = this.commandGridView.CurrentCell;
+				if (this.currCell.RowIndex == 0)
 				{
-					if (this.뼬뼣 != null)
+					if (this.Status != null)
 					{
-						this.뼬뼣.SelectedIndexChanged -= this.뻽;
-						this.뼬뼣.DrawItem -= this.Row0ComboBox_DrawItem;
-						this.뼬뼣.DrawMode = DrawMode.Normal;
+						this.Status.SelectedIndexChanged -= this.뻽;
+						this.Status.DrawItem -= this.Row0ComboBox_DrawItem;
+						this.Status.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 1)
+				else if (this.currCell.RowIndex == 1)
 				{
-					if (this.뼬뼗 != null)
+					if (this.Acknowledge != null)
 					{
-						this.뼬뼗.SelectedIndexChanged -= this.뼆;
-						this.뼬뼗.DrawItem -= this.Row1ComboBox_DrawItem;
-						this.뼬뼗.DrawMode = DrawMode.Normal;
+						this.Acknowledge.SelectedIndexChanged -= this.뼆;
+						this.Acknowledge.DrawItem -= this.Row1ComboBox_DrawItem;
+						this.Acknowledge.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 3)
+				else if (this.currCell.RowIndex == 3)
 				{
-					if (this.뼬뼊 != null)
+					if (this.CallMode != null)
 					{
-						this.뼬뼊.SelectedIndexChanged -= this.뻶;
-						this.뼬뼊.DrawItem -= this.Row3ComboBox_DrawItem;
-						this.뼬뼊.DrawMode = DrawMode.Normal;
+						this.CallMode.SelectedIndexChanged -= this.뻶;
+						this.CallMode.DrawItem -= this.Row3ComboBox_DrawItem;
+						this.CallMode.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 2)
+				else if (this.currCell.RowIndex == 2)
 				{
-					if (this.뼬뽆 != null)
+					if (this.Call != null)
 					{
-						this.뼬뽆.SelectedIndexChanged -= this.뽓;
-						this.뼬뽆.DrawItem -= this.Row2ComboBox_DrawItem;
-						this.뼬뽆.DrawMode = DrawMode.Normal;
+						this.Call.SelectedIndexChanged -= this.뽓;
+						this.Call.DrawItem -= this.Row2ComboBox_DrawItem;
+						this.Call.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 4)
+				else if (this.currCell.RowIndex == 4)
 				{
-					if (this.뼬뽎 != null)
+					if (this.NewIncomingCall != null)
 					{
-						this.뼬뽎.SelectedIndexChanged -= this.뻾;
-						this.뼬뽎.DrawItem -= this.Row4ComboBox_DrawItem;
-						this.뼬뽎.DrawMode = DrawMode.Normal;
+						this.NewIncomingCall.SelectedIndexChanged -= this.뻾;
+						this.NewIncomingCall.DrawItem -= this.Row4ComboBox_DrawItem;
+						this.NewIncomingCall.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 5)
+				else if (this.currCell.RowIndex == 5)
 				{
-					if (this.뼬뻬 != null)
+					if (this.Hold != null)
 					{
-						this.뼬뻬.SelectedIndexChanged -= this.뻧;
-						this.뼬뻬.DrawItem -= this.Row5ComboBox_DrawItem;
-						this.뼬뻬.DrawMode = DrawMode.Normal;
+						this.Hold.SelectedIndexChanged -= this.뻧;
+						this.Hold.DrawItem -= this.Row5ComboBox_DrawItem;
+						this.Hold.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 6)
+				else if (this.currCell.RowIndex == 6)
 				{
-					if (this.뼬뻴 != null)
+					if (this.CallHungup != null)
 					{
-						this.뼬뻴.SelectedIndexChanged -= this.뻡;
-						this.뼬뻴.DrawItem -= this.Row6ComboBox_DrawItem;
-						this.뼬뻴.DrawMode = DrawMode.Normal;
+						this.CallHungup.SelectedIndexChanged -= this.뻡;
+						this.CallHungup.DrawItem -= this.Row6ComboBox_DrawItem;
+						this.CallHungup.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 7)
+				else if (this.currCell.RowIndex == 7)
 				{
-					if (this.뼬뼹 != null)
+					if (this.ApplicationShare != null)
 					{
-						this.뼬뼹.SelectedIndexChanged -= this.뼽;
-						this.뼬뼹.DrawItem -= this.Row7ComboBox_DrawItem;
-						this.뼬뼹.DrawMode = DrawMode.Normal;
+						this.ApplicationShare.SelectedIndexChanged -= this.뼽;
+						this.ApplicationShare.DrawItem -= this.Row7ComboBox_DrawItem;
+						this.ApplicationShare.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 8)
+				else if (this.currCell.RowIndex == 8)
 				{
-					if (this.뼬뼮 != null)
+					if (this.Available != null)
 					{
-						this.뼬뼮.SelectedIndexChanged -= this.뼍;
-						this.뼬뼮.DrawItem -= this.Row8ComboBox_DrawItem;
-						this.뼬뼮.DrawMode = DrawMode.Normal;
+						this.Available.SelectedIndexChanged -= this.뼍;
+						this.Available.DrawItem -= this.Row8ComboBox_DrawItem;
+						this.Available.DrawMode = DrawMode.Normal;
 						return;
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 9 && this.뼬뼰 != null)
+				else if (this.currCell.RowIndex == 9 && this.CallComplete != null)
 				{
-					this.뼬뼰.SelectedIndexChanged -= this.뽘;
-					this.뼬뼰.DrawItem -= this.Row9ComboBox_DrawItem;
-					this.뼬뼰.DrawMode = DrawMode.Normal;
+					this.CallComplete.SelectedIndexChanged -= this.뽘;
+					this.CallComplete.DrawItem -= this.Row9ComboBox_DrawItem;
+					this.CallComplete.DrawMode = DrawMode.Normal;
 				}
 			}
 			catch
@@ -513,166 +513,166 @@ namespace TalveVo
 		{
 			try
 			{
-				if (this.뼬뼛 < 0)
+				if (this.selectedIndex < 0)
 				{
 					return;
 				}
-				this.뼬뼧 = this.뼬뼠.CurrentCell;
-				if (this.뼬뼧.RowIndex == 0)
+				this.currCell = this.commandGridView.CurrentCell;
+				if (this.currCell.RowIndex == 0)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뼣 = (ComboBox)f.Control;
-						if (this.뼬뼣 != null)
+						this.Status = (ComboBox)f.Control;
+						if (this.Status != null)
 						{
-							this.뼬뼣.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뼣.DrawItem += this.Row0ComboBox_DrawItem;
-							this.뼬뼣.SelectedIndexChanged += this.뻽;
+							this.Status.DrawMode = DrawMode.OwnerDrawFixed;
+							this.Status.DrawItem += this.Row0ComboBox_DrawItem;
+							this.Status.SelectedIndexChanged += this.뻽;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 1)
+				else if (this.currCell.RowIndex == 1)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뼗 = (ComboBox)f.Control;
-						if (this.뼬뼗 != null)
+						this.Acknowledge = (ComboBox)f.Control;
+						if (this.Acknowledge != null)
 						{
-							this.뼬뼗.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뼗.DrawItem += this.Row1ComboBox_DrawItem;
-							this.뼬뼗.SelectedIndexChanged += this.뼆;
+							this.Acknowledge.DrawMode = DrawMode.OwnerDrawFixed;
+							this.Acknowledge.DrawItem += this.Row1ComboBox_DrawItem;
+							this.Acknowledge.SelectedIndexChanged += this.뼆;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 3)
+				else if (this.currCell.RowIndex == 3)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뼊 = (ComboBox)f.Control;
-						if (this.뼬뼊 != null)
+						this.CallMode = (ComboBox)f.Control;
+						if (this.CallMode != null)
 						{
-							if (this.뼬뼊.SelectedItem.ToString().Equals(Localization.GetLocalizedString("ComboboxAlways")))
+							if (this.CallMode.SelectedItem.ToString().Equals(Localization.GetLocalizedString("ComboboxAlways")))
 							{
-								this.뼬뼊.Items.Remove(Localization.GetLocalizedString("CLI_LastCallerNumber"));
-								this.뼬뼊.Items.Remove(Localization.GetLocalizedString("CLI_LastRDNoNumber"));
+								this.CallMode.Items.Remove(Localization.GetLocalizedString("CLI_LastCallerNumber"));
+								this.CallMode.Items.Remove(Localization.GetLocalizedString("CLI_LastRDNoNumber"));
 							}
 							else
 							{
-								this.뼬뼊.Items.Remove(Localization.GetLocalizedString("ComboboxAlways"));
-								this.뼬뼊.Items.Remove(Localization.GetLocalizedString("CLI_LastCallerNumber"));
-								this.뼬뼊.Items.Remove(Localization.GetLocalizedString("CLI_LastRDNoNumber"));
-								this.뼬뼊.Items.Add(Localization.GetLocalizedString("CLI_LastCallerNumber"));
-								this.뼬뼊.Items.Add(Localization.GetLocalizedString("CLI_LastRDNoNumber"));
-								if (this.뼬뻪[this.뼬뼛][this.뼬뽅.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString("ComboboxAlways")))
+								this.CallMode.Items.Remove(Localization.GetLocalizedString("ComboboxAlways"));
+								this.CallMode.Items.Remove(Localization.GetLocalizedString("CLI_LastCallerNumber"));
+								this.CallMode.Items.Remove(Localization.GetLocalizedString("CLI_LastRDNoNumber"));
+								this.CallMode.Items.Add(Localization.GetLocalizedString("CLI_LastCallerNumber"));
+								this.CallMode.Items.Add(Localization.GetLocalizedString("CLI_LastRDNoNumber"));
+								if (this.brightnessLevels[this.selectedIndex][this.contactGridView.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString("ComboboxAlways")))
 								{
-									this.뼬뼊.SelectedItem = Localization.GetLocalizedString("CLI_LastCallerNumber");
+									this.CallMode.SelectedItem = Localization.GetLocalizedString("CLI_LastCallerNumber");
 								}
 								else
 								{
-									this.뼬뼊.SelectedItem = this.뼬뻪[this.뼬뼛][this.뼬뽅.CurrentRow.Index];
+									this.CallMode.SelectedItem = this.brightnessLevels[this.selectedIndex][this.contactGridView.CurrentRow.Index];
 								}
 							}
-							this.뼬뼊.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뼊.DrawItem += this.Row3ComboBox_DrawItem;
-							this.뼬뼊.SelectedIndexChanged += this.뻶;
+							this.CallMode.DrawMode = DrawMode.OwnerDrawFixed;
+							this.CallMode.DrawItem += this.Row3ComboBox_DrawItem;
+							this.CallMode.SelectedIndexChanged += this.뻶;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 2)
+				else if (this.currCell.RowIndex == 2)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뽆 = (ComboBox)f.Control;
-						if (this.뼬뽆 != null)
+						this.Call = (ComboBox)f.Control;
+						if (this.Call != null)
 						{
-							this.뼬뽆.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뽆.DrawItem += this.Row2ComboBox_DrawItem;
-							this.뼬뽆.SelectedIndexChanged += this.뽓;
+							this.Call.DrawMode = DrawMode.OwnerDrawFixed;
+							this.Call.DrawItem += this.Row2ComboBox_DrawItem;
+							this.Call.SelectedIndexChanged += this.뽓;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 4)
+				else if (this.currCell.RowIndex == 4)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뽎 = (ComboBox)f.Control;
-						if (this.뼬뽎 != null)
+						this.NewIncomingCall = (ComboBox)f.Control;
+						if (this.NewIncomingCall != null)
 						{
-							this.뼬뽎.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뽎.DrawItem += this.Row4ComboBox_DrawItem;
-							this.뼬뽎.SelectedIndexChanged += this.뻾;
+							this.NewIncomingCall.DrawMode = DrawMode.OwnerDrawFixed;
+							this.NewIncomingCall.DrawItem += this.Row4ComboBox_DrawItem;
+							this.NewIncomingCall.SelectedIndexChanged += this.뻾;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 5)
+				else if (this.currCell.RowIndex == 5)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뻬 = (ComboBox)f.Control;
-						if (this.뼬뻬 != null)
+						this.Hold = (ComboBox)f.Control;
+						if (this.Hold != null)
 						{
-							this.뼬뻬.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뻬.DrawItem += this.Row5ComboBox_DrawItem;
-							this.뼬뻬.SelectedIndexChanged += this.뻧;
+							this.Hold.DrawMode = DrawMode.OwnerDrawFixed;
+							this.Hold.DrawItem += this.Row5ComboBox_DrawItem;
+							this.Hold.SelectedIndexChanged += this.뻧;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 6)
+				else if (this.currCell.RowIndex == 6)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뻴 = (ComboBox)f.Control;
-						if (this.뼬뻴 != null)
+						this.CallHungup = (ComboBox)f.Control;
+						if (this.CallHungup != null)
 						{
-							this.뼬뻴.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뻴.DrawItem += this.Row6ComboBox_DrawItem;
-							this.뼬뻴.SelectedIndexChanged += this.뻡;
+							this.CallHungup.DrawMode = DrawMode.OwnerDrawFixed;
+							this.CallHungup.DrawItem += this.Row6ComboBox_DrawItem;
+							this.CallHungup.SelectedIndexChanged += this.뻡;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 7)
+				else if (this.currCell.RowIndex == 7)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뼹 = (ComboBox)f.Control;
-						if (this.뼬뼹 != null)
+						this.ApplicationShare = (ComboBox)f.Control;
+						if (this.ApplicationShare != null)
 						{
-							this.뼬뼹.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뼹.DrawItem += this.Row7ComboBox_DrawItem;
-							this.뼬뼹.SelectedIndexChanged += this.뼽;
+							this.ApplicationShare.DrawMode = DrawMode.OwnerDrawFixed;
+							this.ApplicationShare.DrawItem += this.Row7ComboBox_DrawItem;
+							this.ApplicationShare.SelectedIndexChanged += this.뼽;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 8)
+				else if (this.currCell.RowIndex == 8)
 				{
 					if (f.Control is ComboBox)
 					{
-						this.뼬뼮 = (ComboBox)f.Control;
-						if (this.뼬뼮 != null)
+						this.Available = (ComboBox)f.Control;
+						if (this.Available != null)
 						{
-							this.뼬뼮.DrawMode = DrawMode.OwnerDrawFixed;
-							this.뼬뼮.DrawItem += this.Row8ComboBox_DrawItem;
-							this.뼬뼮.SelectedIndexChanged += this.뼍;
+							this.Available.DrawMode = DrawMode.OwnerDrawFixed;
+							this.Available.DrawItem += this.Row8ComboBox_DrawItem;
+							this.Available.SelectedIndexChanged += this.뼍;
 							return;
 						}
 					}
 				}
-				else if (this.뼬뼧.RowIndex == 9 && f.Control is ComboBox)
+				else if (this.currCell.RowIndex == 9 && f.Control is ComboBox)
 				{
-					this.뼬뼰 = (ComboBox)f.Control;
-					if (this.뼬뼰 != null)
+					this.CallComplete = (ComboBox)f.Control;
+					if (this.CallComplete != null)
 					{
-						this.뼬뼰.DrawMode = DrawMode.OwnerDrawFixed;
-						this.뼬뼰.DrawItem += this.Row9ComboBox_DrawItem;
-						this.뼬뼰.SelectedIndexChanged += this.뽘;
+						this.CallComplete.DrawMode = DrawMode.OwnerDrawFixed;
+						this.CallComplete.DrawItem += this.Row9ComboBox_DrawItem;
+						this.CallComplete.SelectedIndexChanged += this.뽘;
 					}
 				}
 			}

@@ -2,16 +2,8 @@ using System.Windows.Forms;
 
 using Microsoft.Lync.Model;
 using Microsoft.Lync.Model.Conversation;
-using Microsoft.Lync.Model.Extensibility;
 
 
-using FlaUI.Core;
-using FlaUI.UIA3;
-using FlaUI.Core.Conditions;
-using FlaUI.Core.Definitions;
-using FlaUI.Core.AutomationElements;
-using FlaUI.Core.WindowsAPI;
-using FlaUI.Core.Input;
 
 namespace TalveVo
 {
@@ -60,79 +52,57 @@ namespace TalveVo
 
         internal bool platformStatusState = false;
         bool login_ok = false;
-        string[][] lastStatus;
-        string[][] lastCall;
-        internal string[][] lastNewIncomingCall;
-        internal string[][] lastHold;
-        internal string[][] lastHangup;
-        internal string[][] lastAAshare;
-        internal string[][] lastUserStatus;
-        internal string[][] lastAck;
-        internal string[][] lastFECC;
         
-        string[] status0;
-        string[] status1;
-        string[] status2;
-        string[] status3;
-        string[] status4;
-        string[] status5;
-        string[] status6;
-        string[] acknowledge;
-        string[] call;
-        string[] callmode;
-        string[] newIncomingCall;
-        string[] hold;
-        string[] hangup;
 
         /// <summary>
         /// Localizes every option array in place, so calling it a second time would pass already
-        /// localized text back into the lookup. The status arrays and lastStatus through lastFECC
+        /// localized text back into the lookup. The option arrays and brightnessLevels through dndSettings
         /// are never allocated here and must exist before the call, or the loops throw
         /// NullReferenceException.
         /// </summary>
         public void Initialize()
         {
             // Localize the box contents
-            for (int i = 0; i < status0.Length; i++)
-                status0[i] = Localization.GetLocalizedString(status0[i]);
-            for (int i = 0; i < status1.Length; i++)
-                status1[i] = Localization.GetLocalizedString(status1[i]);
-            for (int i = 0; i < status2.Length; i++)
-                status2[i] = Localization.GetLocalizedString(status2[i]);
-            for (int i = 0; i < status3.Length; i++)
-                status3[i] = Localization.GetLocalizedString(status3[i]);
-            for (int i = 0; i < status4.Length; i++)
-                status4[i] = Localization.GetLocalizedString(status4[i]);
-            for (int i = 0; i < status5.Length; i++)
-                status5[i] = Localization.GetLocalizedString(status5[i]);
-            for (int i = 0; i < status6.Length; i++)
-                status6[i] = Localization.GetLocalizedString(status6[i]);
-            for (int i = 0; i < hold.Length; i++)
-                hold[i] = Localization.GetLocalizedString(hold[i]);
-            for (int i = 0; i < hangup.Length; i++)
-                hangup[i] = Localization.GetLocalizedString(hangup[i]);
-            for (int i = 0; i < call.Length; i++)
-                call[i] = Localization.GetLocalizedString(call[i]);
-            for (int i = 0; i < callmode.Length; i++)
-                callmode[i] = Localization.GetLocalizedString(callmode[i]);
-            for (int i = 0; i < newIncomingCall.Length; i++)
-                newIncomingCall[i] = Localization.GetLocalizedString(newIncomingCall[i]);
-            for (int i = 0; i < acknowledge.Length; i++)
-                acknowledge[i] = Localization.GetLocalizedString(acknowledge[i]);
-            // Each outer per-device array needs at least MainConfigureForm.IdLoop slots. Status
-            // and call rows hold 7 entries and the rest hold 10, and any index into them must stay
+            for (int i = 0; i < optionList1.Length; i++)
+                optionList1[i] = Localization.GetLocalizedString(optionList1[i]);
+            for (int i = 0; i < optionList2.Length; i++)
+                optionList2[i] = Localization.GetLocalizedString(optionList2[i]);
+            for (int i = 0; i < optionList3.Length; i++)
+                optionList3[i] = Localization.GetLocalizedString(optionList3[i]);
+            for (int i = 0; i < optionList4.Length; i++)
+                optionList4[i] = Localization.GetLocalizedString(optionList4[i]);
+            for (int i = 0; i < optionList5.Length; i++)
+                optionList5[i] = Localization.GetLocalizedString(optionList5[i]);
+            for (int i = 0; i < optionList6.Length; i++)
+                optionList6[i] = Localization.GetLocalizedString(optionList6[i]);
+            for (int i = 0; i < optionList7.Length; i++)
+                optionList7[i] = Localization.GetLocalizedString(optionList7[i]);
+            for (int i = 0; i < optionList12.Length; i++)
+                optionList12[i] = Localization.GetLocalizedString(optionList12[i]);
+            for (int i = 0; i < optionList14.Length; i++)
+                optionList14[i] = Localization.GetLocalizedString(optionList14[i]);
+            for (int i = 0; i < optionList9.Length; i++)
+                optionList9[i] = Localization.GetLocalizedString(optionList9[i]);
+            for (int i = 0; i < optionList10.Length; i++)
+                optionList10[i] = Localization.GetLocalizedString(optionList10[i]);
+            for (int i = 0; i < optionList11.Length; i++)
+                optionList11[i] = Localization.GetLocalizedString(optionList11[i]);
+            for (int i = 0; i < optionList8.Length; i++)
+                optionList8[i] = Localization.GetLocalizedString(optionList8[i]);
+            // Each outer per-device array needs at least MainConfigureForm.MAX_NUM_RADIO_BUTTONS slots. Brightness
+            // and flash speed rows hold 7 entries and the rest hold 10, and any index into them must stay
             // below those sizes.
-            for (int i = 0; i < MainConfigureForm.IdLoop; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                lastStatus[i] = new string[7];
-                lastCall[i] = new string[7];
-                lastNewIncomingCall[i] = new string[10];
-                lastHold[i] = new string[10];
-                lastHangup[i] = new string[10];
-                lastAAshare[i] = new string[10];
-                lastUserStatus[i] = new string[10];
-                lastAck[i] = new string[10];
-                lastFECC[i] = new string[10];
+                brightnessLevels[i] = new string[7];
+                flashSpeeds[i] = new string[7];
+                incomingCallSettings[i] = new string[10];
+                incomingImSettings[i] = new string[10];
+                onCallSettings[i] = new string[10];
+                availableSettings[i] = new string[10];
+                awaySettings[i] = new string[10];
+                busySettings[i] = new string[10];
+                dndSettings[i] = new string[10];
             }
 
             // The grids come from the form, so mainConfigureForm must be set before Initialize
@@ -140,13 +110,13 @@ namespace TalveVo
             contactGridView = mainConfigureForm.SfbContactGridView;
             commandGridView = mainConfigureForm.SfbCommandGridView;
             //Add datagridview allocation...
-            contactGridView.CellEnter += new DataGridViewCellEventHandler(contactGridView_CellEnter);
-            commandGridView.CellEnter += new DataGridViewCellEventHandler(commandGridView_CellEnter);
-            commandGridView.CellEndEdit += new DataGridViewCellEventHandler(commandGridView_CellEndEdit);
+            contactGridView.CellEnter += new DataGridViewCellEventHandler(OnStatusCellSelected);
+            commandGridView.CellEnter += new DataGridViewCellEventHandler(SettingsGrid_CellEnter);
+            commandGridView.CellEndEdit += new DataGridViewCellEventHandler(SettingsGrid_CellEndEdit);
 
 
-            commandGridView.DataError += new DataGridViewDataErrorEventHandler(CommandGridView_DataError);
-            commandGridView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(CommandGridView_EditingControlShowing);
+            commandGridView.DataError += new DataGridViewDataErrorEventHandler(SettingsGrid_DataError);
+            commandGridView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(SettingsGrid_EditingControlShowing);
             contactGridView.CellPainting += new DataGridViewCellPaintingEventHandler(CommandsContact_CellPainting2);
             commandGridView.CellPainting += new DataGridViewCellPaintingEventHandler(CommandsContact_CellPainting);
         }
