@@ -52,7 +52,7 @@ namespace TalveVo
                     control.Text = Localization.GetLocalizedString(control.Name);
                 pagePanel.Controls.Add(control);
             }
-            this.timer4 = new System.Windows.Forms.Timer { Interval = 1000 };
+            this.timer4 = new System.Windows.Forms.Timer(this.components) { Interval = 1000 };
         }
 
         /// <summary>

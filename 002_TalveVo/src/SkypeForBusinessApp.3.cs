@@ -239,10 +239,10 @@ namespace TalveVo
 
 		public void EnableDeviceFunctionsForActivities()
 		{
-			// Only devices whose 뼓뻡 contains the marker string get the enabled value in column 0
+			// Only devices whose activeClients contains the marker string get the enabled value in column 0
 			// of every activity table; the others are left unchanged.
 			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
-				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔())) {
+				if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔())) {
 					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 					incomingImSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
@@ -264,7 +264,7 @@ namespace TalveVo
 			// This loop is bounded by the static count MAX_NUM_RADIO_BUTTONS, not the instance count iNumberOfLorrenexDevices used
 			// elsewhere.
 			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
-				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔())) {
+				if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔())) {
 					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 					incomingImSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
@@ -298,7 +298,7 @@ namespace TalveVo
 			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
 				// Only devices without the marker get the disabled value, the reverse of the
 				// enable methods.
-				if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔())) {
+				if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔())) {
 					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
 					incomingImSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
 					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
@@ -465,12 +465,12 @@ namespace TalveVo
 
 		private void PrepareDevices()
 		{
-			// Log runs before the marked devices have 뻶() called on them.
+			// Log runs before the marked devices have TurnOffLight() called on them.
 			this.Log(a.eg.뼍뼉());
 
 			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
-				if(mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔())) {
-					mainConfigureForm.aoLorrenexDevices[i].뻶();
+				if(mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔())) {
+					mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
 				}
 			}
 		}

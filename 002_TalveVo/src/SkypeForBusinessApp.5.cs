@@ -365,8 +365,8 @@ public partial class SkypeForBusinessApp {
 
 	private void ResetMatchingDevices() {
 		for (int deviceIndex = 0; deviceIndex < this.mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++) {
-			if (this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Equals(a.eg.뻽뼔())) {
-				this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뻶();
+			if (this.mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Equals(a.eg.뻽뼔())) {
+				this.mainConfigureForm.aoLorrenexDevices[deviceIndex].TurnOffLight();
 			}
 		}
 	}
@@ -388,7 +388,7 @@ public partial class SkypeForBusinessApp {
 
 			// A negative index means no row is selected, and the button state is left as it is.
 			if (this.selectedIndex >= 0) {
-				if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && this.sfbActive && this.mainConfigureForm.aoLorrenexDevices[this.selectedIndex].뼓뻡.Contains(a.eg.뻽뼔())) {
+				if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && this.sfbActive && this.mainConfigureForm.aoLorrenexDevices[this.selectedIndex].activeClients.Contains(a.eg.뻽뼔())) {
 					this.commandGridView.Enabled = true;
 				} else {
 					this.commandGridView.Enabled = false;
@@ -431,7 +431,7 @@ public partial class SkypeForBusinessApp {
 	private bool ShouldRedirectIncomingCall() {
 		bool redirect = false;
 		for (int deviceIndex = 0; deviceIndex < this.mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++) {
-			if (this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼔())) {
+			if (this.mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼔())) {
 				string status = this.currentText;
 				if (status == a.eg.뼆뽐()) {
 					if (this.onCallSettings[deviceIndex][7].Equals(this.optionList9[1])) {

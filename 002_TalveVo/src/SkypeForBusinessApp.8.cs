@@ -10,8 +10,8 @@ namespace TalveVo
         /// <summary>
         /// Applies the current state to the device at index e of aoLorrenexDevices. A device is
         /// touched only when sfbActive is set, which OnClientConnected does first. If none of the three
-        /// outer branches match, the device is left as it was and 뼓뽘 is not changed. Every branch
-        /// that acts sets 뼓뽘 to true before its output call, so keep that pairing when adding a
+        /// outer branches match, the device is left as it was and StatusChanged is not changed. Every branch
+        /// that acts sets StatusChanged to true before its output call, so keep that pairing when adding a
         /// case.
         /// </summary>
         internal void UpdateDeviceStatus(int e)
@@ -26,43 +26,43 @@ namespace TalveVo
             // i is only an alias of e. Every branch reads the same device entry through it.
             int i = e;
 
-            // An exact match on 뼓뻡 is tested before any Contains test. A device whose 뼓뻡 equals
-            // a.eg.뻽뼔() therefore always takes 뻧(currentText) directly, whatever platformStatusState or the per-group flags
+            // An exact match on activeClients is tested before any Contains test. A device whose activeClients equals
+            // a.eg.뻽뼔() therefore always takes HandleSecondaryClientStatus(currentText) directly, whatever platformStatusState or the per-group flags
             // hold. Moving this branch below the next two would let those chains override it.
-            if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻽뼔()) && sfbActive)
+            if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(a.eg.뻽뼔()) && sfbActive)
             {
-                mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                mainConfigureForm.aoLorrenexDevices[i].뻧(currentText);
+                mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
             }
-            else if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔()) && sfbActive && platformStatusState)
+            else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && sfbActive && platformStatusState)
             {
                 // When AlarmOn is set, currentText wins over every per-group entry below. The chain is not
                 // consulted at all.
                 if (AlarmOn)
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뻧(currentText);
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뻧(currentText);
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
 
             }
-            else if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼔()) && sfbActive && !platformStatusState && !currentText.Equals(a.eg.뼆뼆()))
+            else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && sfbActive && !platformStatusState && !currentText.Equals(a.eg.뼆뼆()))
             {
                 // As in the branch above, a set AlarmOn sends currentText straight to the device. None of the
                 // group checks are made.
                 if (AlarmOn)
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뻧(currentText);
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뻧(currentText);
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
             }
         }
