@@ -76,6 +76,7 @@ namespace TalveVo
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
             cxcloudApp = new CxcloudApp();
@@ -127,6 +128,7 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeSkypeForBusinessComponent();
 
             try
             {
@@ -533,6 +535,8 @@ namespace TalveVo
             // are therefore not overwritten by localized designer defaults.
             LoadFormSettings();
 
+            timer4.Tick += timer4_Tick;
+
             // The power and session subscriptions are wrapped separately, so a failure on one does
             // not prevent the other. Either failure is swallowed silently, and the form then gets
             // no suspend, resume, lock or unlock notices from that event. SystemEvents holds these
@@ -558,6 +562,9 @@ namespace TalveVo
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
             flowWhiteListedApps = new FlowWhiteListedApps(this);
+
+            skypeApp.mainConfigureForm = this;
+            skypeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -607,6 +614,7 @@ namespace TalveVo
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -819,6 +827,9 @@ namespace TalveVo
             // The lights attached at start are scanned and listed here; the hot-plug window rescans
             // when one is plugged in or pulled out.
             BlyncDeviceConnect();
+            // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
+            // settings only when lights are present.
+            SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

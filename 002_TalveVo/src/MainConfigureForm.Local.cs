@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
+using Microsoft.Lync.Model;
 using EmsPlatformServicesApi;
 using System.Drawing;
 using System.Threading;
@@ -77,6 +78,7 @@ namespace TalveVo
 
         public LorrenexDevices[] aoLorrenexDevices = null;
 
+        internal SkypeForBusinessApp skypeApp;
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;

@@ -4,7 +4,7 @@
 // it, and a client found through the state file follows that file (lines key=value: availability, name, uri),
 // read every half second, so a run drives it by writing the file, e.g.
 //   printf 'availability=Busy\n' > ~/.config/Lorrenex/LyncClient.txt
-// Each change of the availability raises the user's ContactInformationChanged. Without a started client and
+// Each change of the availability is printed and raises the user's ContactInformationChanged. Without a started client and
 // without the file no client runs, and GetClient fails as it does when Lync is not running.
 using System;
 using System.Collections.Generic;
@@ -215,6 +215,9 @@ namespace Microsoft.Lync.Model
         /// <summary>The user's presence changes; the user's ContactInformationChanged is raised.</summary>
         public void SetAvailability(ContactAvailability availability)
         {
+            if (Equals(Self.Contact.GetContactInformation(ContactInformationType.Availability), availability))
+                return;
+            Console.WriteLine("[Lync stand-in] " + Self.Contact.GetContactInformation(ContactInformationType.DisplayName) + ": " + availability);
             Self.Contact.SetInformation(ContactInformationType.Availability, availability);
         }
 
