@@ -79,8 +79,10 @@ namespace TalveVo
             skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
+            briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
@@ -129,6 +131,8 @@ namespace TalveVo
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
             InitializeSkypeForBusinessComponent();
+            InitializeZoomComponent();
+            InitializeBriaComponent();
 
             try
             {
@@ -570,6 +574,8 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            zoomApp.mainConfigureForm = this;
+            zoomApp.Initialize();
             cxcloudApp.mainConfigureForm = this;
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
@@ -580,6 +586,8 @@ namespace TalveVo
             ivesApp.Initialize();
             ringCentralApp.mainConfigureForm = this;
             ringCentralApp.Initialize();
+            briaApp.mainConfigureForm = this;
+            briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
 
@@ -615,6 +623,8 @@ namespace TalveVo
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
+            cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
+            BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -830,6 +840,9 @@ namespace TalveVo
             // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
             // settings only when lights are present.
             SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
+            // when lights are present.
+            ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

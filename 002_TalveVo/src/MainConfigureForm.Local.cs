@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using Microsoft.Lync.Model;
 using EmsPlatformServicesApi;
+using BriaClientConnect;
 using System.Drawing;
 using System.Threading;
 using System.Net.Http;
@@ -82,8 +83,10 @@ namespace TalveVo
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
+        internal ZoomApp zoomApp;
         internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
+        internal BriaApp briaApp;
         internal FlowApp flowApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;

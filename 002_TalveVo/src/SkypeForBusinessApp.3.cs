@@ -349,7 +349,6 @@ namespace TalveVo
 							// display.
 							if (initialText == a.eg.뼆뻧() && currentText == a.eg.뻽뼕()) {
 								mainConfigureForm.dontUpdateNameDisplayText = false;
-								mainConfigureForm.뼳뽄.UpdateNameDisplayText();
 							}
 						}
 
@@ -452,7 +451,6 @@ namespace TalveVo
 							if (initialText.Equals(currentText) == false) {
 								UpdateDeviceStatus();
 								mainConfigureForm.dontUpdateNameDisplayText = false;
-								mainConfigureForm.뼳뽄.UpdateNameDisplayTextInThread();
 
 							}
 						}

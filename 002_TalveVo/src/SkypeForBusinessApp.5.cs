@@ -211,11 +211,6 @@ public partial class SkypeForBusinessApp {
 											}
 
 											string participantText = (string)participantId;
-											if (!string.IsNullOrEmpty(displayName)) {
-												this.mainConfigureForm.뼳뽄.UpdateNameDisplayTextInThread(displayName);
-											} else if (!string.IsNullOrEmpty(participantText)) {
-												this.mainConfigureForm.뼳뽄.UpdateNameDisplayTextInThread(participantText);
-											}
 										}
 									}
 								}
@@ -249,7 +244,6 @@ public partial class SkypeForBusinessApp {
 				this.login_ok = false;
 				this.UpdatePresenceStatus();
 				this.mainConfigureForm.dontUpdateNameDisplayText = false;
-				this.mainConfigureForm.뼳뽄.UpdateNameDisplayTextInThread();
 			}
 		} catch (System.Exception) {
 		}

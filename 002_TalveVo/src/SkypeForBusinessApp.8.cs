@@ -32,7 +32,6 @@ namespace TalveVo
             if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(a.eg.뻽뼔()) && sfbActive)
             {
                 mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
             }
             else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && sfbActive && platformStatusState)
             {
@@ -41,12 +40,10 @@ namespace TalveVo
                 if (AlarmOn)
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
                 else
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
 
             }
@@ -57,12 +54,10 @@ namespace TalveVo
                 if (AlarmOn)
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
                 else
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
             }
         }
