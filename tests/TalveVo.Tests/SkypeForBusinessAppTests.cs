@@ -70,8 +70,13 @@ namespace TalveVo.Tests
             SkypeForBusinessApp skype = ChooseSkypeForBusiness();
             WaitFor(() => skype.currentText == a.eg.뼆뼍(), "the client's presence at start (free) not followed as available");
 
+            form.aoLorrenexDevices[0].StatusChanged = false;
             Report(ContactAvailability.Busy, a.eg.뻽뽈());
+            Assert.True(form.aoLorrenexDevices[0].StatusChanged, "busy not told to the light that carries SfB");
+            form.aoLorrenexDevices[0].StatusChanged = false;
             Report(ContactAvailability.DoNotDisturb, a.eg.뼆뻵());
+            Assert.True(form.aoLorrenexDevices[0].StatusChanged, "do not disturb not told to the light that carries SfB");
+            Assert.False(form.aoLorrenexDevices[1].StatusChanged, "a light without SfB's tag told");
 
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
             Assert.False(skype.sfbActive);
