@@ -14,7 +14,7 @@ public partial class GenesysApp
     {
         // Manual selection means each device keeps its own saved settings, so devices are read one
         // by one by their fixed _DeviceN names. This branch reads devices 0, 1 and 2 by name.
-        if (mainConfigureForm.bManualSelection)
+        if (mainConfigureForm.bConfigurationEnabled)
         {
             // Every state option row has the same column layout: 0 enabled, 1 light, 2 flash
             // speed, 3 brightness, 4 sound, 5 volume, 6 ring mode. Code that reads these rows
@@ -369,143 +369,143 @@ public partial class GenesysApp
             // Shared-profile mode copies the one GenesysDevice profile into every slot from 0 up
             // to nMaxSupportedDevices - 1. After this, every device shows the same alerts. Each
             // option table must have at least nMaxSupportedDevices rows, or indexing throws.
-            for (int index = 0; index < MainConfigureForm.nMaxSupportedDevices; index++)
+            for (int index = 0; index < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; index++)
             {
                 // The column layout is the same as in the manual branch (0 enabled through 6 ring
                 // mode). Both branches must stay in step, because the same readers use these
                 // tables.
-                szInComingCallOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.InComingCallEnabled);
-                szInComingCallOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.InComingCallLight);
-                szInComingCallOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.InComingCallFlashSpeed);
-                szInComingCallOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.InComingCallBrightness);
-                szInComingCallOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.InComingCallSound);
-                szInComingCallOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.InComingCallVolume);
-                szInComingCallOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.InComingCallRingMode);
+                szInComingCallOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.InComingCallEnabled);
+                szInComingCallOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.InComingCallLight);
+                szInComingCallOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.InComingCallFlashSpeed);
+                szInComingCallOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.InComingCallBrightness);
+                szInComingCallOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.InComingCallSound);
+                szInComingCallOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.InComingCallVolume);
+                szInComingCallOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.InComingCallRingMode);
                 // Brightness and speed are copied from the row that was just filled, so these
                 // lines must stay after the row assignments.
                 szBrightness[index][0] = szInComingCallOption[index][3];
                 szSpeed[index][0] = szInComingCallOption[index][2];
 
-                szOnCallOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnCallEnabled);
-                szOnCallOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnCallLight);
-                szOnCallOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnCallFlashSpeed);
-                szOnCallOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnCallBrightness);
-                szOnCallOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnCallSound);
-                szOnCallOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnCallVolume);
-                szOnCallOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnCallRingMode);
+                szOnCallOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnCallEnabled);
+                szOnCallOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnCallLight);
+                szOnCallOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnCallFlashSpeed);
+                szOnCallOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnCallBrightness);
+                szOnCallOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnCallSound);
+                szOnCallOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnCallVolume);
+                szOnCallOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnCallRingMode);
                 szBrightness[index][1] = szOnCallOption[index][3];
                 // On call, state column 1.
                 szSpeed[index][1] = szOnCallOption[index][2];
 
-                szOnQueueOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnQueueEnabled);
-                szOnQueueOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnQueueLight);
-                szOnQueueOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnQueueFlashSpeed);
-                szOnQueueOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnQueueBrightness);
-                szOnQueueOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnQueueSound);
-                szOnQueueOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnQueueVolume);
-                szOnQueueOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.OnQueueRingMode);
+                szOnQueueOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnQueueEnabled);
+                szOnQueueOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnQueueLight);
+                szOnQueueOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnQueueFlashSpeed);
+                szOnQueueOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnQueueBrightness);
+                szOnQueueOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnQueueSound);
+                szOnQueueOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnQueueVolume);
+                szOnQueueOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.OnQueueRingMode);
                 szBrightness[index][2] = szOnQueueOption[index][3];
                 // Queue, state column 2.
                 szSpeed[index][2] = szOnQueueOption[index][2];
 
-                szAvailableOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AvailableEnabled);
-                szAvailableOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AvailableLight);
-                szAvailableOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AvailableFlashSpeed);
-                szAvailableOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AvailableBrightness);
-                szAvailableOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AvailableSound);
-                szAvailableOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AvailableVolume);
-                szAvailableOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AvailableRingMode);
+                szAvailableOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AvailableEnabled);
+                szAvailableOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AvailableLight);
+                szAvailableOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AvailableFlashSpeed);
+                szAvailableOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AvailableBrightness);
+                szAvailableOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AvailableSound);
+                szAvailableOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AvailableVolume);
+                szAvailableOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AvailableRingMode);
                 szBrightness[index][3] = szAvailableOption[index][3];
                 // Available, state column 3.
                 szSpeed[index][3] = szAvailableOption[index][2];
 
-                szBusyOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BusyEnabled);
-                szBusyOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BusyLight);
-                szBusyOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BusyFlashSpeed);
-                szBusyOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BusyBrightness);
-                szBusyOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BusySound);
-                szBusyOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BusyVolume);
-                szBusyOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BusyRingMode);
+                szBusyOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BusyEnabled);
+                szBusyOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BusyLight);
+                szBusyOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BusyFlashSpeed);
+                szBusyOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BusyBrightness);
+                szBusyOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BusySound);
+                szBusyOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BusyVolume);
+                szBusyOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BusyRingMode);
                 szBrightness[index][4] = szBusyOption[index][3];
                 // Busy, state column 4.
                 szSpeed[index][4] = szBusyOption[index][2];
 
-                szAwayOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AwayEnabled);
-                szAwayOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AwayLight);
-                szAwayOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AwayFlashSpeed);
-                szAwayOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AwayBrightness);
-                szAwayOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AwaySound);
-                szAwayOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AwayVolume);
-                szAwayOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.AwayRingMode);
+                szAwayOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AwayEnabled);
+                szAwayOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AwayLight);
+                szAwayOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AwayFlashSpeed);
+                szAwayOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AwayBrightness);
+                szAwayOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AwaySound);
+                szAwayOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AwayVolume);
+                szAwayOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.AwayRingMode);
                 szBrightness[index][5] = szAwayOption[index][3];
                 // Away, state column 5.
                 szSpeed[index][5] = szAwayOption[index][2];
 
-                szBreakOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BreakEnabled);
-                szBreakOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BreakLight);
-                szBreakOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BreakFlashSpeed);
-                szBreakOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BreakBrightness);
-                szBreakOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BreakSound);
-                szBreakOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BreakVolume);
-                szBreakOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.BreakRingMode);
+                szBreakOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BreakEnabled);
+                szBreakOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BreakLight);
+                szBreakOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BreakFlashSpeed);
+                szBreakOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BreakBrightness);
+                szBreakOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BreakSound);
+                szBreakOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BreakVolume);
+                szBreakOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.BreakRingMode);
                 szBrightness[index][6] = szBreakOption[index][3];
                 // Break, state column 6.
                 szSpeed[index][6] = szBreakOption[index][2];
 
-                szMealOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MealEnabled);
-                szMealOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MealLight);
-                szMealOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MealFlashSpeed);
-                szMealOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MealBrightness);
-                szMealOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MealSound);
-                szMealOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MealVolume);
-                szMealOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MealRingMode);
+                szMealOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MealEnabled);
+                szMealOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MealLight);
+                szMealOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MealFlashSpeed);
+                szMealOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MealBrightness);
+                szMealOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MealSound);
+                szMealOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MealVolume);
+                szMealOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MealRingMode);
                 szBrightness[index][7] = szMealOption[index][3];
                 // Meal, state column 7.
                 szSpeed[index][7] = szMealOption[index][2];
 
-                szMeetingOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MeetingEnabled);
-                szMeetingOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MeetingLight);
-                szMeetingOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MeetingFlashSpeed);
-                szMeetingOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MeetingBrightness);
-                szMeetingOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MeetingSound);
-                szMeetingOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MeetingVolume);
-                szMeetingOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.MeetingRingMode);
+                szMeetingOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MeetingEnabled);
+                szMeetingOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MeetingLight);
+                szMeetingOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MeetingFlashSpeed);
+                szMeetingOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MeetingBrightness);
+                szMeetingOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MeetingSound);
+                szMeetingOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MeetingVolume);
+                szMeetingOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.MeetingRingMode);
                 szBrightness[index][8] = szMeetingOption[index][3];
                 // Meeting, state column 8.
                 szSpeed[index][8] = szMeetingOption[index][2];
 
-                szTrainingOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.TrainingEnabled);
-                szTrainingOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.TrainingLight);
-                szTrainingOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.TrainingFlashSpeed);
-                szTrainingOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.TrainingBrightness);
-                szTrainingOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.TrainingSound);
-                szTrainingOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.TrainingVolume);
-                szTrainingOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.TrainingRingMode);
+                szTrainingOption[index][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.TrainingEnabled);
+                szTrainingOption[index][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.TrainingLight);
+                szTrainingOption[index][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.TrainingFlashSpeed);
+                szTrainingOption[index][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.TrainingBrightness);
+                szTrainingOption[index][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.TrainingSound);
+                szTrainingOption[index][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.TrainingVolume);
+                szTrainingOption[index][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.TrainingRingMode);
                 szBrightness[index][9] = szTrainingOption[index][3];
                 // Training, state column 9.
                 szSpeed[index][9] = szTrainingOption[index][2];
             }
 
             //Hotkeys
-            bCallSupervisorHotkeyEnabled = mainConfigureForm.GenesysDevice.bCallSupervisorHotkeyEnabled;
+            bCallSupervisorHotkeyEnabled = mainConfigureForm.configurationSettingsGenesys.bCallSupervisorHotkeyEnabled;
             // As in the manual branch, the hotkey value keeps its raw form while the light and
             // flash speed are localized.
-            szCallSupervisorHotkeyValue = mainConfigureForm.GenesysDevice.szCallSupervisorHotkeyValue;
-            szCallSupervisorHotkeyLight = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.szCallSupervisorHotkeyLight);
-            szCallSupervisorHotkeyFlashSpeed = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.szCallSupervisorHotkeyFlashSpeed);
+            szCallSupervisorHotkeyValue = mainConfigureForm.configurationSettingsGenesys.szCallSupervisorHotkeyValue;
+            szCallSupervisorHotkeyLight = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.szCallSupervisorHotkeyLight);
+            szCallSupervisorHotkeyFlashSpeed = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.szCallSupervisorHotkeyFlashSpeed);
 
             //Duration Alerts
-            bCallDurationAlert1Enabled = mainConfigureForm.GenesysDevice.bCallDurationAlert1Enabled;
+            bCallDurationAlert1Enabled = mainConfigureForm.configurationSettingsGenesys.bCallDurationAlert1Enabled;
             // The duration threshold is copied as a number from the shared profile.
-            nCallDuration1 = mainConfigureForm.GenesysDevice.nCallDuration1;
-            szCallDurationLight1 = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.szCallDurationLight1);
-            szCallDurationFlashSpeed1 = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.szCallDurationFlashSpeed1);
+            nCallDuration1 = mainConfigureForm.configurationSettingsGenesys.nCallDuration1;
+            szCallDurationLight1 = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.szCallDurationLight1);
+            szCallDurationFlashSpeed1 = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.szCallDurationFlashSpeed1);
 
-            bCallDurationAlert2Enabled = mainConfigureForm.GenesysDevice.bCallDurationAlert2Enabled;
+            bCallDurationAlert2Enabled = mainConfigureForm.configurationSettingsGenesys.bCallDurationAlert2Enabled;
             // Duration alert 2 is read from the shared profile in the same way as alert 1.
-            nCallDuration2 = mainConfigureForm.GenesysDevice.nCallDuration2;
-            szCallDurationLight2 = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.szCallDurationLight2);
-            szCallDurationFlashSpeed2 = Localization.GetLocalizedString(mainConfigureForm.GenesysDevice.szCallDurationFlashSpeed2);
+            nCallDuration2 = mainConfigureForm.configurationSettingsGenesys.nCallDuration2;
+            szCallDurationLight2 = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.szCallDurationLight2);
+            szCallDurationFlashSpeed2 = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsGenesys.szCallDurationFlashSpeed2);
         }
 
         // The control updates are in a try block with an empty catch. Any exception while enabling
@@ -515,17 +515,17 @@ public partial class GenesysApp
             // The device picker and its link only matter when each device has its own settings.
             // They are enabled only in manual selection mode, so they always match the branch
             // taken above.
-            if (mainConfigureForm.bManualSelection == true)
+            if (mainConfigureForm.bConfigurationEnabled == true)
             {
-                configIndicatorLightsDeviceComboBox.Enabled = true;
-                mainConfigureForm.Genesys_ConfigIndicatorLightsLinkLabel.Enabled = true;
+                mainConfigureForm.configIndicatorLightsDeviceComboBox.Enabled = true;
+                mainConfigureForm.linkLabelClientCredentials.Enabled = true;
             }
             else
             {
                 // With a shared profile every device holds the same values, so choosing a device
                 // has no effect and the controls are turned off.
-                configIndicatorLightsDeviceComboBox.Enabled = false;
-                mainConfigureForm.Genesys_ConfigIndicatorLightsLinkLabel.Enabled = false;
+                mainConfigureForm.configIndicatorLightsDeviceComboBox.Enabled = false;
+                mainConfigureForm.linkLabelClientCredentials.Enabled = false;
             }
         }
         catch

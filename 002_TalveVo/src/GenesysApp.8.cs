@@ -11,112 +11,112 @@ namespace TalveVo
 			try
 			{
 				// A negative index means no device is selected, so nothing is stored or sent.
-				if (this.뽘뻱 < 0)
+				if (this.iSelectedRow < 0)
 				{
 					return;
 				}
-				string text = this.뽘뽖.SelectedItem.ToString();
-				this.뽘뽅 = this.뽘뼠.CurrentCell;
-				this.뽘뻷.Rows[6].Cells[1].Value = text;
+				string text = this.comboCellEditor7.SelectedItem.ToString();
+				this.currentCell = this.dgvStatusMap.CurrentCell;
+				this.dgvHolidays.Rows[6].Cells[1].Value = text;
 				// For this option, grid rows 4 and 5 are forced to fixed localized values before
 				// they are copied, so the stored entry always holds those values, not earlier
 				// ones.
-				if (text.Equals(Localization.GetLocalizedString(TalveVo.a.eg.뻽뻺())))
+				if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 				{
-					this.뽘뻷.Rows[4].Cells[1].Value = Localization.GetLocalizedString(TalveVo.a.eg.뻽뽠());
-					this.뽘뻷.Rows[5].Cells[1].Value = Localization.GetLocalizedString(TalveVo.a.eg.뻽뻯());
+					this.dgvHolidays.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+					this.dgvHolidays.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
 				}
 				// The current row picks which of the ten per-state tables gets the setting. Rows 0
 				// to 9 map to one table each; any other row stores nothing, but the light can
 				// still be updated below.
-				if (this.뽘뽅.RowIndex == 0)
+				if (this.currentCell.RowIndex == 0)
 				{
 					// Slots 4, 5 and 6 of the device's entry mirror grid rows 4, 5 and 6.
-					this.뽘뽉[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뽘뽉[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뽘뽉[this.뽘뻱][6] = text;
+					this.szInComingCallOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szInComingCallOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szInComingCallOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 1)
+				else if (this.currentCell.RowIndex == 1)
 				{
-					this.뽘뽝[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뽘뽝[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뽘뽝[this.뽘뻱][6] = text;
+					this.szOnCallOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szOnCallOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szOnCallOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 2)
+				else if (this.currentCell.RowIndex == 2)
 				{
-					this.뽘뼄[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뽘뼄[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뽘뼄[this.뽘뻱][6] = text;
+					this.szOnQueueOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szOnQueueOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szOnQueueOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 3)
+				else if (this.currentCell.RowIndex == 3)
 				{
-					this.뽘뼎[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뽘뼎[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뽘뼎[this.뽘뻱][6] = text;
+					this.szAvailableOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szAvailableOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szAvailableOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 4)
+				else if (this.currentCell.RowIndex == 4)
 				{
-					this.뼙뼾[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뼙뼾[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뼙뼾[this.뽘뻱][6] = text;
+					this.szBusyOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szBusyOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szBusyOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 5)
+				else if (this.currentCell.RowIndex == 5)
 				{
-					this.뼙뻽[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뼙뻽[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뼙뻽[this.뽘뻱][6] = text;
+					this.szAwayOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szAwayOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szAwayOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 6)
+				else if (this.currentCell.RowIndex == 6)
 				{
-					this.뼙뼆[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뼙뼆[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뼙뼆[this.뽘뻱][6] = text;
+					this.szBreakOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szBreakOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szBreakOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 7)
+				else if (this.currentCell.RowIndex == 7)
 				{
-					this.뼙뽓[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뼙뽓[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뼙뽓[this.뽘뻱][6] = text;
+					this.szMealOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szMealOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szMealOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 8)
+				else if (this.currentCell.RowIndex == 8)
 				{
-					this.뼙뻶[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뼙뻶[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뼙뻶[this.뽘뻱][6] = text;
+					this.szMeetingOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szMeetingOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szMeetingOption[this.iSelectedRow][6] = text;
 				}
-				else if (this.뽘뽅.RowIndex == 9)
+				else if (this.currentCell.RowIndex == 9)
 				{
-					this.뼙뻾[this.뽘뻱][4] = this.뽘뻷.Rows[4].Cells[1].Value.ToString();
-					this.뼙뻾[this.뽘뻱][5] = this.뽘뻷.Rows[5].Cells[1].Value.ToString();
-					this.뼙뻾[this.뽘뻱][6] = text;
+					this.szTrainingOption[this.iSelectedRow][4] = this.dgvHolidays.Rows[4].Cells[1].Value.ToString();
+					this.szTrainingOption[this.iSelectedRow][5] = this.dgvHolidays.Rows[5].Cells[1].Value.ToString();
+					this.szTrainingOption[this.iSelectedRow][6] = text;
 				}
-				int rowIndex = this.뽘뼠.CurrentRow.Index;
+				int rowIndex = this.dgvStatusMap.CurrentRow.Index;
 				// The light is only driven when the edited row's state equals the current state.
-				if (this.뼙뼜.Equals(this.뼙뻰[rowIndex]))
+				if (this.sGenesysMainStatus.Equals(this.sGenesysStatusValues[rowIndex]))
 				{
-					if (text.Equals(Localization.GetLocalizedString(TalveVo.a.eg.뻽뻳())))
+					if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
 					{
-						this.mainConfigureForm.aoLorrenexDevices[this.뽘뻱].뽐();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뽐();
 					}
-					else if (text.Equals(Localization.GetLocalizedString(TalveVo.a.eg.뻽뽜())))
+					else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
 					{
-						this.mainConfigureForm.aoLorrenexDevices[this.뽘뻱].뼤();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뼤();
 					}
-					else if (text.Equals(Localization.GetLocalizedString(TalveVo.a.eg.뻽뻺())))
+					else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 					{
-						this.뽘뻷.Rows[4].Cells[1].Value = Localization.GetLocalizedString(TalveVo.a.eg.뻽뽠());
-						this.뽘뻷.Rows[5].Cells[1].Value = Localization.GetLocalizedString(TalveVo.a.eg.뻽뻯());
-						this.mainConfigureForm.aoLorrenexDevices[this.뽘뻱].뽐();
-						this.mainConfigureForm.aoLorrenexDevices[this.뽘뻱].뼥();
-						this.mainConfigureForm.aoLorrenexDevices[this.뽘뻱].뼳();
+						this.dgvHolidays.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+						this.dgvHolidays.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뽐();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뼥();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뼳();
 					}
 					// This runs after any colour-specific call above, including when the text
 					// matched none of them.
-					this.mainConfigureForm.aoLorrenexDevices[this.뽘뻱].뻰(this.뼙뼜);
+					this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뻰(this.sGenesysMainStatus);
 				}
-				if (this.mainConfigureForm.뼓뼣)
+				if (this.mainConfigureForm.bConfigurationEnabled)
 				{
-					this.뻡();
+					this.SaveLocalSettings();
 				}
 			}
 			catch (Exception)
@@ -128,11 +128,11 @@ namespace TalveVo
 		{
 			// The wait handle guards the stored credentials: WaitOne waits for it, Reset holds it
 			// for this save, and Set releases it after Save.
-			this.mainConfigureForm.뻰뼌.WaitOne();
-			this.mainConfigureForm.뻰뼌.Reset();
+			this.mainConfigureForm.mutexObject.WaitOne();
+			this.mainConfigureForm.mutexObject.Reset();
 			GenesysCredentials.Default.GenesysAccessToken = this.accessToken;
 			GenesysCredentials.Default.Save();
-			this.mainConfigureForm.뻰뼌.Set();
+			this.mainConfigureForm.mutexObject.Set();
 		}
 	}
 }

@@ -71,26 +71,26 @@ namespace TalveVo
         internal const byte iGenesysModeClient = 1;
         internal const byte iGenesysModePurecloud = 2;
         /// <summary>
-        /// -1 means no status-map row is selected.
+        /// The light chosen on the Genesys page; -1 means no light is chosen.
         /// </summary>
         internal int iSelectedRow = -1;
 
         /// <summary>
-        /// The outer arrays have one slot per status row (MainConfigureForm.iStatusRowCount). Their
+        /// The outer arrays have one slot per light (MainConfigureForm.MAX_NUM_RADIO_BUTTONS). Their
         /// inner arrays are only created in Initialize.
         /// </summary>
-        private string[][] cMenuStatusChange_Bria = new string[MainConfigureForm.iStatusRowCount][];
-        private string[][] cMenuStatusChange_Bria_states = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Cisco = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Cisco_states = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Avaya = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Avaya_states = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Genesys = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Genesys_states = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Nortel = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Nortel_states = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Broadview = new string[MainConfigureForm.iStatusRowCount][];
-        internal string[][] cMenuStatusChange_Broadview_states = new string[MainConfigureForm.iStatusRowCount][];
+        private string[][] szBrightness = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        private string[][] szSpeed = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szInComingCallOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szOnCallOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szOnQueueOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szAvailableOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szBusyOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szAwayOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szBreakOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szMealOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szMeetingOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] szTrainingOption = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
 		/// <summary>
 		/// Each list starts with "Clear", so index 0 always selects the clearing choice.
@@ -117,18 +117,18 @@ namespace TalveVo
         internal string sGenesysMainStatus = "";
 		string sGenesysLastStatus = "";
         genesyslib.GenesysClient genesysClient = new genesyslib.GenesysClient();
-        internal bool bGenesysMonitoringStatus = true;
-        internal string sGenesysA = "";
-        internal string sGenesysB = "Clear";
-        internal string sGenesysFromGenesysClientId = "Busy";
-        internal bool bGenesysAutomatedPresence = true;
-        internal int iGenesysAutomatedPresenceSeconds = 5;
-		internal string sGenesysUsernamePurecloud	= "Do Not Disturb";
-		internal string sGenesysFromPurecloudClientId   = "Busy";
-        internal bool bGenesysAutomatedPresencePurecloud = true;
-        internal int iGenesysAutomatedPresenceSecondsPurecloud = 10; 
-        internal string sGenesysEMEA = "Clear";
-        internal string sGeneysisClientIdEMEA = "Busy";
+        internal bool bCallSupervisorHotkeyEnabled = true;
+        internal string szCallSupervisorHotkeyValue = "";
+        internal string szCallSupervisorHotkeyLight = "Clear";
+        internal string szCallSupervisorHotkeyFlashSpeed = "Busy";
+        internal bool bCallDurationAlert1Enabled = true;
+        internal int nCallDuration1 = 5;
+		internal string szCallDurationLight1	= "Do Not Disturb";
+		internal string szCallDurationFlashSpeed1   = "Busy";
+        internal bool bCallDurationAlert2Enabled = true;
+        internal int nCallDuration2 = 10; 
+        internal string szCallDurationLight2 = "Clear";
+        internal string szCallDurationFlashSpeed2 = "Busy";
         private string sAuthorizationCode = "";
         public string accessToken = "";
         public string error = "";
@@ -209,23 +209,23 @@ namespace TalveVo
             }
 		        
         // Setup Menu initialization
-        for (int iSetupMenu = 0; iSetupMenu < MainConfigureForm.iStatusRowCount; iSetupMenu++)
+        for (int iSetupMenu = 0; iSetupMenu < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; iSetupMenu++)
         {
-            // Seven entries per row, one for each status-map column (iStatusMapColumnCount). The
-            // Bria arrays take ten. Until Initialize runs, every row entry in these jagged arrays
-            // is null.
-            cMenuStatusChange_Cisco[iSetupMenu] = new string[7];
-            cMenuStatusChange_Cisco_states[iSetupMenu] = new string[7];
-            cMenuStatusChange_Avaya[iSetupMenu] = new string[7];
-            cMenuStatusChange_Avaya_states[iSetupMenu] = new string[7];
-            cMenuStatusChange_Genesys[iSetupMenu] = new string[7];
-            cMenuStatusChange_Genesys_states[iSetupMenu] = new string[7];
-            cMenuStatusChange_Nortel[iSetupMenu] = new string[7];
-            cMenuStatusChange_Nortel_states[iSetupMenu] = new string[7];
-            cMenuStatusChange_Broadview[iSetupMenu] = new string[7];
-            cMenuStatusChange_Broadview_states[iSetupMenu] = new string[7];
-            cMenuStatusChange_Bria[iSetupMenu] = new string[10];
-            cMenuStatusChange_Bria_states[iSetupMenu] = new string[10];
+            // Seven entries per light, one for each status-map column (iStatusMapColumnCount). The
+            // brightness and speed arrays take ten, one per status. Until Initialize runs, every
+            // entry in these jagged arrays is null.
+            szInComingCallOption[iSetupMenu] = new string[7];
+            szOnCallOption[iSetupMenu] = new string[7];
+            szOnQueueOption[iSetupMenu] = new string[7];
+            szAvailableOption[iSetupMenu] = new string[7];
+            szBusyOption[iSetupMenu] = new string[7];
+            szAwayOption[iSetupMenu] = new string[7];
+            szBreakOption[iSetupMenu] = new string[7];
+            szMealOption[iSetupMenu] = new string[7];
+            szMeetingOption[iSetupMenu] = new string[7];
+            szTrainingOption[iSetupMenu] = new string[7];
+            szBrightness[iSetupMenu] = new string[10];
+            szSpeed[iSetupMenu] = new string[10];
         }
 		
         // set datagridview pointers
@@ -248,7 +248,10 @@ namespace TalveVo
         comboGenesysEnvironmentNA.Items.AddRange(cMenuStatusChange_pexa);
 
         //event change
-        cbEnableGenesys.CheckedChanged += new System.EventHandler(asGenesysStatusMonitoringCheckBoxChanged);
+        cbEnableGenesys.CheckedChanged += new System.EventHandler(OnCallSupervisorHotkeyEnabledChanged);
+        comboGenesysEnvironmentNA.SelectedIndexChanged += new System.EventHandler(OnCallSupervisorHotkeyLightChanged);
+        comboGenesysEnvironmentEU.SelectedIndexChanged += new System.EventHandler(OnCallSupervisorHotkeyFlashSpeedChanged);
+        tbPurecloudClientID.TextChanged += new System.EventHandler(OnCallSupervisorHotkeyTextChanged);
 
 		cbEnablePurecloud = mainConfigureForm.checkBox2;
 		tbPurecloudUserName = mainConfigureForm.textBox2;
@@ -265,6 +268,22 @@ namespace TalveVo
         comboPurecloudEnvironmentEU.Items.AddRange(cMenuStatusChange_pexa);
         comboRingCentralIntegrationBehavior.Items.AddRange(cMenuStatusChange_ecms);
         comboRingcentralEnv.Items.AddRange(cMenuStatusChange_pexa);
+
+        //event change
+		cbEnablePurecloud.CheckedChanged += new System.EventHandler(OnCallDurationAlert1EnabledChanged);
+        tbPurecloudUserName.TextChanged += new System.EventHandler(OnCallDuration1TextChanged);
+        comboPurecloudEnvironmentEU.SelectedIndexChanged += new System.EventHandler(OnCallDurationLight1Changed);
+        comboPurecloudEnvironmentNA.SelectedIndexChanged += new System.EventHandler(OnCallDurationFlashSpeed1Changed);
+
+        cbEnableRingCentral.CheckedChanged += new System.EventHandler(OnCallDurationAlert2EnabledChanged);
+		tbRingCentralPw.TextChanged += new System.EventHandler(OnCallDuration2TextChanged);
+		comboRingcentralEnv.SelectedIndexChanged += new System.EventHandler(OnCallDurationLight2Changed);
+		comboRingCentralIntegrationBehavior.SelectedIndexChanged += new System.EventHandler(OnCallDurationFlashSpeed2Changed);
+
+        // LostFocus is wired as well as TextChanged, giving a hook when the user leaves the field,
+        // not only on every keystroke.
+        tbPurecloudUserName.LostFocus += new System.EventHandler(OnCallDuration1Leave);
+        tbRingCentralPw.LostFocus += new System.EventHandler(OnCallDuration2Leave);
         }
         
         private void tracer(string logstr)
@@ -378,20 +397,6 @@ namespace TalveVo
             if (!bConnectionBroken)
                 AnalyzeGenesysPresenceStatus(GetCurrentPresence());
         }
-        /// <summary>
-        /// The Genesys page's enable check box (cbEnableGenesys): turns status monitoring on or off, and
-        /// while Genesys is the chosen platform starts or stops following the presence.
-        /// </summary>
-        private void asGenesysStatusMonitoringCheckBoxChanged(object sender, EventArgs e)
-        {
-            bGenesysMonitoringStatus = cbEnableGenesys.Checked;
-            if (!mainConfigureForm.bGenesysActive)
-                return;
-            if (bGenesysMonitoringStatus)
-                StartGenesysMonitoring();
-            else
-                DisconnectFromGenesys();
-        }
         public void AnalyzeGenesysPresenceStatus(string genesysPresenceStatus)
         {
             tracer("Running void AnalyzeGenesysPresenceStatus(string genesysPresenceStatus)");
@@ -427,6 +432,8 @@ namespace TalveVo
 				sGenesysLastStatus = "";
 			else if(genesysPresenceStatus.ToLower().Equals("none"))
 				sGenesysLastStatus = "";
+
+            SetClientStatus();
 
             tracer("Done Running void AnalyzeGenesysPresenceStatus(string genesysPresenceStatus)");
         }

@@ -581,6 +581,8 @@ namespace TalveVo
             // integrations, rather than with the field setup at the top.
             genesysApp = new GenesysApp(this);
             genesysApp.Initialize();
+            ReadGenesysRegistrySettings();
+            GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);

@@ -2,16 +2,18 @@ using System;
 using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
+using Blynclight;
 using TalveVo.Properties;
 using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 16: the Genesys platform as the main window runs it. Choosing its page starts GenesysApp, whose
-    // genesyslib client (stubs/genesyslib) follows the user's presence on the Genesys cloud stand-in
-    // (stubs/GenesysCloudServer), reached through the program's setting ConfigSettingsGenesys.GenesysApiUrl.
-    // GenesysApp keeps the followed status in sGenesysLastStatus (private; the step that would take it to
-    // the lights hides its strings in every copy, so no light is checked here).
+    // Issues 16 and 49: the Genesys platform as the main window runs it. Choosing its page starts GenesysApp,
+    // whose genesyslib client (stubs/genesyslib) follows the user's presence on the Genesys cloud stand-in
+    // (stubs/GenesysCloudServer), reached through the program's setting ConfigSettingsGenesys.GenesysApiUrl;
+    // once connected EnableControlsOnConnect fills the page and takes its lights. AnalyzeGenesysPresenceStatus
+    // maps each presence into sGenesysLastStatus (private) and hands it to the light step, SetClientStatus,
+    // which compares it with the status names of a.eg (tokens): an outside presence matches none of them.
     [Collection("MainConfigureForm")]
     public class GenesysAppTests : IDisposable
     {
@@ -21,9 +23,15 @@ namespace TalveVo.Tests
 
         public GenesysAppTests()
         {
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", "2");
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", "4");
+            BlynclightStandIn.Reset();
             TalveVo.Properties.Settings.Default.Reset();
-            ConfigSettingsGenesys.Default["GenesysApiUrl"] = ServiceUrl;
+            ConfigSettingsGenesys.Default.Reset();
+            ConfigSettingsGenesysCco.Default.Reset();
             form = new MainConfigureForm();
+            // After the window's start, which upgrades the settings.
+            ConfigSettingsGenesys.Default["GenesysApiUrl"] = ServiceUrl;
             form.Show();
         }
 
@@ -32,12 +40,19 @@ namespace TalveVo.Tests
             form.Dispose();
             service.Dispose();
             TalveVo.Properties.Settings.Default.Reset();
+            ConfigSettingsGenesys.Default.Reset();
+            ConfigSettingsGenesysCco.Default.Reset();
             ConfigSettingsGenesys.Default.Reload();
+        }
+
+        private static FieldInfo Field(string name)
+        {
+            return typeof(GenesysApp).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
         }
 
         private static string Followed(GenesysApp genesys)
         {
-            return (string)typeof(GenesysApp).GetField("sGenesysLastStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(genesys);
+            return (string)Field("sGenesysLastStatus").GetValue(genesys);
         }
 
         private static void WaitFor(Func<bool> condition, string what)
@@ -51,9 +66,9 @@ namespace TalveVo.Tests
             }
         }
 
-        private void ChooseGenesys()
+        private void Choose(string platform)
         {
-            form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.Genesys];
+            form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[platform];
         }
 
         private void Report(string presence, string followedAs)
@@ -62,18 +77,50 @@ namespace TalveVo.Tests
             WaitFor(() => Followed(form.genesysApp) == followedAs, presence + " not followed as " + followedAs);
         }
 
+        // Counts the code's own message boxes (modal forms) while the action runs, closing each.
+        private static int MessagesWhile(Action action)
+        {
+            int messages = 0;
+            using (Timer closeMessage = new Timer { Interval = 100 })
+            {
+                closeMessage.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open.Modal)
+                        {
+                            messages++;
+                            open.Close();
+                            return;
+                        }
+                    }
+                };
+                closeMessage.Start();
+                action();
+            }
+            return messages;
+        }
+
         [Fact]
-        public void ChoosingGenesysFollowsTheServicesPresenceUntilAnotherPlatformIsChosen()
+        public void ChoosingGenesysConnectsFollowsThePresenceIntoTheLightStepUntilAnotherPlatformIsChosen()
         {
             service.Start();
-            ChooseGenesys();
+            Choose(MainConfigureForm.Genesys);
             Assert.False(form.genesysApp.IsConnectionBroken());
+            Assert.True(form.genesysApp.bGenesysLoggedIn);
+            Assert.Equal(10, form.dataGridView1.RowCount);
+            Assert.Equal(7, form.dataGridView2.RowCount);
             WaitFor(() => Followed(form.genesysApp) == "offline", "the presence at start not taken");
 
             Report("Available", "available");
             Report("Meal", "lunch");
+            // The light step knows its statuses only by their hidden names: "lunch" is none of them, so the
+            // shown status stays unset and the lights keep what they showed.
+            Assert.Equal("", form.genesysApp.sGenesysMainStatus);
+            Assert.Equal("Off", BlynclightStandIn.Light(0).Colour);
 
-            form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
+            Choose(MainConfigureForm.ZOOM_APP);
+            Assert.False(form.genesysApp.bGenesysLoggedIn);
             Assert.Equal("", Followed(form.genesysApp));
             service.SetPresence("busy");
             // Give a notification that should not come time to arrive.
@@ -105,24 +152,101 @@ namespace TalveVo.Tests
             Assert.Equal(followedAs, Followed(genesys));
         }
 
-        // A service that is not there leaves the connection broken and nothing followed; the page's enable
-        // box turns monitoring off and on again, which connects once the service is up; a service that goes
-        // away while followed breaks the connection (the client's connection-closed event).
+        // SetClientStatus, for the statuses it knows (the program's own names, a.eg): each becomes the shown
+        // status, the one before it is kept, and incoming call, on call, queue, busy and meeting take priority
+        // over the other apps while the rest do not; entering "on call" starts the call duration alert timers
+        // (minutes from the stored settings), any other status stops them; a status it does not know changes
+        // nothing.
         [Fact]
-        public void UnreachableOrLostServiceBreaksTheConnectionAndTheEnableBoxRetries()
+        public void TheLightStepTakesTheStatusesItKnowsAndTheirPriority()
         {
-            ChooseGenesys();
+            GenesysApp genesys = form.genesysApp;
+            FieldInfo followed = Field("sGenesysLastStatus");
+
+            followed.SetValue(genesys, a.eg.뼆뽐());
+            genesys.SetClientStatus();
+            Application.DoEvents();
+            Assert.Equal(a.eg.뼆뽐(), genesys.sGenesysMainStatus);
+            Assert.True(genesys.bAutomatedPresence);
+            Assert.True(form.workTimer.Enabled);
+            Assert.Equal(5 * 60 * 1000, form.workTimer.Interval);
+            Assert.Equal(10 * 60 * 1000, form.NotReadyOnlyTimer.Interval);
+
+            followed.SetValue(genesys, a.eg.뻽뻸());
+            genesys.SetClientStatus();
+            Application.DoEvents();
+            Assert.Equal(a.eg.뻽뻸(), genesys.sGenesysMainStatus);
+            Assert.Equal(a.eg.뼆뽐(), Field("sGenesysDefaultPresenceValue").GetValue(genesys));
+            Assert.False(genesys.bAutomatedPresence);
+            Assert.False(form.workTimer.Enabled);
+            Assert.False(form.NotReadyOnlyTimer.Enabled);
+
+            followed.SetValue(genesys, "available");
+            genesys.SetClientStatus();
+            Assert.Equal(a.eg.뻽뻸(), genesys.sGenesysMainStatus);
+        }
+
+        // A service that is not there leaves the connection broken, nothing followed and the page not taken;
+        // choosing the page again connects once the service is up; a service that goes away while followed
+        // breaks the connection (the client's connection-closed event).
+        [Fact]
+        public void UnreachableOrLostServiceBreaksTheConnectionAndChoosingThePageAgainRetries()
+        {
+            Choose(MainConfigureForm.Genesys);
             Assert.True(form.genesysApp.IsConnectionBroken());
+            Assert.False(form.genesysApp.bGenesysLoggedIn);
             Assert.Equal("", Followed(form.genesysApp));
 
             service.Start();
-            form.checkBox1.Checked = false;
-            form.checkBox1.Checked = true;
+            Choose(MainConfigureForm.ZOOM_APP);
+            Choose(MainConfigureForm.Genesys);
             Assert.False(form.genesysApp.IsConnectionBroken());
             Report("busy", "busy");
 
             service.Dispose();
             WaitFor(() => form.genesysApp.IsConnectionBroken(), "the lost service was not noticed");
+        }
+
+        // The call duration boxes of the page: text that is no number, and a box left empty (which the code
+        // fills with its default, a hidden string and no number), are each refused with the code's own message
+        // and the box is emptied; a number of minutes is taken.
+        [Fact]
+        public void CallDurationRefusesWhatIsNoNumberWithItsOwnMessage()
+        {
+            Choose(MainConfigureForm.Genesys);
+            Assert.Equal(1, MessagesWhile(() => form.textBox2.Text = "abc"));
+            Assert.Equal("", form.textBox2.Text);
+
+            Assert.Equal(1, MessagesWhile(() =>
+            {
+                form.textBox2.Focus();
+                form.textBox1.Focus();
+            }));
+            Assert.Equal("", form.textBox2.Text);
+
+            Assert.Equal(0, MessagesWhile(() => form.textBox2.Text = "7"));
+            Assert.Equal(7, Field("iTokenWaitSeconds").GetValue(form.genesysApp));
+        }
+
+        // The page's settings are kept: the per-light status settings (SaveLocalSettings) and the call
+        // duration alert (SaveGenesysSettings through its box) are loaded at the next start
+        // (GetGenesysConfigurationSettings), for that light only.
+        [Fact]
+        public void SettingsSavedArePutBackAtTheNextStart()
+        {
+            form.genesysApp.szBusyOption[1][1] = "Purple";
+            form.genesysApp.SaveLocalSettings();
+            form.textBox2.Text = "12";
+            form.Dispose();
+            ConfigSettingsGenesys.Default.Reload();
+            ConfigSettingsGenesysCco.Default.Reload();
+
+            using (MainConfigureForm next = new MainConfigureForm())
+            {
+                Assert.Equal("Purple", next.genesysApp.szBusyOption[1][1]);
+                Assert.Equal("", next.genesysApp.szBusyOption[0][1]);
+                Assert.Equal(12, next.genesysApp.nCallDuration1);
+            }
         }
     }
 }

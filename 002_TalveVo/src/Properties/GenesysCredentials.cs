@@ -3,9 +3,8 @@ using System.Configuration;
 namespace TalveVo.Properties
 {
     /// <summary>
-    /// Genesys's stored credentials (user.config). The built code reads only the upgrade flag
-    /// (MainConfigureForm.UpgradeSettings); the stored access token belongs to the sign-in of GenesysApp
-    /// pieces that are not in the build (GenesysApp.8.cs, GenesysApp.13.cs).
+    /// Genesys's stored credentials (user.config): the upgrade flag (MainConfigureForm.UpgradeSettings) and the
+    /// access token of the sign-in (GenesysApp.SaveAccessToken). The code gives no default: it starts empty.
     /// </summary>
     internal sealed partial class GenesysCredentials : ApplicationSettingsBase
     {
@@ -23,5 +22,8 @@ namespace TalveVo.Properties
             get { return (bool)this["UpgradeRequired"]; }
             set { this["UpgradeRequired"] = value; }
         }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string GenesysAccessToken { get { return (string)this["GenesysAccessToken"]; } set { this["GenesysAccessToken"] = value; } }
     }
 }
