@@ -190,7 +190,7 @@ namespace TalveVo
 				{
 					// The agent options are enabled only when both flags are set and the chosen
 					// device's list contains the required entry. Otherwise they are disabled.
-					if (mainConfigureForm.bConfigurationEnabled && bGenesysLoggedIn && mainConfigureForm.aoLorrenexDevices[iSelectedRow].뼓뻡.Contains(a.eg.뼆뼾()))
+					if (mainConfigureForm.bConfigurationEnabled && bGenesysLoggedIn && mainConfigureForm.aoLorrenexDevices[iSelectedRow].activeClients.Contains(a.eg.뼆뼾()))
 					{
 						dgvHolidays.Enabled = true;
 						mainConfigureForm.linkLabelClientCredentials.Enabled = true;

@@ -18,13 +18,13 @@ namespace TalveVo
 
         /// <summary>
         /// Column 0 of all ten per-device arrays gets the same localized string, but only for
-        /// devices whose 뼓뻡 contains the a.eg.뼆뼾() value.
+        /// devices whose activeClients contains the a.eg.뼆뼾() value.
         /// </summary>
         public void EnableDeviceFunctionsForActivities()
         {
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()))
                 {
                     szInComingCallOption[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                     szOnCallOption[i][0] = Localization.GetLocalizedString(a.eg.뼯());
@@ -56,7 +56,7 @@ namespace TalveVo
             // the other loops.
             for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()))
                 {
                     szInComingCallOption[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                     szOnCallOption[i][0] = Localization.GetLocalizedString(a.eg.뼯());
@@ -95,7 +95,7 @@ namespace TalveVo
         {
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()))
+                if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()))
                 {
                     szInComingCallOption[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
                     szOnCallOption[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
@@ -310,9 +310,9 @@ namespace TalveVo
             tracer("Initializing Lights");
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뻶();
+                    mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
                 }
             }
         }
@@ -378,14 +378,14 @@ namespace TalveVo
         {
             for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                // Unlike the other loops, this one skips devices whose 뼓뻡 is null or empty before
+                // Unlike the other loops, this one skips devices whose activeClients is null or empty before
                 // calling Contains.
-                if ((!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡)) && (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾())))
+                if ((!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients)) && (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾())))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true; // set flag for no flash
-                    mainConfigureForm.aoLorrenexDevices[i].뻽(); // no flash
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true; // start in muted state
-                    mainConfigureForm.aoLorrenexDevices[i].뽓(); // mute it
+                    mainConfigureForm.aoLorrenexDevices[i].lightOff = true; // set flag for no flash
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread(); // no flash
+                    mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true; // start in muted state
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForPulsateThread(); // mute it
                 }
             }
         }
@@ -490,7 +490,7 @@ namespace TalveVo
                 bGenesysLoginPending = false;
                 for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
                 {
-                    if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn)
+                    if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn)
                     {
                         mainConfigureForm.blynclightController.ResetLight(i);
                     }
@@ -550,7 +550,7 @@ namespace TalveVo
                     bGenesysLoginPending = false;
                     for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
                     {
-                        if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn)
+                        if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn)
                         {
                             mainConfigureForm.blynclightController.ResetLight(i);
                         }
@@ -568,7 +568,7 @@ namespace TalveVo
                 }
                 for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
                 {
-                    if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn)
+                    if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn)
                     {
                         // The names are compared as upper-case en-US strings, which is why the
                         // settings are stored through GetEnUsStringFromLocalizedString.

@@ -24,53 +24,53 @@ namespace TalveVo
             // no light is written.
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; ++i) // Find the correct device to send state to
             {
-                // Equals is tested before Contains, so a light whose 뼓뻡 equals a.eg.뼆뼾() always
+                // Equals is tested before Contains, so a light whose activeClients equals a.eg.뼆뼾() always
                 // gets sGenesysMainStatus while bGenesysLoggedIn is set. That holds whatever bGenesysSettingsChanged, bAutomatedPresence and the other sources' flags
                 // are, and even when sGenesysMainStatus equals a.eg.뼆뼆(). The two branches below therefore only
                 // see lights that are matched through Contains alone.
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뼆뼾()) && bGenesysLoggedIn)
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(a.eg.뼆뼾()) && bGenesysLoggedIn)
                 {
-                    // Every path that sends sets 뼓뽘 first. A light that matches none of the three
-                    // outer tests is sent nothing and keeps its previous 뼓뽘.
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                    // 뻰 carries the agent's own status; each source below is sent through a
+                    // Every path that sends sets StatusChanged first. A light that matches none of the three
+                    // outer tests is sent nothing and keeps its previous StatusChanged.
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    // SetGenesysStatus carries the agent's own status; each source below is sent through a
                     // different method.
-                    mainConfigureForm.aoLorrenexDevices[i].뻰(sGenesysMainStatus);
+                    mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                 }
-                else if ((mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn) && bGenesysSettingsChanged)
+                else if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn) && bGenesysSettingsChanged)
                 {
                     // bAutomatedPresence overrides every source. While it is set the light gets sGenesysMainStatus even if sources
                     // qualify, and their flags are not read.
                     if (bAutomatedPresence)
                     {
-                        mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                        mainConfigureForm.aoLorrenexDevices[i].뻰(sGenesysMainStatus);
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                     else
                     {
                         // No source qualified, so the agent's own status goes out. Once a source's
                         // flags drop, the next pass puts this light back on sGenesysMainStatus.
-                        mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                        mainConfigureForm.aoLorrenexDevices[i].뻰(sGenesysMainStatus);
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                 }
-                else if ((mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn) && (!bGenesysSettingsChanged && !sGenesysMainStatus.Equals(a.eg.뼆뼆())))
+                else if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn) && (!bGenesysSettingsChanged && !sGenesysMainStatus.Equals(a.eg.뼆뼆())))
                 {
                     // This branch is entered only with bGenesysSettingsChanged clear and sGenesysMainStatus different from a.eg.뼆뼆().
                     // Suppose sGenesysMainStatus equals a.eg.뼆뼆() and bGenesysSettingsChanged is clear. Then a light matched through
-                    // Contains alone is neither written nor marked in 뼓뽘, and it keeps whatever it
+                    // Contains alone is neither written nor marked in StatusChanged, and it keeps whatever it
                     // showed before.
                     if (bAutomatedPresence)
                     {
-                        mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                        mainConfigureForm.aoLorrenexDevices[i].뻰(sGenesysMainStatus);
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                     else
                     {
                         // Same fallback for the case where bGenesysSettingsChanged is clear, reached only when both
                         // passes above found nothing.
-                        mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-                        mainConfigureForm.aoLorrenexDevices[i].뻰(sGenesysMainStatus);
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                 }
             }

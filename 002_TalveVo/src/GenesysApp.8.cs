@@ -96,23 +96,23 @@ namespace TalveVo
 				{
 					if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
 					{
-						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뽐();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].ClearMusicRepeat();
 					}
 					else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
 					{
-						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뼤();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].SetMusicRepeat();
 					}
 					else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 					{
 						this.dgvHolidays.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
 						this.dgvHolidays.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뽐();
-						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뼥();
-						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뼳();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].ClearMusicRepeat();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].StopMusicPlay();
+						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].SetVolumeMute();
 					}
 					// This runs after any colour-specific call above, including when the text
 					// matched none of them.
-					this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].뻰(this.sGenesysMainStatus);
+					this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].SetGenesysStatus(this.sGenesysMainStatus);
 				}
 				if (this.mainConfigureForm.bConfigurationEnabled)
 				{

@@ -186,6 +186,30 @@ namespace TalveVo.Tests
             Assert.Equal(a.eg.뻽뻸(), genesys.sGenesysMainStatus);
         }
 
+        // The light step 뻾, which lights and which status: only while connected; a light assigned to Genesys
+        // alone (its app list is Genesys's tag, a.eg.뼆뼾()) always gets the shown status; a light that shares
+        // Genesys with other apps gets it unless the status is offline (the chains' second flag clear); a light
+        // not assigned to Genesys is left alone.
+        [Theory]
+        [InlineData(true, "alone", "available", true)]
+        [InlineData(true, "alone", "offline", true)]
+        [InlineData(true, "shared", "available", true)]
+        [InlineData(true, "shared", "offline", false)]
+        [InlineData(true, "none", "available", false)]
+        [InlineData(false, "alone", "available", false)]
+        public void TheLightStepChoosesItsLights(bool connected, string assigned, string status, bool lightTold)
+        {
+            GenesysApp genesys = form.genesysApp;
+            LorrenexDevices light = form.aoLorrenexDevices[0];
+            light.activeClients = assigned == "alone" ? a.eg.뼆뼾() : assigned == "shared" ? a.eg.뻽뻷() + a.eg.뼆뼾() : a.eg.뻽뻷();
+            light.StatusChanged = false;
+            genesys.bGenesysLoggedIn = connected;
+            genesys.sGenesysMainStatus = status == "offline" ? a.eg.뼆뼆() : a.eg.뻽뻸();
+            genesys.뻾();
+            Assert.Equal(lightTold, light.StatusChanged);
+            Assert.False(form.aoLorrenexDevices[1].StatusChanged);
+        }
+
         // A service that is not there leaves the connection broken, nothing followed and the page not taken;
         // choosing the page again connects once the service is up; a service that goes away while followed
         // breaks the connection (the client's connection-closed event).
