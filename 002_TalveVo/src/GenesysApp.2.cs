@@ -33,9 +33,6 @@ namespace TalveVo
                     // Every path that sends sets StatusChanged first. A light that matches none of the three
                     // outer tests is sent nothing and keeps its previous StatusChanged.
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                    // SetGenesysStatus carries the agent's own status; each source below is sent through a
-                    // different method.
-                    mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                 }
                 else if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn) && bGenesysSettingsChanged)
                 {
@@ -44,14 +41,12 @@ namespace TalveVo
                     if (bAutomatedPresence)
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                     else
                     {
                         // No source qualified, so the agent's own status goes out. Once a source's
                         // flags drop, the next pass puts this light back on sGenesysMainStatus.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                 }
                 else if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn) && (!bGenesysSettingsChanged && !sGenesysMainStatus.Equals(a.eg.뼆뼆())))
@@ -63,14 +58,12 @@ namespace TalveVo
                     if (bAutomatedPresence)
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                     else
                     {
                         // Same fallback for the case where bGenesysSettingsChanged is clear, reached only when both
                         // passes above found nothing.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
-                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                 }
             }

@@ -186,10 +186,10 @@ namespace TalveVo.Tests
             Assert.Equal(a.eg.뻽뻸(), genesys.sGenesysMainStatus);
         }
 
-        // The light step 뻾, which lights and which status: only while connected; a light assigned to Genesys
-        // alone (its app list is Genesys's tag, a.eg.뼆뼾()) always gets the shown status; a light that shares
-        // Genesys with other apps gets it unless the status is offline (the chains' second flag clear); a light
-        // not assigned to Genesys is left alone.
+        // The light step 뻾, which lights it takes (StatusChanged, set before the lights' Genesys handler would
+        // be told the shown status): only while connected; a light assigned to Genesys alone (its app list is
+        // Genesys's tag, a.eg.뼆뼾()) always; a light that shares Genesys with other apps unless the status is
+        // offline (the chains' second flag clear); a light not assigned to Genesys is left alone.
         [Theory]
         [InlineData(true, "alone", "available", true)]
         [InlineData(true, "alone", "offline", true)]
