@@ -42,6 +42,11 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && (mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                    }
                     else
                     {
                         // No source qualified, so the agent's own status goes out. Once a source's
@@ -58,6 +63,11 @@ namespace TalveVo
                     if (bAutomatedPresence)
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && (mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                     }
                     else
                     {

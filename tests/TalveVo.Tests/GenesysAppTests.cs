@@ -210,6 +210,29 @@ namespace TalveVo.Tests
             Assert.False(form.aoLorrenexDevices[1].StatusChanged);
         }
 
+        // Priority among apps in the light step: a light Genesys shares with Teams shows Teams while Teams is on
+        // a call (here Teams' offline, which turns the light off), unless Genesys's status has priority.
+        [Theory]
+        [InlineData(false, "Off")]
+        [InlineData(true, "Green")]
+        public void LightSharedWithTeamsOnACallShowsTeamsUnlessGenesysHasPriority(bool genesysPriority, string colour)
+        {
+            LorrenexDevices light = form.aoLorrenexDevices[0];
+            light.activeClients = a.eg.뻽뻷() + a.eg.뼆뼾();
+            light.lightColor = a.eg.뼆뼋();
+            light.UpdateLight();
+            form.teamsApp.Enabled = true;
+            form.teamsApp.OnCall = true;
+            form.teamsApp.sCurrentActivityStatus = a.eg.뼆뼆();
+            GenesysApp genesys = form.genesysApp;
+            genesys.bGenesysLoggedIn = true;
+            genesys.bGenesysSettingsChanged = true;
+            genesys.bAutomatedPresence = genesysPriority;
+            genesys.sGenesysMainStatus = a.eg.뼆뽐();
+            genesys.뻾();
+            Assert.Equal(colour, BlynclightStandIn.Light(0).Colour);
+        }
+
         // A service that is not there leaves the connection broken, nothing followed and the page not taken;
         // choosing the page again connects once the service is up; a service that goes away while followed
         // breaks the connection (the client's connection-closed event).
