@@ -596,6 +596,8 @@ namespace TalveVo
             // integrations, rather than with the field setup at the top.
             genesysApp = new GenesysApp(this);
             genesysApp.Initialize();
+            ReadGenesysRegistrySettings();
+            GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
