@@ -76,6 +76,7 @@ namespace TalveVo
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
             zoomApp = new ZoomApp();
@@ -129,6 +130,7 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeSkypeForBusinessComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
 
@@ -537,6 +539,8 @@ namespace TalveVo
             // are therefore not overwritten by localized designer defaults.
             LoadFormSettings();
 
+            timer4.Tick += timer4_Tick;
+
             // The power and session subscriptions are wrapped separately, so a failure on one does
             // not prevent the other. Either failure is swallowed silently, and the form then gets
             // no suspend, resume, lock or unlock notices from that event. SystemEvents holds these
@@ -566,6 +570,9 @@ namespace TalveVo
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             connectionsForm = new ConnectionsForm(this);
 
+            skypeApp.mainConfigureForm = this;
+            skypeApp.Initialize();
+
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
@@ -592,6 +599,8 @@ namespace TalveVo
             // integrations, rather than with the field setup at the top.
             genesysApp = new GenesysApp(this);
             genesysApp.Initialize();
+            ReadGenesysRegistrySettings();
+            GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
@@ -618,6 +627,7 @@ namespace TalveVo
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
@@ -832,6 +842,9 @@ namespace TalveVo
             // The lights attached at start are scanned and listed here; the hot-plug window rescans
             // when one is plugged in or pulled out.
             BlyncDeviceConnect();
+            // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
+            // settings only when lights are present.
+            SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);

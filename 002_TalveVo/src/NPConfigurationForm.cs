@@ -284,6 +284,22 @@ namespace TalveVo
 		public string GetNameFromHighPriorityApplication()
 		{
 			string name = a.eg.뼾();
+			// Walks the priority slots in order; at each slot only the app assigned to it is
+			// checked, and it must pass both checks and report a value other than the shared
+			// constant. The first match wins, so a lower slot takes precedence.
+			for (int i = 0; i < this.mainConfigureForm.connectionsForm.numberOfConnections; i++)
+			{
+				if (this.mainConfigureForm.connectionsForm.sfbIndex == i && this.mainConfigureForm.connectionsForm.isSkypeForBusinessSelected() && this.mainConfigureForm.connectionsForm.isSfbExchgEnabled() && !this.mainConfigureForm.skypeApp.currentText.Equals(a.eg.뼆뼆()))
+				{
+					name = this.mainConfigureForm.skypeApp.GetUserDisplayName();
+					break;
+				}
+				if (this.mainConfigureForm.connectionsForm.genesysIndex == i && this.mainConfigureForm.connectionsForm.isGenesysSelected() && this.mainConfigureForm.connectionsForm.isGenesysExchgEnabled() && !this.mainConfigureForm.genesysApp.sGenesysMainStatus.Equals(a.eg.뼆뼆()))
+				{
+					name = this.mainConfigureForm.genesysApp.GetUserDisplayName();
+					break;
+				}
+			}
 			return name;
 		}
 		public string GetNameFromWindowsUserAccount()
