@@ -610,6 +610,7 @@ namespace TalveVo
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             webexteamsApp.mainConfigureForm = this;
             webexteamsApp.Initialize();
+            cbxLorrenexDevicesList.SelectedIndexChanged += WebExTeamsLightSelected;
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();

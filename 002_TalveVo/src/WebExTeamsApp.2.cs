@@ -26,21 +26,21 @@ namespace TalveVo
             // grid event.
             try
             {
-                뽂뻧 = 뽂뼦.CurrentCell;
-                bool flag = 뽂뻧.RowIndex == 0;
+                dgvc = dataGridViewSettings.CurrentCell;
+                bool flag = dgvc.RowIndex == 0;
                 if (flag)
                 {
-                    bool flag2 = 뽕뼎 != null;
+                    bool flag2 = cmbbx != null;
                     if (flag2)
                     {
-                        뽕뼎.SelectedIndexChanged -= Row0ComboBox_SelectedIndexChanged;
-                        뽕뼎.DrawItem -= Row0ComboBox_DrawItem;
-                        뽕뼎.DrawMode = DrawMode.Normal;
+                        cmbbx.SelectedIndexChanged -= Row0ComboBox_SelectedIndexChanged;
+                        cmbbx.DrawItem -= Row0ComboBox_DrawItem;
+                        cmbbx.DrawMode = DrawMode.Normal;
                     }
                 }
                 else
                 {
-                    bool flag3 = 뽂뻧.RowIndex == 1;
+                    bool flag3 = dgvc.RowIndex == 1;
                     if (flag3)
                     {
                         bool flag4 = row1ComboBox != null;
@@ -53,72 +53,72 @@ namespace TalveVo
                     }
                     else
                     {
-                        bool flag5 = 뽂뻧.RowIndex == 3;
+                        bool flag5 = dgvc.RowIndex == 3;
                         if (flag5)
                         {
-                            bool flag6 = 뽂뻽 != null;
+                            bool flag6 = cmbxLEDOnOff != null;
                             if (flag6)
                             {
-                                뽂뻽.SelectedIndexChanged -= Row3ComboBox_SelectedIndexChanged;
-                                뽂뻽.DrawItem -= Row3ComboBox_DrawItem;
-                                뽂뻽.DrawMode = DrawMode.Normal;
+                                cmbxLEDOnOff.SelectedIndexChanged -= Row3ComboBox_SelectedIndexChanged;
+                                cmbxLEDOnOff.DrawItem -= Row3ComboBox_DrawItem;
+                                cmbxLEDOnOff.DrawMode = DrawMode.Normal;
                             }
                         }
                         else
                         {
-                            bool flag7 = 뽂뻧.RowIndex == 2;
+                            bool flag7 = dgvc.RowIndex == 2;
                             if (flag7)
                             {
-                                bool flag8 = 뽂뼆 != null;
+                                bool flag8 = cmbxCamCtrl != null;
                                 if (flag8)
                                 {
-                                    뽂뼆.SelectedIndexChanged -= Row2ComboBox_SelectedIndexChanged;
-                                    뽂뼆.DrawItem -= Row2ComboBox_DrawItem;
-                                    뽂뼆.DrawMode = DrawMode.Normal;
+                                    cmbxCamCtrl.SelectedIndexChanged -= Row2ComboBox_SelectedIndexChanged;
+                                    cmbxCamCtrl.DrawItem -= Row2ComboBox_DrawItem;
+                                    cmbxCamCtrl.DrawMode = DrawMode.Normal;
                                 }
                             }
                             else
                             {
-                                bool flag9 = 뽂뻧.RowIndex == 4;
+                                bool flag9 = dgvc.RowIndex == 4;
                                 if (flag9)
                                 {
-                                    bool flag10 = 뽂뽓 != null;
+                                    bool flag10 = cmbxThreshold != null;
                                     if (flag10)
                                     {
-                                        뽂뽓.SelectedIndexChanged -= Row4ComboBox_SelectedIndexChanged;
-                                        뽂뽓.DrawItem -= Row4ComboBox_DrawItem;
-                                        뽂뽓.DrawMode = DrawMode.Normal;
+                                        cmbxThreshold.SelectedIndexChanged -= Row4ComboBox_SelectedIndexChanged;
+                                        cmbxThreshold.DrawItem -= Row4ComboBox_DrawItem;
+                                        cmbxThreshold.DrawMode = DrawMode.Normal;
                                     }
                                 }
                                 else
                                 {
-                                    bool flag11 = 뽂뻧.RowIndex == 5;
+                                    bool flag11 = dgvc.RowIndex == 5;
                                     if (flag11)
                                     {
-                                        bool flag12 = 뽂뻶 != null;
+                                        bool flag12 = cmbxLED10_100 != null;
                                         if (flag12)
                                         {
-                                            뽂뻶.SelectedIndexChanged -= Row5ComboBox_SelectedIndexChanged;
-                                            뽂뻶.DrawItem -= Row5ComboBox_DrawItem;
-                                            뽂뻶.DrawMode = DrawMode.Normal;
+                                            cmbxLED10_100.SelectedIndexChanged -= Row5ComboBox_SelectedIndexChanged;
+                                            cmbxLED10_100.DrawItem -= Row5ComboBox_DrawItem;
+                                            cmbxLED10_100.DrawMode = DrawMode.Normal;
                                         }
                                     }
                                     else
                                     {
                                         // Only row 6 passes here. Rows above 6 fall through with
                                         // nothing detached.
-                                        bool flag13 = 뽂뻧.RowIndex != 6;
+                                        bool flag13 = dgvc.RowIndex != 6;
                                         if (!flag13)
                                         {
-                                            bool flag14 = 뽂뻾 != null;
+                                            bool flag14 = cmbxCamPwrCtrl != null;
                                             if (flag14)
                                             {
                                                 // This must be the same handler that
                                                 // EditingControlShowing attaches for row 6, or the
                                                 // subscription stays live.
-                                                뽂뻾.SelectedIndexChanged -= 뻧;
-                                                뽂뻾.DrawItem -= Row6ComboBox_DrawItem;
-                                                뽂뻾.DrawMode = DrawMode.Normal;
+                                                cmbxCamPwrCtrl.SelectedIndexChanged -= OnActionSelectionChanged;
+                                                cmbxCamPwrCtrl.DrawItem -= Row6ComboBox_DrawItem;
+                                                cmbxCamPwrCtrl.DrawMode = DrawMode.Normal;
                                             }
                                         }
                                     }
@@ -151,28 +151,28 @@ namespace TalveVo
                 bool flag = 뽕뼄 < 0;
                 if (!flag)
                 {
-                    뽂뻧 = 뽂뼦.CurrentCell;
-                    bool flag2 = 뽂뻧.RowIndex == 0;
+                    dgvc = dataGridViewSettings.CurrentCell;
+                    bool flag2 = dgvc.RowIndex == 0;
                     if (flag2)
                     {
                         bool flag3 = e.Control is ComboBox;
                         if (flag3)
                         {
-                            뽕뼎 = (ComboBox)e.Control;
-                            bool flag4 = 뽕뼎 != null;
+                            cmbbx = (ComboBox)e.Control;
+                            bool flag4 = cmbbx != null;
                             if (flag4)
                             {
                                 // Owner drawing has to be switched on before DrawItem is attached,
                                 // or the handler never runs.
-                                뽕뼎.DrawMode = DrawMode.OwnerDrawFixed;
-                                뽕뼎.DrawItem += Row0ComboBox_DrawItem;
-                                뽕뼎.SelectedIndexChanged += Row0ComboBox_SelectedIndexChanged;
+                                cmbbx.DrawMode = DrawMode.OwnerDrawFixed;
+                                cmbbx.DrawItem += Row0ComboBox_DrawItem;
+                                cmbbx.SelectedIndexChanged += Row0ComboBox_SelectedIndexChanged;
                             }
                         }
                     }
                     else
                     {
-                        bool flag5 = 뽂뻧.RowIndex == 1;
+                        bool flag5 = dgvc.RowIndex == 1;
                         if (flag5)
                         {
                             bool flag6 = e.Control is ComboBox;
@@ -190,25 +190,25 @@ namespace TalveVo
                         }
                         else
                         {
-                            bool flag8 = 뽂뻧.RowIndex == 3;
+                            bool flag8 = dgvc.RowIndex == 3;
                             if (flag8)
                             {
                                 bool flag9 = e.Control is ComboBox;
                                 if (flag9)
                                 {
-                                    뽂뻽 = (ComboBox)e.Control;
-                                    bool flag10 = 뽂뻽 != null;
+                                    cmbxLEDOnOff = (ComboBox)e.Control;
+                                    bool flag10 = cmbxLEDOnOff != null;
                                     if (flag10)
                                     {
                                         // Row 3's item list depends on the value it holds now.
                                         // When that value is the 뻽뻥 entry, the other two entries
                                         // are removed and only 뻽뻥 is offered. Removing an item
                                         // that is not in the list does nothing.
-                                        bool flag11 = 뽂뻽.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                        bool flag11 = cmbxLEDOnOff.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
                                         if (flag11)
                                         {
-                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                            cmbxLEDOnOff.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                            cmbxLEDOnOff.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
                                         }
                                         else
                                         {
@@ -216,102 +216,102 @@ namespace TalveVo
                                             // removed and added again so they always appear
                                             // exactly once and in the same order, whatever edits
                                             // came before.
-                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
-                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                            뽂뻽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
-                                            뽂뻽.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                            뽂뻽.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                            cmbxLEDOnOff.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                            cmbxLEDOnOff.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                            cmbxLEDOnOff.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                            cmbxLEDOnOff.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                            cmbxLEDOnOff.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
                                             // A stored 뻽뻥 cannot be selected once it has been
                                             // removed from the list, so 뻽뼡 is preselected in its
                                             // place.
-                                            bool flag12 = 뽂뻡[뽕뼄][뽂뽂.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                            bool flag12 = brightnessSettings[뽕뼄][dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
                                             if (flag12)
                                             {
-                                                뽂뻽.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
+                                                cmbxLEDOnOff.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                             }
                                             else
                                             {
-                                                뽂뻽.SelectedItem = (object)뽂뻡[뽕뼄][뽂뽂.CurrentRow.Index];
+                                                cmbxLEDOnOff.SelectedItem = (object)brightnessSettings[뽕뼄][dataGridViewGeneric.CurrentRow.Index];
                                             }
                                         }
                                         // Draw and selection handlers are attached after
                                         // SelectedItem is set above. That way the preselection
                                         // does not run Row3ComboBox_SelectedIndexChanged.
-                                        뽂뻽.DrawMode = DrawMode.OwnerDrawFixed;
-                                        뽂뻽.DrawItem += Row3ComboBox_DrawItem;
-                                        뽂뻽.SelectedIndexChanged += Row3ComboBox_SelectedIndexChanged;
+                                        cmbxLEDOnOff.DrawMode = DrawMode.OwnerDrawFixed;
+                                        cmbxLEDOnOff.DrawItem += Row3ComboBox_DrawItem;
+                                        cmbxLEDOnOff.SelectedIndexChanged += Row3ComboBox_SelectedIndexChanged;
                                     }
                                 }
                             }
                             else
                             {
-                                bool flag13 = 뽂뻧.RowIndex == 2;
+                                bool flag13 = dgvc.RowIndex == 2;
                                 if (flag13)
                                 {
                                     bool flag14 = e.Control is ComboBox;
                                     if (flag14)
                                     {
-                                        뽂뼆 = (ComboBox)e.Control;
-                                        bool flag15 = 뽂뼆 != null;
+                                        cmbxCamCtrl = (ComboBox)e.Control;
+                                        bool flag15 = cmbxCamCtrl != null;
                                         if (flag15)
                                         {
-                                            뽂뼆.DrawMode = DrawMode.OwnerDrawFixed;
-                                            뽂뼆.DrawItem += Row2ComboBox_DrawItem;
-                                            뽂뼆.SelectedIndexChanged += Row2ComboBox_SelectedIndexChanged;
+                                            cmbxCamCtrl.DrawMode = DrawMode.OwnerDrawFixed;
+                                            cmbxCamCtrl.DrawItem += Row2ComboBox_DrawItem;
+                                            cmbxCamCtrl.SelectedIndexChanged += Row2ComboBox_SelectedIndexChanged;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    bool flag16 = 뽂뻧.RowIndex == 4;
+                                    bool flag16 = dgvc.RowIndex == 4;
                                     if (flag16)
                                     {
                                         bool flag17 = e.Control is ComboBox;
                                         if (flag17)
                                         {
-                                            뽂뽓 = (ComboBox)e.Control;
-                                            bool flag18 = 뽂뽓 != null;
+                                            cmbxThreshold = (ComboBox)e.Control;
+                                            bool flag18 = cmbxThreshold != null;
                                             if (flag18)
                                             {
-                                                뽂뽓.DrawMode = DrawMode.OwnerDrawFixed;
-                                                뽂뽓.DrawItem += Row4ComboBox_DrawItem;
-                                                뽂뽓.SelectedIndexChanged += Row4ComboBox_SelectedIndexChanged;
+                                                cmbxThreshold.DrawMode = DrawMode.OwnerDrawFixed;
+                                                cmbxThreshold.DrawItem += Row4ComboBox_DrawItem;
+                                                cmbxThreshold.SelectedIndexChanged += Row4ComboBox_SelectedIndexChanged;
                                             }
                                         }
                                     }
                                     else
                                     {
-                                        bool flag19 = 뽂뻧.RowIndex == 5;
+                                        bool flag19 = dgvc.RowIndex == 5;
                                         if (flag19)
                                         {
                                             bool flag20 = e.Control is ComboBox;
                                             if (flag20)
                                             {
-                                                뽂뻶 = (ComboBox)e.Control;
-                                                bool flag21 = 뽂뻶 != null;
+                                                cmbxLED10_100 = (ComboBox)e.Control;
+                                                bool flag21 = cmbxLED10_100 != null;
                                                 if (flag21)
                                                 {
-                                                    뽂뻶.DrawMode = DrawMode.OwnerDrawFixed;
-                                                    뽂뻶.DrawItem += Row5ComboBox_DrawItem;
-                                                    뽂뻶.SelectedIndexChanged += Row5ComboBox_SelectedIndexChanged;
+                                                    cmbxLED10_100.DrawMode = DrawMode.OwnerDrawFixed;
+                                                    cmbxLED10_100.DrawItem += Row5ComboBox_DrawItem;
+                                                    cmbxLED10_100.SelectedIndexChanged += Row5ComboBox_SelectedIndexChanged;
                                                 }
                                             }
                                         }
                                         else
                                         {
-                                            bool flag22 = 뽂뻧.RowIndex != 6;
+                                            bool flag22 = dgvc.RowIndex != 6;
                                             if (!flag22)
                                             {
                                                 bool flag23 = e.Control is ComboBox;
                                                 if (flag23)
                                                 {
-                                                    뽂뻾 = (ComboBox)e.Control;
-                                                    bool flag24 = 뽂뻾 != null;
+                                                    cmbxCamPwrCtrl = (ComboBox)e.Control;
+                                                    bool flag24 = cmbxCamPwrCtrl != null;
                                                     if (flag24)
                                                     {
-                                                        뽂뻾.DrawMode = DrawMode.OwnerDrawFixed;
-                                                        뽂뻾.DrawItem += Row6ComboBox_DrawItem;
-                                                        뽂뻾.SelectedIndexChanged += 뻧;
+                                                        cmbxCamPwrCtrl.DrawMode = DrawMode.OwnerDrawFixed;
+                                                        cmbxCamPwrCtrl.DrawItem += Row6ComboBox_DrawItem;
+                                                        cmbxCamPwrCtrl.SelectedIndexChanged += OnActionSelectionChanged;
                                                     }
                                                 }
                                             }
@@ -405,7 +405,7 @@ namespace TalveVo
 
         /// <summary>
         /// Row 0 gates the rest of the grid. Choosing the 뼯 entry makes rows 1 to 6 editable, and
-        /// any other entry locks them. Device calls are made only when 뽂뼭 equals the entry of 뽂뽒 at
+        /// any other entry locks them. Device calls are made only when onCallStateText equals the entry of outcomeAway at
         /// the current row.
         /// </summary>
         private void Row0ComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -415,38 +415,38 @@ namespace TalveVo
                 bool flag = 뽕뼄 < 0;
                 if (!flag)
                 {
-                    string localizedGendleString = 뽕뼎.SelectedItem.ToString();
-                    뽂뻧 = 뽂뽂.CurrentCell;
-                    뽂뼦.Rows[0].Cells[1].Value = localizedGendleString;
+                    string localizedGendleString = cmbbx.SelectedItem.ToString();
+                    dgvc = dataGridViewGeneric.CurrentCell;
+                    dataGridViewSettings.Rows[0].Cells[1].Value = localizedGendleString;
 
                     // The choice is saved to slot 0 of one of four per-device arrays, picked by
                     // the current row 0 to 3. Higher rows are shown in the grid but not saved
                     // here.
-                    bool flag2 = 뽂뻧.RowIndex == 0;
+                    bool flag2 = dgvc.RowIndex == 0;
                     if (flag2)
                     {
-                        뽂뼍[뽕뼄][0] = localizedGendleString;
+                        availableSettings[뽕뼄][0] = localizedGendleString;
                     }
                     else
                     {
-                        bool flag3 = 뽂뻧.RowIndex == 1;
+                        bool flag3 = dgvc.RowIndex == 1;
                         if (flag3)
                         {
-                            뽂뽘[뽕뼄][0] = localizedGendleString;
+                            awaySettings[뽕뼄][0] = localizedGendleString;
                         }
                         else
                         {
-                            bool flag4 = 뽂뻧.RowIndex == 2;
+                            bool flag4 = dgvc.RowIndex == 2;
                             if (flag4)
                             {
-                                뽂뼙[뽕뼄][0] = localizedGendleString;
+                                busySettings[뽕뼄][0] = localizedGendleString;
                             }
                             else
                             {
-                                bool flag5 = 뽂뻧.RowIndex == 3;
+                                bool flag5 = dgvc.RowIndex == 3;
                                 if (flag5)
                                 {
-                                    뽂뼥[뽕뼄][0] = localizedGendleString;
+                                    dndSettings[뽕뼄][0] = localizedGendleString;
                                 }
                             }
                         }
@@ -455,50 +455,50 @@ namespace TalveVo
                     bool flag6 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뼯()));
                     if (flag6)
                     {
-                        뽂뼦.Rows[1].Cells[1].ReadOnly = false;
-                        뽂뼦.Rows[2].Cells[1].ReadOnly = false;
-                        뽂뼦.Rows[3].Cells[1].ReadOnly = false;
-                        뽂뼦.Rows[4].Cells[1].ReadOnly = false;
-                        뽂뼦.Rows[5].Cells[1].ReadOnly = false;
-                        뽂뼦.Rows[6].Cells[1].ReadOnly = false;
+                        dataGridViewSettings.Rows[1].Cells[1].ReadOnly = false;
+                        dataGridViewSettings.Rows[2].Cells[1].ReadOnly = false;
+                        dataGridViewSettings.Rows[3].Cells[1].ReadOnly = false;
+                        dataGridViewSettings.Rows[4].Cells[1].ReadOnly = false;
+                        dataGridViewSettings.Rows[5].Cells[1].ReadOnly = false;
+                        dataGridViewSettings.Rows[6].Cells[1].ReadOnly = false;
 
-                        int currentIndex = 뽂뽂.CurrentRow.Index;
-                        // 뽂뽂 and 뽂뼦 are used separately. The row index for the check comes from
-                        // 뽂뽂, while the edited values live in 뽂뼦.
-                        bool flag7 = 뽂뼭.Equals(뽂뽒[currentIndex]);
+                        int currentIndex = dataGridViewGeneric.CurrentRow.Index;
+                        // dataGridViewGeneric and dataGridViewSettings are used separately. The row index for the check comes from
+                        // dataGridViewGeneric, while the edited values live in dataGridViewSettings.
+                        bool flag7 = onCallStateText.Equals(outcomeAway[currentIndex]);
                         if (flag7)
                         {
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뽓(뽂뼭);
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].UpdateSecondaryPresence(onCallStateText);
                         }
                     }
                     else
                     {
-                        뽂뼦.Rows[1].Cells[1].ReadOnly = true;
-                        뽂뼦.Rows[2].Cells[1].ReadOnly = true;
-                        뽂뼦.Rows[3].Cells[1].ReadOnly = true;
-                        뽂뼦.Rows[4].Cells[1].ReadOnly = true;
-                        뽂뼦.Rows[5].Cells[1].ReadOnly = true;
-                        뽂뼦.Rows[6].Cells[1].ReadOnly = true;
+                        dataGridViewSettings.Rows[1].Cells[1].ReadOnly = true;
+                        dataGridViewSettings.Rows[2].Cells[1].ReadOnly = true;
+                        dataGridViewSettings.Rows[3].Cells[1].ReadOnly = true;
+                        dataGridViewSettings.Rows[4].Cells[1].ReadOnly = true;
+                        dataGridViewSettings.Rows[5].Cells[1].ReadOnly = true;
+                        dataGridViewSettings.Rows[6].Cells[1].ReadOnly = true;
 
-                        int currentIndex = 뽂뽂.CurrentRow.Index;
-                        bool flag8 = 뽂뼭.Equals(뽂뽒[currentIndex]);
+                        int currentIndex = dataGridViewGeneric.CurrentRow.Index;
+                        bool flag8 = onCallStateText.Equals(outcomeAway[currentIndex]);
                         if (flag8)
                         {
-                            // 뼓뼍 is set before the device calls that follow, the same order used
+                            // lightOff is set before the device calls that follow, the same order used
                             // for device types 1 and 2 in the row 2 handler.
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓뼍 = true;
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뻽();
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼥();
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼳();
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼬();
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].StopMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].SetVolumeMute();
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].UpdateLight();
                         }
                     }
                     // The refresh runs last, after both the grid values and the device have been
                     // updated.
-                    bool refreshEnabled = mainConfigureForm.뼓뼰;
+                    bool refreshEnabled = mainConfigureForm.ShowSecondGrid;
                     if (refreshEnabled)
                     {
-                        뻶();
+                        SaveStatusSettings();
                     }
                 }
             }
@@ -510,7 +510,7 @@ namespace TalveVo
         /// <summary>
         /// Row 1 drives rows 2 and 3. When row 1 is set to 뻽뽃, rows 3 and 2 are forced to fixed
         /// entries. When it changes to anything else, their earlier user values are restored from
-        /// 뽂뻡 and 뽂뼽.
+        /// brightnessSettings and flashSpeedSettings.
         /// </summary>
         private void Row1ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -520,10 +520,10 @@ namespace TalveVo
                 if (!flag)
                 {
                     string selectedValue = this.row1ComboBox.SelectedItem.ToString();
-                    this.뽂뻧 = this.뽂뽂.CurrentCell;
-                    this.뽂뼦.Rows[1].Cells[1].Value = selectedValue;
+                    this.dgvc = this.dataGridViewGeneric.CurrentCell;
+                    this.dataGridViewSettings.Rows[1].Cells[1].Value = selectedValue;
 
-                    byte device_type = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뽕뼄].byDeviceType;
+                    byte device_type = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽕뼄].byDeviceType;
 
                     // This device type list is repeated in Row2ComboBox_SelectedIndexChanged. Both
                     // copies must stay the same or the two rows will treat a device differently.
@@ -535,27 +535,27 @@ namespace TalveVo
                         // The current row 3 value is saved before it may be overwritten, unless it
                         // is the forced 뻽뻥 entry. This keeps the user's own choice available to
                         // restore later.
-                        if (!this.뽂뼦.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                        if (!this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                         {
-                            this.뽂뻡[this.뽕뼄][this.뽂뽂.CurrentRow.Index] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
+                            this.brightnessSettings[this.뽕뼄][this.dataGridViewGeneric.CurrentRow.Index] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
                         }
                         bool flag1 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
                         if (flag1)
                         {
-                            this.뽂뼦.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
+                            this.dataGridViewSettings.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
                         }
                         else
                         {
                             // If only 뻽뻥 was ever stored, there is no user choice to restore, so
                             // 뻽뼡 is used as the default.
-                            bool flag2 = this.뽂뻡[this.뽕뼄][this.뽂뽂.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                            bool flag2 = this.brightnessSettings[this.뽕뼄][this.dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
                             if (flag2)
                             {
-                                this.뽂뼦.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+                                this.dataGridViewSettings.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                             }
                             else
                             {
-                                this.뽂뼦.Rows[3].Cells[1].Value = (object)this.뽂뻡[this.뽕뼄][this.뽂뽂.CurrentRow.Index];
+                                this.dataGridViewSettings.Rows[3].Cells[1].Value = (object)this.brightnessSettings[this.뽕뼄][this.dataGridViewGeneric.CurrentRow.Index];
                             }
                         }
                     }
@@ -563,65 +563,65 @@ namespace TalveVo
                     bool flag3 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
                     if (flag3)
                     {
-                        this.뽂뼦.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+                        this.dataGridViewSettings.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                     }
                     else
                     {
-                        this.뽂뼦.Rows[2].Cells[1].Value = (object)this.뽂뼽[this.뽕뼄][this.뽂뽂.CurrentRow.Index];
+                        this.dataGridViewSettings.Rows[2].Cells[1].Value = (object)this.flashSpeedSettings[this.뽕뼄][this.dataGridViewGeneric.CurrentRow.Index];
                     }
                     // The device gets the row 1 value read back from the cell, which was set from
                     // selectedValue above.
-                    int currentIndex = this.뽂뽂.CurrentRow.Index;
-                    bool flag4 = this.뽂뼭.Equals(this.뽂뽒[currentIndex]);
+                    int currentIndex = this.dataGridViewGeneric.CurrentRow.Index;
+                    bool flag4 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]);
                     if (flag4)
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼓뽐 = this.뽂뼦.Rows[1].Cells[1].Value.ToString();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼬();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].lightColor = this.dataGridViewSettings.Rows[1].Cells[1].Value.ToString();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].UpdateLight();
                     }
 
                     // Row 1 changes rows 2 and 3 as well, so all three slots are saved together to
                     // keep the stored set matching the grid.
-                    bool flag5 = 뽂뻧.RowIndex == 0;
+                    bool flag5 = dgvc.RowIndex == 0;
                     if (flag5)
                     {
-                        this.뽂뼍[this.뽕뼄][1] = selectedValue;
-                        this.뽂뼍[this.뽕뼄][3] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
-                        this.뽂뼍[this.뽕뼄][2] = this.뽂뼦.Rows[2].Cells[1].Value.ToString();
+                        this.availableSettings[this.뽕뼄][1] = selectedValue;
+                        this.availableSettings[this.뽕뼄][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                        this.availableSettings[this.뽕뼄][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                     }
                     else
                     {
-                        bool flag6 = 뽂뻧.RowIndex == 1;
+                        bool flag6 = dgvc.RowIndex == 1;
                         if (flag6)
                         {
-                            this.뽂뽘[this.뽕뼄][1] = selectedValue;
-                            this.뽂뽘[this.뽕뼄][3] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
-                            this.뽂뽘[this.뽕뼄][2] = this.뽂뼦.Rows[2].Cells[1].Value.ToString();
+                            this.awaySettings[this.뽕뼄][1] = selectedValue;
+                            this.awaySettings[this.뽕뼄][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                            this.awaySettings[this.뽕뼄][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                         }
                         else
                         {
-                            bool flag7 = 뽂뻧.RowIndex == 2;
+                            bool flag7 = dgvc.RowIndex == 2;
                             if (flag7)
                             {
-                                this.뽂뼙[this.뽕뼄][1] = selectedValue;
-                                this.뽂뼙[this.뽕뼄][3] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
-                                this.뽂뼙[this.뽕뼄][2] = this.뽂뼦.Rows[2].Cells[1].Value.ToString();
+                                this.busySettings[this.뽕뼄][1] = selectedValue;
+                                this.busySettings[this.뽕뼄][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                                this.busySettings[this.뽕뼄][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                             }
                             else
                             {
-                                bool flag8 = 뽂뻧.RowIndex == 3;
+                                bool flag8 = dgvc.RowIndex == 3;
                                 if (flag8)
                                 {
-                                    this.뽂뼥[this.뽕뼄][1] = selectedValue;
-                                    this.뽂뼥[this.뽕뼄][3] = this.뽂뼦.Rows[3].Cells[1].Value.ToString();
-                                    this.뽂뼥[this.뽕뼄][2] = this.뽂뼦.Rows[2].Cells[1].Value.ToString();
+                                    this.dndSettings[this.뽕뼄][1] = selectedValue;
+                                    this.dndSettings[this.뽕뼄][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                                    this.dndSettings[this.뽕뼄][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                                 }
                             }
                         }
                     }
-                    bool refreshEnabled = this.mainConfigureForm.뼓뼰;
+                    bool refreshEnabled = this.mainConfigureForm.ShowSecondGrid;
                     if (refreshEnabled)
                     {
-                        this.뻶();
+                        this.SaveStatusSettings();
                     }
                 }
             }
@@ -633,7 +633,7 @@ namespace TalveVo
             }
         }
         /// <summary>
-        /// Row 2 is saved to the grid, to 뽂뼽 (the restore source used by the row 1 handler), and to
+        /// Row 2 is saved to the grid, to flashSpeedSettings (the restore source used by the row 1 handler), and to
         /// slot 2 of the row's array. Only after that is it sent to the device.
         /// </summary>
         private void Row2ComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -643,36 +643,36 @@ namespace TalveVo
                 bool flag = 뽕뼄 < 0;
                 if (!flag)
                 {
-                    string localizedGendleString = 뽂뼆.SelectedItem.ToString();
-                    뽂뻧 = 뽂뽂.CurrentCell;
-                    뽂뼦.Rows[2].Cells[1].Value = localizedGendleString;
-                    뽂뼽[뽕뼄][뽂뽂.CurrentRow.Index] = localizedGendleString;
+                    string localizedGendleString = cmbxCamCtrl.SelectedItem.ToString();
+                    dgvc = dataGridViewGeneric.CurrentCell;
+                    dataGridViewSettings.Rows[2].Cells[1].Value = localizedGendleString;
+                    flashSpeedSettings[뽕뼄][dataGridViewGeneric.CurrentRow.Index] = localizedGendleString;
 
-                    bool flag2 = 뽂뻧.RowIndex == 0;
+                    bool flag2 = dgvc.RowIndex == 0;
                     if (flag2)
                     {
-                        뽂뼍[뽕뼄][2] = localizedGendleString;
+                        availableSettings[뽕뼄][2] = localizedGendleString;
                     }
                     else
                     {
-                        bool flag3 = 뽂뻧.RowIndex == 1;
+                        bool flag3 = dgvc.RowIndex == 1;
                         if (flag3)
                         {
-                            뽂뽘[뽕뼄][2] = localizedGendleString;
+                            awaySettings[뽕뼄][2] = localizedGendleString;
                         }
                         else
                         {
-                            bool flag4 = 뽂뻧.RowIndex == 2;
+                            bool flag4 = dgvc.RowIndex == 2;
                             if (flag4)
                             {
-                                뽂뼙[뽕뼄][2] = localizedGendleString;
+                                busySettings[뽕뼄][2] = localizedGendleString;
                             }
                             else
                             {
-                                bool flag5 = 뽂뻧.RowIndex == 3;
+                                bool flag5 = dgvc.RowIndex == 3;
                                 if (flag5)
                                 {
-                                    뽂뼥[뽕뼄][2] = localizedGendleString;
+                                    dndSettings[뽕뼄][2] = localizedGendleString;
                                 }
                             }
                         }
@@ -680,21 +680,21 @@ namespace TalveVo
 
                     // Here the refresh runs before the device update, the reverse of the order in
                     // the row 0 and row 1 handlers.
-                    bool flag6 = mainConfigureForm.뼓뼰;
+                    bool flag6 = mainConfigureForm.ShowSecondGrid;
                     if (flag6)
                     {
-                        뻶();
+                        SaveStatusSettings();
                     }
 
-                    int currentIndex = 뽂뽂.CurrentRow.Index;
-                    string selectedValue = 뽂뼦.Rows[2].Cells[1].Value.ToString();
-                    // 뼓뼓 is written whether or not the 뽂뽒 check below passes.
-                    mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓뼓 = selectedValue;
+                    int currentIndex = dataGridViewGeneric.CurrentRow.Index;
+                    string selectedValue = dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
+                    // flashSetting is written whether or not the outcomeAway check below passes.
+                    mainConfigureForm.aoLorrenexDevices[뽕뼄].flashSetting = selectedValue;
 
-                    bool flag7 = 뽂뼭.Equals(뽂뽒[currentIndex]);
+                    bool flag7 = onCallStateText.Equals(outcomeAway[currentIndex]);
                     if (flag7)
                     {
-                        byte device_type = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뽕뼄].byDeviceType;
+                        byte device_type = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽕뼄].byDeviceType;
 
                         bool supportsExtendedSettings = device_type == 3 || device_type == 4 || device_type == 5 || device_type == 6 || device_type == 7
                             || device_type == 8 || device_type == 9 || device_type == 12 || device_type == 13 || device_type == 14 || device_type == 15
@@ -702,40 +702,40 @@ namespace TalveVo
                         if (supportsExtendedSettings)
                         {
                             // For extended device types, the 뻽뼏 entry resets the device. Any other
-                            // entry sends a numeric level, unless 뽂뼭 equals the 뻽뼱 entry.
+                            // entry sends a numeric level, unless onCallStateText equals the 뻽뼱 entry.
                             bool flag8 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
                             if (flag8)
                             {
-                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뽘();
-                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼬();
+                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StopLightFlash();
+                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].UpdateLight();
                             }
                             else
                             {
-                                bool flag9 = this.뽂뼭.Equals(a.eg.뻽뼱());
+                                bool flag9 = this.onCallStateText.Equals(a.eg.뻽뼱());
                                 if (!flag9)
                                 {
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼬();
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼍();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].UpdateLight();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StartLightFlash();
                                     bool flag10 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽙()));
                                     // Three known entries map to 1, 2 and 3. Any other entry still
-                                    // gets 뼬 and 뼍, but no level call.
+                                    // gets UpdateLight and StartLightFlash, but no level call.
                                     if (flag10)
                                     {
-                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼾(1);
+                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SelectLightFlashSpeed(1);
                                     }
                                     else
                                     {
                                         bool flag11 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽍()));
                                         if (flag11)
                                         {
-                                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼾(2);
+                                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SelectLightFlashSpeed(2);
                                         }
                                         else
                                         {
                                             bool flag12 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼶()));
                                             if (flag12)
                                             {
-                                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼾(3);
+                                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SelectLightFlashSpeed(3);
                                             }
                                         }
                                     }
@@ -752,17 +752,17 @@ namespace TalveVo
                                 bool flag15 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
                                 if (flag15)
                                 {
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼓뼍 = true;
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뻽();
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼬();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].lightOff = true;
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].WaitForBlinkThread();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].UpdateLight();
                                 }
                                 else
                                 {
-                                    bool flag16 = !this.뽂뼭.Equals(a.eg.뻽뼱());
+                                    bool flag16 = !this.onCallStateText.Equals(a.eg.뻽뼱());
                                     if (flag16)
                                     {
-                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼓뼍 = false;
-                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼾(false, a.eg.뻽뽉());
+                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].lightOff = false;
+                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].Blink(false, a.eg.뻽뽉());
                                     }
                                 }
                             }
@@ -775,7 +775,7 @@ namespace TalveVo
             }
         }
         /// <summary>
-        /// Row 3 is stored in 뽂뻡, which the row 1 handler and the editing setup read back. Only the
+        /// Row 3 is stored in brightnessSettings, which the row 1 handler and the editing setup read back. Only the
         /// 뻽뼡 and 뻽뽞 entries trigger a device call, so the 뻽뻥 entry updates the stored settings
         /// only.
         /// </summary>
@@ -786,65 +786,65 @@ namespace TalveVo
                 bool flag = 뽕뼄 < 0;
                 if (!flag)
                 {
-                    string localizedGendleString = 뽂뻽.SelectedItem.ToString();
-                    뽂뻧 = 뽂뽂.CurrentCell;
-                    뽂뼦.Rows[3].Cells[1].Value = localizedGendleString;
-                    뽂뻡[뽕뼄][뽂뽂.CurrentRow.Index] = localizedGendleString;
+                    string localizedGendleString = cmbxLEDOnOff.SelectedItem.ToString();
+                    dgvc = dataGridViewGeneric.CurrentCell;
+                    dataGridViewSettings.Rows[3].Cells[1].Value = localizedGendleString;
+                    brightnessSettings[뽕뼄][dataGridViewGeneric.CurrentRow.Index] = localizedGendleString;
 
-                    bool flag2 = 뽂뻧.RowIndex == 0;
+                    bool flag2 = dgvc.RowIndex == 0;
                     if (flag2)
                     {
-                        뽂뼍[뽕뼄][3] = localizedGendleString;
+                        availableSettings[뽕뼄][3] = localizedGendleString;
                     }
                     else
                     {
-                        bool flag3 = 뽂뻧.RowIndex == 1;
+                        bool flag3 = dgvc.RowIndex == 1;
                         if (flag3)
                         {
-                            뽂뽘[뽕뼄][3] = localizedGendleString;
+                            awaySettings[뽕뼄][3] = localizedGendleString;
                         }
                         else
                         {
-                            bool flag4 = 뽂뻧.RowIndex == 2;
+                            bool flag4 = dgvc.RowIndex == 2;
                             if (flag4)
                             {
-                                뽂뼙[뽕뼄][3] = localizedGendleString;
+                                busySettings[뽕뼄][3] = localizedGendleString;
                             }
                             else
                             {
-                                bool flag5 = 뽂뻧.RowIndex == 3;
+                                bool flag5 = dgvc.RowIndex == 3;
                                 if (flag5)
                                 {
-                                    뽂뼥[뽕뼄][3] = localizedGendleString;
+                                    dndSettings[뽕뼄][3] = localizedGendleString;
                                 }
                             }
                         }
                     }
 
-                    bool flag6 = mainConfigureForm.뼓뼰;
+                    bool flag6 = mainConfigureForm.ShowSecondGrid;
                     if (flag6)
                     {
-                        뻶();
+                        SaveStatusSettings();
                     }
 
-                    int currentIndex = 뽂뽂.CurrentRow.Index;
-                    bool flag7 = 뽂뼭.Equals(뽂뽒[currentIndex]);
+                    int currentIndex = dataGridViewGeneric.CurrentRow.Index;
+                    bool flag7 = onCallStateText.Equals(outcomeAway[currentIndex]);
                     if (flag7)
                     {
-                        string localizedGendleString2 = 뽂뼦.Rows[3].Cells[1].Value.ToString();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓뼳 = localizedGendleString2;
+                        string localizedGendleString2 = dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                        mainConfigureForm.aoLorrenexDevices[뽕뼄].soundSetting = localizedGendleString2;
 
                         bool flag8 = localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뼡()));
                         if (flag8)
                         {
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].뼽();
+                            mainConfigureForm.aoLorrenexDevices[뽕뼄].SetLightDim();
                         }
                         else
                         {
                             bool flag9 = localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뽞()));
                             if (flag9)
                             {
-                                mainConfigureForm.aoLorrenexDevices[뽕뼄].뻡();
+                                mainConfigureForm.aoLorrenexDevices[뽕뼄].ClearLightDim();
                             }
                         }
                     }
@@ -867,108 +867,108 @@ namespace TalveVo
                 bool flag = 뽕뼄 < 0;
                 if (!flag)
                 {
-                    byte device_type = mainConfigureForm.뼓뼫.aoDevInfo[뽕뼄].byDeviceType;
-                    string localizedGendleString = 뽂뽓.SelectedItem.ToString();
-                    뽂뻧 = 뽂뽂.CurrentCell;
-                    뽂뼦.Rows[4].Cells[1].Value = localizedGendleString;
+                    byte device_type = mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType;
+                    string localizedGendleString = cmbxThreshold.SelectedItem.ToString();
+                    dgvc = dataGridViewGeneric.CurrentCell;
+                    dataGridViewSettings.Rows[4].Cells[1].Value = localizedGendleString;
 
                     bool flag2 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠()));
                     if (flag2)
                     {
-                        뽂뼦.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                        뽂뼦.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                        dataGridViewSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                        dataGridViewSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
                     else
                     {
-                        bool flag3 = 뽂뼦.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
+                        bool flag3 = dataGridViewSettings.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
                         if (flag3)
                         {
-                            뽂뼦.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
+                            dataGridViewSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
                         }
-                        bool flag4 = 뽂뼦.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺()));
+                        bool flag4 = dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺()));
                         if (flag4)
                         {
-                            뽂뼦.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
+                            dataGridViewSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
                         }
                     }
                     // Codes are sent only when both row 4 and row 5 hold real choices. Otherwise
-                    // the device just gets 뼥 and 뼳.
-                    bool flag5 = !localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !뽂뼦.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
+                    // the device just gets StopMusicPlay and SetVolumeMute.
+                    bool flag5 = !localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !dataGridViewSettings.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
                     if (flag5)
                     {
                         // Localized text is converted back to en-US before mapping, so the byte
                         // codes do not depend on the UI language. Row 4's code also depends on
                         // device_type.
-                        byte row4Code = this.뼾(device_type, Localization.GetEnUsStringFromLocalizedString(localizedGendleString));
-                        byte row5Code = 뻽(Localization.GetEnUsStringFromLocalizedString(뽂뼦.Rows[5].Cells[1].Value.ToString()));
-                        // The call order is: row 4 code, 뼓, 뼙, row 5 code, then a 300 ms pause
-                        // before 뼥. The same sequence appears in the row 5 handler. The pause
+                        byte row4Code = this.GetOptionIndex(device_type, Localization.GetEnUsStringFromLocalizedString(localizedGendleString));
+                        byte row5Code = GetLevelValue(Localization.GetEnUsStringFromLocalizedString(dataGridViewSettings.Rows[5].Cells[1].Value.ToString()));
+                        // The call order is: row 4 code, ClearVolumeMute, StartMusicPlay, row 5 code, then a 300 ms pause
+                        // before StopMusicPlay. The same sequence appears in the row 5 handler. The pause
                         // blocks the UI thread.
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뻽(row4Code);
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼓();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼙();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼆(row5Code);
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SelectMusicToPlay(row4Code);
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].ClearVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StartMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SetMusicVolume(row5Code);
                         Thread.Sleep(300);
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼥();
-                        int currentIndex = this.뽂뽂.CurrentRow.Index;
-                        // The extra 뼙 and 뼤 are sent only when row 6 holds the 뻽뽜 entry and the 뽂뽒
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StopMusicPlay();
+                        int currentIndex = this.dataGridViewGeneric.CurrentRow.Index;
+                        // The extra StartMusicPlay and SetMusicRepeat are sent only when row 6 holds the 뻽뽜 entry and the outcomeAway
                         // check passes.
-                        bool flag6 = this.뽂뼭.Equals(this.뽂뽒[currentIndex]) && this.뽂뼦.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
+                        bool flag6 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]) && this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
                         if (flag6)
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼙();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼤();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StartMusicPlay();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SetMusicRepeat();
                         }
                     }
                     else
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼥();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].뼳();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SetVolumeMute();
                     }
 
                     // Rows 5 and 6 may have been rewritten above, so they are read back from the
                     // grid rather than taken from the selection.
-                    bool flag8 = this.뽂뻧.RowIndex == 0;
+                    bool flag8 = this.dgvc.RowIndex == 0;
                     if (flag8)
                     {
-                        this.뽂뼍[this.뽕뼄][4] = localizedGendleString;
-                        this.뽂뼍[this.뽕뼄][5] = this.뽂뼦.Rows[5].Cells[1].Value.ToString();
-                        this.뽂뼍[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                        this.availableSettings[this.뽕뼄][4] = localizedGendleString;
+                        this.availableSettings[this.뽕뼄][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+                        this.availableSettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                     }
                     else
                     {
-                        bool flag9 = this.뽂뻧.RowIndex == 1;
+                        bool flag9 = this.dgvc.RowIndex == 1;
                         if (flag9)
                         {
-                            this.뽂뽘[this.뽕뼄][4] = localizedGendleString;
-                            this.뽂뽘[this.뽕뼄][5] = this.뽂뼦.Rows[5].Cells[1].Value.ToString();
-                            this.뽂뽘[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                            this.awaySettings[this.뽕뼄][4] = localizedGendleString;
+                            this.awaySettings[this.뽕뼄][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+                            this.awaySettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                         }
                         else
                         {
-                            bool flag10 = this.뽂뻧.RowIndex == 2;
+                            bool flag10 = this.dgvc.RowIndex == 2;
                             if (flag10)
                             {
-                                this.뽂뼙[this.뽕뼄][4] = localizedGendleString;
-                                this.뽂뼙[this.뽕뼄][5] = this.뽂뼦.Rows[5].Cells[1].Value.ToString();
-                                this.뽂뼙[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                                this.busySettings[this.뽕뼄][4] = localizedGendleString;
+                                this.busySettings[this.뽕뼄][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+                                this.busySettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                             }
                             else
                             {
-                                bool flag11 = this.뽂뻧.RowIndex == 3;
+                                bool flag11 = this.dgvc.RowIndex == 3;
                                 if (flag11)
                                 {
-                                    this.뽂뼥[this.뽕뼄][4] = localizedGendleString;
-                                    this.뽂뼥[this.뽕뼄][5] = this.뽂뼦.Rows[5].Cells[1].Value.ToString();
-                                    this.뽂뼥[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                                    this.dndSettings[this.뽕뼄][4] = localizedGendleString;
+                                    this.dndSettings[this.뽕뼄][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+                                    this.dndSettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                                 }
                             }
                         }
                     }
-                    bool refreshEnabled = this.mainConfigureForm.뼓뼰;
+                    bool refreshEnabled = this.mainConfigureForm.ShowSecondGrid;
                     if (refreshEnabled)
                     {
-                        this.뻶();
+                        this.SaveStatusSettings();
                     }
                 }
             }
@@ -987,33 +987,33 @@ namespace TalveVo
                 bool flag = 뽕뼄 < 0;
                 if (!flag)
                 {
-                    byte device_type = mainConfigureForm.뼓뼫.aoDevInfo[뽕뼄].byDeviceType;
+                    byte device_type = mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType;
 
-                    string localizedGendleString = 뽂뻶.SelectedItem.ToString();
-                    뽂뻧 = 뽂뽂.CurrentCell;
-                    뽂뼦.Rows[5].Cells[1].Value = localizedGendleString;
+                    string localizedGendleString = cmbxLED10_100.SelectedItem.ToString();
+                    dgvc = dataGridViewGeneric.CurrentCell;
+                    dataGridViewSettings.Rows[5].Cells[1].Value = localizedGendleString;
 
                     // This uses the same condition as the row 4 handler, with the roles of rows 4
                     // and 5 swapped.
-                    bool flag2 = !뽂뼦.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString
+                    bool flag2 = !dataGridViewSettings.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString
                         (a.eg.뻽뽠())) && !localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
                     if (flag2)
                     {
-                        byte row4Code = this.뼾(device_type, Localization.GetEnUsStringFromLocalizedString(뽂뼦.Rows[4].Cells[1].Value.ToString()));
-                        byte row5Code = 뻽(Localization.GetEnUsStringFromLocalizedString(localizedGendleString));
+                        byte row4Code = this.GetOptionIndex(device_type, Localization.GetEnUsStringFromLocalizedString(dataGridViewSettings.Rows[4].Cells[1].Value.ToString()));
+                        byte row5Code = GetLevelValue(Localization.GetEnUsStringFromLocalizedString(localizedGendleString));
 
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뻽(row4Code);
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓();
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼙();
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼆(row5Code);
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].SelectMusicToPlay(row4Code);
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].ClearVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].StartMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].SetMusicVolume(row5Code);
                         Thread.Sleep(300);
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼥();
-                        int currentIndex = this.뽂뽂.CurrentRow.Index;
-                        bool flag3 = this.뽂뼭.Equals(this.뽂뽒[currentIndex]) && this.뽂뼦.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].StopMusicPlay();
+                        int currentIndex = this.dataGridViewGeneric.CurrentRow.Index;
+                        bool flag3 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]) && this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
                         if (flag3)
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼙();
-                            this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼤();
+                            this.mainConfigureForm.aoLorrenexDevices[뽕뼄].StartMusicPlay();
+                            this.mainConfigureForm.aoLorrenexDevices[뽕뼄].SetMusicRepeat();
                         }
                     }
                     else
@@ -1023,56 +1023,56 @@ namespace TalveVo
                         bool flag4 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
                         if (flag4)
                         {
-                            this.뽂뼦.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                            this.뽂뼦.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                            this.dataGridViewSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                            this.dataGridViewSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                         }
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼥();
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].뼳();
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].SetVolumeMute();
                     }
 
                     // All three linked slots, 4, 5 and 6, are saved together, taking rows 4 and 6
                     // from the grid after any forced change.
-                    bool flag5 = this.뽂뻧.RowIndex == 0;
+                    bool flag5 = this.dgvc.RowIndex == 0;
                     if (flag5)
                     {
-                        this.뽂뼍[this.뽕뼄][5] = localizedGendleString;
-                        this.뽂뼍[this.뽕뼄][4] = this.뽂뼦.Rows[4].Cells[1].Value.ToString();
-                        this.뽂뼍[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                        this.availableSettings[this.뽕뼄][5] = localizedGendleString;
+                        this.availableSettings[this.뽕뼄][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+                        this.availableSettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                     }
                     else
                     {
-                        bool flag6 = this.뽂뻧.RowIndex == 1;
+                        bool flag6 = this.dgvc.RowIndex == 1;
                         if (flag6)
                         {
-                            this.뽂뽘[this.뽕뼄][5] = localizedGendleString;
-                            this.뽂뽘[this.뽕뼄][4] = this.뽂뼦.Rows[4].Cells[1].Value.ToString();
-                            this.뽂뽘[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                            this.awaySettings[this.뽕뼄][5] = localizedGendleString;
+                            this.awaySettings[this.뽕뼄][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+                            this.awaySettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                         }
                         else
                         {
-                            bool flag7 = this.뽂뻧.RowIndex == 2;
+                            bool flag7 = this.dgvc.RowIndex == 2;
                             if (flag7)
                             {
-                                this.뽂뼙[this.뽕뼄][5] = localizedGendleString;
-                                this.뽂뼙[this.뽕뼄][4] = this.뽂뼦.Rows[4].Cells[1].Value.ToString();
-                                this.뽂뼙[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                                this.busySettings[this.뽕뼄][5] = localizedGendleString;
+                                this.busySettings[this.뽕뼄][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+                                this.busySettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                             }
                             else
                             {
-                                bool flag8 = this.뽂뻧.RowIndex == 3;
+                                bool flag8 = this.dgvc.RowIndex == 3;
                                 if (flag8)
                                 {
-                                    this.뽂뼥[this.뽕뼄][5] = localizedGendleString;
-                                    this.뽂뼥[this.뽕뼄][4] = this.뽂뼦.Rows[4].Cells[1].Value.ToString();
-                                    this.뽂뼥[this.뽕뼄][6] = this.뽂뼦.Rows[6].Cells[1].Value.ToString();
+                                    this.dndSettings[this.뽕뼄][5] = localizedGendleString;
+                                    this.dndSettings[this.뽕뼄][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+                                    this.dndSettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                                 }
                             }
                         }
                     }
-                    bool refreshEnabled = this.mainConfigureForm.뼓뼰;
+                    bool refreshEnabled = this.mainConfigureForm.ShowSecondGrid;
                     if (refreshEnabled)
                     {
-                        this.뻶();
+                        this.SaveStatusSettings();
                     }
                 }
             }

@@ -4,9 +4,7 @@ using System.Linq;
 
 using System.Net.Http;
 using System.Net.Http.Headers;
-using TalveVo.Configure;
 using System.Windows.Forms;
-using System.Text.Json;
 
 
 namespace TalveVo
@@ -26,72 +24,72 @@ namespace TalveVo
 				// applied.
 				if (뽕뼄 >= 0)
 				{
-					string s = 뽂뻾.SelectedItem.ToString();
-					뽂뻧 = 뽂뽂.CurrentCell;
-					뽂뼦.Rows[6].Cells[1].Value = s;
+					string s = cmbxCamPwrCtrl.SelectedItem.ToString();
+					dgvc = dataGridViewGeneric.CurrentCell;
+					dataGridViewSettings.Rows[6].Cells[1].Value = s;
 					// This action forces fixed values into rows 4 and 5, and it does so before
 					// they are copied below, so the stored arrays receive the forced values.
 					if (s.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 					{
-						뽂뼦.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-						뽂뼦.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+						dataGridViewSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+						dataGridViewSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
 					}
 					// Status rows 0 to 3 each have their own per-device array. In every array,
 					// indexes 4, 5 and 6 mirror action-grid rows 4, 5 and 6.
-					if (뽂뻧.RowIndex == 0)
+					if (dgvc.RowIndex == 0)
 					{
-						뽂뼍[뽕뼄][4] = 뽂뼦.Rows[4].Cells[1].Value.ToString();
-						뽂뼍[뽕뼄][5] = 뽂뼦.Rows[5].Cells[1].Value.ToString();
-						뽂뼍[뽕뼄][6] = s;
+						availableSettings[뽕뼄][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+						availableSettings[뽕뼄][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+						availableSettings[뽕뼄][6] = s;
 					}
-					else if (뽂뻧.RowIndex == 1)
+					else if (dgvc.RowIndex == 1)
 					{
-						뽂뽘[뽕뼄][4] = 뽂뼦.Rows[4].Cells[1].Value.ToString();
-						뽂뽘[뽕뼄][5] = 뽂뼦.Rows[5].Cells[1].Value.ToString();
-						뽂뽘[뽕뼄][6] = s;
+						awaySettings[뽕뼄][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+						awaySettings[뽕뼄][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+						awaySettings[뽕뼄][6] = s;
 					}
-					else if (뽂뻧.RowIndex == 2)
+					else if (dgvc.RowIndex == 2)
 					{
-						뽂뼙[뽕뼄][4] = 뽂뼦.Rows[4].Cells[1].Value.ToString();
-						뽂뼙[뽕뼄][5] = 뽂뼦.Rows[5].Cells[1].Value.ToString();
-						뽂뼙[뽕뼄][6] = s;
+						busySettings[뽕뼄][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+						busySettings[뽕뼄][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+						busySettings[뽕뼄][6] = s;
 					}
-					else if (뽂뻧.RowIndex == 3)
+					else if (dgvc.RowIndex == 3)
 					{
-						뽂뼥[뽕뼄][4] = 뽂뼦.Rows[4].Cells[1].Value.ToString();
-						뽂뼥[뽕뼄][5] = 뽂뼦.Rows[5].Cells[1].Value.ToString();
-						뽂뼥[뽕뼄][6] = s;
+						dndSettings[뽕뼄][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+						dndSettings[뽕뼄][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+						dndSettings[뽕뼄][6] = s;
 					}
 
-					int i = 뽂뽂.CurrentRow.Index;
+					int i = dataGridViewGeneric.CurrentRow.Index;
 
 					// The device is driven only when the edited status row matches the current
-					// status held in 뽂뼭.
-					if (뽂뼭.Equals(뽂뽒[i]))
+					// status held in onCallStateText.
+					if (onCallStateText.Equals(outcomeAway[i]))
 					{
 						if (s.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
 						{
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].뽐();
+							mainConfigureForm.aoLorrenexDevices[뽕뼄].ClearMusicRepeat();
 						}
 						else if (s.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
 						{
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].뼤();
+							mainConfigureForm.aoLorrenexDevices[뽕뼄].SetMusicRepeat();
 						}
 						else if (s.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 						{
-							뽂뼦.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-							뽂뼦.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].뽐();
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].뼥();
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].뼳();
+							dataGridViewSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+							dataGridViewSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+							mainConfigureForm.aoLorrenexDevices[뽕뼄].ClearMusicRepeat();
+							mainConfigureForm.aoLorrenexDevices[뽕뼄].StopMusicPlay();
+							mainConfigureForm.aoLorrenexDevices[뽕뼄].SetVolumeMute();
 						}
 						// This runs for every action, including the three handled above it.
-						mainConfigureForm.aoLorrenexDevices[뽕뼄].뽓(뽂뼭);
+						mainConfigureForm.aoLorrenexDevices[뽕뼄].UpdateSecondaryPresence(onCallStateText);
 					}
-					// 뻶 is called regardless of whether the device was driven.
-					if (mainConfigureForm.뼓뼰)
+					// SaveStatusSettings is called regardless of whether the device was driven.
+					if (mainConfigureForm.ShowSecondGrid)
 					{
-						뻶();
+						SaveStatusSettings();
 					}
 				}
 			}
@@ -141,94 +139,94 @@ namespace TalveVo
 		{
 			try
 			{
-				뽂뽚 = true;
-				뽂뽂.RowCount = 4;
-				뽂뽂.Rows[0].Height = 87;
-				((TextAndImageCell)뽂뽂.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
-				((TextAndImageCell)뽂뽂.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.Available;
+				bIsInitialized = true;
+				dataGridViewGeneric.RowCount = 4;
+				dataGridViewGeneric.Rows[0].Height = 87;
+				((TextAndImageCell)dataGridViewGeneric.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
+				((TextAndImageCell)dataGridViewGeneric.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.Available;
 
-				뽂뽂.Rows[1].Height = 87;
-				((TextAndImageCell)뽂뽂.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼕());
-				((TextAndImageCell)뽂뽂.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.Away;
+				dataGridViewGeneric.Rows[1].Height = 87;
+				((TextAndImageCell)dataGridViewGeneric.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼕());
+				((TextAndImageCell)dataGridViewGeneric.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.Away;
 
-				뽂뽂.Rows[2].Height = 87;
-				((TextAndImageCell)뽂뽂.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
-				((TextAndImageCell)뽂뽂.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.Busy;
+				dataGridViewGeneric.Rows[2].Height = 87;
+				((TextAndImageCell)dataGridViewGeneric.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
+				((TextAndImageCell)dataGridViewGeneric.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.Busy;
 
-				뽂뽂.Rows[3].Height = 88;
-				((TextAndImageCell)뽂뽂.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
-				((TextAndImageCell)뽂뽂.Rows[3].Cells[0]).Image = TalveVo.Properties.Resources.DoNoDisturb;
+				dataGridViewGeneric.Rows[3].Height = 88;
+				((TextAndImageCell)dataGridViewGeneric.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
+				((TextAndImageCell)dataGridViewGeneric.Rows[3].Cells[0]).Image = TalveVo.Properties.Resources.DoNoDisturb;
 
-				뽂뼦.RowCount = 7;
-				뽂뼦.Rows[0].Height = 29;
-				뽂뼦.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
-				((DataGridViewComboBoxCell)뽂뼦.Rows[0].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뽂뼦.Rows[0].Cells[1]).Items.AddRange(뽂뼬);
+				dataGridViewSettings.RowCount = 7;
+				dataGridViewSettings.Rows[0].Height = 29;
+				dataGridViewSettings.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[0].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[0].Cells[1]).Items.AddRange(outcomeRoutingNotReachable);
 
-				뽂뼦.Rows[1].Height = 29;
-				뽂뼦.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
+				dataGridViewSettings.Rows[1].Height = 29;
+				dataGridViewSettings.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
 				
-				뽂뼦.Rows[2].Height = 29;
-				뽂뼦.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
-				((DataGridViewComboBoxCell)뽂뼦.Rows[2].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뽂뼦.Rows[2].Cells[1]).Items.AddRange(뽂뼳);
+				dataGridViewSettings.Rows[2].Height = 29;
+				dataGridViewSettings.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[2].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[2].Cells[1]).Items.AddRange(outcomeBusy);
 
-				뽂뼦.Rows[3].Height = 29;
-				뽂뼦.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
-				((DataGridViewComboBoxCell)뽂뼦.Rows[3].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뽂뼦.Rows[3].Cells[1]).Items.AddRange(뽂뼓);
+				dataGridViewSettings.Rows[3].Height = 29;
+				dataGridViewSettings.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[3].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[3].Cells[1]).Items.AddRange(outcomeNotReachable);
 
-				뽂뼦.Rows[4].Height = 29;
-				뽂뼦.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
+				dataGridViewSettings.Rows[4].Height = 29;
+				dataGridViewSettings.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
 
-				뽂뼦.Rows[5].Height = 29;
-				뽂뼦.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
-				((DataGridViewComboBoxCell)뽂뼦.Rows[5].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뽂뼦.Rows[5].Cells[1]).Items.AddRange(뽂뼜);
+				dataGridViewSettings.Rows[5].Height = 29;
+				dataGridViewSettings.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[5].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[5].Cells[1]).Items.AddRange(phoneOutcomeAlerting);
 
-				뽂뼦.Rows[6].Height = 29;
-				뽂뼦.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
-				((DataGridViewComboBoxCell)뽂뼦.Rows[6].Cells[1]).Items.Clear();
-				((DataGridViewComboBoxCell)뽂뼦.Rows[6].Cells[1]).Items.AddRange(뽂뽄);
+				dataGridViewSettings.Rows[6].Height = 29;
+				dataGridViewSettings.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[6].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridViewSettings.Rows[6].Cells[1]).Items.AddRange(outcomeDndOff);
 
-				if (mainConfigureForm.뼞뽎.Items.Count > 0)
+				if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
 				{
 					// Setting the index to -1 first makes assigning 0 raise a selection change
 					// even when 0 was already selected.
-					mainConfigureForm.뼞뽎.SelectedIndex = -1;
-					mainConfigureForm.뼞뽎.SelectedIndex = 0;
+					mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+					mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
 				}
 				RefreshSelection();
 
-				뽂뽂.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				dataGridViewGeneric.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
 				// The width is set while AutoSizeMode is AllCells, and AutoSizeMode is switched to
 				// None afterwards so the width stays.
-				뽂뽂.Columns[0].Width = 뽂뽂.Width - 1;
-				뽂뽂.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				dataGridViewGeneric.Columns[0].Width = dataGridViewGeneric.Width - 1;
+				dataGridViewGeneric.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 
 				// Integer division spreads the height over the rows and the grid is then shrunk to
 				// fit them. For example, a height of 350 gives rows of 87 and a grid height of
 				// 4*87+1=349.
-				int i = 뽂뽂.Height / 4;
+				int i = dataGridViewGeneric.Height / 4;
 				for (int j = 0; j < 4; j++)
 				{
-					뽂뽂.Rows[j].Height = i;
+					dataGridViewGeneric.Rows[j].Height = i;
 				}
 				int s = (i * 4) + 1;
-				뽂뽂.Height = s;
+				dataGridViewGeneric.Height = s;
 
-				뽂뼦.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-				뽂뼦.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				dataGridViewSettings.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				dataGridViewSettings.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
 
 				// The columns split the width 2:3, and integer division can drop a few pixels. For
 				// example, a width of 503 gives 200 and 301, so the grid is resized to 502.
-				뽂뼦.Columns[0].Width = 뽂뼦.Width / 5 * 2;
-				뽂뼦.Columns[1].Width = 뽂뼦.Width / 5 * 3 + 1;
+				dataGridViewSettings.Columns[0].Width = dataGridViewSettings.Width / 5 * 2;
+				dataGridViewSettings.Columns[1].Width = dataGridViewSettings.Width / 5 * 3 + 1;
 
-				뽂뼦.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-				뽂뼦.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				dataGridViewSettings.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				dataGridViewSettings.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 
-				뽂뼦.Width = 뽂뼦.Columns[0].Width + 뽂뼦.Columns[1].Width + 1;
+				dataGridViewSettings.Width = dataGridViewSettings.Columns[0].Width + dataGridViewSettings.Columns[1].Width + 1;
 			}
 			catch (Exception)
 			{
@@ -237,49 +235,49 @@ namespace TalveVo
 
 		public void EnableDeviceFunctionsForActivities()
 		{
-			for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽉()))
+				if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()))
 				{
-					뽂뼍[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뽂뽘[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뽂뼙[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뽂뼥[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 				}
 			}
 			// With zero rows the grid is not built yet, and Rows[0] would throw.
-			if (뽂뼦.RowCount != 0)
+			if (dataGridViewSettings.RowCount != 0)
 			{
-				뽂뼦.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+				dataGridViewSettings.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
 				EnableActivitiesGrid();
 			}
 		}
 
 		public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
 		{
-			// This bound comes from the static MainConfigureForm.뼳뽃, not from the instance count
-			// 뼳뼳 used in the sibling methods.
-			for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+			// This bound comes from the static MainConfigureForm.MAX_NUM_RADIO_BUTTONS, not from the instance count
+			// iNumberOfLorrenexDevices used in the sibling methods.
+			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 			{
-				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽉()))
+				if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()))
 				{
-					뽂뼍[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뽂뽘[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뽂뼙[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뽂뼥[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 				}
 			}
-			if (뽂뼦.RowCount != 0)
+			if (dataGridViewSettings.RowCount != 0)
 			{
-				뽂뼦.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+				dataGridViewSettings.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
 				EnableActivitiesGrid();
-				if (mainConfigureForm.뼓뼰) 뻶();
+				if (mainConfigureForm.ShowSecondGrid) SaveStatusSettings();
 			}
 		}
 
 		public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
 		{
-			if (뽂뼦.RowCount != 0)
+			if (dataGridViewSettings.RowCount != 0)
 			{
 				EnableActivitiesGrid();
 			}
@@ -287,38 +285,38 @@ namespace TalveVo
 
 		public void DisableDeviceFunctionsForActivities()
 		{
-			for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽉()))
+				if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()))
 				{
-					뽂뼍[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뽂뽘[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뽂뼙[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뽂뼥[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
 				}
 			}
-			if (뽂뼦.RowCount != 0)
+			if (dataGridViewSettings.RowCount != 0)
 			{
-				뽂뼦.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
+				dataGridViewSettings.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
 				DisableActivitiesGrid();
 			}
 		}
 
 		/// <summary>
-		/// The grid is enabled only when mainConfigureForm.뼓뼰 is set, while disabling is
+		/// The grid is enabled only when mainConfigureForm.ShowSecondGrid is set, while disabling is
 		/// unconditional.
 		/// </summary>
 		internal void EnableActivitiesGrid()
 		{
-			if (mainConfigureForm.뼓뼰)
+			if (mainConfigureForm.ShowSecondGrid)
 			{
-				뽂뼦.Enabled = true;
+				dataGridViewSettings.Enabled = true;
 			}
 		}
 
 		internal void DisableActivitiesGrid()
 		{
-			뽂뼦.Enabled = false;
+			dataGridViewSettings.Enabled = false;
 		}
 
 		/// <summary>
@@ -330,29 +328,29 @@ namespace TalveVo
 		{
 			try
 			{
-				DataGridViewCell cell = 뽂뽂.CurrentCell;
+				DataGridViewCell cell = dataGridViewGeneric.CurrentCell;
 				if (cell == null)
 				{
-					뽂뽂.CurrentCell = 뽂뽂.Rows[1].Cells[0];
-					뽂뽂.CurrentCell = 뽂뽂.Rows[0].Cells[0];
+					dataGridViewGeneric.CurrentCell = dataGridViewGeneric.Rows[1].Cells[0];
+					dataGridViewGeneric.CurrentCell = dataGridViewGeneric.Rows[0].Cells[0];
 				}
 				else
 				{
-					뽂뽂.CurrentCell = 뽂뽂.Rows[1].Cells[0];
-					뽂뽂.CurrentCell = 뽂뽂.Rows[0].Cells[0];
-					뽂뽂.CurrentCell = cell;
+					dataGridViewGeneric.CurrentCell = dataGridViewGeneric.Rows[1].Cells[0];
+					dataGridViewGeneric.CurrentCell = dataGridViewGeneric.Rows[0].Cells[0];
+					dataGridViewGeneric.CurrentCell = cell;
 				}
 				if (뽕뼄 >= 0)
 				{
 					// The grid is enabled only when the flag, 뽕뼢 and the device capability all
 					// hold, and it is disabled otherwise.
-					if (mainConfigureForm.뼓뼰 && 뽕뼢 && mainConfigureForm.aoLorrenexDevices[뽕뼄].뼓뻡.Contains(a.eg.뻽뽉()))
+					if (mainConfigureForm.ShowSecondGrid && 뽕뼢 && mainConfigureForm.aoLorrenexDevices[뽕뼄].activeClients.Contains(a.eg.뻽뽉()))
 					{
-						뽂뼦.Enabled = true;
+						dataGridViewSettings.Enabled = true;
 					}
 					else
 					{
-						뽂뼦.Enabled = false;
+						dataGridViewSettings.Enabled = false;
 					}
 				}
 			}
