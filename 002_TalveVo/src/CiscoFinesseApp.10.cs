@@ -16,10 +16,10 @@ namespace TalveVo
             // The gate is waited on and then reset so that other code waiting on the same handle
             // is held off while the settings object is being changed. It is set again only after
             // Save has run.
-            mainConfigureForm.뻰뼌.WaitOne();
-            mainConfigureForm.뻰뼌.Reset();
-            Properties.ConfigSettingsCfinWallboard.Default.ActivateNamePlate = 뼽뽛;
-            Properties.ConfigSettingsCfinWallboard.Default.ActivateWallboard = 뼽뼅;
+            mainConfigureForm.SettingsSync.WaitOne();
+            mainConfigureForm.SettingsSync.Reset();
+            Properties.ConfigSettingsCfinWallboard.Default.ActivateNamePlate = showAgentNameOnNameplate;
+            Properties.ConfigSettingsCfinWallboard.Default.ActivateWallboard = showWallboardOnNameplate;
             // Each text choice is stored as its en-US form, so the settings file does not depend
             // on the UI language. If the en-US lookup gives null or an empty string, the stored
             // value is left as it was, so a blank choice never clears an earlier setting.
@@ -89,16 +89,16 @@ namespace TalveVo
             }
             // The numeric thresholds and the on/off flags are always written, even when their text
             // fields are skipped above.
-            Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert1 = 뼍뻾;
-            Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert2 = 뼍뻧;
-            Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert3 = 뼍뻡;
-            Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert4 = 뼍뼽;
+            Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert1 = alertThreshold1;
+            Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert2 = alertThreshold2;
+            Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert3 = alertThreshold3;
+            Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert4 = alertThreshold4;
             // Save persists only the wallboard settings. The queue-alert settings are saved
             // separately in SaveQueueAlertSettings.
             Properties.ConfigSettingsCfinWallboard.Default.Save();
             // This reopens the gate taken at the start. Every path that reaches this point
             // releases it exactly once.
-            mainConfigureForm.뻰뼌.Set();
+            mainConfigureForm.SettingsSync.Set();
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace TalveVo
         {
             // Same gate as in SaveWallboardSettings. It is closed here and reopened only after
             // Save below.
-            mainConfigureForm.뻰뼌.WaitOne();
-            mainConfigureForm.뻰뼌.Reset();
+            mainConfigureForm.SettingsSync.WaitOne();
+            mainConfigureForm.SettingsSync.Reset();
             // Text values go through the en-US conversion. A null or empty result keeps the
             // previously stored value, while the Enabled flags and the Value fields are always
             // overwritten.
@@ -248,7 +248,7 @@ namespace TalveVo
             // Save runs once, after all fields are assigned, so a partly updated set of queue
             // alerts is never persisted.
             Properties.ConfigSettingsCfinQueueAlerts.Default.Save();
-            mainConfigureForm.뻰뼌.Set();
+            mainConfigureForm.SettingsSync.Set();
         }
 
         /// <summary>
@@ -257,8 +257,8 @@ namespace TalveVo
         /// </summary>
         internal void LoadWallboardSettings()
         {
-            뼽뽛 = Properties.ConfigSettingsCfinWallboard.Default.ActivateNamePlate;
-            뼽뼅 = Properties.ConfigSettingsCfinWallboard.Default.ActivateWallboard;
+            showAgentNameOnNameplate = Properties.ConfigSettingsCfinWallboard.Default.ActivateNamePlate;
+            showWallboardOnNameplate = Properties.ConfigSettingsCfinWallboard.Default.ActivateWallboard;
             // Settings were saved in en-US form, so they must be localized here. Otherwise they
             // would not match the localized entries offered in the form.
             뼽뽖 = Localization.GetLocalizedString(Properties.ConfigSettingsCfinWallboard.Default.WallboardData1);
@@ -277,10 +277,10 @@ namespace TalveVo
             뼍뼆 = Localization.GetLocalizedString(Properties.ConfigSettingsCfinWallboard.Default.FlashForAlert2);
             뼍뽓 = Localization.GetLocalizedString(Properties.ConfigSettingsCfinWallboard.Default.FlashForAlert3);
             뼍뻶 = Localization.GetLocalizedString(Properties.ConfigSettingsCfinWallboard.Default.FlashForAlert4);
-            뼍뻾 = Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert1;
-            뼍뻧 = Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert2;
-            뼍뻡 = Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert3;
-            뼍뼽 = Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert4;
+            alertThreshold1 = Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert1;
+            alertThreshold2 = Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert2;
+            alertThreshold3 = Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert3;
+            alertThreshold4 = Properties.ConfigSettingsCfinWallboard.Default.ValueForAlert4;
         }
 
         /// <summary>
@@ -352,37 +352,37 @@ namespace TalveVo
         {
             try
             {
-                var cell = 뼽뼛.CurrentCell;
+                var cell = dataGridView1.CurrentCell;
                 if (cell == null)
                 {
                     // With no current cell, stepping to row 1 and then row 0 makes sure the
                     // current cell really changes, so selection handling fires even when row 0
                     // would already count as current. This needs at least two rows. With fewer
                     // rows the indexer throws, and the exception is swallowed below.
-                    뼽뼛.CurrentCell = 뼽뼛.Rows[1].Cells[0];
-                    뼽뼛.CurrentCell = 뼽뼛.Rows[0].Cells[0];
+                    dataGridView1.CurrentCell = dataGridView1.Rows[1].Cells[0];
+                    dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
                 }
                 else
                 {
                     // The same two-step move forces a refresh. The original cell is then restored
                     // so the user's selection is kept.
-                    뼽뼛.CurrentCell = 뼽뼛.Rows[1].Cells[0];
-                    뼽뼛.CurrentCell = 뼽뼛.Rows[0].Cells[0];
-                    뼽뼛.CurrentCell = cell;
+                    dataGridView1.CurrentCell = dataGridView1.Rows[1].Cells[0];
+                    dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
+                    dataGridView1.CurrentCell = cell;
                 }
                 // A negative index means no device is selected. In that case the activity grid's
                 // Enabled state is left unchanged.
-                if (뼽뼽 >= 0)
+                if (configuredDeviceIndex >= 0)
                 {
                     // The activity grid is enabled only when all three flags hold and the selected
                     // device lists the current value from a.eg.뻽뼄(). Otherwise it is disabled.
-                    if (mainConfigureForm.뼓뼵 && 뻡뻴 && mainConfigureForm.aoLorrenexDevices[뼽뼽].뼓뻡.Contains(a.eg.뻽뼄()))
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isFinesseEnabled && mainConfigureForm.aoLorrenexDevices[configuredDeviceIndex].뼓뻡.Contains(a.eg.뻽뼄()))
                     {
-                        뼽뼣.Enabled = true;
+                        dataGridView_ingram.Enabled = true;
                     }
                     else
                     {
-                        뼽뼣.Enabled = false;
+                        dataGridView_ingram.Enabled = false;
                     }
                 }
             }
@@ -390,14 +390,14 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Calls 뼾 with the value from a.eg.뼤뽓(), then calls 뻶 on every device whose list contains
-        /// a.eg.뻽뼄(). The loop runs over the first mainConfigureForm.뼳뼳 entries of
+        /// Calls logData with the value from a.eg.뼤뽓(), then calls 뻶 on every device whose list contains
+        /// a.eg.뻽뼄(). The loop runs over the first mainConfigureForm.iNumberOfLorrenexDevices entries of
         /// aoLorrenexDevices, so that count must not exceed the array length.
         /// </summary>
         private void ApplyToMatchingDevices()
         {
-            뼾(a.eg.뼤뽓());
-            for (var i = 0; i < mainConfigureForm.뼳뼳; i++)
+            logData(a.eg.뼤뽓());
+            for (var i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
                 if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼄()))
                 {
@@ -407,14 +407,14 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// 뼋 runs only when the activity grid has at least one row. With an empty grid, nothing
+        /// RefreshDeviceGridSelection runs only when the activity grid has at least one row. With an empty grid, nothing
         /// happens.
         /// </summary>
         public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
         {
-            if (뼽뼣.RowCount != 0)
+            if (dataGridView_ingram.RowCount != 0)
             {
-                뼋();
+                RefreshDeviceGridSelection();
             }
         }
     }

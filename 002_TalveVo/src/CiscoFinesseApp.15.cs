@@ -12,20 +12,20 @@ namespace TalveVo
     {
         internal int configuredDeviceIndex = -1;
 
-        private string[][] deviceSettings = new string[(int)MainConfigureForm.뼳뽃][];
-        private string[][] deviceSettingsBackup = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup1Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup2Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup3Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup4Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup5Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup6Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup7Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup8Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup9Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup10Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup11Settings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] statusGroup12Settings = new string[(int)MainConfigureForm.뼳뽃][];
+        private string[][] deviceSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        private string[][] deviceSettingsBackup = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup1Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup2Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup3Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup4Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup5Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup6Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup7Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup8Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup9Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup10Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup11Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] statusGroup12Settings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         internal string defaultFlashSpeed = a.eg.뼥뼲();
         private string firstSettingText = a.eg.뼾();
@@ -220,11 +220,6 @@ namespace TalveVo
             if (currentAgentDisplayName != agentDisplayName)
             {
                 currentAgentDisplayName = agentDisplayName;
-
-                if (showAgentNameOnNameplate)
-                {
-                    mainConfigureForm.뼳뽄.UpdateNameDisplayTextInThread(currentAgentDisplayName);
-                }
             }
         }
 
@@ -244,7 +239,6 @@ namespace TalveVo
                     statisticsValuePrevious.AvgTalk = statisticsValue.AvgTalk;
                     statisticsValuePrevious.NotReady = statisticsValue.NotReady;
                     statisticsValuePrevious.ServiceLevel = statisticsValue.ServiceLevel;
-                    mainConfigureForm.뼳뽄.UpdateNameDisplayWithWallboardDataInThread(statisticsValue);
                 }
             }
         }
@@ -258,31 +252,31 @@ namespace TalveVo
 
         public void UpdateQueueAlerts()
         {
-            mainConfigureForm.BeginInvoke(new Action(뼡));
+            mainConfigureForm.BeginInvoke(new Action(ProcessWallboardAlerts));
         }
 
         private void StopStatusTimers()
         {
-            mainConfigureForm.뼋뼛.Stop();
-            mainConfigureForm.뼋뼣.Stop();
-            mainConfigureForm.뼋뼗.Stop();
-            mainConfigureForm.뼋뼊.Stop();
+            mainConfigureForm.alarmTimer.Stop();
+            mainConfigureForm.AlarmTimer_1.Stop();
+            mainConfigureForm.AlarmTimer_2.Stop();
+            mainConfigureForm.AlarmTimer_3.Stop();
         }
 
         private void StopStatusTimersOnReset()
         {
-            mainConfigureForm.뼋뼛.Stop();
-            mainConfigureForm.뼋뼣.Stop();
-            mainConfigureForm.뼋뼗.Stop();
-            mainConfigureForm.뼋뼊.Stop();
+            mainConfigureForm.alarmTimer.Stop();
+            mainConfigureForm.AlarmTimer_1.Stop();
+            mainConfigureForm.AlarmTimer_2.Stop();
+            mainConfigureForm.AlarmTimer_3.Stop();
         }
 
         private void StopStatusTimersOnExit()
         {
-            mainConfigureForm.뼋뼛.Stop();
-            mainConfigureForm.뼋뼣.Stop();
-            mainConfigureForm.뼋뼗.Stop();
-            mainConfigureForm.뼋뼊.Stop();
+            mainConfigureForm.alarmTimer.Stop();
+            mainConfigureForm.AlarmTimer_1.Stop();
+            mainConfigureForm.AlarmTimer_2.Stop();
+            mainConfigureForm.AlarmTimer_3.Stop();
         }
 
         internal void ResetAgentState()
@@ -291,8 +285,8 @@ namespace TalveVo
             currentAgentState = a.eg.뼆뼆();
             // Clears the state flag before the reset routine runs, so the reset does not act on
             // the old state.
-            뼽뻤 = false;
-            뼥();
+            hasPriority = false;
+            ClearAlert();
         }
 
         internal void ReleaseDevices()
@@ -300,7 +294,7 @@ namespace TalveVo
             {
                 // This loop covers every device slot up to 뼳뽃, not just the connected count, and
                 // skips slots with an empty 뼓뻡.
-                for (int deviceIndex = 0; deviceIndex < MainConfigureForm.뼳뽃; ++deviceIndex)
+                for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++deviceIndex)
                 {
                     if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡))
                     {
@@ -326,7 +320,7 @@ namespace TalveVo
             try
             {
                 // 뼳뼳 holds the count of connected nameplates; with none there is nothing to light.
-                if (mainConfigureForm.뼳뼳 == 0)
+                if (mainConfigureForm.iNumberOfLorrenexDevices == 0)
                 {
                     // 연결된 네임플레이트가 없으면 리턴
                     return;
@@ -338,30 +332,30 @@ namespace TalveVo
                 {
                     뽘뼦 = false;
                     mainConfigureForm.뽄뼨.Stop();
-                    for (int i = 0; i < mainConfigureForm.뼳뼳; ++i)
+                    for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; ++i)
                     {
                         if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼄()))
                         {
-                            if (뻡뻴) mainConfigureForm.뼓뼫.ResetLight(i);
+                            if (isFinesseEnabled) mainConfigureForm.blynclightController.ResetLight(i);
                         }
                     }
                     // These branches follow the order of agentStates. States with no branch leave
                     // the lights reset and show nothing further.
                     if (currentAgentState == a.eg.뼆뻧())
                     {
-                        뻾();
+                        dictionaryForAgentStates();
                     }
                     else if (currentAgentState == a.eg.뻶뽖())
                     {
-                        뻧();
+                        dictionaryForAgentStateTalking();
                     }
                     else if (currentAgentState == a.eg.뻶뽊())
                     {
-                        뻡();
+                        dictionaryForAgentStatesReadyReservedtNotReady();
                     }
                     else if (currentAgentState == a.eg.뻶뼂())
                     {
-                        뽓(null);
+                        notReadyReasonCode(null);
                     }
                     else if (currentAgentState == a.eg.뻶뼇())
                     {
@@ -385,11 +379,11 @@ namespace TalveVo
                     }
                     else if (currentAgentState == a.eg.뼥뼢())
                     {
-                        뼍();
+                        dictionaryForAgentStatesLongAcw();
                     }
                     else if (currentAgentState == a.eg.뻶뽅())
                     {
-                        뼽();
+                        dictionaryForAgentStatesWorkHold();
                     }
                 }
                 else
@@ -411,7 +405,7 @@ namespace TalveVo
         {
             try
             {
-                if (mainConfigureForm.뼳뼳 == 0)
+                if (mainConfigureForm.iNumberOfLorrenexDevices == 0)
                 {
                     // 연결된 네임플레이트가 없으면 리턴
                     return;
@@ -687,39 +681,39 @@ namespace TalveVo
                 colorName = Localization.GetEnUsStringFromLocalizedString(colorName);
                 flashSpeedName = Localization.GetEnUsStringFromLocalizedString(flashSpeedName);
                 effectName = Localization.GetEnUsStringFromLocalizedString(effectName);
-                for (int deviceIndex = 0; deviceIndex < mainConfigureForm.뼳뼳; ++deviceIndex)
+                for (int deviceIndex = 0; deviceIndex < mainConfigureForm.iNumberOfLorrenexDevices; ++deviceIndex)
                 {
                     if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()))
                     {
-                        if (뻡뻴)
+                        if (isFinesseEnabled)
                         {
                             if (colorName == a.eg.뼆뼜())
                             {
-                                mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Red);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Red);
                             }
                             else if (colorName == a.eg.뻷())
                             {
-                                mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Amber);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Amber);
                             }
                             else if (colorName == a.eg.뻱())
                             {
-                                mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Yellow);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Yellow);
                             }
                             else if (colorName == a.eg.뼆뼋())
                             {
-                                mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Green);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Green);
                             }
                             else if (colorName == a.eg.뼆뽄())
                             {
-                                mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Blue);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Blue);
                             }
                             else if (colorName == a.eg.뼆뼞())
                             {
-                                mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Magenta);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Magenta);
                             }
                             if (effectName == a.eg.뼥뽎())
                             {
-                                mainConfigureForm.뼓뼫.StopLightFlash(deviceIndex);
+                                mainConfigureForm.blynclightController.StopLightFlash(deviceIndex);
                             }
                             else
                             if (effectName == a.eg.뼥뽆())
@@ -729,19 +723,19 @@ namespace TalveVo
                                 // starts.
                                 if (flashSpeedName == a.eg.뼤뻡())
                                 {
-                                    mainConfigureForm.뼓뼫.SelectLightFlashSpeed(deviceIndex, 3);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIndex, 3);
                                 }
                                 else
                                 if (flashSpeedName == a.eg.뼤뼽())
                                 {
-                                    mainConfigureForm.뼓뼫.SelectLightFlashSpeed(deviceIndex, 2);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIndex, 2);
                                 }
                                 else
                                 if (flashSpeedName == a.eg.뼥뻴())
                                 {
-                                    mainConfigureForm.뼓뼫.SelectLightFlashSpeed(deviceIndex, 1);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIndex, 1);
                                 }
-                                mainConfigureForm.뼓뼫.StartLightFlash(deviceIndex);
+                                mainConfigureForm.blynclightController.StartLightFlash(deviceIndex);
                             }
                             else
                             if (effectName == a.eg.뼥뻬())
@@ -749,7 +743,7 @@ namespace TalveVo
                                 // The pulse colour is started inside the loop over devices, once
                                 // for each matching device. StartPulseThread still allows only one
                                 // pulse thread.
-                                뼜();
+                                StopAlertFlash();
                                 StartPulsingColor(colorName);
                             }
                         }
@@ -765,7 +759,7 @@ namespace TalveVo
         {
             // The device type is read only from the first entry of aoDevInfo, so that device
             // decides the pulse colour levels for every connected device.
-            byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[0].byDeviceType;
+            byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[0].byDeviceType;
             try
             {
                 // Types 7, 13 and 22, and types 14 and 6, get lower red values for red, amber and
@@ -940,9 +934,9 @@ namespace TalveVo
                 blueLevel = (byte)((Math.Sin(angle) * 127.5 + 127.5) / 255.0 * blue);
                 // Every connected device gets the same level on each frame, so all lights pulse in
                 // step.
-                for (int m = 0; m < mainConfigureForm.뼳뼳; ++m)
+                for (int m = 0; m < mainConfigureForm.iNumberOfLorrenexDevices; ++m)
                 {
-                    mainConfigureForm.뼓뼫.TurnOnRGBLights(m, redLevel, greenLevel, blueLevel);
+                    mainConfigureForm.blynclightController.TurnOnRGBLights(m, redLevel, greenLevel, blueLevel);
                 }
                 // This sleep sets the pulse speed; shortening it makes each cycle faster and sends
                 // more updates to the devices.
@@ -978,37 +972,37 @@ namespace TalveVo
         {
             try
             {
-                뼾(a.eg.뼤뼍());
+                logData(a.eg.뼤뼍());
                 // The listener for state updates uses local port 8445. If it fails to start, the
                 // error is logged and the completion message still follows.
-                뽘뻬 = new MyHttpServer(8445, this);
-                뽘뻬.StartListener();
+                m_httpsvr = new MyHttpServer(8445, this);
+                m_httpsvr.StartListener();
             }
             catch (Exception ex)
             {
-                뼾(a.eg.뼤뽘() + ex.Message);
+                logData(a.eg.뼤뽘() + ex.Message);
             }
-            뼾(a.eg.뼤뼙());
+            logData(a.eg.뼤뼙());
         }
 
         internal void StopHttpServer()
         {
             try
             {
-                뼾(a.eg.뼤뼥());
+                logData(a.eg.뼤뼥());
                 // The reference is cleared after stopping, so StartHttpServer can create a new
                 // listener.
-                if (뽘뻬 != null)
+                if (m_httpsvr != null)
                 {
-                    뽘뻬.StopListener();
-                    뽘뻬 = null;
+                    m_httpsvr.StopListener();
+                    m_httpsvr = null;
                 }
             }
             catch (Exception ex)
             {
-                뼾(a.eg.뼤뼤() + ex.Message);
+                logData(a.eg.뼤뼤() + ex.Message);
             }
-            뼾(a.eg.뼤뽐());
+            logData(a.eg.뼤뽐());
         }
     }
 }

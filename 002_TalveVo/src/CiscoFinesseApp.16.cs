@@ -10,30 +10,30 @@ namespace TalveVo
         /// evaluation routine have identical bodies, so each one halts all four timers whichever of
         /// them is called.
         /// </summary>
-        private void 뽔() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
+        private void 뽔() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
 
-        private void 뼩() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
-
-
-        private void 뽏() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
+        private void 뼩() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
 
 
-        private void 뼸() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
+        private void 뽏() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
 
 
-        private void 뼚() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
+        private void 뼸() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
 
 
-        private void 뼉() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
+        private void 뼚() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
 
 
-        private void 뻹() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
+        private void 뼉() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
 
-        private void 뻢() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
 
-        private void 뼪() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
+        private void 뻹() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
 
-        private void 뼼() { mainConfigureForm.뼋뼛.Stop(); mainConfigureForm.뼋뼣.Stop(); mainConfigureForm.뼋뼗.Stop(); mainConfigureForm.뼋뼊.Stop(); }
+        private void 뻢() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
+
+        private void 뼪() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
+
+        private void 뼼() { mainConfigureForm.alarmTimer.Stop(); mainConfigureForm.AlarmTimer_1.Stop(); mainConfigureForm.AlarmTimer_2.Stop(); mainConfigureForm.AlarmTimer_3.Stop(); }
         /// <summary>
         /// Evaluates up to four threshold rules against the current agent statistics in priority
         /// order. The first rule that triggers sets the colour and flash mode on every eligible
@@ -43,13 +43,13 @@ namespace TalveVo
         {
             // Wait until the gate is open, then close it, so only one evaluation pass drives the
             // lights at a time. It is reopened at the end of the method.
-            뽘뼮.WaitOne();
+            stateWaitHandle.WaitOne();
             // Reset closes the gate straight after the wait, so any other caller blocks until the
             // Set at the end of this pass.
-            뽘뼮.Reset();
+            stateWaitHandle.Reset();
             // When this flag is false, nothing is evaluated and the lights are not touched. The
             // gate is simply released.
-            if (뼽뼅)
+            if (showWallboardOnNameplate)
             {
                 // These defaults apply only if no rule's metric box matches a known metric. As
                 // soon as a rule's metric is recognised, its own flash mode and colour overwrite
@@ -577,7 +577,7 @@ namespace TalveVo
                     // the later rules are skipped once triggered is set.
                     if (triggered == true)
                     {
-                        뼽뼟 = a.eg.뼤뽕();
+                        currentAgentState = a.eg.뼤뽕();
                         // The box text is in the user's language, so it is converted to en-US
                         // before being compared with the fixed colour names below. Without this
                         // step, a non-English selection would match no colour.
@@ -588,73 +588,73 @@ namespace TalveVo
 
                         // Every device slot up to the configured count is checked. Only devices
                         // passing the test below are updated.
-                        for (int deviceIndex = 0; deviceIndex < mainConfigureForm.뼳뼳; deviceIndex++)
+                        for (int deviceIndex = 0; deviceIndex < mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++)
                         {
                             // Both conditions must hold. A device whose field lacks the required
                             // value, or any pass while the second flag is false, leaves that
                             // device unchanged.
-                            if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()) && 뻡뻴)
+                            if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()) && isFinesseEnabled)
                             {
                                 // If the colour matches none of the six names, no Display call is
                                 // made, so the light keeps whatever colour it showed before.
                                 if (colorName == a.eg.뼆뼜())
                                 {
-                                    mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Red);
+                                    mainConfigureForm.blynclightController.Display(BlynclightController.Color.Red);
 
                                 }
                                 else if (colorName == a.eg.뻷())
                                 {
-                                    mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Green);
+                                    mainConfigureForm.blynclightController.Display(BlynclightController.Color.Green);
 
                                 }
                                 else if (colorName == a.eg.뻱())
                                 {
-                                    mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Blue);
+                                    mainConfigureForm.blynclightController.Display(BlynclightController.Color.Blue);
 
                                 }
                                 else if (colorName == a.eg.뼆뼋())
                                 {
-                                    mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Orange);
+                                    mainConfigureForm.blynclightController.Display(BlynclightController.Color.Orange);
 
                                 }
                                 else if (colorName == a.eg.뼆뽄())
                                 {
-                                    mainConfigureForm.뼓뼫.Display(BlynclightController.Color.Sky);
+                                    mainConfigureForm.blynclightController.Display(BlynclightController.Color.Sky);
                                 }
                                 else if (colorName == a.eg.뼆뼞())
                                 {
-                                    mainConfigureForm.뼓뼫.Display(BlynclightController.Color.White);
+                                    mainConfigureForm.blynclightController.Display(BlynclightController.Color.White);
                                 }
 
                                 // This first mode stops flashing and leaves a steady light in the
                                 // colour just set.
                                 if (flashMode == a.eg.뻽뼏())
                                 {
-                                    mainConfigureForm.뼓뼫.StopLightFlash(deviceIndex);
+                                    mainConfigureForm.blynclightController.StopLightFlash(deviceIndex);
                                 }
                                 else if (flashMode == a.eg.뻽뼶())
                                 {
                                     // Speeds are selected as 3, 2 and 1 for the three flash modes.
                                     // The speed is set before the flash starts, so the flash
                                     // begins at the new rate.
-                                    mainConfigureForm.뼓뼫.SelectLightFlashSpeed(deviceIndex, 3);
-                                    mainConfigureForm.뼓뼫.StartLightFlash(deviceIndex);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIndex, 3);
+                                    mainConfigureForm.blynclightController.StartLightFlash(deviceIndex);
                                 }
                                 else if (flashMode == a.eg.뻽뽍())
                                 {
-                                    mainConfigureForm.뼓뼫.SelectLightFlashSpeed(deviceIndex, 2);
-                                    mainConfigureForm.뼓뼫.StartLightFlash(deviceIndex);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIndex, 2);
+                                    mainConfigureForm.blynclightController.StartLightFlash(deviceIndex);
                                 }
                                 else if (flashMode == a.eg.뻽뽙())
                                 {
-                                    mainConfigureForm.뼓뼫.SelectLightFlashSpeed(deviceIndex, 1);
-                                    mainConfigureForm.뼓뼫.StartLightFlash(deviceIndex);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIndex, 1);
+                                    mainConfigureForm.blynclightController.StartLightFlash(deviceIndex);
                                 }
                                 else
                                 {
                                     // For an unrecognised mode, flashing starts without a new
                                     // speed, so it keeps the speed last selected for this device.
-                                    mainConfigureForm.뼓뼫.StartLightFlash(deviceIndex);
+                                    mainConfigureForm.blynclightController.StartLightFlash(deviceIndex);
                                 }
                             }
                         }
@@ -663,7 +663,7 @@ namespace TalveVo
                     {
                         // No rule triggered, so the fallback routine decides what the lights show.
                         // The flash mode and colour read above are discarded.
-                        뼥();
+                        ClearAlert();
                     }
                    
                 }
@@ -671,7 +671,7 @@ namespace TalveVo
             }
             // Reopens the gate. The catch above swallows any failure inside the evaluation, so a
             // failed pass still reaches this line and does not leave later passes blocked.
-            뽘뼮.Set();
+            stateWaitHandle.Set();
         }
 
     }

@@ -24,8 +24,8 @@ namespace TalveVo
             string enterpriseName = statisticsValue.EnterpriseName;
             mainConfigureForm.enterpriseNameLabel.Text = enterpriseName;
 
-            뽘뼰.WaitOne();
-            뽘뼰.Reset();
+            alertWaitHandle.WaitOne();
+            alertWaitHandle.Reset();
 
 
             if (뼍뼘 || 뼍뼚 || 뼍뻥 || 뼍뽙 || 뼍뼫 || 뼍뽋 || 뼍뻦 || 뼍뽆)
@@ -234,17 +234,16 @@ namespace TalveVo
                     {
                         mainConfigureForm.BeginInvoke(new System.Action(StopAlarmTimers));
                         StopAlertFlash();
-                        뼽뼟 = 20.Estimation();
+                        currentAgentState = 20.Estimation();
                         뽘뼗 = true;
-                        NotifyAlertRaised();
 
                         alertColor = Localization.GetEnUsStringFromLocalizedString(alertColor);
                         alertAction = Localization.GetEnUsStringFromLocalizedString(alertAction);
                         flashSpeed = Localization.GetEnUsStringFromLocalizedString(flashSpeed);
 
-                        for (int deviceIndex = 0; deviceIndex < mainConfigureForm.deviceCount; deviceIndex++)
+                        for (int deviceIndex = 0; deviceIndex < mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++)
                         {
-                            if (mainConfigureForm.aoLorrenexDevices[deviceIndex].processDcmDeviceName.Contains(18.New()) && 뻡뻴)
+                            if (mainConfigureForm.aoLorrenexDevices[deviceIndex].processDcmDeviceName.Contains(18.New()) && isFinesseEnabled)
                             {
                                 if (alertColor == 12.Holocene())
                                 {
@@ -293,7 +292,7 @@ namespace TalveVo
                                 else if (alertAction == 33.Lantern())
                                 {
                                     StopAlertFlash();
-                                    ShowAlertColor(alertColor);
+                                    StartPulsingColor(alertColor);
                                 }
                             }
                         }
@@ -308,7 +307,7 @@ namespace TalveVo
                 }
             }
 
-            뽘뼰.Set();
+            alertWaitHandle.Set();
         }
 
         private void StopAlarmTimers()

@@ -52,7 +52,7 @@ namespace TalveVo
 
         /// <summary>
         /// Copies the checkbox state, as "True" or "False", into column 8 of the agent state
-        /// selected in 뼽뼛, for every device from 0 to MainConfigureForm.뼳뽃 - 1. Each device's array
+        /// selected in dataGridView1, for every device from 0 to MainConfigureForm.MAX_NUM_RADIO_BUTTONS - 1. Each device's array
         /// must therefore reach index 8.
         /// </summary>
         private void Option8CheckBox_CheckedChanged(object sender, EventArgs e)
@@ -64,88 +64,88 @@ namespace TalveVo
                 뼍뽑 = false;
                 return;
             }
-            // Rows 0 to 6 of 뼽뼛 each map to their own settings table. Any other row index writes
+            // Rows 0 to 6 of dataGridView1 each map to their own settings table. Any other row index writes
             // nothing.
-            var cell = 뼽뼛.CurrentCell;
+            var cell = dataGridView1.CurrentCell;
             if (cell.RowIndex == 0)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뻿[i][8] = 뼽뽗.Checked.ToString();
+                    statusGroup1Settings[i][8] = 뼽뽗.Checked.ToString();
                 }
             } else if (cell.RowIndex == 1)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼜[i][8] = 뼽뽗.Checked.ToString();
+                    statusGroup2Settings[i][8] = 뼽뽗.Checked.ToString();
                 }
             } else if (cell.RowIndex == 2)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼋[i][8] = 뼽뽗.Checked.ToString();
+                    statusGroup3Settings[i][8] = 뼽뽗.Checked.ToString();
                 }
             } else if (cell.RowIndex == 3)
             {
                 // Row 3 is split again by the selection in 뼋뽁, with index 0 to 5 choosing one of
                 // six tables. SelectedIndex -1 (nothing selected) or a higher index writes
                 // nothing.
-                var selectedIndex = mainConfigureForm.뼋뽁.SelectedIndex;
+                var selectedIndex = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (selectedIndex == 0)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뽄[i][8] = 뼽뽗.Checked.ToString();
+                        statusGroup4Settings[i][8] = 뼽뽗.Checked.ToString();
                     }
                 } else if (selectedIndex == 1)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼞[i][8] = 뼽뽗.Checked.ToString();
+                        statusGroup5Settings[i][8] = 뼽뽗.Checked.ToString();
                     }
                 } else if (selectedIndex == 2)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼬[i][8] = 뼽뽗.Checked.ToString();
+                        statusGroup6Settings[i][8] = 뼽뽗.Checked.ToString();
                     }
                 } else if (selectedIndex == 3)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뽒[i][8] = 뼽뽗.Checked.ToString();
+                        statusGroup7Settings[i][8] = 뼽뽗.Checked.ToString();
                     }
                 } else if (selectedIndex == 4)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼀[i][8] = 뼽뽗.Checked.ToString();
+                        statusGroup8Settings[i][8] = 뼽뽗.Checked.ToString();
                     }
                 } else if (selectedIndex == 5)
                 {
-                    뼽뼭[뼽뼽][8] = 뼽뽗.Checked.ToString();
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    statusGroup9Settings[configuredDeviceIndex][8] = 뼽뽗.Checked.ToString();
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼭[i][8] = 뼽뽗.Checked.ToString();
+                        statusGroup9Settings[i][8] = 뼽뽗.Checked.ToString();
                     }
                 }
             } else if (cell.RowIndex == 4)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽕[i][8] = 뼽뽗.Checked.ToString();
+                    statusGroup10Settings[i][8] = 뼽뽗.Checked.ToString();
                 }
             } else if (cell.RowIndex == 5)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽂[i][8] = 뼽뽗.Checked.ToString();
+                    statusGroup11Settings[i][8] = 뼽뽗.Checked.ToString();
                 }
             } else if (cell.RowIndex == 6)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][8] = 뼽뽗.Checked.ToString();
+                    statusGroup12Settings[i][8] = 뼽뽗.Checked.ToString();
                 }
             }
         }
@@ -161,82 +161,82 @@ namespace TalveVo
                 뼍뻨 = false;
                 return;
             }
-            var cell = 뼽뼛.CurrentCell;
+            var cell = dataGridView1.CurrentCell;
             if (cell.RowIndex == 0)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뻿[i][9] = 뼽뽁.Checked.ToString();
+                    statusGroup1Settings[i][9] = 뼽뽁.Checked.ToString();
                 }
             } else if (cell.RowIndex == 1)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼜[i][9] = 뼽뽁.Checked.ToString();
+                    statusGroup2Settings[i][9] = 뼽뽁.Checked.ToString();
                 }
             } else if (cell.RowIndex == 2)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼋[i][9] = 뼽뽁.Checked.ToString();
+                    statusGroup3Settings[i][9] = 뼽뽁.Checked.ToString();
                 }
             } else if (cell.RowIndex == 3)
             {
-                var selectedIndex = mainConfigureForm.뼋뽁.SelectedIndex;
+                var selectedIndex = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (selectedIndex == 0)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뽄[i][9] = 뼽뽁.Checked.ToString();
+                        statusGroup4Settings[i][9] = 뼽뽁.Checked.ToString();
                     }
                 } else if (selectedIndex == 1)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼞[i][9] = 뼽뽁.Checked.ToString();
+                        statusGroup5Settings[i][9] = 뼽뽁.Checked.ToString();
                     }
                 } else if (selectedIndex == 2)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼬[i][9] = 뼽뽁.Checked.ToString();
+                        statusGroup6Settings[i][9] = 뼽뽁.Checked.ToString();
                     }
                 } else if (selectedIndex == 3)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뽒[i][9] = 뼽뽁.Checked.ToString();
+                        statusGroup7Settings[i][9] = 뼽뽁.Checked.ToString();
                     }
                 } else if (selectedIndex == 4)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼀[i][9] = 뼽뽁.Checked.ToString();
+                        statusGroup8Settings[i][9] = 뼽뽁.Checked.ToString();
                     }
                 } else if (selectedIndex == 5)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼭[i][9] = 뼽뽁.Checked.ToString();
+                        statusGroup9Settings[i][9] = 뼽뽁.Checked.ToString();
                     }
                 }
             } else if (cell.RowIndex == 4)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽕[i][9] = 뼽뽁.Checked.ToString();
+                    statusGroup10Settings[i][9] = 뼽뽁.Checked.ToString();
                 }
             } else if (cell.RowIndex == 5)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽂[i][9] = 뼽뽁.Checked.ToString();
+                    statusGroup11Settings[i][9] = 뼽뽁.Checked.ToString();
                 }
             } else if (cell.RowIndex == 6)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][9] = 뼽뽁.Checked.ToString();
+                    statusGroup12Settings[i][9] = 뼽뽁.Checked.ToString();
                 }
             }
         }
@@ -252,82 +252,82 @@ namespace TalveVo
                 뼍뻫 = false;
                 return;
             }
-            var cell = 뼽뼛.CurrentCell;
+            var cell = dataGridView1.CurrentCell;
             if (cell.RowIndex == 0)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뻿[i][10] = 뼽뻻.Checked.ToString();
+                    statusGroup1Settings[i][10] = 뼽뻻.Checked.ToString();
                 }
             } else if (cell.RowIndex == 1)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼜[i][10] = 뼽뻻.Checked.ToString();
+                    statusGroup2Settings[i][10] = 뼽뻻.Checked.ToString();
                 }
             } else if (cell.RowIndex == 2)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼋[i][10] = 뼽뻻.Checked.ToString();
+                    statusGroup3Settings[i][10] = 뼽뻻.Checked.ToString();
                 }
             } else if (cell.RowIndex == 3)
             {
-                var selectedIndex = mainConfigureForm.뼋뽁.SelectedIndex;
+                var selectedIndex = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (selectedIndex == 0)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뽄[i][10] = 뼽뻻.Checked.ToString();
+                        statusGroup4Settings[i][10] = 뼽뻻.Checked.ToString();
                     }
                 } else if (selectedIndex == 1)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼞[i][10] = 뼽뻻.Checked.ToString();
+                        statusGroup5Settings[i][10] = 뼽뻻.Checked.ToString();
                     }
                 } else if (selectedIndex == 2)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼬[i][10] = 뼽뻻.Checked.ToString();
+                        statusGroup6Settings[i][10] = 뼽뻻.Checked.ToString();
                     }
                 } else if (selectedIndex == 3)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뽒[i][10] = 뼽뻻.Checked.ToString();
+                        statusGroup7Settings[i][10] = 뼽뻻.Checked.ToString();
                     }
                 } else if (selectedIndex == 4)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼀[i][10] = 뼽뻻.Checked.ToString();
+                        statusGroup8Settings[i][10] = 뼽뻻.Checked.ToString();
                     }
                 } else if (selectedIndex == 5)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼭[i][10] = 뼽뻻.Checked.ToString();
+                        statusGroup9Settings[i][10] = 뼽뻻.Checked.ToString();
                     }
                 }
             } else if (cell.RowIndex == 4)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽕[i][10] = 뼽뻻.Checked.ToString();
+                    statusGroup10Settings[i][10] = 뼽뻻.Checked.ToString();
                 }
             } else if (cell.RowIndex == 5)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽂[i][10] = 뼽뻻.Checked.ToString();
+                    statusGroup11Settings[i][10] = 뼽뻻.Checked.ToString();
                 }
             } else if (cell.RowIndex == 6)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][10] = 뼽뻻.Checked.ToString();
+                    statusGroup12Settings[i][10] = 뼽뻻.Checked.ToString();
                 }
             }
         }
@@ -343,82 +343,82 @@ namespace TalveVo
                 뼍뻣 = false;
                 return;
             }
-            var cell = 뼽뼛.CurrentCell;
+            var cell = dataGridView1.CurrentCell;
             if (cell.RowIndex == 0)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뻿[i][11] = 뼽뼨.Checked.ToString();
+                    statusGroup1Settings[i][11] = 뼽뼨.Checked.ToString();
                 }
             } else if (cell.RowIndex == 1)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼜[i][11] = 뼽뼨.Checked.ToString();
+                    statusGroup2Settings[i][11] = 뼽뼨.Checked.ToString();
                 }
             } else if (cell.RowIndex == 2)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼋[i][11] = 뼽뼨.Checked.ToString();
+                    statusGroup3Settings[i][11] = 뼽뼨.Checked.ToString();
                 }
             } else if (cell.RowIndex == 3)
             {
-                var selectedIndex = mainConfigureForm.뼋뽁.SelectedIndex;
+                var selectedIndex = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (selectedIndex == 0)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뽄[i][11] = 뼽뼨.Checked.ToString();
+                        statusGroup4Settings[i][11] = 뼽뼨.Checked.ToString();
                     }
                 } else if (selectedIndex == 1)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼞[i][11] = 뼽뼨.Checked.ToString();
+                        statusGroup5Settings[i][11] = 뼽뼨.Checked.ToString();
                     }
                 } else if (selectedIndex == 2)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼬[i][11] = 뼽뼨.Checked.ToString();
+                        statusGroup6Settings[i][11] = 뼽뼨.Checked.ToString();
                     }
                 } else if (selectedIndex == 3)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뽒[i][11] = 뼽뼨.Checked.ToString();
+                        statusGroup7Settings[i][11] = 뼽뼨.Checked.ToString();
                     }
                 } else if (selectedIndex == 4)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼀[i][11] = 뼽뼨.Checked.ToString();
+                        statusGroup8Settings[i][11] = 뼽뼨.Checked.ToString();
                     }
                 } else if (selectedIndex == 5)
                 {
-                    for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                    for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        뼽뼭[i][11] = 뼽뼨.Checked.ToString();
+                        statusGroup9Settings[i][11] = 뼽뼨.Checked.ToString();
                     }
                 }
             } else if (cell.RowIndex == 4)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽕[i][11] = 뼽뼨.Checked.ToString();
+                    statusGroup10Settings[i][11] = 뼽뼨.Checked.ToString();
                 }
             } else if (cell.RowIndex == 5)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽂[i][11] = 뼽뼨.Checked.ToString();
+                    statusGroup11Settings[i][11] = 뼽뼨.Checked.ToString();
                 }
             } else if (cell.RowIndex == 6)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][11] = 뼽뼨.Checked.ToString();
+                    statusGroup12Settings[i][11] = 뼽뼨.Checked.ToString();
                 }
             }
         }
@@ -469,66 +469,66 @@ namespace TalveVo
                 return;
             }
             // The value is stored in canonical form, so typing "007" stores "7".
-            var cell = 뼽뼛.CurrentCell;
+            var cell = dataGridView1.CurrentCell;
             if (cell.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뻿[i][12] = 뼽뻬.ToString();
+                    statusGroup1Settings[i][12] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼜[i][12] = 뼽뻬.ToString();
+                    statusGroup2Settings[i][12] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼋[i][12] = 뼽뻬.ToString();
+                    statusGroup3Settings[i][12] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 3)
             {
-                var selectedIndex = mainConfigureForm.뼋뽁.SelectedIndex;
+                var selectedIndex = mainConfigureForm.subStateComboBox.SelectedIndex;
                 // SelectedIndex -1 (no selection) or a value above 5 falls to default, and nothing
                 // is stored.
                 switch (selectedIndex)
                 {
                     case 0:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뽄[i][12] = 뼽뻬.ToString();
+                            statusGroup4Settings[i][12] = 뼽뻬.ToString();
                         }
                         break;
                     case 1:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼞[i][12] = 뼽뻬.ToString();
+                            statusGroup5Settings[i][12] = 뼽뻬.ToString();
                         }
                         break;
                     case 2:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼬[i][12] = 뼽뻬.ToString();
+                            statusGroup6Settings[i][12] = 뼽뻬.ToString();
                         }
                         break;
                     case 3:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뽒[i][12] = 뼽뻬.ToString();
+                            statusGroup7Settings[i][12] = 뼽뻬.ToString();
                         }
                         break;
                     case 4:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼀[i][12] = 뼽뻬.ToString();
+                            statusGroup8Settings[i][12] = 뼽뻬.ToString();
                         }
                         break;
                     case 5:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼭[i][12] = 뼽뻬.ToString();
+                            statusGroup9Settings[i][12] = 뼽뻬.ToString();
                         }
                         break;
                     default:
@@ -536,21 +536,21 @@ namespace TalveVo
                 }
             } else if (cell.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽕[i][12] = 뼽뻬.ToString();
+                    statusGroup10Settings[i][12] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽂[i][12] = 뼽뻬.ToString();
+                    statusGroup11Settings[i][12] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][12] = 뼽뻬.ToString();
+                    statusGroup12Settings[i][12] = 뼽뻬.ToString();
                 }
             }
         }
@@ -587,64 +587,64 @@ namespace TalveVo
                 뼽뻬 = 0;
                 return;
             }
-            var cell = 뼽뼛.CurrentCell;
+            var cell = dataGridView1.CurrentCell;
             if (cell.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뻿[i][13] = 뼽뻬.ToString();
+                    statusGroup1Settings[i][13] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼜[i][13] = 뼽뻬.ToString();
+                    statusGroup2Settings[i][13] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼋[i][13] = 뼽뻬.ToString();
+                    statusGroup3Settings[i][13] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 3)
             {
-                var selectedIndex = mainConfigureForm.뼋뽁.SelectedIndex;
+                var selectedIndex = mainConfigureForm.subStateComboBox.SelectedIndex;
                 switch (selectedIndex)
                 {
                     case 0:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뽄[i][13] = 뼽뻬.ToString();
+                            statusGroup4Settings[i][13] = 뼽뻬.ToString();
                         }
                         break;
                     case 1:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼞[i][13] = 뼽뻬.ToString();
+                            statusGroup5Settings[i][13] = 뼽뻬.ToString();
                         }
                         break;
                     case 2:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼬[i][13] = 뼽뻬.ToString();
+                            statusGroup6Settings[i][13] = 뼽뻬.ToString();
                         }
                         break;
                     case 3:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뽒[i][13] = 뼽뻬.ToString();
+                            statusGroup7Settings[i][13] = 뼽뻬.ToString();
                         }
                         break;
                     case 4:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼀[i][13] = 뼽뻬.ToString();
+                            statusGroup8Settings[i][13] = 뼽뻬.ToString();
                         }
                         break;
                     case 5:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼭[i][13] = 뼽뻬.ToString();
+                            statusGroup9Settings[i][13] = 뼽뻬.ToString();
                         }
                         break;
                     default:
@@ -652,21 +652,21 @@ namespace TalveVo
                 }
             } else if (cell.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽕[i][13] = 뼽뻬.ToString();
+                    statusGroup10Settings[i][13] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽂[i][13] = 뼽뻬.ToString();
+                    statusGroup11Settings[i][13] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][13] = 뼽뻬.ToString();
+                    statusGroup12Settings[i][13] = 뼽뻬.ToString();
                 }
             }
         }
@@ -704,64 +704,64 @@ namespace TalveVo
                 뼽뻬 = 0;
                 return;
             }
-            var cell = 뼽뼛.CurrentCell;
+            var cell = dataGridView1.CurrentCell;
             if (cell.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뻿[i][14] = 뼽뻬.ToString();
+                    statusGroup1Settings[i][14] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼜[i][14] = 뼽뻬.ToString();
+                    statusGroup2Settings[i][14] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼋[i][14] = 뼽뻬.ToString();
+                    statusGroup3Settings[i][14] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 3)
             {
-                var selectedIndex = mainConfigureForm.뼋뽁.SelectedIndex;
+                var selectedIndex = mainConfigureForm.subStateComboBox.SelectedIndex;
                 switch (selectedIndex)
                 {
                     case 0:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뽄[i][14] = 뼽뻬.ToString();
+                            statusGroup4Settings[i][14] = 뼽뻬.ToString();
                         }
                         break;
                     case 1:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼞[i][14] = 뼽뻬.ToString();
+                            statusGroup5Settings[i][14] = 뼽뻬.ToString();
                         }
                         break;
                     case 2:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼬[i][14] = 뼽뻬.ToString();
+                            statusGroup6Settings[i][14] = 뼽뻬.ToString();
                         }
                         break;
                     case 3:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뽒[i][14] = 뼽뻬.ToString();
+                            statusGroup7Settings[i][14] = 뼽뻬.ToString();
                         }
                         break;
                     case 4:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼀[i][14] = 뼽뻬.ToString();
+                            statusGroup8Settings[i][14] = 뼽뻬.ToString();
                         }
                         break;
                     case 5:
-                        for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼭[i][14] = 뼽뻬.ToString();
+                            statusGroup9Settings[i][14] = 뼽뻬.ToString();
                         }
                         break;
                     default:
@@ -769,21 +769,21 @@ namespace TalveVo
                 }
             } else if (cell.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽕[i][14] = 뼽뻬.ToString();
+                    statusGroup10Settings[i][14] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽂[i][14] = 뼽뻬.ToString();
+                    statusGroup11Settings[i][14] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][14] = 뼽뻬.ToString();
+                    statusGroup12Settings[i][14] = 뼽뻬.ToString();
                 }
             }
         }
@@ -821,64 +821,64 @@ namespace TalveVo
                 뼽뻬 = 0;
                 return;
             }
-            var cell = 뼽뼛.CurrentCell;
+            var cell = dataGridView1.CurrentCell;
             if (cell.RowIndex == 0)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뻿[i][15] = 뼽뻬.ToString();
+                    statusGroup1Settings[i][15] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 1)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼜[i][15] = 뼽뻬.ToString();
+                    statusGroup2Settings[i][15] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 2)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼋[i][15] = 뼽뻬.ToString();
+                    statusGroup3Settings[i][15] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 3)
             {
-                var selectedIndex = mainConfigureForm.뼋뽁.SelectedIndex;
+                var selectedIndex = mainConfigureForm.subStateComboBox.SelectedIndex;
                 switch (selectedIndex)
                 {
                     case 0:
-                        for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뽄[i][15] = 뼽뻬.ToString();
+                            statusGroup4Settings[i][15] = 뼽뻬.ToString();
                         }
                         break;
                     case 1:
-                        for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼞[i][15] = 뼽뻬.ToString();
+                            statusGroup5Settings[i][15] = 뼽뻬.ToString();
                         }
                         break;
                     case 2:
-                        for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼬[i][15] = 뼽뻬.ToString();
+                            statusGroup6Settings[i][15] = 뼽뻬.ToString();
                         }
                         break;
                     case 3:
-                        for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뽒[i][15] = 뼽뻬.ToString();
+                            statusGroup7Settings[i][15] = 뼽뻬.ToString();
                         }
                         break;
                     case 4:
-                        for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼀[i][15] = 뼽뻬.ToString();
+                            statusGroup8Settings[i][15] = 뼽뻬.ToString();
                         }
                         break;
                     case 5:
-                        for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                        for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                         {
-                            뼽뼭[i][15] = 뼽뻬.ToString();
+                            statusGroup9Settings[i][15] = 뼽뻬.ToString();
                         }
                         break;
                     default:
@@ -886,21 +886,21 @@ namespace TalveVo
                 }
             } else if (cell.RowIndex == 4)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽕[i][15] = 뼽뻬.ToString();
+                    statusGroup10Settings[i][15] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 5)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뽂[i][15] = 뼽뻬.ToString();
+                    statusGroup11Settings[i][15] = 뼽뻬.ToString();
                 }
             } else if (cell.RowIndex == 6)
             {
-                for (var i = 0; i < MainConfigureForm.뼳뽃; i++)
+                for (var i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][15] = 뼽뻬.ToString();
+                    statusGroup12Settings[i][15] = 뼽뻬.ToString();
                 }
             }
         }
@@ -930,7 +930,7 @@ namespace TalveVo
 
         /// <summary>
         /// Fires for a change to any cell, but always reads row 0, column 1. That value is stored
-        /// upper-cased in column 7 of 뼽뼦 for every device, which makes the stored value match what
+        /// upper-cased in column 7 of statusGroup12Settings for every device, which makes the stored value match what
         /// Grid_CellFormatting shows. Until a value has been read, value holds a.eg.뼾().
         /// </summary>
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -940,14 +940,13 @@ namespace TalveVo
             {
                 // If the cell's Value is null, ToString throws. The catch below then ends the
                 // method before the loop, so nothing is stored and 뻽뼭 is not called.
-                value = 뼽뼗.Rows[0].Cells[1].Value.ToString().ToUpper();
-                for(int i = 0; i < MainConfigureForm.뼳뽃; i++)
+                value = dataGridView_cisco.Rows[0].Cells[1].Value.ToString().ToUpper();
+                for(int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
                 {
-                    뼽뼦[i][7] = value;
+                    statusGroup12Settings[i][7] = value;
                 }
                 // Called only after every device's column 7 has been written, so it runs on the
                 // complete new value.
-                mainConfigureForm.뻽뼭();
             }
             catch { }
         }

@@ -6,82 +6,81 @@ namespace TalveVo {
         public void Initialize()
         {
             // Establish localization
-            for (int i = 0; i < finesseStates.Length; ++i) {
-                finesseStates[i] = Localization.GetLocalizedString(finesseStates[i]);
+            for (int i = 0; i < colorOptions.Length; ++i) {
+                colorOptions[i] = Localization.GetLocalizedString(colorOptions[i]);
             }
-            for (int i = 0; i < js_finesseStates.Length; ++i) {
-                js_finesseStates[i] = Localization.GetLocalizedString(js_finesseStates[i]);
+            for (int i = 0; i < extendedColorOptions.Length; ++i) {
+                extendedColorOptions[i] = Localization.GetLocalizedString(extendedColorOptions[i]);
             }
-            for (int i = 0; i < thunder_languages.Length; ++i) {
-                thunder_languages[i] = Localization.GetLocalizedString(thunder_languages[i]);
+            for (int i = 0; i < pulseColorOptions.Length; ++i) {
+                pulseColorOptions[i] = Localization.GetLocalizedString(pulseColorOptions[i]);
             }
-            for (int i = 0; i < localizedStrings4.Length; ++i) {
-                localizedStrings4[i] = Localization.GetLocalizedString(localizedStrings4[i]);
+            for (int i = 0; i < modeOptions.Length; ++i) {
+                modeOptions[i] = Localization.GetLocalizedString(modeOptions[i]);
             }
-            for (int i = 0; i < localizedStrings5.Length; ++i) {
-                localizedStrings5[i] = Localization.GetLocalizedString(localizedStrings5[i]);
+            for (int i = 0; i < levelOptions.Length; ++i) {
+                levelOptions[i] = Localization.GetLocalizedString(levelOptions[i]);
             }
-            for (int i = 0; i < localizedStrings6.Length; ++i) {
-                localizedStrings6[i] = Localization.GetLocalizedString(localizedStrings6[i]);
+            for (int i = 0; i < flashSpeedOptions.Length; ++i) {
+                flashSpeedOptions[i] = Localization.GetLocalizedString(flashSpeedOptions[i]);
             }
-            for (int i = 0; i < localizedStrings7.Length; ++i) {
-                localizedStrings7[i] = Localization.GetLocalizedString(localizedStrings7[i]);
+            for (int i = 0; i < lightEffectOptions.Length; ++i) {
+                lightEffectOptions[i] = Localization.GetLocalizedString(lightEffectOptions[i]);
             }
-            for (int i = 0; i < localizedStrings8.Length; ++i) {
-                localizedStrings8[i] = Localization.GetLocalizedString(localizedStrings8[i]);
+            for (int i = 0; i < fieldOptions.Length; ++i) {
+                fieldOptions[i] = Localization.GetLocalizedString(fieldOptions[i]);
             }
-            for (int i = 0; i < localizedStrings9.Length; ++i) {
-                localizedStrings9[i] = Localization.GetLocalizedString(localizedStrings9[i]);
+            for (int i = 0; i < extendedFieldOptions.Length; ++i) {
+                extendedFieldOptions[i] = Localization.GetLocalizedString(extendedFieldOptions[i]);
             }
-            for (int i = 0; i < localizedStrings10.Length; ++i) {
-                localizedStrings10[i] = Localization.GetLocalizedString(localizedStrings10[i]);
+            for (int i = 0; i < reportFieldOptions.Length; ++i) {
+                reportFieldOptions[i] = Localization.GetLocalizedString(reportFieldOptions[i]);
             }
-            for (int i = 0; i < localizedStrings11.Length; ++i) {
-                localizedStrings11[i] = Localization.GetLocalizedString(localizedStrings11[i]);
+            for (int i = 0; i < thresholdOptions.Length; ++i) {
+                thresholdOptions[i] = Localization.GetLocalizedString(thresholdOptions[i]);
             }
-            for (int i = 0; i < localizedStrings12.Length; ++i) {
-                localizedStrings12[i] = Localization.GetLocalizedString(localizedStrings12[i]);
+            for (int i = 0; i < operatorOptions.Length; ++i) {
+                operatorOptions[i] = Localization.GetLocalizedString(operatorOptions[i]);
             }
-            for (int i = 0; i < localizedStrings13.Length; ++i) {
-                localizedStrings13[i] = Localization.GetLocalizedString(localizedStrings13[i]);
+            for (int i = 0; i < switchOptions.Length; ++i) {
+                switchOptions[i] = Localization.GetLocalizedString(switchOptions[i]);
             }
-            for (int i = 0; i < localizedStrings14.Length; ++i) {
-                localizedStrings14[i] = Localization.GetLocalizedString(localizedStrings14[i]);
+            for (int i = 0; i < agentStates.Length; ++i) {
+                agentStates[i] = Localization.GetLocalizedString(agentStates[i]);
             }
-            for (int i = 0; i < localizedStrings15.Length; ++i) {
-                localizedStrings15[i] = Localization.GetLocalizedString(localizedStrings15[i]);
+            for (int i = 0; i < labelSet1.Length; ++i) {
+                labelSet1[i] = Localization.GetLocalizedString(labelSet1[i]);
             }
-            for (int i = 0; i < localizedStrings16.Length; ++i) {
-                localizedStrings16[i] = Localization.GetLocalizedString(localizedStrings16[i]);
+            for (int i = 0; i < labelSet2.Length; ++i) {
+                labelSet2[i] = Localization.GetLocalizedString(labelSet2[i]);
             }
-            for (int i = 0; i < localizedStrings17.Length; ++i) {
-                localizedStrings17[i] = Localization.GetLocalizedString(localizedStrings17[i]);
+            for (int i = 0; i < labelSet3.Length; ++i) {
+                labelSet3[i] = Localization.GetLocalizedString(labelSet3[i]);
             }
-            for (int i = 0; i < localizedStrings18.Length; ++i) {
-                localizedStrings18[i] = Localization.GetLocalizedString(localizedStrings18[i]);
+            for (int i = 0; i < labelSet4.Length; ++i) {
+                labelSet4[i] = Localization.GetLocalizedString(labelSet4[i]);
             }
-            for (int i = 0; i < MainConfigureForm.MaximumMappings; ++i) {
-                deskSignMap[i] = new string[28];
-                deskSignVarName[i] = new string[28];
-                deskSignVarOperator[i] = new string[28];
-                deskSignVarReference[i] = new string[28];
-                deskSignVarValue[i] = new string[28];
-                deskSignVarLogical[i] = new string[28];
-                deskSignPresetText[i] = new string[28];
-                deskSignPresetColor[i] = new string[28];
-                deskSignBlinkText[i] = new string[28];
-                deskSignBlinkColor[i] = new string[28];
-                deskSignAssignedVar[i] = new string[28];
-                deskSignAssignedValue[i] = new string[28];
-                pluginStateMap[i] = new string[14];
-                pluginStateAction[i] = new string[14];
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++i) {
+                statusGroup1Settings[i] = new string[28];
+                statusGroup2Settings[i] = new string[28];
+                statusGroup3Settings[i] = new string[28];
+                statusGroup4Settings[i] = new string[28];
+                statusGroup5Settings[i] = new string[28];
+                statusGroup6Settings[i] = new string[28];
+                statusGroup7Settings[i] = new string[28];
+                statusGroup8Settings[i] = new string[28];
+                statusGroup9Settings[i] = new string[28];
+                statusGroup10Settings[i] = new string[28];
+                statusGroup11Settings[i] = new string[28];
+                statusGroup12Settings[i] = new string[28];
+                deviceSettings[i] = new string[14];
+                deviceSettingsBackup[i] = new string[14];
             }
             this.dataGridView1 = this.mainConfigureForm.dataGridView1;
             this.dataGridView_ingram = this.mainConfigureForm.dataGridView_ingram;
             this.dataGridView_cisco = this.mainConfigureForm.dataGridView_cisco;
             this.dataGridView1.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.ruleEnabledA_CheckedChanged);
             this.dataGridView_ingram.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.ruleTriggerA_SelectedIndexChanged);
-            this.dataGridView_ingram.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.ruleValueA_TextChanged);
             this.dataGridView_ingram.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.ruleEnabledA_CheckedChanged);
             this.dataGridView_ingram.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.ruleEnabledA_CheckedChanged);
             this.dataGridView_cisco.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.ruleSet1Selector_SelectedIndexChanged);
@@ -117,32 +116,6 @@ namespace TalveVo {
             this.textBox_evokeExtension = this.mainConfigureForm.textBox_evokeExtension;
             this.textBox_evokeNumber = this.mainConfigureForm.textBox_evokeNumber;
             this.textBox_evokeSite = this.mainConfigureForm.textBox_evokeSite;
-            this.checkBoxUseCustomCode.CheckedChanged += new System.EventHandler(this.checkBoxUseCustomCode_CheckedChanged);
-            this.enableGoodbyeCheckBox.CheckedChanged += new System.EventHandler(this.enableGoodbyeCheckBox_CheckedChanged);
-            this.reasonCodeNotReadyCustom.SelectedIndexChanged += new System.EventHandler(this.reasonCodeNotReadyCustom_SelectedIndexChanged);
-            this.reasonCodeNotReadyZero.SelectedIndexChanged += new System.EventHandler(this.reasonCodeNotReadyZero_SelectedIndexChanged);
-            this.reasonCodeLogoutCustom.SelectedIndexChanged += new System.EventHandler(this.reasonCodeLogoutCustom_SelectedIndexChanged);
-            this.reasonCodeLogoutZero.SelectedIndexChanged += new System.EventHandler(this.reasonCodeLogoutZero_SelectedIndexChanged);
-            this.comboBox_evokeStateData.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeStateData_SelectedIndexChanged);
-            this.comboBox_evokeHTTP.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeHTTP_SelectedIndexChanged);
-            this.comboBox_evokePresetRoomState.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokePresetRoomState_SelectedIndexChanged);
-            this.comboBox_evokePresetMiscState.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokePresetMiscState_SelectedIndexChanged);
-            this.comboBox_evokeStateFunction.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeStateFunction_SelectedIndexChanged);
-            this.comboBox_evokeApiEndpoint.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeApiEndpoint_SelectedIndexChanged);
-            this.comboBox_evokeStatePreset.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeStatePreset_SelectedIndexChanged);
-            this.comboBox_evokeStateMap.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeStateMap_SelectedIndexChanged);
-            this.comboBox_evokeMappingEntry.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeMappingEntry_SelectedIndexChanged);
-            this.comboBox_evokeMapToPreset.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeMapToPreset_SelectedIndexChanged);
-            this.comboBox_evokeLanguage.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeLanguage_SelectedIndexChanged);
-            this.comboBox_evokeThunderMissionState.SelectedIndexChanged += new System.EventHandler(this.comboBox_evokeThunderMissionState_SelectedIndexChanged);
-            this.textBox_evokePreset.TextChanged += new System.EventHandler(this.textBox_evokePreset_TextChanged);
-            this.textBox_evokeExtension.TextChanged += new System.EventHandler(this.textBox_evokeExtension_TextChanged);
-            this.textBox_evokeNumber.TextChanged += new System.EventHandler(this.textBox_evokeNumber_TextChanged);
-            this.textBox_evokeSite.TextChanged += new System.EventHandler(this.textBox_evokeSite_TextChanged);
-            this.textBox_evokePreset.LostFocus += new System.EventHandler(this.textBox_evokePreset_LostFocus);
-            this.textBox_evokeExtension.LostFocus += new System.EventHandler(this.textBox_evokeExtension_LostFocus);
-            this.textBox_evokeNumber.LostFocus += new System.EventHandler(this.textBox_evokeNumber_LostFocus);
-            this.textBox_evokeSite.LostFocus += new System.EventHandler(this.textBox_evokeSite_LostFocus);
 
             this.checkBox_autoanswer = this.mainConfigureForm.checkBox_autoanswer;
             this.checkBox_maximize = this.mainConfigureForm.checkBox_maximize;
@@ -165,37 +138,10 @@ namespace TalveVo {
             this.comboBox_amaranth11 = this.mainConfigureForm.comboBox_amaranth11;
             this.comboBox_amaranth12 = this.mainConfigureForm.comboBox_amaranth12;
 
-            checkBox_autoanswer.CheckedChanged += new System.EventHandler(this.checkBox_autoanswer_CheckedChanged);
-            checkBox_maximize.CheckedChanged += new System.EventHandler(this.checkBox_maximize_CheckedChanged);
-            checkBox_amaranth.CheckedChanged += new System.EventHandler(this.checkBox_amaranth_CheckedChanged);
-            checkBox_thunder.CheckedChanged += new System.EventHandler(this.checkBox_thunder_CheckedChanged);
-            textBox_amaranthHost.TextChanged += new System.EventHandler(this.textBox_amaranthHost_TextChanged);
-            textBox_amaranthPort.TextChanged += new System.EventHandler(this.textBox_amaranthPort_TextChanged);
-            textBox_amaranthCertificate.TextChanged += new System.EventHandler(this.textBox_amaranthCertificate_TextChanged);
-            textBox_amaranthSite.TextChanged += new System.EventHandler(this.textBox_amaranthSite_TextChanged);
-            textBox_amaranthHost.LostFocus += new System.EventHandler(this.textBox_amaranthHost_LostFocus);
-            textBox_amaranthPort.LostFocus += new System.EventHandler(this.textBox_amaranthPort_LostFocus);
-            textBox_amaranthCertificate.LostFocus += new System.EventHandler(this.textBox_amaranthCertificate_LostFocus);
-            textBox_amaranthSite.LostFocus += new System.EventHandler(this.textBox_amaranthSite_LostFocus);
-            comboBox_amaranth1.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth1_SelectedIndexChanged);
-            comboBox_amaranth2.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth2_SelectedIndexChanged);
-            comboBox_amaranth3.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth3_SelectedIndexChanged);
-            comboBox_amaranth4.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth4_SelectedIndexChanged);
-            comboBox_amaranth5.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth5_SelectedIndexChanged);
-            comboBox_amaranth6.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth6_SelectedIndexChanged);
-            comboBox_amaranth7.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth7_SelectedIndexChanged);
-            comboBox_amaranth8.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth8_SelectedIndexChanged);
-            comboBox_amaranth9.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth9_SelectedIndexChanged);
-            comboBox_amaranth10.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth10_SelectedIndexChanged);
-            comboBox_amaranth11.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth11_SelectedIndexChanged);
-            comboBox_amaranth12.SelectedIndexChanged += new System.EventHandler(this.comboBox_amaranth12_SelectedIndexChanged);
 
             this.radioButton_teamsSDK = this.mainConfigureForm.radioButton_teamsSDK;
             this.radioButton_teamsPresence = this.mainConfigureForm.radioButton_teamsPresence;
             this.textBox_teamsPresencePath = this.mainConfigureForm.textBox_teamsPresencePath;
-            this.radioButton_teamsSDK.CheckedChanged += new System.EventHandler(this.radioButton_teamsSDK_CheckedChanged);
-            this.radioButton_teamsPresence.CheckedChanged += new System.EventHandler(this.radioButton_teamsPresence_CheckedChanged);
-            this.textBox_teamsPresencePath.TextChanged += new System.EventHandler(this.textBox_teamsPresencePath_TextChanged);
 
             this.ruleSelectorLabel = this.mainConfigureForm.ruleSelectorLabel;
             this.ruleSet1Selector = this.mainConfigureForm.ruleSet1Selector;
@@ -228,38 +174,9 @@ namespace TalveVo {
             this.ruleSet1Selector.SelectedIndexChanged += new System.EventHandler(this.ruleSet1Selector_SelectedIndexChanged);
             this.ruleEnabledA.CheckedChanged += new System.EventHandler(this.ruleEnabledA_CheckedChanged);
             this.ruleTriggerA.SelectedIndexChanged += new System.EventHandler(this.ruleTriggerA_SelectedIndexChanged);
-            this.ruleValueA.TextChanged += new System.EventHandler(this.ruleValueA_TextChanged);
-            this.ruleValueA.LostFocus += new System.EventHandler(this.ruleValueA_LostFocus);
-            this.ruleOptionA1.SelectedIndexChanged += new System.EventHandler(this.ruleOptionA1_SelectedIndexChanged);
-            this.ruleOptionA2.SelectedIndexChanged += new System.EventHandler(this.ruleOptionA2_SelectedIndexChanged);
-            this.ruleOptionA3.SelectedIndexChanged += new System.EventHandler(this.ruleOptionA3_SelectedIndexChanged);
-            this.ruleEnabledB.CheckedChanged += new System.EventHandler(this.ruleEnabledB_CheckedChanged);
-            this.ruleTriggerB.SelectedIndexChanged += new System.EventHandler(this.ruleTriggerB_SelectedIndexChanged);
-            this.ruleValueB.TextChanged += new System.EventHandler(this.ruleValueB_TextChanged);
-            this.ruleValueB.LostFocus += new System.EventHandler(this.ruleValueB_LostFocus);
-            this.ruleOptionB1.SelectedIndexChanged += new System.EventHandler(this.ruleOptionB1_SelectedIndexChanged);
-            this.ruleOptionB2.SelectedIndexChanged += new System.EventHandler(this.ruleOptionB2_SelectedIndexChanged);
-            this.ruleOptionB3.SelectedIndexChanged += new System.EventHandler(this.ruleOptionB3_SelectedIndexChanged);
-            this.ruleSet2Selector.SelectedIndexChanged += new System.EventHandler(this.ruleSet2Selector_SelectedIndexChanged);
-            this.ruleEnabledC.CheckedChanged += new System.EventHandler(this.ruleEnabledC_CheckedChanged);
-            this.ruleTriggerC.SelectedIndexChanged += new System.EventHandler(this.ruleTriggerC_SelectedIndexChanged);
-            this.ruleValueC.TextChanged += new System.EventHandler(this.ruleValueC_TextChanged);
-            this.ruleValueC.LostFocus += new System.EventHandler(this.ruleValueC_LostFocus);
-            this.ruleOptionC1.SelectedIndexChanged += new System.EventHandler(this.ruleOptionC1_SelectedIndexChanged);
-            this.ruleOptionC2.SelectedIndexChanged += new System.EventHandler(this.ruleOptionC2_SelectedIndexChanged);
-            this.ruleOptionC3.SelectedIndexChanged += new System.EventHandler(this.ruleOptionC3_SelectedIndexChanged);
-            this.ruleEnabledD.CheckedChanged += new System.EventHandler(this.ruleEnabledD_CheckedChanged);
-            this.ruleTriggerD.SelectedIndexChanged += new System.EventHandler(this.ruleTriggerD_SelectedIndexChanged);
-            this.ruleValueD.TextChanged += new System.EventHandler(this.ruleValueD_TextChanged);
-            this.ruleValueD.LostFocus += new System.EventHandler(this.ruleValueD_LostFocus);
-            this.ruleOptionD1.SelectedIndexChanged += new System.EventHandler(this.ruleOptionD1_SelectedIndexChanged);
-            this.ruleOptionD2.SelectedIndexChanged += new System.EventHandler(this.ruleOptionD2_SelectedIndexChanged);
-            this.ruleOptionD3.SelectedIndexChanged += new System.EventHandler(this.ruleOptionD3_SelectedIndexChanged);
 
             this.comboBoxSerialPort = this.mainConfigureForm.comboBoxSerialPort;
-            this.comboBoxSerialPort.SelectedIndexChanged += new System.EventHandler(this.comboBoxSerialPort_SelectedIndexChanged);
             this.refreshPorts = this.mainConfigureForm.refreshPorts;
-            this.refreshPorts.Click += new System.EventHandler(this.refreshPorts_Click);
         }
 
         private void ruleSet1Selector_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -293,7 +210,6 @@ namespace TalveVo {
                 ruleOptionB3.Text = set1SecondOptionB3;
             }
             set1SelectedName = ruleSet1Selector.Text;
-            ApplyRuleSettings();
         }
 
         private void ruleEnabledA_CheckedChanged(object sender, System.EventArgs e)
@@ -304,7 +220,6 @@ namespace TalveVo {
             } else if (index == 1) {
                 set1SecondEnabledA = ruleEnabledA.Checked;
             }
-            ApplyRuleSettings();
         }
 
         private void ruleTriggerA_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -315,7 +230,6 @@ namespace TalveVo {
             } else if (index == 1) {
                 set1SecondTriggerA = ruleTriggerA.Text;
             }
-            ApplyRuleSettings();
         }
 
         public MainConfigureForm mainConfigureForm;
@@ -606,6 +520,6 @@ namespace TalveVo {
         private byte selectedMap;
         private byte numberOfMaps;
         private MyHttpServer m_httpsvr;
-        private AgentStatus pluginStateBase;
+        private AgentStatus agentStatusFinesse;
     }
 }

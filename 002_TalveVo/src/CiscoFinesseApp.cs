@@ -26,23 +26,23 @@ namespace TalveVo
             // The grid's current row picks the target table. Rows 0 to 2 and 4 to 6 each map to
             // one table, and row 3 maps to six tables chosen by the sub-state drop-down. Any row
             // index outside 0 to 6 writes nothing.
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
                 // Every entry from 0 to SettingsCount - 1 gets the same value, so each table must
                 // hold at least SettingsCount entries.
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][25] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][25] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][25] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][25] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][25] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][25] = s;
             }
             else if (n.RowIndex == 3)
             {
@@ -53,54 +53,54 @@ namespace TalveVo
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][25] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][25] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][25] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][25] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][25] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][25] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][25] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][25] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][25] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][25] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][25] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][25] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][25] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][25] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][25] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][25] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][25] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][25] = s;
             }
         }
         /// <summary>
         /// Same copy as OnOption1Changed, but for the second option drop-down and column 26. For
-        /// example, grid row 3 with sub-state index 2 writes 뼽뼬[0][26] through 뼽뼬[SettingsCount -
+        /// example, grid row 3 with sub-state index 2 writes statusGroup6Settings[0][26] through statusGroup6Settings[SettingsCount -
         /// 1][26].
         /// </summary>
         private void OnOption2Changed(System.Object e, EventArgs f)
@@ -114,70 +114,70 @@ namespace TalveVo
             }
 
             String s = 뼽뼪.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][26] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][26] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][26] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][26] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][26] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][26] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][26] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][26] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][26] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][26] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][26] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][26] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][26] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][26] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][26] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][26] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][26] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][26] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][26] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][26] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][26] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][26] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][26] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][26] = s;
             }
         }
         /// <summary>
@@ -194,70 +194,70 @@ namespace TalveVo
             }
 
             String s = 뼽뼼.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][27] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][27] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][27] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][27] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][27] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][27] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][27] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][27] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][27] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][27] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][27] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][27] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][27] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][27] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][27] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][27] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][27] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][27] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][27] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][27] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][27] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][27] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][27] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][27] = s;
             }
         }
         /// <summary>
@@ -286,70 +286,70 @@ namespace TalveVo
             String s = 뼽뽏.Text;
             // This handler writes only column 20. The enable text set above reaches column 16 only
             // through OnEnable1Changed.
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][20] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][20] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][20] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][20] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][20] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][20] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][20] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][20] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][20] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][20] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][20] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][20] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][20] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][20] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][20] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][20] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][20] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][20] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][20] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][20] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][20] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][20] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][20] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][20] = s;
             }
         }
         /// <summary>
@@ -373,70 +373,70 @@ namespace TalveVo
 
             // Read after the sync, which changes only 뼽뼖 and never this drop-down's text.
             String s = 뼽뼸.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][21] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][21] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][21] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][21] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][21] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][21] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][21] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][21] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][21] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][21] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][21] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][21] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][21] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][21] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][21] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][21] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][21] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][21] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][21] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][21] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][21] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][21] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][21] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][21] = s;
             }
         }
         /// <summary>
@@ -459,70 +459,70 @@ namespace TalveVo
                 뼽뽔.Text = Localization.GetLocalizedString(LocalizationKeys.Options.Disabled());
 
             String s = 뼽뼚.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][22] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][22] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][22] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][22] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][22] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][22] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][22] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][22] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][22] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][22] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][22] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][22] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][22] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][22] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][22] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][22] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][22] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][22] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][22] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][22] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][22] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][22] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][22] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][22] = s;
             }
         }
         /// <summary>
@@ -545,70 +545,70 @@ namespace TalveVo
                 뼽뼩.Text = Localization.GetLocalizedString(LocalizationKeys.Options.Disabled());
 
             String s = 뼽뼉.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][23] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][23] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][23] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][23] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][23] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][23] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][23] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][23] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][23] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][23] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][23] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][23] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][23] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][23] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][23] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][23] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][23] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][23] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][23] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][23] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][23] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][23] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][23] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][23] = s;
             }
         }
         /// <summary>
@@ -638,21 +638,21 @@ namespace TalveVo
             // Only column 16 is written here. The mode text changed above reaches column 20 only
             // through OnMode1Changed.
             String s = 뼽뼘.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][16] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][16] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][16] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][16] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][16] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][16] = s;
             }
             else if (n.RowIndex == 3)
             {
@@ -661,49 +661,49 @@ namespace TalveVo
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][16] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][16] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][16] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][16] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][16] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][16] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][16] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][16] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][16] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][16] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][16] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][16] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][16] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][16] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][16] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][16] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][16] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][16] = s;
             }
         }
         /// <summary>
@@ -731,70 +731,70 @@ namespace TalveVo
 
             // Only column 17 is written here. Column 21 follows only through OnMode2Changed.
             String s = 뼽뼖.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][17] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][17] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][17] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][17] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][17] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][17] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][17] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][17] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][17] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][17] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][17] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][17] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][17] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][17] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][17] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][17] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][17] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][17] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][17] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][17] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][17] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][17] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][17] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][17] = s;
             }
         }
         /// <summary>
@@ -821,70 +821,70 @@ namespace TalveVo
 
             // Column 22 is not touched here. It changes only through OnMode3Changed.
             String s = 뼽뽔.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][18] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][18] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][18] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][18] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][18] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][18] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][18] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][18] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][18] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][18] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][18] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][18] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][18] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][18] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][18] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][18] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][18] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][18] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][18] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][18] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][18] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][18] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][18] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][18] = s;
             }
         }
         /// <summary>
@@ -911,70 +911,70 @@ namespace TalveVo
 
             // Only column 19 is written. Column 23 follows only through OnMode4Changed.
             String s = 뼽뼩.Text;
-            DataGridViewCell n = 뼽뼛.CurrentCell;
+            DataGridViewCell n = dataGridView1.CurrentCell;
             if (n.RowIndex == 0)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뻿[i][19] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup1Settings[i][19] = s;
             }
             else if (n.RowIndex == 1)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼜[i][19] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup2Settings[i][19] = s;
             }
             else if (n.RowIndex == 2)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼋[i][19] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup3Settings[i][19] = s;
             }
             else if (n.RowIndex == 3)
             {
                 int j = mainConfigureForm.subStateComboBox.SelectedIndex;
                 if (j == 0)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽄[i][19] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup4Settings[i][19] = s;
                 }
                 else if (j == 1)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼞[i][19] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup5Settings[i][19] = s;
                 }
                 else if (j == 2)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼬[i][19] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup6Settings[i][19] = s;
                 }
                 else if (j == 3)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뽒[i][19] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup7Settings[i][19] = s;
                 }
                 else if (j == 4)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼀[i][19] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup8Settings[i][19] = s;
                 }
                 else if (j == 5)
                 {
-                    for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                        뼽뼭[i][19] = s;
+                    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                        statusGroup9Settings[i][19] = s;
                 }
             }
             else if (n.RowIndex == 4)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽕[i][19] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup10Settings[i][19] = s;
             }
             else if (n.RowIndex == 5)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뽂[i][19] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup11Settings[i][19] = s;
             }
             else if (n.RowIndex == 6)
             {
-                for (int i = 0; i < MainConfigureForm.SettingsCount; i++)
-                    뼽뼦[i][19] = s;
+                for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+                    statusGroup12Settings[i][19] = s;
             }
         }
     }

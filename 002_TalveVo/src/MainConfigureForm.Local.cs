@@ -80,6 +80,7 @@ namespace TalveVo
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
+        internal CiscoFinesseApp ciscoFinesseApp;
         internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
         internal FlowApp flowApp;

@@ -1680,6 +1680,7 @@ namespace TalveVo
             FlowPlatformChosen(e.TabPage.Name);
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
+            FinessePlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

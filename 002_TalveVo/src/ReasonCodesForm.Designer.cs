@@ -27,7 +27,7 @@ namespace TalveVo
             this.btnEdit.Text = Localization.GetLocalizedString(this.btnEdit.Text);
             this.btnAdd.Text = Localization.GetLocalizedString(this.btnAdd.Text);
             this.mainConfigureForm = mainConfigureForm;
-            this.ccApp = mainConfigureForm.CiscoFinesseApp;
+            this.ccApp = mainConfigureForm.ciscoFinesseApp;
 
             this.Load += new EventHandler(HandleLoad);
 
@@ -193,7 +193,7 @@ namespace TalveVo
 
         void HandleClose(object o, EventArgs e)
         {
-            mainConfigureForm.CiscoFinesseApp.GetCiscoInformation();
+            mainConfigureForm.ciscoFinesseApp.GetCiscoInformation();
 
             this.Close();
         }
