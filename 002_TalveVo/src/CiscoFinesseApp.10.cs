@@ -16,8 +16,8 @@ namespace TalveVo
             // The gate is waited on and then reset so that other code waiting on the same handle
             // is held off while the settings object is being changed. It is set again only after
             // Save has run.
-            mainConfigureForm.SettingsSync.WaitOne();
-            mainConfigureForm.SettingsSync.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
             Properties.ConfigSettingsCfinWallboard.Default.ActivateNamePlate = showAgentNameOnNameplate;
             Properties.ConfigSettingsCfinWallboard.Default.ActivateWallboard = showWallboardOnNameplate;
             // Each text choice is stored as its en-US form, so the settings file does not depend
@@ -98,7 +98,7 @@ namespace TalveVo
             Properties.ConfigSettingsCfinWallboard.Default.Save();
             // This reopens the gate taken at the start. Every path that reaches this point
             // releases it exactly once.
-            mainConfigureForm.SettingsSync.Set();
+            mainConfigureForm.mutexObject.Set();
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace TalveVo
         {
             // Same gate as in SaveWallboardSettings. It is closed here and reopened only after
             // Save below.
-            mainConfigureForm.SettingsSync.WaitOne();
-            mainConfigureForm.SettingsSync.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
             // Text values go through the en-US conversion. A null or empty result keeps the
             // previously stored value, while the Enabled flags and the Value fields are always
             // overwritten.
@@ -248,7 +248,7 @@ namespace TalveVo
             // Save runs once, after all fields are assigned, so a partly updated set of queue
             // alerts is never persisted.
             Properties.ConfigSettingsCfinQueueAlerts.Default.Save();
-            mainConfigureForm.SettingsSync.Set();
+            mainConfigureForm.mutexObject.Set();
         }
 
         /// <summary>

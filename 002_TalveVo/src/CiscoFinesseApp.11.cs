@@ -124,7 +124,7 @@ namespace TalveVo
             isFinesseEnabled = true;
             if (!뼍뼑)
             {
-                뽓();
+                GetCiscoInformation();
             }
             뻶();
             StartHttpServer();

@@ -6,7 +6,7 @@ namespace TalveVo
 {
     public partial class CiscoFinesseApp
     {
-        internal void 뽓()
+        internal void GetCiscoInformation()
         {
             try
             {

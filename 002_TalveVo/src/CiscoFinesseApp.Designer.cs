@@ -175,6 +175,32 @@ namespace TalveVo {
             this.ruleEnabledA.CheckedChanged += new System.EventHandler(this.ruleEnabledA_CheckedChanged);
             this.ruleTriggerA.SelectedIndexChanged += new System.EventHandler(this.ruleTriggerA_SelectedIndexChanged);
 
+            // The option, mode and enable drop-downs, the option check boxes and the duration boxes of the
+            // chosen agent state: each handler (CiscoFinesseApp.cs, .2.cs) reads the control it is hooked to.
+            this.뼽뻢.SelectedIndexChanged += new System.EventHandler(this.OnOption1Changed);
+            this.뼽뼪.SelectedIndexChanged += new System.EventHandler(this.OnOption2Changed);
+            this.뼽뼼.SelectedIndexChanged += new System.EventHandler(this.OnOption3Changed);
+            this.뼽뽏.SelectedIndexChanged += new System.EventHandler(this.OnMode1Changed);
+            this.뼽뼸.SelectedIndexChanged += new System.EventHandler(this.OnMode2Changed);
+            this.뼽뼚.SelectedIndexChanged += new System.EventHandler(this.OnMode3Changed);
+            this.뼽뼉.SelectedIndexChanged += new System.EventHandler(this.OnMode4Changed);
+            this.뼽뼘.SelectedIndexChanged += new System.EventHandler(this.OnEnable1Changed);
+            this.뼽뼖.SelectedIndexChanged += new System.EventHandler(this.OnEnable2Changed);
+            this.뼽뽔.SelectedIndexChanged += new System.EventHandler(this.OnEnable3Changed);
+            this.뼽뼩.SelectedIndexChanged += new System.EventHandler(this.OnEnable4Changed);
+            this.뼽뽗.CheckedChanged += new System.EventHandler(this.Option8CheckBox_CheckedChanged);
+            this.뼽뽁.CheckedChanged += new System.EventHandler(this.Option9CheckBox_CheckedChanged);
+            this.뼽뻻.CheckedChanged += new System.EventHandler(this.Option10CheckBox_CheckedChanged);
+            this.뼽뼨.CheckedChanged += new System.EventHandler(this.Option11CheckBox_CheckedChanged);
+            this.뼽뽚.TextChanged += new System.EventHandler(this.Setting12TextBox_TextChanged);
+            this.뼽뼌.TextChanged += new System.EventHandler(this.Setting13TextBox_TextChanged);
+            this.뼽뼒.TextChanged += new System.EventHandler(this.Setting14TextBox_TextChanged);
+            this.뼽뼈.TextChanged += new System.EventHandler(this.Setting15TextBox_TextChanged);
+            this.뼽뽚.Leave += new System.EventHandler(this.Setting12TextBox_Leave);
+            this.뼽뼌.Leave += new System.EventHandler(this.Setting13TextBox_Leave);
+            this.뼽뼒.Leave += new System.EventHandler(this.Setting14TextBox_Leave);
+            this.뼽뼈.Leave += new System.EventHandler(this.Setting15TextBox_Leave);
+
             this.comboBoxSerialPort = this.mainConfigureForm.comboBoxSerialPort;
             this.refreshPorts = this.mainConfigureForm.refreshPorts;
         }

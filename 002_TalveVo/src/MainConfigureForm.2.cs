@@ -560,6 +560,8 @@ namespace TalveVo
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
             flowWhiteListedApps = new FlowWhiteListedApps(this);
+            reasonCodesForm = new ReasonCodesForm(this);
+            addReasonCodeForm = new AddReasonCodeForm(this);
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();

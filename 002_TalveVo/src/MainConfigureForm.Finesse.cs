@@ -1,4 +1,3 @@
-using System.Threading;
 using System.Windows.Forms;
 
 namespace TalveVo
@@ -96,7 +95,7 @@ namespace TalveVo
 
         // The other window members the Finesse pieces use: the sub-state list of the Not Ready row, the page's
         // agent and status controls (Hangul names, no readable twin), the wallboard's enterprise name, the alarm
-        // timers and the call-supervisor timer, and the gate that keeps two settings saves apart (it starts open).
+        // timers and the call-supervisor timer.
         internal ComboBox subStateComboBox;
         internal ComboBox 뻿뻧;
         internal Button 뻿뽘;
@@ -109,7 +108,6 @@ namespace TalveVo
         internal System.Windows.Forms.Timer AlarmTimer_2;
         internal System.Windows.Forms.Timer AlarmTimer_3;
         internal System.Windows.Forms.Timer 뽄뼨;
-        internal EventWaitHandle SettingsSync = new EventWaitHandle(true, EventResetMode.ManualReset);
 
         /// <summary>
         /// Creates the Cisco Finesse page's controls and puts them on the page, below its own controls: the window's

@@ -78,6 +78,10 @@ namespace TalveVo
 
 
 
+        internal ReasonCodesForm reasonCodesForm = null;
+
+        internal AddReasonCodeForm addReasonCodeForm = null;
+
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
 
