@@ -376,7 +376,7 @@ namespace TalveVo
                 {
                     // The activity grid is enabled only when all three flags hold and the selected
                     // device lists the current value from a.eg.뻽뼄(). Otherwise it is disabled.
-                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isFinesseEnabled && mainConfigureForm.aoLorrenexDevices[configuredDeviceIndex].뼓뻡.Contains(a.eg.뻽뼄()))
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isFinesseEnabled && mainConfigureForm.aoLorrenexDevices[configuredDeviceIndex].activeClients.Contains(a.eg.뻽뼄()))
                     {
                         dataGridView_ingram.Enabled = true;
                     }
@@ -399,9 +399,9 @@ namespace TalveVo
             logData(a.eg.뼤뽓());
             for (var i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼄()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뻶();
+                    mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
                 }
             }
         }

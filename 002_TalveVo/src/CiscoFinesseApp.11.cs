@@ -13,9 +13,9 @@ namespace TalveVo
         {
             for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++i)
             {
-                // Only devices whose 뼓뻡 contains a.eg.뻽뼄() get their activity settings switched
+                // Only devices whose activeClients contains a.eg.뻽뼄() get their activity settings switched
                 // on; all other devices are left as they are.
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼄()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()))
                 {
                     // Only column 0 of row i is written in each of the twelve tables, so the
                     // tables must hold at least as many rows as the loop bound.
@@ -45,7 +45,7 @@ namespace TalveVo
         {
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; ++i)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼄()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()))
                 {
                     statusGroup1Settings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                     statusGroup2Settings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
@@ -69,14 +69,14 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// The test is the inverse of the enable methods: devices whose 뼓뻡 does not contain
+        /// The test is the inverse of the enable methods: devices whose activeClients does not contain
         /// a.eg.뻽뼄() are switched off.
         /// </summary>
         public void DisableDeviceFunctionsForActivities()
         {
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; ++i)
             {
-                if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼄()))
+                if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()))
                 {
                     statusGroup1Settings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
                     statusGroup2Settings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());

@@ -11,7 +11,7 @@ namespace TalveVo
         /// <summary>
         /// Picks one call for the entry at Index and makes it, or makes none. The first branch that
         /// matches wins, and each matching path returns right after its one call. If isFinesseEnabled is false,
-        /// or 뼓뻡 neither equals nor contains a.eg.뻽뼄(), nothing is called and 뼓뽘 keeps its previous
+        /// or activeClients neither equals nor contains a.eg.뻽뼄(), nothing is called and StatusChanged keeps its previous
         /// value.
         /// </summary>
         internal void UpdateDeviceIndicator(int deviceIndex)
@@ -24,49 +24,49 @@ namespace TalveVo
                 return;
             }
             int Index = deviceIndex;
-            // An exact match is tested before the Contains branches below. When 뼓뻡 equals
-            // a.eg.뻽뼄() and isFinesseEnabled is true, 뼥(currentAgentState) is always used, whatever isFinesseActive, hasPriority or the per-app
+            // An exact match is tested before the Contains branches below. When activeClients equals
+            // a.eg.뻽뼄() and isFinesseEnabled is true, SetFeatherLightFromStatus(currentAgentState) is always used, whatever isFinesseActive, hasPriority or the per-app
             // settings hold. So the Contains branches only see values that contain a.eg.뻽뼄()
             // without being equal to it.
-            if (mainConfigureForm.aoLorrenexDevices[Index].뼓뻡.Equals(a.eg.뻽뼄()) && isFinesseEnabled == true)
+            if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Equals(a.eg.뻽뼄()) && isFinesseEnabled == true)
             {
-                // On every path that makes a call, 뼓뽘 is set to true just before it. Paths that
-                // make no call leave 뼓뽘 unchanged.
-                mainConfigureForm.aoLorrenexDevices[Index].뼓뽘 = true;
-                mainConfigureForm.aoLorrenexDevices[Index].뼥(currentAgentState);
+                // On every path that makes a call, StatusChanged is set to true just before it. Paths that
+                // make no call leave StatusChanged unchanged.
+                mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
-            else if (mainConfigureForm.aoLorrenexDevices[Index].뼓뻡.Contains(a.eg.뻽뼄()) && isFinesseEnabled == true && isFinesseActive == true)
+            else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼄()) && isFinesseEnabled == true && isFinesseActive == true)
             {
-                // When hasPriority is true it overrides every per-app setting below, and 뼥(currentAgentState) is used at
+                // When hasPriority is true it overrides every per-app setting below, and SetFeatherLightFromStatus(currentAgentState) is used at
                 // once.
                 if (hasPriority == true)
                 {
-                    mainConfigureForm.aoLorrenexDevices[Index].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[Index].뼥(currentAgentState);
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
                     return;
                 }
 
-                // Reached when 뼓뻡 contains none of the app keys, or when no matching app has both
-                // of its flags set. The entry then falls back to 뼥(currentAgentState), the same call the hasPriority
+                // Reached when activeClients contains none of the app keys, or when no matching app has both
+                // of its flags set. The entry then falls back to SetFeatherLightFromStatus(currentAgentState), the same call the hasPriority
                 // override uses.
-                mainConfigureForm.aoLorrenexDevices[Index].뼓뽘 = true;
-                mainConfigureForm.aoLorrenexDevices[Index].뼥(currentAgentState);
+                mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
-            else if (mainConfigureForm.aoLorrenexDevices[Index].뼓뻡.Contains(a.eg.뻽뼄()) && isFinesseEnabled == true && isFinesseActive == false && currentAgentState.Equals(a.eg.뼆뼆()) == false)
+            else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼄()) && isFinesseEnabled == true && isFinesseActive == false && currentAgentState.Equals(a.eg.뼆뼆()) == false)
             {
                 // The steps repeat those of the isFinesseActive branch above: the hasPriority override first, then the
                 // per-app checks in the same order.
                 if (hasPriority == true)
                 {
-                    mainConfigureForm.aoLorrenexDevices[Index].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[Index].뼥(currentAgentState);
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
                     return;
                 }
 
                 // This fallback is the same as the one in the isFinesseActive branch. If no app matched in
-                // either round, 뼥(currentAgentState) is used. Here currentAgentState is known not to be the cleared value.
-                mainConfigureForm.aoLorrenexDevices[Index].뼓뽘 = true;
-                mainConfigureForm.aoLorrenexDevices[Index].뼥(currentAgentState);
+                // either round, SetFeatherLightFromStatus(currentAgentState) is used. Here currentAgentState is known not to be the cleared value.
+                mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
         }
 

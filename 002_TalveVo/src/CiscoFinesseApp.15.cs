@@ -293,17 +293,17 @@ namespace TalveVo
         {
             {
                 // This loop covers every device slot up to 뼳뽃, not just the connected count, and
-                // skips slots with an empty 뼓뻡.
+                // skips slots with an empty activeClients.
                 for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++deviceIndex)
                 {
-                    if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡))
+                    if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients))
                     {
-                        if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()))
+                        if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()))
                         {
-                            mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뼍 = true;
-                            mainConfigureForm.aoLorrenexDevices[deviceIndex].뻽();
-                            mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뼙 = true;
-                            mainConfigureForm.aoLorrenexDevices[deviceIndex].뽓();
+                            mainConfigureForm.aoLorrenexDevices[deviceIndex].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[deviceIndex].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[deviceIndex].pulseStopped = true;
+                            mainConfigureForm.aoLorrenexDevices[deviceIndex].WaitForPulsateThread();
                         }
                     }
                 }
@@ -334,7 +334,7 @@ namespace TalveVo
                     mainConfigureForm.뽄뼨.Stop();
                     for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; ++i)
                     {
-                        if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼄()))
+                        if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()))
                         {
                             if (isFinesseEnabled) mainConfigureForm.blynclightController.ResetLight(i);
                         }
@@ -683,7 +683,7 @@ namespace TalveVo
                 effectName = Localization.GetEnUsStringFromLocalizedString(effectName);
                 for (int deviceIndex = 0; deviceIndex < mainConfigureForm.iNumberOfLorrenexDevices; ++deviceIndex)
                 {
-                    if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()))
+                    if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()))
                     {
                         if (isFinesseEnabled)
                         {

@@ -593,7 +593,7 @@ namespace TalveVo
                             // Both conditions must hold. A device whose field lacks the required
                             // value, or any pass while the second flag is false, leaves that
                             // device unchanged.
-                            if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()) && isFinesseEnabled)
+                            if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) && isFinesseEnabled)
                             {
                                 // If the colour matches none of the six names, no Display call is
                                 // made, so the light keeps whatever colour it showed before.

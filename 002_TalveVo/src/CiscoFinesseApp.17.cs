@@ -243,7 +243,7 @@ namespace TalveVo
 
                         for (int deviceIndex = 0; deviceIndex < mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++)
                         {
-                            if (mainConfigureForm.aoLorrenexDevices[deviceIndex].processDcmDeviceName.Contains(18.New()) && isFinesseEnabled)
+                            if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(18.New()) && isFinesseEnabled)
                             {
                                 if (alertColor == 12.Holocene())
                                 {

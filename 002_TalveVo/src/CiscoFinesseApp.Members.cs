@@ -90,7 +90,7 @@ namespace TalveVo
             WaitForPulseThread();
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼄()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()))
                 {
                     mainConfigureForm.blynclightController.StopLightFlash(i);
                 }

@@ -71,7 +71,7 @@ namespace TalveVo.Tests
         [Fact]
         public void ChoosingFinesseEnablesItsListenerAndLightsUntilAnotherPlatformIsChosen()
         {
-            form.aoLorrenexDevices[0].뼓뻡 = a.eg.뻽뼄();
+            form.aoLorrenexDevices[0].activeClients = a.eg.뻽뼄();
             ChooseFinesse();
             Assert.True(finesse.isFinesseEnabled);
             Assert.NotNull(Field("m_httpsvr"));
@@ -80,8 +80,8 @@ namespace TalveVo.Tests
 
             Call("dictionaryForAgentStateTalking");
             Assert.Equal(a.eg.뻶뽖(), finesse.currentAgentState);
-            Assert.True(form.aoLorrenexDevices[0].뼓뽘);
-            Assert.False(form.aoLorrenexDevices[1].뼓뽘);
+            Assert.True(form.aoLorrenexDevices[0].StatusChanged);
+            Assert.False(form.aoLorrenexDevices[1].StatusChanged);
 
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
             Assert.False(finesse.isFinesseEnabled);
@@ -133,13 +133,13 @@ namespace TalveVo.Tests
         public void LightTakesTheFinesseStateByItsAppsAndFlags(bool enabled, bool shared, bool active, bool cleared, bool shown)
         {
             LorrenexDevices light = form.aoLorrenexDevices[0];
-            light.뼓뻡 = shared ? a.eg.뻽뼔() + a.eg.뻽뼄() : a.eg.뻽뼄();
-            light.뼓뽘 = false;
+            light.activeClients = shared ? a.eg.뻽뼔() + a.eg.뻽뼄() : a.eg.뻽뼄();
+            light.StatusChanged = false;
             finesse.isFinesseEnabled = enabled;
             finesse.isFinesseActive = active;
             finesse.currentAgentState = cleared ? a.eg.뼆뼆() : a.eg.뻶뽖();
             finesse.UpdateDeviceIndicator(0);
-            Assert.Equal(shown, light.뼓뽘);
+            Assert.Equal(shown, light.StatusChanged);
         }
 
         // A gadget request from outside matches none of the listener's hidden strings, so no state is taken.
