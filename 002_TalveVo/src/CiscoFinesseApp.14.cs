@@ -45,6 +45,12 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
                     return;
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bAutomatedPresence == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                    return;
+                }
 
                 // Reached when activeClients contains none of the app keys, or when no matching app has both
                 // of its flags set. The entry then falls back to SetFeatherLightFromStatus(currentAgentState), the same call the hasPriority
@@ -60,6 +66,18 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bAutomatedPresence == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bGenesysSettingsChanged == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
                     return;
                 }
 
