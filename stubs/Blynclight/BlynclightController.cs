@@ -69,23 +69,22 @@ namespace Blynclight
             Colour(index, "RGB(" + red + "," + green + "," + blue + ")", red, green, blue);
         }
 
-        /// <summary>The colours that Display takes (Finesse's alert colours).</summary>
-        public enum Color { Red, Amber, Yellow, Green, Blue, Magenta, Purple, White, Orange, Sky }
-
-        /// <summary>Shows one colour on every opened light at once.</summary>
-        public void Display(Color color)
-        {
-            byte[][] rgb = { new byte[] { 255, 0, 0 }, new byte[] { 255, 191, 0 }, new byte[] { 255, 255, 0 }, new byte[] { 0, 255, 0 }, new byte[] { 0, 0, 255 },
-                new byte[] { 255, 0, 255 }, new byte[] { 128, 0, 128 }, new byte[] { 255, 255, 255 }, new byte[] { 255, 165, 0 }, new byte[] { 135, 206, 235 } };
-            byte[] c = rgb[(int)color];
-            for (int i = 0; i < opened.Count; i++)
-            {
-                Colour(i, color.ToString(), c[0], c[1], c[2]);
-            }
-        }
-
         /// <summary>Switches the light off; flash, dim and music settings stay until cleared.</summary>
         public void ResetLight(int index) { Colour(index, "Off", 0, 0, 0); }
+
+        /// <summary>The colours Display takes (Genesys's upper-case names, Cisco Finesse's alert colours).</summary>
+        public enum Color { GREEN, RED, YELLOW, BLUE, WHITE, PURPLE, Red, Amber, Yellow, Green, Blue, Magenta, Purple, White, Orange, Sky }
+
+        /// <summary>Shows the colour on every opened light (the call names no light).</summary>
+        public void Display(Color color)
+        {
+            byte[][] rgb = { new byte[] { 0, 255, 0 }, new byte[] { 255, 0, 0 }, new byte[] { 255, 255, 0 }, new byte[] { 0, 0, 255 }, new byte[] { 255, 255, 255 }, new byte[] { 128, 0, 128 },
+                new byte[] { 255, 0, 0 }, new byte[] { 255, 191, 0 }, new byte[] { 255, 255, 0 }, new byte[] { 0, 255, 0 }, new byte[] { 0, 0, 255 }, new byte[] { 255, 0, 255 },
+                new byte[] { 128, 0, 128 }, new byte[] { 255, 255, 255 }, new byte[] { 255, 165, 0 }, new byte[] { 135, 206, 235 } };
+            string name = color.ToString().Substring(0, 1) + color.ToString().Substring(1).ToLowerInvariant();
+            for (int index = 0; index < opened.Count; index++)
+                Colour(index, name, rgb[(int)color][0], rgb[(int)color][1], rgb[(int)color][2]);
+        }
 
         void Set(int index, string what, Action<BlynclightLightState> change)
         {
