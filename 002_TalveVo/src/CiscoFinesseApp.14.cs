@@ -33,7 +33,6 @@ namespace TalveVo
                 // On every path that makes a call, StatusChanged is set to true just before it. Paths that
                 // make no call leave StatusChanged unchanged.
                 mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
             else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼄()) && isFinesseEnabled == true && isFinesseActive == true)
             {
@@ -42,13 +41,12 @@ namespace TalveVo
                 if (hasPriority == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
                     return;
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bAutomatedPresence == true)
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && mainConfigureForm.teamsApp.OnCall == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                    mainConfigureForm.aoLorrenexDevices[Index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                     return;
                 }
 
@@ -56,7 +54,6 @@ namespace TalveVo
                 // of its flags set. The entry then falls back to SetFeatherLightFromStatus(currentAgentState), the same call the hasPriority
                 // override uses.
                 mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
             else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼄()) && isFinesseEnabled == true && isFinesseActive == false && currentAgentState.Equals(a.eg.뼆뼆()) == false)
             {
@@ -65,26 +62,18 @@ namespace TalveVo
                 if (hasPriority == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
                     return;
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bAutomatedPresence == true)
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && mainConfigureForm.teamsApp.OnCall == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
-                    return;
-                }
-                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bGenesysSettingsChanged == true)
-                {
-                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
-                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                    mainConfigureForm.aoLorrenexDevices[Index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                     return;
                 }
 
                 // This fallback is the same as the one in the isFinesseActive branch. If no app matched in
                 // either round, SetFeatherLightFromStatus(currentAgentState) is used. Here currentAgentState is known not to be the cleared value.
                 mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
-                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
         }
 

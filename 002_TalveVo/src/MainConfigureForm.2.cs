@@ -78,8 +78,10 @@ namespace TalveVo
 
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
+            briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
             ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
@@ -128,6 +130,8 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeZoomComponent();
+            InitializeBriaComponent();
             InitializeFinesseComponent();
 
             try
@@ -567,6 +571,8 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            zoomApp.mainConfigureForm = this;
+            zoomApp.Initialize();
             cxcloudApp.mainConfigureForm = this;
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
@@ -577,6 +583,8 @@ namespace TalveVo
             ivesApp.Initialize();
             ringCentralApp.mainConfigureForm = this;
             ringCentralApp.Initialize();
+            briaApp.mainConfigureForm = this;
+            briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
             ciscoFinesseApp.mainConfigureForm = this;
@@ -613,6 +621,8 @@ namespace TalveVo
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
+            BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
@@ -826,6 +836,9 @@ namespace TalveVo
             // The lights attached at start are scanned and listed here; the hot-plug window rescans
             // when one is plugged in or pulled out.
             BlyncDeviceConnect();
+            // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
+            // when lights are present.
+            ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

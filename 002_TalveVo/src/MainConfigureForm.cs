@@ -1684,6 +1684,8 @@ namespace TalveVo
             FlowPlatformChosen(e.TabPage.Name);
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
+            ZoomPlatformChosen(e.TabPage.Name);
+            BriaPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
         }
 

@@ -66,15 +66,19 @@ namespace TalveVo.Tests
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.CISCO_FINESSE];
         }
 
-        // The job: the page enables Finesse and starts its listener, an agent state reaches the light that follows
-        // Finesse, another page disables it and stops the listener.
+        // The job: the page enables Finesse, starts its listener and stops the flashing of the light that follows
+        // Finesse; an agent state reaches that light's step; another page disables it and stops the listener.
         [Fact]
         public void ChoosingFinesseEnablesItsListenerAndLightsUntilAnotherPlatformIsChosen()
         {
             form.aoLorrenexDevices[0].activeClients = a.eg.뻽뼄();
+            form.blynclightController.StartLightFlash(0);
+            form.blynclightController.StartLightFlash(1);
             ChooseFinesse();
             Assert.True(finesse.isFinesseEnabled);
             Assert.NotNull(Field("m_httpsvr"));
+            Assert.False(BlynclightStandIn.Light(0).Flashing);
+            Assert.True(BlynclightStandIn.Light(1).Flashing);
             // The listener's certificate file and password are hidden strings: it stops with its own error line.
             WaitFor(() => File.Exists(Logger.LogFilePath) && File.ReadAllText(Logger.LogFilePath).Contains(50.Incident()), "the listener's error not logged");
 
@@ -140,6 +144,28 @@ namespace TalveVo.Tests
             finesse.currentAgentState = cleared ? a.eg.뼆뼆() : a.eg.뻶뽖();
             finesse.UpdateDeviceIndicator(0);
             Assert.Equal(shown, light.StatusChanged);
+        }
+
+        // A light Finesse shares with Teams shows Teams while Teams is on a call, unless Finesse has priority.
+        [Fact]
+        public void LightSharedWithTeamsOnACallShowsTeamsUnlessFinesseHasPriority()
+        {
+            LorrenexDevices light = form.aoLorrenexDevices[1];
+            light.activeClients = a.eg.뻽뻷() + a.eg.뻽뼄();
+            form.teamsApp.Enabled = true;
+            form.teamsApp.OnCall = true;
+            form.teamsApp.sCurrentActivityStatus = a.eg.뼆뼆();
+            finesse.isFinesseEnabled = true;
+            finesse.isFinesseActive = true;
+            finesse.hasPriority = true;
+            light.lightColor = a.eg.뼆뼋();
+            light.UpdateLight();
+
+            finesse.UpdateDeviceIndicator(1);
+            Assert.Equal("Green", BlynclightStandIn.Light(1).Colour);
+            finesse.hasPriority = false;
+            finesse.UpdateDeviceIndicator(1);
+            Assert.Equal("Off", BlynclightStandIn.Light(1).Colour);
         }
 
         // A gadget request from outside matches none of the listener's hidden strings, so no state is taken.
