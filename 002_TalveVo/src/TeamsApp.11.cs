@@ -16,6 +16,7 @@ namespace TalveVo
     public partial class TeamsApp
     {
         TeamsClient oTeamsClient = new TeamsClient();
+        TeamsIMCallCapture oTeamsIMCallCapture = new TeamsIMCallCapture();
 
         /// <summary>
         /// Each jagged array has one slot per supported device. The inner arrays are not created
@@ -284,6 +285,12 @@ namespace TalveVo
                 // still be the old one. fnConnectUpdateTeamsAppData sets it again once the
                 // connection is made.
                 userDisplayName = oTeamsClient.userDisplayName;
+
+
+                oTeamsIMCallCapture.OnIncomingCallIMStatusChange += new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.fnTeamsIMCallCapture_OnIncomingCallIMStatusChange);
+
+
+                oTeamsIMCallCapture.Initialize();
             }
             catch (Exception exp)
             {
@@ -292,6 +299,47 @@ namespace TalveVo
                 // Any failure while setting up leaves bIsConnectedToTeams false, so the next handler call tries to
                 // connect again.
                 bIsConnectedToTeams = false;
+            }
+
+            fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
+
+        }
+
+        private void fnTeamsIMCallCapture_OnIncomingCallIMStatusChange(object sender, TeamsIMCallCapture.IncomingCallIMStatusChangeEventArgs e)
+        {
+            fnLogAppMessage(CommonUtility.LogMessages.MsgEnteringSubSection);
+
+            string sIncomingCallOrIM = e.incomingCallIMStatus.sIncomingCallOrIM;
+            
+            fnLogAppMessage(CommonUtility.LogMessages.MsgEventGeneratedString+sIncomingCallOrIM);
+            
+            // While the last presence value is DND, incoming-call and IM events are dropped. No
+            // thread is started and the lights are not changed.
+            if (sCurrentCallStatus == CommonUtility.StaticVariables.sVolatilePresenceStatusDND)
+            {
+                return;
+            }
+
+            // A call event stores the event marker itself in sCurrentCallStatus, not a presence
+            // value. The processing thread tells the two call kinds apart by that marker.
+            if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sALLIncomingCallEventTeams))
+            {
+                sCurrentCallStatus = CommonUtility.StaticVariables.sALLIncomingCallEventTeams;
+                fnStartTeamsAppConcurrentThread();
+            }
+            else if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sP2PIncomingCallEventTeams))
+            {
+                sCurrentCallStatus = CommonUtility.StaticVariables.sP2PIncomingCallEventTeams;
+                fnStartTeamsAppConcurrentThread();
+            }
+            else if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sIncomingIMEventTeams))
+            {
+
+                string sPresence = CommonUtility.StaticVariables.sEmptyString;
+                string sClientResetPresence = CommonUtility.StaticVariables.sEmptyString;
+
+                sClientResetPresence = oTeamsClient.GetCurrentPresenceStatus().presenceAvailability;
+                fnUpdateCurrentPresenceStatus(sClientResetPresence, sPresence);
             }
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
@@ -313,6 +361,10 @@ namespace TalveVo
                 oTeamsClient.OnPresenceChange -= new TeamsClient.PresenceChangeEventHandler(TeamsClient_OnPresenceChange);
 
                 oTeamsClient.Cleanup();
+
+                oTeamsIMCallCapture.OnIncomingCallIMStatusChange -= new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.fnTeamsIMCallCapture_OnIncomingCallIMStatusChange);
+
+                oTeamsIMCallCapture.DeInit();
             }
             catch (Exception exp)
             {
