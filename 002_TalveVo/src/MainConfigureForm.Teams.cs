@@ -28,6 +28,21 @@ namespace TalveVo
         internal RadioButton radioButtonBlockApplications;
         internal bool bBlockApplicationsSelected;
 
+        // The Teams page's help: the title and the description of the state or setting chosen in the
+        // grids (TeamsApp.2.cs, TeamsApp.3.cs), and the incoming-message alert's two extra controls that
+        // only the incoming-message state shows (its extra duration: on or off, and the seconds).
+        internal Label 뽄뽓;
+        internal Label 뽄뼆;
+        internal CheckBox 뼞뼷;
+        internal TextBox 뼞뽌;
+
+        /// <summary>
+        /// The Teams client settings may be changed on the page (TeamsApp saves each change, and types 6
+        /// and 14 show their own sound). Only a locked client configuration in the registry clears it,
+        /// a load that no built file has (MainConfigureForm.21.cs, another version), so it stays true.
+        /// </summary>
+        internal bool 뼓뼹 = true;
+
         /// <summary>
         /// Creates the Teams page's grids and controls and puts them at the end of the page, below the
         /// page's own controls, disabled until the platform runs.
@@ -48,6 +63,52 @@ namespace TalveVo
                 control.Enabled = false;
                 pagePanel.Controls.Add(control);
             }
+
+            // The states (rows 0 to 8: incoming call, missed call, incoming message, missed message, on
+            // call, available, away, busy, do not disturb) and, for the chosen state, the light settings
+            // (rows 0 to 6: on, colour, flash, brightness, sound, volume, repeat), each named by the
+            // title TeamsApp shows for it; rows 1 and 4 get the options of the chosen light's type.
+            this.teamsCallsDataGridView.Columns.Add(new DataGridViewTextBoxColumn { ReadOnly = true });
+            this.teamsConfigurationDataGridView.Columns.Add(new DataGridViewTextBoxColumn { ReadOnly = true });
+            this.teamsConfigurationDataGridView.Columns.Add(new DataGridViewComboBoxColumn());
+            foreach (DataGridView grid in new DataGridView[] { this.teamsCallsDataGridView, this.teamsConfigurationDataGridView })
+            {
+                grid.AllowUserToAddRows = false;
+                grid.RowHeadersVisible = false;
+                grid.ColumnHeadersVisible = false;
+                grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            }
+            foreach (string state in new string[] { a.eg.뽌(), a.eg.뼦뼃(), a.eg.뽕뼊(), a.eg.뼦뽝(), a.eg.뼇(), a.eg.뻮(), a.eg.뼑(), a.eg.뼴(), a.eg.뼅() })
+            {
+                this.teamsCallsDataGridView.Rows.Add(Localization.GetLocalizedString(state));
+            }
+            string[][] options = { teamsApp.뼀뼕, null, teamsApp.뼀뻫, teamsApp.뼀뻨, null, teamsApp.뼀뻭, teamsApp.뼀뽊 };
+            string[] settings = { a.eg.뽉(), a.eg.뼄(), a.eg.뻽뼾(), a.eg.뻽뼆(), a.eg.뻽뻶(), a.eg.뻽뻧(), a.eg.뻽뼽() };
+            for (int row = 0; row < settings.Length; row++)
+            {
+                this.teamsConfigurationDataGridView.Rows.Add(Localization.GetLocalizedString(settings[row]));
+                if (options[row] != null)
+                {
+                    ((DataGridViewComboBoxCell)this.teamsConfigurationDataGridView.Rows[row].Cells[1]).Items.AddRange(options[row]);
+                }
+            }
+
+            this.뽄뽓 = new Label { Name = "teamsHelpTitleLabel", AutoSize = true };
+            this.뽄뼆 = new Label { Name = "teamsHelpDescriptionLabel", AutoSize = true };
+            this.뼞뼷 = new CheckBox { Name = "teamsImAlertExtraDurationCheckBox", AutoSize = true, Visible = false };
+            this.뼞뽌 = new TextBox { Name = "teamsImAlertExtraDurationTextBox", Visible = false };
+            pagePanel.Controls.AddRange(new Control[] { this.뽄뽓, this.뽄뼆, this.뼞뼷, this.뼞뽌 });
+            this.cbxLorrenexDevicesList.SelectedIndexChanged += new System.EventHandler(this.TeamsLightSelected);
+        }
+
+        /// <summary>
+        /// The light chosen in the lights list is the one the Teams page shows and edits (TeamsApp's
+        /// selectedIndex, -1 when none), as the main window's other version sets it
+        /// (MainConfigureForm.13.cs).
+        /// </summary>
+        private void TeamsLightSelected(object sender, System.EventArgs e)
+        {
+            teamsApp.selectedIndex = cbxLorrenexDevicesList.SelectedIndex;
         }
 
         /// <summary>

@@ -124,6 +124,8 @@ namespace TalveVo
                 mainConfigureForm.checkBoxBlockApplications.Enabled = true;
 
                 mainConfigureForm.radioButtonBlockApplications.Enabled = true;
+
+                fnDisplayAvailableTabsInGUI();
             }
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
@@ -502,6 +504,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sP2PIncomingCallEventTeams))
@@ -525,6 +528,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusDND))
@@ -537,6 +541,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sColleagueStatusOnline))
@@ -550,6 +555,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusAvailable))
@@ -564,6 +570,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
 
 
@@ -597,6 +604,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sColleagueStatusNotAvailable))
@@ -609,6 +617,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown))
@@ -621,6 +630,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                     }
@@ -808,6 +818,7 @@ namespace TalveVo
                         // sees no change until a real status arrives.
                         sPreviousActivityStatus = sCurrentActivityStatus;
 
+                        fnDisplayAvailableTabsInGUI();
                     }
                 }
 

@@ -7,13 +7,13 @@ using System.Windows.Forms;
 namespace TalveVo {
     public partial class TeamsApp {
 		/// <summary>
-		/// Fills the title and description labels from the current row of 뼀뼂, then loads that row's
-		/// stored settings into 뼀뼇 and shows only the rows the connected model supports.
+		/// Fills the title and description labels from the current row of statusGridView, then loads that row's
+		/// stored settings into ruleGridView and shows only the rows the connected model supports.
 		/// </summary>
 		private void StatusGrid_CellClick(object sender, DataGridViewCellEventArgs args) {
-			int selectedRow = 뼀뼂.CurrentCell.RowIndex;
-			if (뼀뼇.CurrentCell != null) {
-				_ = 뼀뼇.CurrentCell.RowIndex;
+			int selectedRow = statusGridView.CurrentCell.RowIndex;
+			if (ruleGridView.CurrentCell != null) {
+				_ = ruleGridView.CurrentCell.RowIndex;
 			}
 			// These two controls start hidden on every click and are shown again only when row 2
 			// is selected, so other rows never leave them visible.
@@ -61,12 +61,12 @@ namespace TalveVo {
 			}
 			try {
 				// The labels above are already updated when this returns, so an empty grid or a
-				// negative 뼺 index changes only the text.
-				if (뼀뼇.Rows.Count <= 0 || 뼀뼺 < 0) {
+				// negative selectedIndex index changes only the text.
+				if (ruleGridView.Rows.Count <= 0 || selectedIndex < 0) {
 					return;
 				}
-				// 뼀뼺 must be a valid index into aoDevInfo. It is checked only for being negative.
-				byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType;
+				// selectedIndex must be a valid index into aoDevInfo. It is checked only for being negative.
+				byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType;
 				// Rows 3 to 6 are shown or hidden by model. The first group shows all four, the
 				// second shows only row 3, and every other type hides all four.
 				switch (deviceType) {
@@ -79,10 +79,10 @@ namespace TalveVo {
 				case 21:
 				case 22:
 				case 24:
-					뼀뼇.Rows[3].Visible = true;
-					뼀뼇.Rows[4].Visible = true;
-					뼀뼇.Rows[5].Visible = true;
-					뼀뼇.Rows[6].Visible = true;
+					ruleGridView.Rows[3].Visible = true;
+					ruleGridView.Rows[4].Visible = true;
+					ruleGridView.Rows[5].Visible = true;
+					ruleGridView.Rows[6].Visible = true;
 					break;
 				case 3:
 				case 5:
@@ -92,376 +92,376 @@ namespace TalveVo {
 				case 15:
 				case 17:
 				case 23:
-					뼀뼇.Rows[3].Visible = true;
-					뼀뼇.Rows[4].Visible = false;
-					뼀뼇.Rows[5].Visible = false;
-					뼀뼇.Rows[6].Visible = false;
+					ruleGridView.Rows[3].Visible = true;
+					ruleGridView.Rows[4].Visible = false;
+					ruleGridView.Rows[5].Visible = false;
+					ruleGridView.Rows[6].Visible = false;
 					break;
 				default:
-					뼀뼇.Rows[3].Visible = false;
-					뼀뼇.Rows[4].Visible = false;
-					뼀뼇.Rows[5].Visible = false;
-					뼀뼇.Rows[6].Visible = false;
+					ruleGridView.Rows[3].Visible = false;
+					ruleGridView.Rows[4].Visible = false;
+					ruleGridView.Rows[5].Visible = false;
+					ruleGridView.Rows[6].Visible = false;
 					break;
 				}
-				((DataGridViewComboBoxCell)뼀뼇.Rows[1].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)ruleGridView.Rows[1].Cells[1]).Items.Clear();
 				// Types 1 and 2 get the 뼀뻪 list, and every other type gets 뼀뽑.
 				if (deviceType == 1 || deviceType == 2) {
-					((DataGridViewComboBoxCell)뼀뼇.Rows[1].Cells[1]).Items.AddRange(뼀뻪);
+					((DataGridViewComboBoxCell)ruleGridView.Rows[1].Cells[1]).Items.AddRange(뼀뻪);
 				} else {
-					((DataGridViewComboBoxCell)뼀뼇.Rows[1].Cells[1]).Items.AddRange(뼀뽑);
+					((DataGridViewComboBoxCell)ruleGridView.Rows[1].Cells[1]).Items.AddRange(뼀뽑);
 				}
-				((DataGridViewComboBoxCell)뼀뼇.Rows[4].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)ruleGridView.Rows[4].Cells[1]).Items.Clear();
 				// These three groups are exactly the types that show row 4 above. Every other type
 				// leaves row 4 with no items, which does not matter because that row is hidden for
 				// them.
-				if (mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 4 || mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 16 || mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 24 || mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 21) {
-					((DataGridViewComboBoxCell)뼀뼇.Rows[4].Cells[1]).Items.AddRange(뼀뻣);
-				} else if (mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 7 || mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 13 || mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 22) {
-					((DataGridViewComboBoxCell)뼀뼇.Rows[4].Cells[1]).Items.AddRange(뼀뻼);
-				} else if (mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼀뼺].byDeviceType == 14) {
-					((DataGridViewComboBoxCell)뼀뼇.Rows[4].Cells[1]).Items.AddRange(뼀뼝);
+				if (mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 21) {
+					((DataGridViewComboBoxCell)ruleGridView.Rows[4].Cells[1]).Items.AddRange(뼀뻣);
+				} else if (mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 22) {
+					((DataGridViewComboBoxCell)ruleGridView.Rows[4].Cells[1]).Items.AddRange(뼀뻼);
+				} else if (mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedIndex].byDeviceType == 14) {
+					((DataGridViewComboBoxCell)ruleGridView.Rows[4].Cells[1]).Items.AddRange(뼀뼝);
 				}
-				// The selected row of 뼀뼂 picks one of nine tables, one per status. Each table is
-				// indexed as [뼀뼺][0..6], and the seven entries fill grid rows 0 to 6 in order. Any
+				// The selected row of statusGridView picks one of nine tables, one per status. Each table is
+				// indexed as [selectedIndex][0..6], and the seven entries fill grid rows 0 to 6 in order. Any
 				// other row index leaves the previous values in place.
-				뼀뻦 = 뼀뼂.CurrentCell;
-				if (뼀뻦.RowIndex == 4) {
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뽎[뼀뼺][0];
+				currentCell = statusGridView.CurrentCell;
+				if (currentCell.RowIndex == 4) {
+					ruleGridView.Rows[0].Cells[1].Value = onCallSettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
 						// For types 1 and 2 the stored entry is rewritten in the table itself, not
 						// just on screen. A value that the 뼀뻪 list may not offer is swapped for
 						// one it does, and the change persists for later clicks and for whatever
 						// reads the table.
-						if (뼀뽎[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뽎[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (onCallSettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							onCallSettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뽎[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뽎[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뽎[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = onCallSettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = onCallSettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = onCallSettings[selectedIndex][3];
 					// When 뼓뼹 is false, types 6 and 14 show a fixed localized value in row 4
 					// instead of the stored one. The stored entry is left unchanged, so it
 					// reappears once 뼓뼹 becomes true.
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뽎[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = onCallSettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뽎[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = onCallSettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뽎[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뽎[뼀뼺][6];
+					ruleGridView.Rows[5].Cells[1].Value = onCallSettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = onCallSettings[selectedIndex][6];
 					// Rows 1 to 6 can be edited only when entry 0 matches this localized string.
 					// The comparison is on the translated text, so the stored value must have been
 					// written in the current language to unlock the rows.
-					if (뼀뽎[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					if (onCallSettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
-				} else if (뼀뻦.RowIndex == 0) {
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뼣[뼀뼺][0];
+				} else if (currentCell.RowIndex == 0) {
+					ruleGridView.Rows[0].Cells[1].Value = incomingCallSettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
-						if (뼀뼣[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뼣[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (incomingCallSettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							incomingCallSettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뼣[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뼣[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뼣[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = incomingCallSettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = incomingCallSettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = incomingCallSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뼣[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = incomingCallSettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뼣[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = incomingCallSettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뼣[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뼣[뼀뼺][6];
-					if (뼀뼣[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].Value = incomingCallSettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = incomingCallSettings[selectedIndex][6];
+					if (incomingCallSettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
-				} else if (뼀뻦.RowIndex == 1) {
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뼊[뼀뼺][0];
+				} else if (currentCell.RowIndex == 1) {
+					ruleGridView.Rows[0].Cells[1].Value = missedCallSettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
-						if (뼀뼊[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뼊[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (missedCallSettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							missedCallSettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뼊[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뼊[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뼊[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = missedCallSettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = missedCallSettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = missedCallSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뼊[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = missedCallSettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뼊[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = missedCallSettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뼊[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뼊[뼀뼺][6];
-					if (뼀뼊[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].Value = missedCallSettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = missedCallSettings[selectedIndex][6];
+					if (missedCallSettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
-				} else if (뼀뻦.RowIndex == 2) {
+				} else if (currentCell.RowIndex == 2) {
 					// Row 2 is the only status that shows these two extra controls.
 					mainConfigureForm.뼞뼷.Visible = true;
 					mainConfigureForm.뼞뽌.Visible = true;
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뼗[뼀뼺][0];
+					ruleGridView.Rows[0].Cells[1].Value = incomingIMSettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
-						if (뼀뼗[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뼗[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (incomingIMSettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							incomingIMSettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뼗[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뼗[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뼗[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = incomingIMSettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = incomingIMSettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = incomingIMSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뼗[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = incomingIMSettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뼗[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = incomingIMSettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뼗[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뼗[뼀뼺][6];
-					if (뼀뼗[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].Value = incomingIMSettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = incomingIMSettings[selectedIndex][6];
+					if (incomingIMSettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
-				} else if (뼀뻦.RowIndex == 3) {
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뽆[뼀뼺][0];
+				} else if (currentCell.RowIndex == 3) {
+					ruleGridView.Rows[0].Cells[1].Value = missedIMSettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
-						if (뼀뽆[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뽆[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (missedIMSettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							missedIMSettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뽆[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뽆[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뽆[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = missedIMSettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = missedIMSettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = missedIMSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뽆[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = missedIMSettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뽆[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = missedIMSettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뽆[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뽆[뼀뼺][6];
-					if (뼀뽆[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].Value = missedIMSettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = missedIMSettings[selectedIndex][6];
+					if (missedIMSettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
-				} else if (뼀뻦.RowIndex == 5) {
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뻬[뼀뼺][0];
+				} else if (currentCell.RowIndex == 5) {
+					ruleGridView.Rows[0].Cells[1].Value = availableSettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
-						if (뼀뻬[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뻬[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (availableSettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							availableSettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뻬[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뻬[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뻬[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = availableSettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = availableSettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = availableSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뻬[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = availableSettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뻬[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = availableSettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뻬[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뻬[뼀뼺][6];
-					if (뼀뻬[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].Value = availableSettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = availableSettings[selectedIndex][6];
+					if (availableSettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
-				} else if (뼀뻦.RowIndex == 6) {
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뻴[뼀뼺][0];
+				} else if (currentCell.RowIndex == 6) {
+					ruleGridView.Rows[0].Cells[1].Value = awaySettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
-						if (뼀뻴[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뻴[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (awaySettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							awaySettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뻴[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뻴[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뻴[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = awaySettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = awaySettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = awaySettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뻴[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = awaySettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뻴[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = awaySettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뻴[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뻴[뼀뼺][6];
-					if (뼀뻴[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].Value = awaySettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = awaySettings[selectedIndex][6];
+					if (awaySettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
-				} else if (뼀뻦.RowIndex == 7) {
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뼹[뼀뼺][0];
+				} else if (currentCell.RowIndex == 7) {
+					ruleGridView.Rows[0].Cells[1].Value = busySettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
-						if (뼀뼹[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뼹[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (busySettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							busySettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뼹[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뼹[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뼹[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = busySettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = busySettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = busySettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뼹[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = busySettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뼹[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = busySettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뼹[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뼹[뼀뼺][6];
-					if (뼀뼹[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].Value = busySettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = busySettings[selectedIndex][6];
+					if (busySettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
-				} else if (뼀뻦.RowIndex == 8) {
-					뼀뼇.Rows[0].Cells[1].Value = 뼀뼮[뼀뼺][0];
+				} else if (currentCell.RowIndex == 8) {
+					ruleGridView.Rows[0].Cells[1].Value = dndSettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
-						if (뼀뼮[뼀뼺][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
-							뼀뼮[뼀뼺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						if (dndSettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
+							dndSettings[selectedIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼀뼇.Rows[1].Cells[1].Value = 뼀뼮[뼀뼺][1];
-					뼀뼇.Rows[2].Cells[1].Value = 뼀뼮[뼀뼺][2];
-					뼀뼇.Rows[3].Cells[1].Value = 뼀뼮[뼀뼺][3];
+					ruleGridView.Rows[1].Cells[1].Value = dndSettings[selectedIndex][1];
+					ruleGridView.Rows[2].Cells[1].Value = dndSettings[selectedIndex][2];
+					ruleGridView.Rows[3].Cells[1].Value = dndSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
 						if (!mainConfigureForm.뼓뼹) {
-							뼀뼇.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
-							뼀뼇.Rows[4].Cells[1].Value = 뼀뼮[뼀뼺][4];
+							ruleGridView.Rows[4].Cells[1].Value = dndSettings[selectedIndex][4];
 						}
 					} else {
-						뼀뼇.Rows[4].Cells[1].Value = 뼀뼮[뼀뼺][4];
+						ruleGridView.Rows[4].Cells[1].Value = dndSettings[selectedIndex][4];
 					}
-					뼀뼇.Rows[5].Cells[1].Value = 뼀뼮[뼀뼺][5];
-					뼀뼇.Rows[6].Cells[1].Value = 뼀뼮[뼀뼺][6];
-					if (뼀뼮[뼀뼺][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].Value = dndSettings[selectedIndex][5];
+					ruleGridView.Rows[6].Cells[1].Value = dndSettings[selectedIndex][6];
+					if (dndSettings[selectedIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯()))) {
+						ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = false;
 					} else {
-						뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-						뼀뼇.Rows[6].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+						ruleGridView.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
 				// Only rows 0 to 6 are counted. Each visible row adds 29 pixels to the 88-pixel
@@ -469,30 +469,30 @@ namespace TalveVo {
 				// + 29 = 117, and with seven rows it is 88 + 4 × 29 = 204.
 				int visibleRows = 0;
 				for (int row = 0; row < 7; row++) {
-					if (뼀뼇.Rows[row].Visible) {
+					if (ruleGridView.Rows[row].Visible) {
 						visibleRows++;
 					}
 				}
 				// When fewer than three rows are visible, none of these branches applies and the
 				// height is left unchanged.
 				if (visibleRows == 3) {
-					뼀뼇.Height = 88;
+					ruleGridView.Height = 88;
 					return;
 				}
 				if (visibleRows == 4) {
-					뼀뼇.Height = 117;
+					ruleGridView.Height = 117;
 					return;
 				}
 				if (visibleRows == 5) {
-					뼀뼇.Height = 146;
+					ruleGridView.Height = 146;
 					return;
 				}
 				if (visibleRows == 6) {
-					뼀뼇.Height = 175;
+					ruleGridView.Height = 175;
 					return;
 				}
 				if (visibleRows == 7) {
-					뼀뼇.Height = 204;
+					ruleGridView.Height = 204;
 					return;
 				}
 			} catch (Exception) {

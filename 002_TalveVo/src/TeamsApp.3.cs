@@ -10,8 +10,8 @@ namespace TalveVo
 		{
 			// The option grid's current row selects which entry is being configured. The settings
 			// grid's current row selects which setting's help text to show.
-			int index = 뼀뼂.CurrentCell.RowIndex;
-			int index2 = 뼀뼇.CurrentCell.RowIndex;
+			int index = statusGridView.CurrentCell.RowIndex;
+			int index2 = ruleGridView.CurrentCell.RowIndex;
 			// Only option rows 0 to 8 have help text. Any other row leaves both labels unchanged.
 			switch (index)
 			{
@@ -384,70 +384,70 @@ namespace TalveVo
 		{
 			try
 			{
-				뼀뻦 = 뼀뼇.CurrentCell;
+				currentCell = ruleGridView.CurrentCell;
 				// The row is read from the current cell at end of edit. It must match the row used
 				// in SettingsGridEditingControlShowing, or the wrong control is detached.
-				if (뼀뻦.RowIndex == 0)
+				if (currentCell.RowIndex == 0)
 				{
-					if (뼀뼐 != null)
+					if (comboBox1 != null)
 					{
-						뼀뼐.SelectedIndexChanged -= this.ComboBoxRow0SelectedIndexChanged;
-						뼀뼐.DrawItem -= this.ComboBoxRow0DrawItem;
+						comboBox1.SelectedIndexChanged -= this.ComboBoxRow0SelectedIndexChanged;
+						comboBox1.DrawItem -= this.ComboBoxRow0DrawItem;
 						// This restores normal drawing so a later editor for a row without a
 						// custom draw handler is not left owner-drawn with nothing painting it.
-						뼀뼐.DrawMode = DrawMode.Normal;
+						comboBox1.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뼀뻦.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					if (뼀뽋 != null)
+					if (comboBox2 != null)
 					{
-						뼀뽋.SelectedIndexChanged -= this.뻽;
-						뼀뽋.DrawItem -= this.ComboBoxRow1DrawItem;
-						뼀뽋.DrawMode = DrawMode.Normal;
+						comboBox2.SelectedIndexChanged -= this.OnColorSelectionChanged;
+						comboBox2.DrawItem -= this.ComboBoxRow1DrawItem;
+						comboBox2.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뼀뻦.RowIndex == 3)
+				else if (currentCell.RowIndex == 3)
 				{
-					if (뼀뽀 != null)
+					if (comboBox4 != null)
 					{
-						뼀뽀.SelectedIndexChanged -= this.뽓;
-						뼀뽀.DrawItem -= this.ComboBoxRow3DrawItem;
-						뼀뽀.DrawMode = DrawMode.Normal;
+						comboBox4.SelectedIndexChanged -= this.OnDimSelectionChanged;
+						comboBox4.DrawItem -= this.ComboBoxRow3DrawItem;
+						comboBox4.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뼀뻦.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					if (뼀뼿 != null)
+					if (comboBox3 != null)
 					{
-						뼀뼿.SelectedIndexChanged -= this.뼆;
-						뼀뼿.DrawItem -= this.ComboBoxRow2DrawItem;
-						뼀뼿.DrawMode = DrawMode.Normal;
+						comboBox3.SelectedIndexChanged -= this.OnFlashSelectionChanged;
+						comboBox3.DrawItem -= this.ComboBoxRow2DrawItem;
+						comboBox3.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뼀뻦.RowIndex == 4)
+				else if (currentCell.RowIndex == 4)
 				{
-					if (뼀뼲 != null)
+					if (comboBox5 != null)
 					{
-						뼀뼲.SelectedIndexChanged -= this.뻶;
-						뼀뼲.DrawItem -= this.ComboBoxRow4DrawItem;
-						뼀뼲.DrawMode = DrawMode.Normal;
+						comboBox5.SelectedIndexChanged -= this.OnMusicSelectionChanged;
+						comboBox5.DrawItem -= this.ComboBoxRow4DrawItem;
+						comboBox5.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뼀뻦.RowIndex == 5)
+				else if (currentCell.RowIndex == 5)
 				{
-					if (뼀뼵 != null)
+					if (comboBox6 != null)
 					{
-						뼀뼵.SelectedIndexChanged -= this.뻾;
-						뼀뼵.DrawItem -= this.ComboBoxRow5DrawItem;
-						뼀뼵.DrawMode = DrawMode.Normal;
+						comboBox6.SelectedIndexChanged -= this.OnVolumeSelectionChanged;
+						comboBox6.DrawItem -= this.ComboBoxRow5DrawItem;
+						comboBox6.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뼀뻦.RowIndex == 6 && 뼀뼟 != null)
+				else if (currentCell.RowIndex == 6 && comboBox7 != null)
 				{
-					뼀뼟.SelectedIndexChanged -= this.뻧;
-					뼀뼟.DrawItem -= this.ComboBoxRow6DrawItem;
-					뼀뼟.DrawMode = DrawMode.Normal;
+					comboBox7.SelectedIndexChanged -= this.OnRepeatSelectionChanged;
+					comboBox7.DrawItem -= this.ComboBoxRow6DrawItem;
+					comboBox7.DrawMode = DrawMode.Normal;
 				}
 			}
 			catch
@@ -472,133 +472,133 @@ namespace TalveVo
 		{
 			try
 			{
-				// A negative 뼀뼺 means no device entry is selected. The arrays indexed by it would
+				// A negative selectedIndex means no device entry is selected. The arrays indexed by it would
 				// be out of range, so nothing is attached.
-				if (뼀뼺 < 0)
+				if (selectedIndex < 0)
 				{
 					return;
 				}
-				뼀뻦 = 뼀뼇.CurrentCell;
-				if (뼀뻦.RowIndex == 0)
+				currentCell = ruleGridView.CurrentCell;
+				if (currentCell.RowIndex == 0)
 				{
 					if (e.Control is ComboBox)
 					{
-						뼀뼐 = (ComboBox)e.Control;
-						if (뼀뼐 != null)
+						comboBox1 = (ComboBox)e.Control;
+						if (comboBox1 != null)
 						{
 							// DrawItem is raised only when DrawMode is owner-drawn, so this must
 							// be set for the centered drawing to take effect.
-							뼀뼐.DrawMode = DrawMode.OwnerDrawFixed;
-							뼀뼐.DrawItem += this.ComboBoxRow0DrawItem;
-							뼀뼐.SelectedIndexChanged += this.ComboBoxRow0SelectedIndexChanged;
+							comboBox1.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox1.DrawItem += this.ComboBoxRow0DrawItem;
+							comboBox1.SelectedIndexChanged += this.ComboBoxRow0SelectedIndexChanged;
 						}
 					}
 				}
-				else if (뼀뻦.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
 					if (e.Control is ComboBox)
 					{
-						뼀뽋 = (ComboBox)e.Control;
-						if (뼀뽋 != null)
+						comboBox2 = (ComboBox)e.Control;
+						if (comboBox2 != null)
 						{
-							뼀뽋.DrawMode = DrawMode.OwnerDrawFixed;
-							뼀뽋.DrawItem += this.ComboBoxRow1DrawItem;
-							뼀뽋.SelectedIndexChanged += this.뻽;
+							comboBox2.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox2.DrawItem += this.ComboBoxRow1DrawItem;
+							comboBox2.SelectedIndexChanged += this.OnColorSelectionChanged;
 						}
 					}
 				}
-				else if (뼀뻦.RowIndex == 3)
+				else if (currentCell.RowIndex == 3)
 				{
 					if (e.Control is ComboBox)
 					{
-						뼀뽀 = (ComboBox)e.Control;
-						if (뼀뽀 != null)
+						comboBox4 = (ComboBox)e.Control;
+						if (comboBox4 != null)
 						{
 							// When the current choice is the 뻽뻥 entry, the two alternative entries
 							// are removed, so the list cannot offer them together with it.
-							if (뼀뽀.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+							if (comboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
 							{
-								뼀뽀.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-								뼀뽀.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
 							}
 							else
 							{
 								// All three entries are removed before the two are added back.
 								// This keeps them from appearing twice when the editor is reused,
 								// and it places them at the end of the list.
-								뼀뽀.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
-								뼀뽀.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-								뼀뽀.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
-								뼀뽀.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
-								뼀뽀.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+								comboBox4.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
+								comboBox4.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
 								// If the stored value for this device and option row is the
 								// removed 뻽뻥 entry, the 뻽뼡 entry is selected instead. This keeps
 								// the selection on an item that exists in the list.
-								if (뼀뻤[뼀뼺][뼀뼂.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+								if (brightnessLevels[selectedIndex][statusGridView.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
 								{
-									뼀뽀.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
+									comboBox4.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
 								}
 								else
 								{
-									뼀뽀.SelectedItem = 뼀뻤[뼀뼺][뼀뼂.CurrentRow.Index];
+									comboBox4.SelectedItem = brightnessLevels[selectedIndex][statusGridView.CurrentRow.Index];
 								}
 							}
 							// The item list is adjusted before owner drawing and the selection
 							// handler are attached. That order keeps the removals and the
 							// SelectedItem assignment above from reaching the selection handler.
-							뼀뽀.DrawMode = DrawMode.OwnerDrawFixed;
-							뼀뽀.DrawItem += this.ComboBoxRow3DrawItem;
-							뼀뽀.SelectedIndexChanged += this.뽓;
+							comboBox4.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox4.DrawItem += this.ComboBoxRow3DrawItem;
+							comboBox4.SelectedIndexChanged += this.OnDimSelectionChanged;
 						}
 					}
 				}
-				else if (뼀뻦.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
 					if (e.Control is ComboBox)
 					{
-						뼀뼿 = (ComboBox)e.Control;
-						if (뼀뼿 != null)
+						comboBox3 = (ComboBox)e.Control;
+						if (comboBox3 != null)
 						{
-							뼀뼿.DrawMode = DrawMode.OwnerDrawFixed;
-							뼀뼿.DrawItem += this.ComboBoxRow2DrawItem;
-							뼀뼿.SelectedIndexChanged += this.뼆;
+							comboBox3.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox3.DrawItem += this.ComboBoxRow2DrawItem;
+							comboBox3.SelectedIndexChanged += this.OnFlashSelectionChanged;
 						}
 					}
 				}
-				else if (뼀뻦.RowIndex == 4)
+				else if (currentCell.RowIndex == 4)
 				{
 					if (e.Control is ComboBox)
 					{
-						뼀뼲 = (ComboBox)e.Control;
-						if (뼀뼲 != null)
+						comboBox5 = (ComboBox)e.Control;
+						if (comboBox5 != null)
 						{
-							뼀뼲.DrawMode = DrawMode.OwnerDrawFixed;
-							뼀뼲.DrawItem += this.ComboBoxRow4DrawItem;
-							뼀뼲.SelectedIndexChanged += this.뻶;
+							comboBox5.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox5.DrawItem += this.ComboBoxRow4DrawItem;
+							comboBox5.SelectedIndexChanged += this.OnMusicSelectionChanged;
 						}
 					}
 				}
-				else if (뼀뻦.RowIndex == 5)
+				else if (currentCell.RowIndex == 5)
 				{
 					if (e.Control is ComboBox)
 					{
-						뼀뼵 = (ComboBox)e.Control;
-						if (뼀뼵 != null)
+						comboBox6 = (ComboBox)e.Control;
+						if (comboBox6 != null)
 						{
-							뼀뼵.DrawMode = DrawMode.OwnerDrawFixed;
-							뼀뼵.DrawItem += this.ComboBoxRow5DrawItem;
-							뼀뼵.SelectedIndexChanged += this.뻾;
+							comboBox6.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox6.DrawItem += this.ComboBoxRow5DrawItem;
+							comboBox6.SelectedIndexChanged += this.OnVolumeSelectionChanged;
 						}
 					}
 				}
-				else if (뼀뻦.RowIndex == 6 && e.Control is ComboBox)
+				else if (currentCell.RowIndex == 6 && e.Control is ComboBox)
 				{
-					뼀뼟 = (ComboBox)e.Control;
-					if (뼀뼟 != null)
+					comboBox7 = (ComboBox)e.Control;
+					if (comboBox7 != null)
 					{
-						뼀뼟.DrawMode = DrawMode.OwnerDrawFixed;
-						뼀뼟.DrawItem += this.ComboBoxRow6DrawItem;
-						뼀뼟.SelectedIndexChanged += this.뻧;
+						comboBox7.DrawMode = DrawMode.OwnerDrawFixed;
+						comboBox7.DrawItem += this.ComboBoxRow6DrawItem;
+						comboBox7.SelectedIndexChanged += this.OnRepeatSelectionChanged;
 					}
 				}
 			}
@@ -696,101 +696,101 @@ namespace TalveVo
 		{
 			try
 			{
-				// With no device selected (뼀뼺 below 0), there is no array slot to write, so the
+				// With no device selected (selectedIndex below 0), there is no array slot to write, so the
 				// choice is ignored.
-				if (뼀뼺 < 0)
+				if (selectedIndex < 0)
 				{
 					return;
 				}
-				string text = 뼀뼐.SelectedItem.ToString();
+				string text = comboBox1.SelectedItem.ToString();
 				// This cell comes from the option grid, not the settings grid. Its row picks which
 				// per-option array receives the value.
-				뼀뻦 = 뼀뼂.CurrentCell;
+				currentCell = statusGridView.CurrentCell;
 				// The value is written into the grid cell directly, so the grid shows the new
 				// choice before the edit is committed.
-				뼀뼇.Rows[0].Cells[1].Value = text;
+				ruleGridView.Rows[0].Cells[1].Value = text;
 				// Each option row 0 to 8 has its own array, and slot [0] holds the settings row 0
-				// value. Example: option row 4 with device 2 writes 뼀뽎[2][0].
-				if (뼀뻦.RowIndex == 4)
+				// value. Example: option row 4 with device 2 writes onCallSettings[2][0].
+				if (currentCell.RowIndex == 4)
 				{
-					뼀뽎[뼀뼺][0] = text;
+					onCallSettings[selectedIndex][0] = text;
 				}
-				else if (뼀뻦.RowIndex == 0)
+				else if (currentCell.RowIndex == 0)
 				{
-					뼀뼣[뼀뼺][0] = text;
+					incomingCallSettings[selectedIndex][0] = text;
 				}
-				else if (뼀뻦.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뼀뼊[뼀뼺][0] = text;
+					missedCallSettings[selectedIndex][0] = text;
 				}
-				else if (뼀뻦.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뼀뼗[뼀뼺][0] = text;
+					incomingIMSettings[selectedIndex][0] = text;
 				}
-				else if (뼀뻦.RowIndex == 3)
+				else if (currentCell.RowIndex == 3)
 				{
-					뼀뽆[뼀뼺][0] = text;
+					missedIMSettings[selectedIndex][0] = text;
 				}
-				else if (뼀뻦.RowIndex == 5)
+				else if (currentCell.RowIndex == 5)
 				{
-					뼀뻬[뼀뼺][0] = text;
+					availableSettings[selectedIndex][0] = text;
 				}
-				else if (뼀뻦.RowIndex == 6)
+				else if (currentCell.RowIndex == 6)
 				{
-					뼀뻴[뼀뼺][0] = text;
+					awaySettings[selectedIndex][0] = text;
 				}
-				else if (뼀뻦.RowIndex == 7)
+				else if (currentCell.RowIndex == 7)
 				{
-					뼀뼹[뼀뼺][0] = text;
+					busySettings[selectedIndex][0] = text;
 				}
-				else if (뼀뻦.RowIndex == 8)
+				else if (currentCell.RowIndex == 8)
 				{
-					뼀뼮[뼀뼺][0] = text;
+					dndSettings[selectedIndex][0] = text;
 				}
 				// Only the 뼯 choice makes settings rows 1 to 6 editable. Every other choice locks
 				// them.
 				if (text.Equals(Localization.GetLocalizedString(a.eg.뼯())))
 				{
-					뼀뼇.Rows[1].Cells[1].ReadOnly = false;
-					뼀뼇.Rows[2].Cells[1].ReadOnly = false;
-					뼀뼇.Rows[3].Cells[1].ReadOnly = false;
-					뼀뼇.Rows[4].Cells[1].ReadOnly = false;
-					뼀뼇.Rows[5].Cells[1].ReadOnly = false;
-					뼀뼇.Rows[6].Cells[1].ReadOnly = false;
-					int index = 뼀뼂.CurrentRow.Index;
+					ruleGridView.Rows[1].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[2].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[3].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[4].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[5].Cells[1].ReadOnly = false;
+					ruleGridView.Rows[6].Cells[1].ReadOnly = false;
+					int index = statusGridView.CurrentRow.Index;
 					// The light is refreshed only when the option row being edited is the one
-					// matching 뼀뼷. Edits to other rows are stored but do not change the light
+					// matching sCurrentActivityStatus. Edits to other rows are stored but do not change the light
 					// immediately.
-					if (뼀뼷.Equals(뼀뽈[index]))
+					if (sCurrentActivityStatus.Equals(Presence_fully_available_teams[index]))
 					{
-						mainConfigureForm.aoLorrenexDevices[뼀뼺].뻽(뼀뼷);
+						mainConfigureForm.aoLorrenexDevices[selectedIndex].SetTeamsStatus(sCurrentActivityStatus);
 					}
 				}
 				else
 				{
-					뼀뼇.Rows[1].Cells[1].ReadOnly = true;
-					뼀뼇.Rows[2].Cells[1].ReadOnly = true;
-					뼀뼇.Rows[3].Cells[1].ReadOnly = true;
-					뼀뼇.Rows[4].Cells[1].ReadOnly = true;
-					뼀뼇.Rows[5].Cells[1].ReadOnly = true;
-					뼀뼇.Rows[6].Cells[1].ReadOnly = true;
-					int index2 = 뼀뼂.CurrentRow.Index;
-					if (뼀뼷.Equals(뼀뽈[index2]))
+					ruleGridView.Rows[1].Cells[1].ReadOnly = true;
+					ruleGridView.Rows[2].Cells[1].ReadOnly = true;
+					ruleGridView.Rows[3].Cells[1].ReadOnly = true;
+					ruleGridView.Rows[4].Cells[1].ReadOnly = true;
+					ruleGridView.Rows[5].Cells[1].ReadOnly = true;
+					ruleGridView.Rows[6].Cells[1].ReadOnly = true;
+					int index2 = statusGridView.CurrentRow.Index;
+					if (sCurrentActivityStatus.Equals(Presence_fully_available_teams[index2]))
 					{
-						// 뼓뼍 is set before the four calls that follow, so those calls run with it
+						// lightOff is set before the four calls that follow, so those calls run with it
 						// already true.
-						mainConfigureForm.aoLorrenexDevices[뼀뼺].뼓뼍 = true;
-						mainConfigureForm.aoLorrenexDevices[뼀뼺].뻽();
-						mainConfigureForm.aoLorrenexDevices[뼀뼺].뼥();
-						mainConfigureForm.aoLorrenexDevices[뼀뼺].뼳();
-						mainConfigureForm.aoLorrenexDevices[뼀뼺].뼬();
+						mainConfigureForm.aoLorrenexDevices[selectedIndex].lightOff = true;
+						mainConfigureForm.aoLorrenexDevices[selectedIndex].WaitForBlinkThread();
+						mainConfigureForm.aoLorrenexDevices[selectedIndex].StopMusicPlay();
+						mainConfigureForm.aoLorrenexDevices[selectedIndex].SetVolumeMute();
+						mainConfigureForm.aoLorrenexDevices[selectedIndex].UpdateLight();
 					}
 				}
-				// 뻶 runs only when 뼓뼹 is set on the main form. It runs after the value is stored
+				// SaveSettings runs only when 뼓뼹 is set on the main form. It runs after the value is stored
 				// and the rows are locked or unlocked.
 				if (mainConfigureForm.뼓뼹)
 				{
-					뻶();
+					SaveSettings();
 				}
 			}
 			catch (Exception)

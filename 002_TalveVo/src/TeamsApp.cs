@@ -83,6 +83,32 @@ namespace TalveVo
     /// </summary>
     private Control perDeviceControl;
 
+    /// <summary>
+    /// The option lists of the settings grid's rows (Initialize localizes them; StatusGrid_CellClick
+    /// gives rows 1 and 4 the lists of the chosen light's type, the page layout the others): the same
+    /// option texts as the other platforms' pages (ManualApp.8.cs, UniteApp.8.cs), hidden strings.
+    /// Row 1 colours of basic lights (types 1 and 2) and of the others, row 3 brightness, row 2 flash,
+    /// row 4 sounds of types 4, 16, 21, 24, of types 7, 13, 22 and of types 6, 14, row 5 volume,
+    /// row 6 repeat, row 0 on or off.
+    /// </summary>
+    internal string[] 뼀뻪 = { a.eg.뼆뼜(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
+    internal string[] 뼀뽑 = { a.eg.뼆뼜(), a.eg.뻷(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
+    internal string[] 뼀뻨 = { a.eg.뻽뼡(), a.eg.뻽뽞(), a.eg.뻽뻥() };
+    internal string[] 뼀뻫 = { a.eg.뻽뼶(), a.eg.뻽뽍(), a.eg.뻽뽙(), a.eg.뻽뼏() };
+    internal string[] 뼀뻣 = { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뽠() };
+    internal string[] 뼀뻼 = { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뻪(), a.eg.뻽뽑(), a.eg.뻽뻨(), a.eg.뻽뻫(), a.eg.뻽뽠() };
+    internal string[] 뼀뼝 = { a.eg.뼃(), a.eg.뻽뻩(), a.eg.뻽뼺(), a.eg.뻽뼐(), a.eg.뻽뽋(), a.eg.뻽뽀(), a.eg.뻽뼿(), a.eg.뻽뼲(), a.eg.뻽뼵(), a.eg.뻽뼟(), a.eg.뻽뻦(), a.eg.뻽뻤(), a.eg.뻽뼛(), a.eg.뻽뼣(), a.eg.뻽뽠() };
+    internal string[] 뼀뻭 = { a.eg.뻽뻯(), a.eg.뻽뻣(), a.eg.뻽뼫(), a.eg.뻽뻼(), a.eg.뻽뼝() };
+    internal string[] 뼀뽊 = { a.eg.뻽뻳(), a.eg.뻽뽜(), a.eg.뻽뻺() };
+    internal string[] 뼀뼕 = { a.eg.뼯(), a.eg.뻽뼂() };
+
+    /// <summary>
+    /// The light priority chains' second flag (TeamsAppIntegration.cs, TeamsApp.9.cs and the other
+    /// platforms' copies): Teams is the application the lights show first. Only ConnectionsForm.6.cs
+    /// (left out) sets it.
+    /// </summary>
+    internal bool 뼀뽇;
+
     /// <summary>The platform runs: set by fnRUNNING, cleared by fnSTOPPED.</summary>
     internal bool Enabled;
     /// <summary>A call, do-not-disturb or not-available state holds the light (the processing pass sets it).</summary>
@@ -109,7 +135,8 @@ namespace TalveVo
     }
 
     /// <summary>
-    /// The class's log (TeamsApp.11.cs): written only while debug logging is on.
+    /// The class's log (TeamsApp.11.cs; TeamsApp.9.cs and TeamsAppIntegration.cs call it 뼾): written
+    /// only while debug logging is on.
     /// </summary>
     private void fnLogAppMessage(string message)
     {
@@ -127,8 +154,56 @@ namespace TalveVo
       this.isInitialized = true;
     }
 
+    /// <summary>
+    /// The sound a light plays for the sound name chosen on the page (en-US): its place, from 1, in
+    /// the sound list of the light's type (6 and 14 have their own); 1 when the name is in neither,
+    /// as in the other platforms' copies (ExchangeApp.4.cs GetSoundIndex).
+    /// </summary>
+    internal byte GetSoundIndex(byte deviceType, string soundName)
+    {
+      string[] soundNames = (deviceType == 6 || deviceType == 14)
+        ? new string[] { a.eg.뼃(), a.eg.뻽뻩(), a.eg.뻽뼺(), a.eg.뻽뼐(), a.eg.뻽뽋(), a.eg.뻽뽀(), a.eg.뻽뼿(), a.eg.뻽뼲(), a.eg.뻽뼵(), a.eg.뻽뼟(), a.eg.뻽뻦(), a.eg.뻽뻤(), a.eg.뻽뼛(), a.eg.뻽뼣() }
+        : new string[] { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뻪(), a.eg.뻽뽑(), a.eg.뻽뻨(), a.eg.뻽뻫() };
+      int index = System.Array.IndexOf(soundNames, soundName);
+      return (byte)(index < 0 ? 1 : index + 1);
+    }
+
+    /// <summary>
+    /// The volume level (1, 2, 5, 7 or 10) of the volume name chosen on the page (en-US); 2 when the
+    /// name is none of them (ExchangeApp.4.cs GetLevel).
+    /// </summary>
+    internal byte GetLevel(string levelName)
+    {
+      string[] levelNames = { a.eg.뻽뻯(), a.eg.뻽뻣(), a.eg.뻽뼫(), a.eg.뻽뻼(), a.eg.뻽뼝() };
+      byte[] levels = { 1, 2, 5, 7, 10 };
+      int index = System.Array.IndexOf(levelNames, levelName);
+      return index < 0 ? (byte)2 : levels[index];
+    }
+
     public void Initialize()
     {
+      // Each entry is overwritten in place with its translation. Calling Initialize a second time
+      // would pass already translated text back through the lookup.
+      for (int index = 0; index < this.뼀뻪.Length; ++index)
+        this.뼀뻪[index] = Localization.GetLocalizedString(this.뼀뻪[index]);
+      for (int index = 0; index < this.뼀뽑.Length; ++index)
+        this.뼀뽑[index] = Localization.GetLocalizedString(this.뼀뽑[index]);
+      for (int index = 0; index < this.뼀뻨.Length; ++index)
+        this.뼀뻨[index] = Localization.GetLocalizedString(this.뼀뻨[index]);
+      for (int index = 0; index < this.뼀뻫.Length; ++index)
+        this.뼀뻫[index] = Localization.GetLocalizedString(this.뼀뻫[index]);
+      for (int index = 0; index < this.뼀뻣.Length; ++index)
+        this.뼀뻣[index] = Localization.GetLocalizedString(this.뼀뻣[index]);
+      for (int index = 0; index < this.뼀뻼.Length; ++index)
+        this.뼀뻼[index] = Localization.GetLocalizedString(this.뼀뻼[index]);
+      for (int index = 0; index < this.뼀뼝.Length; ++index)
+        this.뼀뼝[index] = Localization.GetLocalizedString(this.뼀뼝[index]);
+      for (int index = 0; index < this.뼀뻭.Length; ++index)
+        this.뼀뻭[index] = Localization.GetLocalizedString(this.뼀뻭[index]);
+      for (int index = 0; index < this.뼀뽊.Length; ++index)
+        this.뼀뽊[index] = Localization.GetLocalizedString(this.뼀뽊[index]);
+      for (int index = 0; index < this.뼀뼕.Length; ++index)
+        this.뼀뼕[index] = Localization.GetLocalizedString(this.뼀뼕[index]);
       // The outer arrays must already exist with at least MainConfigureForm.MAX_NUM_RADIO_BUTTONS
       // slots. Every row is replaced with a fresh empty one, so any earlier row contents are lost.
       for (int index = 0; index < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++index)
@@ -154,6 +229,11 @@ namespace TalveVo
       this.ruleGridView = this.mainConfigureForm.teamsConfigurationDataGridView;
       // Handlers are added, never removed. Each repeated Initialize call attaches them again, so
       // every event would fire them more than once.
+      this.statusGridView.CellEnter += new DataGridViewCellEventHandler(this.StatusGrid_CellClick);
+      this.ruleGridView.CellEnter += new DataGridViewCellEventHandler(this.SettingsGridCellClick);
+      this.ruleGridView.CellEndEdit += new DataGridViewCellEventHandler(this.SettingsGridCellEndEdit);
+      this.ruleGridView.DataError += new DataGridViewDataErrorEventHandler(this.SettingsGridDataError);
+      this.ruleGridView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.SettingsGridEditingControlShowing);
       this.statusGridView.CellPainting += new DataGridViewCellPaintingEventHandler(this.PaintStatusGridCell);
       this.ruleGridView.CellPainting += new DataGridViewCellPaintingEventHandler(this.PaintRuleGridCell);
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
+using Blynclight;
 using CommonUtility;
 using Microsoft.Office.Uc;
 using Microsoft.Win32;
@@ -25,12 +26,27 @@ namespace TalveVo.Tests
             TalveVo.Properties.Settings.Default.Reset();
             // Teams is the default IM application, so starting the platform shows no message.
             Registry.SetValue(ImProvidersKey, "DefaultIMApp", StaticVariables.sQualifiedAppNameIMTeams);
-            form = new MainConfigureForm();
-            form.Show();
+            form = StartWithLights(4);
+        }
+
+        // Two stand-in lights of one type; the main window scans them and its lights list chooses the first.
+        private static MainConfigureForm StartWithLights(byte deviceType)
+        {
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", "2");
+            Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", deviceType.ToString());
+            BlynclightStandIn.Reset();
+            MainConfigureForm window = new MainConfigureForm();
+            window.Show();
+            return window;
         }
 
         public void Dispose()
         {
+            // Stopping Teams also stops its call and message watch (a timer that would go on polling).
+            if (!form.IsDisposed && form.teamsApp.Enabled)
+            {
+                form.teamsApp.fnSTOPPED();
+            }
             form.Dispose();
             TalveVo.Properties.Settings.Default.Reset();
             using (RegistryKey providers = Registry.CurrentUser.OpenSubKey(@"Software\IM Providers", true))
@@ -108,6 +124,72 @@ namespace TalveVo.Tests
         private static string StateOf(ContactAvailability availability)
         {
             return availability == ContactAvailability.DoNotDisturb ? StaticVariables.sVolatilePresenceStatusDND : StaticVariables.sVolatilePresenceStatusAvailable;
+        }
+
+        // Issue 39: each presence the client reports goes through Teams' light step (TeamsAppIntegration.cs)
+        // to the light assigned to Teams, and to no other.
+        [Fact]
+        public void EachFollowedPresenceReachesTheLightAssignedToTeams()
+        {
+            LorrenexDevices teamsLight = form.aoLorrenexDevices[0], otherLight = form.aoLorrenexDevices[1];
+            teamsLight.activeClients = a.eg.뻽뻷();
+            TeamsApp teams = ChooseTeams();
+
+            foreach (ContactAvailability availability in new[] { ContactAvailability.DoNotDisturb, ContactAvailability.Free })
+            {
+                teamsLight.StatusChanged = false;
+                otherLight.StatusChanged = false;
+                Report(teams, availability, StateOf(availability));
+                WaitFor(() => teamsLight.StatusChanged, availability + " did not reach the Teams light");
+                Assert.False(otherLight.StatusChanged);
+            }
+        }
+
+        // Which lights the step updates: a light whose only application is Teams follows every state; a light
+        // Teams shares follows it unless the state is "none" and Teams is not the first application; a light
+        // without Teams, or Teams not running, is left alone.
+        [Theory]
+        [InlineData("teams", true, false, true, true)]
+        [InlineData("shared", true, false, true, false)]
+        [InlineData("shared", true, false, false, true)]
+        [InlineData("shared", true, true, true, true)]
+        [InlineData("other", true, true, false, false)]
+        [InlineData("teams", false, false, false, false)]
+        public void TheLightStepUpdatesTheLightsTeamsMayShow(string applications, bool running, bool teamsFirst, bool stateNone, bool updated)
+        {
+            TeamsApp teams = form.teamsApp;
+            LorrenexDevices light = form.aoLorrenexDevices[0];
+            light.activeClients = applications == "teams" ? a.eg.뻽뻷() : applications == "shared" ? a.eg.뻽뼔() + a.eg.뻽뻷() : a.eg.뻽뼔();
+            light.StatusChanged = false;
+            teams.Enabled = running;
+            teams.뼀뽇 = teamsFirst;
+            teams.sCurrentActivityStatus = stateNone ? a.eg.뼆뼆() : StaticVariables.sVolatilePresenceStatusAvailable;
+
+            teams.fnDisplayAvailableTabsInGUI();
+
+            Assert.Equal(updated, light.StatusChanged);
+        }
+
+        // The Teams page shows, for the chosen light and state, the settings the light's type has: a basic
+        // light (type 1) neither dims, flashes a pattern nor plays sounds and has the shorter colour list.
+        [Theory]
+        [InlineData(1, false, 6)]
+        [InlineData(4, true, 7)]
+        public void ChoosingAStateShowsTheSettingsOfTheLightsType(byte deviceType, bool soundRows, int colours)
+        {
+            form.Dispose();
+            using (MainConfigureForm window = StartWithLights(deviceType))
+            {
+                TeamsApp teams = window.teamsApp;
+                teams.availableSettings[0][0] = a.eg.뼯();
+                window.teamsCallsDataGridView.CurrentCell = window.teamsCallsDataGridView.Rows[5].Cells[0];
+
+                DataGridView settings = window.teamsConfigurationDataGridView;
+                Assert.Equal(a.eg.뼯(), settings.Rows[0].Cells[1].Value);
+                Assert.Equal(soundRows, settings.Rows[4].Visible);
+                Assert.Equal(colours, ((DataGridViewComboBoxCell)settings.Rows[1].Cells[1]).Items.Count);
+                Assert.False(settings.Rows[1].Cells[1].ReadOnly);
+            }
         }
 
         // Without a client handed in, TeamsApp looks for the installed Teams client, which is not here:
