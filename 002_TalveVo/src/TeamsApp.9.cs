@@ -12,7 +12,7 @@ namespace TalveVo
             // Called before any check, so it runs even when the method returns early on the next
             // lines; its counterpart call with a.eg.뼻뼲() runs only on the paths that reach line 26
             // or line 372.
-            this.fnLogAppMessage(a.eg.뼻뼿());
+            this.WriteLog(a.eg.뼻뼿());
             // A negative selectedIndex means no light is selected, and it is also used as an array index
             // below. Returning here skips every device update and the closing call with a.eg.뼻뼲().
             if (selectedIndex < 0)
@@ -32,7 +32,7 @@ namespace TalveVo
                 mainConfigureForm.aoLorrenexDevices[index].SetTeamsStatus(sCurrentActivityStatus);
                 // This path returns early, so it makes its own closing call instead of reaching
                 // line 372.
-                this.fnLogAppMessage(a.eg.뼻뼲());
+                this.WriteLog(a.eg.뼻뼲());
                 return;
             }
             // Contains case with 뼀뽇 set. From here on, the first branch whose condition holds
@@ -71,7 +71,7 @@ namespace TalveVo
             }
             // Closing call for every path that did not return early. It runs whether or not a
             // device was updated.
-            this.fnLogAppMessage(a.eg.뼻뼲());
+            this.WriteLog(a.eg.뼻뼲());
         }
 
     }

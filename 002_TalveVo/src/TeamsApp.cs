@@ -135,14 +135,11 @@ namespace TalveVo
     }
 
     /// <summary>
-    /// The class's log (TeamsApp.11.cs; TeamsApp.9.cs and TeamsAppIntegration.cs call it 뼾): written
-    /// only while debug logging is on.
+    /// The class's log under the name TeamsApp.11.cs calls it by: WriteLog.
     /// </summary>
     private void fnLogAppMessage(string message)
     {
-      if (!this.debugLogEnabled)
-        return;
-      Logger.WriteToLog(message);
+      this.WriteLog(message);
     }
 
     /// <summary>
@@ -236,6 +233,15 @@ namespace TalveVo
       this.ruleGridView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.SettingsGridEditingControlShowing);
       this.statusGridView.CellPainting += new DataGridViewCellPaintingEventHandler(this.PaintStatusGridCell);
       this.ruleGridView.CellPainting += new DataGridViewCellPaintingEventHandler(this.PaintRuleGridCell);
+    }
+
+    private void WriteLog(string message)
+    {
+      // Returns before the message is concatenated, so nothing is built when logging is off.
+      if (!this.debugLogEnabled)
+        return;
+      string text = a.eg.뼦뻷() + message;
+      Logger.WriteToLog(text);
     }
 
     private void PaintRuleGridCell(object sender, DataGridViewCellPaintingEventArgs e)

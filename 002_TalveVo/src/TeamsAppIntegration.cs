@@ -13,10 +13,10 @@ namespace TalveVo
 		/// </summary>
 		internal void fnDisplayAvailableTabsInGUI(  )
 		{
-			// The whole update sits between this call and the matching this.fnLogAppMessage call at the end,
+			// The whole update sits between this call and the matching this.WriteLog call at the end,
 			// which get a.eg.뼻뽋() and a.eg.뼻뽀() respectively. Nothing returns early, so both calls
 			// always run unless something in between throws.
-			this.fnLogAppMessage( a.eg.뼻뽋(  ) ) ;
+			this.WriteLog( a.eg.뼻뽋(  ) ) ;
 			// Only the first iNumberOfLorrenexDevices entries of aoLorrenexDevices are visited, so it must not exceed
 			// the array length. A device that matches none of the three outer conditions is left
 			// as it was: its StatusChanged flag is not set and it is not given a colour.
@@ -53,9 +53,9 @@ namespace TalveVo
 					}
 				}
 			}
-			// Closes the bracket opened by the first this.fnLogAppMessage call. It must stay last so that the
+			// Closes the bracket opened by the first this.WriteLog call. It must stay last so that the
 			// devices and the indicator are all updated before it runs.
-			this.fnLogAppMessage( a.eg.뼻뽀(  ) ) ;
+			this.WriteLog( a.eg.뼻뽀(  ) ) ;
 		}
 	}
 }
