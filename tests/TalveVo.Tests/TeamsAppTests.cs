@@ -127,7 +127,8 @@ namespace TalveVo.Tests
         }
 
         // Issue 39: each presence the client reports goes through Teams' light step (TeamsAppIntegration.cs)
-        // to the light assigned to Teams, and to no other.
+        // to the light assigned to Teams, and to no other. No built window assigns lights to applications
+        // (that is another version's, MainConfigureForm.13.cs), so the test assigns the first light.
         [Fact]
         public void EachFollowedPresenceReachesTheLightAssignedToTeams()
         {
