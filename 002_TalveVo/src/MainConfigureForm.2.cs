@@ -76,8 +76,10 @@ namespace TalveVo
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
             briaApp = new BriaApp();
@@ -128,6 +130,8 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeSkypeForBusinessComponent();
+            InitializeZoomComponent();
             InitializeBriaComponent();
 
             try
@@ -535,6 +539,8 @@ namespace TalveVo
             // are therefore not overwritten by localized designer defaults.
             LoadFormSettings();
 
+            timer4.Tick += timer4_Tick;
+
             // The power and session subscriptions are wrapped separately, so a failure on one does
             // not prevent the other. Either failure is swallowed silently, and the form then gets
             // no suspend, resume, lock or unlock notices from that event. SystemEvents holds these
@@ -561,10 +567,15 @@ namespace TalveVo
             formLorrenexHotPlug.mainConfigureForm = this;
             flowWhiteListedApps = new FlowWhiteListedApps(this);
 
+            skypeApp.mainConfigureForm = this;
+            skypeApp.Initialize();
+
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            zoomApp.mainConfigureForm = this;
+            zoomApp.Initialize();
             cxcloudApp.mainConfigureForm = this;
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
@@ -585,6 +596,8 @@ namespace TalveVo
             // integrations, rather than with the field setup at the top.
             genesysApp = new GenesysApp(this);
             genesysApp.Initialize();
+            ReadGenesysRegistrySettings();
+            GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
@@ -611,6 +624,8 @@ namespace TalveVo
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
+            cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
@@ -824,6 +839,12 @@ namespace TalveVo
             // The lights attached at start are scanned and listed here; the hot-plug window rescans
             // when one is plugged in or pulled out.
             BlyncDeviceConnect();
+            // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
+            // settings only when lights are present.
+            SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
+            // when lights are present.
+            ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }
