@@ -76,6 +76,7 @@ namespace TalveVo
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
             zoomApp = new ZoomApp();
@@ -83,6 +84,7 @@ namespace TalveVo
             phubApp = new PhubApp();
             briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
+            ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
@@ -129,8 +131,10 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeSkypeForBusinessComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
+            InitializeFinesseComponent();
 
             try
             {
@@ -537,6 +541,8 @@ namespace TalveVo
             // are therefore not overwritten by localized designer defaults.
             LoadFormSettings();
 
+            timer4.Tick += timer4_Tick;
+
             // The power and session subscriptions are wrapped separately, so a failure on one does
             // not prevent the other. Either failure is swallowed silently, and the form then gets
             // no suspend, resume, lock or unlock notices from that event. SystemEvents holds these
@@ -562,6 +568,11 @@ namespace TalveVo
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
             flowWhiteListedApps = new FlowWhiteListedApps(this);
+            reasonCodesForm = new ReasonCodesForm(this);
+            addReasonCodeForm = new AddReasonCodeForm(this);
+
+            skypeApp.mainConfigureForm = this;
+            skypeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -583,12 +594,16 @@ namespace TalveVo
             briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
+            ciscoFinesseApp.mainConfigureForm = this;
+            ciscoFinesseApp.Initialize();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
             // integrations, rather than with the field setup at the top.
             genesysApp = new GenesysApp(this);
             genesysApp.Initialize();
+            ReadGenesysRegistrySettings();
+            GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
@@ -616,8 +631,10 @@ namespace TalveVo
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -830,6 +847,9 @@ namespace TalveVo
             // The lights attached at start are scanned and listed here; the hot-plug window rescans
             // when one is plugged in or pulled out.
             BlyncDeviceConnect();
+            // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
+            // settings only when lights are present.
+            SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);

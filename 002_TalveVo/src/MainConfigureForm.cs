@@ -78,6 +78,10 @@ namespace TalveVo
 
 
 
+        internal ReasonCodesForm reasonCodesForm = null;
+
+        internal AddReasonCodeForm addReasonCodeForm = null;
+
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
 
@@ -1680,8 +1684,10 @@ namespace TalveVo
             FlowPlatformChosen(e.TabPage.Name);
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
+            SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            FinessePlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
