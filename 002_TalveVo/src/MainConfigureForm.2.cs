@@ -84,6 +84,7 @@ namespace TalveVo
             phubApp = new PhubApp();
             briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
+            ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
@@ -133,6 +134,7 @@ namespace TalveVo
             InitializeSkypeForBusinessComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
+            InitializeFinesseComponent();
 
             try
             {
@@ -568,6 +570,8 @@ namespace TalveVo
             aboutForm = new About(this);
             npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
+            reasonCodesForm = new ReasonCodesForm(this);
+            addReasonCodeForm = new AddReasonCodeForm(this);
             connectionsForm = new ConnectionsForm(this);
 
             skypeApp.mainConfigureForm = this;
@@ -593,6 +597,8 @@ namespace TalveVo
             briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
+            ciscoFinesseApp.mainConfigureForm = this;
+            ciscoFinesseApp.Initialize();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
@@ -622,6 +628,7 @@ namespace TalveVo
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             webexteamsApp.mainConfigureForm = this;
             webexteamsApp.Initialize();
+            cbxLorrenexDevicesList.SelectedIndexChanged += WebExTeamsLightSelected;
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
@@ -630,6 +637,7 @@ namespace TalveVo
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

@@ -89,6 +89,10 @@ namespace TalveVo
         internal NPConfigurationForm npConfigurationForm = null;
 
 
+        internal ReasonCodesForm reasonCodesForm = null;
+
+        internal AddReasonCodeForm addReasonCodeForm = null;
+
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
 
@@ -1694,6 +1698,7 @@ namespace TalveVo
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            FinessePlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -429,6 +429,96 @@ namespace TalveVo
 			}
 			this.checkBoxFlipNames.Checked = this.bNamesToBeFlipped;
 		}
+		public void UpdateNameDisplayWithWallboardDataInThread(CiscoFinesseApp.StatisticsValue statisticsValue)
+		{
+			// A wallboard update is dropped, not queued, while the previous one is still running,
+			// so figures that arrive quickly can be skipped.
+			if (this.wallboardThread != null && this.wallboardThread.IsAlive)
+			{
+				return;
+			}
+			this.wallboardThread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.UpdateNameDisplayWithWallboardDataThreadProc));
+			this.wallboardThread.Priority = System.Threading.ThreadPriority.Normal;
+			this.wallboardThread.Start(statisticsValue);
+		}
+		private void UpdateNameDisplayWithWallboardDataThreadProc(object state)
+		{
+			this.nameDisplayLock.WaitOne();
+			this.nameDisplayLock.Reset();
+			CiscoFinesseApp.StatisticsValue statisticsValue = (CiscoFinesseApp.StatisticsValue)state;
+			string s = a.eg.뽘뼮();
+			string answered = statisticsValue.Answered;
+			string notReady = statisticsValue.NotReady;
+			string avgTalk = statisticsValue.AvgTalk;
+			string serviceLevel = statisticsValue.ServiceLevel;
+			// Each figure gets padding that depends on its length, 1, 2 or 3 characters, so the
+			// four fields line up in fixed columns on the device.
+			string text = a.eg.뻽뻭() + answered + a.eg.뽘뼰();
+			if (answered.Length == 2)
+			{
+				text = a.eg.뽘뼧() + answered + a.eg.뽘뼰();
+			}
+			else
+			{
+				if (answered.Length == 3)
+				{
+					text = a.eg.뽘뻪() + answered + a.eg.뽘뼰();
+				}
+			}
+			string text2 = a.eg.뽘뼰() + notReady + a.eg.뽘뽑();
+			if (notReady.Length == 2)
+			{
+				text2 = a.eg.뻽뻭() + notReady + a.eg.뽘뽑();
+			}
+			else
+			{
+				if (notReady.Length == 3)
+				{
+					text2 = a.eg.뽘뼧() + notReady + a.eg.뽘뽑();
+				}
+			}
+			string text3 = a.eg.뽘뼰() + avgTalk + a.eg.뽘뻪();
+			if (avgTalk.Length == 2)
+			{
+				text3 = a.eg.뽘뼰() + avgTalk + a.eg.뽘뻪();
+			}
+			else
+			{
+				if (avgTalk.Length == 3)
+				{
+					text3 = a.eg.뻽뻭() + avgTalk + a.eg.뽘뻪();
+				}
+			}
+			string text4 = a.eg.뽘뽑() + serviceLevel + a.eg.뻽뻭();
+			if (serviceLevel.Length == 2)
+			{
+				text4 = a.eg.뽘뼰() + serviceLevel + a.eg.뻽뻭();
+			}
+			else
+			{
+				if (serviceLevel.Length == 3)
+				{
+					text4 = a.eg.뻽뻭() + serviceLevel + a.eg.뻽뻭();
+				}
+			}
+			string nameToBeDisplayed = text + text2 + text3 + text4;
+			byte fontType = 0;
+			byte avgTalk2 = 0;
+			// Both values sent with the wallboard text are fixed at 1 and ignore the user's font
+			// choice.
+			fontType = 1;
+			avgTalk2 = 1;
+			for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
+			{
+				if (this.mainConfigureForm.aoLorrenexDevices[i].deviceType == 17)
+				{
+					this.mainConfigureForm.aoLorrenexDevices[i].DisplayNameEx(s, fontType, nameToBeDisplayed, avgTalk2);
+				}
+			}
+			// There is no try here, so an exception while sending leaves the lock reset and blocks
+			// every later name or wallboard update.
+			this.nameDisplayLock.Set();
+		}
 		private void checkBoxFlipNames_CheckedChanged(object sender, System.EventArgs e)
 		{
 			this.bNamesToBeFlipped = this.checkBoxFlipNames.Checked;
