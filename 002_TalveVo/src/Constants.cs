@@ -20,5 +20,13 @@ namespace TalveVo
         internal static string STR시황스위치셋() { return nameof(STR시황스위치셋); }
         internal static string STR시황스위치오프() { return nameof(STR시황스위치오프); }
         internal static string STR시황인디케이라이트셋() { return nameof(STR시황인디케이라이트셋); }
+
+        // LorrenexDevices.8.cs SetGenesysPremiumStatus (Genesys premium, issue 50)
+        internal static string STR상황문자열초기화() { return nameof(STR상황문자열초기화); }
+        internal static string STR시황데스드릭스위치셋() { return nameof(STR시황데스드릭스위치셋); }
+        internal static string STR시황밀폐라이트셋() { return nameof(STR시황밀폐라이트셋); }
+        internal static string STR시황인디컴네오시그니어라이트셋() { return nameof(STR시황인디컴네오시그니어라이트셋); }
+        internal static string STR시황인디컴컨트롤라이트셋() { return nameof(STR시황인디컴컨트롤라이트셋); }
+        internal static string STR시황인시그니어라이트셋() { return nameof(STR시황인시그니어라이트셋); }
     }
 }

@@ -6,8 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Microsoft.Win32;
 using WebSocketSharp;
-using PureCloudPlatform.Client.V2.Client;
-using PureCloudPlatform.Client.V2.Api;
 using PureCloudPlatform.Client.V2.Extensions.Notifications;
 using PureCloudPlatform.Client.V2.Model;
 
@@ -29,7 +27,7 @@ namespace TalveVo
                 // Only topics added in OnNotificationChannelOpened are handled. Anything else is
                 // logged and dropped, and the early return also skips the closing log entry at the
                 // end of this method.
-                if (!topicTypes.ContainsKey(notification.TopicName))
+                if (!registeredTypes.ContainsKey(notification.TopicName))
                 {
                     WriteLog(a.eg.뻡뽋());
                     return;
@@ -37,14 +35,14 @@ namespace TalveVo
                 // The concrete type is built at run time, for example
                 // NotificationData<CallConversation> for the call topic. That keeps the exact-type
                 // comparisons below matching.
-                Type notificationType = typeof(NotificationData<>).MakeGenericType(topicTypes[notification.TopicName]);
+                Type notificationType = typeof(NotificationData<>).MakeGenericType(registeredTypes[notification.TopicName]);
                 INotificationData typedNotification = (INotificationData)JsonConvert.DeserializeObject(args.Data, notificationType);
                 if (typedNotification.GetType() == typeof(NotificationData<PresenceEventUserPresence>))
                 {
                     WriteLog(a.eg.뻡뽀());
                     String systemPresence = ((NotificationData<PresenceEventUserPresence>)typedNotification).EventBody.PresenceDefinition.SystemPresence;
                     WriteLog(a.eg.뻡뼿() + systemPresence);
-                    SetPresence(systemPresence);
+                    ProcessPresenceStatus(systemPresence);
                 }
                 else if (typedNotification.GetType() == typeof(NotificationData<CallConversation>))
                 {
@@ -54,7 +52,7 @@ namespace TalveVo
 
                     String presence = a.eg.뼾();
                     // Only entries whose User.Id equals this user are acted on. Entries without a
-                    // User are skipped. If several entries match, each one can call SetPresence,
+                    // User are skipped. If several entries match, each one can call ProcessPresenceStatus,
                     // and the last one applied wins.
                     for (int i = 0; i < callNotification.EventBody.Participants.Count; i++)
                     {
@@ -74,14 +72,14 @@ namespace TalveVo
                                     // outbound calls never change it.
                                     isRinging = true;
                                     WriteLog(a.eg.뻡뻤() + inboundState);
-                                    SetPresence(presence);
+                                    ProcessPresenceStatus(presence);
                                 }
                                 else if (inboundState == CallMediaParticipant.StateEnum.Connected)
                                 {
                                     presence = a.eg.뻡뼛();
                                     isRinging = false;
                                     WriteLog(a.eg.뻡뼣() + inboundState);
-                                    SetPresence(presence);
+                                    ProcessPresenceStatus(presence);
                                 }
                                 else if (inboundState == CallMediaParticipant.StateEnum.Disconnected || inboundState == CallMediaParticipant.StateEnum.Terminated)
                                 {
@@ -91,7 +89,7 @@ namespace TalveVo
                                     // When an inbound call ends, the routing status is checked
                                     // first. Only if it matches neither value below does the light
                                     // fall back to the user's presence.
-                                    RoutingStatusResponse routingStatus = GetRoutingStatus(accessToken, userId);
+                                    RoutingStatusResponse routingStatus = GetUserRoutingStatus(accessToken, userId);
                                     if (routingStatus != null)
                                     {
                                         string status = routingStatus.status;
@@ -100,7 +98,7 @@ namespace TalveVo
                                         {
                                             WriteLog(a.eg.뻡뽎());
                                             presence = a.eg.뻡뻬();
-                                            SetPresence(presence);
+                                            ProcessPresenceStatus(presence);
                                             // This break leaves the participant loop, not only
                                             // this branch. No later participant is looked at and
                                             // the presence lookup below is skipped.
@@ -110,7 +108,7 @@ namespace TalveVo
                                         {
                                             WriteLog(a.eg.뻡뼹());
                                             presence = a.eg.뻡뼮();
-                                            SetPresence(presence);
+                                            ProcessPresenceStatus(presence);
                                             break;
                                         }
                                     }
@@ -123,7 +121,7 @@ namespace TalveVo
                                         // passed on.
                                         presence = (string)((JObject)presenceResponse.presenceDefinition)[a.eg.뻡뼧()];
                                         WriteLog(a.eg.뻡뻪() + presence);
-                                        SetPresence(presence);
+                                        ProcessPresenceStatus(presence);
                                     }
                                 }
                             }
@@ -138,7 +136,7 @@ namespace TalveVo
                                 {
                                     presence = a.eg.뻡뼛();
                                     WriteLog(a.eg.뻡뼟() + outboundState);
-                                    SetPresence(presence);
+                                    ProcessPresenceStatus(presence);
                                 }
                                 else if (outboundState == CallMediaParticipant.StateEnum.Disconnected || outboundState == CallMediaParticipant.StateEnum.Terminated)
                                 {
@@ -148,7 +146,7 @@ namespace TalveVo
                                     // status.
                                     presence = (string)((JObject)GetUserPresence(accessToken, userId).presenceDefinition)[a.eg.뻡뼧()];
                                     WriteLog(a.eg.뻡뻪() + presence);
-                                    SetPresence(presence);
+                                    ProcessPresenceStatus(presence);
                                 }
                             }
                         }
@@ -161,13 +159,13 @@ namespace TalveVo
                     {
                         WriteLog(a.eg.뻡뻫());
                         string presence = a.eg.뻡뻣();
-                        SetPresence(presence);
+                        ProcessPresenceStatus(presence);
                     }
                     else
                     {
                         string presence = (string)((JObject)GetUserPresence(accessToken, userId).presenceDefinition)[a.eg.뻡뼧()];
                         WriteLog(a.eg.뻡뻼() + presence);
-                        SetPresence(presence);
+                        ProcessPresenceStatus(presence);
                     }
                 }
                 else if (typedNotification.GetType() == typeof(NotificationData<RoutingStatus>))
@@ -182,7 +180,7 @@ namespace TalveVo
                     {
                         WriteLog(a.eg.뻡뻭());
                         string presence = a.eg.뻡뻬();
-                        SetPresence(presence);
+                        ProcessPresenceStatus(presence);
                     }
                     else if (routingStatus.status.ToLower() == a.eg.뻡뻴())
                     {
@@ -194,7 +192,7 @@ namespace TalveVo
                         {
                             WriteLog(a.eg.뻡뽊());
                             string presence = a.eg.뻡뼮();
-                            SetPresence(presence);
+                            ProcessPresenceStatus(presence);
                         }
                     }
 
@@ -215,21 +213,18 @@ namespace TalveVo
                 // The map is cleared on every open because the Add calls below throw on a
                 // duplicate key. A reconnect would otherwise fail at the first topic and end up in
                 // the catch.
-                if (topicTypes != null)
+                if (registeredTypes != null)
                 {
-                    topicTypes.Clear();
+                    registeredTypes.Clear();
                 }
-                // BeginInvoke posts the update to the thread that owns the form and returns
-                // without waiting, so it can run after later steps in this method.
-                mainConfigureForm.BeginInvoke((Action)(ShowConnecting));
-                UsersMeResponse me = GetUsersMe(accessToken);
+                UsersMeResponse me = GetUsersMeResponse(accessToken);
                 userId = me.id;
                 WriteLog(a.eg.뻡뼁() + userId);
                 string presenceTopic = a.eg.뻡뼷() + me.id + a.eg.뻡뽌();
-                SubscriptionSuccessResponse presenceSubscription = SubscribeToTopic(accessToken, presenceTopic);
+                SubscriptionSuccessResponse presenceSubscription = AddNotificationSubscription(accessToken, presenceTopic);
                 // The topic is registered even when the subscription returned null, so any message
                 // that does arrive on it can still be typed.
-                topicTypes.Add(presenceTopic, typeof(PresenceEventUserPresence));
+                registeredTypes.Add(presenceTopic, typeof(PresenceEventUserPresence));
                 if (presenceSubscription != null)
                 {
                     WriteLog(a.eg.뻡뼂());
@@ -239,8 +234,8 @@ namespace TalveVo
                     WriteLog(a.eg.뻡뼇());
                 }
                 string callTopic = a.eg.뻡뼷() + me.id + a.eg.뻡뼔();
-                SubscriptionSuccessResponse callSubscription = SubscribeToTopic(accessToken, callTopic);
-                topicTypes.Add(callTopic, typeof(CallConversation));
+                SubscriptionSuccessResponse callSubscription = AddNotificationSubscription(accessToken, callTopic);
+                registeredTypes.Add(callTopic, typeof(CallConversation));
                 if (callSubscription != null)
                 {
                     WriteLog(a.eg.뻡뻮());
@@ -250,8 +245,8 @@ namespace TalveVo
                     WriteLog(a.eg.뻡뼢());
                 }
                 string outOfOfficeTopic = a.eg.뻡뼷() + me.id + a.eg.뻡뼑();
-                SubscriptionSuccessResponse outOfOfficeSubscription = SubscribeToTopic(accessToken, outOfOfficeTopic);
-                topicTypes.Add(outOfOfficeTopic, typeof(OutOfOffice));
+                SubscriptionSuccessResponse outOfOfficeSubscription = AddNotificationSubscription(accessToken, outOfOfficeTopic);
+                registeredTypes.Add(outOfOfficeTopic, typeof(OutOfOffice));
                 if (outOfOfficeSubscription != null)
                 {
                     WriteLog(a.eg.뻡뽇());
@@ -261,8 +256,8 @@ namespace TalveVo
                     WriteLog(a.eg.뻡뼴());
                 }
                 string routingStatusTopic = a.eg.뻡뼷() + me.id + a.eg.뻡뽛();
-                SubscriptionSuccessResponse routingStatusSubscription = SubscribeToTopic(accessToken, routingStatusTopic);
-                topicTypes.Add(routingStatusTopic, typeof(RoutingStatus));
+                SubscriptionSuccessResponse routingStatusSubscription = AddNotificationSubscription(accessToken, routingStatusTopic);
+                registeredTypes.Add(routingStatusTopic, typeof(RoutingStatus));
                 if (routingStatusSubscription != null)
                 {
                     WriteLog(a.eg.뻡뼅());
@@ -271,17 +266,16 @@ namespace TalveVo
                 {
                     WriteLog(a.eg.뻡뽖());
                 }
-                // Connected is shown and isSubscribed set even if some subscriptions failed. Only
-                // an exception in this method clears isSubscribed.
-                mainConfigureForm.BeginInvoke((Action)(ShowConnected));
-                isSubscribed = true;
+                // isConnected is set even if some subscriptions failed. Only an exception in this
+                // method clears isConnected.
+                isConnected = true;
 
                 // Sets the starting light in the same order as the end of an inbound call: routing
                 // status first, then presence. presenceApplied takes the place of the break used
                 // there.
                 string presence = a.eg.뼾();
                 WriteLog(a.eg.뻡뼗());
-                RoutingStatusResponse routingStatus = GetRoutingStatus(accessToken, userId);
+                RoutingStatusResponse routingStatus = GetUserRoutingStatus(accessToken, userId);
                 bool presenceApplied = false;
                 if (routingStatus != null)
                 {
@@ -291,14 +285,14 @@ namespace TalveVo
                     {
                         WriteLog(a.eg.뻡뽎());
                         presence = a.eg.뻡뻬();
-                        SetPresence(presence);
+                        ProcessPresenceStatus(presence);
                         presenceApplied = true;
                     }
                     else if (status.ToLower() == a.eg.뻡뻴())
                     {
                         WriteLog(a.eg.뻡뼹());
                         presence = a.eg.뻡뼮();
-                        SetPresence(presence);
+                        ProcessPresenceStatus(presence);
                         presenceApplied = true;
                     }
                 }
@@ -310,13 +304,13 @@ namespace TalveVo
                     {
                         presence = (string)((JObject)presenceResponse.presenceDefinition)[a.eg.뻡뼧()];
                         WriteLog(a.eg.뻡뻪() + presence);
-                        SetPresence(presence);
+                        ProcessPresenceStatus(presence);
                     }
                 }
             }
             catch (Exception ex)
             {
-                isSubscribed = false;
+                isConnected = false;
                 WriteLog(a.eg.뻡뽅() + ex.Message);
             }
 
@@ -328,31 +322,31 @@ namespace TalveVo
         }
         public void EnableDeviceFunctionsForActivities()
         {
-            for (int deviceIndex = 0; deviceIndex < mainConfigureForm.connectedDeviceCount; deviceIndex++)
+            for (int deviceIndex = 0; deviceIndex < mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[deviceIndex].assignedApplication.Contains(a.eg.뼆뻽()))
+                if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()))
                 {
                     // Only index 0 of each of the eleven settings arrays is set, all to the same
                     // localized text. The first grid row's second cell is given the same text
                     // below.
-                    statusLightSettings1[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings2[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings3[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings4[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings5[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings6[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings7[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings8[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings9[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings10[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings11[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    incomingCallSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    onCallSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    onQueueSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    notRespondingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    availableSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    busySettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    awaySettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    breakSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    mealSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    meetingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    trainingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
                 }
             }
-            if (activityGrid.RowCount != 0)
+            if (callGrid.RowCount != 0)
             {
-                activityGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+                callGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
                 EnableActivityGrid();
-                if (mainConfigureForm.settingsEditable) { SaveSettings(); }
+                if (mainConfigureForm.bConfigureControlsEnabled) { SaveSettings(); }
             }
         }
 
@@ -361,28 +355,28 @@ namespace TalveVo
             // Unlike EnableDeviceFunctionsForActivities, this walks every slot up to
             // MaxDeviceCount rather than only connected devices. It also refreshes the controls
             // before saving so the saved values come from the updated controls.
-            for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MaxDeviceCount; deviceIndex++)
+            for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; deviceIndex++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[deviceIndex].assignedApplication.Contains(a.eg.뼆뻽()))
+                if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()))
                 {
-                    statusLightSettings1[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings2[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings3[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings4[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings5[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings6[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings7[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings8[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings9[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings10[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    statusLightSettings11[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    incomingCallSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    onCallSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    onQueueSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    notRespondingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    availableSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    busySettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    awaySettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    breakSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    mealSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    meetingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    trainingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뼯());
                 }
             }
-            if (activityGrid.RowCount != 0)
+            if (callGrid.RowCount != 0)
             {
-                activityGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+                callGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
                 EnableActivityGrid();
-                if (mainConfigureForm.settingsEditable)
+                if (mainConfigureForm.bConfigureControlsEnabled)
                 {
                     RefreshSettingsControls();
                     SaveSettings();
@@ -395,7 +389,7 @@ namespace TalveVo
         /// </summary>
         public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
         {
-            if (activityGrid.RowCount != 0)
+            if (callGrid.RowCount != 0)
             {
                 EnableActivityGrid();
             }
@@ -403,56 +397,56 @@ namespace TalveVo
 
         public void DisableDeviceFunctionsForActivities()
         {
-            for (int deviceIndex = 0; deviceIndex < mainConfigureForm.connectedDeviceCount; deviceIndex++)
+            for (int deviceIndex = 0; deviceIndex < mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++)
             {
                 // The test is inverted compared with the enable methods: only devices not assigned
                 // to this application are changed.
-                if (!mainConfigureForm.aoLorrenexDevices[deviceIndex].assignedApplication.Contains(a.eg.뼆뻽()))
+                if (!mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()))
                 {
-                    statusLightSettings1[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings2[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings3[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings4[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings5[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings6[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings7[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings8[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings9[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings10[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    statusLightSettings11[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    incomingCallSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    onCallSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    onQueueSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    notRespondingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    availableSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    busySettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    awaySettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    breakSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    mealSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    meetingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    trainingSettings[deviceIndex][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
                 }
             }
-            if (activityGrid.RowCount != 0)
+            if (callGrid.RowCount != 0)
             {
-                activityGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
+                callGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
                 DisableActivityGrid();
-                if (mainConfigureForm.settingsEditable) { SaveSettings(); }
+                if (mainConfigureForm.bConfigureControlsEnabled) { SaveSettings(); }
             }
         }
         /// <summary>
-        /// Enabling respects settingsEditable. DisableActivityGrid always disables.
+        /// Enabling respects bConfigureControlsEnabled. DisableActivityGrid always disables.
         /// </summary>
         internal void EnableActivityGrid()
         {
-            if (mainConfigureForm.settingsEditable)
+            if (mainConfigureForm.bConfigureControlsEnabled)
             {
-                activityGrid.Enabled = true;
+                callGrid.Enabled = true;
             }
         }
         internal void DisableActivityGrid()
         {
-            activityGrid.Enabled = false;
+            callGrid.Enabled = false;
         }
         internal void ApplyCurrentStatus()
         {
             try
             {
                 WriteLog(a.eg.뻡뻷());
-                WriteLog(a.eg.뻡뻱() + currentStatus);
+                WriteLog(a.eg.뻡뻱() + presenceStatus);
                 // The labels are method results, not constants, so each case is a var pattern with
                 // a guard. The first matching guard wins. A status that matches none leaves the
-                // light fields and statusUpdatePending unchanged.
-                switch (currentStatus)
+                // light fields and isReady unchanged.
+                switch (presenceStatus)
                 {
                     case var case1 when case1 == a.eg.뼆뻧():
                         {
@@ -462,13 +456,13 @@ namespace TalveVo
                             // repeated notifications for the same status do not restart them.
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뼆뻧();
-                            isBusy = true;
+                            hasActiveCall = true;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowIncomingCallStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnIdle));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case2 when case2 == a.eg.뼆뽐():
@@ -476,34 +470,34 @@ namespace TalveVo
                             WriteLog(a.eg.뻡뼯());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뼆뽐();
-                            isBusy = true;
+                            hasActiveCall = true;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
                                 // Call-duration alerts start only on entry into this status, after
                                 // the reset, so each new call starts its timers from the full
                                 // value.
-                                ResetCallAlerts();
-                                if (callDurationAlert1Enabled)
+                                UpdateDeviceStatus();
+                                if (bCallDurationAlert1ConfigSettingsEnabled)
                                 {
                                     // Each counter reloads from its configured seconds. For
                                     // example, 120 starts the alert with 120 remaining, while 0 or
                                     // a negative value never starts it even when enabled.
-                                    callDuration1Remaining = callDuration1Seconds;
+                                    callDuration1Remaining = nCallDuration1ConfigSettings;
                                     if (callDuration1Remaining > 0)
                                     {
-                                        mainConfigureForm.BeginInvoke((Action)(StartCallDurationAlert1));
+                                        mainConfigureForm.BeginInvoke((Action)(StartSlowFlashTimer));
                                     }
                                 }
-                                if (callDurationAlert2Enabled)
+                                if (bCallDurationAlert2ConfigSettingsEnabled)
                                 {
-                                    callDuration2Remaining = callDuration2Seconds;
+                                    callDuration2Remaining = nCallDuration2ConfigSettings;
                                     if (callDuration2Remaining > 0)
                                     {
-                                        mainConfigureForm.BeginInvoke((Action)(StartCallDurationAlert2));
+                                        mainConfigureForm.BeginInvoke((Action)(StartFastFlashTimer));
                                     }
                                 }
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case3 when case3 == a.eg.뻶뽇():
@@ -511,13 +505,13 @@ namespace TalveVo
                             WriteLog(a.eg.뻡뽉());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻶뽇();
-                            isBusy = true;
+                            hasActiveCall = true;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowOnQueueStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnQueue));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case4 when case4 == a.eg.뻧뻳():
@@ -525,13 +519,13 @@ namespace TalveVo
                             WriteLog(a.eg.뻡뽝());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻧뻳();
-                            isBusy = true;
+                            hasActiveCall = true;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowCommunicatingStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopFlashTimers));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case5 when case5 == a.eg.뻽뻸():
@@ -539,13 +533,13 @@ namespace TalveVo
                             WriteLog(a.eg.뻡뼄());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻽뻸();
-                            isBusy = false;
+                            hasActiveCall = false;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowAvailableStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnAvailable));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case6 when case6 == a.eg.뻽뽈():
@@ -553,13 +547,13 @@ namespace TalveVo
                             WriteLog(a.eg.뻡뼎());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻽뽈();
-                            isBusy = true;
+                            hasActiveCall = true;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowBusyStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnBusy));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case7 when case7 == a.eg.뻽뼕():
@@ -567,13 +561,13 @@ namespace TalveVo
                             WriteLog(a.eg.뼽뼾());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻽뼕();
-                            isBusy = false;
+                            hasActiveCall = false;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowAwayStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnAway));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case8 when case8 == a.eg.뻶뽈():
@@ -581,13 +575,13 @@ namespace TalveVo
                             WriteLog(a.eg.뼽뻽());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻶뽈();
-                            isBusy = false;
+                            hasActiveCall = false;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowBreakStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnBreak));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case9 when case9 == a.eg.뻶뼁():
@@ -595,13 +589,13 @@ namespace TalveVo
                             WriteLog(a.eg.뼽뼆());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻶뼁();
-                            isBusy = false;
+                            hasActiveCall = false;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowMealStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnMeal));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case10 when case10 == a.eg.뻶뼴():
@@ -609,13 +603,13 @@ namespace TalveVo
                             WriteLog(a.eg.뼽뽓());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻶뼴();
-                            isBusy = true;
+                            hasActiveCall = true;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowMeetingStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnMeeting));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case11 when case11 == a.eg.뻶뼷():
@@ -623,13 +617,13 @@ namespace TalveVo
                             WriteLog(a.eg.뼽뻶());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뻶뼷();
-                            isBusy = false;
+                            hasActiveCall = false;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowTrainingStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnTraining));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                     case var case12 when case12 == a.eg.뼆뼆():
@@ -637,13 +631,13 @@ namespace TalveVo
                             WriteLog(a.eg.뼽뻾());
                             previousLightStatus = currentLightStatus;
                             currentLightStatus = a.eg.뼆뼆();
-                            isBusy = false;
+                            hasActiveCall = false;
                             if (!previousLightStatus.Equals(currentLightStatus))
                             {
-                                ResetCallAlerts();
-                                mainConfigureForm.BeginInvoke((Action)(ShowOfflineStatus));
+                                UpdateDeviceStatus();
+                                mainConfigureForm.BeginInvoke((Action)(StopTimersOnOffline));
                             }
-                            statusUpdatePending = false;
+                            isReady = false;
                             break;
                         }
                 }
@@ -654,64 +648,60 @@ namespace TalveVo
         private void ResetDeviceLights()
         {
             WriteLog(a.eg.뼽뻡());
-            for (int deviceIndex = 0; deviceIndex < mainConfigureForm.connectedDeviceCount; deviceIndex++)
+            for (int deviceIndex = 0; deviceIndex < mainConfigureForm.iNumberOfLorrenexDevices; deviceIndex++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[deviceIndex].assignedApplication.Contains(a.eg.뼆뻽()))
+                if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[deviceIndex].ResetLight();
+                    mainConfigureForm.aoLorrenexDevices[deviceIndex].TurnOffLight();
                 }
             }
         }
         internal void ConnectToService()
         {
-            // isConnected is already true at this point, even if a later step throws.
-            isConnected = true;
+            // isEnabled is already true at this point, even if a later step throws.
+            isEnabled = true;
             if (!isInitialized)
             {
-                Initialize();
+                InitializeStatusGrids();
             }
-            StartNotifications();
-            mainConfigureForm.genesysPremiumConnector.ConnectToGenesysPremium();
+            mainConfigureForm.genesysPremiumApp.Connect(false);
             // With no device connected, the connection still starts, but the controls are left as
             // they were and no lights or alerts are reset.
-            if (mainConfigureForm.connectedDeviceCount > 0)
+            if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
                 mainConfigureForm.buttonSelectDevice.Enabled = true;
                 mainConfigureForm.buttonTestLight.Enabled = true;
                 mainConfigureForm.buttonResetDefaults.Enabled = true;
-                settingsPanel.Enabled = true;
-                if (mainConfigureForm.settingsEditable)
+                presenceGrid.Enabled = true;
+                if (mainConfigureForm.bConfigureControlsEnabled)
                 { 
-                    activityGrid.Enabled = true;
-                    mainConfigureForm.buttonSaveSettings.Enabled = true;
+                    callGrid.Enabled = true;
+                    mainConfigureForm.linkLabelGenesysPremiumClientCredentials.Enabled = true;
                 }
                 mainConfigureForm.buttonDisconnectGenesysPremium.Enabled = true;
                 mainConfigureForm.buttonConnectGenesysPremium.Enabled = true;
                 ResetDeviceLights();
-                ResetCallAlerts();
-                mainConfigureForm.UpdateDeviceStatus();
+                UpdateDeviceStatus();
             }
         }
         internal void DisconnectFromService()
         {
             StopDeviceAlerts();
-            StopNotifications();
-            mainConfigureForm.genesysPremiumConnector.DisconnectFromGenesysPremium();
+            mainConfigureForm.genesysPremiumApp.DisconnectFromGenesysPremium();
             mainConfigureForm.buttonTestLight.Enabled = false;
             mainConfigureForm.buttonResetDefaults.Enabled = false;
-            settingsPanel.Enabled = false;
-            activityGrid.Enabled = false;
-            if (mainConfigureForm.settingsEditable)
+            presenceGrid.Enabled = false;
+            callGrid.Enabled = false;
+            if (mainConfigureForm.bConfigureControlsEnabled)
             { 
-                activityGrid.Enabled = false;
+                callGrid.Enabled = false;
             }
             mainConfigureForm.buttonDisconnectGenesysPremium.Enabled = false;
             mainConfigureForm.buttonConnectGenesysPremium.Enabled = false;
-            mainConfigureForm.buttonSaveSettings.Enabled = false;
-            isConnected = false;
+            mainConfigureForm.linkLabelGenesysPremiumClientCredentials.Enabled = false;
+            isEnabled = false;
             ResetDeviceLights();
-            mainConfigureForm.UpdateDeviceStatus();
-            mainConfigureForm.statusTimer.Stop();
+            mainConfigureForm.genesysPremiumReconnectTimer.Stop();
         }
         internal void HandleDeviceRemoved()
         {
@@ -725,16 +715,16 @@ namespace TalveVo
         }
         internal void StopDeviceAlerts()
         {
-            for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MaxDeviceCount; deviceIndex++)
+            for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; deviceIndex++)
             {
                 // Slots with no assigned application are skipped before Contains is called. This
                 // loop covers every slot, including ones with no device.
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[deviceIndex].assignedApplication) && mainConfigureForm.aoLorrenexDevices[deviceIndex].assignedApplication.Contains(a.eg.뼆뻽()))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients) && mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[deviceIndex].stopFlashingRequested = true;
-                    mainConfigureForm.aoLorrenexDevices[deviceIndex].StopFlashing();
-                    mainConfigureForm.aoLorrenexDevices[deviceIndex].stopAlertingRequested = true;
-                    mainConfigureForm.aoLorrenexDevices[deviceIndex].StopAlerting();
+                    mainConfigureForm.aoLorrenexDevices[deviceIndex].lightOff = true;
+                    mainConfigureForm.aoLorrenexDevices[deviceIndex].WaitForBlinkThread();
+                    mainConfigureForm.aoLorrenexDevices[deviceIndex].pulseStopped = true;
+                    mainConfigureForm.aoLorrenexDevices[deviceIndex].WaitForPulsateThread();
                 }
             }
         }
@@ -744,15 +734,15 @@ namespace TalveVo
         }
         internal void SaveSettings()
         {
-            if (!mainConfigureForm.settingsEditable)
+            if (!mainConfigureForm.bConfigureControlsEnabled)
             {
                 return;
             }
 
             // The event serves as a lock: wait until it is signalled, then reset it so other
             // savers block until the Set at the end.
-            mainConfigureForm.settingsLock.WaitOne();
-            mainConfigureForm.settingsLock.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
 
             Properties.ConfigSettingsGenesysPremiumCco.Default.CallSupervisorHotkeyEnabled = callSupervisorHotkeyCheckBox.Checked;
             // An empty text box, or combo text with no en-US equivalent, leaves the stored value
@@ -806,7 +796,7 @@ namespace TalveVo
             // been assigned.
             Properties.ConfigSettingsGenesysPremiumCco.Default.Save();
 
-            mainConfigureForm.settingsLock.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

@@ -7,8 +7,6 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using PureCloudPlatform.Client.V2.Api;
-using PureCloudPlatform.Client.V2.Client;
 using WebSocketSharp;
 using Blynclight;
 using System.Text;
@@ -20,9 +18,9 @@ namespace TalveVo
         private void submitButton_Click(object sender,
                                         EventArgs e)
         {
-            if (subscriptionTextBox.TextLength > 0)
+            if (callSupervisorHotkeyTextBox.TextLength > 0)
             {
-                char[] chars = subscriptionTextBox.Text.ToCharArray();
+                char[] chars = callSupervisorHotkeyTextBox.Text.ToCharArray();
                 // The id must start with an upper-case letter or a digit; otherwise it is rejected
                 // and cleared. Empty text is ignored without a message.
                 if ((chars[0] < 'A') || (chars[0] > 'Z'))
@@ -36,34 +34,32 @@ namespace TalveVo
                                         MessageBoxDefaultButton.Button1);
                         // Clearing the text raises TextChanged again, which runs FindAllServers on
                         // its own.
-                        subscriptionTextBox.Text = Strings.NullString;
+                        callSupervisorHotkeyTextBox.Text = Strings.NullString;
                         return;
                     }
                 }
                 FindAllServers();
-                mainConfigureForm.UpdateIntegrationCombobox();
             }
         }
 
         private void deviceControlCheckbox_CheckedChanged(object sender, EventArgs e)
         {
             FindAllServers();
-            mainConfigureForm.UpdateIntegrationCombobox();
             // Unticking device control turns every USB light off and clears the tracked state.
-            if (deviceControlCheckbox.Checked == false)
+            if (callSupervisorHotkeyCheckBox.Checked == false)
             {
-                initializationComplete = false;
-                for (int i = 0; i < mainConfigureForm.numberOfDevices; ++i)
+                isReady = false;
+                for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; ++i)
                 {
-                    if (mainConfigureForm.aoLorrenexDevices[i].deviceInterface.Contains(Strings.USB))
+                    if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뻽()))
                     {
-                        if (busyLightEnabled == true)
+                        if (isEnabled == true)
                         {
-                            mainConfigureForm.blynclight.ResetLight(i);
+                            mainConfigureForm.blynclightController.ResetLight(i);
                         }
                     }
                 }
-                ResetGenesysPremiumState();
+                UpdateDeviceStatus();
             }
         }
 
@@ -72,11 +68,11 @@ namespace TalveVo
             FindAllServers();
             // Clearing the flag first makes ChangeState redraw the routing colour instead of
             // taking its reset path.
-            if (deviceControlCheckbox.Checked == true)
+            if (callSupervisorHotkeyCheckBox.Checked == true)
             {
-                if (initializationComplete == true)
+                if (isReady == true)
                 {
-                    initializationComplete = false;
+                    isReady = false;
                     ChangeState((byte)'k');
                 }
             }
@@ -85,11 +81,11 @@ namespace TalveVo
         private void speedMediumButton_Click(object sender, EventArgs e)
         {
             FindAllServers();
-            if (deviceControlCheckbox.Checked == true)
+            if (callSupervisorHotkeyCheckBox.Checked == true)
             {
-                if (initializationComplete == true)
+                if (isReady == true)
                 {
-                    initializationComplete = false;
+                    isReady = false;
                     ChangeState((byte)'k');
                 }
             }
@@ -100,78 +96,78 @@ namespace TalveVo
             try
             {
                 // Nothing to do without devices or a selected device; the lights stay as they are.
-                if (mainConfigureForm.numberOfDevices == 0)
+                if (mainConfigureForm.iNumberOfLorrenexDevices == 0)
                 {
                     return;
                 }
                 string state = Strings.Available;
                 string speed = Strings.Medium;
-                if (selectedDeviceNumber < 0)
+                if (selectedRowIndex < 0)
                 {
                     return;
                 }
-                // A call made while initializationComplete is set turns every USB light off,
+                // A call made while isReady is set turns every USB light off,
                 // resets the state and returns without showing anything. Callers that want the
                 // light updated must clear the flag first, as the speed buttons do.
-                if (initializationComplete == true)
+                if (isReady == true)
                 {
-                    initializationComplete = false;
-                    for (int i = 0; i < mainConfigureForm.numberOfDevices; ++i)
+                    isReady = false;
+                    for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; ++i)
                     {
-                        if (mainConfigureForm.aoLorrenexDevices[i].deviceInterface.Contains(Strings.USB))
+                        if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뻽()))
                         {
-                            if (busyLightEnabled == true)
+                            if (isEnabled == true)
                             {
-                                mainConfigureForm.blynclight.ResetLight(i);
+                                mainConfigureForm.blynclightController.ResetLight(i);
                             }
                         }
                     }
-                    ResetGenesysPremiumState();
+                    UpdateDeviceStatus();
                     return;
                 }
                 // Only 'k' selects the saved routing colour and speed. Any other value keeps the
                 // defaults, Available at Medium speed, which shows green with a medium flash.
                 if (currentState == 'k')
                 {
-                    state = routingState;
-                    speed = routingSpeed;
+                    state = szCallSupervisorInteractionsHotkeyConfigSettingsLight;
+                    speed = szCallSupervisorInteractionsHotkeyConfigSettingsFlashSpeed;
                 }
-                for (int deviceIfx = 0; deviceIfx < mainConfigureForm.numberOfDevices; ++deviceIfx)
+                for (int deviceIfx = 0; deviceIfx < mainConfigureForm.iNumberOfLorrenexDevices; ++deviceIfx)
                 {
-                    if (mainConfigureForm.aoLorrenexDevices[deviceIfx].deviceInterface.Contains(Strings.USB))
+                    if (mainConfigureForm.aoLorrenexDevices[deviceIfx].activeClients.Contains(a.eg.뼆뻽()))
                     {
-                        if (busyLightEnabled == true)
+                        if (isEnabled == true)
                         {
                             // A state that matches none of these makes no Display call, so the
                             // light keeps its previous colour.
                             if (state == Strings.Available)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Green);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Green);
                             }
                             else if (state == Strings.On_Queue)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Yellow);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Yellow);
                             }
                             else if (state == Strings.Busy)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Red);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Red);
                             }
                             else if (state == Strings.Meeting)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Blue);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Blue);
                             }
                             else if (state == Strings.Not_Responding)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Off);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Off);
                             }
                             else if (state == Strings.Away)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Magenta);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Magenta);
                             }
 
                             if (speed == Strings.Continuous_On)
                             {
-                                mainConfigureForm.blynclight.StopLightFlash(deviceIfx);
+                                mainConfigureForm.blynclightController.StopLightFlash(deviceIfx);
                             }
                             else
                             {
@@ -180,25 +176,25 @@ namespace TalveVo
                                 // whatever speed was last set.
                                 if (speed == Strings.Slow)
                                 {
-                                    mainConfigureForm.blynclight.SelectLightFlashSpeed(deviceIfx, 3);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIfx, 3);
                                 }
                                 else if (speed == Strings.Medium)
                                 {
-                                    mainConfigureForm.blynclight.SelectLightFlashSpeed(deviceIfx, 2);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIfx, 2);
                                 }
                                 else if (speed == Strings.Fast)
                                 {
-                                    mainConfigureForm.blynclight.SelectLightFlashSpeed(deviceIfx, 1);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIfx, 1);
                                 }
 
-                                mainConfigureForm.blynclight.StartLightFlash(deviceIfx);
+                                mainConfigureForm.blynclightController.StartLightFlash(deviceIfx);
                             }
                         }
                     }
                 }
                 // Setting the flag here means the next ChangeState call resets the lights, unless
                 // the caller clears the flag first.
-                initializationComplete = true;
+                isReady = true;
             }
             catch (System.Exception ex)
             {
@@ -214,7 +210,7 @@ namespace TalveVo
         {
             // An empty box returns early and keeps the previous interval; the Leave handler later
             // puts the default text back.
-            if (String.IsNullOrEmpty(slowFlashTimeTextBox.Text))
+            if (String.IsNullOrEmpty(callDuration1TextBox.Text))
             {
                 return;
             }
@@ -222,8 +218,8 @@ namespace TalveVo
             {
                 // Int32.Parse throws on non-numeric text and on values outside the int range; both
                 // go to the catch below. Negative numbers parse and are rejected next.
-                flashOnSlowInterval = Int32.Parse(slowFlashTimeTextBox.Text);
-                if (flashOnSlowInterval < 0)
+                callDuration1Remaining = Int32.Parse(callDuration1TextBox.Text);
+                if (callDuration1Remaining < 0)
                 {
                     MessageBox.Show(Localization.GetLocalizedString(Strings.Validate_Numeric_Value_Only_),
                                         Localization.GetLocalizedString(Strings.Info_),
@@ -232,8 +228,8 @@ namespace TalveVo
                                         MessageBoxDefaultButton.Button1);
                     // Clearing the box raises TextChanged again, which stops at the empty-text
                     // check.
-                    slowFlashTimeTextBox.Text = Strings.NullString;
-                    flashOnSlowInterval = 0;
+                    callDuration1TextBox.Text = Strings.NullString;
+                    callDuration1Remaining = 0;
                     return;
                 }
             }
@@ -244,8 +240,8 @@ namespace TalveVo
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk,
                                         MessageBoxDefaultButton.Button1);
-                slowFlashTimeTextBox.Text = Strings.NullString;
-                flashOnSlowInterval = 0;
+                callDuration1TextBox.Text = Strings.NullString;
+                callDuration1Remaining = 0;
                 return;
             }
             FindAllServers();
@@ -268,7 +264,7 @@ namespace TalveVo
 
         private void highFlashTimeTextBox_TextChanged_1(object sender, EventArgs e)
         {
-            if (String.IsNullOrEmpty(highFlashTimeTextBox.Text))
+            if (String.IsNullOrEmpty(callDuration2TextBox.Text))
             {
                 return;
             }
@@ -276,16 +272,16 @@ namespace TalveVo
             {
                 // Same rules as the slow interval: empty keeps the old value, while negative or
                 // unparsable input clears the box and sets 0.
-                flashOnFastInterval = Int32.Parse(highFlashTimeTextBox.Text);
-                if (flashOnFastInterval < 0)
+                callDuration2Remaining = Int32.Parse(callDuration2TextBox.Text);
+                if (callDuration2Remaining < 0)
                 {
                     MessageBox.Show(Localization.GetLocalizedString(Strings.Validate_Numeric_Value_Only_),
                                         Localization.GetLocalizedString(Strings.Info_),
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk,
                                         MessageBoxDefaultButton.Button1);
-                    highFlashTimeTextBox.Text = Strings.NullString;
-                    flashOnFastInterval = 0;
+                    callDuration2TextBox.Text = Strings.NullString;
+                    callDuration2Remaining = 0;
                     return;
                 }
             }
@@ -296,8 +292,8 @@ namespace TalveVo
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk,
                                         MessageBoxDefaultButton.Button1);
-                highFlashTimeTextBox.Text = Strings.NullString;
-                flashOnFastInterval = 0;
+                callDuration2TextBox.Text = Strings.NullString;
+                callDuration2Remaining = 0;
                 return;
             }
             FindAllServers();
@@ -316,36 +312,36 @@ namespace TalveVo
 
         private void slowFlashTimeTextBox_Leave_1(object sender, EventArgs e)
         {
-            if (String.IsNullOrEmpty(slowFlashTimeTextBox.Text))
+            if (String.IsNullOrEmpty(callDuration1TextBox.Text))
             {
                 // Writing the default raises TextChanged, which parses it and sets the interval.
-                slowFlashTimeTextBox.Text = Strings.DefaultFlashTime;
+                callDuration1TextBox.Text = Strings.DefaultFlashTime;
             }
         }
 
         private void highFlashTimeTextBox_Leave_1(object sender, EventArgs e)
         {
-            if (String.IsNullOrEmpty(highFlashTimeTextBox.Text))
+            if (String.IsNullOrEmpty(callDuration2TextBox.Text))
             {
-                highFlashTimeTextBox.Text = Strings.DefaultFlashTime;
+                callDuration2TextBox.Text = Strings.DefaultFlashTime;
             }
         }
 
         /// <summary>
         /// Shows a presence-driven state on every USB light. Unlike ChangeState, it never resets
-        /// first when initializationComplete is already set.
+        /// first when isReady is already set.
         /// </summary>
         internal void ChangePresenceState(int presence)
         {
             try
             {
-                if (mainConfigureForm.numberOfDevices == 0)
+                if (mainConfigureForm.iNumberOfLorrenexDevices == 0)
                 {
                     return;
                 }
                 string state = Strings.Available;
                 string speed = Strings.Medium;
-                if (selectedDeviceNumber < 0)
+                if (selectedRowIndex < 0)
                 {
                     return;
                 }
@@ -354,71 +350,71 @@ namespace TalveVo
                 switch (presence)
                 {
                     case 1:
-                        state = routingPresenceState;
-                        speed = routingPresenceSpeed;
+                        state = szCallDuration1LightConfigSettings;
+                        speed = szCallDuration1FlashSpeedConfigSettings;
                         break;
                     case 2:
-                        state = routingPresenceDndState;
-                        speed = routingPresenceDndSpeed;
+                        state = szCallDuration2LightConfigSettings;
+                        speed = szCallDuration2FlashSpeedConfigSettings;
                         break;
                 }
 
-                for (int deviceIfx = 0; deviceIfx < mainConfigureForm.numberOfDevices; ++deviceIfx)
+                for (int deviceIfx = 0; deviceIfx < mainConfigureForm.iNumberOfLorrenexDevices; ++deviceIfx)
                 {
-                    if (mainConfigureForm.aoLorrenexDevices[deviceIfx].deviceInterface.Contains(Strings.USB))
+                    if (mainConfigureForm.aoLorrenexDevices[deviceIfx].activeClients.Contains(a.eg.뼆뻽()))
                     {
-                        if (busyLightEnabled == true)
+                        if (isEnabled == true)
                         {
                             if (state == Strings.Available)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Green);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Green);
                             }
                             else if (state == Strings.On_Queue)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Yellow);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Yellow);
                             }
                             else if (state == Strings.Busy)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Red);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Red);
                             }
                             else if (state == Strings.Meeting)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Blue);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Blue);
                             }
                             else if (state == Strings.Not_Responding)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Off);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Off);
                             }
                             else if (state == Strings.Away)
                             {
-                                mainConfigureForm.blynclight.Display(BlynclightController.Color.Magenta);
+                                mainConfigureForm.blynclightController.Display(BlynclightController.Color.Magenta);
                             }
 
                             if (speed == Strings.Continuous_On)
                             {
-                                mainConfigureForm.blynclight.StopLightFlash(deviceIfx);
+                                mainConfigureForm.blynclightController.StopLightFlash(deviceIfx);
                             }
                             else
                             {
                                 if (speed == Strings.Slow)
                                 {
-                                    mainConfigureForm.blynclight.SelectLightFlashSpeed(deviceIfx, 3);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIfx, 3);
                                 }
                                 else if (speed == Strings.Medium)
                                 {
-                                    mainConfigureForm.blynclight.SelectLightFlashSpeed(deviceIfx, 2);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIfx, 2);
                                 }
                                 else if (speed == Strings.Fast)
                                 {
-                                    mainConfigureForm.blynclight.SelectLightFlashSpeed(deviceIfx, 1);
+                                    mainConfigureForm.blynclightController.SelectLightFlashSpeed(deviceIfx, 1);
                                 }
 
-                                mainConfigureForm.blynclight.StartLightFlash(deviceIfx);
+                                mainConfigureForm.blynclightController.StartLightFlash(deviceIfx);
                             }
                         }
                     }
                 }
-                initializationComplete = true;
+                isReady = true;
             }
             catch (System.Exception ex)
             {
@@ -427,16 +423,14 @@ namespace TalveVo
 
 
         /// <summary>
-        /// Drops the live connection, leaving the lights as they are, and reloads server settings
-        /// from the registry. Almost every settings change calls this, so any edit interrupts
-        /// notifications.
+        /// Drops the live connection, leaving the lights as they are. Almost every settings change
+        /// calls this, so any edit interrupts notifications.
         /// </summary>
         internal void FindAllServers()
         {
-            DebugMessage(Strings.FindAllServers_started);
+            WriteLog(Strings.FindAllServers_started);
             DisconnectFromGenesysPremiumWithoutLightReset();
-            mainConfigureForm.getLorrenexServer.GetLorrenexServerInfoFromRegistry();
-            DebugMessage(Strings.FindAllServers_ended);
+            WriteLog(Strings.FindAllServers_ended);
         }
 
         internal void RunOAuth(string clientId, string region, string subscriptionId)
@@ -454,7 +448,7 @@ namespace TalveVo
                 // call; region or subscription changes alone do not trigger it.
                 if (!lastClientId.Equals(currentClientId))
                 {
-                    DebugMessage(Strings.OAUTH_is_being_triggered);
+                    WriteLog(Strings.OAUTH_is_being_triggered);
                     FindAllServers();
                 }
             }
@@ -498,23 +492,23 @@ namespace TalveVo
         /// </summary>
         private WebSocketCreationResponse GetWebSocketCreationResponse(string client_credentials_header)
         {
-            DebugMessage(Strings.GetWebSocketCreationResponse_started);
+            WriteLog(Strings.GetWebSocketCreationResponse_started);
             WebSocketCreationResponse webSocketCreationResponse = null;
 
             try
             {
                 string url = currentRegion + Strings.NotificationUrlExtension;
 
-                webRequest = WebRequest.Create(url);
-                webRequest.ContentType = Strings.ApplicationJson;
-                webRequest.Method = Strings.POST;
-                webRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
-                if (_proxyUsage == true)
+                activeRequest = WebRequest.Create(url);
+                activeRequest.ContentType = Strings.ApplicationJson;
+                activeRequest.Method = Strings.POST;
+                activeRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
+                if (usesProxy == true)
                 {
-                    webRequest.Proxy = new System.Net.WebProxy(proxyURL);
+                    activeRequest.Proxy = new System.Net.WebProxy(proxyUri);
                 }
 
-                WebResponse webResponse = webRequest.GetResponse();
+                WebResponse webResponse = activeRequest.GetResponse();
                 Stream webStream = webResponse.GetResponseStream();
                 StreamReader responseReader = new StreamReader(webStream);
                 string response = responseReader.ReadToEnd().Trim();
@@ -532,8 +526,8 @@ namespace TalveVo
                 Console.WriteLine(ex.ToString());
             }
             // The field is cleared on both success and failure paths.
-            webRequest = null;
-            DebugMessage(Strings.GetWebSocketCreationResponse_ended);
+            activeRequest = null;
+            WriteLog(Strings.GetWebSocketCreationResponse_ended);
             return webSocketCreationResponse;
         }
 
@@ -542,28 +536,28 @@ namespace TalveVo
         /// </summary>
         private UsersMeResponse GetUsersMeResponse(string client_credentials_header)
         {
-            DebugMessage(Strings.GetUsersMeResponse_started);
+            WriteLog(Strings.GetUsersMeResponse_started);
             UsersMeResponse usersMeResponse = null;
 
             try
             {
                 string url = currentRegion + Strings.UsersMeUrlExtension;
 
-                DebugMessage(Strings.Url_ + url);
+                WriteLog(Strings.Url_ + url);
 
-                userWebRequest = WebRequest.Create(url);
-                userWebRequest.ContentType = Strings.ApplicationJson;
-                userWebRequest.Method = Strings.GET;
+                secondaryRequest = WebRequest.Create(url);
+                secondaryRequest.ContentType = Strings.ApplicationJson;
+                secondaryRequest.Method = Strings.GET;
                 // A 30-second timeout bounds the wait, so a stalled request can't hang the caller
                 // indefinitely.
-                userWebRequest.Timeout = 30000;
-                userWebRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
-                if (_proxyUsage == true)
+                secondaryRequest.Timeout = 30000;
+                secondaryRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
+                if (usesProxy == true)
                 {
-                    userWebRequest.Proxy = new System.Net.WebProxy(proxyURL);
+                    secondaryRequest.Proxy = new System.Net.WebProxy(proxyUri);
                 }
 
-                WebResponse webResponse = userWebRequest.GetResponse();
+                WebResponse webResponse = secondaryRequest.GetResponse();
                 Stream webStream = webResponse.GetResponseStream();
                 StreamReader responseReader = new StreamReader(webStream);
                 string response = responseReader.ReadToEnd().Trim();
@@ -571,38 +565,38 @@ namespace TalveVo
                 webResponse.Close();
                 webStream.Close();
                 responseReader.Close();
-                DebugMessage(Strings.Users_Me_ + response);
+                WriteLog(Strings.Users_Me_ + response);
 
                 usersMeResponse = JsonConvert.DeserializeObject<UsersMeResponse>(response);
             }
             catch (System.Exception ex)
             {
-                DebugMessage(Strings.Users_Me_request_Exception_during_response_ + ex.Message);
+                WriteLog(Strings.Users_Me_request_Exception_during_response_ + ex.Message);
             }
-            DebugMessage(Strings.GetUsersMeResponse_ended);
+            WriteLog(Strings.GetUsersMeResponse_ended);
 
             return usersMeResponse;
         }
 
         private SubscriptionSuccessResponse AddNotificationSubscription(string client_credentials_header, string subscriptionTopic)
         {
-            DebugMessage(Strings.AddNotificationSubscription_started);
+            WriteLog(Strings.AddNotificationSubscription_started);
             SubscriptionSuccessResponse notificationSubscriptionResponse = null;
 
             try
             {
-                // Add and remove both use the subscription URL built from webSocketServiceName, so
+                // Add and remove both use the subscription URL built from channelId, so
                 // they act on the channel that is open at the time.
-                string url = currentRegion + Strings.NotificationApiExtension + webSocketServiceName + Strings.SubscriptionExtension;
-                DebugMessage(Strings.Subscription_url_ + url);
-                userWebRequest = WebRequest.Create(url);
-                userWebRequest.ContentType = Strings.ApplicationJson;
-                userWebRequest.Method = Strings.POST;
-                userWebRequest.Timeout = 30000;
-                userWebRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
-                if (_proxyUsage == true)
+                string url = currentRegion + Strings.NotificationApiExtension + channelId + Strings.SubscriptionExtension;
+                WriteLog(Strings.Subscription_url_ + url);
+                secondaryRequest = WebRequest.Create(url);
+                secondaryRequest.ContentType = Strings.ApplicationJson;
+                secondaryRequest.Method = Strings.POST;
+                secondaryRequest.Timeout = 30000;
+                secondaryRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
+                if (usesProxy == true)
                 {
-                    userWebRequest.Proxy = new System.Net.WebProxy(proxyURL);
+                    secondaryRequest.Proxy = new System.Net.WebProxy(proxyUri);
                 }
 
                 // The body is a JSON array holding the one topic, for example ["topic"]. ASCII
@@ -612,8 +606,8 @@ namespace TalveVo
 
                 // ContentLength has to be set before GetRequestStream is called; the request can't
                 // be changed once the stream is open.
-                userWebRequest.ContentLength = byteArray.Length;
-                Stream writeStream = userWebRequest.GetRequestStream();
+                secondaryRequest.ContentLength = byteArray.Length;
+                Stream writeStream = secondaryRequest.GetRequestStream();
 
                 if (writeStream == null)
                 {
@@ -622,7 +616,7 @@ namespace TalveVo
                 writeStream.Write(byteArray, 0, byteArray.Length);
                 writeStream.Close();
 
-                WebResponse webResponse = userWebRequest.GetResponse();
+                WebResponse webResponse = secondaryRequest.GetResponse();
                 Stream webStream = webResponse.GetResponseStream();
                 StreamReader responseReader = new StreamReader(webStream);
                 string response = responseReader.ReadToEnd().Trim();
@@ -630,36 +624,36 @@ namespace TalveVo
                 webResponse.Close();
                 webStream.Close();
                 responseReader.Close();
-                DebugMessage(Strings.Added_Subscription + response);
+                WriteLog(Strings.Added_Subscription + response);
 
                 notificationSubscriptionResponse = JsonConvert.DeserializeObject<SubscriptionSuccessResponse>(response);
             }
             catch (System.Exception ex)
             {
-                DebugMessage(Strings.Add_Subscription_Exception_during_response_ + ex.Message);
+                WriteLog(Strings.Add_Subscription_Exception_during_response_ + ex.Message);
             }
-            DebugMessage(Strings.AddNotificationSubscription_ended);
+            WriteLog(Strings.AddNotificationSubscription_ended);
             return notificationSubscriptionResponse;
         }
 
         private void RemoveNotificationSubscription(string client_credentials_header)
         {
-            DebugMessage(Strings.RemoveNotificationSubscription_started);
+            WriteLog(Strings.RemoveNotificationSubscription_started);
             try
             {
-                string url = currentRegion + Strings.NotificationApiExtension + webSocketServiceName + Strings.SubscriptionExtension;
-                DebugMessage(Strings.Remove_subscription_url_ + url);
-                userWebRequest = WebRequest.Create(url);
-                userWebRequest.ContentType = Strings.ApplicationJson;
-                userWebRequest.Method = Strings.DELETE;
-                userWebRequest.Timeout = 30000;
-                userWebRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
-                if (_proxyUsage == true)
+                string url = currentRegion + Strings.NotificationApiExtension + channelId + Strings.SubscriptionExtension;
+                WriteLog(Strings.Remove_subscription_url_ + url);
+                secondaryRequest = WebRequest.Create(url);
+                secondaryRequest.ContentType = Strings.ApplicationJson;
+                secondaryRequest.Method = Strings.DELETE;
+                secondaryRequest.Timeout = 30000;
+                secondaryRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
+                if (usesProxy == true)
                 {
-                    userWebRequest.Proxy = new System.Net.WebProxy(proxyURL);
+                    secondaryRequest.Proxy = new System.Net.WebProxy(proxyUri);
                 }
 
-                WebResponse webResponse = userWebRequest.GetResponse();
+                WebResponse webResponse = secondaryRequest.GetResponse();
                 Stream webStream = webResponse.GetResponseStream();
                 StreamReader responseReader = new StreamReader(webStream);
                 string response = responseReader.ReadToEnd().Trim();
@@ -669,15 +663,15 @@ namespace TalveVo
                 responseReader.Close();
                 // The local topic list is cleared only after the DELETE succeeds; on failure it
                 // keeps its entries.
-                if (aoChannelTopics != null)
+                if (registeredTypes != null)
                 {
-                    aoChannelTopics.Clear();
+                    registeredTypes.Clear();
                 }
             }
             catch (System.Exception ex)
             {
             }
-            DebugMessage(Strings.RemoveNotificationSubscription_ended);
+            WriteLog(Strings.RemoveNotificationSubscription_ended);
         }
 
         /// <summary>
@@ -685,25 +679,25 @@ namespace TalveVo
         /// </summary>
         private PresenceResponse GetUserPresence(string client_credentials_header, string userId)
         {
-            DebugMessage(Strings.GetUserPresence);
+            WriteLog(Strings.GetUserPresence);
             PresenceResponse presenceResponse = null;
 
             try
             {
                 string url = currentRegion + Strings.UrlUsers + userId + Strings.UsersPresensceUrlExtension;
-                DebugMessage(Strings.url_ + url);
+                WriteLog(Strings.url_ + url);
 
-                userWebRequest = WebRequest.Create(url);
-                userWebRequest.ContentType = Strings.ApplicationJson;
-                userWebRequest.Method = Strings.GET;
-                userWebRequest.Timeout = 30000;
-                userWebRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
-                if (_proxyUsage == true)
+                secondaryRequest = WebRequest.Create(url);
+                secondaryRequest.ContentType = Strings.ApplicationJson;
+                secondaryRequest.Method = Strings.GET;
+                secondaryRequest.Timeout = 30000;
+                secondaryRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
+                if (usesProxy == true)
                 {
-                    userWebRequest.Proxy = new System.Net.WebProxy(proxyURL);
+                    secondaryRequest.Proxy = new System.Net.WebProxy(proxyUri);
                 }
 
-                WebResponse webResponse = userWebRequest.GetResponse();
+                WebResponse webResponse = secondaryRequest.GetResponse();
                 Stream webStream = webResponse.GetResponseStream();
                 StreamReader responseReader = new StreamReader(webStream);
                 string response = responseReader.ReadToEnd().Trim();
@@ -711,14 +705,14 @@ namespace TalveVo
                 webResponse.Close();
                 webStream.Close();
                 responseReader.Close();
-                DebugMessage(Strings.Presence_ + response);
+                WriteLog(Strings.Presence_ + response);
                 presenceResponse = JsonConvert.DeserializeObject<PresenceResponse>(response);
             }
             catch (System.Exception ex)
             {
-                DebugMessage(Strings.User_presence_request_Exception_during_response_ + ex.Message);
+                WriteLog(Strings.User_presence_request_Exception_during_response_ + ex.Message);
             }
-            DebugMessage(Strings.GetUserPresence_Exit);
+            WriteLog(Strings.GetUserPresence_Exit);
             return presenceResponse;
         }
 
@@ -727,25 +721,25 @@ namespace TalveVo
         /// </summary>
         private RoutingStatusResponse GetUserRoutingStatus(string client_credentials_header, string userId)
         {
-            DebugMessage(Strings.GetUserRoutingStatus_started);
+            WriteLog(Strings.GetUserRoutingStatus_started);
             RoutingStatusResponse routingStatusResponse = null;
 
             try
             {
                 string url = currentRegion + Strings.UrlUsers + userId + Strings.UsersRoutingStatusUrlExtension;
-                DebugMessage(Strings.Routing_url_ + url);
+                WriteLog(Strings.Routing_url_ + url);
 
-                userWebRequest = WebRequest.Create(url);
-                userWebRequest.ContentType = Strings.ApplicationJson;
-                userWebRequest.Method = Strings.GET;
-                userWebRequest.Timeout = 30000;
-                userWebRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
-                if (_proxyUsage == true)
+                secondaryRequest = WebRequest.Create(url);
+                secondaryRequest.ContentType = Strings.ApplicationJson;
+                secondaryRequest.Method = Strings.GET;
+                secondaryRequest.Timeout = 30000;
+                secondaryRequest.Headers.Add(HttpRequestHeader.Authorization, client_credentials_header);
+                if (usesProxy == true)
                 {
-                    userWebRequest.Proxy = new System.Net.WebProxy(proxyURL);
+                    secondaryRequest.Proxy = new System.Net.WebProxy(proxyUri);
                 }
 
-                WebResponse webResponse = userWebRequest.GetResponse();
+                WebResponse webResponse = secondaryRequest.GetResponse();
                 Stream webStream = webResponse.GetResponseStream();
                 StreamReader responseReader = new StreamReader(webStream);
                 string response = responseReader.ReadToEnd().Trim();
@@ -757,9 +751,9 @@ namespace TalveVo
             }
             catch (System.Exception ex)
             {
-                DebugMessage(Strings.User_routing_state_request_Exception_during_response_ + ex.Message);
+                WriteLog(Strings.User_routing_state_request_Exception_during_response_ + ex.Message);
             }
-            DebugMessage(Strings.GetUserRoutingStatus_ended);
+            WriteLog(Strings.GetUserRoutingStatus_ended);
             return routingStatusResponse;
         }
 
@@ -770,9 +764,9 @@ namespace TalveVo
         {
             try
             {
-                if (genesysPremiumSocket != null)
+                if (webSocket != null)
                 {
-                    genesysPremiumSocket.Send(Strings.Ping);
+                    webSocket.Send(Strings.Ping);
                 }
             }
             catch (System.Exception ex)
@@ -786,25 +780,25 @@ namespace TalveVo
         /// </summary>
         private void Reconnect()
         {
-            ConnectToGenesysPremium();
+            Connect(false);
         }
 
         private void RetryConnect()
         {
-            ConnectToGenesysPremium();
+            Connect(false);
         }
 
         private void RegisterWebSocketEvents()
         {
-            genesysPremiumSocket.OnOpen += GenesysPremiumSocket_OnOpen;
-            genesysPremiumSocket.OnMessage += GenesysPremiumSocket_OnMessage;
-            genesysPremiumSocket.OnError += GenesysPremiumSocket_OnError;
-            genesysPremiumSocket.OnClose += GenesysPremiumSocket_OnClose;
+            webSocket.OnOpen += OnNotificationChannelOpened;
+            webSocket.OnMessage += OnNotificationMessage;
+            webSocket.OnError += OnWebSocketError;
+            webSocket.OnClose += OnWebSocketClose;
         }
 
         private void StartKeepAliveTimer()
         {
-            mainConfigureForm.genesysPremiumKeepAliveTimer.Start();
+            mainConfigureForm.timerGenPremium3.Start();
         }
 
         private void StartReconnectTimer()
@@ -817,82 +811,82 @@ namespace TalveVo
         /// </summary>
         private void StopFlashTimers()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StartSlowFlashTimer()
         {
             // The text box value is in minutes; for example 5 gives 5 * 60 * 1000 = 300000 ms. The
             // int product only holds values up to 35791 minutes.
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Interval = flashOnSlowInterval * 60 * 1000;
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Start();
+            mainConfigureForm.timerGenPremium1.Interval = callDuration1Remaining * 60 * 1000;
+            mainConfigureForm.timerGenPremium1.Start();
         }
 
         private void StartFastFlashTimer()
         {
-            mainConfigureForm.genesysPremiumFastFlashTimer.Interval = flashOnFastInterval * 60 * 1000;
-            mainConfigureForm.genesysPremiumFastFlashTimer.Start();
+            mainConfigureForm.timerGenPremium2.Interval = callDuration2Remaining * 60 * 1000;
+            mainConfigureForm.timerGenPremium2.Start();
         }
 
         private void StopTimersOnAvailable()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnBusy()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnAway()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnMeeting()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnBreak()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnMeal()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnTraining()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnOffline()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnQueue()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         private void StopTimersOnIdle()
         {
-            mainConfigureForm.genesysPremiumSlowFlashTimer.Stop();
-            mainConfigureForm.genesysPremiumFastFlashTimer.Stop();
+            mainConfigureForm.timerGenPremium1.Stop();
+            mainConfigureForm.timerGenPremium2.Stop();
         }
 
         public class HttpProcessor

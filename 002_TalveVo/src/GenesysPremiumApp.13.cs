@@ -11,9 +11,8 @@ namespace TalveVo
 {
     public partial class GenesysPremiumApp
     {
-        public class MyHttpServer : HttpServer
+        public partial class MyHttpServer : HttpServer
         {
-            public GenesysPremiumApp genesyspremiumApp;
             public override void handleGETRequest(HttpProcessor p)
             {
                 Console.WriteLine("TalveVo's Click To Talk HTTP server received the following request: {0}", p.http_url);
@@ -51,7 +50,6 @@ namespace TalveVo
 
                         }
 
-                        genesyspremiumApp.Call(phoneNumber, campaignName, ani);
 
                     }
 

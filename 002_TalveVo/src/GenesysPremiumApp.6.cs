@@ -14,120 +14,120 @@ namespace TalveVo
             {
                 // A negative device index means no device is selected, so nothing is stored or
                 // applied.
-                if (뻶뻾 >= 0)
+                if (selectedRowIndex >= 0)
                 {
-                    string text = 뻶뻽.SelectedItem.ToString();
-                    뻶뼆 = 뻶뽓.CurrentCell;
-                    뻶뻶.Rows[6].Cells[1].Value = text;
+                    string text = gridComboBox7.SelectedItem.ToString();
+                    currentCell = presenceGrid.CurrentCell;
+                    callGrid.Rows[6].Cells[1].Value = text;
                     // One behaviour forces fixed values into grid rows 4 and 5 before they are
                     // copied into the stored arrays, so the saved entry always carries those
                     // values for this choice.
                     if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
-                        뻶뻶.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                        뻶뻶.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                        callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                        callGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
                     }
-                    if (뻶뼆.RowIndex == 0)
+                    if (currentCell.RowIndex == 0)
                     {
                         // The grid row of the current cell selects which status array is written,
                         // with rows 0 to 10 mapping each to its own array. A row index above 10
                         // updates the grid but stores nothing.
-                        뻶뼽[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뼽[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뼽[뻶뻾][6] = text;
+                        incomingCallSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        incomingCallSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        incomingCallSettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 1)
+                    else if (currentCell.RowIndex == 1)
                     {
-                        뻶뼍[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뼍[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뼍[뻶뻾][6] = text;
+                        onCallSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        onCallSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        onCallSettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 2)
+                    else if (currentCell.RowIndex == 2)
                     {
-                        뻶뽘[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뽘[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뽘[뻶뻾][6] = text;
+                        onQueueSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        onQueueSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        onQueueSettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 3)
+                    else if (currentCell.RowIndex == 3)
                     {
-                        뻶뼙[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뼙[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뼙[뻶뻾][6] = text;
+                        notRespondingSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        notRespondingSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        notRespondingSettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 4)
+                    else if (currentCell.RowIndex == 4)
                     {
-                        뻶뼥[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뼥[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뼥[뻶뻾][6] = text;
+                        availableSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        availableSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        availableSettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 5)
+                    else if (currentCell.RowIndex == 5)
                     {
-                        뻶뼤[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뼤[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뼤[뻶뻾][6] = text;
+                        busySettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        busySettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        busySettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 6)
+                    else if (currentCell.RowIndex == 6)
                     {
-                        뻶뽐[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뽐[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뽐[뻶뻾][6] = text;
+                        awaySettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        awaySettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        awaySettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 7)
+                    else if (currentCell.RowIndex == 7)
                     {
-                        뻶뼓[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뼓[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뼓[뻶뻾][6] = text;
+                        breakSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        breakSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        breakSettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 8)
+                    else if (currentCell.RowIndex == 8)
                     {
-                        뻶뼳[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뼳[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뼳[뻶뻾][6] = text;
+                        mealSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        mealSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        mealSettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 9)
+                    else if (currentCell.RowIndex == 9)
                     {
-                        뻶뻰[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뻰[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뻰[뻶뻾][6] = text;
+                        meetingSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        meetingSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        meetingSettings[selectedRowIndex][6] = text;
                     }
-                    else if (뻶뼆.RowIndex == 10)
+                    else if (currentCell.RowIndex == 10)
                     {
-                        뻶뻵[뻶뻾][4] = 뻶뻶.Rows[4].Cells[1].Value.ToString();
-                        뻶뻵[뻶뻾][5] = 뻶뻶.Rows[5].Cells[1].Value.ToString();
-                        뻶뻵[뻶뻾][6] = text;
+                        trainingSettings[selectedRowIndex][4] = callGrid.Rows[4].Cells[1].Value.ToString();
+                        trainingSettings[selectedRowIndex][5] = callGrid.Rows[5].Cells[1].Value.ToString();
+                        trainingSettings[selectedRowIndex][6] = text;
                     }
-                    int rowIndex = 뻶뽓.CurrentRow.Index;
+                    int rowIndex = presenceGrid.CurrentRow.Index;
                     // Only when the edited row's status matches the current status does the light
                     // change immediately; other rows just update the stored arrays.
-                    if (뻶뽁.Equals(뻶뼦[rowIndex]))
+                    if (currentLightStatus.Equals(presenceStatusNames[rowIndex]))
                     {
                         if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻶뻾].뽐();
+                            mainConfigureForm.aoLorrenexDevices[selectedRowIndex].ClearMusicRepeat();
                         }
                         else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻶뻾].뼤();
+                            mainConfigureForm.aoLorrenexDevices[selectedRowIndex].SetMusicRepeat();
                         }
                         else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                         {
                             // The same fixed values are written again here, and the device calls
                             // follow in this order before the status is reapplied.
-                            뻶뻶.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                            뻶뻶.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                            mainConfigureForm.aoLorrenexDevices[뻶뻾].뽐();
-                            mainConfigureForm.aoLorrenexDevices[뻶뻾].뼥();
-                            mainConfigureForm.aoLorrenexDevices[뻶뻾].뼳();
+                            callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                            callGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                            mainConfigureForm.aoLorrenexDevices[selectedRowIndex].ClearMusicRepeat();
+                            mainConfigureForm.aoLorrenexDevices[selectedRowIndex].StopMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[selectedRowIndex].SetVolumeMute();
                         }
                         // The current status is passed back to the device after any behaviour
                         // call, so the light reflects the new setting right away.
-                        mainConfigureForm.aoLorrenexDevices[뻶뻾].뻵(뻶뽁);
+                        mainConfigureForm.aoLorrenexDevices[selectedRowIndex].SetGenesysPremiumStatus(currentLightStatus);
                     }
                     // Settings are saved only when the main form's flag is set. Otherwise the
                     // change lives only in memory.
-                    if (mainConfigureForm.뼓뼗)
+                    if (mainConfigureForm.bConfigureControlsEnabled)
                     {
-                        뻾();
+                        RefreshSettingsControls();
                     }
                 }
             }

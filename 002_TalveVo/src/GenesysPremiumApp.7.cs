@@ -1,12 +1,9 @@
-using PureCloudPlatform.Client.V2.Api;
-using PureCloudPlatform.Client.V2.Client;
 using System.Windows.Forms;
 using PureCloudPlatform.Client.V2.Extensions;
 using Newtonsoft.Json;
 using System.Timers;
 using PureCloudPlatform.Client.V2.Model;
 using System.Net.WebSockets;
-using PureCloudPlatform.Client.V2.Extensions.WebSocketNotifications;
 using System.Collections.Concurrent;
 using Clifton.Core.Pipes;
 
@@ -22,17 +19,17 @@ namespace TalveVo {
         /// null or empty is skipped and keeps whatever value it already had. Leaving a field blank
         /// therefore never clears a stored value.
         /// </summary>
-        internal void SaveSettings() {
-            // Blocks until settingsAccessEvent is signalled. The same event is reset here and set
+        internal void RefreshSettingsControls() {
+            // Blocks until mutexObject is signalled. The same event is reset here and set
             // again after Save() below, which keeps any other code that waits on it away from the
             // settings while this method is writing them. The wait has no timeout, so this call
             // waits as long as the event stays reset.
-            mainConfigureForm.settingsAccessEvent.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // Puts the event back into the unsignalled state so that other code waiting on it
             // stays blocked until the Set() after Save(). The Reset must stay between the WaitOne
             // and the first property write. Without it, other waiters would find the event still
             // signalled and could run while the properties are only partly copied.
-            mainConfigureForm.settingsAccessEvent.Reset();
+            mainConfigureForm.mutexObject.Reset();
             // Each status array is indexed as [device][field]. The device index 0, 1 or 2 selects
             // the _Device0, _Device1 or _Device2 property. The field index is fixed for every
             // status: 0 enabled, 1 light colour, 2 flash speed, 3 brightness, 4 sound, 5 volume, 6
@@ -817,10 +814,10 @@ namespace TalveVo {
             // while the event is still reset, so waiting code never sees memory and disk out of
             // step.
             Properties.ConfigSettingsGenesysPremium.Default.Save();
-            // Signals the event again so that code blocked on settingsAccessEvent can go on. This
+            // Signals the event again so that code blocked on mutexObject can go on. This
             // must come after Save(), so that waiting code sees the values as they were written to
             // disk.
-            mainConfigureForm.settingsAccessEvent.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

@@ -11,7 +11,6 @@ using System.Web;
 using System.Timers;
 using System.DirectoryServices.AccountManagement;
 using System.Management;
-using System.Text.Json;
 using WebSocketSharp;
 namespace TalveVo
 {
@@ -88,31 +87,31 @@ namespace TalveVo
 
 		internal bool hasActiveCall;
 
-		internal bool isBusy;
+		internal bool callOnlyMode;
 
-		internal CheckBox alertOneCheckBox;
+		internal CheckBox callSupervisorHotkeyCheckBox;
 
-		internal TextBox alertOneTextBox;
+		internal TextBox callSupervisorHotkeyTextBox;
 
-		internal ComboBox alertOnePatternComboBox;
+		internal ComboBox callSupervisorHotkeyFlashSpeedComboBox;
 
-		internal ComboBox alertOneColorComboBox;
+		internal ComboBox callSupervisorHotkeyLightComboBox;
 
-		internal CheckBox alertTwoCheckBox;
+		internal CheckBox callDurationAlert1CheckBox;
 
-		internal TextBox alertTwoTextBox;
+		internal TextBox callDuration1TextBox;
 
-		internal ComboBox alertTwoColorComboBox;
+		internal ComboBox callDurationLight1ComboBox;
 
-		internal ComboBox alertTwoPatternComboBox;
+		internal ComboBox callDurationFlashSpeed1ComboBox;
 
-		internal CheckBox alertThreeCheckBox;
+		internal CheckBox callDurationAlert2CheckBox;
 
-		internal TextBox alertThreeTextBox;
+		internal TextBox callDuration2TextBox;
 
-		internal ComboBox alertThreeColorComboBox;
+		internal ComboBox callDurationLight2ComboBox;
 
-		internal ComboBox alertThreePatternComboBox;
+		internal ComboBox callDurationFlashSpeed2ComboBox;
 
 		private WebSocket webSocket;
 
@@ -136,7 +135,7 @@ namespace TalveVo
 
 		private Aes aes;
 
-		private bool optionFlagOne;
+		private bool isInitialized;
 
 		private bool optionFlagTwo;
 
@@ -149,35 +148,35 @@ namespace TalveVo
 		internal int selectedRowIndex = -1;
 
 		/// <summary>
-		/// Each settings table holds one row per MainConfigureForm.뼳뽃 entry; the rows themselves
+		/// Each settings table holds one row per MainConfigureForm.MAX_NUM_RADIO_BUTTONS entry; the rows themselves
 		/// stay null until Initialize allocates them, so no row may be read before Initialize has
 		/// run.
 		/// </summary>
-		private string[][] presenceSettings = new string[(int)MainConfigureForm.뼳뽃][];
+		private string[][] addRGB = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		private string[][] savedPresenceSettings = new string[(int)MainConfigureForm.뼳뽃][];
+		private string[][] aflashspeeds = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings1 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] incomingCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings2 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] onCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings3 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] onQueueSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings4 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] notRespondingSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings5 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] availableSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings6 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] busySettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings7 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] awaySettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings8 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] breakSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings9 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] mealSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings10 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] meetingSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] eventSettings11 = new string[(int)MainConfigureForm.뼳뽃][];
+		internal string[][] trainingSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
 		private string[] colorOptions = new string[]
 		{
@@ -315,9 +314,9 @@ namespace TalveVo
 			a.eg.뻶뼷()
 		};
 
-		private string previousCallState = a.eg.뼆뼆();
+		private string previousLightStatus = a.eg.뼆뼆();
 
-		internal string callState = a.eg.뼆뼆();
+		internal string currentLightStatus = a.eg.뼆뼆();
 
 		private string presenceStatus = a.eg.뼆뼆();
 
@@ -325,33 +324,33 @@ namespace TalveVo
 
 		private string lastEventText = a.eg.뼾();
 
-		internal bool alertOneEnabled = true;
+		internal bool bCallSupervisorInteractionsHotkeyConfigSettingsEnabled = true;
 
-		internal string alertOneText = a.eg.뻧뽜();
+		internal string szCallSupervisorInteractionsHotkeyConfigSettingsValue = a.eg.뻧뽜();
 
-		internal string alertOneColor = a.eg.뼆뼜();
+		internal string szCallSupervisorInteractionsHotkeyConfigSettingsLight = a.eg.뼆뼜();
 
-		internal string alertOnePattern = a.eg.뻽뽍();
+		internal string szCallSupervisorInteractionsHotkeyConfigSettingsFlashSpeed = a.eg.뻽뽍();
 
-		internal bool alertTwoEnabled = true;
+		internal bool bCallDurationAlert1ConfigSettingsEnabled = true;
 
-		internal int alertTwoSeconds = 5;
+		internal int nCallDuration1ConfigSettings = 5;
 
-		internal string alertTwoColor = a.eg.뻷();
+		internal string szCallDuration1LightConfigSettings = a.eg.뻷();
 
-		internal string alertTwoPattern = a.eg.뻽뽍();
+		internal string szCallDuration1FlashSpeedConfigSettings = a.eg.뻽뽍();
 
-		internal bool alertThreeEnabled = true;
+		internal bool bCallDurationAlert2ConfigSettingsEnabled = true;
 
-		internal int alertThreeSeconds = 10;
+		internal int nCallDuration2ConfigSettings = 10;
 
-		internal string alertThreeColor = a.eg.뼆뼜();
+		internal string szCallDuration2LightConfigSettings = a.eg.뼆뼜();
 
-		internal string alertThreePattern = a.eg.뻽뽍();
+		internal string szCallDuration2FlashSpeedConfigSettings = a.eg.뻽뽍();
 
 		private readonly Dictionary<string, Type> registeredTypes = new Dictionary<string, Type>();
 
-		private string responseText = a.eg.뼾();
+		private string accessToken = a.eg.뼾();
 
 		public string error = a.eg.뼾();
 
@@ -359,9 +358,9 @@ namespace TalveVo
 
 		private string encryptionIv = a.eg.뻶뼭();
 
-		private int shortDelay = 5;
+		private int callDuration1Remaining = 5;
 
-		private int longDelay = 10;
+		private int callDuration2Remaining = 10;
 
 		internal string userId = a.eg.뼾();
 
@@ -370,6 +369,20 @@ namespace TalveVo
 		internal string organizationId = a.eg.뼾();
 
 		internal string sessionId = a.eg.뼾();
+
+		// Declared nowhere in the first commit; their only uses are in the other pieces: the user's name
+		// (GetUserDisplayName), a call ringing in (OnNotificationMessage), and the sign-in choice RunOAuth keeps.
+		internal string userDisplayName;
+
+		private bool isRinging;
+
+		private string lastClientId = a.eg.뼾();
+
+		private string currentClientId = a.eg.뼾();
+
+		private string currentRegion = a.eg.뼾();
+
+		private string currentSubscriptionId = a.eg.뼾();
 
 		public GenesysPremiumApp(MainConfigureForm mainConfigureForm)
 		{
@@ -441,39 +454,39 @@ namespace TalveVo
 			// tables get 11, matching the eleven entries of presenceStatusNames. Changing either
 			// column or status count requires changing these sizes as well, or index lookups will
 			// throw.
-			for (int numMaps = 0; numMaps < MainConfigureForm.뼳뽃; numMaps++)
+			for (int numMaps = 0; numMaps < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; numMaps++)
 			{
-				eventSettings1[numMaps] = new string[7];
+				incomingCallSettings[numMaps] = new string[7];
 
-				eventSettings2[numMaps] = new string[7];
+				onCallSettings[numMaps] = new string[7];
 
-				eventSettings3[numMaps] = new string[7];
+				onQueueSettings[numMaps] = new string[7];
 
-				eventSettings4[numMaps] = new string[7];
+				notRespondingSettings[numMaps] = new string[7];
 
-				eventSettings5[numMaps] = new string[7];
+				availableSettings[numMaps] = new string[7];
 
-				eventSettings6[numMaps] = new string[7];
+				busySettings[numMaps] = new string[7];
 
-				eventSettings7[numMaps] = new string[7];
+				awaySettings[numMaps] = new string[7];
 
-				eventSettings8[numMaps] = new string[7];
+				breakSettings[numMaps] = new string[7];
 
-				eventSettings9[numMaps] = new string[7];
+				mealSettings[numMaps] = new string[7];
 
-				eventSettings10[numMaps] = new string[7];
+				meetingSettings[numMaps] = new string[7];
 
-				eventSettings11[numMaps] = new string[7];
+				trainingSettings[numMaps] = new string[7];
 
-				presenceSettings[numMaps] = new string[11];
+				addRGB[numMaps] = new string[11];
 
-				savedPresenceSettings[numMaps] = new string[11];
+				aflashspeeds[numMaps] = new string[11];
 			}
 			// Handlers are attached here and never detached, so calling Initialize again on the
 			// same form would make every grid and alert event fire twice.
-			presenceGrid = mainConfigureForm.뼜뽛;
-			callGrid = mainConfigureForm.뼜뽖;
-			presenceGrid.CellEnter += new DataGridViewCellEventHandler(this.뼾);
+			presenceGrid = mainConfigureForm.dataGridGenPremiumStatuses;
+			callGrid = mainConfigureForm.StatusAssignDgvGenPremium;
+			presenceGrid.CellEnter += new DataGridViewCellEventHandler(DataGridViewComboBox2_SelectedIndexChanged);
 			callGrid.CellEnter += new DataGridViewCellEventHandler(뻽);
 			callGrid.CellEndEdit += new DataGridViewCellEventHandler(뼆);
 			callGrid.DataError += new DataGridViewDataErrorEventHandler(this.뼾);
@@ -482,48 +495,38 @@ namespace TalveVo
 			callGrid.CellPainting += new DataGridViewCellPaintingEventHandler(뻽);
 			// Each alert's combo boxes are filled with the same pattern and alert color lists. A
 			// selected index in one alert therefore means the same option in every other alert.
-			alertOneCheckBox = mainConfigureForm.뼜뼷;
-			alertOnePatternComboBox = mainConfigureForm.뼜뽟;
-			alertOneColorComboBox = mainConfigureForm.뼜뻸;
-			alertOneTextBox = mainConfigureForm.뼜뽈;
-			alertOnePatternComboBox.Items.AddRange(patternOptions);
-			alertOneColorComboBox.Items.AddRange(alertColorOptions);
-			alertOneCheckBox.CheckedChanged += new EventHandler(뼍);
-			alertOneColorComboBox.SelectedIndexChanged += new EventHandler(뽘);
-			alertOnePatternComboBox.SelectedIndexChanged += new EventHandler(뼙);
-			alertOneTextBox.TextChanged += new EventHandler(뼽);
-			alertTwoCheckBox = mainConfigureForm.뼜뻬;
-			alertTwoTextBox = mainConfigureForm.뼜뻼;
-			alertTwoColorComboBox = mainConfigureForm.뼜뻫;
-			alertTwoPatternComboBox = mainConfigureForm.뼜뽑;
-			alertThreeCheckBox = mainConfigureForm.뼜뽎;
-			alertThreeTextBox = mainConfigureForm.뼜뼧;
-			alertThreeColorComboBox = mainConfigureForm.뼜뼮;
-			alertThreePatternComboBox = mainConfigureForm.뼜뻴;
-			alertTwoPatternComboBox.Items.AddRange(patternOptions);
-			alertTwoColorComboBox.Items.AddRange(alertColorOptions);
-			alertThreePatternComboBox.Items.AddRange(patternOptions);
-			alertThreeColorComboBox.Items.AddRange(alertColorOptions);
-			alertTwoCheckBox.CheckedChanged += new EventHandler(뼥);
-			alertTwoTextBox.TextChanged += new EventHandler(뼤);
-			alertTwoColorComboBox.SelectedIndexChanged += new EventHandler(뽐);
-			alertTwoPatternComboBox.SelectedIndexChanged += new EventHandler(뼓);
-			alertThreeCheckBox.CheckedChanged += new EventHandler(뼳);
-			alertThreeTextBox.TextChanged += new EventHandler(뻰);
-			alertThreeColorComboBox.SelectedIndexChanged += new EventHandler(뻵);
-			alertThreePatternComboBox.SelectedIndexChanged += new EventHandler(뻿);
-			alertTwoTextBox.LostFocus += new EventHandler(뼜);
-			alertThreeTextBox.LostFocus += new EventHandler(뼋);
-			// The system proxy is asked for its route to this address. When the answer differs
-			// from the address itself, a proxy sits in the path and later requests are expected to
-			// go through it.
-			Uri address = new Uri(a.eg.뻧뻩());
-			IWebProxy proxy = ((HttpWebRequest)WebRequest.Create(address)).Proxy;
-			proxyUri = proxy.GetProxy(address);
-			if (proxyUri.ToString() != address.ToString())
-			{
-				usesProxy = true;
-			}
+			callSupervisorHotkeyCheckBox = mainConfigureForm.checkBoxGenPremium1;
+			callSupervisorHotkeyFlashSpeedComboBox = mainConfigureForm.comboBoxGenPremium1;
+			callSupervisorHotkeyLightComboBox = mainConfigureForm.comboBoxGenPremium2;
+			callSupervisorHotkeyTextBox = mainConfigureForm.textBoxGenPremium1;
+			callSupervisorHotkeyFlashSpeedComboBox.Items.AddRange(patternOptions);
+			callSupervisorHotkeyLightComboBox.Items.AddRange(alertColorOptions);
+			callSupervisorHotkeyCheckBox.CheckedChanged += new EventHandler(deviceControlCheckbox_CheckedChanged);
+			callSupervisorHotkeyLightComboBox.SelectedIndexChanged += new EventHandler(speedLowButton_Click);
+			callSupervisorHotkeyFlashSpeedComboBox.SelectedIndexChanged += new EventHandler(speedMediumButton_Click);
+			callSupervisorHotkeyTextBox.TextChanged += new EventHandler(submitButton_Click);
+			callDurationAlert1CheckBox = mainConfigureForm.checkBoxGenPremium2;
+			callDuration1TextBox = mainConfigureForm.textBoxGenPremium2;
+			callDurationLight1ComboBox = mainConfigureForm.comboBoxGenPremium3;
+			callDurationFlashSpeed1ComboBox = mainConfigureForm.comboBoxGenPremium4;
+			callDurationAlert2CheckBox = mainConfigureForm.checkBoxGenPremium3;
+			callDuration2TextBox = mainConfigureForm.textBoxGenPremium3;
+			callDurationLight2ComboBox = mainConfigureForm.comboBoxGenPremium5;
+			callDurationFlashSpeed2ComboBox = mainConfigureForm.comboBoxGenPremium6;
+			callDurationFlashSpeed1ComboBox.Items.AddRange(patternOptions);
+			callDurationLight1ComboBox.Items.AddRange(alertColorOptions);
+			callDurationFlashSpeed2ComboBox.Items.AddRange(patternOptions);
+			callDurationLight2ComboBox.Items.AddRange(alertColorOptions);
+			callDurationAlert1CheckBox.CheckedChanged += new EventHandler(speedHighButton_Click);
+			callDuration1TextBox.TextChanged += new EventHandler(slowFlashTimeTextBox_TextChanged);
+			callDurationLight1ComboBox.SelectedIndexChanged += new EventHandler(mediumFlashTimeTextBox_TextChanged);
+			callDurationFlashSpeed1ComboBox.SelectedIndexChanged += new EventHandler(highFlashTimeTextBox_TextChanged);
+			callDurationAlert2CheckBox.CheckedChanged += new EventHandler(slowFlashTimeTextBox_Leave);
+			callDuration2TextBox.TextChanged += new EventHandler(highFlashTimeTextBox_TextChanged_1);
+			callDurationLight2ComboBox.SelectedIndexChanged += new EventHandler(subscriptionTextBox_TextChanged_1);
+			callDurationFlashSpeed2ComboBox.SelectedIndexChanged += new EventHandler(projectComboBox_TextChanged);
+			callDuration1TextBox.LostFocus += new EventHandler(slowFlashTimeTextBox_Leave_1);
+			callDuration2TextBox.LostFocus += new EventHandler(highFlashTimeTextBox_Leave_1);
 			// The key and IV strings are turned into raw ASCII bytes, so their lengths must match
 			// a size Aes accepts. If they do not, the catch swallows the error and aes keeps its
 			// generated key and IV instead of these.
@@ -538,7 +541,7 @@ namespace TalveVo
 			}
 		}
 
-		private void Log(string callInformation)
+		private void WriteLog(string callInformation)
 		{
 			if (loggingEnabled)
 			{
@@ -549,7 +552,7 @@ namespace TalveVo
 		/// <summary>
 		/// This overload for non-string arguments writes nothing, even when logging is enabled.
 		/// </summary>
-		private void Log(object callInformation)
+		private void WriteLog(object callInformation)
 		{
 		}
 
@@ -572,77 +575,74 @@ namespace TalveVo
 		/// </summary>
 		private void ProcessPresenceStatus(string genesyspremiumPresenceStatus)
 		{
-			Log(a.eg.뻧뼺() + genesyspremiumPresenceStatus);
+			WriteLog(a.eg.뻧뼺() + genesyspremiumPresenceStatus);
 			AnalyzeGenesysPremiumPresenceStatus(genesyspremiumPresenceStatus);
-			뼥();
-			this.Log(a.eg.뻧뼐());
+			ApplyCurrentStatus();
+			this.WriteLog(a.eg.뻧뼐());
 		}
 
 		/// <summary>
-		/// The three reset methods below differ only in what they refresh afterwards. This one and
-		/// ResetCallStateAndUpdateForm marshal the form update onto the UI thread with BeginInvoke,
-		/// so they can be called from socket or timer threads. The other two call their refresh
-		/// methods directly on the calling thread.
+		/// The reset methods below differ only in what they refresh afterwards. This one and
+		/// ResetCallStateAndUpdateForm apply the status again (ApplyCurrentStatus). The other two
+		/// stop the lights' alerts and refresh the lights directly on the calling thread.
 		/// </summary>
 		internal void ResetCallState()
 		{
-			callState = a.eg.뼆뼆();
-			previousCallState = a.eg.뼆뼆();
+			currentLightStatus = a.eg.뼆뼆();
+			previousLightStatus = a.eg.뼆뼆();
 			hasActiveCall = false;
-			mainConfigureForm.BeginInvoke(new Action(뽒));
-			뼥();
+			ApplyCurrentStatus();
 		}
 
 		internal void ResetCallStateAndRefresh()
 		{
-			callState = a.eg.뼆뼆();
-			previousCallState = a.eg.뼆뼆();
+			currentLightStatus = a.eg.뼆뼆();
+			previousLightStatus = a.eg.뼆뼆();
 			hasActiveCall = false;
-			뻵();
-			뼤();
+			StopDeviceAlerts();
+			RefreshDeviceLights();
 		}
 
 		internal void ClearCallStateAndRefresh()
 		{
-			callState = a.eg.뼆뼆();
-			previousCallState = a.eg.뼆뼆();
+			currentLightStatus = a.eg.뼆뼆();
+			previousLightStatus = a.eg.뼆뼆();
 			hasActiveCall = false;
-			뻵();
-			뼤();
+			StopDeviceAlerts();
+			RefreshDeviceLights();
 		}
 
 		internal void ResetCallStateAndUpdateForm()
 		{
-			callState = a.eg.뼆뼆();
-			previousCallState = a.eg.뼆뼆();
+			currentLightStatus = a.eg.뼆뼆();
+			previousLightStatus = a.eg.뼆뼆();
 			hasActiveCall = false;
-			mainConfigureForm.BeginInvoke(new Action(뼀));
-			뼥();
+			ApplyCurrentStatus();
 		}
 
 		/// <summary>
 		/// This performs the full teardown. Unlike DisconnectFromGenesysPremiumWithoutLightReset,
-		/// it also calls 뼤() and stops timer 뼜뼯, which is what lets the light be reset. Any
+		/// it also calls RefreshDeviceLights() and stops timer genesysPremiumReconnectTimer, which is
+		/// what lets the light be reset. Any
 		/// exception part-way through is swallowed, and in that case isConnected can stay true.
 		/// </summary>
 		public void DisconnectFromGenesysPremium()
 		{
-			Log(a.eg.뻧뽋());
+			WriteLog(a.eg.뻧뽋());
 			try
 			{
-				callState = a.eg.뼆뼆();
+				currentLightStatus = a.eg.뼆뼆();
 				hasActiveCall = false;
 				presenceStatus = a.eg.뼆뼆();
-				previousCallState = a.eg.뼆뼆();
-				뼤();
-				뼞();
+				previousLightStatus = a.eg.뼆뼆();
+				RefreshDeviceLights();
 				if (registeredTypes != null)
 				{
 					registeredTypes.Clear();
 				}
-				뻾(channelId);
-				mainConfigureForm.뼜뼯.Stop();
-				mainConfigureForm.뼞뽓.Stop();
+				RemoveNotificationSubscription(channelId);
+				mainConfigureForm.genesysPremiumReconnectTimer.Stop();
+				mainConfigureForm.timerGenPremium3.Stop();
 				// The socket is nulled after Close so a later connect builds a fresh one, and so a
 				// repeated disconnect skips this step.
 				if (webSocket != null)
@@ -661,29 +661,28 @@ namespace TalveVo
 			catch
 			{
 			}
-			Log(a.eg.뻧뽀());
+			WriteLog(a.eg.뻧뽀());
 		}
 
 		/// <summary>
-		/// This matches DisconnectFromGenesysPremium except that it leaves timer 뼜뼯 running and
-		/// skips 뼤(), so whatever the light shows is left as it is.
+		/// This matches DisconnectFromGenesysPremium except that it leaves timer
+		/// genesysPremiumReconnectTimer running and skips RefreshDeviceLights(), so whatever the light shows is left as it is.
 		/// </summary>
 		public void DisconnectFromGenesysPremiumWithoutLightReset()
 		{
-			Log(a.eg.뻧뼿());
+			WriteLog(a.eg.뻧뼿());
 			try
 			{
-				callState = a.eg.뼆뼆();
+				currentLightStatus = a.eg.뼆뼆();
 				hasActiveCall = false;
 				presenceStatus = a.eg.뼆뼆();
-				previousCallState = a.eg.뼆뼆();
-				뼞();
+				previousLightStatus = a.eg.뼆뼆();
 				if (registeredTypes != null)
 				{
 					registeredTypes.Clear();
 				}
-				뻾(channelId);
-				mainConfigureForm.뼞뽓.Stop();
+				RemoveNotificationSubscription(channelId);
+				mainConfigureForm.timerGenPremium3.Stop();
 				if (webSocket != null)
 				{
 					webSocket.Close();
@@ -698,7 +697,7 @@ namespace TalveVo
 			catch
 			{
 			}
-			this.Log(a.eg.뻧뼲());
+			this.WriteLog(a.eg.뻧뼲());
 		}
 
 		/// <summary>
@@ -707,8 +706,8 @@ namespace TalveVo
 		/// </summary>
 		public void AnalyzeGenesysPremiumPresenceStatus(string genesyspremiumPresenceStatus)
 		{
-			this.Log(a.eg.뻧뼵());
-			this.Log(a.eg.뻧뼟() + genesyspremiumPresenceStatus);
+			this.WriteLog(a.eg.뻧뼵());
+			this.WriteLog(a.eg.뻧뼟() + genesyspremiumPresenceStatus);
             // A null or empty status returns early and keeps the previous presenceStatus. An
             // unknown non-empty status also keeps it, because no branch assigns in that case.
             if (string.IsNullOrEmpty(genesyspremiumPresenceStatus))
@@ -763,8 +762,8 @@ namespace TalveVo
 			{
 				presenceStatus = a.eg.뼆뼆();
 			}
-			this.Log(a.eg.뻧뽎() + presenceStatus);
-			this.Log(a.eg.뻧뻬());
+			this.WriteLog(a.eg.뻧뽎() + presenceStatus);
+			this.WriteLog(a.eg.뻧뻬());
 		}
 	}
 }

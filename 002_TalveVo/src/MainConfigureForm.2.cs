@@ -133,6 +133,7 @@ namespace TalveVo
             InitializeSkypeForBusinessComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
+            InitializeGenesysPremiumComponent();
 
             try
             {
@@ -600,6 +601,10 @@ namespace TalveVo
             GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
+            genesysPremiumApp = new GenesysPremiumApp(this);
+            genesysPremiumApp.Initialize();
+            LoadGenesysPremiumRegistrySettings();
+            LoadGenesysPremiumConfigurationSettings();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
 
@@ -627,6 +632,7 @@ namespace TalveVo
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

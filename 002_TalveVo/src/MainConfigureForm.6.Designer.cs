@@ -15,210 +15,210 @@ namespace TalveVo
                     string text2 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.ClientConfigurationDisabledName(), null);
                 }
                 bConfigureControlsEnabled = true;
-                cAppSettings.InComingCallEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.InComingCallEnabled = RegistryStrings.DefaultEnabledValue();
                 string text3 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallEnabledName(), null);
                 if (text3 != null)
                 {
-                    cAppSettings.InComingCallEnabled = text3;
+                    configurationSettingsGenesysPremium.InComingCallEnabled = text3;
                 }
-                cAppSettings.InComingCallLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallLightName(), null);
-                cAppSettings.InComingCallBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallBrightnessName(), null);
-                cAppSettings.InComingCallFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallFlashSpeedName(), null);
-                cAppSettings.InComingCallSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallSoundName(), null);
-                cAppSettings.InComingCallVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallVolumeName(), null);
-                cAppSettings.InComingCallRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallRingModeName(), null);
-                cAppSettings.OnCallEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.InComingCallLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallLightName(), null);
+                configurationSettingsGenesysPremium.InComingCallBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallBrightnessName(), null);
+                configurationSettingsGenesysPremium.InComingCallFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.InComingCallSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallSoundName(), null);
+                configurationSettingsGenesysPremium.InComingCallVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallVolumeName(), null);
+                configurationSettingsGenesysPremium.InComingCallRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.InComingCallRingModeName(), null);
+                configurationSettingsGenesysPremium.OnCallEnabled = RegistryStrings.DefaultEnabledValue();
                 string text4 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallEnabledName(), null);
                 if (text4 != null)
                 {
-                    cAppSettings.OnCallEnabled = text4;
+                    configurationSettingsGenesysPremium.OnCallEnabled = text4;
                 }
-                cAppSettings.OnCallLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallLightName(), null);
-                cAppSettings.OnCallBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallBrightnessName(), null);
-                cAppSettings.OnCallFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallFlashSpeedName(), null);
-                cAppSettings.OnCallSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallSoundName(), null);
-                cAppSettings.OnCallVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallVolumeName(), null);
-                cAppSettings.OnCallRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallRingModeName(), null);
-                cAppSettings.OnQueueEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.OnCallLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallLightName(), null);
+                configurationSettingsGenesysPremium.OnCallBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallBrightnessName(), null);
+                configurationSettingsGenesysPremium.OnCallFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.OnCallSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallSoundName(), null);
+                configurationSettingsGenesysPremium.OnCallVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallVolumeName(), null);
+                configurationSettingsGenesysPremium.OnCallRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnCallRingModeName(), null);
+                configurationSettingsGenesysPremium.OnQueueEnabled = RegistryStrings.DefaultEnabledValue();
                 string text5 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueEnabledName(), null);
                 if (text5 != null)
                 {
-                    cAppSettings.OnQueueEnabled = text5;
+                    configurationSettingsGenesysPremium.OnQueueEnabled = text5;
                 }
-                cAppSettings.OnQueueLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueLightName(), null);
-                cAppSettings.OnQueueBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueBrightnessName(), null);
-                cAppSettings.OnQueueFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueFlashSpeedName(), null);
-                cAppSettings.OnQueueSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueSoundName(), null);
-                cAppSettings.OnQueueVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueVolumeName(), null);
-                cAppSettings.OnQueueRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueRingModeName(), null);
-                cAppSettings.NotRespondingEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.OnQueueLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueLightName(), null);
+                configurationSettingsGenesysPremium.OnQueueBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueBrightnessName(), null);
+                configurationSettingsGenesysPremium.OnQueueFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.OnQueueSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueSoundName(), null);
+                configurationSettingsGenesysPremium.OnQueueVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueVolumeName(), null);
+                configurationSettingsGenesysPremium.OnQueueRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.OnQueueRingModeName(), null);
+                configurationSettingsGenesysPremium.NotRespondingEnabled = RegistryStrings.DefaultEnabledValue();
                 string text6 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingEnabledName(), null);
                 if (text6 != null)
                 {
-                    cAppSettings.NotRespondingEnabled = text6;
+                    configurationSettingsGenesysPremium.NotRespondingEnabled = text6;
                 }
-                cAppSettings.NotRespondingLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingLightName(), null);
-                cAppSettings.NotRespondingBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingBrightnessName(), null);
-                cAppSettings.NotRespondingFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingFlashSpeedName(), null);
-                cAppSettings.NotRespondingSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingSoundName(), null);
-                cAppSettings.NotRespondingVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingVolumeName(), null);
-                cAppSettings.NotRespondingRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingRingModeName(), null);
-                cAppSettings.AvailableEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.NotRespondingLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingLightName(), null);
+                configurationSettingsGenesysPremium.NotRespondingBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingBrightnessName(), null);
+                configurationSettingsGenesysPremium.NotRespondingFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.NotRespondingSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingSoundName(), null);
+                configurationSettingsGenesysPremium.NotRespondingVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingVolumeName(), null);
+                configurationSettingsGenesysPremium.NotRespondingRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.NotRespondingRingModeName(), null);
+                configurationSettingsGenesysPremium.AvailableEnabled = RegistryStrings.DefaultEnabledValue();
                 string text7 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableEnabledName(), null);
                 if (text7 != null)
                 {
-                    cAppSettings.AvailableEnabled = text7;
+                    configurationSettingsGenesysPremium.AvailableEnabled = text7;
                 }
-                cAppSettings.AvailableLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableLightName(), null);
-                cAppSettings.AvailableBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableBrightnessName(), null);
-                cAppSettings.AvailableFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableFlashSpeedName(), null);
-                cAppSettings.AvailableSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableSoundName(), null);
-                cAppSettings.AvailableVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableVolumeName(), null);
-                cAppSettings.AvailableRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableRingModeName(), null);
-                cAppSettings.BusyEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.AvailableLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableLightName(), null);
+                configurationSettingsGenesysPremium.AvailableBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableBrightnessName(), null);
+                configurationSettingsGenesysPremium.AvailableFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.AvailableSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableSoundName(), null);
+                configurationSettingsGenesysPremium.AvailableVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableVolumeName(), null);
+                configurationSettingsGenesysPremium.AvailableRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AvailableRingModeName(), null);
+                configurationSettingsGenesysPremium.BusyEnabled = RegistryStrings.DefaultEnabledValue();
                 string text8 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyEnabledName(), null);
                 if (text8 != null)
                 {
-                    cAppSettings.BusyEnabled = text8;
+                    configurationSettingsGenesysPremium.BusyEnabled = text8;
                 }
-                cAppSettings.BusyLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyLightName(), null);
-                cAppSettings.BusyBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyBrightnessName(), null);
-                cAppSettings.BusyFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyFlashSpeedName(), null);
-                cAppSettings.BusySound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusySoundName(), null);
-                cAppSettings.BusyVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyVolumeName(), null);
-                cAppSettings.BusyRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyRingModeName(), null);
-                cAppSettings.AwayEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.BusyLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyLightName(), null);
+                configurationSettingsGenesysPremium.BusyBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyBrightnessName(), null);
+                configurationSettingsGenesysPremium.BusyFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.BusySound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusySoundName(), null);
+                configurationSettingsGenesysPremium.BusyVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyVolumeName(), null);
+                configurationSettingsGenesysPremium.BusyRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BusyRingModeName(), null);
+                configurationSettingsGenesysPremium.AwayEnabled = RegistryStrings.DefaultEnabledValue();
                 string text9 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayEnabledName(), null);
                 if (text9 != null)
                 {
-                    cAppSettings.AwayEnabled = text9;
+                    configurationSettingsGenesysPremium.AwayEnabled = text9;
                 }
-                cAppSettings.AwayLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayLightName(), null);
-                cAppSettings.AwayBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayBrightnessName(), null);
-                cAppSettings.AwayFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayFlashSpeedName(), null);
-                cAppSettings.AwaySound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwaySoundName(), null);
-                cAppSettings.AwayVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayVolumeName(), null);
-                cAppSettings.AwayRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayRingModeName(), null);
-                cAppSettings.BreakEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.AwayLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayLightName(), null);
+                configurationSettingsGenesysPremium.AwayBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayBrightnessName(), null);
+                configurationSettingsGenesysPremium.AwayFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.AwaySound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwaySoundName(), null);
+                configurationSettingsGenesysPremium.AwayVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayVolumeName(), null);
+                configurationSettingsGenesysPremium.AwayRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.AwayRingModeName(), null);
+                configurationSettingsGenesysPremium.BreakEnabled = RegistryStrings.DefaultEnabledValue();
                 string text10 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakEnabledName(), null);
                 if (text10 != null)
                 {
-                    cAppSettings.BreakEnabled = text10;
+                    configurationSettingsGenesysPremium.BreakEnabled = text10;
                 }
-                cAppSettings.BreakLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakLightName(), null);
-                cAppSettings.BreakBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakBrightnessName(), null);
-                cAppSettings.BreakFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakFlashSpeedName(), null);
-                cAppSettings.BreakSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakSoundName(), null);
-                cAppSettings.BreakVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakVolumeName(), null);
-                cAppSettings.BreakRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakRingModeName(), null);
-                cAppSettings.MealEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.BreakLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakLightName(), null);
+                configurationSettingsGenesysPremium.BreakBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakBrightnessName(), null);
+                configurationSettingsGenesysPremium.BreakFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.BreakSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakSoundName(), null);
+                configurationSettingsGenesysPremium.BreakVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakVolumeName(), null);
+                configurationSettingsGenesysPremium.BreakRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.BreakRingModeName(), null);
+                configurationSettingsGenesysPremium.MealEnabled = RegistryStrings.DefaultEnabledValue();
                 string text11 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealEnabledName(), null);
                 if (text11 != null)
                 {
-                    cAppSettings.MealEnabled = text11;
+                    configurationSettingsGenesysPremium.MealEnabled = text11;
                 }
-                cAppSettings.MealLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealLightName(), null);
-                cAppSettings.MealBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealBrightnessName(), null);
-                cAppSettings.MealFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealFlashSpeedName(), null);
-                cAppSettings.MealSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealSoundName(), null);
-                cAppSettings.MealVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealVolumeName(), null);
-                cAppSettings.MealRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealRingModeName(), null);
-                cAppSettings.MeetingEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.MealLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealLightName(), null);
+                configurationSettingsGenesysPremium.MealBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealBrightnessName(), null);
+                configurationSettingsGenesysPremium.MealFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.MealSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealSoundName(), null);
+                configurationSettingsGenesysPremium.MealVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealVolumeName(), null);
+                configurationSettingsGenesysPremium.MealRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MealRingModeName(), null);
+                configurationSettingsGenesysPremium.MeetingEnabled = RegistryStrings.DefaultEnabledValue();
                 string text12 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingEnabledName(), null);
                 if (text12 != null)
                 {
-                    cAppSettings.MeetingEnabled = text12;
+                    configurationSettingsGenesysPremium.MeetingEnabled = text12;
                 }
-                cAppSettings.MeetingLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingLightName(), null);
-                cAppSettings.MeetingBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingBrightnessName(), null);
-                cAppSettings.MeetingFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingFlashSpeedName(), null);
-                cAppSettings.MeetingSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingSoundName(), null);
-                cAppSettings.MeetingVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingVolumeName(), null);
-                cAppSettings.MeetingRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingRingModeName(), null);
-                cAppSettings.TrainingEnabled = RegistryStrings.DefaultEnabledValue();
+                configurationSettingsGenesysPremium.MeetingLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingLightName(), null);
+                configurationSettingsGenesysPremium.MeetingBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingBrightnessName(), null);
+                configurationSettingsGenesysPremium.MeetingFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.MeetingSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingSoundName(), null);
+                configurationSettingsGenesysPremium.MeetingVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingVolumeName(), null);
+                configurationSettingsGenesysPremium.MeetingRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.MeetingRingModeName(), null);
+                configurationSettingsGenesysPremium.TrainingEnabled = RegistryStrings.DefaultEnabledValue();
                 string text13 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingEnabledName(), null);
                 if (text13 != null)
                 {
-                    cAppSettings.TrainingEnabled = text13;
+                    configurationSettingsGenesysPremium.TrainingEnabled = text13;
                 }
-                cAppSettings.TrainingLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingLightName(), null);
-                cAppSettings.TrainingBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingBrightnessName(), null);
-                cAppSettings.TrainingFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingFlashSpeedName(), null);
-                cAppSettings.TrainingSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingSoundName(), null);
-                cAppSettings.TrainingVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingVolumeName(), null);
-                cAppSettings.TrainingRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingRingModeName(), null);
-                cAppSettings.bCallSupervisorHotkeyEnabled = false;
+                configurationSettingsGenesysPremium.TrainingLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingLightName(), null);
+                configurationSettingsGenesysPremium.TrainingBrightness = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingBrightnessName(), null);
+                configurationSettingsGenesysPremium.TrainingFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.TrainingSound = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingSoundName(), null);
+                configurationSettingsGenesysPremium.TrainingVolume = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingVolumeName(), null);
+                configurationSettingsGenesysPremium.TrainingRingMode = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.TrainingRingModeName(), null);
+                configurationSettingsGenesysPremium.bCallSupervisorHotkeyEnabled = false;
                 string text14 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallSupervisorHotkeyEnabledName(), null);
                 if (text14 != null)
                 {
                     if (text14.ToLower().Equals(RegistryStrings.TrueValue()))
                     {
-                        cAppSettings.bCallSupervisorHotkeyEnabled = true;
+                        configurationSettingsGenesysPremium.bCallSupervisorHotkeyEnabled = true;
                     }
                     else if (text14.ToLower().Equals(RegistryStrings.FalseValue()))
                     {
-                        cAppSettings.bCallSupervisorHotkeyEnabled = false;
+                        configurationSettingsGenesysPremium.bCallSupervisorHotkeyEnabled = false;
                     }
                 }
-                cAppSettings.szCallSupervisorHotkeyValue = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallSupervisorHotkeyValueName(), null);
-                cAppSettings.szCallSupervisorHotkeyLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallSupervisorHotkeyLightName(), null);
-                cAppSettings.szCallSupervisorHotkeyFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallSupervisorHotkeyFlashSpeedName(), null);
-                cAppSettings.bCallDurationAlert1Enabled = false;
+                configurationSettingsGenesysPremium.szCallSupervisorHotkeyValue = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallSupervisorHotkeyValueName(), null);
+                configurationSettingsGenesysPremium.szCallSupervisorHotkeyLight = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallSupervisorHotkeyLightName(), null);
+                configurationSettingsGenesysPremium.szCallSupervisorHotkeyFlashSpeed = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallSupervisorHotkeyFlashSpeedName(), null);
+                configurationSettingsGenesysPremium.bCallDurationAlert1Enabled = false;
                 string text15 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationAlert1EnabledName(), null);
                 if (text15 != null)
                 {
                     if (text15.ToLower().Equals(RegistryStrings.TrueValue()))
                     {
-                        cAppSettings.bCallDurationAlert1Enabled = true;
+                        configurationSettingsGenesysPremium.bCallDurationAlert1Enabled = true;
                     }
                     else if (text15.ToLower().Equals(RegistryStrings.FalseValue()))
                     {
-                        cAppSettings.bCallDurationAlert1Enabled = false;
+                        configurationSettingsGenesysPremium.bCallDurationAlert1Enabled = false;
                     }
                 }
-                cAppSettings.nCallDuration1 = 5;
+                configurationSettingsGenesysPremium.nCallDuration1 = 5;
                 string text16 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDuration1Name(), null);
                 if (text16 != null)
                 {
-                    int.TryParse(text16, out cAppSettings.nCallDuration1);
+                    int.TryParse(text16, out configurationSettingsGenesysPremium.nCallDuration1);
                 }
-                cAppSettings.szCallDurationLight1 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationLight1Name(), null);
-                cAppSettings.szCallDurationFlashSpeed1 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationFlashSpeed1Name(), null);
-                cAppSettings.bCallDurationAlert2Enabled = false;
+                configurationSettingsGenesysPremium.szCallDurationLight1 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationLight1Name(), null);
+                configurationSettingsGenesysPremium.szCallDurationFlashSpeed1 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationFlashSpeed1Name(), null);
+                configurationSettingsGenesysPremium.bCallDurationAlert2Enabled = false;
                 string text17 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationAlert2EnabledName(), null);
                 if (text17 != null)
                 {
                     if (text17.ToLower().Equals(RegistryStrings.TrueValue()))
                     {
-                        cAppSettings.bCallDurationAlert2Enabled = true;
+                        configurationSettingsGenesysPremium.bCallDurationAlert2Enabled = true;
                     }
                     else if (text17.ToLower().Equals(RegistryStrings.FalseValue()))
                     {
-                        cAppSettings.bCallDurationAlert2Enabled = false;
+                        configurationSettingsGenesysPremium.bCallDurationAlert2Enabled = false;
                     }
                 }
-                cAppSettings.nCallDuration2 = 10;
+                configurationSettingsGenesysPremium.nCallDuration2 = 10;
                 string text18 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDuration2Name(), null);
                 if (text18 != null)
                 {
-                    int.TryParse(text18, out cAppSettings.nCallDuration2);
+                    int.TryParse(text18, out configurationSettingsGenesysPremium.nCallDuration2);
                 }
-                cAppSettings.szCallDurationLight2 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationLight2Name(), null);
-                cAppSettings.szCallDurationFlashSpeed2 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationFlashSpeed2Name(), null);
-                cAppSettings.bClientConfigurationDisabled = false;
+                configurationSettingsGenesysPremium.szCallDurationLight2 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationLight2Name(), null);
+                configurationSettingsGenesysPremium.szCallDurationFlashSpeed2 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.CallDurationFlashSpeed2Name(), null);
+                configurationSettingsGenesysPremium.bClientConfigurationDisabled = false;
                 string text19 = (string)Microsoft.Win32.Registry.GetValue(text + RegistryStrings.GenesysPremiumRegistryKey(), RegistryStrings.ClientConfigurationDisabledName(), null);
                 if (text19 != null)
                 {
                     if (text19.ToLower().Equals(RegistryStrings.TrueValue()))
                     {
-                        cAppSettings.bClientConfigurationDisabled = true;
+                        configurationSettingsGenesysPremium.bClientConfigurationDisabled = true;
                     }
                     else if (text19.ToLower().Equals(RegistryStrings.FalseValue()))
                     {
-                        cAppSettings.bClientConfigurationDisabled = false;
+                        configurationSettingsGenesysPremium.bClientConfigurationDisabled = false;
                     }
                 }
-                if (cAppSettings.bClientConfigurationDisabled)
+                if (configurationSettingsGenesysPremium.bClientConfigurationDisabled)
                 {
                     bConfigureControlsEnabled = false;
                 }
@@ -231,7 +231,7 @@ namespace TalveVo
             {
                 bConfigureControlsEnabled = true;
             }
-            if (string.IsNullOrEmpty(cAppSettings.InComingCallEnabled) || string.IsNullOrEmpty(cAppSettings.InComingCallLight) || string.IsNullOrEmpty(cAppSettings.InComingCallBrightness) || string.IsNullOrEmpty(cAppSettings.InComingCallFlashSpeed) || string.IsNullOrEmpty(cAppSettings.InComingCallSound) || string.IsNullOrEmpty(cAppSettings.InComingCallVolume) || string.IsNullOrEmpty(cAppSettings.InComingCallRingMode) || string.IsNullOrEmpty(cAppSettings.OnCallEnabled) || string.IsNullOrEmpty(cAppSettings.OnCallLight) || string.IsNullOrEmpty(cAppSettings.OnCallBrightness) || string.IsNullOrEmpty(cAppSettings.OnCallFlashSpeed) || string.IsNullOrEmpty(cAppSettings.OnCallSound) || string.IsNullOrEmpty(cAppSettings.OnCallVolume) || string.IsNullOrEmpty(cAppSettings.OnCallRingMode) || string.IsNullOrEmpty(cAppSettings.OnQueueEnabled) || string.IsNullOrEmpty(cAppSettings.OnQueueLight) || string.IsNullOrEmpty(cAppSettings.OnQueueBrightness) || string.IsNullOrEmpty(cAppSettings.OnQueueFlashSpeed) || string.IsNullOrEmpty(cAppSettings.OnQueueSound) || string.IsNullOrEmpty(cAppSettings.OnQueueVolume) || string.IsNullOrEmpty(cAppSettings.OnQueueRingMode) || string.IsNullOrEmpty(cAppSettings.AvailableEnabled) || string.IsNullOrEmpty(cAppSettings.AvailableLight) || string.IsNullOrEmpty(cAppSettings.AvailableBrightness) || string.IsNullOrEmpty(cAppSettings.AvailableFlashSpeed) || string.IsNullOrEmpty(cAppSettings.AvailableSound) || string.IsNullOrEmpty(cAppSettings.AvailableVolume) || string.IsNullOrEmpty(cAppSettings.AvailableRingMode) || string.IsNullOrEmpty(cAppSettings.BusyEnabled) || string.IsNullOrEmpty(cAppSettings.BusyLight) || string.IsNullOrEmpty(cAppSettings.BusyBrightness) || string.IsNullOrEmpty(cAppSettings.BusyFlashSpeed) || string.IsNullOrEmpty(cAppSettings.BusySound) || string.IsNullOrEmpty(cAppSettings.BusyVolume) || string.IsNullOrEmpty(cAppSettings.BusyRingMode) || string.IsNullOrEmpty(cAppSettings.AwayEnabled) || string.IsNullOrEmpty(cAppSettings.AwayLight) || string.IsNullOrEmpty(cAppSettings.AwayBrightness) || string.IsNullOrEmpty(cAppSettings.AwayFlashSpeed) || string.IsNullOrEmpty(cAppSettings.AwaySound) || string.IsNullOrEmpty(cAppSettings.AwayVolume) || string.IsNullOrEmpty(cAppSettings.AwayRingMode) || string.IsNullOrEmpty(cAppSettings.BreakEnabled) || string.IsNullOrEmpty(cAppSettings.BreakLight) || string.IsNullOrEmpty(cAppSettings.BreakBrightness) || string.IsNullOrEmpty(cAppSettings.BreakFlashSpeed) || string.IsNullOrEmpty(cAppSettings.BreakSound) || string.IsNullOrEmpty(cAppSettings.BreakVolume) || string.IsNullOrEmpty(cAppSettings.BreakRingMode) || string.IsNullOrEmpty(cAppSettings.MealEnabled) || string.IsNullOrEmpty(cAppSettings.MealLight) || string.IsNullOrEmpty(cAppSettings.MealBrightness) || string.IsNullOrEmpty(cAppSettings.MealFlashSpeed) || string.IsNullOrEmpty(cAppSettings.MealSound) || string.IsNullOrEmpty(cAppSettings.MealVolume) || string.IsNullOrEmpty(cAppSettings.MealRingMode) || string.IsNullOrEmpty(cAppSettings.MeetingEnabled) || string.IsNullOrEmpty(cAppSettings.MeetingLight) || string.IsNullOrEmpty(cAppSettings.MeetingBrightness) || string.IsNullOrEmpty(cAppSettings.MeetingFlashSpeed) || string.IsNullOrEmpty(cAppSettings.MeetingSound) || string.IsNullOrEmpty(cAppSettings.MeetingVolume) || string.IsNullOrEmpty(cAppSettings.MeetingRingMode) || string.IsNullOrEmpty(cAppSettings.TrainingEnabled) || string.IsNullOrEmpty(cAppSettings.TrainingLight) || string.IsNullOrEmpty(cAppSettings.TrainingBrightness) || string.IsNullOrEmpty(cAppSettings.TrainingFlashSpeed) || string.IsNullOrEmpty(cAppSettings.TrainingSound) || string.IsNullOrEmpty(cAppSettings.TrainingVolume) || string.IsNullOrEmpty(cAppSettings.TrainingRingMode) || string.IsNullOrEmpty(cAppSettings.szCallSupervisorHotkeyValue) || string.IsNullOrEmpty(cAppSettings.szCallSupervisorHotkeyLight) || string.IsNullOrEmpty(cAppSettings.szCallSupervisorHotkeyFlashSpeed) || string.IsNullOrEmpty(cAppSettings.szCallDurationLight1) || string.IsNullOrEmpty(cAppSettings.szCallDurationFlashSpeed1) || string.IsNullOrEmpty(cAppSettings.szCallDurationLight2) || string.IsNullOrEmpty(cAppSettings.szCallDurationFlashSpeed2))
+            if (string.IsNullOrEmpty(configurationSettingsGenesysPremium.InComingCallEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.InComingCallLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.InComingCallBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.InComingCallFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.InComingCallSound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.InComingCallVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.InComingCallRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnCallEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnCallLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnCallBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnCallFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnCallSound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnCallVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnCallRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnQueueEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnQueueLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnQueueBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnQueueFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnQueueSound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnQueueVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.OnQueueRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AvailableEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AvailableLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AvailableBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AvailableFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AvailableSound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AvailableVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AvailableRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BusyEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BusyLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BusyBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BusyFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BusySound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BusyVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BusyRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AwayEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AwayLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AwayBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AwayFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AwaySound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AwayVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.AwayRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BreakEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BreakLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BreakBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BreakFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BreakSound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BreakVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.BreakRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MealEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MealLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MealBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MealFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MealSound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MealVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MealRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MeetingEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MeetingLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MeetingBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MeetingFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MeetingSound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MeetingVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.MeetingRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.TrainingEnabled) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.TrainingLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.TrainingBrightness) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.TrainingFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.TrainingSound) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.TrainingVolume) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.TrainingRingMode) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.szCallSupervisorHotkeyValue) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.szCallSupervisorHotkeyLight) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.szCallSupervisorHotkeyFlashSpeed) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.szCallDurationLight1) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.szCallDurationFlashSpeed1) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.szCallDurationLight2) || string.IsNullOrEmpty(configurationSettingsGenesysPremium.szCallDurationFlashSpeed2))
             {
                 bConfigureControlsEnabled = true;
             }
@@ -239,7 +239,7 @@ namespace TalveVo
 
         private void LoadGenesysPremiumConfigurationSettings()
         {
-            뼳뼚.GetGenesysPremiumConfigurationSettings();
+            genesysPremiumApp.GetGenesysPremiumConfigurationSettings();
         }
     }
 }

@@ -91,6 +91,8 @@ namespace TalveVo
         /// </summary>
         internal GenesysApp genesysApp = null; // Genesys Plugin
 
+        internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
+
 
 
         #endregion
@@ -1683,6 +1685,7 @@ namespace TalveVo
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            GenesysPremiumPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

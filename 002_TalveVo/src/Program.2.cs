@@ -17,7 +17,7 @@ namespace TalveVo
             // Everything below depends on this row index. An index above 10 sets no caption and
             // loads no values. Row visibility, the option lists and the height are still applied
             // for it.
-            int iRow = GPESettingsDataGridView.CurrentCell.RowIndex;
+            int iRow = presenceGrid.CurrentCell.RowIndex;
             switch (iRow)
             {
                 case 0:
@@ -87,14 +87,14 @@ namespace TalveVo
             {
                 // The steps below index rows 0 to 6 of the second grid directly. So this check on
                 // the row count alone does not guarantee that those rows exist. A negative
-                // selectedDevice means no device is chosen, and then the second grid is left as it
+                // selectedRowIndex means no device is chosen, and then the second grid is left as it
                 // was.
-                if ((GPESettingsDataGridView2.Rows.Count > 0) && (selectedDevice >= 0))
+                if ((callGrid.Rows.Count > 0) && (selectedRowIndex >= 0))
                 {
                     // The device type decides visibility, option lists, the slot 1 rewrite and the
                     // protected display. The option-list check further down reads the same field
                     // again instead of using this copy.
-                    byte bDevType = mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType;
+                    byte bDevType = mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType;
                     switch (bDevType)
                     {
 
@@ -109,10 +109,10 @@ namespace TalveVo
                         case 22:
                         case 14:
                         case 6:
-                            GPESettingsDataGridView2.Rows[3].Visible = true;
-                            GPESettingsDataGridView2.Rows[4].Visible = true;
-                            GPESettingsDataGridView2.Rows[5].Visible = true;
-                            GPESettingsDataGridView2.Rows[6].Visible = true;
+                            callGrid.Rows[3].Visible = true;
+                            callGrid.Rows[4].Visible = true;
+                            callGrid.Rows[5].Visible = true;
+                            callGrid.Rows[6].Visible = true;
                             break;
 
                         // These types show row 3 only. Rows 4 to 6 are hidden, but their values
@@ -125,692 +125,692 @@ namespace TalveVo
                         case 5:
                         case 8:
                         case 9:
-                            GPESettingsDataGridView2.Rows[3].Visible = true;
-                            GPESettingsDataGridView2.Rows[4].Visible = false;
-                            GPESettingsDataGridView2.Rows[5].Visible = false;
-                            GPESettingsDataGridView2.Rows[6].Visible = false;
+                            callGrid.Rows[3].Visible = true;
+                            callGrid.Rows[4].Visible = false;
+                            callGrid.Rows[5].Visible = false;
+                            callGrid.Rows[6].Visible = false;
                             break;
 
                         // Every other type, including 1 and 2, hides rows 3 to 6. Only rows 0 to 2
                         // stay visible, unless they were hidden elsewhere.
                         default:
-                            GPESettingsDataGridView2.Rows[3].Visible = false;
-                            GPESettingsDataGridView2.Rows[4].Visible = false;
-                            GPESettingsDataGridView2.Rows[5].Visible = false;
-                            GPESettingsDataGridView2.Rows[6].Visible = false;
+                            callGrid.Rows[3].Visible = false;
+                            callGrid.Rows[4].Visible = false;
+                            callGrid.Rows[5].Visible = false;
+                            callGrid.Rows[6].Visible = false;
                             break;
                     }
 
-                    ((DataGridViewComboBoxCell)GPESettingsDataGridView2.Rows[1].Cells[1]).Items.Clear();
+                    ((DataGridViewComboBoxCell)callGrid.Rows[1].Cells[1]).Items.Clear();
                     // Types 1 and 2 get a different option list for row 1 than all other types.
                     // The list is cleared first so that repeated selections do not add the items
                     // twice.
                     if (bDevType == 1 ||
                         bDevType == 2)
                     {
-                        ((DataGridViewComboBoxCell)GPESettingsDataGridView2.Rows[1].Cells[1]).Items.AddRange(mWacsProperties2);
+                        ((DataGridViewComboBoxCell)callGrid.Rows[1].Cells[1]).Items.AddRange(colorOptions);
                     }
                     else
                     {
-                        ((DataGridViewComboBoxCell)GPESettingsDataGridView2.Rows[1].Cells[1]).Items.AddRange(mWacsProperties);
+                        ((DataGridViewComboBoxCell)callGrid.Rows[1].Cells[1]).Items.AddRange(extendedColorOptions);
                     }
 
-                    ((DataGridViewComboBoxCell)GPESettingsDataGridView2.Rows[4].Cells[1]).Items.Clear();
+                    ((DataGridViewComboBoxCell)callGrid.Rows[4].Cells[1]).Items.Clear();
                     // Row 4 options follow the type groups above. Types 4, 16, 24 and 21 use
-                    // mWacsProperties4. Types 7, 13 and 22 use mWacsProperties3. Types 6 and 14
-                    // use mWacsProperties5. Any other type leaves the list empty after the Clear.
+                    // eventOptions. Types 7, 13 and 22 use extendedEventOptions. Types 6 and 14
+                    // use actionOptions. Any other type leaves the list empty after the Clear.
                     // Row 4 is hidden for those types anyway.
-                    if (mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 4 ||
-              mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 16 ||
-              mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 24 ||
-              mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 21)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 4 ||
+              mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 16 ||
+              mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 24 ||
+              mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 21)
                     {
-                        ((DataGridViewComboBoxCell)GPESettingsDataGridView2.Rows[4].Cells[1]).Items.AddRange(mWacsProperties4);
+                        ((DataGridViewComboBoxCell)callGrid.Rows[4].Cells[1]).Items.AddRange(eventOptions);
 
                     }
-                    else if (mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 7 ||
-                            mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 13 ||
-                            mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 22)
+                    else if (mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 7 ||
+                            mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 13 ||
+                            mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 22)
                     {
-                        ((DataGridViewComboBoxCell)GPESettingsDataGridView2.Rows[4].Cells[1]).Items.AddRange(mWacsProperties3);
+                        ((DataGridViewComboBoxCell)callGrid.Rows[4].Cells[1]).Items.AddRange(extendedEventOptions);
                     }
-                    else if (mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 6 ||
-                              mainConfigureForm.GPESettingsData.aoDevInfo[selectedDevice].byDeviceType == 14)
+                    else if (mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 6 ||
+                              mainConfigureForm.blynclightController.aoDevInfo[selectedRowIndex].byDeviceType == 14)
                     {
-                        ((DataGridViewComboBoxCell)GPESettingsDataGridView2.Rows[4].Cells[1]).Items.AddRange(mWacsProperties5);
+                        ((DataGridViewComboBoxCell)callGrid.Rows[4].Cells[1]).Items.AddRange(actionOptions);
                     }
 
                     // The chosen cell is kept in the field so that other handlers can use it. Here
                     // its RowIndex is the same as iRow.
-                    previousSelectedCell = GPESettingsDataGridView.CurrentCell;
+                    currentCell = presenceGrid.CurrentCell;
                     // Each branch fills slots 0 to 6 of one app's array for this device into rows
                     // 0 to 6 of the second grid. Every array must hold at least seven entries per
                     // device, or indexing throws. Row 0 is the app's main switch. Its value also
                     // decides below whether rows 1 to 6 can be edited.
-                    if (previousSelectedCell.RowIndex == 0)
+                    if (currentCell.RowIndex == 0)
                     {
                         // Row 0 is filled first. Its own ReadOnly flag is never changed here, so
                         // it keeps whatever state it had before.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpGPEValues[selectedDevice][0];
+                        callGrid.Rows[0].Cells[1].Value = incomingCallSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            // For types 1 and 2, a stored VALUE1 in slot 1 is replaced with VALUE3
+                            // For types 1 and 2, a stored 뻷 string in slot 1 is replaced with the 뻱 string
                             // before it is shown. The replacement is written back into the stored
                             // array, not only into the grid, so it stays after this call. Both are
                             // compared as localized strings, so a stored value from another
                             // language will not match.
-                            if (avpGPEValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (incomingCallSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpGPEValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                incomingCallSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
                         // This is filled after the option list for row 1 was rebuilt above. A
                         // combo cell's value is checked against its current Items.
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpGPEValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = incomingCallSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpGPEValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpGPEValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = incomingCallSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = incomingCallSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            // For types 6 and 14, when bProtectSettings is false, row 4 shows the
-                            // protected caption instead of the stored slot 4. The stored value is
+                            // For types 6 and 14, when ShowSecondGrid is false, row 4 shows the
+                            // fixed 뼃 string instead of the stored slot 4. The stored value is
                             // not changed. When the flag is true, the real value is shown.
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpGPEValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = incomingCallSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpGPEValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = incomingCallSettings[selectedRowIndex][4];
                         }
                         // Rows 5 and 6 are filled even when they are hidden, so the grid always
                         // holds all seven slots.
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpGPEValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpGPEValues[selectedDevice][6];
+                        callGrid.Rows[5].Cells[1].Value = incomingCallSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = incomingCallSettings[selectedRowIndex][6];
                         // Rows 1 to 6 can be edited only when slot 0 equals the localized
-                        // ROW02_VALUE1 text. Any other value, including text from another
+                        // 뼯 text. Any other value, including text from another
                         // language, locks them. A null slot 0 throws here and ends the method
                         // through the catch.
-                        if (avpGPEValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        if (incomingCallSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
                             // This unlocks rows 1 to 6 together. Visibility is handled separately,
                             // so hidden rows are unlocked too.
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
                             // This locks rows 1 to 6 together. Values are still shown, but they
                             // cannot be edited while the app's main switch is off.
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 1)
+                    else if (currentCell.RowIndex == 1)
                     {
-                        // Row 1 of the first grid uses avpTPMSValues. The steps match the row 0
+                        // Row 1 of the first grid uses onCallSettings. The steps match the row 0
                         // branch, including the write back into slot 1 for types 1 and 2.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpTPMSValues[selectedDevice][0];
+                        callGrid.Rows[0].Cells[1].Value = onCallSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpTPMSValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (onCallSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpTPMSValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                onCallSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpTPMSValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = onCallSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpTPMSValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpTPMSValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = onCallSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = onCallSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpTPMSValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = onCallSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpTPMSValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = onCallSettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpTPMSValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpTPMSValues[selectedDevice][6];
-                        if (avpTPMSValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = onCallSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = onCallSettings[selectedRowIndex][6];
+                        if (onCallSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
 
                     }
-                    else if (previousSelectedCell.RowIndex == 2)
+                    else if (currentCell.RowIndex == 2)
                     {
-                        // Row 2 uses avpAGOLDValues, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpAGOLDValues[selectedDevice][0];
+                        // Row 2 uses onQueueSettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = onQueueSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpAGOLDValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (onQueueSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpAGOLDValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                onQueueSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpAGOLDValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = onQueueSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpAGOLDValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpAGOLDValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = onQueueSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = onQueueSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpAGOLDValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = onQueueSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpAGOLDValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = onQueueSettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpAGOLDValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpAGOLDValues[selectedDevice][6];
-                        if (avpAGOLDValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = onQueueSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = onQueueSettings[selectedRowIndex][6];
+                        if (onQueueSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 3)
+                    else if (currentCell.RowIndex == 3)
                     {
-                        // Row 3 uses avpUOCValues, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpUOCValues[selectedDevice][0];
+                        // Row 3 uses notRespondingSettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = notRespondingSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpUOCValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (notRespondingSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpUOCValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                notRespondingSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpUOCValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = notRespondingSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpUOCValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpUOCValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = notRespondingSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = notRespondingSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpUOCValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = notRespondingSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpUOCValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = notRespondingSettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpUOCValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpUOCValues[selectedDevice][6];
-                        if (avpUOCValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = notRespondingSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = notRespondingSettings[selectedRowIndex][6];
+                        if (notRespondingSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 4)
+                    else if (currentCell.RowIndex == 4)
                     {
-                        // Row 4 uses avpRCValues, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpRCValues[selectedDevice][0];
+                        // Row 4 uses availableSettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = availableSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpRCValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (availableSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpRCValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                availableSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpRCValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = availableSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpRCValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpRCValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = availableSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = availableSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpRCValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = availableSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpRCValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = availableSettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpRCValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpRCValues[selectedDevice][6];
-                        if (avpRCValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = availableSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = availableSettings[selectedRowIndex][6];
+                        if (availableSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 5)
+                    else if (currentCell.RowIndex == 5)
                     {
-                        // Row 5 uses avpMDNValues, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpMDNValues[selectedDevice][0];
+                        // Row 5 uses busySettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = busySettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpMDNValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (busySettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpMDNValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                busySettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpMDNValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = busySettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpMDNValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpMDNValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = busySettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = busySettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpMDNValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = busySettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpMDNValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = busySettings[selectedRowIndex][4];
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpMDNValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpMDNValues[selectedDevice][6];
-                        if (avpMDNValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = busySettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = busySettings[selectedRowIndex][6];
+                        if (busySettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 6)
+                    else if (currentCell.RowIndex == 6)
                     {
-                        // Row 6 uses avpMS365Values, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpMS365Values[selectedDevice][0];
+                        // Row 6 uses awaySettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = awaySettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpMS365Values[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (awaySettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpMS365Values[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                awaySettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpMS365Values[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = awaySettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpMS365Values[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpMS365Values[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = awaySettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = awaySettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpMS365Values[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = awaySettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpMS365Values[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = awaySettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpMS365Values[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpMS365Values[selectedDevice][6];
-                        if (avpMS365Values[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = awaySettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = awaySettings[selectedRowIndex][6];
+                        if (awaySettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 7)
+                    else if (currentCell.RowIndex == 7)
                     {
-                        // Row 7 uses avpMSTRValues, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpMSTRValues[selectedDevice][0];
+                        // Row 7 uses breakSettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = breakSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpMSTRValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (breakSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpMSTRValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                breakSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpMSTRValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = breakSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpMSTRValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpMSTRValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = breakSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = breakSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpMSTRValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = breakSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpMSTRValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = breakSettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpMSTRValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpMSTRValues[selectedDevice][6];
-                        if (avpMSTRValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = breakSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = breakSettings[selectedRowIndex][6];
+                        if (breakSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 8)
+                    else if (currentCell.RowIndex == 8)
                     {
-                        // Row 8 uses avpSTValues, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpSTValues[selectedDevice][0];
+                        // Row 8 uses mealSettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = mealSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpSTValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (mealSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpSTValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                mealSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpSTValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = mealSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpSTValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpSTValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = mealSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = mealSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpSTValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = mealSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpSTValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = mealSettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpSTValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpSTValues[selectedDevice][6];
-                        if (avpSTValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = mealSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = mealSettings[selectedRowIndex][6];
+                        if (mealSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 9)
+                    else if (currentCell.RowIndex == 9)
                     {
-                        // Row 9 uses avpGCVValues, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpGCVValues[selectedDevice][0];
+                        // Row 9 uses meetingSettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = meetingSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpGCVValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (meetingSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpGCVValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                meetingSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpGCVValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = meetingSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpGCVValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpGCVValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = meetingSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = meetingSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpGCVValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = meetingSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpGCVValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = meetingSettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpGCVValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpGCVValues[selectedDevice][6];
-                        if (avpGCVValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = meetingSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = meetingSettings[selectedRowIndex][6];
+                        if (meetingSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
-                    else if (previousSelectedCell.RowIndex == 10)
+                    else if (currentCell.RowIndex == 10)
                     {
-                        // Row 10 uses avpICValues, with the same seven-slot layout and rules.
-                        GPESettingsDataGridView2.Rows[0].Cells[1].Value = avpICValues[selectedDevice][0];
+                        // Row 10 uses trainingSettings, with the same seven-slot layout and rules.
+                        callGrid.Rows[0].Cells[1].Value = trainingSettings[selectedRowIndex][0];
 
                         if (bDevType == 1 ||
                             bDevType == 2)
                         {
-                            if (avpICValues[selectedDevice][1].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE1)))
+                            if (trainingSettings[selectedRowIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
                             {
-                                avpICValues[selectedDevice][1] = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW03_VALUE3);
+                                trainingSettings[selectedRowIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
                             }
                         }
-                        GPESettingsDataGridView2.Rows[1].Cells[1].Value = avpICValues[selectedDevice][1];
+                        callGrid.Rows[1].Cells[1].Value = trainingSettings[selectedRowIndex][1];
 
-                        GPESettingsDataGridView2.Rows[2].Cells[1].Value = avpICValues[selectedDevice][2];
-                        GPESettingsDataGridView2.Rows[3].Cells[1].Value = avpICValues[selectedDevice][3];
+                        callGrid.Rows[2].Cells[1].Value = trainingSettings[selectedRowIndex][2];
+                        callGrid.Rows[3].Cells[1].Value = trainingSettings[selectedRowIndex][3];
                         if (bDevType == 6 ||
                             bDevType == 14)
                         {
-                            if (!mainConfigureForm.bProtectSettings)
+                            if (!mainConfigureForm.ShowSecondGrid)
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_PROTECTED);
+                                callGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
                             }
                             else
                             {
-                                GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpICValues[selectedDevice][4];
+                                callGrid.Rows[4].Cells[1].Value = trainingSettings[selectedRowIndex][4];
                             }
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[4].Cells[1].Value = avpICValues[selectedDevice][4];
+                            callGrid.Rows[4].Cells[1].Value = trainingSettings[selectedRowIndex][4];
 
                         }
-                        GPESettingsDataGridView2.Rows[5].Cells[1].Value = avpICValues[selectedDevice][5];
-                        GPESettingsDataGridView2.Rows[6].Cells[1].Value = avpICValues[selectedDevice][6];
-                        if (avpICValues[selectedDevice][0].Equals(Localization.GetLocalizedString(GPEStaticValues.STR_GENSET_ROW02_VALUE1)))
+                        callGrid.Rows[5].Cells[1].Value = trainingSettings[selectedRowIndex][5];
+                        callGrid.Rows[6].Cells[1].Value = trainingSettings[selectedRowIndex][6];
+                        if (trainingSettings[selectedRowIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = false;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = false;
+                            callGrid.Rows[1].Cells[1].ReadOnly = false;
+                            callGrid.Rows[2].Cells[1].ReadOnly = false;
+                            callGrid.Rows[3].Cells[1].ReadOnly = false;
+                            callGrid.Rows[4].Cells[1].ReadOnly = false;
+                            callGrid.Rows[5].Cells[1].ReadOnly = false;
+                            callGrid.Rows[6].Cells[1].ReadOnly = false;
                         }
                         else
                         {
-                            GPESettingsDataGridView2.Rows[1].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[2].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[3].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[4].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[5].Cells[1].ReadOnly = true;
-                            GPESettingsDataGridView2.Rows[6].Cells[1].ReadOnly = true;
+                            callGrid.Rows[1].Cells[1].ReadOnly = true;
+                            callGrid.Rows[2].Cells[1].ReadOnly = true;
+                            callGrid.Rows[3].Cells[1].ReadOnly = true;
+                            callGrid.Rows[4].Cells[1].ReadOnly = true;
+                            callGrid.Rows[5].Cells[1].ReadOnly = true;
+                            callGrid.Rows[6].Cells[1].ReadOnly = true;
                         }
                     }
 
@@ -820,7 +820,7 @@ namespace TalveVo
                     // Only rows 0 to 6 are counted, the same rows the branches fill.
                     for (int i = 0; i < 7; i++)
                     {
-                        if (GPESettingsDataGridView2.Rows[i].Visible)
+                        if (callGrid.Rows[i].Visible)
                         {
                             iCountRow = iCountRow + 1;
                         }
@@ -832,27 +832,27 @@ namespace TalveVo
                     {
                         // Each row is 29 pixels, plus 1 pixel for the border. Three rows give 88,
                         // so there is no scroll bar and no empty space.
-                        GPESettingsDataGridView2.Height = 3 * 29 + 1;
+                        callGrid.Height = 3 * 29 + 1;
                     }
                     else if (iCountRow == 4)
                     {
                         // Four visible rows, the case for the types that show row 3 only, give 4 *
                         // 29 + 1 = 117.
-                        GPESettingsDataGridView2.Height = 4 * 29 + 1;
+                        callGrid.Height = 4 * 29 + 1;
                     }
                     else if (iCountRow == 5)
                     {
-                        GPESettingsDataGridView2.Height = 5 * 29 + 1;
+                        callGrid.Height = 5 * 29 + 1;
                     }
                     else if (iCountRow == 6)
                     {
-                        GPESettingsDataGridView2.Height = 6 * 29 + 1;
+                        callGrid.Height = 6 * 29 + 1;
                     }
                     else if (iCountRow == 7)
                     {
                         // All seven rows, the case for the nine types that show rows 3 to 6, give
                         // 7 * 29 + 1 = 204.
-                        GPESettingsDataGridView2.Height = 7 * 29 + 1;
+                        callGrid.Height = 7 * 29 + 1;
                     }
                   }
                 

@@ -75,13 +75,13 @@ namespace Blynclight
         /// <summary>Switches the light off; flash, dim and music settings stay until cleared.</summary>
         public void ResetLight(int index) { Colour(index, "Off", 0, 0, 0); }
 
-        /// <summary>The colours Display takes.</summary>
-        public enum Color { GREEN, RED, YELLOW, BLUE, WHITE, PURPLE }
+        /// <summary>The colours Display takes (GenesysApp's, then GenesysPremiumApp's names).</summary>
+        public enum Color { GREEN, RED, YELLOW, BLUE, WHITE, PURPLE, Green, Yellow, Red, Blue, Off, Magenta }
 
         /// <summary>Shows the colour on every opened light (the call names no light).</summary>
         public void Display(Color color)
         {
-            byte[][] rgb = { new byte[] { 0, 255, 0 }, new byte[] { 255, 0, 0 }, new byte[] { 255, 255, 0 }, new byte[] { 0, 0, 255 }, new byte[] { 255, 255, 255 }, new byte[] { 128, 0, 128 } };
+            byte[][] rgb = { new byte[] { 0, 255, 0 }, new byte[] { 255, 0, 0 }, new byte[] { 255, 255, 0 }, new byte[] { 0, 0, 255 }, new byte[] { 255, 255, 255 }, new byte[] { 128, 0, 128 }, new byte[] { 0, 255, 0 }, new byte[] { 255, 255, 0 }, new byte[] { 255, 0, 0 }, new byte[] { 0, 0, 255 }, new byte[] { 0, 0, 0 }, new byte[] { 255, 0, 255 } };
             string name = color.ToString().Substring(0, 1) + color.ToString().Substring(1).ToLowerInvariant();
             for (int index = 0; index < opened.Count; index++)
                 Colour(index, name, rgb[(int)color][0], rgb[(int)color][1], rgb[(int)color][2]);

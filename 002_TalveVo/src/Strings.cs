@@ -1,0 +1,108 @@
+namespace TalveVo
+{
+    /// <summary>
+    /// Hidden strings (README, "Hidden strings"): the program's texts behind these accessors are not in the
+    /// first commit. Each member gives its own name, a token that stays equal to itself; only the members
+    /// that built files call are here.
+    /// </summary>
+    internal static class Strings
+    {
+        // Genesys premium (issue 50): GenesysPremiumApp.12.cs
+        public static string AddNotificationSubscription_ended { get { return nameof(AddNotificationSubscription_ended); } }
+        public static string AddNotificationSubscription_started { get { return nameof(AddNotificationSubscription_started); } }
+        public static string Add_Subscription_Exception_during_response_ { get { return nameof(Add_Subscription_Exception_during_response_); } }
+        public static string Added_Subscription { get { return nameof(Added_Subscription); } }
+        public static string ApplicationJson { get { return nameof(ApplicationJson); } }
+        public static string Available { get { return nameof(Available); } }
+        public static string Away { get { return nameof(Away); } }
+        public static string Busy { get { return nameof(Busy); } }
+        public static string Calling { get { return nameof(Calling); } }
+        public static string Client_disconnected_during_post { get { return nameof(Client_disconnected_during_post); } }
+        public static string CloseSquareBrace { get { return nameof(CloseSquareBrace); } }
+        public static string ColonSpace { get { return nameof(ColonSpace); } }
+        public static string Connection { get { return nameof(Connection); } }
+        public static string ContentLengthText { get { return nameof(ContentLengthText); } }
+        public static string ContentType { get { return nameof(ContentType); } }
+        public static string Continuous_On { get { return nameof(Continuous_On); } }
+        public static string DELETE { get { return nameof(DELETE); } }
+        public static string DefaultFlashTime { get { return nameof(DefaultFlashTime); } }
+        public static string Fast { get { return nameof(Fast); } }
+        public static string FindAllServers_ended { get { return nameof(FindAllServers_ended); } }
+        public static string FindAllServers_started { get { return nameof(FindAllServers_started); } }
+        public static string GET { get { return nameof(GET); } }
+        public static string GetUserPresence { get { return nameof(GetUserPresence); } }
+        public static string GetUserPresence_Exit { get { return nameof(GetUserPresence_Exit); } }
+        public static string GetUserRoutingStatus_ended { get { return nameof(GetUserRoutingStatus_ended); } }
+        public static string GetUserRoutingStatus_started { get { return nameof(GetUserRoutingStatus_started); } }
+        public static string GetUsersMeResponse_ended { get { return nameof(GetUsersMeResponse_ended); } }
+        public static string GetUsersMeResponse_started { get { return nameof(GetUsersMeResponse_started); } }
+        public static string GetWebSocketCreationResponse_ended { get { return nameof(GetWebSocketCreationResponse_ended); } }
+        public static string GetWebSocketCreationResponse_started { get { return nameof(GetWebSocketCreationResponse_started); } }
+        public static string Get_post_data { get { return nameof(Get_post_data); } }
+        public static string Got_Request_Headers { get { return nameof(Got_Request_Headers); } }
+        public static string HTTP_11_200_OK { get { return nameof(HTTP_11_200_OK); } }
+        public static string HTTP_11_400_BAD_REQUEST { get { return nameof(HTTP_11_400_BAD_REQUEST); } }
+        public static string Header___0___Value_____1_ { get { return nameof(Header___0___Value_____1_); } }
+        public static string Info_ { get { return nameof(Info_); } }
+        public static string Invalid_http_header_line { get { return nameof(Invalid_http_header_line); } }
+        public static string Invalid_http_request { get { return nameof(Invalid_http_request); } }
+        public static string Medium { get { return nameof(Medium); } }
+        public static string Meeting { get { return nameof(Meeting); } }
+        public static string Not_Responding { get { return nameof(Not_Responding); } }
+        public static string NotificationApiExtension { get { return nameof(NotificationApiExtension); } }
+        public static string NotificationUrlExtension { get { return nameof(NotificationUrlExtension); } }
+        public static string NullString { get { return nameof(NullString); } }
+        public static string OAUTH_is_being_triggered { get { return nameof(OAUTH_is_being_triggered); } }
+        public static string OAuthClientOverride { get { return nameof(OAuthClientOverride); } }
+        public static string On_Queue { get { return nameof(On_Queue); } }
+        public static string OpenSquareBrace { get { return nameof(OpenSquareBrace); } }
+        public static string POST { get { return nameof(POST); } }
+        public static string POST_Content_Length_too_big__0_ { get { return nameof(POST_Content_Length_too_big__0_); } }
+        public static string Ping { get { return nameof(Ping); } }
+        public static string Presence_ { get { return nameof(Presence_); } }
+        public static string Read_____0__ { get { return nameof(Read_____0__); } }
+        public static string Readheaders { get { return nameof(Readheaders); } }
+        public static string RemoveNotificationSubscription_ended { get { return nameof(RemoveNotificationSubscription_ended); } }
+        public static string RemoveNotificationSubscription_started { get { return nameof(RemoveNotificationSubscription_started); } }
+        public static string Remove_subscription_url_ { get { return nameof(Remove_subscription_url_); } }
+        public static string Routing_url_ { get { return nameof(Routing_url_); } }
+        public static string Slow { get { return nameof(Slow); } }
+        public static string Starting_ { get { return nameof(Starting_); } }
+        public static string Starting_Read_____0__ { get { return nameof(Starting_Read_____0__); } }
+        public static string SubscriptionExtension { get { return nameof(SubscriptionExtension); } }
+        public static string Subscription_url_ { get { return nameof(Subscription_url_); } }
+        public static string UrlUsers { get { return nameof(UrlUsers); } }
+        public static string Url_ { get { return nameof(Url_); } }
+        public static string User_presence_request_Exception_during_response_ { get { return nameof(User_presence_request_Exception_during_response_); } }
+        public static string User_routing_state_request_Exception_during_response_ { get { return nameof(User_routing_state_request_Exception_during_response_); } }
+        public static string UsersMeUrlExtension { get { return nameof(UsersMeUrlExtension); } }
+        public static string UsersPresensceUrlExtension { get { return nameof(UsersPresensceUrlExtension); } }
+        public static string UsersRoutingStatusUrlExtension { get { return nameof(UsersRoutingStatusUrlExtension); } }
+        public static string Users_Me_ { get { return nameof(Users_Me_); } }
+        public static string Users_Me_request_Exception_during_response_ { get { return nameof(Users_Me_request_Exception_during_response_); } }
+        public static string Validate_Numeric_Value_Only_ { get { return nameof(Validate_Numeric_Value_Only_); } }
+        public static string Validate_Subscription_Id_ { get { return nameof(Validate_Subscription_Id_); } }
+        public static string url_ { get { return nameof(url_); } }
+
+        // Genesys premium (issue 50): GenesysPremiumApp.10.cs
+        internal static class Text
+        {
+            public static string Blank() { return nameof(Blank); }
+            public static string ChannelIdLabel() { return nameof(ChannelIdLabel); }
+            public static string CloseBegin() { return nameof(CloseBegin); }
+            public static string CloseCodeLabel() { return nameof(CloseCodeLabel); }
+            public static string CloseEnd() { return nameof(CloseEnd); }
+            public static string ConnectBegin() { return nameof(ConnectBegin); }
+            public static string ConnectEnd() { return nameof(ConnectEnd); }
+            public static string ConnectFailed() { return nameof(ConnectFailed); }
+            public static string ConnectUriLabel() { return nameof(ConnectUriLabel); }
+            public static string Connected() { return nameof(Connected); }
+            public static string CreatingChannel() { return nameof(CreatingChannel); }
+            public static string ErrorBegin() { return nameof(ErrorBegin); }
+            public static string ErrorEnd() { return nameof(ErrorEnd); }
+            public static string NoAccessToken() { return nameof(NoAccessToken); }
+            public static string NoConnectUri() { return nameof(NoConnectUri); }
+            public static string NoInternet() { return nameof(NoInternet); }
+        }
+    }
+}
