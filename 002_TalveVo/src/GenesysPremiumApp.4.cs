@@ -19,8 +19,8 @@ namespace TalveVo
 			// unchanged.
 			int num = presenceGrid.CurrentCell.RowIndex;
 			int num2 = callGrid.CurrentCell.RowIndex;
-			// The title in 뼜뼴 depends only on the callGrid row and repeats the same key for every presenceGrid
-			// row. The help text in 뼜뽇 has a separate key for each of the 77 combinations, for
+			// The title in GPELabelName depends only on the callGrid row and repeats the same key for every presenceGrid
+			// row. The help text in GPELabelName2 has a separate key for each of the 77 combinations, for
 			// example row 3 with row 4 uses 뻡뼾.
 			switch (num) {
 				case 0:
