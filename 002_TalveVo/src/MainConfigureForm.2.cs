@@ -84,6 +84,7 @@ namespace TalveVo
             phubApp = new PhubApp();
             briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
+            ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
@@ -134,6 +135,7 @@ namespace TalveVo
             InitializeZoomComponent();
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
+            InitializeFinesseComponent();
 
             try
             {
@@ -567,6 +569,8 @@ namespace TalveVo
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
             flowWhiteListedApps = new FlowWhiteListedApps(this);
+            reasonCodesForm = new ReasonCodesForm(this);
+            addReasonCodeForm = new AddReasonCodeForm(this);
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
@@ -591,6 +595,8 @@ namespace TalveVo
             briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
+            ciscoFinesseApp.mainConfigureForm = this;
+            ciscoFinesseApp.Initialize();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
@@ -624,6 +630,7 @@ namespace TalveVo
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             webexteamsApp.mainConfigureForm = this;
             webexteamsApp.Initialize();
+            cbxLorrenexDevicesList.SelectedIndexChanged += WebExTeamsLightSelected;
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
@@ -633,6 +640,7 @@ namespace TalveVo
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

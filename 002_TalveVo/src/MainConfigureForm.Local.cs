@@ -84,6 +84,7 @@ namespace TalveVo
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;
+        internal CiscoFinesseApp ciscoFinesseApp;
         internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
         internal BriaApp briaApp;

@@ -78,6 +78,10 @@ namespace TalveVo
 
 
 
+        internal ReasonCodesForm reasonCodesForm = null;
+
+        internal AddReasonCodeForm addReasonCodeForm = null;
+
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
 
@@ -1686,6 +1690,7 @@ namespace TalveVo
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);
+            FinessePlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
