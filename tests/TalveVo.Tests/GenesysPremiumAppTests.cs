@@ -174,8 +174,9 @@ namespace TalveVo.Tests
             Assert.Equal("Red", BlynclightStandIn.Light(0).Colour);
         }
 
-        // A choice on the page: the ring mode chosen for the status shown now, on the light chosen, is put on
-        // that light at once, kept in its table and saved; the next start puts it back for that light only.
+        // Choices on the page: the ring mode chosen for the status shown now, on the light chosen, is put on
+        // that light at once (silent mutes it, repeat repeats its sound), kept in its table and saved; the next
+        // start puts it back for that light only.
         [Fact]
         public void RingModeChosenForTheStatusShownReachesTheLightAndIsKept()
         {
@@ -190,6 +191,8 @@ namespace TalveVo.Tests
             form.dataGridGenPremiumStatuses.CurrentCell = form.dataGridGenPremiumStatuses.Rows[5].Cells[0];
             settings.CurrentCell = settings.Rows[6].Cells[1];
             Assert.True(settings.BeginEdit(true));
+            ((ComboBox)settings.EditingControl).SelectedItem = a.eg.뻽뻺();
+            Assert.True(BlynclightStandIn.Light(0).Muted);
             ((ComboBox)settings.EditingControl).SelectedItem = a.eg.뻽뽜();
             Assert.True(BlynclightStandIn.Light(0).MusicRepeat);
             Assert.Equal(a.eg.뻽뽜(), premium.busySettings[0][6]);
