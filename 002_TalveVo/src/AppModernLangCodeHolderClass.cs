@@ -14,6 +14,7 @@ namespace TalveVo
         internal const string appIsTeams = nameof(appIsTeams);
         internal const string appIsBriaSoftPhoneOpen = nameof(appIsBriaSoftPhoneOpen);
         internal const string StopHID = nameof(StopHID);
+        internal const string appRequestRed = nameof(appRequestRed);
         internal const string appRequestGreen = nameof(appRequestGreen);
         internal const string appRequestBlue = nameof(appRequestBlue);
     }
