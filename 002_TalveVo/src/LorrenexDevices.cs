@@ -616,6 +616,63 @@ namespace TalveVo
             statusUpdateHandle.Set();
         }
         /// <summary>
+        /// Genesys' status handler (tag a.eg.뼆뼾()), written like SetTeamsStatus: the states that
+        /// GenesysApp's SetClientStatus gives sGenesysMainStatus, in its order, and genesysApp's tables in
+        /// the same order (incoming call, on call, on queue, available, busy, away, break, meal, meeting,
+        /// training).
+        /// </summary>
+        internal void SetGenesysStatus(string status)
+        {
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+            {
+                return;
+            }
+
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+
+            GenesysApp genesys = mainConfigureForm.genesysApp;
+            if (status == a.eg.뼆뻧()) ApplyBehaviour(genesys.szInComingCallOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뼆뽐()) ApplyBehaviour(genesys.szOnCallOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뻶뽇()) ApplyBehaviour(genesys.szOnQueueOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뻽뻸()) ApplyBehaviour(genesys.szAvailableOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뻽뽈()) ApplyBehaviour(genesys.szBusyOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뻽뼕()) ApplyBehaviour(genesys.szAwayOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뻶뽈()) ApplyBehaviour(genesys.szBreakOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뻶뼁()) ApplyBehaviour(genesys.szMealOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뻶뼴()) ApplyBehaviour(genesys.szMeetingOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뻶뼷()) ApplyBehaviour(genesys.szTrainingOption[deviceIndex], a.eg.뼆뼾(), status);
+            else if (status == a.eg.뼆뼆()) SwitchOff();
+
+            statusUpdateHandle.Set();
+        }
+        /// <summary>
+        /// Zoom's status handler (tag a.eg.뻽뽖()), written like SetTeamsStatus: Zoom's states in the order
+        /// of its page's status rows (statusOptions: incoming call, available, away, busy, in meeting, do
+        /// not disturb) and zoomApp's tables of those rows (ZoomApp.cs's statusSettings).
+        /// </summary>
+        internal void SetZoomStatus(string status)
+        {
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+            {
+                return;
+            }
+
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+
+            ZoomApp zoom = mainConfigureForm.zoomApp;
+            if (status == a.eg.뼆뻧()) ApplyBehaviour(zoom.savedDeviceOptions[deviceIndex], a.eg.뻽뽖(), status);
+            else if (status == a.eg.뼆뼍()) ApplyBehaviour(zoom.editedDeviceOptions[deviceIndex], a.eg.뻽뽖(), status);
+            else if (status == a.eg.뻽뼕()) ApplyBehaviour(zoom.deviceLightOptions[deviceIndex], a.eg.뻽뽖(), status);
+            else if (status == a.eg.뻽뽈()) ApplyBehaviour(zoom.deviceSoundOptions[deviceIndex], a.eg.뻽뽖(), status);
+            else if (status == a.eg.뻶뽌()) ApplyBehaviour(zoom.deviceFlashOptions[deviceIndex], a.eg.뻽뽖(), status);
+            else if (status == a.eg.뼆뻵()) ApplyBehaviour(zoom.deviceVolumeOptions[deviceIndex], a.eg.뻽뽖(), status);
+            else if (status == a.eg.뼆뼆()) SwitchOff();
+
+            statusUpdateHandle.Set();
+        }
+        /// <summary>
         /// Shows on this light the row a status handler has just loaded: lightColor, flashSetting,
         /// soundSetting (the brightness) and, on the types that play music, extraSetting1 to 3 (sound,
         /// volume, repeat). source is the app tag of the handler's platform. Each column is applied

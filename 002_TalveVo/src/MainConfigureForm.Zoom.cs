@@ -344,8 +344,8 @@ namespace TalveVo
         /// Each array holds one entry per device slot, sized by the same count the device loops
         /// use.
         /// </summary>
-        string[][] savedDeviceOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][]; 
-        string[][] editedDeviceOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] savedDeviceOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][]; 
+        internal string[][] editedDeviceOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] deviceLightOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] deviceSoundOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] deviceFlashOptions = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];

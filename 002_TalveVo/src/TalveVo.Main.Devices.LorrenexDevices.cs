@@ -286,5 +286,189 @@ namespace TalveVo
             // and each path that passed the WaitOne reaches it.
             statusUpdateHandle.Set();
         }
+
+        /// <summary>
+        /// Same as HandlePrimaryClientStatus, but it reads the skypeApp tables and sends with a.eg.뻽뼔().
+        /// Its status list differs in three places: a.eg.뼆뼍(), a.eg.뻽뽈() and a.eg.뼆뻵() stand where
+        /// the primary list has a.eg.뻶뼕(), a.eg.뻰뽖() and a.eg.뻰뽅(). The primary list's last four
+        /// statuses have no branch here.
+        /// </summary>
+        internal void HandleSecondaryClientStatus(string status)
+        {
+            bool xx_mode = false;
+            // The same four flags as the primary handler drop the status before the gate is
+            // touched.
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+                return;
+            // Uses the same statusUpdateHandle handle as the primary handler. Primary and secondary statuses
+            // therefore never write the shared fields at the same time.
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+            // Each branch reads its own skypeApp table, indexed by deviceIndex, with the same column layout as
+            // the primary tables.
+            if (status == a.eg.뻽뼱())
+            {
+                // Column 0 is compared in its en-US form. Only on a match are values stored and an
+                // update sent.
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.skypeApp.incomingImSettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                    xx_mode = true;
+                if (xx_mode)
+                {
+                    // Column 1 goes to lightColor, column 3 to soundSetting and column 2 to flashSetting, the same mapping as
+                    // the primary handler.
+                    lightColor = mainConfigureForm.skypeApp.incomingImSettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.skypeApp.incomingImSettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.skypeApp.incomingImSettings[deviceIndex][2];
+                    // The same nine device kinds also take columns 4 to 6. Other kinds leave those
+                    // three fields unchanged.
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 ||
+                        deviceType == 21 || deviceType == 7 || deviceType == 13 ||
+                        deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.skypeApp.incomingImSettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.skypeApp.incomingImSettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.skypeApp.incomingImSettings[deviceIndex][6];
+                    }
+                    // Sends with a.eg.뻽뼔() rather than the primary handler's a.eg.뻽뼯().
+                    ApplyStatus(a.eg.뻽뼔(), status);
+                }
+            }
+            else if (status == a.eg.뼆뻧())
+            {
+                // Same steps, reading table incomingCallSettings.
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.skypeApp.incomingCallSettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                    xx_mode = true;
+                if (xx_mode)
+                {
+                    lightColor = mainConfigureForm.skypeApp.incomingCallSettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.skypeApp.incomingCallSettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.skypeApp.incomingCallSettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 ||
+                        deviceType == 21 || deviceType == 7 || deviceType == 13 ||
+                        deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.skypeApp.incomingCallSettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.skypeApp.incomingCallSettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.skypeApp.incomingCallSettings[deviceIndex][6];
+                    }
+                    ApplyStatus(a.eg.뻽뼔(), status);
+                }
+            }
+            else if (status == a.eg.뼆뽐())
+            {
+                // Same steps, reading table onCallSettings.
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.skypeApp.onCallSettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                    xx_mode = true;
+                if (xx_mode)
+                {
+                    lightColor = mainConfigureForm.skypeApp.onCallSettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.skypeApp.onCallSettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.skypeApp.onCallSettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 ||
+                        deviceType == 21 || deviceType == 7 || deviceType == 13 ||
+                        deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.skypeApp.onCallSettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.skypeApp.onCallSettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.skypeApp.onCallSettings[deviceIndex][6];
+                    }
+                    ApplyStatus(a.eg.뻽뼔(), status);
+                }
+            }
+            else if (status == a.eg.뼆뼍())
+            {
+                // Same steps, reading table availableSettings. This status has no branch in the primary handler.
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.skypeApp.availableSettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                    xx_mode = true;
+                if (xx_mode)
+                {
+                    lightColor = mainConfigureForm.skypeApp.availableSettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.skypeApp.availableSettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.skypeApp.availableSettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 ||
+                        deviceType == 21 || deviceType == 7 || deviceType == 13 ||
+                        deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.skypeApp.availableSettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.skypeApp.availableSettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.skypeApp.availableSettings[deviceIndex][6];
+                    }
+                    ApplyStatus(a.eg.뻽뼔(), status);
+                }
+            }
+            else if (status == a.eg.뻽뼕())
+            {
+                // Same steps, reading table awaySettings.
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.skypeApp.awaySettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                    xx_mode = true;
+                if (xx_mode)
+                {
+                    lightColor = mainConfigureForm.skypeApp.awaySettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.skypeApp.awaySettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.skypeApp.awaySettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 ||
+                        deviceType == 21 || deviceType == 7 || deviceType == 13 ||
+                        deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.skypeApp.awaySettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.skypeApp.awaySettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.skypeApp.awaySettings[deviceIndex][6];
+                    }
+                    ApplyStatus(a.eg.뻽뼔(), status);
+                }
+            }
+            else if (status == a.eg.뻽뽈())
+            {
+                // Same steps, reading table busySettings. This status has no branch in the primary handler.
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.skypeApp.busySettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                    xx_mode = true;
+                if (xx_mode)
+                {
+                    lightColor = mainConfigureForm.skypeApp.busySettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.skypeApp.busySettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.skypeApp.busySettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 ||
+                        deviceType == 21 || deviceType == 7 || deviceType == 13 ||
+                        deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.skypeApp.busySettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.skypeApp.busySettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.skypeApp.busySettings[deviceIndex][6];
+                    }
+                    ApplyStatus(a.eg.뻽뼔(), status);
+                }
+            }
+            else if (status == a.eg.뼆뻵())
+            {
+                // Same steps, reading table dndSettings. This status has no branch in the primary handler.
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.skypeApp.dndSettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                    xx_mode = true;
+                if (xx_mode)
+                {
+                    lightColor = mainConfigureForm.skypeApp.dndSettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.skypeApp.dndSettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.skypeApp.dndSettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 ||
+                        deviceType == 21 || deviceType == 7 || deviceType == 13 ||
+                        deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.skypeApp.dndSettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.skypeApp.dndSettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.skypeApp.dndSettings[deviceIndex][6];
+                    }
+                    ApplyStatus(a.eg.뻽뼔(), status);
+                }
+            }
+            else if (status == a.eg.뼆뼆())
+            {
+                // Same reset as the primary handler: the flag is set first, then WaitForBlinkThread() and TurnOffLight() run
+                // in that order.
+                lightOff = true;
+                WaitForBlinkThread();
+                TurnOffLight();
+            }
+            // Reopens the shared gate, so either handler can proceed next.
+            statusUpdateHandle.Set();
+        }
     }
 }

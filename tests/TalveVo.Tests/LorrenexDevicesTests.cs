@@ -266,5 +266,30 @@ namespace TalveVo.Tests
                 Assert.Equal("Blue", BlynclightStandIn.Light(1).Colour);
             }
         }
+        // The handlers written for the platforms whose first commit holds none: each state takes its own
+        // platform's row (Zoom in a meeting, Genesys at a meal, Phub's headset detached) and no other's.
+        [Fact]
+        public void WrittenHandlersPickTheirPlatformsRowOfTheState()
+        {
+            using (MainConfigureForm form = StartWithLights(1, 4))
+            {
+                LorrenexDevices device = form.aoLorrenexDevices[0];
+                form.zoomApp.deviceFlashOptions[0] = Row(a.eg.뼆뽄());
+                device.SetZoomStatus(a.eg.뻶뽌());
+                Assert.Equal("Blue", BlynclightStandIn.Light(0).Colour);
+
+                form.genesysApp.szMealOption[0] = Row(a.eg.뻱());
+                device.SetGenesysStatus(a.eg.뻶뼁());
+                Assert.Equal("Yellow", BlynclightStandIn.Light(0).Colour);
+
+                form.phubApp.headsetDetachedSettings[0] = Row(a.eg.뼆뼞());
+                device.SetPhubStatus(a.eg.뻶뽟());
+                Assert.Equal("Magenta", BlynclightStandIn.Light(0).Colour);
+
+                // A state of another platform's vocabulary is no state of Phub's.
+                device.SetPhubStatus(a.eg.뻶뼁());
+                Assert.Equal("Magenta", BlynclightStandIn.Light(0).Colour);
+            }
+        }
     }
 }
