@@ -78,6 +78,10 @@ namespace TalveVo
 
 
 
+        internal ReasonCodesForm reasonCodesForm = null;
+
+        internal AddReasonCodeForm addReasonCodeForm = null;
+
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
 
@@ -1683,6 +1687,7 @@ namespace TalveVo
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            FinessePlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

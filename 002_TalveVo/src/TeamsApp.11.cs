@@ -16,6 +16,7 @@ namespace TalveVo
     public partial class TeamsApp
     {
         TeamsClient oTeamsClient = new TeamsClient();
+        TeamsIMCallCapture oTeamsIMCallCapture = new TeamsIMCallCapture();
 
         /// <summary>
         /// Each jagged array has one slot per supported device. The inner arrays are not created
@@ -123,6 +124,8 @@ namespace TalveVo
                 mainConfigureForm.checkBoxBlockApplications.Enabled = true;
 
                 mainConfigureForm.radioButtonBlockApplications.Enabled = true;
+
+                fnDisplayAvailableTabsInGUI();
             }
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
@@ -284,6 +287,12 @@ namespace TalveVo
                 // still be the old one. fnConnectUpdateTeamsAppData sets it again once the
                 // connection is made.
                 userDisplayName = oTeamsClient.userDisplayName;
+
+
+                oTeamsIMCallCapture.OnIncomingCallIMStatusChange += new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.fnTeamsIMCallCapture_OnIncomingCallIMStatusChange);
+
+
+                oTeamsIMCallCapture.Initialize();
             }
             catch (Exception exp)
             {
@@ -292,6 +301,47 @@ namespace TalveVo
                 // Any failure while setting up leaves bIsConnectedToTeams false, so the next handler call tries to
                 // connect again.
                 bIsConnectedToTeams = false;
+            }
+
+            fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
+
+        }
+
+        private void fnTeamsIMCallCapture_OnIncomingCallIMStatusChange(object sender, TeamsIMCallCapture.IncomingCallIMStatusChangeEventArgs e)
+        {
+            fnLogAppMessage(CommonUtility.LogMessages.MsgEnteringSubSection);
+
+            string sIncomingCallOrIM = e.incomingCallIMStatus.sIncomingCallOrIM;
+            
+            fnLogAppMessage(CommonUtility.LogMessages.MsgEventGeneratedString+sIncomingCallOrIM);
+            
+            // While the last presence value is DND, incoming-call and IM events are dropped. No
+            // thread is started and the lights are not changed.
+            if (sCurrentCallStatus == CommonUtility.StaticVariables.sVolatilePresenceStatusDND)
+            {
+                return;
+            }
+
+            // A call event stores the event marker itself in sCurrentCallStatus, not a presence
+            // value. The processing thread tells the two call kinds apart by that marker.
+            if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sALLIncomingCallEventTeams))
+            {
+                sCurrentCallStatus = CommonUtility.StaticVariables.sALLIncomingCallEventTeams;
+                fnStartTeamsAppConcurrentThread();
+            }
+            else if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sP2PIncomingCallEventTeams))
+            {
+                sCurrentCallStatus = CommonUtility.StaticVariables.sP2PIncomingCallEventTeams;
+                fnStartTeamsAppConcurrentThread();
+            }
+            else if (sIncomingCallOrIM.Equals(CommonUtility.StaticVariables.sIncomingIMEventTeams))
+            {
+
+                string sPresence = CommonUtility.StaticVariables.sEmptyString;
+                string sClientResetPresence = CommonUtility.StaticVariables.sEmptyString;
+
+                sClientResetPresence = oTeamsClient.GetCurrentPresenceStatus().presenceAvailability;
+                fnUpdateCurrentPresenceStatus(sClientResetPresence, sPresence);
             }
 
             fnLogAppMessage(CommonUtility.LogMessages.MsgLeavingSubSection);
@@ -313,6 +363,10 @@ namespace TalveVo
                 oTeamsClient.OnPresenceChange -= new TeamsClient.PresenceChangeEventHandler(TeamsClient_OnPresenceChange);
 
                 oTeamsClient.Cleanup();
+
+                oTeamsIMCallCapture.OnIncomingCallIMStatusChange -= new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.fnTeamsIMCallCapture_OnIncomingCallIMStatusChange);
+
+                oTeamsIMCallCapture.DeInit();
             }
             catch (Exception exp)
             {
@@ -450,6 +504,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sP2PIncomingCallEventTeams))
@@ -473,6 +528,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusDND))
@@ -485,6 +541,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sColleagueStatusOnline))
@@ -498,6 +555,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusAvailable))
@@ -512,6 +570,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
 
 
@@ -545,6 +604,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sColleagueStatusNotAvailable))
@@ -557,6 +617,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                         else if (sCurrentCallStatus.Equals(CommonUtility.StaticVariables.sVolatilePresenceStatusUnknown))
@@ -569,6 +630,7 @@ namespace TalveVo
                             if (!sPreviousActivityStatus.Equals(sCurrentActivityStatus))
                             {
                                 isStatusApplied = true;
+                                fnDisplayAvailableTabsInGUI();
                             }
                         }
                     }
@@ -756,6 +818,7 @@ namespace TalveVo
                         // sees no change until a real status arrives.
                         sPreviousActivityStatus = sCurrentActivityStatus;
 
+                        fnDisplayAvailableTabsInGUI();
                     }
                 }
 
