@@ -22,6 +22,14 @@ namespace TalveVo
         internal bool overrideActive;
 
         /// <summary>
+        /// Hidden strings that LorrenexDevices.5.cs reads on the main window (the enabled mark it compares a
+        /// row's column 0 with, and its source for ApplyStatus); declared nowhere, no twin: each gives its own
+        /// name, a token (PLAN rules 4, 5).
+        /// </summary>
+        internal static string 오프라인() { return nameof(오프라인); }
+        internal static string 착신중() { return nameof(착신중); }
+
+        /// <summary>
         /// On resume the light controller is made again if it is missing and bResumingOnPowerModeChanged
         /// tells the apps that a resume is under way; on suspend every light is switched off.
         /// </summary>
