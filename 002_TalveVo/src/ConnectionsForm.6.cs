@@ -324,5 +324,12 @@ namespace TalveVo
 
 
 
+        /// <summary>
+        /// Leaves the buttons and connected flags untouched and only updates the text through 뼾.
+        /// </summary>
+        public void DisconnectFromGenesysPremium( )
+        {
+            mainConfigureForm.genesysPremiumApp.DisconnectFromGenesysPremium();
+        }
     }
 }

@@ -106,6 +106,8 @@ namespace TalveVo
         /// </summary>
         internal GenesysApp genesysApp = null; // Genesys Plugin
 
+        internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
+
 
 
         #endregion
@@ -1698,6 +1700,7 @@ namespace TalveVo
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
         }
 

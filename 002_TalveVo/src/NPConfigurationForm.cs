@@ -299,6 +299,11 @@ namespace TalveVo
 					name = this.mainConfigureForm.genesysApp.GetUserDisplayName();
 					break;
 				}
+				if (this.mainConfigureForm.connectionsForm.genesysPremiumIndex == i && this.mainConfigureForm.connectionsForm.isGenesysPremiumSelected() && this.mainConfigureForm.connectionsForm.isGenesysPremiumExchgEnabled() && !this.mainConfigureForm.genesysPremiumApp.currentLightStatus.Equals(a.eg.뼆뼆()))
+				{
+					name = this.mainConfigureForm.genesysPremiumApp.GetUserDisplayName();
+					break;
+				}
 			}
 			return name;
 		}
