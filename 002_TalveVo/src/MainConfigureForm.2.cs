@@ -135,6 +135,7 @@ namespace TalveVo
             InitializeZoomComponent();
             InitializeBriaComponent();
             InitializeFinesseComponent();
+            InitializePairingComponent();
 
             try
             {
@@ -853,6 +854,8 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // The platform chosen last is applied to the lights once they are listed (as its page choice does).
+            PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

@@ -77,6 +77,11 @@ namespace TalveVo
                 aoLorrenexDevices[p].sDeviceModel = blynclightController.aoDevInfo[p].byDeviceType.ToString();
                 aoLorrenexDevices[p].controller = blynclightController;
             }
+            // Every slot, connected or not, takes back its stored app list.
+            for (int s = 0; s < MAX_NUM_RADIO_BUTTONS; s++)
+            {
+                aoLorrenexDevices[s].activeClients = GetApplicationDevice(s);
+            }
             FillDeviceLists();
         }
 

@@ -1551,6 +1551,12 @@ namespace TalveVo
                     ConnectionsSettings.Default.UpgradeRequired = false;
                     ConnectionsSettings.Default.Save();
                 }
+                if (DeviceAppConfiguration.Default.UpgradeRequired)
+                {
+                    DeviceAppConfiguration.Default.Upgrade();
+                    DeviceAppConfiguration.Default.UpgradeRequired = false;
+                    DeviceAppConfiguration.Default.Save();
+                }
                 if (NameDisplaySettings.Default.UpgradeRequired)
                 {
                     NameDisplaySettings.Default.Upgrade();
@@ -1688,6 +1694,7 @@ namespace TalveVo
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
+            PairingPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

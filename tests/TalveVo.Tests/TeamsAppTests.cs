@@ -127,14 +127,15 @@ namespace TalveVo.Tests
         }
 
         // Issue 39: each presence the client reports goes through Teams' light step (TeamsAppIntegration.cs)
-        // to the light assigned to Teams, and to no other. No built window assigns lights to applications
-        // (that is another version's, MainConfigureForm.13.cs), so the test assigns the first light.
+        // to the light assigned to Teams, and to no other. Choosing the page applies Teams to every light
+        // (PairingTests), so the test gives the second light to another application afterwards.
         [Fact]
         public void EachFollowedPresenceReachesTheLightAssignedToTeams()
         {
             LorrenexDevices teamsLight = form.aoLorrenexDevices[0], otherLight = form.aoLorrenexDevices[1];
             teamsLight.activeClients = a.eg.뻽뻷();
             TeamsApp teams = ChooseTeams();
+            otherLight.activeClients = a.eg.뻽뼔();
 
             foreach (ContactAvailability availability in new[] { ContactAvailability.DoNotDisturb, ContactAvailability.Free })
             {

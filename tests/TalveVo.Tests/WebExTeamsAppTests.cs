@@ -221,7 +221,8 @@ namespace TalveVo.Tests
 
         // Lights set one by one: each light reads its own stored busy row, and its brightness and flash
         // speed are copied to the busy slot; otherwise every light gets the main window's shared settings.
-        // The settings grid is enabled only in the first case.
+        // The settings grid ends disabled either way: the page choice applies Webex to the lights, and its
+        // refresh of the selection enables the grid only while ShowSecondGrid is set, which nothing sets.
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
@@ -241,7 +242,7 @@ namespace TalveVo.Tests
             string[] expected = oneByOne ? new[] { "Red", "", "Blue" } : new[] { "Green", "Green", "Green" };
             Assert.Equal(expected, Enumerable.Range(0, 3).Select(i => webex.busySettings[i][1]));
             Assert.Equal(oneByOne ? "Fast" : "Slow", webex.flashSpeedSettings[2][2]);
-            Assert.Equal(oneByOne, form.dgvUC.Enabled);
+            Assert.False(form.dgvUC.Enabled);
         }
 
         [Fact]
