@@ -14,7 +14,7 @@ namespace TalveVo.Tests
 {
     // Issues 36/38: the pairing of lights and platforms. Choosing a platform's page applies the platform to the
     // lights (its tag on each light's app list), the tags are stored and the lights' scan reads them back; the
-    // platforms' light steps take the lights that carry their tag. Tags are a.eg tokens, compared, never spelled out.
+    // platforms' light steps take the lights that carry their tag. Tags are a.eg tokens, named by their accessors.
     [Collection("MainConfigureForm")]
     public class PairingTests : IDisposable
     {
