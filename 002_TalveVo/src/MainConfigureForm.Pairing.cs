@@ -71,6 +71,8 @@ namespace TalveVo
             this.buttonConnectGenesys.Click += new EventHandler(this.TogglePairGenesys);
             this.cbxLorrenexDevicesList.SelectedIndexChanged += new EventHandler(this.PairingLightSelected);
             this.뻵뼏.SelectedIndexChanged += new EventHandler(this.GenesysPairingLightSelected);
+            this.buttonConnectGenesysPremium.Click += new EventHandler(this.TogglePairGenesysPremium);
+            this.comboBoxGenPremium7.SelectedIndexChanged += new EventHandler(this.GenesysPremiumPairingLightSelected);
         }
 
         private void PairingLightSelected(object sender, EventArgs e)
@@ -82,6 +84,11 @@ namespace TalveVo
         private void GenesysPairingLightSelected(object sender, EventArgs e)
         {
             UpdateGenesysApplyButtonText();
+        }
+
+        private void GenesysPremiumPairingLightSelected(object sender, EventArgs e)
+        {
+            UpdateGenesysPremiumApplyButtonText();
         }
 
         /// <summary>
@@ -220,6 +227,31 @@ namespace TalveVo
                     else
                     {
                         buttonConnectGenesys.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// The same for Genesys premium's pair button and the light chosen in its own list (comboBoxGenPremium7).
+        /// TogglePairGenesysPremium calls it as 뼴(), which no file declares; it is written as its siblings are.
+        /// </summary>
+        private void UpdateGenesysPremiumApplyButtonText()
+        {
+            if (comboBoxGenPremium7.SelectedIndex >= 0)
+            {
+                try
+                {
+                    if (aoLorrenexDevices[comboBoxGenPremium7.SelectedIndex].activeClients.Contains(a.eg.뼆뻽()))
+                    {
+                        buttonConnectGenesysPremium.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                    }
+                    else
+                    {
+                        buttonConnectGenesysPremium.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
                     }
                 }
                 catch
@@ -531,6 +563,85 @@ namespace TalveVo
                 // Exception is caught explicitly here, but the effect is the same as the bare
                 // catch, and the caption is still reset.
                 buttonConnectGenesys.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+            }
+        }
+
+        /// <summary>
+        /// Pair/Unpair with Genesys Cloud Premium app
+        /// </summary>
+        private void TogglePairGenesysPremium(object sender, EventArgs e)
+        {
+            // Same flow for buttonConnectGenesysPremium, the comboBoxGenPremium7 list and the genesysPremiumApp
+            // object, with the caption updater run when the caption is empty.
+            if (string.IsNullOrEmpty(buttonConnectGenesysPremium.Text))
+            {
+                UpdateGenesysPremiumApplyButtonText();
+            }
+            if (buttonConnectGenesysPremium.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뻷())))
+            {
+                try
+                {
+                    if (iNumberOfLorrenexDevices <= 0) return;
+                    int index = comboBoxGenPremium7.SelectedIndex;
+                    genesysPremiumApp.selectedRowIndex = index;
+                    // This uses the 뼆뻽 token and the 뻿뽐 suffix. A device already holding the token
+                    // keeps its value.
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].activeClients))
+                    {
+                        if (aoLorrenexDevices[index].activeClients.Equals(a.eg.뻰뼯()))
+                            aoLorrenexDevices[genesysPremiumApp.selectedRowIndex].activeClients = a.eg.뼆뻽();
+                        else if (!aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뻽()))
+                            aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients + a.eg.뻿뽐();
+                    }
+                    else
+                        aoLorrenexDevices[genesysPremiumApp.selectedRowIndex].activeClients = a.eg.뼆뻽();
+                    genesysPremiumApp.EnableDeviceFunctionsForActivities();
+                    DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                }
+                catch { }
+                buttonConnectGenesysPremium.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+            }
+            else if (buttonConnectGenesysPremium.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뼠())))
+            {
+                try
+                {
+                    if (iNumberOfLorrenexDevices <= 0) return;
+                    int index = comboBoxGenPremium7.SelectedIndex;
+                    aoLorrenexDevices[index].TurnOffLight();
+                    genesysPremiumApp.selectedRowIndex = index;
+                    // Only the first match among 뻿뽐, 뼜뽌 and 뼆뻽 is replaced.
+                    if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻿뽐()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻿뽐(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼜뽌()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼜뽌(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뻽()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼆뻽(), a.eg.뼾());
+                    genesysPremiumApp.DisableDeviceFunctionsForActivities();
+                    // These calls follow the same order as the Genesys handler.
+                    if (skypeApp.sfbActive)
+                    {
+                        skypeApp.UpdateDeviceStatus();
+                    }
+                    if (teamsApp.Enabled)
+                    {
+                        teamsApp.fnDisplayAvailableTabsInGUI();
+                    }
+                    if (zoomApp.isMonitoring)
+                    {
+                        zoomApp.Resume();
+                    }
+                    if (webexteamsApp.뽕뼢)
+                    {
+                        webexteamsApp.syncPresenceStateUpdate();
+                    }
+                    if (genesysApp.bGenesysLoggedIn)
+                    {
+                        genesysApp.뻾();
+                    }
+                    DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                }
+                catch (Exception) { }
+                buttonConnectGenesysPremium.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
             }
         }
 
