@@ -16,75 +16,75 @@ namespace TalveVo
 		{
 			try
 			{
-				뻾뼏 = 뻾뼗.CurrentCell;
-				if (뻾뼏.RowIndex == 0)
+				selectedFlowCell = settingsGrid.CurrentCell;
+				if (selectedFlowCell.RowIndex == 0)
 				{
-					if (뻾뻹 != null)
+					if (comboBox1 != null)
 					{
-						뻾뻹.SelectedIndexChanged -= 뼾;
-						뻾뻹.DrawItem -= 뼾;
-						뻾뻹.DrawMode = DrawMode.Normal;
+						comboBox1.SelectedIndexChanged -= 뼾;
+						comboBox1.DrawItem -= 뼾;
+						comboBox1.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뻾뼏.RowIndex == 1)
+				else if (selectedFlowCell.RowIndex == 1)
 				{
-					if (뻾뻢 != null)
+					if (comboBox2 != null)
 					{
-						뻾뻢.SelectedIndexChanged -= 뻽;
-						뻾뻢.DrawItem -= 뻽;
-						뻾뻢.DrawMode = DrawMode.Normal;
+						comboBox2.SelectedIndexChanged -= 뻽;
+						comboBox2.DrawItem -= 뻽;
+						comboBox2.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뻾뼏.RowIndex == 3)
+				else if (selectedFlowCell.RowIndex == 3)
 				{
-					if (뻾뼪 != null)
+					if (comboBox4 != null)
 					{
-						뻾뼪.SelectedIndexChanged -= 뽓;
-						뻾뼪.DrawItem -= 뼆;
-						뻾뼪.DrawMode = DrawMode.Normal;
+						comboBox4.SelectedIndexChanged -= 뽓;
+						comboBox4.DrawItem -= 뼆;
+						comboBox4.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뻾뼏.RowIndex == 2)
+				else if (selectedFlowCell.RowIndex == 2)
 				{
-					if (뻾뼼 != null)
+					if (comboBox3 != null)
 					{
-						뻾뼼.SelectedIndexChanged -= 뼆;
-						뻾뼼.DrawItem -= 뽓;
-						뻾뼼.DrawMode = DrawMode.Normal;
+						comboBox3.SelectedIndexChanged -= 뼆;
+						comboBox3.DrawItem -= 뽓;
+						comboBox3.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뻾뼏.RowIndex == 4)
+				else if (selectedFlowCell.RowIndex == 4)
 				{
-					if (뻾뻥 != null)
+					if (comboBox5 != null)
 					{
-						뻾뻥.SelectedIndexChanged -= 뻶;
-						뻾뻥.DrawItem -= 뻶;
-						뻾뻥.DrawMode = DrawMode.Normal;
+						comboBox5.SelectedIndexChanged -= 뻶;
+						comboBox5.DrawItem -= 뻶;
+						comboBox5.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뻾뼏.RowIndex == 5)
+				else if (selectedFlowCell.RowIndex == 5)
 				{
-					if (뻾뼡 != null)
+					if (comboBox6 != null)
 					{
-						뻾뼡.SelectedIndexChanged -= 뻾;
-						뻾뼡.DrawItem -= 뻾;
-						뻾뼡.DrawMode = DrawMode.Normal;
+						comboBox6.SelectedIndexChanged -= 뻾;
+						comboBox6.DrawItem -= 뻾;
+						comboBox6.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뻾뼏.RowIndex == 6)
+				else if (selectedFlowCell.RowIndex == 6)
 				{
-					if (뻾뽞 != null)
+					if (comboBox7 != null)
 					{
-						뻾뽞.SelectedIndexChanged -= 뻧;
-						뻾뽞.DrawItem -= 뻧;
-						뻾뽞.DrawMode = DrawMode.Normal;
+						comboBox7.SelectedIndexChanged -= 뻧;
+						comboBox7.DrawItem -= 뻧;
+						comboBox7.DrawMode = DrawMode.Normal;
 					}
 				}
-				else if (뻾뼏.RowIndex == 7 && 뻾뽃 != null)
+				else if (selectedFlowCell.RowIndex == 7 && comboBox8 != null)
 				{
-					뻾뽃.SelectedIndexChanged -= 뻡;
-					뻾뽃.DrawItem -= 뻡;
-					뻾뽃.DrawMode = DrawMode.Normal;
+					comboBox8.SelectedIndexChanged -= 뻡;
+					comboBox8.DrawItem -= 뻡;
+					comboBox8.DrawMode = DrawMode.Normal;
 				}
 			}
 			catch
@@ -99,144 +99,144 @@ namespace TalveVo
 		/// <summary>
 		/// Hooks the editing ComboBox for the grid row being edited. Each of rows 0 to 7 gets its
 		/// own draw and selection handler, which is detached again when the edit ends. When no
-		/// device is chosen (뻾뼉 &lt; 0), nothing is hooked, so the dropdown keeps normal drawing.
+		/// device is chosen (currentIndex &lt; 0), nothing is hooked, so the dropdown keeps normal drawing.
 		/// </summary>
 		private void 뼾(object sender, DataGridViewEditingControlShowingEventArgs args)
 		{
 			try
 			{
-				if (뻾뼉 < 0)
+				if (currentIndex < 0)
 				{
 					return;
 				}
-				뻾뼏 = 뻾뼗.CurrentCell;
-				if (뻾뼏.RowIndex == 0)
+				selectedFlowCell = settingsGrid.CurrentCell;
+				if (selectedFlowCell.RowIndex == 0)
 				{
 					if (args.Control is ComboBox)
 					{
-						뻾뻹 = (ComboBox)args.Control;
-						if (뻾뻹 != null)
+						comboBox1 = (ComboBox)args.Control;
+						if (comboBox1 != null)
 						{
-							뻾뻹.DrawMode = DrawMode.OwnerDrawFixed;
-							뻾뻹.DrawItem += 뼾;
-							뻾뻹.SelectedIndexChanged += 뼾;
+							comboBox1.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox1.DrawItem += 뼾;
+							comboBox1.SelectedIndexChanged += 뼾;
 						}
 					}
 				}
-				else if (뻾뼏.RowIndex == 1)
+				else if (selectedFlowCell.RowIndex == 1)
 				{
 					if (args.Control is ComboBox)
 					{
-						뻾뻢 = (ComboBox)args.Control;
-						if (뻾뻢 != null)
+						comboBox2 = (ComboBox)args.Control;
+						if (comboBox2 != null)
 						{
-							뻾뻢.DrawMode = DrawMode.OwnerDrawFixed;
-							뻾뻢.DrawItem += 뻽;
-							뻾뻢.SelectedIndexChanged += 뻽;
+							comboBox2.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox2.DrawItem += 뻽;
+							comboBox2.SelectedIndexChanged += 뻽;
 						}
 					}
 				}
-				else if (뻾뼏.RowIndex == 3)
+				else if (selectedFlowCell.RowIndex == 3)
 				{
 					if (args.Control is ComboBox)
 					{
-						뻾뼪 = (ComboBox)args.Control;
-						if (뻾뼪 != null)
+						comboBox4 = (ComboBox)args.Control;
+						if (comboBox4 != null)
 						{
 							// Row 3's item list depends on its current value. When it shows the 뻽뻥
 							// text, the 뻽뼡 and 뻽뽞 choices are hidden. Otherwise 뻽뻥 is removed and
 							// the other two are re-added at the end.
-							if (뻾뼪.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+							if (comboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
 							{
-								뻾뼪.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-								뻾뼪.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
 							}
 							else
 							{
 								// Removing before adding keeps each of these items from appearing
 								// twice when the same control is reused.
-								뻾뼪.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
-								뻾뼪.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-								뻾뼪.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
-								뻾뼪.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
-								뻾뼪.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+								comboBox4.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
+								comboBox4.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
 								// A stored 뻽뻥 value for this state is replaced by 뻽뼡, because 뻽뻥
 								// is no longer in the list and could not be selected.
-								if (뻾뼱[뻾뼉][뻾뼣.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+								if (settingsTable1[currentIndex][flowGrid.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
 								{
-									뻾뼪.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
+									comboBox4.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
 								}
 								else
 								{
-									뻾뼪.SelectedItem = 뻾뼱[뻾뼉][뻾뼣.CurrentRow.Index];
+									comboBox4.SelectedItem = settingsTable1[currentIndex][flowGrid.CurrentRow.Index];
 								}
 							}
-							뻾뼪.DrawMode = DrawMode.OwnerDrawFixed;
-							뻾뼪.DrawItem += 뼆;
-							뻾뼪.SelectedIndexChanged += 뽓;
+							comboBox4.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox4.DrawItem += 뼆;
+							comboBox4.SelectedIndexChanged += 뽓;
 						}
 					}
 				}
-				else if (뻾뼏.RowIndex == 2)
+				else if (selectedFlowCell.RowIndex == 2)
 				{
 					if (args.Control is ComboBox)
 					{
-						뻾뼼 = (ComboBox)args.Control;
-						if (뻾뼼 != null)
+						comboBox3 = (ComboBox)args.Control;
+						if (comboBox3 != null)
 						{
-							뻾뼼.DrawMode = DrawMode.OwnerDrawFixed;
-							뻾뼼.DrawItem += 뽓;
-							뻾뼼.SelectedIndexChanged += 뼆;
+							comboBox3.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox3.DrawItem += 뽓;
+							comboBox3.SelectedIndexChanged += 뼆;
 						}
 					}
 				}
-				else if (뻾뼏.RowIndex == 4)
+				else if (selectedFlowCell.RowIndex == 4)
 				{
 					if (args.Control is ComboBox)
 					{
-						뻾뻥 = (ComboBox)args.Control;
-						if (뻾뻥 != null)
+						comboBox5 = (ComboBox)args.Control;
+						if (comboBox5 != null)
 						{
-							뻾뻥.DrawMode = DrawMode.OwnerDrawFixed;
-							뻾뻥.DrawItem += 뻶;
-							뻾뻥.SelectedIndexChanged += 뻶;
+							comboBox5.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox5.DrawItem += 뻶;
+							comboBox5.SelectedIndexChanged += 뻶;
 						}
 					}
 				}
-				else if (뻾뼏.RowIndex == 5)
+				else if (selectedFlowCell.RowIndex == 5)
 				{
 					if (args.Control is ComboBox)
 					{
-						뻾뼡 = (ComboBox)args.Control;
-						if (뻾뼡 != null)
+						comboBox6 = (ComboBox)args.Control;
+						if (comboBox6 != null)
 						{
-							뻾뼡.DrawMode = DrawMode.OwnerDrawFixed;
-							뻾뼡.DrawItem += 뻾;
-							뻾뼡.SelectedIndexChanged += 뻾;
+							comboBox6.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox6.DrawItem += 뻾;
+							comboBox6.SelectedIndexChanged += 뻾;
 						}
 					}
 				}
-				else if (뻾뼏.RowIndex == 6)
+				else if (selectedFlowCell.RowIndex == 6)
 				{
 					if (args.Control is ComboBox)
 					{
-						뻾뽞 = (ComboBox)args.Control;
-						if (뻾뽞 != null)
+						comboBox7 = (ComboBox)args.Control;
+						if (comboBox7 != null)
 						{
-							뻾뽞.DrawMode = DrawMode.OwnerDrawFixed;
-							뻾뽞.DrawItem += 뻧;
-							뻾뽞.SelectedIndexChanged += 뻧;
+							comboBox7.DrawMode = DrawMode.OwnerDrawFixed;
+							comboBox7.DrawItem += 뻧;
+							comboBox7.SelectedIndexChanged += 뻧;
 						}
 					}
 				}
-				else if (뻾뼏.RowIndex == 7 && args.Control is ComboBox)
+				else if (selectedFlowCell.RowIndex == 7 && args.Control is ComboBox)
 				{
-					뻾뽃 = (ComboBox)args.Control;
-					if (뻾뽃 != null)
+					comboBox8 = (ComboBox)args.Control;
+					if (comboBox8 != null)
 					{
-						뻾뽃.DrawMode = DrawMode.OwnerDrawFixed;
-						뻾뽃.DrawItem += 뻡;
-						뻾뽃.SelectedIndexChanged += 뻡;
+						comboBox8.DrawMode = DrawMode.OwnerDrawFixed;
+						comboBox8.DrawItem += 뻡;
+						comboBox8.SelectedIndexChanged += 뻡;
 					}
 				}
 			}
@@ -326,82 +326,82 @@ namespace TalveVo
 		}
 
 		/// <summary>
-		/// Row 0 choice. Column 0 of the per-state arrays (뻾뽍, 뻾뼶, 뻾뻲, 뻾뽠) is picked by the current
-		/// row of 뻾뼣, rows 0 to 3. The device is changed only when that row is the state now shown
-		/// (뻾뼟 equals 뻾뼲[rowIndex]).
+		/// Row 0 choice. Column 0 of the per-state arrays (settingsTable3, settingsTable4, settingsTable5, settingsTable6) is picked by the current
+		/// row of flowGrid, rows 0 to 3. The device is changed only when that row is the state now shown
+		/// (currentText equals optionList12[rowIndex]).
 		/// </summary>
 		private void 뼾(object sender, EventArgs args)
 		{
 			try
 			{
-				if (뻾뼉 < 0)
+				if (currentIndex < 0)
 				{
 					return;
 				}
-				string selected = 뻾뻹.SelectedItem.ToString();
+				string selected = comboBox1.SelectedItem.ToString();
 				// Any exception in these handlers ends them silently, and every step after the
 				// failing one is skipped. The stored arrays and the device can then disagree.
-				뻾뼏 = 뻾뼣.CurrentCell;
-				뻾뼗.Rows[0].Cells[1].Value = selected;
-				if (뻾뼏.RowIndex == 0)
+				selectedFlowCell = flowGrid.CurrentCell;
+				settingsGrid.Rows[0].Cells[1].Value = selected;
+				if (selectedFlowCell.RowIndex == 0)
 				{
-					뻾뽍[뻾뼉][0] = selected;
+					settingsTable3[currentIndex][0] = selected;
 				}
-				else if (뻾뼏.RowIndex == 1)
+				else if (selectedFlowCell.RowIndex == 1)
 				{
-					뻾뼶[뻾뼉][0] = selected;
+					settingsTable4[currentIndex][0] = selected;
 				}
-				else if (뻾뼏.RowIndex == 2)
+				else if (selectedFlowCell.RowIndex == 2)
 				{
-					뻾뻲[뻾뼉][0] = selected;
+					settingsTable5[currentIndex][0] = selected;
 				}
-				else if (뻾뼏.RowIndex == 3)
+				else if (selectedFlowCell.RowIndex == 3)
 				{
-					뻾뽠[뻾뼉][0] = selected;
+					settingsTable6[currentIndex][0] = selected;
 				}
 				// Only the 뼯 choice unlocks rows 1 to 7. Any other value locks them, so the
 				// remaining settings cannot be edited.
 				if (selected.Equals(Localization.GetLocalizedString(a.eg.뼯())))
 				{
-					뻾뼗.Rows[1].Cells[1].ReadOnly = false;
-					뻾뼗.Rows[2].Cells[1].ReadOnly = false;
-					뻾뼗.Rows[3].Cells[1].ReadOnly = false;
-					뻾뼗.Rows[4].Cells[1].ReadOnly = false;
-					뻾뼗.Rows[5].Cells[1].ReadOnly = false;
-					뻾뼗.Rows[7].Cells[1].ReadOnly = false;
-					뻾뼗.Rows[6].Cells[1].ReadOnly = false;
-					뻾뼗.Rows[7].Cells[1].ReadOnly = false;
-					int rowIndex = 뻾뼣.CurrentRow.Index;
-					if (뻾뼟.Equals(뻾뼲[rowIndex]))
+					settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[7].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[7].Cells[1].ReadOnly = false;
+					int rowIndex = flowGrid.CurrentRow.Index;
+					if (currentText.Equals(optionList12[rowIndex]))
 					{
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뻡(뻾뼟);
+						mainConfigureForm.aoLorrenexDevices[currentIndex].SetFlowStatus(currentText);
 					}
 				}
 				else
 				{
-					뻾뼗.Rows[1].Cells[1].ReadOnly = true;
-					뻾뼗.Rows[2].Cells[1].ReadOnly = true;
-					뻾뼗.Rows[3].Cells[1].ReadOnly = true;
-					뻾뼗.Rows[4].Cells[1].ReadOnly = true;
-					뻾뼗.Rows[5].Cells[1].ReadOnly = true;
-					뻾뼗.Rows[7].Cells[1].ReadOnly = true;
-					뻾뼗.Rows[6].Cells[1].ReadOnly = true;
-					int rowIndex = 뻾뼣.CurrentRow.Index;
-					if (뻾뼟.Equals(뻾뼲[rowIndex]))
+					settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[7].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[6].Cells[1].ReadOnly = true;
+					int rowIndex = flowGrid.CurrentRow.Index;
+					if (currentText.Equals(optionList12[rowIndex]))
 					{
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓뼍 = true;
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뻽();
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓뼙 = true;
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뽓();
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼥();
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼳();
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼬();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].lightOff = true;
+						mainConfigureForm.aoLorrenexDevices[currentIndex].WaitForBlinkThread();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].pulseStopped = true;
+						mainConfigureForm.aoLorrenexDevices[currentIndex].WaitForPulsateThread();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].SetVolumeMute();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].UpdateLight();
 					}
 				}
-				// When 뼓뻬 is set on the main form, every change here also goes through 뼜.
-				if (mainConfigureForm.뼓뻬)
+				// When bManageDeviceIndependentlyInPhonesForm is set on the main form, every change here also goes through SaveFlowSettings.
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					SaveFlowSettings();
 				}
 			}
 			catch (Exception)
@@ -417,81 +417,81 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뻾뼉 < 0)
+				if (currentIndex < 0)
 				{
 					return;
 				}
-				string selected = 뻾뻢.SelectedItem.ToString();
-				뻾뼏 = 뻾뼣.CurrentCell;
-				뻾뼗.Rows[1].Cells[1].Value = selected;
-				byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻾뼉].byDeviceType;
+				string selected = comboBox2.SelectedItem.ToString();
+				selectedFlowCell = flowGrid.CurrentCell;
+				settingsGrid.Rows[1].Cells[1].Value = selected;
+				byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType;
 				// Only these device types have a row 3 value that follows row 1; types 1 and 2 and
 				// any others skip it.
 				if (deviceType == 3 || deviceType == 15 || deviceType == 23 || deviceType == 17 || deviceType == 12 || deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14 || deviceType == 5 || deviceType == 8 || deviceType == 9)
 				{
-					// Before row 3 is overwritten, its real value is saved per state in 뻾뼱. The
+					// Before row 3 is overwritten, its real value is saved per state in settingsTable1. The
 					// placeholder 뻽뻥 is never saved, so the value can be restored once row 1
 					// changes back.
-					if (!뻾뼗.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+					if (!settingsGrid.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
 					{
-						뻾뼱[뻾뼉][뻾뼣.CurrentRow.Index] = 뻾뼗.Rows[3].Cells[1].Value.ToString();
+						settingsTable1[currentIndex][flowGrid.CurrentRow.Index] = settingsGrid.Rows[3].Cells[1].Value.ToString();
 					}
 					if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
 					{
-						뻾뼗.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
+						settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
 					}
-					else if (뻾뼱[뻾뼉][뻾뼣.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+					else if (settingsTable1[currentIndex][flowGrid.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
 					{
-						뻾뼗.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+						settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
 					}
 					else
 					{
-						뻾뼗.Rows[3].Cells[1].Value = 뻾뼱[뻾뼉][뻾뼣.CurrentRow.Index];
+						settingsGrid.Rows[3].Cells[1].Value = settingsTable1[currentIndex][flowGrid.CurrentRow.Index];
 					}
 				}
 				// With the 뻽뽃 choice, row 2 is forced to 뻽뼏. Otherwise the value remembered for
-				// this state in 뻾뽙 is restored.
+				// this state in settingsTable2 is restored.
 				if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
 				{
-					뻾뼗.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+					settingsGrid.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
 				}
 				else
 				{
-					뻾뼗.Rows[2].Cells[1].Value = 뻾뽙[뻾뼉][뻾뼣.CurrentRow.Index];
+					settingsGrid.Rows[2].Cells[1].Value = settingsTable2[currentIndex][flowGrid.CurrentRow.Index];
 				}
-				int rowIndex = 뻾뼣.CurrentRow.Index;
-				if (뻾뼏.RowIndex == 0)
+				int rowIndex = flowGrid.CurrentRow.Index;
+				if (selectedFlowCell.RowIndex == 0)
 				{
-					뻾뽍[뻾뼉][1] = selected;
-					뻾뽍[뻾뼉][3] = 뻾뼗.Rows[3].Cells[1].Value.ToString();
-					뻾뽍[뻾뼉][2] = 뻾뼗.Rows[2].Cells[1].Value.ToString();
+					settingsTable3[currentIndex][1] = selected;
+					settingsTable3[currentIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					settingsTable3[currentIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 1)
+				else if (selectedFlowCell.RowIndex == 1)
 				{
-					뻾뼶[뻾뼉][1] = selected;
-					뻾뼶[뻾뼉][3] = 뻾뼗.Rows[3].Cells[1].Value.ToString();
-					뻾뼶[뻾뼉][2] = 뻾뼗.Rows[2].Cells[1].Value.ToString();
+					settingsTable4[currentIndex][1] = selected;
+					settingsTable4[currentIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					settingsTable4[currentIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 2)
+				else if (selectedFlowCell.RowIndex == 2)
 				{
-					뻾뻲[뻾뼉][1] = selected;
-					뻾뻲[뻾뼉][3] = 뻾뼗.Rows[3].Cells[1].Value.ToString();
-					뻾뻲[뻾뼉][2] = 뻾뼗.Rows[2].Cells[1].Value.ToString();
+					settingsTable5[currentIndex][1] = selected;
+					settingsTable5[currentIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					settingsTable5[currentIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 3)
+				else if (selectedFlowCell.RowIndex == 3)
 				{
-					뻾뽠[뻾뼉][1] = selected;
-					뻾뽠[뻾뼉][3] = 뻾뼗.Rows[3].Cells[1].Value.ToString();
-					뻾뽠[뻾뼉][2] = 뻾뼗.Rows[2].Cells[1].Value.ToString();
+					settingsTable6[currentIndex][1] = selected;
+					settingsTable6[currentIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					settingsTable6[currentIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
 				}
-				if (뻾뼟.Equals(뻾뼲[rowIndex]))
+				if (currentText.Equals(optionList12[rowIndex]))
 				{
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓뽐 = 뻾뼗.Rows[1].Cells[1].Value.ToString();
-					뻡();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].lightColor = settingsGrid.Rows[1].Cells[1].Value.ToString();
+					UpdateDeviceStatus();
 				}
-				if (mainConfigureForm.뼓뻬)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					SaveFlowSettings();
 				}
 			}
 			catch (Exception ex)
@@ -501,68 +501,68 @@ namespace TalveVo
 		}
 
 		/// <summary>
-		/// Row 2 choice. 뻾뽙 remembers it per state so that the row 1 handler can restore it later.
+		/// Row 2 choice. settingsTable2 remembers it per state so that the row 1 handler can restore it later.
 		/// </summary>
 		private void 뼆(object sender, EventArgs args)
 		{
 			try
 			{
-				if (뻾뼉 < 0)
+				if (currentIndex < 0)
 				{
 					return;
 				}
-				string selected = 뻾뼼.SelectedItem.ToString();
-				뻾뼏 = 뻾뼣.CurrentCell;
-				뻾뼗.Rows[2].Cells[1].Value = selected;
-				뻾뽙[뻾뼉][뻾뼣.CurrentRow.Index] = selected;
-				if (뻾뼏.RowIndex == 0)
+				string selected = comboBox3.SelectedItem.ToString();
+				selectedFlowCell = flowGrid.CurrentCell;
+				settingsGrid.Rows[2].Cells[1].Value = selected;
+				settingsTable2[currentIndex][flowGrid.CurrentRow.Index] = selected;
+				if (selectedFlowCell.RowIndex == 0)
 				{
-					뻾뽍[뻾뼉][2] = selected;
+					settingsTable3[currentIndex][2] = selected;
 				}
-				else if (뻾뼏.RowIndex == 1)
+				else if (selectedFlowCell.RowIndex == 1)
 				{
-					뻾뼶[뻾뼉][2] = selected;
+					settingsTable4[currentIndex][2] = selected;
 				}
-				else if (뻾뼏.RowIndex == 2)
+				else if (selectedFlowCell.RowIndex == 2)
 				{
-					뻾뻲[뻾뼉][2] = selected;
+					settingsTable5[currentIndex][2] = selected;
 				}
-				else if (뻾뼏.RowIndex == 3)
+				else if (selectedFlowCell.RowIndex == 3)
 				{
-					뻾뽠[뻾뼉][2] = selected;
+					settingsTable6[currentIndex][2] = selected;
 				}
-				if (mainConfigureForm.뼓뻬)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					SaveFlowSettings();
 				}
-				int rowIndex = 뻾뼣.CurrentRow.Index;
-				string value = 뻾뼗.Rows[2].Cells[1].Value.ToString();
+				int rowIndex = flowGrid.CurrentRow.Index;
+				string value = settingsGrid.Rows[2].Cells[1].Value.ToString();
 				// The value is copied to the device object even when its state is not the one
 				// shown. The commands below only run for the shown state.
-				mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓뼓 = value;
-				if (뻾뼟.Equals(뻾뼲[rowIndex]))
+				mainConfigureForm.aoLorrenexDevices[currentIndex].flashSetting = value;
+				if (currentText.Equals(optionList12[rowIndex]))
 				{
-					byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻾뼉].byDeviceType;
+					byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType;
 					// Device types are split into two command sets: the long list, and types 1 and
 					// 2. Any other type gets no live update.
 					if (deviceType == 3 || deviceType == 15 || deviceType == 23 || deviceType == 17 || deviceType == 12 || deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14 || deviceType == 5 || deviceType == 8 || deviceType == 9)
 					{
 						if (value.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
 						{
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓뼙 = true;
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뽓();
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뽘();
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뼬();
+							mainConfigureForm.aoLorrenexDevices[currentIndex].pulseStopped = true;
+							mainConfigureForm.aoLorrenexDevices[currentIndex].WaitForPulsateThread();
+							mainConfigureForm.aoLorrenexDevices[currentIndex].StopLightFlash();
+							mainConfigureForm.aoLorrenexDevices[currentIndex].UpdateLight();
 						}
-						else if (!뻾뼟.Equals(a.eg.뻽뼱()))
+						else if (!currentText.Equals(a.eg.뻽뼱()))
 						{
 							if (value.Equals(Localization.GetLocalizedString(a.eg.뼆뼿())))
 							{
-								뻡();
+								UpdateDeviceStatus();
 							}
 							else
 							{
-								뻡();
+								UpdateDeviceStatus();
 							}
 						}
 					}
@@ -570,14 +570,14 @@ namespace TalveVo
 					{
 						if (value.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
 						{
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓뼍 = true;
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뻽();
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뼬();
+							mainConfigureForm.aoLorrenexDevices[currentIndex].lightOff = true;
+							mainConfigureForm.aoLorrenexDevices[currentIndex].WaitForBlinkThread();
+							mainConfigureForm.aoLorrenexDevices[currentIndex].UpdateLight();
 						}
-						else if (!뻾뼟.Equals(a.eg.뻽뼱()))
+						else if (!currentText.Equals(a.eg.뻽뼱()))
 						{
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓뼍 = false;
-							mainConfigureForm.aoLorrenexDevices[뻾뼉].뼾(false, a.eg.뻽뼎());
+							mainConfigureForm.aoLorrenexDevices[currentIndex].lightOff = false;
+							mainConfigureForm.aoLorrenexDevices[currentIndex].Blink(false, a.eg.뻽뼎());
 						}
 					}
 				}
@@ -588,54 +588,54 @@ namespace TalveVo
 		}
 
 		/// <summary>
-		/// Row 3 choice. 뻾뼱 keeps it per state for the row 1 and editing-control logic.
+		/// Row 3 choice. settingsTable1 keeps it per state for the row 1 and editing-control logic.
 		/// </summary>
 		private void 뽓(object sender, EventArgs args)
 		{
 			try
 			{
-				if (뻾뼉 < 0)
+				if (currentIndex < 0)
 				{
 					return;
 				}
-				string selected = 뻾뼪.SelectedItem.ToString();
-				뻾뼏 = 뻾뼣.CurrentCell;
-				뻾뼗.Rows[3].Cells[1].Value = selected;
-				뻾뼱[뻾뼉][뻾뼣.CurrentRow.Index] = selected;
-				if (뻾뼏.RowIndex == 0)
+				string selected = comboBox4.SelectedItem.ToString();
+				selectedFlowCell = flowGrid.CurrentCell;
+				settingsGrid.Rows[3].Cells[1].Value = selected;
+				settingsTable1[currentIndex][flowGrid.CurrentRow.Index] = selected;
+				if (selectedFlowCell.RowIndex == 0)
 				{
-					뻾뽍[뻾뼉][3] = selected;
+					settingsTable3[currentIndex][3] = selected;
 				}
-				else if (뻾뼏.RowIndex == 1)
+				else if (selectedFlowCell.RowIndex == 1)
 				{
-					뻾뼶[뻾뼉][3] = selected;
+					settingsTable4[currentIndex][3] = selected;
 				}
-				else if (뻾뼏.RowIndex == 2)
+				else if (selectedFlowCell.RowIndex == 2)
 				{
-					뻾뻲[뻾뼉][3] = selected;
+					settingsTable5[currentIndex][3] = selected;
 				}
-				else if (뻾뼏.RowIndex == 3)
+				else if (selectedFlowCell.RowIndex == 3)
 				{
-					뻾뽠[뻾뼉][3] = selected;
+					settingsTable6[currentIndex][3] = selected;
 				}
-				if (mainConfigureForm.뼓뻬)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					SaveFlowSettings();
 				}
-				int rowIndex = 뻾뼣.CurrentRow.Index;
-				if (뻾뼟.Equals(뻾뼲[rowIndex]))
+				int rowIndex = flowGrid.CurrentRow.Index;
+				if (currentText.Equals(optionList12[rowIndex]))
 				{
-					string value = 뻾뼗.Rows[3].Cells[1].Value.ToString();
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓뼳 = value;
+					string value = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].soundSetting = value;
 					// Only 뻽뼡 and 뻽뽞 send a command; other values are stored without touching the
 					// device.
 					if (value.Equals(Localization.GetLocalizedString(a.eg.뻽뼡())))
 					{
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼽();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].SetLightDim();
 					}
 					else if (value.Equals(Localization.GetLocalizedString(a.eg.뻽뽞())))
 					{
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뻡();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].ClearLightDim();
 					}
 				}
 			}
@@ -652,86 +652,86 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뻾뼉 < 0)
+				if (currentIndex < 0)
 				{
 					return;
 				}
-				byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻾뼉].byDeviceType;
-				string selected = 뻾뻥.SelectedItem.ToString();
-				뻾뼏 = 뻾뼣.CurrentCell;
-				뻾뼗.Rows[4].Cells[1].Value = selected;
+				byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType;
+				string selected = comboBox5.SelectedItem.ToString();
+				selectedFlowCell = flowGrid.CurrentCell;
+				settingsGrid.Rows[4].Cells[1].Value = selected;
 				if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())))
 				{
-					뻾뼗.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-					뻾뼗.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+					settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+					settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
 				}
 				else
 				{
-					if (뻾뼗.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+					if (settingsGrid.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
 					{
-						뻾뼗.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
+						settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
 					}
-					if (뻾뼗.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
+					if (settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 					{
-						뻾뼗.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
+						settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
 					}
 				}
 				// The mode and rate are sent only when both are real choices. Otherwise the second
 				// branch sends 뼥 and 뼳 instead.
-				if (!selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !뻾뼗.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+				if (!selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !settingsGrid.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
 				{
 					// The English text is used for the lookups, so the mapping to mode and rate
 					// bytes does not depend on the display language.
-					byte mode = this.뼾(deviceType, Localization.GetEnUsStringFromLocalizedString(selected));
-					byte rate = 뻽(Localization.GetEnUsStringFromLocalizedString(뻾뼗.Rows[5].Cells[1].Value.ToString()));
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뻽(mode);
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓();
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼙();
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼆(rate);
+					byte mode = this.GetSoundIndex(deviceType, Localization.GetEnUsStringFromLocalizedString(selected));
+					byte rate = GetLevel(Localization.GetEnUsStringFromLocalizedString(settingsGrid.Rows[5].Cells[1].Value.ToString()));
+					mainConfigureForm.aoLorrenexDevices[currentIndex].SelectMusicToPlay(mode);
+					mainConfigureForm.aoLorrenexDevices[currentIndex].ClearVolumeMute();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].StartMusicPlay();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicVolume(rate);
 					// Blocks the UI thread for 300 ms between the rate command and 뼥. Each change
 					// here therefore freezes the screen that long.
 					Thread.Sleep(300);
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼥();
-					int rowIndex = 뻾뼣.CurrentRow.Index;
+					mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+					int rowIndex = flowGrid.CurrentRow.Index;
 					// Row 6 equal to 뻽뽜 adds 뼙 and 뼤, but only for the state now shown.
-					if (뻾뼟.Equals(뻾뼲[rowIndex]) && 뻾뼗.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+					if (currentText.Equals(optionList12[rowIndex]) && settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
 					{
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼙();
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼤();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].StartMusicPlay();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicRepeat();
 					}
 				}
 				else
 				{
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼥();
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼳();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].SetVolumeMute();
 				}
-				if (뻾뼏.RowIndex == 0)
+				if (selectedFlowCell.RowIndex == 0)
 				{
-					뻾뽍[뻾뼉][4] = selected;
-					뻾뽍[뻾뼉][5] = 뻾뼗.Rows[5].Cells[1].Value.ToString();
-					뻾뽍[뻾뼉][6] = 뻾뼗.Rows[6].Cells[1].Value.ToString();
+					settingsTable3[currentIndex][4] = selected;
+					settingsTable3[currentIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					settingsTable3[currentIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 1)
+				else if (selectedFlowCell.RowIndex == 1)
 				{
-					뻾뼶[뻾뼉][4] = selected;
-					뻾뼶[뻾뼉][5] = 뻾뼗.Rows[5].Cells[1].Value.ToString();
-					뻾뼶[뻾뼉][6] = 뻾뼗.Rows[6].Cells[1].Value.ToString();
+					settingsTable4[currentIndex][4] = selected;
+					settingsTable4[currentIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					settingsTable4[currentIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 2)
+				else if (selectedFlowCell.RowIndex == 2)
 				{
-					뻾뻲[뻾뼉][4] = selected;
-					뻾뻲[뻾뼉][5] = 뻾뼗.Rows[5].Cells[1].Value.ToString();
-					뻾뻲[뻾뼉][6] = 뻾뼗.Rows[6].Cells[1].Value.ToString();
+					settingsTable5[currentIndex][4] = selected;
+					settingsTable5[currentIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					settingsTable5[currentIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 3)
+				else if (selectedFlowCell.RowIndex == 3)
 				{
-					뻾뽠[뻾뼉][4] = selected;
-					뻾뽠[뻾뼉][5] = 뻾뼗.Rows[5].Cells[1].Value.ToString();
-					뻾뽠[뻾뼉][6] = 뻾뼗.Rows[6].Cells[1].Value.ToString();
+					settingsTable6[currentIndex][4] = selected;
+					settingsTable6[currentIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					settingsTable6[currentIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				if (mainConfigureForm.뼓뻬)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					SaveFlowSettings();
 				}
 			}
 			catch (Exception)
@@ -747,70 +747,70 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뻾뼉 < 0)
+				if (currentIndex < 0)
 				{
 					return;
 				}
-				byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻾뼉].byDeviceType;
-				string selected = 뻾뼡.SelectedItem.ToString();
-				뻾뼏 = 뻾뼣.CurrentCell;
-				뻾뼗.Rows[5].Cells[1].Value = selected;
-				if (!뻾뼗.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+				byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType;
+				string selected = comboBox6.SelectedItem.ToString();
+				selectedFlowCell = flowGrid.CurrentCell;
+				settingsGrid.Rows[5].Cells[1].Value = selected;
+				if (!settingsGrid.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
 				{
-					byte mode = this.뼾(deviceType, Localization.GetEnUsStringFromLocalizedString(뻾뼗.Rows[4].Cells[1].Value.ToString()));
-					byte rate = 뻽(Localization.GetEnUsStringFromLocalizedString(selected));
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뻽(mode);
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼓();
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼙();
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼆(rate);
+					byte mode = this.GetSoundIndex(deviceType, Localization.GetEnUsStringFromLocalizedString(settingsGrid.Rows[4].Cells[1].Value.ToString()));
+					byte rate = GetLevel(Localization.GetEnUsStringFromLocalizedString(selected));
+					mainConfigureForm.aoLorrenexDevices[currentIndex].SelectMusicToPlay(mode);
+					mainConfigureForm.aoLorrenexDevices[currentIndex].ClearVolumeMute();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].StartMusicPlay();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicVolume(rate);
 					Thread.Sleep(300);
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼥();
-					int rowIndex = 뻾뼣.CurrentRow.Index;
-					if (뻾뼟.Equals(뻾뼲[rowIndex]) && 뻾뼗.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+					mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+					int rowIndex = flowGrid.CurrentRow.Index;
+					if (currentText.Equals(optionList12[rowIndex]) && settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
 					{
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼙();
-						mainConfigureForm.aoLorrenexDevices[뻾뼉].뼤();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].StartMusicPlay();
+						mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicRepeat();
 					}
 				}
 				else
 				{
 					if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
 					{
-						뻾뼗.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-						뻾뼗.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+						settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+						settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
 					}
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼥();
-					mainConfigureForm.aoLorrenexDevices[뻾뼉].뼳();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+					mainConfigureForm.aoLorrenexDevices[currentIndex].SetVolumeMute();
 				}
 				// All three linked rows are stored again, because the branch above may have
 				// rewritten rows 4 and 6.
-				if (뻾뼏.RowIndex == 0)
+				if (selectedFlowCell.RowIndex == 0)
 				{
-					뻾뽍[뻾뼉][5] = selected;
-					뻾뽍[뻾뼉][4] = 뻾뼗.Rows[4].Cells[1].Value.ToString();
-					뻾뽍[뻾뼉][6] = 뻾뼗.Rows[6].Cells[1].Value.ToString();
+					settingsTable3[currentIndex][5] = selected;
+					settingsTable3[currentIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					settingsTable3[currentIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 1)
+				else if (selectedFlowCell.RowIndex == 1)
 				{
-					뻾뼶[뻾뼉][5] = selected;
-					뻾뼶[뻾뼉][4] = 뻾뼗.Rows[4].Cells[1].Value.ToString();
-					뻾뼶[뻾뼉][6] = 뻾뼗.Rows[6].Cells[1].Value.ToString();
+					settingsTable4[currentIndex][5] = selected;
+					settingsTable4[currentIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					settingsTable4[currentIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 2)
+				else if (selectedFlowCell.RowIndex == 2)
 				{
-					뻾뻲[뻾뼉][5] = selected;
-					뻾뻲[뻾뼉][4] = 뻾뼗.Rows[4].Cells[1].Value.ToString();
-					뻾뻲[뻾뼉][6] = 뻾뼗.Rows[6].Cells[1].Value.ToString();
+					settingsTable5[currentIndex][5] = selected;
+					settingsTable5[currentIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					settingsTable5[currentIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뻾뼏.RowIndex == 3)
+				else if (selectedFlowCell.RowIndex == 3)
 				{
-					뻾뽠[뻾뼉][5] = selected;
-					뻾뽠[뻾뼉][4] = 뻾뼗.Rows[4].Cells[1].Value.ToString();
-					뻾뽠[뻾뼉][6] = 뻾뼗.Rows[6].Cells[1].Value.ToString();
+					settingsTable6[currentIndex][5] = selected;
+					settingsTable6[currentIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					settingsTable6[currentIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				if (mainConfigureForm.뼓뻬)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					SaveFlowSettings();
 				}
 			}
 			catch (Exception)

@@ -157,6 +157,7 @@ namespace TalveVo
                     
                     m_pFlowApp.m_SFBPreSet = sfbValue;
                     m_pFlowApp.m_WRPreSet = wrValue;
+                    m_pFlowApp.CopySfbStatusToWorkRhythm();
                 }
                 else if (str.Contains(TalveVo.Properties.ConfigSettings.Default.AVAILABLEUPDATESFBSTATUS_DEVICE0) && bUserInitiatedConfig == false)
                 {

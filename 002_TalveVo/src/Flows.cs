@@ -18,11 +18,53 @@ namespace TalveVo
 		/// </summary>
 		internal int currentIndex = -1;
 
+		private string[] optionList1 = new string[] { TextTable.Text01(), TextTable.Text02(), TextTable.Text03(), TextTable.Text04(), TextTable.Text05(), TextTable.Text06() };
+
+		/// <summary>
+		/// Same entries as optionList1 with Text07 inserted second, so positions in the two lists
+		/// differ from the second entry on.
+		/// </summary>
+		private string[] optionList2 = new string[] { TextTable.Text01(), TextTable.Text07(), TextTable.Text02(), TextTable.Text03(), TextTable.Text04(), TextTable.Text05(), TextTable.Text06() };
+
+		private string[] optionList3 = new string[] { TextTable.Text08(), TextTable.Text09(), TextTable.Text10() };
+
+		private string[] optionList4 = new string[] { TextTable.Text11(), TextTable.Text12(), TextTable.Text13(), TextTable.Text14(), TextTable.Text15() };
+
+		private string[] optionList5 = new string[] { TextTable.Text16(), TextTable.Text17(), TextTable.Text18(), TextTable.Text19(), TextTable.Text20(), TextTable.Text21(), TextTable.Text22(), TextTable.Text23(), TextTable.Text24(), TextTable.Text25(), TextTable.Text26() };
+
+		/// <summary>
+		/// Extends optionList5 with four extra entries placed before the shared last entry Text26,
+		/// which stays last in both lists.
+		/// </summary>
+		private string[] optionList6 = new string[] { TextTable.Text16(), TextTable.Text17(), TextTable.Text18(), TextTable.Text19(), TextTable.Text20(), TextTable.Text21(), TextTable.Text22(), TextTable.Text23(), TextTable.Text24(), TextTable.Text25(), TextTable.Text27(), TextTable.Text28(), TextTable.Text29(), TextTable.Text30(), TextTable.Text26() };
+
+		private string[] optionList7 = new string[] { TextTable.Text31(), TextTable.Text32(), TextTable.Text33(), TextTable.Text34(), TextTable.Text35(), TextTable.Text36(), TextTable.Text37(), TextTable.Text38(), TextTable.Text39(), TextTable.Text40(), TextTable.Text41(), TextTable.Text42(), TextTable.Text43(), TextTable.Text44(), TextTable.Text26() };
+
+		private string[] optionList8 = new string[] { TextTable.Text45(), TextTable.Text46(), TextTable.Text47(), TextTable.Text48(), TextTable.Text49() };
+
+		private string[] optionList9 = new string[] { TextTable.Text50(), TextTable.Text51(), TextTable.Text52() };
+
+		private string[] optionList10 = new string[] { TextTable.Text53(), TextTable.Text54() };
+
+		private string[] optionList11 = new string[] { TextTable.Text53(), TextTable.Text54() };
+
+		private string[] optionList12 = new string[] { TextTable.Text55(), TextTable.Text56(), TextTable.Text57(), TextTable.Text58() };
+
+		private string defaultText = TextTable.Text59();
+
+		internal string currentText = TextTable.Text59();
+
+		internal string lastStatus = TextTable.Text60();
+
 		/// <summary>
 		/// Non-generic queue of pending events; items come out as object and must be cast by the
 		/// reader.
 		/// </summary>
 		internal System.Collections.Queue messageQueue = new System.Collections.Queue();
+
+		internal string lastState = TextTable.Text60();
+
+		internal string lastEvent = TextTable.Text60();
 
 		/// <summary>
 		/// One row per light, sized from MainConfigureForm.MAX_NUM_RADIO_BUTTONS; rows start as

@@ -135,6 +135,7 @@ namespace TalveVo
             InitializeZoomComponent();
             InitializeBriaComponent();
             InitializeFinesseComponent();
+            InitializeFlowComponent();
 
             try
             {
@@ -606,6 +607,8 @@ namespace TalveVo
             GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
+            flowStatusLogForm = new FlowStatusLogForm();
+            flowStatusLogForm.mainForm = this;
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
 

@@ -84,6 +84,8 @@ namespace TalveVo
 
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
+        internal FlowStatusLogForm flowStatusLogForm = null;
+
 
 
 

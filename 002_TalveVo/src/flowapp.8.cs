@@ -6,102 +6,102 @@ namespace TalveVo {
 
 	public partial class FlowApp {
 
-		internal void 뽘() {
+		internal void Disable() {
 			// A failure in the wrapper is only logged, so the controls below are still disabled.
 			try {
-				mainConfigureForm.flowAppWrapper.뻽();
+				mainConfigureForm.flowAppWrapper.CloseInterface();
 			}
 			catch(Exception ex) {
 				Console.WriteLine(E.뻶뼆() + ex.Message);
 			}
-			mainConfigureForm.뼜뼒.Enabled = false;
+			mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
 			mainConfigureForm.뼜뻢.Enabled = false;
-			뻾뼣.Enabled = false;
-			뻾뼗.Enabled = false;
+			flowGrid.Enabled = false;
+			settingsGrid.Enabled = false;
 			mainConfigureForm.뼜뽔.Enabled = false;
 			mainConfigureForm.뼜뼌.Enabled = false;
 			mainConfigureForm.뼜뻥.Enabled = false;
 			mainConfigureForm.뼜뼣.Enabled = false;
-			뻾뼻 = false;
-			뼆();
+			isEnabled = false;
+			NotifyMatchingDevices();
 		}
 
 		internal void 뼙() {
-			뻵();
+			ResetDevices();
 			뻰();
 		}
 
-		internal void 뼥() {
-			뻵();
+		internal void Reinitialize() {
+			ResetDevices();
 			뻰();
 		}
 
-		internal void 뼤() {
-			뻾뻦 = E.뼆뼆();
-			뻾뼟 = E.뼆뼆();
-			뻾뼛 = false;
-			뻾뼵 = 뻾뼟;
-			뻵();
-			뼆();
+		internal void ResetToOffline() {
+			lastState = E.뼆뼆();
+			currentText = E.뼆뼆();
+			hasPriority = false;
+			lastStatus = currentText;
+			ResetDevices();
+			NotifyMatchingDevices();
 		}
 
-		internal void 뽐() {
-			뻾뼟 = E.뼆뼆();
-			뻾뼵 = E.뼆뼆();
-			뻾뼛 = false;
-			// The wrapper and device work run only when 뻾뼻 is set; 뽘 clears it, so after that this
+		internal void ResetAndUpdate() {
+			currentText = E.뼆뼆();
+			lastStatus = E.뼆뼆();
+			hasPriority = false;
+			// The wrapper and device work run only when isEnabled is set; Disable clears it, so after that this
 			// only resets state.
-			if (뻾뼻) {
-				// Wrapper 뼆 runs only when neither form flag is set; both flags are then cleared
+			if (isEnabled) {
+				// CloseAndReinitialize runs only when neither form flag is set; both flags are then cleared
 				// so the next call reaches it.
 				if (!mainConfigureForm.뻰뻩 && !mainConfigureForm.뻰뼺) {
-					mainConfigureForm.flowAppWrapper.뼆();
+					mainConfigureForm.flowAppWrapper.CloseAndReinitialize();
 				}
 				if (mainConfigureForm.뻰뻩) mainConfigureForm.뻰뻩 = false;
 				if (mainConfigureForm.뻰뼺) mainConfigureForm.뻰뼺 = false;
-				뻽();
+				CopySfbStatusToWorkRhythm();
 			}
 		}
 
-		internal void 뼓() {
-			뻾뼟 = E.뼆뼆();
-			뻾뼛 = false;
-			뻾뼵 = 뻾뼟;
-			뻵();
-			뼆();
+		internal void ClearStatus() {
+			currentText = E.뼆뼆();
+			hasPriority = false;
+			lastStatus = currentText;
+			ResetDevices();
+			NotifyMatchingDevices();
 		}
 
-		internal void 뼳() {
-			뻾뼟 = E.뼆뼆();
-			뻾뼵 = E.뼆뼆();
-			뻾뼛 = false;
-			뻶();
-			뻽();
+		internal void ClearAndUpdate() {
+			currentText = E.뼆뼆();
+			lastStatus = E.뼆뼆();
+			hasPriority = false;
+			LoadStatusSettings();
+			CopySfbStatusToWorkRhythm();
 		}
 
 		internal void 뻰() {
-			뼆();
+			NotifyMatchingDevices();
 		}
 
-		internal void 뻵() {
-			// Only slots up to MainConfigureForm.뼳뽃 are scanned; a device is acted on only when
-			// its 뼓뻡 is non-empty and contains the E.뻽뼎() marker, so empty slots are skipped.
-			for (int x = 0; x < MainConfigureForm.뼳뽃; x++) {
-				if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[x].뼓뻡) && mainConfigureForm.aoLorrenexDevices[x].뼓뻡.Contains(E.뻽뼎())) {
-					mainConfigureForm.aoLorrenexDevices[x].뼓뼍 = true;
-					mainConfigureForm.aoLorrenexDevices[x].뻽();
-					mainConfigureForm.aoLorrenexDevices[x].뼓뼙 = true;
-					mainConfigureForm.aoLorrenexDevices[x].뽓();
+		internal void ResetDevices() {
+			// Only slots up to MainConfigureForm.MAX_NUM_RADIO_BUTTONS are scanned; a device is acted on only when
+			// its activeClients is non-empty and contains the E.뻽뼎() marker, so empty slots are skipped.
+			for (int x = 0; x < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; x++) {
+				if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[x].activeClients) && mainConfigureForm.aoLorrenexDevices[x].activeClients.Contains(E.뻽뼎())) {
+					mainConfigureForm.aoLorrenexDevices[x].lightOff = true;
+					mainConfigureForm.aoLorrenexDevices[x].WaitForBlinkThread();
+					mainConfigureForm.aoLorrenexDevices[x].pulseStopped = true;
+					mainConfigureForm.aoLorrenexDevices[x].WaitForPulsateThread();
 				}
 			}
 		}
 
-		internal void 뻿() {
-			for (int x = 0; x < MainConfigureForm.뼳뽃; x++) {
-				if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[x].뼓뻡) && mainConfigureForm.aoLorrenexDevices[x].뼓뻡.Contains(E.뻽뼎())) {
-					// Each matching device's 뼓뼭 is set, so a worker waiting on that handle can
+		internal void SignalDevices() {
+			for (int x = 0; x < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; x++) {
+				if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[x].activeClients) && mainConfigureForm.aoLorrenexDevices[x].activeClients.Contains(E.뻽뼎())) {
+					// Each matching device's statusUpdateHandle is set, so a worker waiting on that handle can
 					// continue.
-					mainConfigureForm.aoLorrenexDevices[x].뼓뼭.Set();
+					mainConfigureForm.aoLorrenexDevices[x].statusUpdateHandle.Set();
 				}
 			}
 		}
