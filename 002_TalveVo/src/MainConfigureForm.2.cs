@@ -134,6 +134,7 @@ namespace TalveVo
             InitializeSkypeForBusinessComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
+            InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
             InitializeFlowComponent();
 
@@ -609,6 +610,10 @@ namespace TalveVo
             flowApp.Initialize();
             flowStatusLogForm = new FlowStatusLogForm();
             flowStatusLogForm.mainForm = this;
+            genesysPremiumApp = new GenesysPremiumApp(this);
+            genesysPremiumApp.Initialize();
+            LoadGenesysPremiumRegistrySettings();
+            LoadGenesysPremiumConfigurationSettings();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
 
@@ -637,6 +642,7 @@ namespace TalveVo
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal

@@ -97,6 +97,8 @@ namespace TalveVo
         /// </summary>
         internal GenesysApp genesysApp = null; // Genesys Plugin
 
+        internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
+
 
 
         #endregion
@@ -1689,6 +1691,7 @@ namespace TalveVo
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
         }
 
