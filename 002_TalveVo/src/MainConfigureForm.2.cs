@@ -136,6 +136,7 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
+            InitializeFlowComponent();
             InitializePairingComponent();
 
             try
@@ -608,6 +609,8 @@ namespace TalveVo
             GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
+            flowStatusLogForm = new FlowStatusLogForm();
+            flowStatusLogForm.mainForm = this;
             genesysPremiumApp = new GenesysPremiumApp(this);
             genesysPremiumApp.Initialize();
             LoadGenesysPremiumRegistrySettings();

@@ -365,6 +365,10 @@ namespace TalveVo
                     {
                         genesysApp.뻾();
                     }
+                    if (flowApp.isEnabled)
+                    {
+                        flowApp.UpdateDeviceStatus();
+                    }
                     // The store runs after all the guarded calls, so it sees their results.
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
                     // Unlike the pairing branch, this call does not depend on e, so it also runs
@@ -471,6 +475,10 @@ namespace TalveVo
                     {
                         webexteamsApp.syncPresenceStateUpdate();
                     }
+                    if (flowApp.isEnabled)
+                    {
+                        flowApp.UpdateDeviceStatus();
+                    }
                     if (genesysApp.bGenesysLoggedIn)
                     {
                         genesysApp.뻾();
@@ -548,6 +556,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (flowApp.isEnabled)
+                    {
+                        flowApp.UpdateDeviceStatus();
                     }
                     if (webexteamsApp.뽕뼢)
                     {
@@ -637,6 +649,10 @@ namespace TalveVo
                     if (genesysApp.bGenesysLoggedIn)
                     {
                         genesysApp.뻾();
+                    }
+                    if (flowApp.isEnabled)
+                    {
+                        flowApp.UpdateDeviceStatus();
                     }
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
                 }
@@ -1486,7 +1502,13 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼎();
                     }
                 }
+                flowApp.RefreshGridSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    flowApp.SaveFlowSettings();
+                }
+                flowApp.UpdateDeviceStatus();
             }
             catch
             {
@@ -1518,7 +1540,12 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼎();
                         }
                     }
+                    flowApp.RefreshGridSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        flowApp.SaveFlowSettings();
+                    }
                 }
             }
             catch
