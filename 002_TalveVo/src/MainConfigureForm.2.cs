@@ -136,6 +136,8 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
+            InitializeFlowComponent();
+            InitializePairingComponent();
 
             try
             {
@@ -610,6 +612,8 @@ namespace TalveVo
             GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
+            flowStatusLogForm = new FlowStatusLogForm();
+            flowStatusLogForm.mainForm = this;
             genesysPremiumApp = new GenesysPremiumApp(this);
             genesysPremiumApp.Initialize();
             LoadGenesysPremiumRegistrySettings();
@@ -862,6 +866,8 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // The platform chosen last is applied to the lights once they are listed (as its page choice does).
+            PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

@@ -95,6 +95,8 @@ namespace TalveVo
 
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
+        internal FlowStatusLogForm flowStatusLogForm = null;
+
 
 
 
@@ -1564,6 +1566,12 @@ namespace TalveVo
                     ConnectionsSettings.Default.UpgradeRequired = false;
                     ConnectionsSettings.Default.Save();
                 }
+                if (DeviceAppConfiguration.Default.UpgradeRequired)
+                {
+                    DeviceAppConfiguration.Default.Upgrade();
+                    DeviceAppConfiguration.Default.UpgradeRequired = false;
+                    DeviceAppConfiguration.Default.Save();
+                }
                 if (NameDisplaySettings.Default.UpgradeRequired)
                 {
                     NameDisplaySettings.Default.Upgrade();
@@ -1702,6 +1710,7 @@ namespace TalveVo
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
+            PairingPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
