@@ -18,6 +18,10 @@ namespace TalveVo
 		/// </summary>
 		public static int nResult = 0;
 		/// <summary>
+		/// The button sets a dialog can show (declared in no first-commit file; its members from _InitializeButton).
+		/// </summary>
+		internal enum Buttons { MB_OK, MB_OK_CANCEL, MB_YES_NO, MB_YES_NO_CANCEL }
+		/// <summary>
 		/// Takes the parent out of the tab order and moves focus to showWindow whenever the parent
 		/// is entered.
 		/// </summary>

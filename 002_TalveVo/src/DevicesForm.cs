@@ -122,11 +122,11 @@ namespace TalveVo
 			if (obj)
 			{
 				this.updateStarted = false;
-				// This copies one field of 뼳뽄 into the other and clears the source, then asks 뼳뽄
+				// This copies one field of npConfigurationForm into the other and clears the source, then asks npConfigurationForm
 				// to apply the text.
-				this.mainForm.뼳뽄.뻧뼼 = this.mainForm.뼳뽄.뻧뻥;
-				this.mainForm.뼳뽄.뻧뻥 = "";
-				this.mainForm.뼳뽄.UpdateNameDisplayTextInThread();
+				this.mainForm.npConfigurationForm.previousDisplayedName = this.mainForm.npConfigurationForm.currentDisplayedName;
+				this.mainForm.npConfigurationForm.currentDisplayedName = "";
+				this.mainForm.npConfigurationForm.UpdateNameDisplayTextInThread();
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace TalveVo
 			this.RefreshDeviceList();
 			// OK and Info start disabled in the designer, and they are enabled only when at least
 			// one light is present.
-			bool flag = this.mainForm.뼳뼳 > 0;
+			bool flag = this.mainForm.iNumberOfLorrenexDevices > 0;
 			if (flag)
 			{
 				this.btnOk.Enabled = true;
@@ -149,9 +149,9 @@ namespace TalveVo
 		private void RefreshDeviceList()
 		{
 			this.lstDevices.Items.Clear();
-			for (int i = 0; i < mainForm.뼳뼳; i++)
+			for (int i = 0; i < mainForm.iNumberOfLorrenexDevices; i++)
 			{
-				this.lstDevices.Items.Add(mainForm.aoLorrenexDevices[i].뼓뻧);
+				this.lstDevices.Items.Add(mainForm.aoLorrenexDevices[i].sDeviceModel);
 			}
 			bool flag = this.lstDevices.Items.Count > 0;
 			if (flag)
@@ -192,7 +192,7 @@ namespace TalveVo
 		private void lstDevices_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int selectedIndex = this.lstDevices.SelectedIndex;
-			ulong deviceUniqueId = this.mainForm.뼓뼫.GetDeviceUniqueId(selectedIndex);
+			ulong deviceUniqueId = this.mainForm.blynclightController.GetDeviceUniqueId(selectedIndex);
 			// An ID of 0 hides the label instead of showing a zero ID.
 			bool flag = deviceUniqueId > 0ul;
 			if (flag)
@@ -208,7 +208,7 @@ namespace TalveVo
 			// Info is hidden by default. Only type 17 shows it again. Types not matched by a case
 			// also leave the status and type labels unchanged.
 			this.btnInfo.Visible = false;
-			switch (this.mainForm.aoLorrenexDevices[selectedIndex].뼓뼽)
+			switch (this.mainForm.aoLorrenexDevices[selectedIndex].deviceType)
 			{
 			case 1:
 				this.lblStatus.Text = Localization.GetLocalizedString("LabelDeviceOk") + "-------------" + Localization.GetLocalizedString("LabelMainlineSupportedDevice");
@@ -306,8 +306,8 @@ namespace TalveVo
 			{
 				// This is paired with the false assignment and the same call at the end of
 				// UpdateDevice, which run whether the sequence finishes, is cancelled or throws.
-				this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뽕 = true;
-				this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뻶();
+				this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].sleep = true;
+				this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOffLight();
 				this.btnOk.Enabled = false;
 				this.lstDevices.Enabled = false;
 				this.isUpdating = true;
@@ -337,7 +337,7 @@ namespace TalveVo
 					// Progress labels are controls, so they are updated through BeginInvoke and
 					// not from this thread.
 					this.BeginInvoke(new Action(this.ShowProgressStart));
-					this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뻰();
+					this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnRedLight();
 					// Reset is needed before each wait, because an earlier Set from StopUpdate
 					// would otherwise leave the handle signalled and every later wait would return
 					// at once.
@@ -349,7 +349,7 @@ namespace TalveVo
 					if (flag2)
 					{
 						this.BeginInvoke(new Action(this.ShowProgressFirmware));
-						this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뻵();
+						this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnGreenLight();
 						this.waitHandle.Reset();
 						this.waitHandle.WaitOne(2000);
 						bool flag3 = this.isUpdating;
@@ -360,10 +360,10 @@ namespace TalveVo
 							// nothing cancels them.
 							while (b < 5)
 							{
-								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뻿();
+								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnYellowLight();
 								this.waitHandle.Reset();
 								this.waitHandle.WaitOne(500);
-								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼥.ResetLight(this.selectedDeviceIndex);
+								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].controller.ResetLight(this.selectedDeviceIndex);
 								this.waitHandle.Reset();
 								this.waitHandle.WaitOne(500);
 								b += 1;
@@ -377,8 +377,8 @@ namespace TalveVo
 							if (flag5)
 							{
 								this.BeginInvoke(new Action(this.ShowProgressBlue));
-								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼜();
-								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼽();
+								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnMagentaLight();
+								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].SetLightDim();
 								this.waitHandle.Reset();
 								this.waitHandle.WaitOne(2000);
 								bool flag6 = this.isUpdating;
@@ -387,12 +387,12 @@ namespace TalveVo
 									bool cancelled = false;
 									// Only the device types listed here get the two extra steps.
 									// Types 1, 2 and 9 are excluded, as are any types not listed.
-									bool flag7 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 3 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 15 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 23 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 17 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 12 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 4 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 16 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 24 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 21 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 7 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 13 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 22 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 6 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 14 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 5 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 8 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 9;
+									bool flag7 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 3 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 15 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 23 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 17 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 12 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 4 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 16 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 24 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 21 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 7 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 13 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 22 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 6 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 14 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 5 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 8 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 9;
 									if (flag7)
 									{
 										this.BeginInvoke(new Action(this.ShowProgressStatus));
-										this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뽘();
-										this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼋();
+										this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].StopLightFlash();
+										this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnOrangeLight();
 										this.waitHandle.Reset();
 										this.waitHandle.WaitOne(2000);
 										bool flag8 = !this.isUpdating;
@@ -403,7 +403,7 @@ namespace TalveVo
 										else
 										{
 											this.BeginInvoke(new Action(this.ShowProgressInUseBack));
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뻡();
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearLightDim();
 											this.waitHandle.Reset();
 											this.waitHandle.WaitOne(2000);
 											bool flag9 = !this.isUpdating;
@@ -417,15 +417,15 @@ namespace TalveVo
 									{
 										// This list is a subset of the one above. Types 3, 15, 23,
 										// 17, 5, 8 and 9 skip the light and colour steps.
-										bool flag10 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 4 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 16 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 24 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 21 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 7 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 13 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 22 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 6 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 14;
+										bool flag10 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 4 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 16 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 24 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 21 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 7 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 13 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 22 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 6 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 14;
 										if (flag10)
 										{
 											this.BeginInvoke(new Action(this.ShowProgressLight));
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓();
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뻽(1);
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼆(10);
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼤();
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼙();
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearVolumeMute();
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectMusicToPlay(1);
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicVolume(10);
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicRepeat();
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].StartMusicPlay();
 											this.waitHandle.Reset();
 											// The light step and the colour step each pause 4 s,
 											// and a further 2 s pause follows. These pauses are
@@ -433,20 +433,20 @@ namespace TalveVo
 											// only shortens them.
 											this.waitHandle.WaitOne(4000);
 											this.BeginInvoke(new Action(this.ShowProgressColor));
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼆(3);
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicVolume(3);
 											this.waitHandle.Reset();
 											this.waitHandle.WaitOne(4000);
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뽐();
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼥();
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearMusicRepeat();
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
 											this.waitHandle.Reset();
 											this.waitHandle.WaitOne(2000);
 										}
 										// Type 17 is the only type that gets the calibrate step.
-										bool flag11 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뼽 == 17;
+										bool flag11 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 17;
 										if (flag11)
 										{
 											this.BeginInvoke(new Action(this.ShowProgressCalibrate));
-											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뽄();
+											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnAllPixels();
 											this.waitHandle.Reset();
 											this.waitHandle.WaitOne(1000);
 										}
@@ -468,32 +468,19 @@ namespace TalveVo
 			{
 			}
 			// This runs after the try block even when a step threw, so the device flag is cleared
-			// and every 뼾 call receives the captured index.
+			// and every platform's light step below runs for the captured index (Teams', Genesys' and
+			// Genesys premium's, which take no index, over all lights).
 			this.isUpdating = false;
-			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뼓뽕 = false;
-			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].뻶();
-			this.mainForm.뼳뽂.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼦.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼻.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뽗.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뽁.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뻻.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뻹.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼨.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뽚.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼌.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뻢.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼪.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뻥.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뽞.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼼.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼒.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼈.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼘.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼩.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼸.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼖.뼾(this.selectedDeviceIndex);
-			this.mainForm.뼳뼚.뼾(this.selectedDeviceIndex);
+			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].sleep = false;
+			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOffLight();
+			this.mainForm.skypeApp.UpdateDeviceStatus(this.selectedDeviceIndex);
+			this.mainForm.zoomApp.UpdateDeviceLight(this.selectedDeviceIndex);
+			this.mainForm.teamsApp.fnDisplayAvailableTabsInGUI();
+			this.mainForm.webexteamsApp.ApplyStatusToDevice(this.selectedDeviceIndex);
+			this.mainForm.flowApp.RestoreDeviceStandbyLight(this.selectedDeviceIndex);
+			this.mainForm.genesysApp.뻾();
+			this.mainForm.ciscoFinesseApp.UpdateDeviceIndicator(this.selectedDeviceIndex);
+			this.mainForm.genesysPremiumApp.UpdateDeviceStatus();
 		}
 
 		internal void StopUpdate()
@@ -536,7 +523,7 @@ namespace TalveVo
 		{
 			try
 			{
-				bool flag = this.mainForm.뼳뼳 == 0;
+				bool flag = this.mainForm.iNumberOfLorrenexDevices == 0;
 				if (flag)
 				{
 					this.StopUpdate();
@@ -559,31 +546,31 @@ namespace TalveVo
 			{
 				// A disposed settings form is replaced by a new one before it is shown. A null
 				// reference also gets a new one.
-				bool isDisposed = this.mainForm.뼳뽄.IsDisposed;
+				bool isDisposed = this.mainForm.npConfigurationForm.IsDisposed;
 				if (isDisposed)
 				{
-					this.mainForm.뼳뽄 = new NPConfigurationForm(this.mainForm);
-					this.mainForm.뼳뽄.StartPosition = FormStartPosition.Manual;
+					this.mainForm.npConfigurationForm = new NPConfigurationForm(this.mainForm);
+					this.mainForm.npConfigurationForm.StartPosition = FormStartPosition.Manual;
 					// This centres the dialog over this window. For example, with a width of 623
 					// and a dialog width of 400, the dialog's X is this window's X plus 111.
-					this.mainForm.뼳뽄.Location = new Point(this.Location.X + (this.Width - this.mainForm.뼳뽄.Width) / 2, this.Location.Y + (this.Height - this.mainForm.뼳뽄.Height) / 2);
-					this.mainForm.뼳뽄.BringToFront();
-					this.mainForm.뼳뽄.nDeviceIndex = this.lstDevices.SelectedIndex;
+					this.mainForm.npConfigurationForm.Location = new Point(this.Location.X + (this.Width - this.mainForm.npConfigurationForm.Width) / 2, this.Location.Y + (this.Height - this.mainForm.npConfigurationForm.Height) / 2);
+					this.mainForm.npConfigurationForm.BringToFront();
+					this.mainForm.npConfigurationForm.nDeviceIndex = this.lstDevices.SelectedIndex;
 					// ShowDialog blocks until the name-display settings are closed.
-					this.mainForm.뼳뽄.ShowDialog();
+					this.mainForm.npConfigurationForm.ShowDialog();
 				}
 				else
 				{
-					bool flag = this.mainForm.뼳뽄 == null;
+					bool flag = this.mainForm.npConfigurationForm == null;
 					if (flag)
 					{
-						this.mainForm.뼳뽄 = new NPConfigurationForm(this.mainForm);
+						this.mainForm.npConfigurationForm = new NPConfigurationForm(this.mainForm);
 					}
-					this.mainForm.뼳뽄.StartPosition = FormStartPosition.Manual;
-					this.mainForm.뼳뽄.Location = new Point(this.Location.X + (this.Width - this.mainForm.뼳뽄.Width) / 2, this.Location.Y + (this.Height - this.mainForm.뼳뽄.Height) / 2);
-					this.mainForm.뼳뽄.BringToFront();
-					this.mainForm.뼳뽄.nDeviceIndex = this.lstDevices.SelectedIndex;
-					this.mainForm.뼳뽄.ShowDialog();
+					this.mainForm.npConfigurationForm.StartPosition = FormStartPosition.Manual;
+					this.mainForm.npConfigurationForm.Location = new Point(this.Location.X + (this.Width - this.mainForm.npConfigurationForm.Width) / 2, this.Location.Y + (this.Height - this.mainForm.npConfigurationForm.Height) / 2);
+					this.mainForm.npConfigurationForm.BringToFront();
+					this.mainForm.npConfigurationForm.nDeviceIndex = this.lstDevices.SelectedIndex;
+					this.mainForm.npConfigurationForm.ShowDialog();
 				}
 			}
 			catch

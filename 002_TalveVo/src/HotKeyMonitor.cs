@@ -121,57 +121,6 @@ namespace TalveVo
                     WindowsShell.RegisterHotKey(this, modified_key, mute);
                 }
 
-                if (!string.IsNullOrEmpty(mainConfigureForm.hotkey_ToggleMicrophoneMute))
-                {
-                    string key_6 = mainConfigureForm.hotkey_ToggleMicrophoneMute;
-
-                    if (!string.IsNullOrEmpty(key_6))
-                        mic_mute_toggle_customize_key_id = System.Text.Encoding.ASCII.GetBytes(key_6)[0];
-
-                    Keys modified_key = Keys.Shift | Keys.Control | Keys.Alt | (Keys)mic_mute_toggle_customize_key_id;
-
-                    WindowsShell.RegisterHotKey(this, modified_key, mic_mute_toggle_customize);
-                }
-
-                // Not-available-working and meeting need both the checkbox and the enabled flag.
-                // Phone call needs only its checkbox.
-                if (mainConfigureForm.Checkbox_NA_Wwrk_HotKey_Use.Checked && mainConfigureForm.NotAvailWork_hotkeys.notavailworkhotkeyEnabled)
-                {
-                    string key_7 = mainConfigureForm.NotAvailWork_hotkeys.notavailworkhotkey;
-
-                    if (!string.IsNullOrEmpty(key_7))
-                        notavailable_working_key_id = System.Text.Encoding.ASCII.GetBytes(key_7)[0];
-
-                    Keys modified_key = Keys.Control | Keys.Alt | (Keys)notavailable_working_key_id;
-
-                    WindowsShell.RegisterHotKey(this, modified_key, notavailable_working);
-                }
-
-                if (mainConfigureForm.Meeting_hotkey_Checkbox.Checked && mainConfigureForm.Meeting_hotkeys.meetinghotkeyEnabled)
-                {
-                    string key_8 = mainConfigureForm.Meeting_hotkeys.meetinghotkey;
-
-                    if (!string.IsNullOrEmpty(key_8))
-                        meeting_key_id = System.Text.Encoding.ASCII.GetBytes(key_8)[0];
-
-                    Keys modified_key = Keys.Control | Keys.Alt | (Keys)meeting_key_id;
-
-                    WindowsShell.RegisterHotKey(this, modified_key, meeting);
-                }
-
-                if (mainConfigureForm.PhoneCall_hotkey_Checkbox.Checked)
-                {
-                    // An index outside the collection throws, and the catch below swallows it.
-                    string key_9 = mainConfigureForm.StatusHotKeys.Statushotkey[0][7];
-
-                    if (!string.IsNullOrEmpty(key_9))
-                        phonecall_key_id = System.Text.Encoding.ASCII.GetBytes(key_9)[0];
-
-                    Keys modified_key = Keys.Control | Keys.Alt | (Keys)phonecall_key_id;
-
-                    WindowsShell.RegisterHotKey(this, modified_key, phonecall);
-                }
-
             }
             catch (Exception)
             {
@@ -208,9 +157,7 @@ namespace TalveVo
 
         protected override void WndProc(ref Message m)
         {
-            // Volume and microphone ids are exclusive. Meeting, phone call and
-            // not-available-working are checked again against their current checkbox, so clearing
-            // a box stops the action even while the key stays registered.
+            // Volume and microphone ids are exclusive.
             base.WndProc(ref m);
 
             if (m.Msg == WindowsShell.WM_HOTKEY)
@@ -234,63 +181,16 @@ namespace TalveVo
                 {
                     VolKeyExecute(mute);
                 }
-                else if (key_id == mic_mute_toggle_customize)
-                {
-                    MicMuteToggleRun();
-                }
-
-                if (mainConfigureForm.Meeting_hotkey_Checkbox.Checked && key_id == meeting)
-                {
-                    MeetingMode(meeting);
-                }
-                if (mainConfigureForm.PhoneCall_hotkey_Checkbox.Checked && key_id == phonecall)
-                {
-                    PhonecallMode(phonecall);
-                }
-                if (mainConfigureForm.Checkbox_NA_Wwrk_HotKey_Use.Checked && key_id == notavailable_working)
-                {
-                    NaWorkMode(notavailable_working);
-                }
             }
         }
 
         private void VolKeyExecute(byte type)
         {
             MethodInvoker methodInvoker = delegate {
-                mainConfigureForm.VolumeControl.VolKeyExecute(type);
             };
             // BeginInvoke queues the action on this window's thread, so WndProc returns before the
             // volume change runs.
             this.BeginInvoke(methodInvoker);
-        }
-
-        private void NaWorkMode(byte type)
-        {
-            MethodInvoker methodInvoker = delegate {
-                mainConfigureForm.NotAvailWork_hotkeys.NAWorkAction(type);
-            };
-            this.BeginInvoke(methodInvoker);
-        }
-
-        private void MeetingMode(byte type)
-        {
-            MethodInvoker methodInvoker = delegate {
-                mainConfigureForm.Meeting_hotkeys.MeetingAction(type);
-            };
-            this.BeginInvoke(methodInvoker);
-        }
-
-        private void PhonecallMode(byte type)
-        {
-            // Unlike the other actions, this runs synchronously inside WndProc.
-            mainConfigureForm.StatusHotKeys.StatusAction(type);
-        }
-
-        private void MicMuteToggleRun()
-        {
-            // It is invoked as an event handler with a null sender and null args, so it must
-            // tolerate both.
-            mainConfigureForm.MicMuteToggle(null, null);
         }
 
         protected override void Dispose(bool disposing)

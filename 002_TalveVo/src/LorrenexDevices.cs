@@ -9,6 +9,7 @@ namespace TalveVo
     public partial class LorrenexDevices
     {
         public MainConfigureForm mainConfigureForm = null;
+        public DevicesForm devicesForm = null;
 
         internal byte deviceType;
 

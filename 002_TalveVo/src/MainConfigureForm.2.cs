@@ -138,6 +138,7 @@ namespace TalveVo
             InitializeFinesseComponent();
             InitializeFlowComponent();
             InitializePairingComponent();
+            InitializeDevicesComponent();
 
             try
             {
@@ -570,7 +571,13 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            hotKeyMonitor = new HotKeyMonitor();
+            hotKeyMonitor.mainConfigureForm = this;
             aboutForm = new About(this);
+            updateDisplayForm = new UpdateDisplayForm(this);
+            autoUpdateConfigurationForm = new AutoUpdateConfigurationForm(this);
+            devicesForm = new DevicesForm();
+            devicesForm.mainForm = this;
             npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
@@ -623,10 +630,12 @@ namespace TalveVo
 
             // The loop runs MAX_NUM_RADIO_BUTTONS times over the array that GetAll returned for
             // that same count. It assumes GetAll fills every slot. A shorter array, or a null
-            // entry, throws here. Each device gets the form before Init.
+            // entry, throws here. Each device gets the form and the devices dialog before Init, so
+            // devicesForm must already exist.
             for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
             {
                 aoLorrenexDevices[i].mainConfigureForm = this;
+                aoLorrenexDevices[i].devicesForm = devicesForm;
                 aoLorrenexDevices[i].Init();
             }
 
@@ -681,7 +690,7 @@ namespace TalveVo
             textBoxJabberAutoStatus.MouseHover += ShowHoverTip;
             label47.MouseHover += ShowHoverTip;
             label7.MouseHover += ShowHoverTip;
-            buttonConnectGenesys.MouseHover += ShowHoverTip;
+            buttonConnectGenesys.MouseHover += ShowGenesysConnectTooltip;
             buttonConnectGenesysPremium.MouseHover += ShowHoverTip;
 
             toolStripMenuItem5.DropDownOpened += SetFirstMenuItemDarkText;
@@ -697,6 +706,8 @@ namespace TalveVo
             textBoxHotKey2.CharacterCasing = CharacterCasing.Upper;
             textBoxHotKey3.CharacterCasing = CharacterCasing.Upper;
             textBoxHotKey4.CharacterCasing = CharacterCasing.Upper;
+
+            dockingStateListener.OnDockingStateChanged += new DockingStateListener.DockingStateChangedEventHandler(OnDockingStateChanged);
 
             // Controls that change look when enabled or disabled get both handlers, EnabledChanged
             // and Paint. The pairs must stay together so the disabled look is redrawn

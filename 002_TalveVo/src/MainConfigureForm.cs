@@ -83,6 +83,7 @@ namespace TalveVo
         /// value here does not by itself mean the form is open. IsDisposed tells whether it has
         /// been closed.
         /// </summary>
+        internal DevicesForm devicesForm = null;
 
         internal ConnectionsForm connectionsForm = null;
 
@@ -359,6 +360,7 @@ namespace TalveVo
         private bool bMonitorRunning3 = false;
         private bool bMonitorRunning4 = false;
 
+        internal HotKeyMonitor hotKeyMonitor = null;
 
         internal bool bHotKeysEnabled;
 
@@ -384,7 +386,9 @@ namespace TalveVo
         /// wait count as one. As a field initializer it exists before the constructor body runs.
         /// </summary>
         private EventWaitHandle directoryConfiguredEvent = new AutoResetEvent(false);
+        private UpdateDisplayForm updateDisplayForm = null;
 
+        private AutoUpdateConfigurationForm autoUpdateConfigurationForm = null;
 
         #endregion
 

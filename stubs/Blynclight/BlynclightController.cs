@@ -75,6 +75,13 @@ namespace Blynclight
         /// <summary>Switches the light off; flash, dim and music settings stay until cleared.</summary>
         public void ResetLight(int index) { Colour(index, "Off", 0, 0, 0); }
 
+        /// <summary>The device's unique ID (0 when no device has the index).</summary>
+        public ulong GetDeviceUniqueId(int index)
+        {
+            BlynclightLightState light = Device(index);
+            return light == null ? 0ul : light.UniqueId;
+        }
+
         /// <summary>The colours Display takes (Genesys's upper-case names, Cisco Finesse's alert colours, Genesys premium's Off).</summary>
         public enum Color { GREEN, RED, YELLOW, BLUE, WHITE, PURPLE, Red, Amber, Yellow, Green, Blue, Magenta, Purple, White, Orange, Sky, Off }
 
