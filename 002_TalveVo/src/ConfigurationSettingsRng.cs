@@ -1,3 +1,4 @@
+using BriaClientConnect;
 using TalveVo.Properties;
 
 namespace TalveVo

@@ -135,6 +135,7 @@ namespace TalveVo
             InitializeZoomComponent();
             InitializeBriaComponent();
             InitializeFinesseComponent();
+            InitializeRingCentralComponent();
 
             try
             {
@@ -853,6 +854,10 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
+            // lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
+            RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

@@ -11,6 +11,7 @@ using System.Drawing;
 using System.Threading;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
+using RingCentral.Net;
 using System.Xml;
 using System.Configuration;
 using System.Reflection;

@@ -14,7 +14,7 @@ namespace TalveVo
 
 
         /// <summary>
-        /// Async void, so callers cannot await it; completion is signalled through refreshDone
+        /// Async void, so callers cannot await it; completion is signalled through AuthorizationReceivedEvent
         /// instead.
         /// </summary>
         async private void ReconnectWebSocket()
@@ -26,8 +26,8 @@ namespace TalveVo
             {
 
                 // The extension may not exist yet, in which case only the signal below is raised.
-                if (webSocketExtension != null)
-                    await webSocketExtension.Reconnect(true);
+                if (WebSocketExtension != null)
+                    await WebSocketExtension.Reconnect(true);
             }
             catch (Exception ex)
             {
@@ -36,14 +36,14 @@ namespace TalveVo
 
             // Set after the try/catch so a waiting thread is released even when reconnecting
             // throws.
-            refreshDone.Set(); // release thread 
+            AuthorizationReceivedEvent.Set(); // release thread 
             Log("");
         }
 
 
 
         /// <summary>
-        /// Async void; callers wait on refreshDone rather than on this call.
+        /// Async void; callers wait on AuthorizationReceivedEvent rather than on this call.
         /// </summary>
         async private void RefreshToken(string refreshToken)
         {
@@ -53,7 +53,7 @@ namespace TalveVo
             try
             {
                 // On failure token keeps its previous value.
-                token = await restClient.Refresh(refreshToken);
+                rcToken = await rcClient.Refresh(refreshToken);
             }
             catch (Exception ex)
             {
@@ -63,7 +63,7 @@ namespace TalveVo
 
 
             // Always reached, so a failed refresh still releases the waiting thread.
-            refreshDone.Set(); // release thread 
+            AuthorizationReceivedEvent.Set(); // release thread 
             Log("");
         }
 

@@ -23,23 +23,23 @@ namespace TalveVo
                 var selected = 뼬뼾.SelectedItem.ToString();
                 뼬뻾 = 뼬뼬.CurrentCell;
                 뼬뽒[1, 3].Value = selected;
-                // 뼬뻧 is keyed by device and row, and is updated alongside the per-row store below.
-                뼬뻧[뼞뽝][뼬뼬.CurrentRow.Index] = selected;
+                // brightnessSettings is keyed by device and row, and is updated alongside the per-row store below.
+                brightnessSettings[뼞뽝][뼬뼬.CurrentRow.Index] = selected;
                  if (뼬뻾.RowIndex == 0)
-                    뼬뼽[뼞뽝][3] = selected;
+                    Device_ComboBoxString[뼞뽝][3] = selected;
                 else if (뼬뻾.RowIndex == 1)
-                    뼬뼍[뼞뽝][3] = selected;
+                    OnCallComboBox[뼞뽝][3] = selected;
                 else if (뼬뻾.RowIndex == 2)
-                    뼬뽘[뼞뽝][3] = selected;
+                    AvailableComboBox[뼞뽝][3] = selected;
                 else if (뼬뻾.RowIndex == 3)
-                    뼬뼙[뼞뽝][3] = selected;
+                    BusyComboBox[뼞뽝][3] = selected;
                 else if (뼬뻾.RowIndex == 4)
-                    뼬뼥[뼞뽝][3] = selected;
+                    DNDComboBox[뼞뽝][3] = selected;
                 // When 뼓뽋 is set, 뻿 runs after each change; every selection handler keeps this
                 // same order: update grid, update store, then call 뻿.
                 if (mainConfigureForm.뼓뽋)
                 {
-                    뻿();
+                    SaveAllSettingsNow();
                 }
                 var rowIndex = 뼬뼬.CurrentRow.Index;
                 // The light mode is pushed to the device only when 뼬뼭 matches the current row's
@@ -47,13 +47,13 @@ namespace TalveVo
                 if (뼬뼭.Equals(뼬뼞[rowIndex]))
                 {
                     var lightMode = 뼬뽒[1, 3].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓뼳 = lightMode;
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].soundSetting = lightMode;
                     // Only two light modes trigger an immediate device call; any other value is
                     // just stored in 뼓뼳.
                     if (lightMode.Equals(Localization.GetLocalizedString(a.eg.뻽뼡())))
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼽();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetLightDim();
                     else if (lightMode.Equals(Localization.GetLocalizedString(a.eg.뻽뽞())))
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뻡();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearLightDim();
                 }
             }
             catch (Exception) { }
@@ -64,7 +64,7 @@ namespace TalveVo
             {
                 if (뼞뽝 < 0)
                     return;
-                byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뼞뽝].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
                 var selected = 뼬뼆.SelectedItem.ToString();
                 뼬뻾 = 뼬뼬.CurrentCell;
                 뼬뽒[1, 4].Value = selected;
@@ -94,65 +94,65 @@ namespace TalveVo
                     // Volume name goes through the en-US form so GetVolumeLevel can compare it
                     // with the fixed names it checks, whatever the display language is.
                     byte volumeLevel = GetVolumeLevel(Localization.GetEnUsStringFromLocalizedString(뼬뽒[1, 5].Value.ToString()));
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뻽(tuneNumber);
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼙();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼆(volumeLevel);
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectMusicToPlay(tuneNumber);
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicVolume(volumeLevel);
                     // The 300 ms pause sits between setting the volume and the following device
                     // call; removing it changes the timing the device sees between these commands.
                     System.Threading.Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼥();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
                     var rowIndex = 뼬뼬.CurrentRow.Index;
                     // The repeat step only runs when 뼬뼭 equals the entry for the current row in
                     // 뼬뼞, so a preview on other rows plays once.
                     if (뼬뼭.Equals(뼬뼞[rowIndex]))
                         if (뼬뽒[1, 6].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].뼙();
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].뼤();
+                            mainConfigureForm.aoLorrenexDevices[뼞뽝].StartMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicRepeat();
                         }
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼥();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼳();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetVolumeMute();
                 }
                 // Grid rows 0 to 4 each map to their own per-device store; column 4 is tune, 5
                 // volume and 6 play mode, all taken from the settings grid so the store mirrors it
                 // after any forced changes above.
                 if (뼬뻾.RowIndex == 0)
                 {
-                    뼬뼽[뼞뽝][4] = selected;
-                    뼬뼽[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뼽[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    Device_ComboBoxString[뼞뽝][4] = selected;
+                    Device_ComboBoxString[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    Device_ComboBoxString[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 1)
                 {
-                    뼬뼍[뼞뽝][4] = selected;
-                    뼬뼍[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뼍[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    OnCallComboBox[뼞뽝][4] = selected;
+                    OnCallComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    OnCallComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 2)
                 {
-                    뼬뽘[뼞뽝][4] = selected;
-                    뼬뽘[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뽘[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    AvailableComboBox[뼞뽝][4] = selected;
+                    AvailableComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    AvailableComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 3)
                 {
-                    뼬뼙[뼞뽝][4] = selected;
-                    뼬뼙[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뼙[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    BusyComboBox[뼞뽝][4] = selected;
+                    BusyComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    BusyComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 4)
                 {
-                    뼬뼥[뼞뽝][4] = selected;
-                    뼬뼥[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뼥[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    DNDComboBox[뼞뽝][4] = selected;
+                    DNDComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    DNDComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 if (mainConfigureForm.뼓뽋)
                 {
-                    뻿();
+                    SaveAllSettingsNow();
                 }
             }
             catch (Exception) { }
@@ -163,7 +163,7 @@ namespace TalveVo
             {
                 if (뼞뽝 < 0)
                     return;
-                byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뼞뽝].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
                 var selected = 뼬뽓.SelectedItem.ToString();
                 뼬뻾 = 뼬뼬.CurrentCell;
                 뼬뽒[1, 5].Value = selected;
@@ -173,18 +173,18 @@ namespace TalveVo
                 {
                     byte tuneNumber = GetTuneNumber(deviceType, Localization.GetEnUsStringFromLocalizedString(뼬뽒[1, 4].Value.ToString()));
                     byte volumeLevel = GetVolumeLevel(Localization.GetEnUsStringFromLocalizedString(selected));
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뻽(tuneNumber);
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼙();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼆(volumeLevel);
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectMusicToPlay(tuneNumber);
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicVolume(volumeLevel);
                     System.Threading.Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼥();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
                     var rowIndex = 뼬뼬.CurrentRow.Index;
                     if (뼬뼭.Equals(뼬뼞[rowIndex]))
                         if (뼬뽒[1, 6].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].뼙();
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].뼤();
+                            mainConfigureForm.aoLorrenexDevices[뼞뽝].StartMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicRepeat();
                         }
                 }
                 else
@@ -196,42 +196,42 @@ namespace TalveVo
                         뼬뽒[1, 4].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
                         뼬뽒[1, 6].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼥();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼳();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetVolumeMute();
                 }
                 if (뼬뻾.RowIndex == 0)
                 {
-                    뼬뼽[뼞뽝][5] = selected;
-                    뼬뼽[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뼽[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    Device_ComboBoxString[뼞뽝][5] = selected;
+                    Device_ComboBoxString[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    Device_ComboBoxString[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 1)
                 {
-                    뼬뼍[뼞뽝][5] = selected;
-                    뼬뼍[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뼍[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    OnCallComboBox[뼞뽝][5] = selected;
+                    OnCallComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    OnCallComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 2)
                 {
-                    뼬뽘[뼞뽝][5] = selected;
-                    뼬뽘[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뽘[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    AvailableComboBox[뼞뽝][5] = selected;
+                    AvailableComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    AvailableComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 3)
                 {
-                    뼬뼙[뼞뽝][5] = selected;
-                    뼬뼙[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뼙[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    BusyComboBox[뼞뽝][5] = selected;
+                    BusyComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    BusyComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 4)
                 {
-                    뼬뼥[뼞뽝][5] = selected;
-                    뼬뼥[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뼥[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    DNDComboBox[뼞뽝][5] = selected;
+                    DNDComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    DNDComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
                 }
                 if (mainConfigureForm.뼓뽋)
                 {
-                    뻿();
+                    SaveAllSettingsNow();
                 }
             }
             catch (Exception) { }
@@ -256,33 +256,33 @@ namespace TalveVo
                 // the store gets the final values.
                 if (뼬뻾.RowIndex == 0)
                 {
-                    뼬뼽[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뼽[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뼽[뼞뽝][6] = selected;
+                    Device_ComboBoxString[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    Device_ComboBoxString[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    Device_ComboBoxString[뼞뽝][6] = selected;
                 }
                 else if (뼬뻾.RowIndex == 1)
                 {
-                    뼬뼍[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뼍[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뼍[뼞뽝][6] = selected;
+                    OnCallComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    OnCallComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    OnCallComboBox[뼞뽝][6] = selected;
                 }
                 else if (뼬뻾.RowIndex == 2)
                 {
-                    뼬뽘[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뽘[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뽘[뼞뽝][6] = selected;
+                    AvailableComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    AvailableComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    AvailableComboBox[뼞뽝][6] = selected;
                 }
                 else if (뼬뻾.RowIndex == 3)
                 {
-                    뼬뼙[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뼙[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뼙[뼞뽝][6] = selected;
+                    BusyComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    BusyComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    BusyComboBox[뼞뽝][6] = selected;
                 }
                 else if (뼬뻾.RowIndex == 4)
                 {
-                    뼬뼥[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    뼬뼥[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    뼬뼥[뼞뽝][6] = selected;
+                    DNDComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
+                    DNDComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
+                    DNDComboBox[뼞뽝][6] = selected;
                 }
                 var rowIndex = 뼬뼬.CurrentRow.Index;
                 // The device is only driven when 뼬뼭 matches the current row's entry; otherwise the
@@ -290,24 +290,24 @@ namespace TalveVo
                 if (뼬뼭.Equals(뼬뼞[rowIndex]))
                 {
                     if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뽐();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearMusicRepeat();
                     else if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼤();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicRepeat();
                     else if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
                         뼬뽒[1, 4].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
                         뼬뽒[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뽐();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼳();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetVolumeMute();
                     }
                     // Called for every play mode while the row matches, after the mode-specific
                     // calls above.
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼍(뼬뼭);
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetRingCentralStatus(뼬뼭);
                 }
                 if (mainConfigureForm.뼓뽋)
                 {
-                    뻿();
+                    SaveAllSettingsNow();
                 }
             }
             catch (Exception) { }
@@ -464,12 +464,12 @@ namespace TalveVo
                 DataGridViewComboBoxCell.ObjectCollection playModeItems = ((DataGridViewComboBoxCell)뼬뽒[1, 6]).Items;
                 values = 뼬뼋;
                 playModeItems.AddRange(values);
-                if (mainConfigureForm.뻵뼠.Items.Count > 0)
+                if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
                 {
                     // Setting -1 and then 0 makes the change event fire even when index 0 was
                     // already selected.
-                    mainConfigureForm.뻵뼠.SelectedIndex = -1;
-                    mainConfigureForm.뻵뼠.SelectedIndex = 0;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
                 }
                 RefreshGridSelection();
                 // Column width is set while the mode is AllCells and then fixed with None, so
@@ -522,7 +522,7 @@ namespace TalveVo
                 {
                     // The settings grid is editable only while 뼓뽋 and 뼞뼔 are set and the chosen
                     // device's 뼓뻡 lists the 뻽뼑 feature.
-                    if (mainConfigureForm.뼓뽋 && 뼞뼔 && mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓뻡.Contains(a.eg.뻽뼑()))
+                    if (mainConfigureForm.뼓뽋 && 뼞뼔 && mainConfigureForm.aoLorrenexDevices[뼞뽝].activeClients.Contains(a.eg.뻽뼑()))
                         뼬뽒.Enabled = true;
                     else
                         뼬뽒.Enabled = false;
@@ -536,15 +536,15 @@ namespace TalveVo
         /// </summary>
         public void EnableDeviceFunctionsForActivities()
         {
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼑()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()))
                 {
-                    뼬뼽[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뼬뼍[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뼬뽘[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뼬뼙[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뼬뼥[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    Device_ComboBoxString[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    OnCallComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    AvailableComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    BusyComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    DNDComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                 }
             }
             // The settings grid is only touched once it has rows, that is after InitializeGrids
@@ -552,7 +552,7 @@ namespace TalveVo
             if (뼬뽒.RowCount != 0)
             {
                 뼬뽒[1, 0].Value = Localization.GetLocalizedString(a.eg.뼯());
-                뼆();
+                EnableActivityGrid();
             }
         }
         /// <summary>
@@ -561,24 +561,24 @@ namespace TalveVo
         /// </summary>
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼑()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()))
                 {
-                    뼬뼽[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뼬뼍[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뼬뽘[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뼬뼙[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뼬뼥[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    Device_ComboBoxString[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    OnCallComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    AvailableComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    BusyComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    DNDComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                 }
             }
             if (뼬뽒.RowCount != 0)
             {
                 뼬뽒[1, 0].Value = Localization.GetLocalizedString(a.eg.뼯());
-                뼆();
+                EnableActivityGrid();
                 if (mainConfigureForm.뼓뽋)
                 {
-                    뻿();
+                    SaveAllSettingsNow();
                 }
             }
         }
@@ -586,7 +586,7 @@ namespace TalveVo
         {
             if (뼬뽒.RowCount != 0)
             {
-                뼆();
+                EnableActivityGrid();
             }
         }
     }

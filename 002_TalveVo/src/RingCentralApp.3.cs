@@ -1,11 +1,9 @@
 using Microsoft.Lync.Model.Conversation;
-using Microsoft.Lync.Model.Conversation.AudioVideo;
 using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Net.Http;
-using System.Text.Json;
 
 namespace TalveVo
 {
@@ -13,17 +11,17 @@ namespace TalveVo
     {
         public void DisableDeviceFunctionsForActivities()
         {
-            for (int num = 0; num < mainConfigureForm.뼳뼳; num++)
+            for (int num = 0; num < mainConfigureForm.iNumberOfLorrenexDevices; num++)
             {
                 // Only devices whose 뼓뻡 lacks the m.xxxz[50] marker get their first entry in each
                 // of the five tables replaced.
-                if (!mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(m.xxxz[50]))
+                if (!mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(m.xxxz[50]))
                 {
-                    this.뼬뼽[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
-                    this.뼬뼍[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
-                    this.뼬뽘[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
-                    this.뼬뼙[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
-                    this.뼬뼥[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.Device_ComboBoxString[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.OnCallComboBox[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.AvailableComboBox[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.BusyComboBox[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
+                    this.DNDComboBox[num][0] = Localization.GetLocalizedString(m.xxxz[123]);
                 }
             }
             // The grid can be empty, and Rows[0] would throw then, so the first cell is written
@@ -49,7 +47,7 @@ namespace TalveVo
         }
         internal void DisableIntegration()
         {
-            mainConfigureForm.뻵뼠.Enabled = false;
+            mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
             mainConfigureForm.뻵뼯.Enabled = false;
             this.뼬뼬.Enabled = false;
             this.뼬뽒.Enabled = false;
@@ -66,25 +64,25 @@ namespace TalveVo
             this.뼞뼔 = true;
             if (!this.뼬뼘)
             {
-                this.뼾();
+                this.InitializeGrids();
             }
             if (!this.뼬뼖)
             {
-                this.뼋();
+                this.signIntoVoipClient();
             }
             // With no devices counted, only 뼞뼔 and the two conditional calls above take effect,
             // and every control stays disabled.
-            if (mainConfigureForm.뼳뼳 > 0)
+            if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
                 mainConfigureForm.뻵뽖.Enabled = true;
-                mainConfigureForm.뻵뼠.Enabled = true;
+                mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
                 mainConfigureForm.뻵뼯.Enabled = true;
                 this.뼬뼬.Enabled = true;
                 this.뼬뽒.Enabled = true;
                 mainConfigureForm.뻿뼾.Enabled = true;
                 mainConfigureForm.뻵뽅.Enabled = true;
                 this.TurnOffDevices();
-                this.뼳();
+                this.sendStatusColorCommands();
             }
         }
         internal void HandleDisconnected()
@@ -107,19 +105,10 @@ namespace TalveVo
         }
         internal void ClearStatusOnResume()
         {
-            // Unlike ClearStatusAndTurnOff, this path neither resets nor switches off the devices;
-            // it calls 뽄 instead.
+            // Unlike ClearStatusAndTurnOff, this path neither resets nor switches off the devices.
             this.뼬뼭 = m.xxxz[0];
             this.뼬뼀 = m.xxxz[0];
             this.뼬뽂 = false;
-            this.뽄();
-            // The flag is cleared before the refresh so that one resume triggers at most one
-            // reconnect, and only while a connection is currently reported.
-            if (mainConfigureForm.뼳뼜.bRngConnectedNow && mainConfigureForm.bResumingOnPowerModeChanged)
-            {
-                mainConfigureForm.bResumingOnPowerModeChanged = false;
-                mainConfigureForm.RefreshRingCentralConnection();
-            }
         }
         internal void ClearStatusAndTurnOffOnLogout()
         {
@@ -134,7 +123,6 @@ namespace TalveVo
             this.뼬뼭 = m.xxxz[0];
             this.뼬뼀 = m.xxxz[0];
             this.뼬뽂 = false;
-            this.뽄();
         }
         internal void TurnOff()
         {
@@ -142,42 +130,42 @@ namespace TalveVo
         }
         internal void ResetDevices()
         {
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
                 // Devices with a null or empty 뼓뻡 are skipped, so Contains is never reached for
                 // them.
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(m.xxxz[50]))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(m.xxxz[50]))
                 {
                     // Each flag is set immediately before its matching call, so 뻽 sees 뼓뼍 already
                     // true and 뽓 sees 뼓뼙 already true.
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뻽();
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뽓();
+                    mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
+                    mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true;
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForPulsateThread();
                 }
             }
         }
         internal void SignalDevices()
         {
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(m.xxxz[50]))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(m.xxxz[50]))
                 {
                     // Sets 뼓뼭 only on devices whose 뼓뻡 carries the marker; other devices are left
                     // as they are.
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+                    mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
                 }
             }
         }
         private void TurnOffDevices()
         {
             // 뼾 is called with m.xxxz[125] before any device is switched off.
-            this.뼾(m.xxxz[125]);
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+            this.Log(m.xxxz[125]);
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(m.xxxz[50]))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(m.xxxz[50]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뻶();
+                    mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
                 }
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using RingCentral;
 using System.Net.Sockets;
 using TalveVo.Properties;
 
@@ -224,7 +225,128 @@ namespace TalveVo
                     flashSpeedSettings[x][4] = DNDComboBox[x][2];
                 }//end for
             } //end else oneLightDevice is false
+            // 뼬뽒 is enabled only when per-device settings are in use. The empty catch swallows any
+            // exception here, which leaves Enabled as it was and lets the method return normally.
+            try
+            {
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
+                {
+                    뼬뽒.Enabled = true;
+                }
+                else
+                {
+                    뼬뽒.Enabled = false;
+                }
+            }
+            catch
+            { }
         }//end setConfigurationSettings method
+        #endregion
+        
+        #region public classMethod signingInAndOut
+        //platform-specific method
+        internal void signIntoVoipClient()
+        {
+            // Reports progress to the form on entry and on exit.
+            this.Log(Localization.GetLocalizedString("Entering signIntoVoipClient method."));
+            // Set before anything else, so it is already true even if the code below throws.
+            뼬뼖 = true;
+            try
+            {
+                // Picks the client id, client secret and server for the RestClient built below.
+                if ("<environment>".Equals("<environment>"))
+                {
+                    뼬뽗 = "<client id>";
+                    뼬뽁 = "<client secret>";
+                    ringCentralServer = "<server url>";
+                }
+                else
+                {
+                    뼬뽗 = "<production client id>";
+                    뼬뽁 = "<production client secret>";
+                    ringCentralServer = "<production server url>";
+                }
+            }
+            catch (Exception e)
+            {
+                // The exception is only reported to the form and is not rethrown, so execution
+                // continues to the RestClient construction.
+                this.Log(Localization.GetLocalizedString("Exception instantiating RCSDK object: " + e.Message));
+            }
+            // Always runs after the try block, using whatever id, secret and server were assigned
+            // above.
+            rcClient = new RestClient(뼬뽗, 뼬뽁, ringCentralServer, "<app name>", "<app version>");
+            this.Log(Localization.GetLocalizedString("Exiting signIntoVoipClient method."));
+        } //end method "signIntoVoipClient"
+        
+        /// <summary>
+        /// Maps the current presence held in 뼬뽕 to a status state. Light commands are sent only
+        /// when that state differs from the previous one.
+        /// </summary>
+        internal void islandLogic()
+        {
+            this.Log("Entering islandLogic method.");
+            // This logs the raw presence about to be applied, not the previous state.
+            this.Log("UC State changed from:  " + 뼬뽕);
+            string presenceStatus = 뼬뽕;
+            // A presence matching none of the six strings below changes nothing: 뼬뼀, 뼬뼭 and 뼬뽂
+            // keep their values and no commands are sent.
+            if (presenceStatus == "available")
+            {
+                // The previous state must be saved before 뼬뼭 is overwritten, because the change
+                // check below compares the two.
+                뼬뼀 = 뼬뼭;
+                뼬뼭 = "available";
+                뼬뽂 = true;
+                // Repeated reports of the same presence send nothing. For example, available
+                // followed by available sends no commands, while available followed by busy sends
+                // once.
+                if (!뼬뼀.Equals(뼬뼭)) sendStatusColorCommands();
+            }else if (presenceStatus == "dnd")
+            {
+                뼬뼀 = 뼬뼭;
+                뼬뼭 = "dnd";
+                // 뼬뽂 is true for available, dnd, inbound ring and outbound ring, and false only
+                // for busy and offline.
+                뼬뽂 = true;
+                if (!뼬뼀.Equals(뼬뼭)) sendStatusColorCommands();
+            }else if (presenceStatus == "busy")
+            {
+                뼬뼀 = 뼬뼭;
+                뼬뼭 = "busy";
+                // Busy is one of the two states that clear 뼬뽂.
+                뼬뽂 = false;
+                if (!뼬뼀.Equals(뼬뼭)) sendStatusColorCommands();
+            }else if (presenceStatus == "inbound ring")
+            {
+                뼬뼀 = 뼬뼭;
+                뼬뼭 = "inbound ring";
+                뼬뽂 = true;
+                // Same rule applies for ringing: commands go out only on the transition into this
+                // state.
+                if (!뼬뼀.Equals(뼬뼭))
+                { sendStatusColorCommands(); }
+            }
+            else if (presenceStatus == "outbound ring")
+            {
+                뼬뼀 = 뼬뼭;
+                뼬뼭 = "outbound ring";
+                뼬뽂 = true;
+                if (!뼬뼀.Equals(뼬뼭))
+                { sendStatusColorCommands(); }
+            }
+            else if (presenceStatus == "offline")
+            {
+                뼬뼀 = 뼬뼭;
+                뼬뼭 = "offline";
+                // Offline also clears 뼬뽂, like busy.
+                뼬뽂 = false;
+                if (!뼬뼀.Equals(뼬뼭))
+                { sendStatusColorCommands(); }
+            }
+            // Logged on every call, whether or not a state change was sent.
+            this.Log("Exiting islandLogic method.");
+        }//end islandLogic method
         #endregion
     } // class ends here
 }// namespace ends here

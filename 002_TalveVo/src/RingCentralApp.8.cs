@@ -60,7 +60,7 @@ namespace TalveVo
                 if (rcClient == null)
                 {
                     Dbg.TraceF(SRes.RC_CON6);
-                    CreateRingCentralClient();
+                    signIntoVoipClient();
                 }
 
                 if (!MainConfigureForm.IsConnectedToInternet())
@@ -78,7 +78,7 @@ namespace TalveVo
                 {
                     Dbg.TraceF(SRes.RC_CON2);
                     Dbg.TraceF(SRes.RC_CON7);
-                    Connect(sRingCentralRefreshToken);
+                    RefreshToken(sRingCentralRefreshToken);
                     // AuthorizationReceivedEvent is a manual-reset handle, so every WaitOne here
                     // is followed by Reset. Without the Reset the handle stays signalled, and the
                     // next WaitOne would return at once and read the result of the previous step.
@@ -91,7 +91,7 @@ namespace TalveVo
                     {
                         Dbg.TraceF(SRes.RC_CON9);
                         Dbg.TraceF(SRes.RC_CON10);
-                        OAuthLogin();
+                        RingCentralCheckReg();
 
                         AuthorizationReceivedEvent.WaitOne();
                         AuthorizationReceivedEvent.Reset();
@@ -129,7 +129,7 @@ namespace TalveVo
 
                         Dbg.TraceF(SRes.RC_CON14);
                         Dbg.TraceF(SRes.RC_CON15);
-                        AuthorizeClient(sPreTalveVoToken);
+                        RingCentralSignFunc(sPreTalveVoToken);
                         AuthorizationReceivedEvent.WaitOne();
                         AuthorizationReceivedEvent.Reset();
 
@@ -204,7 +204,7 @@ namespace TalveVo
                 else
                 {
                     Dbg.TraceF(SRes.RC_CON3);
-                    OAuthLogin();
+                    RingCentralCheckReg();
 
                     AuthorizationReceivedEvent.WaitOne();
                     AuthorizationReceivedEvent.Reset();
@@ -236,7 +236,7 @@ namespace TalveVo
 
                     Dbg.TraceF(SRes.RC_CON14);
                     Dbg.TraceF(SRes.RC_CON15);
-                    AuthorizeClient(sPreTalveVoToken);
+                    RingCentralSignFunc(sPreTalveVoToken);
                     AuthorizationReceivedEvent.WaitOne();
                     AuthorizationReceivedEvent.Reset();
 
@@ -282,19 +282,13 @@ namespace TalveVo
                 // signals AuthorizationReceivedEvent when it finishes. None of their results is
                 // checked here, so this method returns true even if one of them fails without
                 // throwing.
-                ConnectWebsocket();
+                RingCentralSubscriptionFunc();
                 AuthorizationReceivedEvent.WaitOne();
                 AuthorizationReceivedEvent.Reset();
 
                 Dbg.TraceF(SRes.RC_CON28);
-                SubscribeForPresenceUpdate();
-                AuthorizationReceivedEvent.WaitOne();
-                AuthorizationReceivedEvent.Reset();
 
                 Dbg.TraceF(SRes.RC_CON29);
-                SubscribeForDndUpdate();
-                AuthorizationReceivedEvent.WaitOne();
-                AuthorizationReceivedEvent.Reset();
 
                 // The two entries are passed as the list of items to subscribe to for presence
                 // updates.
@@ -304,12 +298,12 @@ namespace TalveVo
                     SRes.RC_CON38
                 };
                 Dbg.TraceF(SRes.RC_CON30);
-                SubscribeForPresenceUpdates(asFnLst);
+                Step_Subscribe(asFnLst);
                 AuthorizationReceivedEvent.WaitOne();
                 AuthorizationReceivedEvent.Reset();
 
                 Dbg.TraceF(SRes.RC_CON31);
-                GetCurrentStatus();
+                GetExtensionInfo();
                 AuthorizationReceivedEvent.WaitOne();
                 AuthorizationReceivedEvent.Reset();
             }
@@ -402,7 +396,7 @@ namespace TalveVo
 
                 if (bChangeState)
                 {
-                    UpdateDisconnectedState();
+                    HandleDisconnected();
                 }
             }
             catch (Exception exnc)
@@ -446,10 +440,9 @@ namespace TalveVo
 
             try
             {
-                // false keeps UpdateDisconnectedState from running, so the disconnected indication
-                // is not shown. The phone states are told that RingCentral is disabled instead.
+                // false keeps HandleDisconnected from running, so the disconnected indication
+                // is not shown.
                 DisconnectFromRingCentral(false);
-                mainConfigureForm.oPhoneStates.OnRingCentralDisabled();
             }
             catch (Exception exnc)
             {
@@ -576,11 +569,11 @@ namespace TalveVo
         {
             Dbg.TraceF(SRes.RC_SAVE);
 
-            mainConfigureForm.AquireMutexEvent.WaitOne();
-            mainConfigureForm.AquireMutexEvent.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
             Properties.RingCentralCredentials.Default.RingCentralRefreshToken = sRingCentralRefreshToken;
             Properties.RingCentralCredentials.Default.Save();
-            mainConfigureForm.AquireMutexEvent.Set();
+            mainConfigureForm.mutexObject.Set();
 
             Dbg.TraceF(SRes.RC_SAVE_RETURN);
         }
@@ -601,17 +594,6 @@ namespace TalveVo
         } //end public class PresenceResponse
 
         internal int iCurrentConnectionState = -1;
-        /// <summary>
-        /// Each state table has one row for each of MainConfigureForm.StateCount states. Rows stay
-        /// null until they are filled elsewhere.
-        /// </summary>
-        private string[][] arrConnectionState = new string[(int)MainConfigureForm.StateCount][];
-        private string[][] arrDisconnectedState = new string[(int)MainConfigureForm.StateCount][];
-        internal string[][] arrNotConnectedState = new string[(int)MainConfigureForm.StateCount][];
-        internal string[][] arrAvailableState = new string[(int)MainConfigureForm.StateCount][];
-        internal string[][] arrBusyState = new string[(int)MainConfigureForm.StateCount][];
-        internal string[][] arrNotReadyState = new string[(int)MainConfigureForm.StateCount][];
-        internal string[][] arrReadyState = new string[(int)MainConfigureForm.StateCount][];
 
         /// <summary>
         /// The call-state lists below are the values matched against each state group.

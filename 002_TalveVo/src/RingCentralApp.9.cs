@@ -98,34 +98,34 @@ namespace TalveVo
 
         /// <summary>
         /// This is async void, so only the try block catches errors; the caller learns that the
-        /// step finished only through 뼬뻢, not through a task.
+        /// step finished only through AuthorizationReceivedEvent, not through a task.
         /// </summary>
         async void RingCentralCheckReg()
         {
-            뼾(a.eg.뼌뼈());
+            Log(a.eg.뼌뼈());
             try
             {
                 AuthorizeUriExtension authorizeUriExtension = new AuthorizeUriExtension();
-                await 뼬뽔.InstallExtension(authorizeUriExtension);
+                await rcClient.InstallExtension(authorizeUriExtension);
 
-                뼬뼩 = authorizeUriExtension.BuildUri(new AuthorizeRequest
+                sRingCentralUrl = authorizeUriExtension.BuildUri(new AuthorizeRequest
                 {
                     redirect_uri = 뼬뼸
                 });
             }
             catch (Exception e)
             {
-                뼾(a.eg.뼌뼘() + e.Message);
+                Log(a.eg.뼌뼘() + e.Message);
             }
-            // Signalled on success and on failure alike, so whoever waits on 뼬뻢 is released either
-            // way. On failure 뼬뼩 keeps its previous value.
-            뼬뻢.Set();
-            뼾(a.eg.뼌뼖());
+            // Signalled on success and on failure alike, so whoever waits on AuthorizationReceivedEvent is released either
+            // way. On failure sRingCentralUrl keeps its previous value.
+            AuthorizationReceivedEvent.Set();
+            Log(a.eg.뼌뼖());
         }
 
         private async void RingCentralSignFunc(string code)
         {
-            뼾(a.eg.뼌뼤());
+            Log(a.eg.뼌뼤());
             try
             {
                 GetTokenRequest tokenRequest = new GetTokenRequest()
@@ -136,114 +136,114 @@ namespace TalveVo
                 };
 
 
-                TokenInfo authCode = await 뼬뽔.Authorize(tokenRequest);
+                TokenInfo authCode = await rcClient.Authorize(tokenRequest);
                 
                 
-                // Assigned only when Authorize succeeds; a failed exchange leaves 뼬뽏 as it was.
-                뼬뽏 = authCode;
+                // Assigned only when Authorize succeeds; a failed exchange leaves rcToken as it was.
+                rcToken = authCode;
             }
             catch (Exception e)
             {
-                뼾("Auth Error : " + e.Message);
+                Log("Auth Error : " + e.Message);
             }
 
-            뼬뻢.Set();
-            뼾("Sign out here");
+            AuthorizationReceivedEvent.Set();
+            Log("Sign out here");
         }
 
         private async void InstallRateLimitExtension()
         {
-            뼾(a.eg.뼌뽔());
+            Log(a.eg.뼌뽔());
             try
             {
                 RateLimitExtension rateLimitExtension = new RateLimitExtension();
-                await 뼬뽔.InstallExtension(rateLimitExtension);
+                await rcClient.InstallExtension(rateLimitExtension);
             }
             catch (Exception e)
             {
-                뼾(a.eg.뼌뼩() + e.Message);
+                Log(a.eg.뼌뼩() + e.Message);
             }
-            뼬뻢.Set();
-            뼾(a.eg.뼌뽏());
+            AuthorizationReceivedEvent.Set();
+            Log(a.eg.뼌뽏());
         }
 
         private async void InstallRetryExtension()
         {
-            뼾(a.eg.뼌뼸());
+            Log(a.eg.뼌뼸());
             try
             {
                 // The instance is kept in 뼬뻹 rather than a local so it stays reachable after
                 // installation.
                 뼬뻹 = new RetryExtension();
-                await 뼬뽔.InstallExtension(뼬뻹);
+                await rcClient.InstallExtension(뼬뻹);
             }
             catch (Exception e)
             {
-                뼾(a.eg.뼌뼚() + e.Message);
+                Log(a.eg.뼌뼚() + e.Message);
             }
-            뼬뻢.Set();
-            뼾(a.eg.뼌뼉());
+            AuthorizationReceivedEvent.Set();
+            Log(a.eg.뼌뼉());
         }
 
         private async void RingCentralSubscriptionFunc()
         {
-            뼾(a.eg.뼌뻹());
+            Log(a.eg.뼌뻹());
             try
             {
-                뼬뼉 = new WebSocketExtension(new WebSocketOptions
+                WebSocketExtension = new WebSocketExtension(new WebSocketOptions
                 {
                     debugMode = true
                 });
-                await 뼬뽔.InstallExtension(뼬뼉);
+                await rcClient.InstallExtension(WebSocketExtension);
 
-                if (뼬뼉 != null)
+                if (WebSocketExtension != null)
                 {
                     // The handler is attached after the socket extension is installed, so messages
                     // only reach 뼾 from this point on.
-                    뼬뼉.MessageReceived += 뼾;
+                    WebSocketExtension.MessageReceived += Notification;
                 }
 
             }
             catch (Exception e)
             {
-                뼾(a.eg.뼌뻢() + e.Message);
+                Log(a.eg.뼌뻢() + e.Message);
             }
-            뼬뻢.Set();
-            뼾(a.eg.뼌뼪());
+            AuthorizationReceivedEvent.Set();
+            Log(a.eg.뼌뼪());
         }
 
         private async void Step_Subscribe(String[] events)
         {
-            뼾(a.eg.뼌뼬());
+            Log(a.eg.뼌뼬());
             try
             {
-                // 뼬뼉 must already be installed by RingCentralSubscriptionFunc. If it is still
-                // null, the resulting exception is caught below and 뼬뼚 is left unchanged.
-                Subscription subscription = await 뼬뼉.Subscribe(events, 뻶);
-                뼬뼚 = subscription;
+                // WebSocketExtension must already be installed by RingCentralSubscriptionFunc. If it is still
+                // null, the resulting exception is caught below and subscription is left unchanged.
+                Subscription subscription = await WebSocketExtension.Subscribe(events, Handle_Notification);
+                subscription = subscription;
             }
             catch (Exception e)
             {
-                뼾("Subscrtion EE : " + e.Message);
+                Log("Subscrtion EE : " + e.Message);
             }
-            뼬뻢.Set();
-            뼾("Sigh Out from RCSubscribe");
+            AuthorizationReceivedEvent.Set();
+            Log("Sigh Out from RCSubscribe");
         }
 
         private async void GetExtensionId()
         {
-            뼾(a.eg.뼌뼳());
+            Log(a.eg.뼌뼳());
             try
             {
                 // Seeds 뼬뼡 before the request, so an empty body or a failed request still leaves
                 // this value in place.
                 뼬뼡 = a.eg.뼾();
-                HttpResponseMessage response = await 뼬뽔.Get(a.eg.뽕뽕());
+                HttpResponseMessage response = await rcClient.Get(a.eg.뽕뽕());
                 string content = await response.Content.ReadAsStringAsync();
-                뼾(a.eg.뼌뻰() + content);
+                Log(a.eg.뼌뻰() + content);
                 if (string.IsNullOrEmpty(content))
                 {
-                    뼾(a.eg.뼌뻵());
+                    Log(a.eg.뼌뻵());
                     return;
                 }
 
@@ -252,7 +252,7 @@ namespace TalveVo
                 JToken el = JToken.Parse(content);
                 if (el == null)
                 {
-                    뼾(a.eg.뼌뻿());
+                    Log(a.eg.뼌뻿());
                     return;
                 }
                 // If the path is missing, SelectToken returns null and the cast yields a null
@@ -262,32 +262,32 @@ namespace TalveVo
             catch (Exception e)
             {
                 Console.WriteLine(a.eg.뼌뼋() + e.Message);
-                뼾(a.eg.뼌뽄() + e.Message);
+                Log(a.eg.뼌뽄() + e.Message);
             }
-            뼾(a.eg.뼌뼞());
-            // Signals 뼬뼪, not 뼬뻢 as the other steps do, so code waiting for the extension id must
+            Log(a.eg.뼌뼞());
+            // Signals SignalReadyEvent, not AuthorizationReceivedEvent as the other steps do, so code waiting for the extension id must
             // wait on this handle.
-            뼬뼪.Set();
+            SignalReadyEvent.Set();
         }
 
         private async void GetExtensionInfo()
         {
-            뼾(a.eg.뼌뼭());
+            Log(a.eg.뼌뼭());
             try
             {
-                HttpResponseMessage response = await 뼬뽔.Get(a.eg.뽕뽕());
+                HttpResponseMessage response = await rcClient.Get(a.eg.뽕뽕());
                 string content = await response.Content.ReadAsStringAsync();
-                뼾(a.eg.뼌뽕() + content);
+                Log(a.eg.뼌뽕() + content);
                 if (string.IsNullOrEmpty(content))
                 {
-                    뼾(a.eg.뼌뽂());
+                    Log(a.eg.뼌뽂());
                     return;
                 }
 
                 JToken el = JToken.Parse(content);
                 if (el == null)
                 {
-                    뼾(a.eg.뼌뼦());
+                    Log(a.eg.뼌뼦());
                     return;
                 }
 
@@ -295,23 +295,23 @@ namespace TalveVo
                 string valueOne = (string)el.SelectToken(a.eg.뼌뼜());
                 string valueTwo = (string)el.SelectToken(a.eg.뼌뼻());
                 string valueThree = (string)el.SelectToken(a.eg.뼌뽗());
-                뼾(a.eg.뼌뽁() + valueOne);
-                뼾(a.eg.뼌뻻() + valueThree);
-                뼾(a.eg.뼌뼨() + valueTwo);
+                Log(a.eg.뼌뽁() + valueOne);
+                Log(a.eg.뼌뻻() + valueThree);
+                Log(a.eg.뼌뼨() + valueTwo);
                 string valueFour = a.eg.뼾();
                 // The argument order is one, three, two, four, which differs from the order the
                 // values were read in.
-                뼾(valueOne, valueThree, valueTwo, valueFour);
+                DetermineCurrentStatus(valueOne, valueThree, valueTwo, valueFour);
             }
             catch (Exception e)
             {
                 Console.WriteLine(a.eg.뼌뽚() + e.Message);
-                뼾(a.eg.뼌뼌() + e.Message);
+                Log(a.eg.뼌뼌() + e.Message);
             }
             // As in the other steps, reached after success or a caught failure, but not after the
             // early returns above.
-            뼬뻢.Set();
-            뼾(a.eg.뼌뼒());
+            AuthorizationReceivedEvent.Set();
+            Log(a.eg.뼌뼒());
         }
 
     }

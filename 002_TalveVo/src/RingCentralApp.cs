@@ -66,16 +66,16 @@ namespace TalveVo
                         DetachEditingComboBox(뼬뻽, Row2ComboBox_SelectedIndexChanged, Row2ComboBox_DrawItem);
                         break;
                     case 3:
-                        DetachEditingComboBox(뼬뼾, 뽓, Row3ComboBox_DrawItem);
+                        DetachEditingComboBox(뼬뼾, OnLightModeSelected, Row3ComboBox_DrawItem);
                         break;
                     case 4:
-                        DetachEditingComboBox(뼬뼆, 뻶, Row4ComboBox_DrawItem);
+                        DetachEditingComboBox(뼬뼆, OnTuneSelected, Row4ComboBox_DrawItem);
                         break;
                     case 5:
-                        DetachEditingComboBox(뼬뽓, 뻾, Row5ComboBox_DrawItem);
+                        DetachEditingComboBox(뼬뽓, OnVolumeSelected, Row5ComboBox_DrawItem);
                         break;
                     case 6:
-                        DetachEditingComboBox(뼬뻶, 뻧, Row6ComboBox_DrawItem);
+                        DetachEditingComboBox(뼬뻶, OnPlayModeSelected, Row6ComboBox_DrawItem);
                         break;
                 }
             }
@@ -151,19 +151,19 @@ namespace TalveVo
                         // Row 3's item list is rebuilt before the selection handler is attached so
                         // the changes made there do not fire it.
                         PrepareRow3Items(comboBox);
-                        AttachEditingComboBox(comboBox, 뽓, Row3ComboBox_DrawItem);
+                        AttachEditingComboBox(comboBox, OnLightModeSelected, Row3ComboBox_DrawItem);
                         break;
                     case 4:
                         뼬뼆 = comboBox;
-                        AttachEditingComboBox(comboBox, 뻶, Row4ComboBox_DrawItem);
+                        AttachEditingComboBox(comboBox, OnTuneSelected, Row4ComboBox_DrawItem);
                         break;
                     case 5:
                         뼬뽓 = comboBox;
-                        AttachEditingComboBox(comboBox, 뻾, Row5ComboBox_DrawItem);
+                        AttachEditingComboBox(comboBox, OnVolumeSelected, Row5ComboBox_DrawItem);
                         break;
                     case 6:
                         뼬뻶 = comboBox;
-                        AttachEditingComboBox(comboBox, 뻧, Row6ComboBox_DrawItem);
+                        AttachEditingComboBox(comboBox, OnPlayModeSelected, Row6ComboBox_DrawItem);
                         break;
                 }
             }
@@ -198,7 +198,7 @@ namespace TalveVo
 
             // The stored value is indexed by device first, then by function row, the same layout
             // used by Row1ComboBox_SelectedIndexChanged.
-            string stored = 뼬뻧[뼞뽝][뼬뼬.CurrentRow.Index];
+            string stored = brightnessSettings[뼞뽝][뼬뼬.CurrentRow.Index];
             // A stored "none" value is not offered in the list once the item is gone, so the first
             // choice is selected in its place.
             if (stored.ToString().Equals(noneItem))
@@ -290,15 +290,15 @@ namespace TalveVo
             switch (functionRow)
             {
                 case 0:
-                    return 뼬뼽;
+                    return Device_ComboBoxString;
                 case 1:
-                    return 뼬뼍;
+                    return OnCallComboBox;
                 case 2:
-                    return 뼬뽘;
+                    return AvailableComboBox;
                 case 3:
-                    return 뼬뼙;
+                    return BusyComboBox;
                 case 4:
-                    return 뼬뼥;
+                    return DNDComboBox;
                 default:
                     return null;
             }
@@ -377,21 +377,21 @@ namespace TalveVo
                 {
                     if (enabled)
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼍(뼬뼭);
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetRingCentralStatus(뼬뼭);
                     }
                     else
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뻽();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼳();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼬();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
                     }
                 }
 
                 if (mainConfigureForm.뼓뽋)
                 {
-                    뻿();
+                    SaveAllSettingsNow();
                 }
             }
             catch (Exception)
@@ -415,7 +415,7 @@ namespace TalveVo
                 bool isOff = selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
                 string noneItem = Localization.GetLocalizedString(a.eg.뻽뻥());
 
-                byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뼞뽝].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
                 if (SupportsExtendedSettings(deviceType))
                 {
                     // The visible row 3 value is saved first, unless it is "none", so it can be
@@ -423,7 +423,7 @@ namespace TalveVo
                     string row3Value = 뼬뽒.Rows[3].Cells[1].Value.ToString();
                     if (!row3Value.Equals(noneItem))
                     {
-                        뼬뻧[뼞뽝][functionRow] = row3Value;
+                        brightnessSettings[뼞뽝][functionRow] = row3Value;
                     }
 
                     // An off status shows "none" in row 3; otherwise the saved value is restored,
@@ -432,31 +432,31 @@ namespace TalveVo
                     {
                         뼬뽒.Rows[3].Cells[1].Value = noneItem;
                     }
-                    else if (뼬뻧[뼞뽝][functionRow].ToString().Equals(noneItem))
+                    else if (brightnessSettings[뼞뽝][functionRow].ToString().Equals(noneItem))
                     {
                         뼬뽒.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                     }
                     else
                     {
-                        뼬뽒.Rows[3].Cells[1].Value = 뼬뻧[뼞뽝][functionRow];
+                        뼬뽒.Rows[3].Cells[1].Value = brightnessSettings[뼞뽝][functionRow];
                     }
                 }
 
                 // An off status forces the light row to its off value, while the per-device light
-                // choice in 뼬뻡 stays unchanged for later restoring.
+                // choice in flashSpeedSettings stays unchanged for later restoring.
                 if (isOff)
                 {
                     뼬뽒.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                 }
                 else
                 {
-                    뼬뽒.Rows[2].Cells[1].Value = 뼬뻡[뼞뽝][functionRow];
+                    뼬뽒.Rows[2].Cells[1].Value = flashSpeedSettings[뼞뽝][functionRow];
                 }
 
                 if (뼬뼭.Equals(뼬뼞[functionRow]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓뽐 = 뼬뽒.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].뼬();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].lightColor = 뼬뽒.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
                 }
 
                 // Rows 1 to 3 are written back after the grid cells are final, so the stored
@@ -471,7 +471,7 @@ namespace TalveVo
 
                 if (mainConfigureForm.뼓뽋)
                 {
-                    뻿();
+                    SaveAllSettingsNow();
                 }
             }
             catch (Exception ex)
@@ -493,7 +493,7 @@ namespace TalveVo
                 뼬뽒.Rows[2].Cells[1].Value = selected;
                 // The light choice is remembered per device and function row so
                 // Row1ComboBox_SelectedIndexChanged can restore it.
-                뼬뻡[뼞뽝][뼬뼬.CurrentRow.Index] = selected;
+                flashSpeedSettings[뼞뽝][뼬뼬.CurrentRow.Index] = selected;
 
                 string[][] settings = GetFunctionButtonSettings(뼬뻾.RowIndex);
                 if (settings != null)
@@ -503,45 +503,45 @@ namespace TalveVo
 
                 if (mainConfigureForm.뼓뽋)
                 {
-                    뻿();
+                    SaveAllSettingsNow();
                 }
 
                 // The device field is updated before the active check, so a light choice is stored
                 // even for a function row that is not active.
                 int functionRow = 뼬뼬.CurrentRow.Index;
                 string lightSetting = 뼬뽒.Rows[2].Cells[1].Value.ToString();
-                mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓뼓 = lightSetting;
+                mainConfigureForm.aoLorrenexDevices[뼞뽝].flashSetting = lightSetting;
                 if (!뼬뼭.Equals(뼬뼞[functionRow]))
                 {
                     return;
                 }
 
                 bool isOff = lightSetting.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
-                byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뼞뽝].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
                 if (SupportsExtendedSettings(deviceType))
                 {
                     if (isOff)
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뽘();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼬();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].StopLightFlash();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
                     }
                     else if (!뼬뼭.Equals(a.eg.뻽뼱()))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼬();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼍();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].StartLightFlash();
                         // Each named light choice maps to the number 1, 2 or 3; any other value
                         // only goes through the two calls above.
                         if (lightSetting.Equals(Localization.GetLocalizedString(a.eg.뻽뽙())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].뼾(1);
+                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectLightFlashSpeed(1);
                         }
                         else if (lightSetting.Equals(Localization.GetLocalizedString(a.eg.뻽뽍())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].뼾(2);
+                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectLightFlashSpeed(2);
                         }
                         else if (lightSetting.Equals(Localization.GetLocalizedString(a.eg.뻽뼶())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].뼾(3);
+                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectLightFlashSpeed(3);
                         }
                     }
                 }
@@ -549,14 +549,14 @@ namespace TalveVo
                 {
                     if (isOff)
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뻽();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼬();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
                     }
                     else if (!뼬뼭.Equals(a.eg.뻽뼱()))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼓뼍 = false;
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].뼾(false, a.eg.뻽뼑());
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].lightOff = false;
+                        mainConfigureForm.aoLorrenexDevices[뼞뽝].Blink(false, a.eg.뻽뼑());
                     }
                 }
             }

@@ -1,4 +1,5 @@
 using TalveVo.Properties;
+using RingCentral;
 using System.CodeDom;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;

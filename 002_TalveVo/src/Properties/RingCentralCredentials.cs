@@ -3,9 +3,9 @@ using System.Configuration;
 namespace TalveVo.Properties
 {
     /// <summary>
-    /// RingCentral's stored sign-in (user.config). The built code reads only the upgrade flag
-    /// (MainConfigureForm.UpgradeSettings); the refresh token is read and written by RingCentralApp.8.cs,
-    /// which is not in the build (README, "Left out of the build").
+    /// RingCentral's stored sign-in (user.config): the upgrade flag (MainConfigureForm.UpgradeSettings) and the
+    /// refresh token of the last sign-in (RingCentralApp.8.cs: ConnectToRingCentral reads it,
+    /// SaveRingCentralRefreshToken writes it). The code gives no default: it starts empty.
     /// </summary>
     internal sealed partial class RingCentralCredentials : ApplicationSettingsBase
     {
@@ -23,5 +23,8 @@ namespace TalveVo.Properties
             get { return (bool)this["UpgradeRequired"]; }
             set { this["UpgradeRequired"] = value; }
         }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string RingCentralRefreshToken { get { return (string)this["RingCentralRefreshToken"]; } set { this["RingCentralRefreshToken"] = value; } }
     }
 }
