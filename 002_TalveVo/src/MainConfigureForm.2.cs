@@ -134,6 +134,7 @@ namespace TalveVo
             InitializeSkypeForBusinessComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
+            InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
             InitializeRingCentralComponent();
 
@@ -607,6 +608,10 @@ namespace TalveVo
             GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
+            genesysPremiumApp = new GenesysPremiumApp(this);
+            genesysPremiumApp.Initialize();
+            LoadGenesysPremiumRegistrySettings();
+            LoadGenesysPremiumConfigurationSettings();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
 
@@ -635,6 +640,7 @@ namespace TalveVo
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal

@@ -95,6 +95,8 @@ namespace TalveVo
         /// </summary>
         internal GenesysApp genesysApp = null; // Genesys Plugin
 
+        internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
+
 
 
         #endregion
@@ -1687,6 +1689,7 @@ namespace TalveVo
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
         }
