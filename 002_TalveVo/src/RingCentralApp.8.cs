@@ -22,12 +22,11 @@ namespace TalveVo
                 {
                     string sStatusJSON = message.body.ToString();
                     // Only messages whose body text contains the subscription-notification marker
-                    // trigger a refresh of the connection. Everything else, including a null
-                    // message or null body, is ignored apart from the trace.
+                    // are traced as such. Everything else, including a null message or null body, is
+                    // ignored apart from the trace.
                     if (!String.IsNullOrEmpty(sStatusJSON) && sStatusJSON.Contains(SRes.SUBSCRIPTION_NOTIFICATION))
                     {
                         Dbg.TraceF(SRes.RC_NOTIFY_SUBSCRIPTION_RCVD);
-                        mainConfigureForm.RefreshRingCentralConnection();
                     }
                 }
             }

@@ -218,9 +218,9 @@ namespace TalveVo
             try
             {
                 // WebSocketExtension must already be installed by RingCentralSubscriptionFunc. If it is still
-                // null, the resulting exception is caught below and subscription is left unchanged.
+                // null, the resulting exception is caught below and this.subscription is left unchanged.
                 Subscription subscription = await WebSocketExtension.Subscribe(events, Handle_Notification);
-                subscription = subscription;
+                this.subscription = subscription;
             }
             catch (Exception e)
             {

@@ -95,6 +95,7 @@ namespace TalveVo
         private string 뼬뻻;
         private string 뼬뼨;
         private bool bSuspended;
+        private LorrenexBrowserWindow lorrenexBrowserWindow;
         internal EventWaitHandle subscriptionRefreshDone = new EventWaitHandle(false, EventResetMode.AutoReset);
 
         // DetermineCurrentStatus's phone states (arrRingCentralStates: ready, ringing, in call, not ready, do not
