@@ -49,7 +49,7 @@ namespace TalveVo
                     var lightMode = 뼬뽒[1, 3].Value.ToString();
                     mainConfigureForm.aoLorrenexDevices[뼞뽝].soundSetting = lightMode;
                     // Only two light modes trigger an immediate device call; any other value is
-                    // just stored in 뼓뼳.
+                    // just stored in soundSetting.
                     if (lightMode.Equals(Localization.GetLocalizedString(a.eg.뻽뼡())))
                         mainConfigureForm.aoLorrenexDevices[뼞뽝].SetLightDim();
                     else if (lightMode.Equals(Localization.GetLocalizedString(a.eg.뻽뽞())))
@@ -521,7 +521,7 @@ namespace TalveVo
                 if (뼞뽝 >= 0)
                 {
                     // The settings grid is editable only while 뼓뽋 and 뼞뼔 are set and the chosen
-                    // device's 뼓뻡 lists the 뻽뼑 feature.
+                    // device's activeClients lists the 뻽뼑 feature.
                     if (mainConfigureForm.뼓뽋 && 뼞뼔 && mainConfigureForm.aoLorrenexDevices[뼞뽝].activeClients.Contains(a.eg.뻽뼑()))
                         뼬뽒.Enabled = true;
                     else
@@ -531,8 +531,8 @@ namespace TalveVo
             catch (Exception) { }
         }
         /// <summary>
-        /// For every device whose 뼓뻡 has 뻽뼑, all five status rows get column 0 set to 뼯. The loop
-        /// bound is 뼳뼳.
+        /// For every device whose activeClients has 뻽뼑, all five status rows get column 0 set to 뼯. The loop
+        /// bound is iNumberOfLorrenexDevices.
         /// </summary>
         public void EnableDeviceFunctionsForActivities()
         {
@@ -556,8 +556,8 @@ namespace TalveVo
             }
         }
         /// <summary>
-        /// Same as EnableDeviceFunctionsForActivities, but the loop runs to the static 뼳뽃 instead
-        /// of 뼳뼳, and 뻿 is called when 뼓뽋 is set.
+        /// Same as EnableDeviceFunctionsForActivities, but the loop runs to the static MAX_NUM_RADIO_BUTTONS instead
+        /// of iNumberOfLorrenexDevices, and 뻿 is called when 뼓뽋 is set.
         /// </summary>
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {

@@ -13,7 +13,7 @@ namespace TalveVo
         {
             for (int num = 0; num < mainConfigureForm.iNumberOfLorrenexDevices; num++)
             {
-                // Only devices whose 뼓뻡 lacks the m.xxxz[50] marker get their first entry in each
+                // Only devices whose activeClients lacks the m.xxxz[50] marker get their first entry in each
                 // of the five tables replaced.
                 if (!mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(m.xxxz[50]))
                 {
@@ -132,12 +132,12 @@ namespace TalveVo
         {
             for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                // Devices with a null or empty 뼓뻡 are skipped, so Contains is never reached for
+                // Devices with a null or empty activeClients are skipped, so Contains is never reached for
                 // them.
                 if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(m.xxxz[50]))
                 {
-                    // Each flag is set immediately before its matching call, so 뻽 sees 뼓뼍 already
-                    // true and 뽓 sees 뼓뼙 already true.
+                    // Each flag is set immediately before its matching call, so WaitForBlinkThread sees lightOff already
+                    // true and WaitForPulsateThread sees pulseStopped already true.
                     mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
                     mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
                     mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true;
@@ -151,7 +151,7 @@ namespace TalveVo
             {
                 if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(m.xxxz[50]))
                 {
-                    // Sets 뼓뼭 only on devices whose 뼓뻡 carries the marker; other devices are left
+                    // Sets statusUpdateHandle only on devices whose activeClients carries the marker; other devices are left
                     // as they are.
                     mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
                 }

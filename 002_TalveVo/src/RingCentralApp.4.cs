@@ -23,19 +23,19 @@ namespace TalveVo
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
                 // The exact match is tested before the Contains paths. When 뼞뼔 holds, a device
-                // whose 뼓뻡 equals a.eg.뻽뼑() always gets 뼍(뼬뼭), whatever 뼬뼦 or 뼬뽂 are, and never
+                // whose activeClients equals a.eg.뻽뼑() always gets SetRingCentralStatus(뼬뼭), whatever 뼬뼦 or 뼬뽂 are, and never
                 // reaches the per-pair checks. All three paths require 뼞뼔, so when it is false
                 // every device is left untouched.
                 if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(a.eg.뻽뼑()) && 뼞뼔)
                 {
-                    // 뼓뽘 is set before the call on every path. The device therefore already
+                    // StatusChanged is set before the call on every path. The device therefore already
                     // carries it while the call runs, and keeps it if the call throws.
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(뼬뼭);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()) && 뼞뼔 && 뼬뼦)
                 {
-                    // Reached only when 뼓뻡 contains a.eg.뻽뼑() without equalling it, and both 뼞뼔
+                    // Reached only when activeClients contains a.eg.뻽뼑() without equalling it, and both 뼞뼔
                     // and 뼬뼦 hold. 뼬뽂 outranks every check below: when it is set, the device gets
                     // 뼬뼭 even if some pair is enabled.
                     if (뼬뽂)
@@ -45,10 +45,10 @@ namespace TalveVo
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
                     {
-                        // Each check on this path needs three things at once: 뼓뻡 contains the a.eg
+                        // Each check on this path needs three things at once: activeClients contains the a.eg
                         // value that check tests, and both flags of the matching object on
                         // mainConfigureForm are true. The order of the checks is the priority
-                        // order. Example: 뼓뻡 contains a.eg.뻽뼑() and a.eg.뻽뼅() but not a.eg.뻽뼔() or
+                        // order. Example: activeClients contains a.eg.뻽뼑() and a.eg.뻽뼅() but not a.eg.뻽뼔() or
                         // a.eg.뻽뻮(), and both 뼳뻻 flags are true. The third check then wins and the
                         // device gets 뼙(뼳뻻.뼥뼬). Moving a check up or down changes which value a
                         // device receives when several pairs are enabled.
@@ -92,7 +92,7 @@ namespace TalveVo
                     }
                     else
                     {
-                        // Reached when no pair matched, including when 뼓뻡 contains none of the
+                        // Reached when no pair matched, including when activeClients contains none of the
                         // other a.eg values. The result is the same as on the 뼬뽂 path: the device
                         // gets 뼬뼭.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;

@@ -16,9 +16,9 @@ namespace TalveVo
         }
         /// <summary>
         /// Decides what the device at deviceIndex in mainConfigureForm.aoLorrenexDevices shows. The
-        /// first matching rule wins. Whenever a rule matches, 뼓뽘 is set to true before the display
+        /// first matching rule wins. Whenever a rule matches, StatusChanged is set to true before the display
         /// call. If none of the three top-level rules match, the device is left untouched,
-        /// including its 뼓뽘 flag.
+        /// including its StatusChanged flag.
         /// </summary>
         internal void 뼾(int deviceIndex)
         {
@@ -29,13 +29,13 @@ namespace TalveVo
                 return;
             }
             int index = deviceIndex;
-            // An exact match of 뼓뻡 with a.eg.뻽뼑() is tested before the Contains checks below.
+            // An exact match of activeClients with a.eg.뻽뼑() is tested before the Contains checks below.
             // Because an exact match also satisfies Contains, such a device never reaches the
             // per-app chains. With 뼞뼔 set, it always shows this phone's own status 뼬뼭, whatever 뼬뼦
             // or the other apps report.
             if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Equals(a.eg.뻽뼑()) && 뼞뼔)
             {
-                // 뼓뽘 is set before the display call in every branch, so it is already true while
+                // StatusChanged is set before the display call in every branch, so it is already true while
                 // that call runs.
                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[index].SetRingCentralStatus(뼬뼭);
@@ -43,12 +43,12 @@ namespace TalveVo
                 // result.
                 return;
             }
-            // This rule applies when 뼓뻡 contains a.eg.뻽뼑(), 뼞뼔 holds and 뼬뼦 holds. The block
+            // This rule applies when activeClients contains a.eg.뻽뼑(), 뼞뼔 holds and 뼬뼦 holds. The block
             // always ends in a return. It picks either this phone's own status or the status of
-            // the first enabled app listed in 뼓뻡, falling back to 뼬뼭.
+            // the first enabled app listed in activeClients, falling back to 뼬뼭.
             if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼑()) && 뼞뼔 && 뼬뼦)
             {
-                // While 뼬뽂 is true, this phone's status outranks every other app listed in 뼓뻡.
+                // While 뼬뽂 is true, this phone's status outranks every other app listed in activeClients.
                 if (뼬뽂)
                 {
                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
@@ -56,7 +56,7 @@ namespace TalveVo
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
                 {
-                    // Each app branch requires three things: the device's 뼓뻡 must name the app key
+                    // Each app branch requires three things: the device's activeClients must name the app key
                     // from a.eg, and both flags on that app's object in mainConfigureForm must be
                     // true. The branch then passes that app's own status value to the device
                     // method for that app. Branches are tested in a fixed order, so when several
@@ -112,7 +112,7 @@ namespace TalveVo
                 // Returning here keeps the !뼬뼦 rule below from ever applying to the same call.
                 return;
             }
-            // This rule applies when 뼓뻡 contains a.eg.뻽뼑(), 뼞뼔 holds, 뼬뼦 is false, and 뼬뼭 is not
+            // This rule applies when activeClients contains a.eg.뻽뼑(), 뼞뼔 holds, 뼬뼦 is false, and 뼬뼭 is not
             // equal to a.eg.뼆뼆(). When 뼬뼭 equals a.eg.뼆뼆() with 뼬뼦 false, no rule matches and the
             // device keeps its previous state.
             if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼑()) && 뼞뼔 && !뼬뼦 && !뼬뼭.Equals(a.eg.뼆뼆()))
