@@ -137,6 +137,7 @@ namespace TalveVo
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
             InitializeRingCentralComponent();
+            InitializeFlowComponent();
 
             try
             {
@@ -608,6 +609,8 @@ namespace TalveVo
             GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
+            flowStatusLogForm = new FlowStatusLogForm();
+            flowStatusLogForm.mainForm = this;
             genesysPremiumApp = new GenesysPremiumApp(this);
             genesysPremiumApp.Initialize();
             LoadGenesysPremiumRegistrySettings();
