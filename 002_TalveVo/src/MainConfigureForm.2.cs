@@ -136,6 +136,7 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
+            InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializePairingComponent();
 
@@ -866,6 +867,10 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
+            // lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
+            RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
