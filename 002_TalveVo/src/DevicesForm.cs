@@ -474,6 +474,7 @@ namespace TalveVo
 			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].sleep = false;
 			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOffLight();
 			this.mainForm.skypeApp.UpdateDeviceStatus(this.selectedDeviceIndex);
+			this.mainForm.ringCentralApp.뼾(this.selectedDeviceIndex);
 			this.mainForm.zoomApp.UpdateDeviceLight(this.selectedDeviceIndex);
 			this.mainForm.teamsApp.fnDisplayAvailableTabsInGUI();
 			this.mainForm.webexteamsApp.ApplyStatusToDevice(this.selectedDeviceIndex);
