@@ -82,6 +82,9 @@ namespace TalveVo
 
 
 
+        internal SlackCustomStatusForm slackCustomStatusForm = null;
+
+        internal AddSlackCustomStatusForm addSlackCustomStatusForm = null;
 
         #region 3rd Party Plugin Variables
 
@@ -1682,6 +1685,7 @@ namespace TalveVo
             PureConnectPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            SlackPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace TalveVo
         /// <summary>
         /// Runs when the light-mode choice changes. It mirrors the choice into grid row 1, keeps
         /// rows 2 and 3 consistent with it, pushes it to the device only when the edited row is the
-        /// one matching 뽒뽅, and stores rows 1 to 3 into the per-status array picked by the current
+        /// one matching presenceStatus, and stores rows 1 to 3 into the per-status array picked by the current
         /// row. Any exception, such as a null SelectedItem or a null cell Value, is written to the
         /// console and ends the handler, so writes already made stay in place.
         /// </summary>
@@ -23,21 +23,21 @@ namespace TalveVo
             
                 try
                 {
-                    // 뽒뼗 indexes every per-device array below, so a negative value means there is
+                    // selectedDeviceIndex indexes every per-device array below, so a negative value means there is
                     // no device to act on and nothing is touched.
-                    if (뽒뼗 < 0)
+                    if (selectedDeviceIndex < 0)
                     {
                         return;
                     }
                     string comboBoxText = 뽒뽆.SelectedItem.ToString();
                     // The current cell is captured once here, and all the storage branches below
                     // key off its RowIndex.
-                    뽒뼧 = 뽒뼃.CurrentCell;
-                    뽒뼯.Rows[1].Cells[1].Value = comboBoxText;
+                    selectedStatusCell = statusGrid.CurrentCell;
+                    settingsGrid.Rows[1].Cells[1].Value = comboBoxText;
 
                 // Only the device types listed here keep a separate indicator value in row 3. All
                 // other types leave row 3 as it is when the light mode changes.
-                switch (mainConfigureForm.뼓뼫.aoDevInfo[뽒뼗].byDeviceType)
+                switch (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType)
                 {
                     case (byte)9:
                     case (byte)15:
@@ -60,29 +60,29 @@ namespace TalveVo
                         // The current indicator is saved into 뽒뻪 before row 3 may be overwritten
                         // below. Skipping the placeholder text keeps a real user choice from being
                         // replaced by the placeholder, which is what lets it be restored later.
-                        if (!뽒뼯.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                        if (!settingsGrid.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                         {
-                            뽒뻪[뽒뼗][뽒뼃.CurrentRow.Index] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
+                            뽒뻪[selectedDeviceIndex][statusGrid.CurrentRow.Index] = settingsGrid.Rows[3].Cells[1].Value.ToString();
                         }
                         // With this light mode the indicator is forced to the placeholder text.
                         // The saved value in 뽒뻪 is kept, so it comes back when another mode is
                         // picked.
                         if (comboBoxText.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                         {
-                            뽒뼯.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
+                            settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
                         }
                         else
                         {
                             // If nothing real was ever saved for this row, the indicator falls
                             // back to a default instead of showing the placeholder.
-                            if (뽒뻪[뽒뼗][뽒뼃.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            if (뽒뻪[selectedDeviceIndex][statusGrid.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
-                                뽒뼯.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+                                settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
 
                             }
                             else
                             {
-                                뽒뼯.Rows[3].Cells[1].Value = 뽒뻪[뽒뼗][뽒뼃.CurrentRow.Index];
+                                settingsGrid.Rows[3].Cells[1].Value = 뽒뻪[selectedDeviceIndex][statusGrid.CurrentRow.Index];
                             }
 
                         }
@@ -94,97 +94,97 @@ namespace TalveVo
                     // keeps up to date.
                     if (comboBoxText.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                     {
-                        뽒뼯.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+                        settingsGrid.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                     }
                     else
                     {
-                        뽒뼯.Rows[2].Cells[1].Value = 뽒뽑[뽒뼗][뽒뼃.CurrentRow.Index];
+                        settingsGrid.Rows[2].Cells[1].Value = 뽒뽑[selectedDeviceIndex][statusGrid.CurrentRow.Index];
                     }
 
-                    int num = 뽒뼃.CurrentRow.Index;
+                    int num = statusGrid.CurrentRow.Index;
                     string a2 = 뽒뼅[num];
                     // The hardware is only changed when the edited grid row's entry in 뽒뼅 equals
-                    // 뽒뽅. Edits to other rows are stored without touching the light.
-                    if (뽒뽅.Equals(a2))
+                    // presenceStatus. Edits to other rows are stored without touching the light.
+                    if (presenceStatus.Equals(a2))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼓뽐 = 뽒뼯.Rows[1].Cells[1].Value.ToString();
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼬();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = settingsGrid.Rows[1].Cells[1].Value.ToString();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
 
                     // Rows 0 to 4 each map to their own array. Row 5 is shared, and
-                    // 뽒뼎.SelectedIndex 0 to 5 picks one of six arrays. A row above 5, or row 5
+                    // mainConfigureForm.customStatusComboBox.SelectedIndex 0 to 5 picks one of six arrays. A row above 5, or row 5
                     // with any other index, stores nothing. Within each array, slot 1 holds the
                     // light mode, 2 the alert and 3 the indicator.
-                    if (뽒뼧.RowIndex == 0)
+                    if (selectedStatusCell.RowIndex == 0)
                     {
-                        뽒뻨[뽒뼗][1] = comboBoxText;
-                        뽒뻨[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뻨[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        incomingCallSettings[selectedDeviceIndex][1] = comboBoxText;
+                        incomingCallSettings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        incomingCallSettings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 1)
                     {
-                        뽒뻫[뽒뼗][1] = comboBoxText;
-                        뽒뻫[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뻫[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        incomingIMSettings[selectedDeviceIndex][1] = comboBoxText;
+                        incomingIMSettings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        incomingIMSettings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 2)
                     {
-                        뽒뻣[뽒뼗][1] = comboBoxText;
-                        뽒뻣[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뻣[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        onCallSettings[selectedDeviceIndex][1] = comboBoxText;
+                        onCallSettings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        onCallSettings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 3)
                     {
-                        뽒뻼[뽒뼗][1] = comboBoxText;
-                        뽒뻼[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뻼[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        activeSettings[selectedDeviceIndex][1] = comboBoxText;
+                        activeSettings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        activeSettings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 4)
                     {
-                        뽒뼝[뽒뼗][1] = comboBoxText;
-                        뽒뼝[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뼝[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        awaySettings[selectedDeviceIndex][1] = comboBoxText;
+                        awaySettings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        awaySettings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 0)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 0)
                     {
-                        뽒뻭[뽒뼗][1] = comboBoxText;
-                        뽒뻭[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뻭[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        customStatusSettings[selectedDeviceIndex][1] = comboBoxText;
+                        customStatusSettings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        customStatusSettings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 1)
                     {
-                        뽒뽟[뽒뼗][1] = comboBoxText;
-                        뽒뽟[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뽟[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        customStatus1Settings[selectedDeviceIndex][1] = comboBoxText;
+                        customStatus1Settings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        customStatus1Settings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 2)
                     {
-                        뽒뽊[뽒뼗][1] = comboBoxText;
-                        뽒뽊[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뽊[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        customStatus2Settings[selectedDeviceIndex][1] = comboBoxText;
+                        customStatus2Settings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        customStatus2Settings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 3)
                     {
-                        뽒뻸[뽒뼗][1] = comboBoxText;
-                        뽒뻸[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뻸[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        customStatus3Settings[selectedDeviceIndex][1] = comboBoxText;
+                        customStatus3Settings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        customStatus3Settings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 4)
                     {
-                        뽒뼕[뽒뼗][1] = comboBoxText;
-                        뽒뼕[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뼕[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        customStatus4Settings[selectedDeviceIndex][1] = comboBoxText;
+                        customStatus4Settings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        customStatus4Settings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 5)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 5)
                     {
-                        뽒뽈[뽒뼗][1] = comboBoxText;
-                        뽒뽈[뽒뼗][3] = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        뽒뽈[뽒뼗][2] = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                        customStatus5Settings[selectedDeviceIndex][1] = comboBoxText;
+                        customStatus5Settings[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        customStatus5Settings[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     }
 
-                    if (mainConfigureForm.뼓뽑)
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                     {
-                        뻵();
+                        SaveSettings();
                     }
                 }
                 catch (Exception ex)
@@ -204,77 +204,77 @@ namespace TalveVo
         {
                 try
                 {
-                    if (뽒뼗 < 0)
+                    if (selectedDeviceIndex < 0)
                     {
                         return;
                     }
                     string comboBoxText = 뽒뻬.SelectedItem.ToString();
-                    뽒뼧 = 뽒뼃.CurrentCell;
-                    뽒뼯.Rows[2].Cells[1].Value = comboBoxText;
+                    selectedStatusCell = statusGrid.CurrentCell;
+                    settingsGrid.Rows[2].Cells[1].Value = comboBoxText;
                     // This saved copy is what OnLightSettingChanged restores into row 2 when the
                     // light mode leaves its fixed-alert state.
-                    뽒뽑[뽒뼗][뽒뼃.CurrentRow.Index] = comboBoxText;
+                    뽒뽑[selectedDeviceIndex][statusGrid.CurrentRow.Index] = comboBoxText;
 
-                    if (뽒뼧.RowIndex == 0)
+                    if (selectedStatusCell.RowIndex == 0)
                     {
-                        뽒뻨[뽒뼗][2] = comboBoxText;
+                        incomingCallSettings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 1)
                     {
-                        뽒뻫[뽒뼗][2] = comboBoxText;
+                        incomingIMSettings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 2)
                     {
-                        뽒뻣[뽒뼗][2] = comboBoxText;
+                        onCallSettings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 3)
                     {
-                        뽒뻼[뽒뼗][2] = comboBoxText;
+                        activeSettings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 4)
                     {
-                        뽒뼝[뽒뼗][2] = comboBoxText;
+                        awaySettings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 0)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 0)
                     {
-                        뽒뻭[뽒뼗][2] = comboBoxText;
+                        customStatusSettings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 1)
                     {
-                        뽒뽟[뽒뼗][2] = comboBoxText;
+                        customStatus1Settings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 2)
                     {
-                        뽒뽊[뽒뼗][2] = comboBoxText;
+                        customStatus2Settings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 3)
                     {
-                        뽒뻸[뽒뼗][2] = comboBoxText;
+                        customStatus3Settings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 4)
                     {
-                        뽒뼕[뽒뼗][2] = comboBoxText;
+                        customStatus4Settings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 5)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 5)
                     {
-                        뽒뽈[뽒뼗][2] = comboBoxText;
+                        customStatus5Settings[selectedDeviceIndex][2] = comboBoxText;
                     }
-                    // Here 뻵 runs before the hardware update, whereas in the other handlers it
+                    // Here SaveSettings runs before the hardware update, whereas in the other handlers it
                     // runs after storing. Any exception from the device calls below is therefore
                     // raised after the stored state has already been refreshed.
-                    if (mainConfigureForm.뼓뽑)
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                     {
-                        뻵();
+                        SaveSettings();
                     }
-                    int num = 뽒뼃.CurrentRow.Index;
+                    int num = statusGrid.CurrentRow.Index;
                     string a2 = 뽒뼅[num];
-                    string text = 뽒뼯.Rows[2].Cells[1].Value.ToString();
+                    string text = settingsGrid.Rows[2].Cells[1].Value.ToString();
                     // This device field is set even when the edited row's 뽒뼅 entry does not match
-                    // 뽒뽅. Only the calls inside the check below depend on that match.
-                    mainConfigureForm.aoLorrenexDevices[뽒뼗].뼓뼓 = text;
-                    if (뽒뽅.Equals(a2))
+                    // presenceStatus. Only the calls inside the check below depend on that match.
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = text;
+                    if (presenceStatus.Equals(a2))
                     {
-                        byte byDeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뽒뼗].byDeviceType;
+                        byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                         switch (byDeviceType)
                         {
                             case (byte)9:
@@ -298,34 +298,34 @@ namespace TalveVo
                                 // instead of selecting one of the numbered alerts.
                                 if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                                 {
-                                    mainConfigureForm.aoLorrenexDevices[뽒뼗].뽘();
-                                    mainConfigureForm.aoLorrenexDevices[뽒뼗].뼬();
+                                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopLightFlash();
+                                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                                 }
                                 else
                                 {
-                                    // When 뽒뽅 equals this unlocalized value, no numbered alert is
+                                    // When presenceStatus equals this unlocalized value, no numbered alert is
                                     // applied. The comparison uses the raw value, not the
                                     // localized one.
-                                    if (뽒뽅.Equals(a.eg.뻽뼱()))
+                                    if (presenceStatus.Equals(a.eg.뻽뼱()))
                                     {
                                         break;
                                     }
-                                    mainConfigureForm.aoLorrenexDevices[뽒뼗].뼬();
-                                    mainConfigureForm.aoLorrenexDevices[뽒뼗].뼍();
+                                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
+                                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartLightFlash();
                                     // Each of the three alert texts maps to one argument: 1, 2 or
                                     // 3. Any text that matches none of them leaves the device
                                     // after only the two preceding calls.
                                     if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뽙())))
                                     {
-                                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼾(1);
+                                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(1);
                                     }
                                     else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뽍())))
                                     {
-                                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼾(2);
+                                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(2);
                                     }
                                     else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뼶())))
                                     {
-                                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼾(3);
+                                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(3);
                                     }
                                 }
 
@@ -339,14 +339,14 @@ namespace TalveVo
                                 {
                                     if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                                     {
-                                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼓뼍 = true;
-                                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뻽();
-                                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼬();
+                                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                                     }
-                                    else if (!뽒뽅.Equals(a.eg.뻽뼱()))
+                                    else if (!presenceStatus.Equals(a.eg.뻽뼱()))
                                     {
-                                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼓뼍= false;
-                                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼾(false, a.eg.뻽뼯());
+                                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff= false;
+                                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].Blink(false, a.eg.뻽뼯());
                                     }
                                 }
                                 break;
@@ -361,86 +361,86 @@ namespace TalveVo
 
         /// <summary>
         /// Runs when the indicator choice changes. It stores the value in 뽒뻪 and in slot 3 of the
-        /// per-status array, and it drives the device only for the row whose 뽒뼅 entry matches 뽒뽅.
+        /// per-status array, and it drives the device only for the row whose 뽒뼅 entry matches presenceStatus.
         /// </summary>
         private void OnIndicatorSettingChanged(object e, EventArgs f)
         {
                 try
                 {
-                    if (뽒뼗 < 0)
+                    if (selectedDeviceIndex < 0)
                     {
                         return;
                     }
                     string comboBoxText = 뽒뽎.SelectedItem.ToString();
-                    뽒뼧 = 뽒뼃.CurrentCell;
-                    뽒뼯.Rows[3].Cells[1].Value = comboBoxText;
+                    selectedStatusCell = statusGrid.CurrentCell;
+                    settingsGrid.Rows[3].Cells[1].Value = comboBoxText;
                     // This keeps 뽒뻪 in step so that OnLightSettingChanged can restore this value
                     // after forcing the placeholder.
-                    뽒뻪[뽒뼗][뽒뼃.CurrentRow.Index] = comboBoxText;
-                    if (뽒뼧.RowIndex == 0)
+                    뽒뻪[selectedDeviceIndex][statusGrid.CurrentRow.Index] = comboBoxText;
+                    if (selectedStatusCell.RowIndex == 0)
                     {
-                        뽒뻨[뽒뼗][3] = comboBoxText;
+                        incomingCallSettings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 1)
                     {
-                        뽒뻫[뽒뼗][3] = comboBoxText;
+                        incomingIMSettings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 2)
                     {
-                        뽒뻣[뽒뼗][3] = comboBoxText;
+                        onCallSettings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 3)
                     {
-                        뽒뻼[뽒뼗][3] = comboBoxText;
+                        activeSettings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 4)
                     {
-                        뽒뼝[뽒뼗][3] = comboBoxText;
+                        awaySettings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 0)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 0)
                     {
-                        뽒뻭[뽒뼗][3] = comboBoxText;
+                        customStatusSettings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 1)
                     {
-                        뽒뽟[뽒뼗][3] = comboBoxText;
+                        customStatus1Settings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 2)
                     {
-                        뽒뽊[뽒뼗][3] = comboBoxText;
+                        customStatus2Settings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 3)
                     {
-                        뽒뻸[뽒뼗][3] = comboBoxText;
+                        customStatus3Settings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 4)
                     {
-                        뽒뼕[뽒뼗][3] = comboBoxText;
+                        customStatus4Settings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 5)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 5)
                     {
-                        뽒뽈[뽒뼗][3] = comboBoxText;
+                        customStatus5Settings[selectedDeviceIndex][3] = comboBoxText;
                     }
-                    if (mainConfigureForm.뼓뽑)
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                     {
-                        뻵();
+                        SaveSettings();
                     }
 
-                    int num = 뽒뼃.CurrentRow.Index;
+                    int num = statusGrid.CurrentRow.Index;
                     string a2 = 뽒뼅[num];
-                    if (뽒뽅.Equals(a2))
+                    if (presenceStatus.Equals(a2))
                     {
-                        string text = 뽒뼯.Rows[3].Cells[1].Value.ToString();
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼓뼳 = text;
+                        string text = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].soundSetting = text;
                         // Only two indicator texts cause a device call. The placeholder, or any
                         // other text, is stored but sends nothing.
                         if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뼡())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뽒뼗].뼽();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetLightDim();
                         }
                         else if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뽞())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뽒뼗].뻡();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearLightDim();
                         }
                     }
                 }
@@ -459,14 +459,14 @@ namespace TalveVo
                 try
                 {
 
-                    if (뽒뼗 < 0)
+                    if (selectedDeviceIndex < 0)
                     {
                         return;
                     }
-                    byte byDeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뽒뼗].byDeviceType;
+                    byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                     string comboBoxText = 뽒뻴.SelectedItem.ToString();
-                    뽒뼧 = 뽒뼃.CurrentCell;
-                    뽒뼯.Rows[4].Cells[1].Value = comboBoxText;
+                    selectedStatusCell = statusGrid.CurrentCell;
+                    settingsGrid.Rows[4].Cells[1].Value = comboBoxText;
 
 
                     // Selecting this mode turns the beacon off in the grid, so brightness and row
@@ -474,126 +474,126 @@ namespace TalveVo
                     // reverse when the placeholder brightness is chosen.
                     if (comboBoxText.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())))
                     {
-                        뽒뼯.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                        뽒뼯.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                        settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                        settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
                     else
                     {
                         // Leaving the off mode replaces only the placeholders with defaults. Real
                         // values already in rows 5 and 6 are kept.
-                        if (뽒뼯.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
-                            뽒뼯.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
-                        if (뽒뼯.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
-                            뽒뼯.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
+                        if (settingsGrid.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                            settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
+                        if (settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
+                            settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
                     }
 
                     // The beacon is programmed only when the mode is not the off text and a real
                     // brightness is set. Otherwise it is stopped in the else branch.
-                    if (!comboBoxText.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !뽒뼯.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                    if (!comboBoxText.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !settingsGrid.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
 
                         // The localized texts are turned back into their en-US form before the
                         // lookup, so the mapping works the same in every UI language. The int
                         // results are cast to byte, so any value above 255 wraps.
-                        byte deviceSupportmethod = (byte)뼾(byDeviceType, Localization.GetEnUsStringFromLocalizedString(comboBoxText));
-                        byte bright = (byte)뻽(Localization.GetEnUsStringFromLocalizedString(뽒뼯.Rows[5].Cells[1].Value.ToString()));
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뻽(deviceSupportmethod);
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼓();
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼙();
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼆(bright);
+                        byte deviceSupportmethod = (byte)GetOptionCode(byDeviceType, Localization.GetEnUsStringFromLocalizedString(comboBoxText));
+                        byte bright = (byte)GetModeCode(Localization.GetEnUsStringFromLocalizedString(settingsGrid.Rows[5].Cells[1].Value.ToString()));
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(deviceSupportmethod);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(bright);
                         // This blocks the calling thread, normally the UI thread, for 500 ms
                         // between setting the brightness and the next call. That call order
                         // depends on the pause, and the form does not respond during it.
                         Thread.Sleep(500);
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼥();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
-                        int num = 뽒뼃.CurrentRow.Index;
+                        int num = statusGrid.CurrentRow.Index;
                         string a2 = 뽒뼅[num];
-                        // The extra step runs only for the row matching 뽒뽅, and only when row 6
+                        // The extra step runs only for the row matching presenceStatus, and only when row 6
                         // holds this particular text.
-                        if (뽒뽅.Equals(a2) && 뽒뼯.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+                        if (presenceStatus.Equals(a2) && settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
 
-                            mainConfigureForm.aoLorrenexDevices[뽒뼗].뼙();
-                            mainConfigureForm.aoLorrenexDevices[뽒뼗].뼤();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                         }
 
                     }
                     else
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼳();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                     }
-                    if (뽒뼧.RowIndex == 0)
+                    if (selectedStatusCell.RowIndex == 0)
                     {
-                        뽒뻨[뽒뼗][4] = comboBoxText;
-                        뽒뻨[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뻨[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        incomingCallSettings[selectedDeviceIndex][4] = comboBoxText;
+                        incomingCallSettings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        incomingCallSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 1)
                     {
-                        뽒뻫[뽒뼗][4] = comboBoxText;
-                        뽒뻫[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뻫[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        incomingIMSettings[selectedDeviceIndex][4] = comboBoxText;
+                        incomingIMSettings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        incomingIMSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 2)
                     {
-                        뽒뻣[뽒뼗][4] = comboBoxText;
-                        뽒뻣[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뻣[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        onCallSettings[selectedDeviceIndex][4] = comboBoxText;
+                        onCallSettings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        onCallSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 3)
                     {
-                        뽒뻼[뽒뼗][4] = comboBoxText;
-                        뽒뻼[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뻼[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        activeSettings[selectedDeviceIndex][4] = comboBoxText;
+                        activeSettings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        activeSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 4)
                     {
-                        뽒뼝[뽒뼗][4] = comboBoxText;
-                        뽒뼝[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뼝[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        awaySettings[selectedDeviceIndex][4] = comboBoxText;
+                        awaySettings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        awaySettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 0)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 0)
                     {
-                        뽒뻭[뽒뼗][4] = comboBoxText;
-                        뽒뻭[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뻭[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatusSettings[selectedDeviceIndex][4] = comboBoxText;
+                        customStatusSettings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        customStatusSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 1)
                     {
-                        뽒뽟[뽒뼗][4] = comboBoxText;
-                        뽒뽟[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뽟[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus1Settings[selectedDeviceIndex][4] = comboBoxText;
+                        customStatus1Settings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        customStatus1Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 2)
                     {
-                        뽒뽊[뽒뼗][4] = comboBoxText;
-                        뽒뽊[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뽊[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus2Settings[selectedDeviceIndex][4] = comboBoxText;
+                        customStatus2Settings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        customStatus2Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 3)
                     {
-                        뽒뻸[뽒뼗][4] = comboBoxText;
-                        뽒뻸[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뻸[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus3Settings[selectedDeviceIndex][4] = comboBoxText;
+                        customStatus3Settings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        customStatus3Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 4)
                     {
-                        뽒뼕[뽒뼗][4] = comboBoxText;
-                        뽒뼕[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뼕[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus4Settings[selectedDeviceIndex][4] = comboBoxText;
+                        customStatus4Settings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        customStatus4Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 5)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 5)
                     {
-                        뽒뽈[뽒뼗][4] = comboBoxText;
-                        뽒뽈[뽒뼗][5] = 뽒뼯.Rows[5].Cells[1].Value.ToString();
-                        뽒뽈[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus5Settings[selectedDeviceIndex][4] = comboBoxText;
+                        customStatus5Settings[selectedDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                        customStatus5Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
 
-                    if (mainConfigureForm.뼓뽑)
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                     {
-                        뻵();
+                        SaveSettings();
                     }
 
                 }
@@ -611,35 +611,35 @@ namespace TalveVo
                 try
                 {
 
-                    if (뽒뼗 < 0)
+                    if (selectedDeviceIndex < 0)
                     {
                         return;
                     }
-                    byte byDeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뽒뼗].byDeviceType;
+                    byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                     string comboBoxText = 뽒뼹.SelectedItem.ToString();
-                    뽒뼧 = 뽒뼃.CurrentCell;
-                    뽒뼯.Rows[5].Cells[1].Value = comboBoxText;
+                    selectedStatusCell = statusGrid.CurrentCell;
+                    settingsGrid.Rows[5].Cells[1].Value = comboBoxText;
 
                     // The device is reprogrammed only when row 4 is not the off mode and the new
                     // brightness is not the placeholder text.
-                    if (!뽒뼯.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !comboBoxText.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                    if (!settingsGrid.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !comboBoxText.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
 
-                        byte deviceSupportmethod = (byte)뼾(byDeviceType, Localization.GetEnUsStringFromLocalizedString(뽒뼯.Rows[4].Cells[1].Value.ToString()));
-                        byte bright = (byte)뻽(Localization.GetEnUsStringFromLocalizedString(comboBoxText));
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뻽(deviceSupportmethod);
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼓();
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼙();
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼆(bright);
+                        byte deviceSupportmethod = (byte)GetOptionCode(byDeviceType, Localization.GetEnUsStringFromLocalizedString(settingsGrid.Rows[4].Cells[1].Value.ToString()));
+                        byte bright = (byte)GetModeCode(Localization.GetEnUsStringFromLocalizedString(comboBoxText));
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(deviceSupportmethod);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(bright);
                         Thread.Sleep(500);
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼥();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
-                        int num = 뽒뼃.CurrentRow.Index;
+                        int num = statusGrid.CurrentRow.Index;
                         string a2 = 뽒뼅[num];
-                        if (뽒뽅.Equals(a2) && 뽒뼯.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+                        if (presenceStatus.Equals(a2) && settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뽒뼗].뼙();
-                            mainConfigureForm.aoLorrenexDevices[뽒뼗].뼤();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                         }
                     }
                     else
@@ -651,85 +651,85 @@ namespace TalveVo
                         {
 
 
-                            뽒뼯.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                            뽒뼯.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                            settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                            settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                         }
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뽒뼗].뼳();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                     }
                     // Slot 5 takes the new brightness, and slots 4 and 6 are re-read from the grid
                     // because the else branch above may have just changed them.
-                    if (뽒뼧.RowIndex == 0)
+                    if (selectedStatusCell.RowIndex == 0)
                     {
-                        뽒뻨[뽒뼗][5] = comboBoxText;
-                        뽒뻨[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뻨[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        incomingCallSettings[selectedDeviceIndex][5] = comboBoxText;
+                        incomingCallSettings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        incomingCallSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 1)
                     {
-                        뽒뻫[뽒뼗][5] = comboBoxText;
-                        뽒뻫[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뻫[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        incomingIMSettings[selectedDeviceIndex][5] = comboBoxText;
+                        incomingIMSettings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        incomingIMSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 2)
                     {
-                        뽒뻣[뽒뼗][5] = comboBoxText;
-                        뽒뻣[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뻣[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        onCallSettings[selectedDeviceIndex][5] = comboBoxText;
+                        onCallSettings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        onCallSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 3)
                     {
-                        뽒뻼[뽒뼗][5] = comboBoxText;
-                        뽒뻼[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뻼[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        activeSettings[selectedDeviceIndex][5] = comboBoxText;
+                        activeSettings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        activeSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 4)
                     {
-                        뽒뼝[뽒뼗][5] = comboBoxText;
-                        뽒뼝[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뼝[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        awaySettings[selectedDeviceIndex][5] = comboBoxText;
+                        awaySettings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        awaySettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 0)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 0)
                     {
-                        뽒뻭[뽒뼗][5] = comboBoxText;
-                        뽒뻭[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뻭[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatusSettings[selectedDeviceIndex][5] = comboBoxText;
+                        customStatusSettings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        customStatusSettings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 1)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 1)
                     {
-                        뽒뽟[뽒뼗][5] = comboBoxText;
-                        뽒뽟[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뽟[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus1Settings[selectedDeviceIndex][5] = comboBoxText;
+                        customStatus1Settings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        customStatus1Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 2)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 2)
                     {
-                        뽒뽊[뽒뼗][5] = comboBoxText;
-                        뽒뽊[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뽊[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus2Settings[selectedDeviceIndex][5] = comboBoxText;
+                        customStatus2Settings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        customStatus2Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 3)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 3)
                     {
-                        뽒뻸[뽒뼗][5] = comboBoxText;
-                        뽒뻸[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뻸[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus3Settings[selectedDeviceIndex][5] = comboBoxText;
+                        customStatus3Settings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        customStatus3Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 4)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 4)
                     {
-                        뽒뼕[뽒뼗][5] = comboBoxText;
-                        뽒뼕[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뼕[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus4Settings[selectedDeviceIndex][5] = comboBoxText;
+                        customStatus4Settings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        customStatus4Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
-                    else if (뽒뼧.RowIndex == 5 && 뽒뼎.SelectedIndex == 5)
+                    else if (selectedStatusCell.RowIndex == 5 && mainConfigureForm.customStatusComboBox.SelectedIndex == 5)
                     {
-                        뽒뽈[뽒뼗][5] = comboBoxText;
-                        뽒뽈[뽒뼗][4] = 뽒뼯.Rows[4].Cells[1].Value.ToString();
-                        뽒뽈[뽒뼗][6] = 뽒뼯.Rows[6].Cells[1].Value.ToString();
+                        customStatus5Settings[selectedDeviceIndex][5] = comboBoxText;
+                        customStatus5Settings[selectedDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                        customStatus5Settings[selectedDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                     }
 
-                    if (mainConfigureForm.뼓뽑)
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                     {
-                        뻵();
+                        SaveSettings();
                     }
 
                 }

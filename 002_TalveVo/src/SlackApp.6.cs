@@ -14,12 +14,12 @@ namespace TalveVo
         /// </summary>
         private void RefreshSlackDevices()
         {
-            for (int ix = 0; ix < mainConfigureForm.뼳뼳; ix++)
+            for (int ix = 0; ix < mainConfigureForm.iNumberOfLorrenexDevices; ix++)
             {
-                // Only devices whose 뼓뻡 equals the current service key are refreshed; other
+                // Only devices whose activeClients equals the current service key are refreshed; other
                 // devices in aoLorrenexDevices are left untouched.
-                if (mainConfigureForm.aoLorrenexDevices[ix].뼓뻡.Equals(a.eg.뻽뼯()))
-                    mainConfigureForm.aoLorrenexDevices[ix].뻶();
+                if (mainConfigureForm.aoLorrenexDevices[ix].activeClients.Equals(a.eg.뻽뼯()))
+                    mainConfigureForm.aoLorrenexDevices[ix].TurnOffLight();
             }
         }
 
@@ -27,30 +27,30 @@ namespace TalveVo
         {
             try
             {
-                DataGridViewCell cell = 뽒뼃.CurrentCell;
+                DataGridViewCell cell = statusGrid.CurrentCell;
                 if (cell == null)
                 {
-                    뽒뼃.CurrentCell = 뽒뼃.Rows[1].Cells[0];
-                    뽒뼃.CurrentCell = 뽒뼃.Rows[0].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[1].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[0].Cells[0];
                 } 
                 else
                 {
                     // Moving the current cell to row 1 and back to row 0 forces a cell change so
                     // the grid redraws; this needs at least two rows.
-                    뽒뼃.CurrentCell = 뽒뼃.Rows[1].Cells[0];
-                    뽒뼃.CurrentCell = 뽒뼃.Rows[0].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[1].Cells[0];
+                    statusGrid.CurrentCell = statusGrid.Rows[0].Cells[0];
                     // The cell that was current before the refresh is selected again.
-                    뽒뼃.CurrentCell = cell;
+                    statusGrid.CurrentCell = cell;
                 }
-                // A negative 뽒뼗 means no device is chosen, so 뽒뼯 keeps its state.
-                if (뽒뼗 >= 0)
+                // A negative selectedDeviceIndex means no device is chosen, so settingsGrid keeps its state.
+                if (selectedDeviceIndex >= 0)
                 {
-                    // 뽒뼯 is enabled only when 뼓뽑 and 뽒뼱 are set and the chosen device's 뼓뻡
+                    // settingsGrid is enabled only when bManageDeviceIndependentlyInPhonesForm and isLoggedIn are set and the chosen device's activeClients
                     // contains the current service key.
-                    if (mainConfigureForm.뼓뽑 && 뽒뼱 && mainConfigureForm.aoLorrenexDevices[뽒뼗].뼓뻡.Contains(a.eg.뻽뼯()))
-                        뽒뼯.Enabled = true;
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isLoggedIn && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뼯()))
+                        settingsGrid.Enabled = true;
                     else
-                        뽒뼯.Enabled = false;
+                        settingsGrid.Enabled = false;
                 }
             } catch (Exception)
             {

@@ -66,7 +66,7 @@ namespace TalveVo
 				{
 					return;
 				}
-				byte byDeviceType = mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType;
+				byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 				// Device types are grouped by how many option rows they support. Types in the
 				// first group show rows 3 to 6. Types in the second group show only row 3. All
 				// other types hide rows 3 to 6, leaving only rows 0 to 2. Rows 0 to 2 are never
@@ -125,15 +125,15 @@ namespace TalveVo
 				// 21 get group A; 7, 13 and 22 get group B; 6 and 14 get group C. Every other type
 				// leaves the tone list empty, and for those types row 4 has already been hidden
 				// above.
-				if (mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
+				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
 				{
 					((DataGridViewComboBoxCell)(object)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupA);
 				}
-				else if (mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
 				{
 					((DataGridViewComboBoxCell)(object)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupB);
 				}
-				else if (mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.deviceManager.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 				{
 					((DataGridViewComboBoxCell)(object)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupC);
 				}
@@ -147,21 +147,21 @@ namespace TalveVo
 				{
 					// Column 1 of each grid row maps one to one onto index 0 to 6 of the stored
 					// settings for this device. Custom statuses add index 7.
-					settingsGrid.Rows[0].Cells[1].Value = statusSettings0[selectedDeviceIndex][0];
+					settingsGrid.Rows[0].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
 						// On basic-colour devices, a stored value equal to the replaced colour
 						// option is rewritten to the default option. The rewrite goes into the
 						// stored array itself, not just into the grid, so it stays changed after
 						// this click.
-						if (statusSettings0[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+						if (incomingCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 						{
-							statusSettings0[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+							incomingCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 						}
 					}
-					settingsGrid.Rows[1].Cells[1].Value = statusSettings0[selectedDeviceIndex][1];
-					settingsGrid.Rows[2].Cells[1].Value = statusSettings0[selectedDeviceIndex][2];
-					settingsGrid.Rows[3].Cells[1].Value = statusSettings0[selectedDeviceIndex][3];
+					settingsGrid.Rows[1].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][3];
 					// For types 6 and 14, when tone settings are turned off, row 4 shows the
 					// unavailable text instead of the stored tone. The stored value is left
 					// untouched, so it shows again once tones are enabled.
@@ -173,19 +173,19 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = statusSettings0[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = statusSettings0[selectedDeviceIndex][4];
+						settingsGrid.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = statusSettings0[selectedDeviceIndex][5];
-					settingsGrid.Rows[6].Cells[1].Value = statusSettings0[selectedDeviceIndex][6];
+					settingsGrid.Rows[5].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][6];
 					// Only the custom option in row 0 unlocks the rows below it. Any other choice
 					// makes rows 1 to 6 read-only, so a preset's values are shown but cannot be
 					// edited. Row 0 itself is never locked here.
-					if (statusSettings0[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+					if (incomingCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -206,18 +206,18 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 1)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = statusSettings1[selectedDeviceIndex][0];
+					settingsGrid.Rows[0].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
 						// Same rewrite as for status 0, applied to the status 1 array.
-						if (statusSettings1[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+						if (incomingIMSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 						{
-							statusSettings1[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+							incomingIMSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 						}
 					}
-					settingsGrid.Rows[1].Cells[1].Value = statusSettings1[selectedDeviceIndex][1];
-					settingsGrid.Rows[2].Cells[1].Value = statusSettings1[selectedDeviceIndex][2];
-					settingsGrid.Rows[3].Cells[1].Value = statusSettings1[selectedDeviceIndex][3];
+					settingsGrid.Rows[1].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.toneSettingsEnabled)
@@ -226,16 +226,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = statusSettings1[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = statusSettings1[selectedDeviceIndex][4];
+						settingsGrid.Rows[4].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = statusSettings1[selectedDeviceIndex][5];
-					settingsGrid.Rows[6].Cells[1].Value = statusSettings1[selectedDeviceIndex][6];
-					if (statusSettings1[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+					settingsGrid.Rows[5].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][6];
+					if (incomingIMSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -256,18 +256,18 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 2)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = statusSettings2[selectedDeviceIndex][0];
+					settingsGrid.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
 						// Same rewrite as for status 0, applied to the status 2 array.
-						if (statusSettings2[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+						if (onCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 						{
-							statusSettings2[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+							onCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 						}
 					}
-					settingsGrid.Rows[1].Cells[1].Value = statusSettings2[selectedDeviceIndex][1];
-					settingsGrid.Rows[2].Cells[1].Value = statusSettings2[selectedDeviceIndex][2];
-					settingsGrid.Rows[3].Cells[1].Value = statusSettings2[selectedDeviceIndex][3];
+					settingsGrid.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = onCallSettings[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.toneSettingsEnabled)
@@ -276,16 +276,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = statusSettings2[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = statusSettings2[selectedDeviceIndex][4];
+						settingsGrid.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = statusSettings2[selectedDeviceIndex][5];
-					settingsGrid.Rows[6].Cells[1].Value = statusSettings2[selectedDeviceIndex][6];
-					if (statusSettings2[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+					settingsGrid.Rows[5].Cells[1].Value = onCallSettings[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = onCallSettings[selectedDeviceIndex][6];
+					if (onCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -306,18 +306,18 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 3)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = statusSettings3[selectedDeviceIndex][0];
+					settingsGrid.Rows[0].Cells[1].Value = activeSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
 						// Same rewrite as for status 0, applied to the status 3 array.
-						if (statusSettings3[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+						if (activeSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 						{
-							statusSettings3[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+							activeSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 						}
 					}
-					settingsGrid.Rows[1].Cells[1].Value = statusSettings3[selectedDeviceIndex][1];
-					settingsGrid.Rows[2].Cells[1].Value = statusSettings3[selectedDeviceIndex][2];
-					settingsGrid.Rows[3].Cells[1].Value = statusSettings3[selectedDeviceIndex][3];
+					settingsGrid.Rows[1].Cells[1].Value = activeSettings[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = activeSettings[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = activeSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.toneSettingsEnabled)
@@ -326,16 +326,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = statusSettings3[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = activeSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = statusSettings3[selectedDeviceIndex][4];
+						settingsGrid.Rows[4].Cells[1].Value = activeSettings[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = statusSettings3[selectedDeviceIndex][5];
-					settingsGrid.Rows[6].Cells[1].Value = statusSettings3[selectedDeviceIndex][6];
-					if (statusSettings3[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+					settingsGrid.Rows[5].Cells[1].Value = activeSettings[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = activeSettings[selectedDeviceIndex][6];
+					if (activeSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -356,18 +356,18 @@ namespace TalveVo
 				}
 				else if (selectedStatusCell.RowIndex == 4)
 				{
-					settingsGrid.Rows[0].Cells[1].Value = statusSettings4[selectedDeviceIndex][0];
+					settingsGrid.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
 						// Same rewrite as for status 0, applied to the status 4 array.
-						if (statusSettings4[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+						if (awaySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 						{
-							statusSettings4[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+							awaySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 						}
 					}
-					settingsGrid.Rows[1].Cells[1].Value = statusSettings4[selectedDeviceIndex][1];
-					settingsGrid.Rows[2].Cells[1].Value = statusSettings4[selectedDeviceIndex][2];
-					settingsGrid.Rows[3].Cells[1].Value = statusSettings4[selectedDeviceIndex][3];
+					settingsGrid.Rows[1].Cells[1].Value = awaySettings[selectedDeviceIndex][1];
+					settingsGrid.Rows[2].Cells[1].Value = awaySettings[selectedDeviceIndex][2];
+					settingsGrid.Rows[3].Cells[1].Value = awaySettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.toneSettingsEnabled)
@@ -376,16 +376,16 @@ namespace TalveVo
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = statusSettings4[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						settingsGrid.Rows[4].Cells[1].Value = statusSettings4[selectedDeviceIndex][4];
+						settingsGrid.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
 					}
-					settingsGrid.Rows[5].Cells[1].Value = statusSettings4[selectedDeviceIndex][5];
-					settingsGrid.Rows[6].Cells[1].Value = statusSettings4[selectedDeviceIndex][6];
-					if (statusSettings4[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+					settingsGrid.Rows[5].Cells[1].Value = awaySettings[selectedDeviceIndex][5];
+					settingsGrid.Rows[6].Cells[1].Value = awaySettings[selectedDeviceIndex][6];
+					if (awaySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 					{
 						settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 						settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -419,19 +419,19 @@ namespace TalveVo
 					((Control)mainConfigureForm.customStatusPanel).Visible = true;
 					if (selectedIndex == 0)
 					{
-						settingsGrid.Rows[0].Cells[1].Value = customSettings0[selectedDeviceIndex][0];
+						settingsGrid.Rows[0].Cells[1].Value = customStatusSettings[selectedDeviceIndex][0];
 						if (byDeviceType == 1 || byDeviceType == 2)
 						{
 							// Same rewrite as for the preset statuses, applied to the first custom
 							// array.
-							if (customSettings0[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+							if (customStatusSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 							{
-								customSettings0[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+								customStatusSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 							}
 						}
-						settingsGrid.Rows[1].Cells[1].Value = customSettings0[selectedDeviceIndex][1];
-						settingsGrid.Rows[2].Cells[1].Value = customSettings0[selectedDeviceIndex][2];
-						settingsGrid.Rows[3].Cells[1].Value = customSettings0[selectedDeviceIndex][3];
+						settingsGrid.Rows[1].Cells[1].Value = customStatusSettings[selectedDeviceIndex][1];
+						settingsGrid.Rows[2].Cells[1].Value = customStatusSettings[selectedDeviceIndex][2];
+						settingsGrid.Rows[3].Cells[1].Value = customStatusSettings[selectedDeviceIndex][3];
 						if (byDeviceType == 6 || byDeviceType == 14)
 						{
 							if (!mainConfigureForm.toneSettingsEnabled)
@@ -440,20 +440,20 @@ namespace TalveVo
 							}
 							else
 							{
-								settingsGrid.Rows[4].Cells[1].Value = customSettings0[selectedDeviceIndex][4];
+								settingsGrid.Rows[4].Cells[1].Value = customStatusSettings[selectedDeviceIndex][4];
 							}
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = customSettings0[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = customStatusSettings[selectedDeviceIndex][4];
 						}
-						settingsGrid.Rows[5].Cells[1].Value = customSettings0[selectedDeviceIndex][5];
-						settingsGrid.Rows[6].Cells[1].Value = customSettings0[selectedDeviceIndex][6];
+						settingsGrid.Rows[5].Cells[1].Value = customStatusSettings[selectedDeviceIndex][5];
+						settingsGrid.Rows[6].Cells[1].Value = customStatusSettings[selectedDeviceIndex][6];
 						// Row 7 is filled only for custom statuses, from index 7 of the custom
 						// array.
-						settingsGrid.Rows[7].Cells[1].Value = customSettings0[selectedDeviceIndex][7];
+						settingsGrid.Rows[7].Cells[1].Value = customStatusSettings[selectedDeviceIndex][7];
 						// Row 7 is locked or unlocked together with rows 1 to 6.
-						if (customSettings0[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+						if (customStatusSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 						{
 							settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 							settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -476,17 +476,17 @@ namespace TalveVo
 					}
 					else if (selectedIndex == 1)
 					{
-						settingsGrid.Rows[0].Cells[1].Value = customSettings1[selectedDeviceIndex][0];
+						settingsGrid.Rows[0].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][0];
 						if (byDeviceType == 1 || byDeviceType == 2)
 						{
-							if (customSettings1[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+							if (customStatus1Settings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 							{
-								customSettings1[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+								customStatus1Settings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 							}
 						}
-						settingsGrid.Rows[1].Cells[1].Value = customSettings1[selectedDeviceIndex][1];
-						settingsGrid.Rows[2].Cells[1].Value = customSettings1[selectedDeviceIndex][2];
-						settingsGrid.Rows[3].Cells[1].Value = customSettings1[selectedDeviceIndex][3];
+						settingsGrid.Rows[1].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][1];
+						settingsGrid.Rows[2].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][2];
+						settingsGrid.Rows[3].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][3];
 						if (byDeviceType == 6 || byDeviceType == 14)
 						{
 							if (!mainConfigureForm.toneSettingsEnabled)
@@ -495,17 +495,17 @@ namespace TalveVo
 							}
 							else
 							{
-								settingsGrid.Rows[4].Cells[1].Value = customSettings1[selectedDeviceIndex][4];
+								settingsGrid.Rows[4].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][4];
 							}
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = customSettings1[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][4];
 						}
-						settingsGrid.Rows[5].Cells[1].Value = customSettings1[selectedDeviceIndex][5];
-						settingsGrid.Rows[6].Cells[1].Value = customSettings1[selectedDeviceIndex][6];
-						settingsGrid.Rows[7].Cells[1].Value = customSettings1[selectedDeviceIndex][7];
-						if (customSettings1[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+						settingsGrid.Rows[5].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][5];
+						settingsGrid.Rows[6].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][6];
+						settingsGrid.Rows[7].Cells[1].Value = customStatus1Settings[selectedDeviceIndex][7];
+						if (customStatus1Settings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 						{
 							settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 							settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -528,17 +528,17 @@ namespace TalveVo
 					}
 					else if (selectedIndex == 2)
 					{
-						settingsGrid.Rows[0].Cells[1].Value = customSettings2[selectedDeviceIndex][0];
+						settingsGrid.Rows[0].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][0];
 						if (byDeviceType == 1 || byDeviceType == 2)
 						{
-							if (customSettings2[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+							if (customStatus2Settings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 							{
-								customSettings2[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+								customStatus2Settings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 							}
 						}
-						settingsGrid.Rows[1].Cells[1].Value = customSettings2[selectedDeviceIndex][1];
-						settingsGrid.Rows[2].Cells[1].Value = customSettings2[selectedDeviceIndex][2];
-						settingsGrid.Rows[3].Cells[1].Value = customSettings2[selectedDeviceIndex][3];
+						settingsGrid.Rows[1].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][1];
+						settingsGrid.Rows[2].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][2];
+						settingsGrid.Rows[3].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][3];
 						if (byDeviceType == 6 || byDeviceType == 14)
 						{
 							if (!mainConfigureForm.toneSettingsEnabled)
@@ -547,17 +547,17 @@ namespace TalveVo
 							}
 							else
 							{
-								settingsGrid.Rows[4].Cells[1].Value = customSettings2[selectedDeviceIndex][4];
+								settingsGrid.Rows[4].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][4];
 							}
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = customSettings2[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][4];
 						}
-						settingsGrid.Rows[5].Cells[1].Value = customSettings2[selectedDeviceIndex][5];
-						settingsGrid.Rows[6].Cells[1].Value = customSettings2[selectedDeviceIndex][6];
-						settingsGrid.Rows[7].Cells[1].Value = customSettings2[selectedDeviceIndex][7];
-						if (customSettings2[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+						settingsGrid.Rows[5].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][5];
+						settingsGrid.Rows[6].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][6];
+						settingsGrid.Rows[7].Cells[1].Value = customStatus2Settings[selectedDeviceIndex][7];
+						if (customStatus2Settings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 						{
 							settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 							settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -580,17 +580,17 @@ namespace TalveVo
 					}
 					else if (selectedIndex == 3)
 					{
-						settingsGrid.Rows[0].Cells[1].Value = customSettings3[selectedDeviceIndex][0];
+						settingsGrid.Rows[0].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][0];
 						if (byDeviceType == 1 || byDeviceType == 2)
 						{
-							if (customSettings3[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+							if (customStatus3Settings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 							{
-								customSettings3[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+								customStatus3Settings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 							}
 						}
-						settingsGrid.Rows[1].Cells[1].Value = customSettings3[selectedDeviceIndex][1];
-						settingsGrid.Rows[2].Cells[1].Value = customSettings3[selectedDeviceIndex][2];
-						settingsGrid.Rows[3].Cells[1].Value = customSettings3[selectedDeviceIndex][3];
+						settingsGrid.Rows[1].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][1];
+						settingsGrid.Rows[2].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][2];
+						settingsGrid.Rows[3].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][3];
 						if (byDeviceType == 6 || byDeviceType == 14)
 						{
 							if (!mainConfigureForm.toneSettingsEnabled)
@@ -599,17 +599,17 @@ namespace TalveVo
 							}
 							else
 							{
-								settingsGrid.Rows[4].Cells[1].Value = customSettings3[selectedDeviceIndex][4];
+								settingsGrid.Rows[4].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][4];
 							}
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = customSettings3[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][4];
 						}
-						settingsGrid.Rows[5].Cells[1].Value = customSettings3[selectedDeviceIndex][5];
-						settingsGrid.Rows[6].Cells[1].Value = customSettings3[selectedDeviceIndex][6];
-						settingsGrid.Rows[7].Cells[1].Value = customSettings3[selectedDeviceIndex][7];
-						if (customSettings3[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+						settingsGrid.Rows[5].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][5];
+						settingsGrid.Rows[6].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][6];
+						settingsGrid.Rows[7].Cells[1].Value = customStatus3Settings[selectedDeviceIndex][7];
+						if (customStatus3Settings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 						{
 							settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 							settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -632,17 +632,17 @@ namespace TalveVo
 					}
 					else if (selectedIndex == 4)
 					{
-						settingsGrid.Rows[0].Cells[1].Value = customSettings4[selectedDeviceIndex][0];
+						settingsGrid.Rows[0].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][0];
 						if (byDeviceType == 1 || byDeviceType == 2)
 						{
-							if (customSettings4[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+							if (customStatus4Settings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 							{
-								customSettings4[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+								customStatus4Settings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 							}
 						}
-						settingsGrid.Rows[1].Cells[1].Value = customSettings4[selectedDeviceIndex][1];
-						settingsGrid.Rows[2].Cells[1].Value = customSettings4[selectedDeviceIndex][2];
-						settingsGrid.Rows[3].Cells[1].Value = customSettings4[selectedDeviceIndex][3];
+						settingsGrid.Rows[1].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][1];
+						settingsGrid.Rows[2].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][2];
+						settingsGrid.Rows[3].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][3];
 						if (byDeviceType == 6 || byDeviceType == 14)
 						{
 							if (!mainConfigureForm.toneSettingsEnabled)
@@ -651,17 +651,17 @@ namespace TalveVo
 							}
 							else
 							{
-								settingsGrid.Rows[4].Cells[1].Value = customSettings4[selectedDeviceIndex][4];
+								settingsGrid.Rows[4].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][4];
 							}
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = customSettings4[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][4];
 						}
-						settingsGrid.Rows[5].Cells[1].Value = customSettings4[selectedDeviceIndex][5];
-						settingsGrid.Rows[6].Cells[1].Value = customSettings4[selectedDeviceIndex][6];
-						settingsGrid.Rows[7].Cells[1].Value = customSettings4[selectedDeviceIndex][7];
-						if (customSettings4[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+						settingsGrid.Rows[5].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][5];
+						settingsGrid.Rows[6].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][6];
+						settingsGrid.Rows[7].Cells[1].Value = customStatus4Settings[selectedDeviceIndex][7];
+						if (customStatus4Settings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 						{
 							settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 							settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -684,17 +684,17 @@ namespace TalveVo
 					}
 					else if (selectedIndex == 5)
 					{
-						settingsGrid.Rows[0].Cells[1].Value = customSettings5[selectedDeviceIndex][0];
+						settingsGrid.Rows[0].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][0];
 						if (byDeviceType == 1 || byDeviceType == 2)
 						{
-							if (customSettings5[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
+							if (customStatus5Settings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(StringKeys.ReplacedColorOption())))
 							{
-								customSettings5[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
+								customStatus5Settings[selectedDeviceIndex][1] = Localization.GetLocalizedString(StringKeys.DefaultColorOption());
 							}
 						}
-						settingsGrid.Rows[1].Cells[1].Value = customSettings5[selectedDeviceIndex][1];
-						settingsGrid.Rows[2].Cells[1].Value = customSettings5[selectedDeviceIndex][2];
-						settingsGrid.Rows[3].Cells[1].Value = customSettings5[selectedDeviceIndex][3];
+						settingsGrid.Rows[1].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][1];
+						settingsGrid.Rows[2].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][2];
+						settingsGrid.Rows[3].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][3];
 						if (byDeviceType == 6 || byDeviceType == 14)
 						{
 							if (!mainConfigureForm.toneSettingsEnabled)
@@ -703,17 +703,17 @@ namespace TalveVo
 							}
 							else
 							{
-								settingsGrid.Rows[4].Cells[1].Value = customSettings5[selectedDeviceIndex][4];
+								settingsGrid.Rows[4].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][4];
 							}
 						}
 						else
 						{
-							settingsGrid.Rows[4].Cells[1].Value = customSettings5[selectedDeviceIndex][4];
+							settingsGrid.Rows[4].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][4];
 						}
-						settingsGrid.Rows[5].Cells[1].Value = customSettings5[selectedDeviceIndex][5];
-						settingsGrid.Rows[6].Cells[1].Value = customSettings5[selectedDeviceIndex][6];
-						settingsGrid.Rows[7].Cells[1].Value = customSettings5[selectedDeviceIndex][7];
-						if (customSettings5[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
+						settingsGrid.Rows[5].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][5];
+						settingsGrid.Rows[6].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][6];
+						settingsGrid.Rows[7].Cells[1].Value = customStatus5Settings[selectedDeviceIndex][7];
+						if (customStatus5Settings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(StringKeys.CustomOption())))
 						{
 							settingsGrid.Rows[1].Cells[1].ReadOnly = false;
 							settingsGrid.Rows[2].Cells[1].ReadOnly = false;

@@ -43,7 +43,7 @@ namespace TalveVo
             // The chat integration object is taken from the main form and shared with it, not
             // copied.
             this.mainConfigureForm = mainConfigureForm;
-            this.slackApp = mainConfigureForm.slack;
+            this.slackApp = mainConfigureForm.slackApp;
 
             // The list is filled on Load rather than in the constructor. The draw handler is
             // attached at the same point.
@@ -93,7 +93,7 @@ namespace TalveVo
 
         internal void AddListData(String message)
         {
-            String oldData = slackApp.CustomUserStatusInfo;
+            String oldData = slackApp.customStatusList;
             String[] cut = (oldData).Split(new string[] { StringTable.StatusSeparator() }, StringSplitOptions.None);
             if (cut.Length == 0)
             {
@@ -114,7 +114,7 @@ namespace TalveVo
             }
             // New entries are always appended at the end, joined by the status separator.
             oldData = oldData + StringTable.StatusSeparator() + message;
-            slackApp.CustomUserStatusInfo = oldData;
+            slackApp.customStatusList = oldData;
             // The order is: store the new string, call CoreStart, then rebuild the list. Delete
             // follows the same order.
             slackApp.CoreStart();
@@ -128,7 +128,7 @@ namespace TalveVo
                 // The list is rebuilt from the stored string each time, so it always mirrors
                 // CustomUserStatusInfo after an add or delete.
                 listBoxStatus.Items.Clear();
-                string[] cut = (slackApp.CustomUserStatusInfo).Split(new string[] { StringTable.StatusSeparator() }, StringSplitOptions.None);
+                string[] cut = (slackApp.customStatusList).Split(new string[] { StringTable.StatusSeparator() }, StringSplitOptions.None);
                 if (cut.Length == 0)
                 {
                     return;
@@ -171,28 +171,28 @@ namespace TalveVo
             {
                 // A disposed instance cannot be shown again, so a fresh add dialog is created.
                 // ShowDialog is modal, so this form waits until that dialog closes.
-                if(mainConfigureForm.changeCustomUserStatusForm.IsDisposed == true)
+                if(mainConfigureForm.addSlackCustomStatusForm.IsDisposed == true)
                 {
-                    mainConfigureForm.changeCustomUserStatusForm = new AddSlackCustomStatusForm(mainConfigureForm);
-                    mainConfigureForm.changeCustomUserStatusForm.StartPosition = FormStartPosition.Manual;
+                    mainConfigureForm.addSlackCustomStatusForm = new AddSlackCustomStatusForm(mainConfigureForm);
+                    mainConfigureForm.addSlackCustomStatusForm.StartPosition = FormStartPosition.Manual;
                     // This centers the add dialog over the main form. For example, main X=100 and
                     // width 500 with dialog width 300 gives X = 100 + (500-300)/2 = 200. Y is
                     // computed the same way from the heights.
-                    mainConfigureForm.changeCustomUserStatusForm.Location = new Point(mainConfigureForm.Location.X + ((mainConfigureForm.Width - mainConfigureForm.changeCustomUserStatusForm.Width) / 2), mainConfigureForm.Location.Y + ((mainConfigureForm.Height - mainConfigureForm.changeCustomUserStatusForm.Height) / 2));
-                    mainConfigureForm.changeCustomUserStatusForm.BringToFront();
-                    mainConfigureForm.changeCustomUserStatusForm.ShowDialog();
+                    mainConfigureForm.addSlackCustomStatusForm.Location = new Point(mainConfigureForm.Location.X + ((mainConfigureForm.Width - mainConfigureForm.addSlackCustomStatusForm.Width) / 2), mainConfigureForm.Location.Y + ((mainConfigureForm.Height - mainConfigureForm.addSlackCustomStatusForm.Height) / 2));
+                    mainConfigureForm.addSlackCustomStatusForm.BringToFront();
+                    mainConfigureForm.addSlackCustomStatusForm.ShowDialog();
                     return;
                 }
                 else
                 {
-                    if (mainConfigureForm.changeCustomUserStatusForm == null)
+                    if (mainConfigureForm.addSlackCustomStatusForm == null)
                     {
-                        mainConfigureForm.changeCustomUserStatusForm = new AddSlackCustomStatusForm(mainConfigureForm);
+                        mainConfigureForm.addSlackCustomStatusForm = new AddSlackCustomStatusForm(mainConfigureForm);
                     }
-                    mainConfigureForm.changeCustomUserStatusForm.StartPosition = FormStartPosition.Manual;
-                    mainConfigureForm.changeCustomUserStatusForm.Location = new Point(mainConfigureForm.Location.X + ((mainConfigureForm.Width - mainConfigureForm.changeCustomUserStatusForm.Width) / 2), mainConfigureForm.Location.Y + ((mainConfigureForm.Height - mainConfigureForm.changeCustomUserStatusForm.Height) / 2));
-                    mainConfigureForm.changeCustomUserStatusForm.BringToFront();
-                    mainConfigureForm.changeCustomUserStatusForm.ShowDialog();
+                    mainConfigureForm.addSlackCustomStatusForm.StartPosition = FormStartPosition.Manual;
+                    mainConfigureForm.addSlackCustomStatusForm.Location = new Point(mainConfigureForm.Location.X + ((mainConfigureForm.Width - mainConfigureForm.addSlackCustomStatusForm.Width) / 2), mainConfigureForm.Location.Y + ((mainConfigureForm.Height - mainConfigureForm.addSlackCustomStatusForm.Height) / 2));
+                    mainConfigureForm.addSlackCustomStatusForm.BringToFront();
+                    mainConfigureForm.addSlackCustomStatusForm.ShowDialog();
                 }
                 return;
             }
@@ -207,7 +207,7 @@ namespace TalveVo
             DialogResult result = FlexibleMessageBox.Show(Localization.GetLocalizedString(StringTable.DeleteConfirmMessage()) + StringTable.DeleteConfirmJoiner() + Localization.GetLocalizedString(StringTable.DeleteConfirmQuestion()), Localization.GetLocalizedString(StringTable.DeleteConfirmTitle()), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes || result == DialogResult.OK)
             {
-                string oldData = slackApp.CustomUserStatusInfo;
+                string oldData = slackApp.customStatusList;
                 string itemCntent = listBoxStatus.SelectedItem.ToString();
                 // Try the separator-prefixed form first so a later entry takes its own leading
                 // separator with it. "A|B|C" minus "B" gives "A|C", and minus "C" gives "A|B".
@@ -225,7 +225,7 @@ namespace TalveVo
                     oldData = oldData.Replace(itemCntent, StringTable.EmptyText());
                 }
 
-                slackApp.CustomUserStatusInfo = oldData;
+                slackApp.customStatusList = oldData;
                 slackApp.CoreStart();
                 button_Add_Paint();
             }
@@ -236,7 +236,7 @@ namespace TalveVo
         private void button_Cancel_Click(object sender, System.EventArgs e)
         {
             // Status data is reloaded from the integration before the form closes.
-            mainConfigureForm.slack.GetDataCustomUserStatus();
+            mainConfigureForm.slackApp.GetDataCustomUserStatus();
             Close();
         }
 

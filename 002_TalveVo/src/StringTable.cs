@@ -1,0 +1,36 @@
+namespace TalveVo
+{
+    /// <summary>
+    /// Hidden strings that SlackCustomStatusForm.cs reads through StringTable: the form's control names, captions
+    /// and fonts, the separator of the stored list of custom statuses and the texts of its messages. Their data is
+    /// not in the code; each member gives its own name as a token. (005's Localization.StringTable is another
+    /// class, the library's own.)
+    /// </summary>
+    internal static class StringTable
+    {
+        internal static string FormName() { return nameof(FormName); }
+        internal static string FormTitle() { return nameof(FormTitle); }
+        internal static string IconResourceKey() { return nameof(IconResourceKey); }
+        internal static string PanelName() { return nameof(PanelName); }
+        internal static string ListBoxName() { return nameof(ListBoxName); }
+        internal static string AddButtonName() { return nameof(AddButtonName); }
+        internal static string AddButtonText() { return nameof(AddButtonText); }
+        internal static string SaveButtonName() { return nameof(SaveButtonName); }
+        internal static string SaveButtonText() { return nameof(SaveButtonText); }
+        internal static string CancelButtonName() { return nameof(CancelButtonName); }
+        internal static string CancelButtonText() { return nameof(CancelButtonText); }
+        internal static string NotificationPictureName() { return nameof(NotificationPictureName); }
+        internal static string NotificationLabelName() { return nameof(NotificationLabelName); }
+        internal static string NotificationFontName() { return nameof(NotificationFontName); }
+        internal static string DefaultFontName() { return nameof(DefaultFontName); }
+        internal static string DefaultStatusName() { return nameof(DefaultStatusName); }
+        internal static string StatusSeparator() { return nameof(StatusSeparator); }
+        internal static string EmptyText() { return nameof(EmptyText); }
+        internal static string DuplicateStatusMessage() { return nameof(DuplicateStatusMessage); }
+        internal static string DuplicateStatusTitle() { return nameof(DuplicateStatusTitle); }
+        internal static string DeleteConfirmMessage() { return nameof(DeleteConfirmMessage); }
+        internal static string DeleteConfirmJoiner() { return nameof(DeleteConfirmJoiner); }
+        internal static string DeleteConfirmQuestion() { return nameof(DeleteConfirmQuestion); }
+        internal static string DeleteConfirmTitle() { return nameof(DeleteConfirmTitle); }
+    }
+}
