@@ -76,6 +76,7 @@ namespace TalveVo
 
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
+            skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
             zoomApp = new ZoomApp();
@@ -83,6 +84,7 @@ namespace TalveVo
             phubApp = new PhubApp();
             briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
+            ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
@@ -129,8 +131,13 @@ namespace TalveVo
             InitializeGenesysComponent();
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
+            InitializeSkypeForBusinessComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
+            InitializeGenesysPremiumComponent();
+            InitializeFinesseComponent();
+            InitializeFlowComponent();
+            InitializePairingComponent();
             InitializeSlackComponent();
 
             try
@@ -538,6 +545,8 @@ namespace TalveVo
             // are therefore not overwritten by localized designer defaults.
             LoadFormSettings();
 
+            timer4.Tick += timer4_Tick;
+
             // The power and session subscriptions are wrapped separately, so a failure on one does
             // not prevent the other. Either failure is swallowed silently, and the form then gets
             // no suspend, resume, lock or unlock notices from that event. SystemEvents holds these
@@ -562,9 +571,17 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            aboutForm = new About(this);
+            npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
+            reasonCodesForm = new ReasonCodesForm(this);
+            addReasonCodeForm = new AddReasonCodeForm(this);
             slackCustomStatusForm = new SlackCustomStatusForm(this);
             addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
+            connectionsForm = new ConnectionsForm(this);
+
+            skypeApp.mainConfigureForm = this;
+            skypeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -586,14 +603,24 @@ namespace TalveVo
             briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
+            ciscoFinesseApp.mainConfigureForm = this;
+            ciscoFinesseApp.Initialize();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
             // integrations, rather than with the field setup at the top.
             genesysApp = new GenesysApp(this);
             genesysApp.Initialize();
+            ReadGenesysRegistrySettings();
+            GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
+            flowStatusLogForm = new FlowStatusLogForm();
+            flowStatusLogForm.mainForm = this;
+            genesysPremiumApp = new GenesysPremiumApp(this);
+            genesysPremiumApp.Initialize();
+            LoadGenesysPremiumRegistrySettings();
+            LoadGenesysPremiumConfigurationSettings();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
 
@@ -613,13 +640,17 @@ namespace TalveVo
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             webexteamsApp.mainConfigureForm = this;
             webexteamsApp.Initialize();
+            cbxLorrenexDevicesList.SelectedIndexChanged += WebExTeamsLightSelected;
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
             SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
@@ -834,9 +865,14 @@ namespace TalveVo
             // The lights attached at start are scanned and listed here; the hot-plug window rescans
             // when one is plugged in or pulled out.
             BlyncDeviceConnect();
+            // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
+            // settings only when lights are present.
+            SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // The platform chosen last is applied to the lights once they are listed (as its page choice does).
+            PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
+using Microsoft.Lync.Model;
 using EmsPlatformServicesApi;
 using BriaClientConnect;
 using System.Drawing;
@@ -78,10 +79,12 @@ namespace TalveVo
 
         public LorrenexDevices[] aoLorrenexDevices = null;
 
+        internal SkypeForBusinessApp skypeApp;
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;
+        internal CiscoFinesseApp ciscoFinesseApp;
         internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
         internal BriaApp briaApp;

@@ -108,12 +108,12 @@ namespace TalveVo.Tests
             BlynclightStandIn.Reset();
         }
 
-        // Light 1 chosen in the lights list, following Slack, signed in, Slack's status away: what the left-out
-        // "apply to the light" step of the window and the Slack web code (not in the commit) would set.
+        // Light 1 (which choosing the page tagged with Slack) chosen in the lights list; Slack signed in and its
+        // status away, as the Slack web code (not in the commit) would set them.
         private static SlackApp ChooseLightOneWithSlackAway(MainConfigureForm form)
         {
             SlackApp slack = form.slackApp;
-            form.aoLorrenexDevices[1].activeClients = a.eg.뻽뼯();
+            Assert.Equal(a.eg.뻽뼯(), form.aoLorrenexDevices[1].activeClients);
             slack.isLoggedIn = true;
             slack.presenceStatus = a.eg.뻽뼕();
             form.cbxLorrenexDevicesList.SelectedIndex = 1;
