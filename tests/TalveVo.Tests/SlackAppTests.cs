@@ -87,6 +87,7 @@ namespace TalveVo.Tests
             BlynclightStandIn.Reset();
             Settings.Default.Reset();
             ConfigSettingsSlack.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             MainConfigureForm form = new MainConfigureForm();
             form.Show();
             // Stored after the window's start, which upgrades the stored settings.
@@ -103,6 +104,7 @@ namespace TalveVo.Tests
             form.Dispose();
             Settings.Default.Reset();
             ConfigSettingsSlack.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", null);
             Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", null);
             BlynclightStandIn.Reset();
