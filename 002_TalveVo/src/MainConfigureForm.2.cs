@@ -139,6 +139,7 @@ namespace TalveVo
             InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializePairingComponent();
+            InitializeSlackComponent();
 
             try
             {
@@ -576,6 +577,8 @@ namespace TalveVo
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            slackCustomStatusForm = new SlackCustomStatusForm(this);
+            addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
             connectionsForm = new ConnectionsForm(this);
 
             skypeApp.mainConfigureForm = this;
@@ -649,6 +652,8 @@ namespace TalveVo
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
+            SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

@@ -99,6 +99,9 @@ namespace TalveVo
 
 
 
+        internal SlackCustomStatusForm slackCustomStatusForm = null;
+
+        internal AddSlackCustomStatusForm addSlackCustomStatusForm = null;
 
         #region 3rd Party Plugin Variables
 
@@ -1712,6 +1715,7 @@ namespace TalveVo
             FinessePlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
+            SlackPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
