@@ -2,8 +2,9 @@ namespace TalveVo
 {
     /// <summary>
     /// PureConnect's light settings shared by every light (MainConfigureForm.configurationSettingsPureConnect), read by
-    /// PureConnectApp.GetPureConnectConfigurationSettings when the lights are not set one by one. Plain strings, one
-    /// group per state.
+    /// PureConnectApp.GetPureConnectConfigurationSettings when the lights are not set one by one; the registry load
+    /// (MainConfigureForm.LoadClientConfiguration, the ApplicationConfiguration of MainConfigureForm.19.cs) fills it.
+    /// Plain strings, one group per state.
     /// </summary>
     public class ConfigurationSettingsPureConnect
     {
@@ -87,5 +88,7 @@ namespace TalveVo
         public string TrainingSound;
         public string TrainingVolume;
         public string TrainingRingMode;
+        // The registry marks the client's own configuration as disabled (MainConfigureForm.LoadClientConfiguration)
+        public bool bClientConfigurationDisabled;
     }
 }

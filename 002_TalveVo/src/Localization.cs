@@ -74,5 +74,88 @@ namespace TalveVo
             }
             return localizedText;
         }
+
+        // Hidden strings that PureConnectApp.Configuration.cs looks up by these names (help texts of the PureConnect
+        // page's settings, entries of its lists). Their text is not in the commit; each gives its own name, a token.
+        internal static string IndividualDirectoryConfigLoc1 { get { return nameof(IndividualDirectoryConfigLoc1); } }
+        internal static string IndividualDirectoryConfigLoc2 { get { return nameof(IndividualDirectoryConfigLoc2); } }
+        internal static string OfficeLocationConfigLoc1 { get { return nameof(OfficeLocationConfigLoc1); } }
+        internal static string OfficeLocationConfigLoc2 { get { return nameof(OfficeLocationConfigLoc2); } }
+        internal static string PopDialMappingConfigLoc1 { get { return nameof(PopDialMappingConfigLoc1); } }
+        internal static string PopDialMappingConfigLoc2 { get { return nameof(PopDialMappingConfigLoc2); } }
+        internal static string StandardizationProfileLoc1 { get { return nameof(StandardizationProfileLoc1); } }
+        internal static string StandardizationProfileLoc2 { get { return nameof(StandardizationProfileLoc2); } }
+        internal static string NumberFormatProfileLoc1 { get { return nameof(NumberFormatProfileLoc1); } }
+        internal static string NumberFormatProfileLoc2 { get { return nameof(NumberFormatProfileLoc2); } }
+        internal static string ExceptionListLoc1 { get { return nameof(ExceptionListLoc1); } }
+        internal static string ExceptionListLoc2 { get { return nameof(ExceptionListLoc2); } }
+        internal static string ServiceNumberListLoc1 { get { return nameof(ServiceNumberListLoc1); } }
+        internal static string ServiceNumberListLoc2 { get { return nameof(ServiceNumberListLoc2); } }
+        internal static string IndividualDirectoryConfigLoc0 { get { return nameof(IndividualDirectoryConfigLoc0); } }
+        internal static string OfficeLocationConfigLoc0 { get { return nameof(OfficeLocationConfigLoc0); } }
+        internal static string PopDialMappingConfigLoc0 { get { return nameof(PopDialMappingConfigLoc0); } }
+        internal static string StandardizationProfileLoc0 { get { return nameof(StandardizationProfileLoc0); } }
+        internal static string NumberFormatProfileLoc0 { get { return nameof(NumberFormatProfileLoc0); } }
+        internal static string ExceptionListLoc0 { get { return nameof(ExceptionListLoc0); } }
+        internal static string ServiceNumberListLoc0 { get { return nameof(ServiceNumberListLoc0); } }
+        internal static string IndividualDirectoryConfigLoc3 { get { return nameof(IndividualDirectoryConfigLoc3); } }
+        internal static string OfficeLocationConfigLoc3 { get { return nameof(OfficeLocationConfigLoc3); } }
+        internal static string PopDialMappingConfigLoc3 { get { return nameof(PopDialMappingConfigLoc3); } }
+        internal static string StandardizationProfileLoc3 { get { return nameof(StandardizationProfileLoc3); } }
+        internal static string NumberFormatProfileLoc3 { get { return nameof(NumberFormatProfileLoc3); } }
+        internal static string ExceptionListLoc3 { get { return nameof(ExceptionListLoc3); } }
+        internal static string ServiceNumberListLoc3 { get { return nameof(ServiceNumberListLoc3); } }
+        internal static string IndividualDirectoryConfigLoc4 { get { return nameof(IndividualDirectoryConfigLoc4); } }
+        internal static string OfficeLocationConfigLoc4 { get { return nameof(OfficeLocationConfigLoc4); } }
+        internal static string PopDialMappingConfigLoc4 { get { return nameof(PopDialMappingConfigLoc4); } }
+        internal static string StandardizationProfileLoc4 { get { return nameof(StandardizationProfileLoc4); } }
+        internal static string NumberFormatProfileLoc4 { get { return nameof(NumberFormatProfileLoc4); } }
+        internal static string ExceptionListLoc4 { get { return nameof(ExceptionListLoc4); } }
+        internal static string ServiceNumberListLoc4 { get { return nameof(ServiceNumberListLoc4); } }
+        internal static string IndividualDirectoryConfigLoc5 { get { return nameof(IndividualDirectoryConfigLoc5); } }
+        internal static string OfficeLocationConfigLoc5 { get { return nameof(OfficeLocationConfigLoc5); } }
+        internal static string PopDialMappingConfigLoc5 { get { return nameof(PopDialMappingConfigLoc5); } }
+        internal static string StandardizationProfileLoc5 { get { return nameof(StandardizationProfileLoc5); } }
+        internal static string NumberFormatProfileLoc5 { get { return nameof(NumberFormatProfileLoc5); } }
+        internal static string ExceptionListLoc5 { get { return nameof(ExceptionListLoc5); } }
+        internal static string ServiceNumberListLoc5 { get { return nameof(ServiceNumberListLoc5); } }
+        internal static string IndividualDirectoryConfigLoc6 { get { return nameof(IndividualDirectoryConfigLoc6); } }
+        internal static string OfficeLocationConfigLoc6 { get { return nameof(OfficeLocationConfigLoc6); } }
+        internal static string PopDialMappingConfigLoc6 { get { return nameof(PopDialMappingConfigLoc6); } }
+        internal static string StandardizationProfileLoc6 { get { return nameof(StandardizationProfileLoc6); } }
+        internal static string NumberFormatProfileLoc6 { get { return nameof(NumberFormatProfileLoc6); } }
+        internal static string ExceptionListLoc6 { get { return nameof(ExceptionListLoc6); } }
+        internal static string ServiceNumberListLoc6 { get { return nameof(ServiceNumberListLoc6); } }
+        internal static string IndividualDirectoryConfigLoc7 { get { return nameof(IndividualDirectoryConfigLoc7); } }
+        internal static string OfficeLocationConfigLoc7 { get { return nameof(OfficeLocationConfigLoc7); } }
+        internal static string PopDialMappingConfigLoc7 { get { return nameof(PopDialMappingConfigLoc7); } }
+        internal static string StandardizationProfileLoc7 { get { return nameof(StandardizationProfileLoc7); } }
+        internal static string NumberFormatProfileLoc7 { get { return nameof(NumberFormatProfileLoc7); } }
+        internal static string ExceptionListLoc7 { get { return nameof(ExceptionListLoc7); } }
+        internal static string ServiceNumberListLoc7 { get { return nameof(ServiceNumberListLoc7); } }
+        internal static string IndividualDirectoryConfigLoc8 { get { return nameof(IndividualDirectoryConfigLoc8); } }
+        internal static string OfficeLocationConfigLoc8 { get { return nameof(OfficeLocationConfigLoc8); } }
+        internal static string PopDialMappingConfigLoc8 { get { return nameof(PopDialMappingConfigLoc8); } }
+        internal static string StandardizationProfileLoc8 { get { return nameof(StandardizationProfileLoc8); } }
+        internal static string NumberFormatProfileLoc8 { get { return nameof(NumberFormatProfileLoc8); } }
+        internal static string ExceptionListLoc8 { get { return nameof(ExceptionListLoc8); } }
+        internal static string ServiceNumberListLoc8 { get { return nameof(ServiceNumberListLoc8); } }
+        internal static string IndividualDirectoryConfigLoc9 { get { return nameof(IndividualDirectoryConfigLoc9); } }
+        internal static string OfficeLocationConfigLoc9 { get { return nameof(OfficeLocationConfigLoc9); } }
+        internal static string PopDialMappingConfigLoc9 { get { return nameof(PopDialMappingConfigLoc9); } }
+        internal static string SpecialStatusLoc0 { get { return nameof(SpecialStatusLoc0); } }
+        internal static string OverrideRulesLoc0 { get { return nameof(OverrideRulesLoc0); } }
+        internal static string AutoDelLoc0 { get { return nameof(AutoDelLoc0); } }
+        internal static string UserInfoOption4Loc0 { get { return nameof(UserInfoOption4Loc0); } }
+        internal static string UserInfoOption6Loc0 { get { return nameof(UserInfoOption6Loc0); } }
+        internal static string UserInfoOption5Loc0 { get { return nameof(UserInfoOption5Loc0); } }
+        internal static string UserInfoOption3Loc0 { get { return nameof(UserInfoOption3Loc0); } }
+        internal static string UserInfoOption1Loc0 { get { return nameof(UserInfoOption1Loc0); } }
+        internal static string UserInfoOption0Loc0 { get { return nameof(UserInfoOption0Loc0); } }
+        internal static string UserInfoOption2Loc0 { get { return nameof(UserInfoOption2Loc0); } }
+        internal static string UserInfoOption7Loc0 { get { return nameof(UserInfoOption7Loc0); } }
+        internal static string OverrideDirectId { get { return nameof(OverrideDirectId); } }
+        internal static string SuppressAutoDeleteId { get { return nameof(SuppressAutoDeleteId); } }
+        internal static string IgnoreAutoDeleteId { get { return nameof(IgnoreAutoDeleteId); } }
     }
 }

@@ -622,7 +622,9 @@ namespace TalveVo
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
+            LoadClientConfiguration();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
+            cbxLorrenexDevicesList.SelectedIndexChanged += PureConnectLightSelected;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;

@@ -4,47 +4,118 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the PureConnect platform (issue 18): the page's connect control, which the first
-    /// commit declares nowhere in this version (the other versions' btnPCLogin, PureConnectLoginForm.Designer.cs),
-    /// and the start and stop of the PureConnect add-in when the platform is chosen.
+    /// The main window's side of the PureConnect platform (issues 18, 51): the page's controls that the first commit
+    /// declares nowhere in this version (the connection controls the sign-in window sets, tabOptions; the help
+    /// caption and note of the settings grid; the flag that lets a change of a setting reach the light at once), the
+    /// light chosen in the lights list, and the start and stop of PureConnect when the platform is chosen. The
+    /// settings grids are the window's dataGridView1 and dataGridView2, which PureConnectApp.Initialize takes (the
+    /// Genesys page declares and shows them).
     /// </summary>
     public partial class MainConfigureForm
     {
-        internal Button btnPCLogin;
+        internal PureConnectOptions tabOptions;
+        internal Label 뼞뽜;
+        internal Label 뼞뻳;
 
         /// <summary>
-        /// Puts the connect control at the end of the PureConnect page, below the page's own controls.
+        /// Read by PureConnectApp: while it is set, a setting changed on the page goes to the chosen light through the
+        /// light step, the settings grid is enabled for a light that carries PureConnect, and the sound row of lights
+        /// of types 6 and 14 shows the stored sound. Nothing in the first commit sets it.
+        /// </summary>
+        internal bool 뼓뼧;
+
+        /// <summary>
+        /// Whether the client's own PureConnect configuration is offered (LoadClientConfiguration).
+        /// </summary>
+        internal bool bClientConfigurationMenu;
+
+        /// <summary>
+        /// The PureConnect page's connection controls, as the sign-in window (PureConnectLoginForm.HandleClosing)
+        /// sets them: connect (btnPCLogin), disconnect (btnPCLogout), the sign-in window (btnPCSettings), and whether
+        /// PureConnect is connected now.
+        /// </summary>
+        internal class PureConnectOptions : FlowLayoutPanel
+        {
+            internal bool bPureConnectConnectedNow;
+            internal Button btnPCLogin = new Button { Name = "btnPCLogin", AutoSize = true };
+            internal Button btnPCLogout = new Button { Name = "btnPCLogout", AutoSize = true };
+            internal Button btnPCSettings = new Button { Name = "btnPCSettings", AutoSize = true };
+        }
+
+        /// <summary>
+        /// Puts the connection controls and the help caption and note at the end of the PureConnect page, below the
+        /// page's own controls.
         /// </summary>
         private void InitializePureConnectComponent()
         {
-            this.btnPCLogin = new Button { Name = "btnPCLogin", AutoSize = true };
-            this.btnPCLogin.Text = Localization.GetLocalizedString(this.btnPCLogin.Name);
-            this.btnPCLogin.Click += new EventHandler(btnPCLogin_Click);
-            this.tabControlGeneral.TabPages[PURECONNECT_APP].Controls[0].Controls.Add(this.btnPCLogin);
+            this.tabOptions = new PureConnectOptions { Name = "tabOptions", AutoSize = true };
+            foreach (Button button in new Button[] { this.tabOptions.btnPCLogin, this.tabOptions.btnPCLogout, this.tabOptions.btnPCSettings })
+            {
+                button.Text = Localization.GetLocalizedString(button.Name);
+                this.tabOptions.Controls.Add(button);
+            }
+            this.tabOptions.btnPCLogin.Click += new EventHandler(btnPCLogin_Click);
+            this.tabOptions.btnPCLogout.Click += new EventHandler(btnPCLogout_Click);
+            this.tabOptions.btnPCSettings.Click += new EventHandler(btnPCSettings_Click);
+            this.뼞뽜 = new Label { Name = "뼞뽜", AutoSize = true };
+            this.뼞뻳 = new Label { Name = "뼞뻳", AutoSize = true };
+            Control pagePanel = this.tabControlGeneral.TabPages[PURECONNECT_APP].Controls[0];
+            pagePanel.Controls.Add(this.tabOptions);
+            pagePanel.Controls.Add(this.뼞뽜);
+            pagePanel.Controls.Add(this.뼞뻳);
         }
 
         private void btnPCLogin_Click(object sender, EventArgs e)
         {
-            pureConnectApp.ConnectToPureConnect();
+            pureConnectApp.TryToConenctToPureConnect();
+        }
+
+        /// <summary>
+        /// Signs out of the PureConnect client (PureConnectAddIn.SendMessagetoLorrenexPureConnectDisconnect).
+        /// </summary>
+        private void btnPCLogout_Click(object sender, EventArgs e)
+        {
+            pureConnectAddIn.SendMessagetoLorrenexPureConnectDisconnect();
+            pureConnectApp.bPureConnectConnected = false;
+        }
+
+        private void btnPCSettings_Click(object sender, EventArgs e)
+        {
+            pureConnectApp.ShowPureConnectLoginForm();
+        }
+
+        /// <summary>
+        /// A light chosen in the lights list, while the PureConnect page is chosen, becomes PureConnect's selected
+        /// light: its settings are shown in the page's grids (the grids' handlers do nothing while none is chosen).
+        /// </summary>
+        private void PureConnectLightSelected(object sender, EventArgs e)
+        {
+            if (!bPureConnectActive)
+                return;
+            pureConnectApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
+            pureConnectApp.RefreshGridStates();
         }
 
         /// <summary>
         /// Choosing the PureConnect platform in the platform list (or finding it chosen at start) loads its light
-        /// settings and starts the add-in (its pipe and the PureConnect client program); choosing another platform
-        /// after it shuts the add-in down. bPureConnectActive tells which.
+        /// settings, fills the page's grids with its states and settings for the chosen light, and starts the add-in
+        /// (its pipe and the PureConnect client program); choosing another platform after it shuts the add-in down.
+        /// bPureConnectActive tells which.
         /// </summary>
         private void PureConnectPlatformChosen(string platformName)
         {
             if (platformName == PURECONNECT_APP && !bPureConnectActive)
             {
                 bPureConnectActive = true;
-                pureConnectApp.GetPureConnectConfigurationSettings();
+                GetPureConnectConfigurationSettings();
+                pureConnectApp.InitializeGrids();
                 pureConnectAddIn.PureConnect_AddIn_Startup();
             }
             else if (platformName != PURECONNECT_APP && bPureConnectActive)
             {
                 bPureConnectActive = false;
                 pureConnectApp.bPureConnectConnected = false;
+                pureConnectApp.selectedDeviceIndex = -1;
                 pureConnectAddIn.PureConnect_AddIn_ShutDown();
             }
         }

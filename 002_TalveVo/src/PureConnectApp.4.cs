@@ -17,7 +17,7 @@ namespace TalveVo
 		{
 			// The row comes from the status grid's current cell, not from the event arguments, so
 			// it matches the cell read again further down.
-			int rowIndex = 뻡뼤.CurrentCell.RowIndex;
+			int rowIndex = dataGridView1.CurrentCell.RowIndex;
 			// Status rows 0 to 9 each have their own title and help string. Any other row leaves
 			// the previous text in place.
 			switch (rowIndex)
@@ -69,571 +69,571 @@ namespace TalveVo
 			{
 				// This check comes after the title update, so the title and help text still change
 				// when the settings grid is empty or no device is selected.
-				if (뻡뽐.Rows.Count <= 0 || 뻡뼓 < 0)
+				if (dataGridView2.Rows.Count <= 0 || selectedDeviceIndex < 0)
 				{
 					return;
 				}
 				// The device type is read once here. The row 4 list selection below reads the same
 				// field again, so both must stay on the same device index.
-				byte byDeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType;
+				byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 				// Rows 3 to 6 are shown or hidden by device family. This group shows all four
 				// rows, the next group shows only row 3, and any other type shows none of them.
 				// Rows 0 to 2 are not touched here.
 				if (byDeviceType == 4 || byDeviceType == 16 || byDeviceType == 24 || byDeviceType == 21 || byDeviceType == 7 || byDeviceType == 13 || byDeviceType == 22 || byDeviceType == 14 || byDeviceType == 6)
 				{
-					뻡뽐.Rows[3].Visible = true;
-					뻡뽐.Rows[4].Visible = true;
-					뻡뽐.Rows[5].Visible = true;
-					뻡뽐.Rows[6].Visible = true;
+					dataGridView2.Rows[3].Visible = true;
+					dataGridView2.Rows[4].Visible = true;
+					dataGridView2.Rows[5].Visible = true;
+					dataGridView2.Rows[6].Visible = true;
 				}
 				else if (byDeviceType == 3 || byDeviceType == 15 || byDeviceType == 23 || byDeviceType == 17 || byDeviceType == 12 || byDeviceType == 5 || byDeviceType == 8 || byDeviceType == 9)
 				{
-					뻡뽐.Rows[3].Visible = true;
-					뻡뽐.Rows[4].Visible = false;
-					뻡뽐.Rows[5].Visible = false;
-					뻡뽐.Rows[6].Visible = false;
+					dataGridView2.Rows[3].Visible = true;
+					dataGridView2.Rows[4].Visible = false;
+					dataGridView2.Rows[5].Visible = false;
+					dataGridView2.Rows[6].Visible = false;
 				}
 				else
 				{
-					뻡뽐.Rows[3].Visible = false;
-					뻡뽐.Rows[4].Visible = false;
-					뻡뽐.Rows[5].Visible = false;
-					뻡뽐.Rows[6].Visible = false;
+					dataGridView2.Rows[3].Visible = false;
+					dataGridView2.Rows[4].Visible = false;
+					dataGridView2.Rows[5].Visible = false;
+					dataGridView2.Rows[6].Visible = false;
 				}
-				((DataGridViewComboBoxCell)뻡뽐.Rows[1].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridView2.Rows[1].Cells[1]).Items.Clear();
 				if (byDeviceType == 1 || byDeviceType == 2)
 				{
-					((DataGridViewComboBoxCell)뻡뽐.Rows[1].Cells[1]).Items.AddRange(뻡뽕);
+					((DataGridViewComboBoxCell)dataGridView2.Rows[1].Cells[1]).Items.AddRange(뻡뽕);
 				}
 				else
 				{
-					((DataGridViewComboBoxCell)뻡뽐.Rows[1].Cells[1]).Items.AddRange(뻡뽂);
+					((DataGridViewComboBoxCell)dataGridView2.Rows[1].Cells[1]).Items.AddRange(뻡뽂);
 				}
-				((DataGridViewComboBoxCell)뻡뽐.Rows[4].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.Clear();
 				// Only the types in the first visibility group get a row 4 list. Any other type
 				// leaves row 4 with no items, which is consistent with row 4 being hidden for it.
-				if (mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 4 || mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 16 || mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 24 || mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 21)
+				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
 				{
-					((DataGridViewComboBoxCell)뻡뽐.Rows[4].Cells[1]).Items.AddRange(뻡뽁);
+					((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(뻡뽁);
 				}
-				else if (mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 7 || mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 13 || mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 22)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
 				{
-					((DataGridViewComboBoxCell)뻡뽐.Rows[4].Cells[1]).Items.AddRange(뻡뻻);
+					((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(뻡뻻);
 				}
-				else if (mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType == 14)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 				{
-					((DataGridViewComboBoxCell)뻡뽐.Rows[4].Cells[1]).Items.AddRange(뻡뼨);
+					((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(뻡뼨);
 				}
 				// The current cell is kept in a field. Each status row index from 0 to 9 picks its
 				// own settings array, indexed first by device and then by field 0 to 6.
-				뻡뼥 = 뻡뼤.CurrentCell;
-				if (뻡뼥.RowIndex == 0)
+				dataGridViewCell = dataGridView1.CurrentCell;
+				if (dataGridViewCell.RowIndex == 0)
 				{
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뻵[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
 						// For types 1 and 2 this rewrites the stored field 1 itself, not only what
 						// is shown. The change therefore stays in the settings array after this
 						// click. A combo cell whose value is not among its items makes the grid
 						// raise its DataError event.
-						if (뻡뻵[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (incomingCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뻵[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							incomingCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뻵[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뻵[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뻵[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][3];
 					// Types 6 and 14 show a fixed localized text in row 4 while the form flag is
 					// false. The stored field 4 is left unchanged in that case.
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뻵[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뻵[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뻵[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뻵[뻡뼓][6];
+					dataGridView2.Rows[5].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][6];
 					// The stored field 0 is compared with the localized text. Stored values must
 					// therefore hold strings from the same language as the current UI. Only a
 					// match unlocks fields 1 to 6, and every other value locks them. Row 0 keeps
 					// its own editability.
-					if (뻡뻵[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					if (incomingCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 1)
+				else if (dataGridViewCell.RowIndex == 1)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뻿[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뻿[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (onCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뻿[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							onCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뻿[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뻿[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뻿[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = onCallSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뻿[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뻿[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뻿[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뻿[뻡뼓][6];
-					if (뻡뻿[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = onCallSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = onCallSettings[selectedDeviceIndex][6];
+					if (onCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 2)
+				else if (dataGridViewCell.RowIndex == 2)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뼜[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뼜[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (acdAgentNotAnsweringSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뼜[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							acdAgentNotAnsweringSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뼜[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뼜[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뼜[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뼜[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뼜[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뼜[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뼜[뻡뼓][6];
-					if (뻡뼜[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][6];
+					if (acdAgentNotAnsweringSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 3)
+				else if (dataGridViewCell.RowIndex == 3)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뼋[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뼋[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (availableSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뼋[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							availableSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뼋[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뼋[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뼋[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = availableSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = availableSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = availableSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뼋[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뼋[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뼋[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뼋[뻡뼓][6];
-					if (뻡뼋[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = availableSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = availableSettings[selectedDeviceIndex][6];
+					if (availableSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 4)
+				else if (dataGridViewCell.RowIndex == 4)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뽄[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = dndSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뽄[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (dndSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뽄[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							dndSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뽄[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뽄[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뽄[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = dndSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = dndSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = dndSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뽄[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뽄[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뽄[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뽄[뻡뼓][6];
-					if (뻡뽄[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = dndSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = dndSettings[selectedDeviceIndex][6];
+					if (dndSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 5)
+				else if (dataGridViewCell.RowIndex == 5)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뼞[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뼞[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (awaySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뼞[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							awaySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뼞[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뼞[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뼞[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = awaySettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = awaySettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = awaySettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뼞[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뼞[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뼞[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뼞[뻡뼓][6];
-					if (뻡뼞[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = awaySettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = awaySettings[selectedDeviceIndex][6];
+					if (awaySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 6)
+				else if (dataGridViewCell.RowIndex == 6)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뼬[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = followUpSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뼬[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (followUpSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뼬[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							followUpSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뼬[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뼬[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뼬[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = followUpSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = followUpSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = followUpSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뼬[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = followUpSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뼬[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = followUpSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뼬[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뼬[뻡뼓][6];
-					if (뻡뼬[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = followUpSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = followUpSettings[selectedDeviceIndex][6];
+					if (followUpSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 7)
+				else if (dataGridViewCell.RowIndex == 7)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뽒[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뽒[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (workingAtHomeSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뽒[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							workingAtHomeSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뽒[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뽒[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뽒[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뽒[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뽒[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뽒[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뽒[뻡뼓][6];
-					if (뻡뽒[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][6];
+					if (workingAtHomeSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 8)
+				else if (dataGridViewCell.RowIndex == 8)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뼀[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = meetingSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뼀[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (meetingSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뼀[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							meetingSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뼀[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뼀[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뼀[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = meetingSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = meetingSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = meetingSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뼀[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = meetingSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뼀[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = meetingSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뼀[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뼀[뻡뼓][6];
-					if (뻡뼀[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = meetingSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = meetingSettings[selectedDeviceIndex][6];
+					if (meetingSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뻡뼥.RowIndex == 9)
+				else if (dataGridViewCell.RowIndex == 9)
 				{
 					// The pattern matches status row 0, but it uses this row's settings array.
-					뻡뽐.Rows[0].Cells[1].Value = 뻡뼭[뻡뼓][0];
+					dataGridView2.Rows[0].Cells[1].Value = trainingSettings[selectedDeviceIndex][0];
 					if (byDeviceType == 1 || byDeviceType == 2)
 					{
-						if (뻡뼭[뻡뼓][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (trainingSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뻡뼭[뻡뼓][1] = Localization.GetLocalizedString(a.eg.뻱());
+							trainingSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뻡뽐.Rows[1].Cells[1].Value = 뻡뼭[뻡뼓][1];
-					뻡뽐.Rows[2].Cells[1].Value = 뻡뼭[뻡뼓][2];
-					뻡뽐.Rows[3].Cells[1].Value = 뻡뼭[뻡뼓][3];
+					dataGridView2.Rows[1].Cells[1].Value = trainingSettings[selectedDeviceIndex][1];
+					dataGridView2.Rows[2].Cells[1].Value = trainingSettings[selectedDeviceIndex][2];
+					dataGridView2.Rows[3].Cells[1].Value = trainingSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
 						if (!mainConfigureForm.뼓뼧)
 						{
-							뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뻡뽐.Rows[4].Cells[1].Value = 뻡뼭[뻡뼓][4];
+							dataGridView2.Rows[4].Cells[1].Value = trainingSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						뻡뽐.Rows[4].Cells[1].Value = 뻡뼭[뻡뼓][4];
+						dataGridView2.Rows[4].Cells[1].Value = trainingSettings[selectedDeviceIndex][4];
 					}
-					뻡뽐.Rows[5].Cells[1].Value = 뻡뼭[뻡뼓][5];
-					뻡뽐.Rows[6].Cells[1].Value = 뻡뼭[뻡뼓][6];
-					if (뻡뼭[뻡뼓][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridView2.Rows[5].Cells[1].Value = trainingSettings[selectedDeviceIndex][5];
+					dataGridView2.Rows[6].Cells[1].Value = trainingSettings[selectedDeviceIndex][6];
+					if (trainingSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-						뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+						dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
 				// The visible rows are counted after the visibility is set, so the height matches
@@ -643,7 +643,7 @@ namespace TalveVo
 				// index throws, and the catch below swallows it before the height is set.
 				for (int i = 0; i < 7; i++)
 				{
-					if (뻡뽐.Rows[i].Visible)
+					if (dataGridView2.Rows[i].Visible)
 					{
 						visibleRows++;
 					}
@@ -653,23 +653,23 @@ namespace TalveVo
 				// fewer than three visible rows the height is left as it was.
 				if (visibleRows == 3)
 				{
-					뻡뽐.Height = 88;
+					dataGridView2.Height = 88;
 				}
 				else if (visibleRows == 4)
 				{
-					뻡뽐.Height = 117;
+					dataGridView2.Height = 117;
 				}
 				else if (visibleRows == 5)
 				{
-					뻡뽐.Height = 146;
+					dataGridView2.Height = 146;
 				}
 				else if (visibleRows == 6)
 				{
-					뻡뽐.Height = 175;
+					dataGridView2.Height = 175;
 				}
 				else if (visibleRows == 7)
 				{
-					뻡뽐.Height = 204;
+					dataGridView2.Height = 204;
 				}
 			}
 			catch (Exception)

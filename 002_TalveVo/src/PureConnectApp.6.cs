@@ -89,67 +89,67 @@ namespace TalveVo
             // swallowed, so a partial update leaves no error trace.
             try
             {
-                // 뻡뼓 is the device index used for every per-device array below. A negative value
+                // selectedDeviceIndex is the device index used for every per-device array below. A negative value
                 // means no device is chosen, and indexing with it would throw, so nothing is
                 // stored.
-                if (뻡뼓 < 0) return;
-                string accList = 뻡뻾.SelectedItem.ToString();
-                뻡뼥 = 뻡뼤.CurrentCell as DataGridViewCell;
-                뻡뽐.Rows[0].Cells[1].Value = accList;
+                if (selectedDeviceIndex < 0) return;
+                string accList = mainStatusBadgeComboBox.SelectedItem.ToString();
+                dataGridViewCell = dataGridView1.CurrentCell as DataGridViewCell;
+                dataGridView2.Rows[0].Cells[1].Value = accList;
                 // Each of the ten presence rows (0 to 9) has its own per-device array, and column
                 // 0 holds this setting. A current row outside 0 to 9 is shown in the grid but
                 // never stored.
-                if (뻡뼥.RowIndex == 0) { 뻡뻵[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 1) { 뻡뻿[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 2) { 뻡뼜[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 3) { 뻡뼋[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 4) { 뻡뽄[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 5) { 뻡뼞[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 6) { 뻡뼬[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 7) { 뻡뽒[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 8) { 뻡뼀[뻡뼓][0] = accList; }
-                else if (뻡뼥.RowIndex == 9) { 뻡뼭[뻡뼓][0] = accList; }
+                if (dataGridViewCell.RowIndex == 0) { incomingCallSettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 1) { onCallSettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 2) { acdAgentNotAnsweringSettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 3) { availableSettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 4) { dndSettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 5) { awaySettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 6) { followUpSettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 7) { workingAtHomeSettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 8) { meetingSettings[selectedDeviceIndex][0] = accList; }
+                else if (dataGridViewCell.RowIndex == 9) { trainingSettings[selectedDeviceIndex][0] = accList; }
                 // Only the one localized value enables the other settings. Any other choice makes
                 // rows 1 to 6 read-only, so their stored values stay as they are.
                 if (accList.Equals(Localization.GetLocalizedString(a.eg.뼯())))
                 {
-                    뻡뽐.Rows[1].Cells[1].ReadOnly = false;
-                    뻡뽐.Rows[2].Cells[1].ReadOnly = false;
-                    뻡뽐.Rows[3].Cells[1].ReadOnly = false;
-                    뻡뽐.Rows[4].Cells[1].ReadOnly = false;
-                    뻡뽐.Rows[5].Cells[1].ReadOnly = false;
-                    뻡뽐.Rows[6].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 
-                    int selectedRowIndex = 뻡뼤.CurrentRow.Index;
-                    // The device is only driven when 뻡뽔 equals the value kept for the selected
+                    int selectedRowIndex = dataGridView1.CurrentRow.Index;
+                    // The device is only driven when PureConnectUserStatus equals the value kept for the selected
                     // row. Otherwise the choice is stored but not played on the device.
-                    if (뻡뽔.Equals(뻡뼈[selectedRowIndex]))
+                    if (PureConnectUserStatus.Equals(뻡뼈[selectedRowIndex]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻡뼓].뻿(뻡뽔);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetPureConnectStatus(PureConnectUserStatus);
                     }
                 }
                 else
                 {
-                    뻡뽐.Rows[1].Cells[1].ReadOnly = true;
-                    뻡뽐.Rows[2].Cells[1].ReadOnly = true;
-                    뻡뽐.Rows[3].Cells[1].ReadOnly = true;
-                    뻡뽐.Rows[4].Cells[1].ReadOnly = true;
-                    뻡뽐.Rows[5].Cells[1].ReadOnly = true;
-                    뻡뽐.Rows[6].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 
-                    int selectedRowIndex = 뻡뼤.CurrentRow.Index;
-                    if (뻡뽔.Equals(뻡뼈[selectedRowIndex]))
+                    int selectedRowIndex = dataGridView1.CurrentRow.Index;
+                    if (PureConnectUserStatus.Equals(뻡뼈[selectedRowIndex]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻡뼓].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뻡뼓].뻽();
-                        mainConfigureForm.aoLorrenexDevices[뻡뼓].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뻡뼓].뼳();
-                        mainConfigureForm.aoLorrenexDevices[뻡뼓].뼬();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
-                // 뻾 runs only while mainConfigureForm.뼓뼧 is set. It runs last, after the arrays
+                // ApplyStatusToDevice runs only while mainConfigureForm.뼓뼧 is set. It runs last, after the arrays
                 // are updated.
-                if (mainConfigureForm.뼓뼧) 뻾();
+                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
             }
             catch (Exception) { }
         }
@@ -162,13 +162,13 @@ namespace TalveVo
         {
             try
             {   
-                if (뻡뼓 < 0) return;
-                string accstatus = 뻡뻧.SelectedItem.ToString();
-                뻡뼥 = 뻡뼤.CurrentCell as DataGridViewCell;
-                뻡뽐.Rows[1].Cells[1].Value = accstatus;
+                if (selectedDeviceIndex < 0) return;
+                string accstatus = mainStatusNameComboBox.SelectedItem.ToString();
+                dataGridViewCell = dataGridView1.CurrentCell as DataGridViewCell;
+                dataGridView2.Rows[1].Cells[1].Value = accstatus;
                 // The timing cell (row 3) only depends on this choice for the device types listed
                 // below; other types leave row 3 untouched.
-                var cur_dev_type = mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType;
+                var cur_dev_type = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 switch (cur_dev_type) {
                     case 12:
                     case 4:
@@ -187,116 +187,116 @@ namespace TalveVo
                     case 17:
                     case 8:
                     case 9:
-                        // Before row 3 is overwritten, its real value is saved into 뻡뼳 so it can
+                        // Before row 3 is overwritten, its real value is saved into brightnessSettings so it can
                         // be restored later. The placeholder itself is never saved, so switching
                         // back and forth keeps the last real value.
-                        if (!뻡뽐.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                        if (!dataGridView2.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                         {
-                            뻡뼳[뻡뼓][뻡뼤.CurrentRow.Index] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
+                            brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index] = dataGridView2.Rows[3].Cells[1].Value.ToString();
                         }
                         // For this one choice, row 3 shows the placeholder. Any other choice
                         // restores the saved value. If only the placeholder was ever saved, it
                         // falls back to a default value instead.
                         if (accstatus.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                         {
-                            뻡뽐.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
+                            dataGridView2.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
                         }
                         else
                         {
-                            if (뻡뼳[뻡뼓][뻡뼤.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            if (brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
-                                뻡뽐.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+                                dataGridView2.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                             }
                             else
                             {
-                                뻡뽐.Rows[3].Cells[1].Value = 뻡뼳[뻡뼓][뻡뼤.CurrentRow.Index];
+                                dataGridView2.Rows[3].Cells[1].Value = brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index];
                             }
                         }
                         break;
                     default: break;
                 }
                 // The same choice forces row 2 to a fixed value. Otherwise row 2 is restored from
-                // 뻡뻰, which combobox4 fills for each row.
+                // flashSpeedSettings, which combobox4 fills for each row.
                 if (accstatus.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                 {
-                    뻡뽐.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+                    dataGridView2.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                 }
                 else
                 {
-                    뻡뽐.Rows[2].Cells[1].Value = 뻡뻰[뻡뼓][뻡뼤.CurrentRow.Index];
+                    dataGridView2.Rows[2].Cells[1].Value = flashSpeedSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index];
                 }
-                int selectedRowIndex = 뻡뼤.CurrentRow.Index;
-                // The device is updated only for the matching row. Its 뼓뽐 field takes the
+                int selectedRowIndex = dataGridView1.CurrentRow.Index;
+                // The device is updated only for the matching row. Its lightColor field takes the
                 // displayed text of row 1, so it is set after the cell is written above.
-                if (뻡뽔.Equals(뻡뼈[selectedRowIndex]))
+                if (PureConnectUserStatus.Equals(뻡뼈[selectedRowIndex]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼓뽐 = 뻡뽐.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼬();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = dataGridView2.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                 } 
                 // Rows 2 and 3 are read back from the grid after the derivation above, so the
                 // stored columns always match what is shown. The row 5 and 6 branches are out of
                 // order, but each still maps to its own array.
-                if (뻡뼥.RowIndex == 0)
+                if (dataGridViewCell.RowIndex == 0)
                 {
-                    뻡뻵[뻡뼓][1] = accstatus;
-                    뻡뻵[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뻵[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][1] = accstatus;
+                    incomingCallSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 1)
+                else if (dataGridViewCell.RowIndex == 1)
                 {
-                    뻡뻿[뻡뼓][1] = accstatus;
-                    뻡뻿[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뻿[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][1] = accstatus;
+                    onCallSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 2)
+                else if (dataGridViewCell.RowIndex == 2)
                 {
-                    뻡뼜[뻡뼓][1] = accstatus;
-                    뻡뼜[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뼜[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][1] = accstatus;
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 3)
+                else if (dataGridViewCell.RowIndex == 3)
                 {
-                    뻡뼋[뻡뼓][1] = accstatus;
-                    뻡뼋[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뼋[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][1] = accstatus;
+                    availableSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 4)
+                else if (dataGridViewCell.RowIndex == 4)
                 {
-                    뻡뽄[뻡뼓][1] = accstatus;
-                    뻡뽄[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뽄[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][1] = accstatus;
+                    dndSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 6)
+                else if (dataGridViewCell.RowIndex == 6)
                 {
-                    뻡뼬[뻡뼓][1] = accstatus;
-                    뻡뼬[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뼬[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    followUpSettings[selectedDeviceIndex][1] = accstatus;
+                    followUpSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    followUpSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 5)
+                else if (dataGridViewCell.RowIndex == 5)
                 {
-                    뻡뼞[뻡뼓][1] = accstatus;
-                    뻡뼞[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뼞[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][1] = accstatus;
+                    awaySettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 7)
+                else if (dataGridViewCell.RowIndex == 7)
                 {
-                    뻡뽒[뻡뼓][1] = accstatus;
-                    뻡뽒[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뽒[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    workingAtHomeSettings[selectedDeviceIndex][1] = accstatus;
+                    workingAtHomeSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    workingAtHomeSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 8)
+                else if (dataGridViewCell.RowIndex == 8)
                 {
-                    뻡뼀[뻡뼓][1] = accstatus;
-                    뻡뼀[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뼀[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    meetingSettings[selectedDeviceIndex][1] = accstatus;
+                    meetingSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    meetingSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 9)
+                else if (dataGridViewCell.RowIndex == 9)
                 {
-                    뻡뼭[뻡뼓][1] = accstatus;
-                    뻡뼭[뻡뼓][3] = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    뻡뼭[뻡뼓][2] = 뻡뽐.Rows[2].Cells[1].Value.ToString();
+                    trainingSettings[selectedDeviceIndex][1] = accstatus;
+                    trainingSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    trainingSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                if (mainConfigureForm.뼓뼧) 뻾();
+                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
             }
             catch (Exception ex) 
             {
@@ -313,34 +313,34 @@ namespace TalveVo
         {
             try
             {
-                if (뻡뼓 < 0) return;
-                string asList = 뻡뼽.SelectedItem.ToString();
-                뻡뼥 = 뻡뼤.CurrentCell as DataGridViewCell;
-                뻡뽐.Rows[2].Cells[1].Value = asList;
-                // Keeps the per-row value in 뻡뻰 so combobox2 can restore it after the forced value
+                if (selectedDeviceIndex < 0) return;
+                string asList = mainStatusTaskNameComboBox.SelectedItem.ToString();
+                dataGridViewCell = dataGridView1.CurrentCell as DataGridViewCell;
+                dataGridView2.Rows[2].Cells[1].Value = asList;
+                // Keeps the per-row value in flashSpeedSettings so combobox2 can restore it after the forced value
                 // has been shown.
-                뻡뻰[뻡뼓][뻡뼤.CurrentRow.Index] = asList;
-                if (뻡뼥.RowIndex == 0) { 뻡뻵[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 1) { 뻡뻿[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 2) { 뻡뼜[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 3) { 뻡뼋[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 4) { 뻡뽄[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 5) { 뻡뼞[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 6) { 뻡뼬[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 7) { 뻡뽒[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 8) { 뻡뼀[뻡뼓][2] = asList; }
-                else if (뻡뼥.RowIndex == 9) { 뻡뼭[뻡뼓][2] = asList; }
-                // Here 뻾 runs before the device calls, unlike the other handlers, which call it
+                flashSpeedSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index] = asList;
+                if (dataGridViewCell.RowIndex == 0) { incomingCallSettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 1) { onCallSettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 2) { acdAgentNotAnsweringSettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 3) { availableSettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 4) { dndSettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 5) { awaySettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 6) { followUpSettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 7) { workingAtHomeSettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 8) { meetingSettings[selectedDeviceIndex][2] = asList; }
+                else if (dataGridViewCell.RowIndex == 9) { trainingSettings[selectedDeviceIndex][2] = asList; }
+                // Here ApplyStatusToDevice runs before the device calls, unlike the other handlers, which call it
                 // last.
-                if (mainConfigureForm.뼓뼧) 뻾();
-                int selectedRowIndex = 뻡뼤.CurrentRow.Index;
-                string temp = 뻡뽐.Rows[2].Cells[1].Value.ToString();
-                // 뼓뼓 on the device is set even when the row does not match 뻡뽔.
-                mainConfigureForm.aoLorrenexDevices[뻡뼓].뼓뼓 = temp;
+                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
+                int selectedRowIndex = dataGridView1.CurrentRow.Index;
+                string temp = dataGridView2.Rows[2].Cells[1].Value.ToString();
+                // flashSetting on the device is set even when the row does not match PureConnectUserStatus.
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = temp;
 
-                if (뻡뽔.Equals(뻡뼈[selectedRowIndex]))
+                if (PureConnectUserStatus.Equals(뻡뼈[selectedRowIndex]))
                 {
-                    var cur_dev_type = mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType;
+                    var cur_dev_type = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                     switch (cur_dev_type)
                     {
                         case 12:
@@ -360,34 +360,34 @@ namespace TalveVo
                         case 17:
                         case 8:
                         case 9:
-                            // The fixed value (the one combobox2 forces) calls 뽘 then 뼬. If 뻡뽔
-                            // equals 뻽뼱, the device is left alone. Otherwise the device gets 뼬 and
-                            // 뼍, then 뼾 with 1, 2 or 3 for the three named values; any other value
-                            // gets no 뼾 call.
+                            // The fixed value (the one combobox2 forces) calls StopLightFlash then UpdateLight. If PureConnectUserStatus
+                            // equals 뻽뼱, the device is left alone. Otherwise the device gets UpdateLight and
+                            // StartLightFlash, then SelectLightFlashSpeed with 1, 2 or 3 for the three named values; any other value
+                            // gets no SelectLightFlashSpeed call.
                             if (temp.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뻡뼓].뽘();
-                                mainConfigureForm.aoLorrenexDevices[뻡뼓].뼬();
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopLightFlash();
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                             }
-                            else if (뻡뽔.Equals(a.eg.뻽뼱()))
+                            else if (PureConnectUserStatus.Equals(a.eg.뻽뼱()))
                             {
                                 break;
                             }
                             else
                             {
-                                mainConfigureForm.aoLorrenexDevices[뻡뼓].뼬();
-                                mainConfigureForm.aoLorrenexDevices[뻡뼓].뼍();
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartLightFlash();
                                 if (temp.Equals(Localization.GetLocalizedString(a.eg.뻽뽙())))
                                 {
-                                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼾(1);
+                                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(1);
                                 }
                                 else if (temp.Equals(Localization.GetLocalizedString(a.eg.뻽뽍())))
                                 {
-                                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼾(2);
+                                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(2);
                                 }
                                 else if (temp.Equals(Localization.GetLocalizedString(a.eg.뻽뼶())))
                                 {
-                                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼾(3);
+                                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(3);
                                 }
                             }
                             break;
@@ -395,20 +395,20 @@ namespace TalveVo
                     }    
 
                     // Device types 1 and 2 are not in the list above and take a separate path. The
-                    // fixed value sets 뼓뼍 and calls 뻽 and 뼬; other values clear 뼓뼍 and call 뼾 with
+                    // fixed value sets lightOff and calls WaitForBlinkThread and UpdateLight; other values clear lightOff and call Blink with
                     // false.
                     if (cur_dev_type == 1 || cur_dev_type == 2) {
                         if (temp.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뼓뼍 = true;
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뻽();
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뼬();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                         }
-                        else if (뻡뽔.Equals(a.eg.뻽뼱())) { }
+                        else if (PureConnectUserStatus.Equals(a.eg.뻽뼱())) { }
                         else
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뼓뼍 = false;
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뼾(false, a.eg.뻽뽇());
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = false;
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].Blink(false, a.eg.뻽뽇());
                         }
                     }
                 }
@@ -418,45 +418,45 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Stores setting row 3 (column 3) and also caches it in 뻡뼳. That cached value is what
+        /// Stores setting row 3 (column 3) and also caches it in brightnessSettings. That cached value is what
         /// combobox2 restores after showing the placeholder.
         /// </summary>
         private void combobox3_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
-                if (뻡뼓 < 0) return;
-                string timeList = 뻡뻡.SelectedItem.ToString();
-                뻡뼥 = 뻡뼤.CurrentCell as DataGridViewCell;
-                뻡뽐.Rows[3].Cells[1].Value = timeList;
-                뻡뼳[뻡뼓][뻡뼤.CurrentRow.Index] = timeList;
+                if (selectedDeviceIndex < 0) return;
+                string timeList = mainStatusBusyTimeComboBox.SelectedItem.ToString();
+                dataGridViewCell = dataGridView1.CurrentCell as DataGridViewCell;
+                dataGridView2.Rows[3].Cells[1].Value = timeList;
+                brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index] = timeList;
 
-                if (뻡뼥.RowIndex == 0) { 뻡뻵[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 1) { 뻡뻿[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 2) { 뻡뼜[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 3) { 뻡뼋[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 4) { 뻡뽄[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 5) { 뻡뼞[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 6) { 뻡뼬[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 7) { 뻡뽒[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 8) { 뻡뼀[뻡뼓][3] = timeList; }
-                else if (뻡뼥.RowIndex == 9) { 뻡뼭[뻡뼓][3] = timeList; }
+                if (dataGridViewCell.RowIndex == 0) { incomingCallSettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 1) { onCallSettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 2) { acdAgentNotAnsweringSettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 3) { availableSettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 4) { dndSettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 5) { awaySettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 6) { followUpSettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 7) { workingAtHomeSettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 8) { meetingSettings[selectedDeviceIndex][3] = timeList; }
+                else if (dataGridViewCell.RowIndex == 9) { trainingSettings[selectedDeviceIndex][3] = timeList; }
 
-                if (mainConfigureForm.뼓뼧) 뻾();
-                int selectedRowIndex = 뻡뼤.CurrentRow.Index;
-                if (뻡뽔.Equals(뻡뼈[selectedRowIndex])) {
-                    string temp = 뻡뽐.Rows[3].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼓뼳 = temp;
+                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
+                int selectedRowIndex = dataGridView1.CurrentRow.Index;
+                if (PureConnectUserStatus.Equals(뻡뼈[selectedRowIndex])) {
+                    string temp = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].soundSetting = temp;
 
                     // Only two of the row 3 values trigger a device call; the others are stored
                     // without one.
                     if (temp.Equals(Localization.GetLocalizedString(a.eg.뻽뼡())))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻡뼓].뼽();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetLightDim();
                     }
                     else if (temp.Equals(Localization.GetLocalizedString(a.eg.뻽뽞())))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻡뼓].뻡();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearLightDim();
                     }
                 }
 
@@ -472,131 +472,131 @@ namespace TalveVo
         {
             try
             {
-                if (뻡뼓 < 0) return;
-                var cur_dev_type = mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType;
-                string rowList = 뻡뼍.SelectedItem.ToString();
-                뻡뼥 = 뻡뼤.CurrentCell as DataGridViewCell;
-                뻡뽐.Rows[4].Cells[1].Value = rowList;
+                if (selectedDeviceIndex < 0) return;
+                var cur_dev_type = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
+                string rowList = mainStatusEmailAddressComboBox.SelectedItem.ToString();
+                dataGridViewCell = dataGridView1.CurrentCell as DataGridViewCell;
+                dataGridView2.Rows[4].Cells[1].Value = rowList;
 
                 // This value of row 4 turns the feature off, so rows 5 and 6 are forced to their
                 // placeholders. For any other value, placeholders left in rows 5 and 6 are swapped
                 // for defaults, so a play never runs with a placeholder time.
                 if (rowList.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())))
                 {
-                    뻡뽐.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                    뻡뽐.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                    dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                    dataGridView2.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                 }
                 else
                 {
-                    if (뻡뽐.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                    if (dataGridView2.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
-                        뻡뽐.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
+                        dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
                     }
-                    if (뻡뽐.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
+                    if (dataGridView2.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
-                        뻡뽐.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
+                        dataGridView2.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
                     }
                 }
 
-                if (!rowList.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !뻡뽐.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                if (!rowList.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !dataGridView2.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                 {
-                    // Both values go through their en-US text, so 뼾 and 뻽 see the same input
-                    // whatever the UI language is. 뼾 also depends on the device type, so the same
+                    // Both values go through their en-US text, so GetStatusCode and GetStatusLevel see the same input
+                    // whatever the UI language is. GetStatusCode also depends on the device type, so the same
                     // text can map to different condition bytes.
-                    byte tempCondition = 뼾(cur_dev_type, Localization.GetEnUsStringFromLocalizedString(rowList));
-                    byte tempTime = 뻽(Localization.GetEnUsStringFromLocalizedString(뻡뽐.Rows[5].Cells[1].Value.ToString()));
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뻽(tempCondition);
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼓();
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼙();
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼆(tempTime);
-                    // Keeps a 300 ms gap between 뼆 and 뼥. This sleep runs on the UI thread, so the
+                    byte tempCondition = GetStatusCode(cur_dev_type, Localization.GetEnUsStringFromLocalizedString(rowList));
+                    byte tempTime = GetStatusLevel(Localization.GetEnUsStringFromLocalizedString(dataGridView2.Rows[5].Cells[1].Value.ToString()));
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(tempCondition);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(tempTime);
+                    // Keeps a 300 ms gap between SetMusicVolume and StopMusicPlay. This sleep runs on the UI thread, so the
                     // window is frozen for that time on every change.
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼥();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
-                    int selectedRowIndex = 뻡뼤.CurrentRow.Index;
-                    if (뻡뽔.Equals(뻡뼈[selectedRowIndex])) {
-                        // The follow-up 뼙 and 뼤 calls happen only for the matching row and only
+                    int selectedRowIndex = dataGridView1.CurrentRow.Index;
+                    if (PureConnectUserStatus.Equals(뻡뼈[selectedRowIndex])) {
+                        // The follow-up StartMusicPlay and SetMusicRepeat calls happen only for the matching row and only
                         // when row 6 holds one particular value.
-                        if (뻡뽐.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()))) {
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뼙();
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뼤();
+                        if (dataGridView2.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()))) {
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                         }
                     }
                 }
                 else
                 {
-                    // When the feature is off or the time is a placeholder, the device gets 뼥 and
-                    // 뼳 instead of a play.
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼥();
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼳();
+                    // When the feature is off or the time is a placeholder, the device gets StopMusicPlay and
+                    // SetVolumeMute instead of a play.
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                 }
 
 
                 // Rows 5 and 6 are read back from the grid because they may have just been
                 // replaced above.
-                if (뻡뼥.RowIndex == 0)
+                if (dataGridViewCell.RowIndex == 0)
                 {
-                    뻡뻵[뻡뼓][4] = rowList;
-                    뻡뻵[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뻵[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][4] = rowList;
+                    incomingCallSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 1)
+                else if (dataGridViewCell.RowIndex == 1)
                 {
-                    뻡뻿[뻡뼓][4] = rowList;
-                    뻡뻿[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뻿[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][4] = rowList;
+                    onCallSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 2)
+                else if (dataGridViewCell.RowIndex == 2)
                 {
-                    뻡뼜[뻡뼓][4] = rowList;
-                    뻡뼜[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뼜[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][4] = rowList;
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 3)
+                else if (dataGridViewCell.RowIndex == 3)
                 {
-                    뻡뼋[뻡뼓][4] = rowList;
-                    뻡뼋[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뼋[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][4] = rowList;
+                    availableSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 4)
+                else if (dataGridViewCell.RowIndex == 4)
                 {
-                    뻡뽄[뻡뼓][4] = rowList;
-                    뻡뽄[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뽄[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][4] = rowList;
+                    dndSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 5)
+                else if (dataGridViewCell.RowIndex == 5)
                 {
-                    뻡뼞[뻡뼓][4] = rowList;
-                    뻡뼞[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뼞[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][4] = rowList;
+                    awaySettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 6)
+                else if (dataGridViewCell.RowIndex == 6)
                 {
-                    뻡뼬[뻡뼓][4] = rowList;
-                    뻡뼬[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뼬[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    followUpSettings[selectedDeviceIndex][4] = rowList;
+                    followUpSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    followUpSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 7)
+                else if (dataGridViewCell.RowIndex == 7)
                 {
-                    뻡뽒[뻡뼓][4] = rowList;
-                    뻡뽒[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뽒[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    workingAtHomeSettings[selectedDeviceIndex][4] = rowList;
+                    workingAtHomeSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    workingAtHomeSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 8)
+                else if (dataGridViewCell.RowIndex == 8)
                 {
-                    뻡뼀[뻡뼓][4] = rowList;
-                    뻡뼀[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뼀[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    meetingSettings[selectedDeviceIndex][4] = rowList;
+                    meetingSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    meetingSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 9)
+                else if (dataGridViewCell.RowIndex == 9)
                 {
-                    뻡뼭[뻡뼓][4] = rowList;
-                    뻡뼭[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-                    뻡뼭[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    trainingSettings[selectedDeviceIndex][4] = rowList;
+                    trainingSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    trainingSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뼧) 뻾();
+                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
             }
             catch (Exception) { }
         }
@@ -609,28 +609,28 @@ namespace TalveVo
         {
             try
             {
-                if (뻡뼓 < 0) return;
-                var cur_dev_type = mainConfigureForm.뼓뼫.aoDevInfo[뻡뼓].byDeviceType;
-                string branchList = 뻡뽘.SelectedItem.ToString();
-                뻡뼥 = 뻡뼤.CurrentCell as DataGridViewCell;
-                뻡뽐.Rows[5].Cells[1].Value = branchList;
+                if (selectedDeviceIndex < 0) return;
+                var cur_dev_type = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
+                string branchList = mainStatusLogonUserNameComboBox.SelectedItem.ToString();
+                dataGridViewCell = dataGridView1.CurrentCell as DataGridViewCell;
+                dataGridView2.Rows[5].Cells[1].Value = branchList;
 
-                if (!뻡뽐.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !branchList.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                if (!dataGridView2.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !branchList.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                 {
-                    byte tempCondition = 뼾(cur_dev_type, Localization.GetEnUsStringFromLocalizedString(뻡뽐.Rows[4].Cells[1].Value.ToString()));
-                    byte tempTime = 뻽(Localization.GetEnUsStringFromLocalizedString(branchList));
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뻽(tempCondition);
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼓();
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼙();
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼆(tempTime);
+                    byte tempCondition = GetStatusCode(cur_dev_type, Localization.GetEnUsStringFromLocalizedString(dataGridView2.Rows[4].Cells[1].Value.ToString()));
+                    byte tempTime = GetStatusLevel(Localization.GetEnUsStringFromLocalizedString(branchList));
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(tempCondition);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(tempTime);
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼥();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
-                    int selectedRowIndex = 뻡뼤.CurrentRow.Index;
-                    if (뻡뽔.Equals(뻡뼈[selectedRowIndex])) {
-                        if (뻡뽐.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()))) {
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뼙();
-                            mainConfigureForm.aoLorrenexDevices[뻡뼓].뼤();
+                    int selectedRowIndex = dataGridView1.CurrentRow.Index;
+                    if (PureConnectUserStatus.Equals(뻡뼈[selectedRowIndex])) {
+                        if (dataGridView2.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()))) {
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                         }
                     }
                 }
@@ -640,76 +640,76 @@ namespace TalveVo
                     // three cells stay consistent.
                     if (branchList.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
-                        뻡뽐.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                        뻡뽐.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                        dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                        dataGridView2.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼥();
-                    mainConfigureForm.aoLorrenexDevices[뻡뼓].뼳();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                 }
 
 
-                if (뻡뼥.RowIndex == 0)
+                if (dataGridViewCell.RowIndex == 0)
                 {
-                    뻡뻵[뻡뼓][5] = branchList;
-                    뻡뻵[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뻵[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][5] = branchList;
+                    incomingCallSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 1)
+                else if (dataGridViewCell.RowIndex == 1)
                 {
-                    뻡뻿[뻡뼓][5] = branchList;
-                    뻡뻿[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뻿[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][5] = branchList;
+                    onCallSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 2)
+                else if (dataGridViewCell.RowIndex == 2)
                 {
-                    뻡뼜[뻡뼓][5] = branchList;
-                    뻡뼜[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뼜[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][5] = branchList;
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    acdAgentNotAnsweringSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 3)
+                else if (dataGridViewCell.RowIndex == 3)
                 {
-                    뻡뼋[뻡뼓][5] = branchList;
-                    뻡뼋[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뼋[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][5] = branchList;
+                    availableSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 4)
+                else if (dataGridViewCell.RowIndex == 4)
                 {
-                    뻡뽄[뻡뼓][5] = branchList;
-                    뻡뽄[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뽄[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][5] = branchList;
+                    dndSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 5)
+                else if (dataGridViewCell.RowIndex == 5)
                 {
-                    뻡뼞[뻡뼓][5] = branchList;
-                    뻡뼞[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뼞[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][5] = branchList;
+                    awaySettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 6)
+                else if (dataGridViewCell.RowIndex == 6)
                 {
-                    뻡뼬[뻡뼓][5] = branchList;
-                    뻡뼬[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뼬[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    followUpSettings[selectedDeviceIndex][5] = branchList;
+                    followUpSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    followUpSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 7)
+                else if (dataGridViewCell.RowIndex == 7)
                 {
-                    뻡뽒[뻡뼓][5] = branchList;
-                    뻡뽒[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뽒[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    workingAtHomeSettings[selectedDeviceIndex][5] = branchList;
+                    workingAtHomeSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    workingAtHomeSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 8)
+                else if (dataGridViewCell.RowIndex == 8)
                 {
-                    뻡뼀[뻡뼓][5] = branchList;
-                    뻡뼀[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뼀[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    meetingSettings[selectedDeviceIndex][5] = branchList;
+                    meetingSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    meetingSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻡뼥.RowIndex == 9)
+                else if (dataGridViewCell.RowIndex == 9)
                 {
-                    뻡뼭[뻡뼓][5] = branchList;
-                    뻡뼭[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-                    뻡뼭[뻡뼓][6] = 뻡뽐.Rows[6].Cells[1].Value.ToString();
+                    trainingSettings[selectedDeviceIndex][5] = branchList;
+                    trainingSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    trainingSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뼧) 뻾();
+                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
             }
             catch (Exception) { }
         }

@@ -21,111 +21,111 @@ namespace TalveVo
 			{
 				// A negative device index means no device is selected, so nothing is stored or
 				// previewed.
-				if (뻡뼓 < 0)
+				if (selectedDeviceIndex < 0)
 				{
 					return;
 				}
-				string m = 뻡뼙.SelectedItem.ToString();
-				뻡뼥 = 뻡뼤.CurrentCell;
-				뻡뽐.Rows[6].Cells[1].Value = (object)m;
+				string m = mainStatusStatusMarkComboBox.SelectedItem.ToString();
+				dataGridViewCell = dataGridView1.CurrentCell;
+				dataGridView2.Rows[6].Cells[1].Value = (object)m;
 				// This choice forces fixed values into rows 4 and 5 before they are copied into
 				// the stored settings below.
 				if (m.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 				{
-					뻡뽐.Rows[4].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뽠());
-					뻡뽐.Rows[5].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뻯());
+					dataGridView2.Rows[4].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뽠());
+					dataGridView2.Rows[5].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뻯());
 				}
 				// The current grid row picks which per-state table receives the values; rows
 				// outside 0 to 9 store nothing.
-				if (뻡뼥.RowIndex == 0)
+				if (dataGridViewCell.RowIndex == 0)
 				{
 					// Slots 4, 5 and 6 of the device's entry mirror grid rows 4, 5 and 6.
-					뻡뻵[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뻵[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뻵[뻡뼓][6] = m;
+					incomingCallSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					incomingCallSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					incomingCallSettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 1)
+				else if (dataGridViewCell.RowIndex == 1)
 				{
-					뻡뻿[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뻿[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뻿[뻡뼓][6] = m;
+					onCallSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					onCallSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					onCallSettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 2)
+				else if (dataGridViewCell.RowIndex == 2)
 				{
-					뻡뼜[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뼜[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뼜[뻡뼓][6] = m;
+					acdAgentNotAnsweringSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					acdAgentNotAnsweringSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					acdAgentNotAnsweringSettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 3)
+				else if (dataGridViewCell.RowIndex == 3)
 				{
-					뻡뼋[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뼋[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뼋[뻡뼓][6] = m;
+					availableSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					availableSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					availableSettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 4)
+				else if (dataGridViewCell.RowIndex == 4)
 				{
-					뻡뽄[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뽄[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뽄[뻡뼓][6] = m;
+					dndSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					dndSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					dndSettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 5)
+				else if (dataGridViewCell.RowIndex == 5)
 				{
-					뻡뼞[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뼞[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뼞[뻡뼓][6] = m;
+					awaySettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					awaySettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					awaySettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 6)
+				else if (dataGridViewCell.RowIndex == 6)
 				{
-					뻡뼬[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뼬[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뼬[뻡뼓][6] = m;
+					followUpSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					followUpSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					followUpSettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 7)
+				else if (dataGridViewCell.RowIndex == 7)
 				{
-					뻡뽒[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뽒[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뽒[뻡뼓][6] = m;
+					workingAtHomeSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					workingAtHomeSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					workingAtHomeSettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 8)
+				else if (dataGridViewCell.RowIndex == 8)
 				{
-					뻡뼀[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뼀[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뼀[뻡뼓][6] = m;
+					meetingSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					meetingSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					meetingSettings[selectedDeviceIndex][6] = m;
 				}
-				else if (뻡뼥.RowIndex == 9)
+				else if (dataGridViewCell.RowIndex == 9)
 				{
-					뻡뼭[뻡뼓][4] = 뻡뽐.Rows[4].Cells[1].Value.ToString();
-					뻡뼭[뻡뼓][5] = 뻡뽐.Rows[5].Cells[1].Value.ToString();
-					뻡뼭[뻡뼓][6] = m;
+					trainingSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+					trainingSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+					trainingSettings[selectedDeviceIndex][6] = m;
 				}
-				int p = 뻡뼤.CurrentRow.Index;
-				// The light is previewed only when 뻡뽔 equals the entry for the current row.
-				if (뻡뽔.Equals(뻡뼈[p]))
+				int p = dataGridView1.CurrentRow.Index;
+				// The light is previewed only when PureConnectUserStatus equals the entry for the current row.
+				if (PureConnectUserStatus.Equals(뻡뼈[p]))
 				{
 					if (m.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
 					{
-						mainConfigureForm.aoLorrenexDevices[뻡뼓].뽐();
+						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
 					}
 					else if (m.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
 					{
-						mainConfigureForm.aoLorrenexDevices[뻡뼓].뼤();
+						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
 					}
 					else if (m.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 					{
 						// Rows 4 and 5 are set again before the device calls, so the grid shows
 						// the fixed values even if the first reset was overwritten.
-						뻡뽐.Rows[4].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뽠());
-						뻡뽐.Rows[5].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뻯());
-						mainConfigureForm.aoLorrenexDevices[뻡뼓].뽐();
-						mainConfigureForm.aoLorrenexDevices[뻡뼓].뼥();
-						mainConfigureForm.aoLorrenexDevices[뻡뼓].뼳();
+						dataGridView2.Rows[4].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뽠());
+						dataGridView2.Rows[5].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뻯());
+						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
+						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
 					}
 					// This runs for every choice, after any of the branch calls above.
-					mainConfigureForm.aoLorrenexDevices[뻡뼓].뻿(뻡뽔);
+					mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetPureConnectStatus(PureConnectUserStatus);
 				}
 				if (mainConfigureForm.뼓뼧)
 				{
-					뻾();
+					ApplyStatusToDevice(selectedDeviceIndex);
 				}
 			}
 			catch (Exception)

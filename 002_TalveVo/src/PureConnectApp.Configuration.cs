@@ -7,10 +7,10 @@ namespace TalveVo
   {
     void ShowCellHelp(object sender, DataGridViewCellEventArgs e)
     {
-      // The row of the current cell in 뻡뼤 picks the help variant, and the row in 뻡뽐 picks the
+      // The row of the current cell in dataGridView1 picks the help variant, and the row in dataGridView2 picks the
       // section. Both grids must have a current cell, or reading RowIndex throws.
-      int					optionRow = 뻡뼤.CurrentCell.RowIndex;
-      int					sectionRow = 뻡뽐.CurrentCell.RowIndex;
+      int					optionRow = dataGridView1.CurrentCell.RowIndex;
+      int					sectionRow = dataGridView2.CurrentCell.RowIndex;
 
       // Only option rows 0 to 8 and section rows 0 to 6 are matched. Any other pair leaves both
       // help labels unchanged, so they keep the text from the previous selection.
@@ -410,94 +410,94 @@ namespace TalveVo
         // The current cell is read again here instead of trusting the stored one. The branch must
         // match the row whose combo box was wired, so this has to run before the selection moves
         // on.
-        뻡뼥 = 뻡뽐.CurrentCell;
-        if (뻡뼥.RowIndex == 0)
+        dataGridViewCell = dataGridView2.CurrentCell;
+        if (dataGridViewCell.RowIndex == 0)
         {
           // The combo box field stays null until that row has been edited once. The check lets the
           // first edit of a grid pass through without a detach.
-          if (뻡뻾 != null)
+          if (mainStatusBadgeComboBox != null)
           {
             // The same method name is passed for both the SelectedIndexChanged and DrawItem
             // delegates. Removal matches on the target and method of the delegate, so each line
             // must name the same method as its += counterpart.
-            뻡뻾.SelectedIndexChanged -= new System.EventHandler(
-                this.뼾);
-            뻡뻾.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(
-                this.뼾);
+            mainStatusBadgeComboBox.SelectedIndexChanged -= new System.EventHandler(
+                this.combobox1_SelectedIndexChanged);
+            mainStatusBadgeComboBox.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(
+                this.combobox1_DrawItem);
             // Returning to Normal drawing matters because the grid reuses one editing control.
             // Without it, the next row's combo box would start out owner-drawn with no DrawItem
             // handler attached.
-            뻡뻾.DrawMode = DrawMode.Normal;
+            mainStatusBadgeComboBox.DrawMode = DrawMode.Normal;
           }
         }
-        else if (뻡뼥.RowIndex == 1)
+        else if (dataGridViewCell.RowIndex == 1)
         {
-          if (뻡뻧 != null)
+          if (mainStatusNameComboBox != null)
           {
-            뻡뻧.SelectedIndexChanged -= new System.EventHandler(뻽);
-            뻡뻧.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(뻽);
-            뻡뻧.DrawMode = DrawMode.Normal;
+            mainStatusNameComboBox.SelectedIndexChanged -= new System.EventHandler(combobox2_SelectedIndexChanged);
+            mainStatusNameComboBox.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(combobox2_DrawItem);
+            mainStatusNameComboBox.DrawMode = DrawMode.Normal;
           }
         }
 
-        else if (뻡뼥.RowIndex == 3)
+        else if (dataGridViewCell.RowIndex == 3)
         {
-          // Rows 2 and 3 swap handlers. Row 3 draws with 뼆 and reacts to selection with 뽓, while
+          // Rows 2 and 3 swap handlers. Row 3 draws with combobox4_DrawItem and reacts to selection with combobox3's handler, while
           // row 2 does the reverse. Attach and detach must keep the same crossing.
-          if (뻡뻡 != null)
+          if (mainStatusBusyTimeComboBox != null)
           {
-            뻡뻡.SelectedIndexChanged -=
-                new System.EventHandler(뽓);
-            뻡뻡.DrawItem -=
-                new System.Windows.Forms.DrawItemEventHandler(뼆);
-            뻡뻡.DrawMode = DrawMode.Normal;
+            mainStatusBusyTimeComboBox.SelectedIndexChanged -=
+                new System.EventHandler(combobox3_SelectedIndexChanged);
+            mainStatusBusyTimeComboBox.DrawItem -=
+                new System.Windows.Forms.DrawItemEventHandler(combobox4_DrawItem);
+            mainStatusBusyTimeComboBox.DrawMode = DrawMode.Normal;
           }
         }
-        else if (뻡뼥.RowIndex == 2)
+        else if (dataGridViewCell.RowIndex == 2)
         {
-          if (뻡뼽 != null)
+          if (mainStatusTaskNameComboBox != null)
           {
-            뻡뼽.SelectedIndexChanged -=
-                new System.EventHandler(뼆);
-            뻡뼽.DrawItem -=
-                new System.Windows.Forms.DrawItemEventHandler(뽓);
-            뻡뼽.DrawMode = DrawMode.Normal;
-          }
-        }
-
-        else if (뻡뼥.RowIndex == 4)
-        {
-          if (뻡뼍 != null)
-          {
-            뻡뼍.SelectedIndexChanged -=
-                new System.EventHandler(뻶);
-            뻡뼍.DrawItem -=
-                new System.Windows.Forms.DrawItemEventHandler(뻶);
-            뻡뼍.DrawMode = DrawMode.Normal;
+            mainStatusTaskNameComboBox.SelectedIndexChanged -=
+                new System.EventHandler(combobox4_SelectedIndexChanged);
+            mainStatusTaskNameComboBox.DrawItem -=
+                new System.Windows.Forms.DrawItemEventHandler(combobox3_DrawItem);
+            mainStatusTaskNameComboBox.DrawMode = DrawMode.Normal;
           }
         }
 
-        else if (뻡뼥.RowIndex == 5)
+        else if (dataGridViewCell.RowIndex == 4)
         {
-          if (뻡뽘 != null)
+          if (mainStatusEmailAddressComboBox != null)
           {
-            뻡뽘.SelectedIndexChanged -=
-                new System.EventHandler(뻾);
-            뻡뽘.DrawItem -=
-                new System.Windows.Forms.DrawItemEventHandler(뻾);
-            뻡뽘.DrawMode = DrawMode.Normal;
+            mainStatusEmailAddressComboBox.SelectedIndexChanged -=
+                new System.EventHandler(combobox5_SelectedIndexChanged);
+            mainStatusEmailAddressComboBox.DrawItem -=
+                new System.Windows.Forms.DrawItemEventHandler(combobox5_DrawItem);
+            mainStatusEmailAddressComboBox.DrawMode = DrawMode.Normal;
           }
         }
 
-        else if (뻡뼥.RowIndex == 6)
+        else if (dataGridViewCell.RowIndex == 5)
         {
-          if (뻡뼙 != null)
+          if (mainStatusLogonUserNameComboBox != null)
           {
-            뻡뼙.SelectedIndexChanged -=
-                new System.EventHandler(뻧);
-            뻡뼙.DrawItem -=
-                new System.Windows.Forms.DrawItemEventHandler(뻧);
-            뻡뼙.DrawMode = DrawMode.Normal;
+            mainStatusLogonUserNameComboBox.SelectedIndexChanged -=
+                new System.EventHandler(combobox6_SelectedIndexChanged);
+            mainStatusLogonUserNameComboBox.DrawItem -=
+                new System.Windows.Forms.DrawItemEventHandler(combobox6_DrawItem);
+            mainStatusLogonUserNameComboBox.DrawMode = DrawMode.Normal;
+          }
+        }
+
+        else if (dataGridViewCell.RowIndex == 6)
+        {
+          if (mainStatusStatusMarkComboBox != null)
+          {
+            mainStatusStatusMarkComboBox.SelectedIndexChanged -=
+                new System.EventHandler(OnLightActionSelected);
+            mainStatusStatusMarkComboBox.DrawItem -=
+                new System.Windows.Forms.DrawItemEventHandler(Combobox_DrawItem);
+            mainStatusStatusMarkComboBox.DrawMode = DrawMode.Normal;
           }
         }
       } // try
@@ -523,64 +523,64 @@ namespace TalveVo
       // SelectedItem. The editor is then shown with whatever state was set before the failure.
       try
       {
-        // A negative 뻡뼓 means there is no valid column in 뻡뼳 to read from. The method returns
+        // A negative selectedDeviceIndex means there is no valid column in brightnessSettings to read from. The method returns
         // before any combo box is stored or wired.
-        if (뻡뼓 < 0)
+        if (selectedDeviceIndex < 0)
         {
           return;
         }
         // The stored cell is overwritten here. DetachComboHandlers later relies on it to pick the
         // matching branch.
-        뻡뼥 = 뻡뽐.CurrentCell;
-        if (뻡뼥.RowIndex == 0)
+        dataGridViewCell = dataGridView2.CurrentCell;
+        if (dataGridViewCell.RowIndex == 0)
         {
           // Only ComboBox editors are wired. Text or other editors in these rows pass through
           // untouched and leave the stored combo box field as it was.
           if (e.Control is ComboBox)
           {
-            뻡뻾 = (ComboBox)e.Control;
-            if (뻡뻾 != null)
+            mainStatusBadgeComboBox = (ComboBox)e.Control;
+            if (mainStatusBadgeComboBox != null)
             {
-              뻡뻾.DrawMode = DrawMode.OwnerDrawFixed;
-              뻡뻾.DrawItem +=
-                  new System.Windows.Forms.DrawItemEventHandler(this.뼾);
-              뻡뻾.SelectedIndexChanged +=
-                new System.EventHandler(this.뼾);
+              mainStatusBadgeComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+              mainStatusBadgeComboBox.DrawItem +=
+                  new System.Windows.Forms.DrawItemEventHandler(this.combobox1_DrawItem);
+              mainStatusBadgeComboBox.SelectedIndexChanged +=
+                new System.EventHandler(this.combobox1_SelectedIndexChanged);
             }
           }
         }
-        else if (뻡뼥.RowIndex == 1)
+        else if (dataGridViewCell.RowIndex == 1)
         {
           if (e.Control is ComboBox)
           {
-            뻡뻧 = (ComboBox)e.Control;
-            if (뻡뻧 != null)
+            mainStatusNameComboBox = (ComboBox)e.Control;
+            if (mainStatusNameComboBox != null)
             {
-              뻡뻧.DrawMode = DrawMode.OwnerDrawFixed;
-              뻡뻧.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
-                  뻽);
-              뻡뻧.SelectedIndexChanged += new System.EventHandler(뻽);
+              mainStatusNameComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+              mainStatusNameComboBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
+                  combobox2_DrawItem);
+              mainStatusNameComboBox.SelectedIndexChanged += new System.EventHandler(combobox2_SelectedIndexChanged);
             }
           }
         }
 
-        else if (뻡뼥.RowIndex == 3)
+        else if (dataGridViewCell.RowIndex == 3)
         {
           if (e.Control is ComboBox)
           {
             // Row 3's item list is rebuilt on each edit. Its contents depend on whether the
             // current value is the OverrideDirectId entry.
-            뻡뻡 = (ComboBox)e.Control;
-            if (뻡뻡 != null)
+            mainStatusBusyTimeComboBox = (ComboBox)e.Control;
+            if (mainStatusBusyTimeComboBox != null)
             {
               // When the editor shows OverrideDirectId, the two auto-delete entries are dropped.
               // The list then offers the override choice without them.
-              if (뻡뻡.SelectedItem.ToString().Equals(Localization.GetLocalizedString(
+              if (mainStatusBusyTimeComboBox.SelectedItem.ToString().Equals(Localization.GetLocalizedString(
                   Localization.OverrideDirectId)))
               {
-                뻡뻡.Items.Remove(Localization.GetLocalizedString(
+                mainStatusBusyTimeComboBox.Items.Remove(Localization.GetLocalizedString(
                     Localization.SuppressAutoDeleteId));
-                뻡뻡.Items.Remove(Localization.GetLocalizedString(
+                mainStatusBusyTimeComboBox.Items.Remove(Localization.GetLocalizedString(
                     Localization.IgnoreAutoDeleteId));
               }
               else
@@ -589,105 +589,105 @@ namespace TalveVo
                 // are removed and then the two are re-added, so repeated edits never leave
                 // duplicates. The two entries also always end up at the end of the list in this
                 // order.
-                뻡뻡.Items.Remove(Localization.GetLocalizedString(
+                mainStatusBusyTimeComboBox.Items.Remove(Localization.GetLocalizedString(
                     Localization.OverrideDirectId));
-                뻡뻡.Items.Remove(Localization.GetLocalizedString(
+                mainStatusBusyTimeComboBox.Items.Remove(Localization.GetLocalizedString(
                     Localization.SuppressAutoDeleteId));
-                뻡뻡.Items.Remove(Localization.GetLocalizedString(
+                mainStatusBusyTimeComboBox.Items.Remove(Localization.GetLocalizedString(
                     Localization.IgnoreAutoDeleteId));
 
-                뻡뻡.Items.Add(Localization.GetLocalizedString(
+                mainStatusBusyTimeComboBox.Items.Add(Localization.GetLocalizedString(
                     Localization.SuppressAutoDeleteId));
-                뻡뻡.Items.Add(Localization.GetLocalizedString(
+                mainStatusBusyTimeComboBox.Items.Add(Localization.GetLocalizedString(
                     Localization.IgnoreAutoDeleteId));
-                // The stored value is read from 뻡뼳 at column 뻡뼓 and at 뻡뼤's current row index. 뻡뼤
+                // The stored value is read from brightnessSettings at column selectedDeviceIndex and at dataGridView1's current row index. dataGridView1
                 // must still have a current row at this point.
-                if (뻡뼳[뻡뼓][뻡뼤.CurrentRow.Index].ToString().Equals(
+                if (brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index].ToString().Equals(
                     Localization.GetLocalizedString(Localization.OverrideDirectId)))
                 {
                   // OverrideDirectId was just removed from the list, so it cannot be selected.
                   // SuppressAutoDeleteId takes its place as the shown value.
-                  뻡뻡.SelectedItem = Localization.GetLocalizedString(
+                  mainStatusBusyTimeComboBox.SelectedItem = Localization.GetLocalizedString(
                       Localization.SuppressAutoDeleteId);
                 }
                 else
                 {
                   // Setting SelectedItem to a value not in the list leaves no item selected. It
                   // does not add the value.
-                  뻡뻡.SelectedItem = 뻡뼳[뻡뼓][뻡뼤.CurrentRow.Index];
+                  mainStatusBusyTimeComboBox.SelectedItem = brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index];
                 }
               }
               // Owner drawing is switched on only after the item list is final, so the first
               // DrawItem sees the rebuilt items.
-              뻡뻡.DrawMode = DrawMode.OwnerDrawFixed;
-              뻡뻡.DrawItem +=
-                  new System.Windows.Forms.DrawItemEventHandler(뼆);
-              뻡뻡.SelectedIndexChanged += new System.EventHandler(
-                  뽓);
+              mainStatusBusyTimeComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+              mainStatusBusyTimeComboBox.DrawItem +=
+                  new System.Windows.Forms.DrawItemEventHandler(combobox4_DrawItem);
+              mainStatusBusyTimeComboBox.SelectedIndexChanged += new System.EventHandler(
+                  combobox3_SelectedIndexChanged);
             }
           }
         }
-        else if (뻡뼥.RowIndex == 2)
+        else if (dataGridViewCell.RowIndex == 2)
         {
           if (e.Control is ComboBox)
           {
-            뻡뼽 = (ComboBox)e.Control;
-            if (뻡뼽 != null)
+            mainStatusTaskNameComboBox = (ComboBox)e.Control;
+            if (mainStatusTaskNameComboBox != null)
             {
-              // As noted in DetachComboHandlers, row 2 uses 뽓 for drawing and 뼆 for selection.
+              // As noted in DetachComboHandlers, row 2 uses combobox3_DrawItem for drawing and combobox4's handler for selection.
               // This is the reverse of row 3.
-              뻡뼽.DrawMode = DrawMode.OwnerDrawFixed;
-              뻡뼽.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
-                  뽓);
-              뻡뼽.SelectedIndexChanged +=
-                  new System.EventHandler(뼆);
+              mainStatusTaskNameComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+              mainStatusTaskNameComboBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
+                  combobox3_DrawItem);
+              mainStatusTaskNameComboBox.SelectedIndexChanged +=
+                  new System.EventHandler(combobox4_SelectedIndexChanged);
             }
           }
         }
 
-        else if (뻡뼥.RowIndex == 4)
+        else if (dataGridViewCell.RowIndex == 4)
         {
           if (e.Control is ComboBox)
           {
-            뻡뼍 = (ComboBox)e.Control;
-            if (뻡뼍 != null)
+            mainStatusEmailAddressComboBox = (ComboBox)e.Control;
+            if (mainStatusEmailAddressComboBox != null)
             {
-              뻡뼍.DrawMode = DrawMode.OwnerDrawFixed;
-              뻡뼍.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
-                  뻶);
-              뻡뼍.SelectedIndexChanged +=
-                  new System.EventHandler(뻶);
+              mainStatusEmailAddressComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+              mainStatusEmailAddressComboBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
+                  combobox5_DrawItem);
+              mainStatusEmailAddressComboBox.SelectedIndexChanged +=
+                  new System.EventHandler(combobox5_SelectedIndexChanged);
             }
           }
         }
-        else if (뻡뼥.RowIndex == 5)
+        else if (dataGridViewCell.RowIndex == 5)
         {
           if (e.Control is ComboBox)
           {
-            뻡뽘 = (ComboBox)e.Control;
-            if (뻡뽘 != null)
+            mainStatusLogonUserNameComboBox = (ComboBox)e.Control;
+            if (mainStatusLogonUserNameComboBox != null)
             {
-              뻡뽘.DrawMode = DrawMode.OwnerDrawFixed;
-              뻡뽘.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
-                  뻾);
-              뻡뽘.SelectedIndexChanged +=
-                  new System.EventHandler(뻾);
+              mainStatusLogonUserNameComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+              mainStatusLogonUserNameComboBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
+                  combobox6_DrawItem);
+              mainStatusLogonUserNameComboBox.SelectedIndexChanged +=
+                  new System.EventHandler(combobox6_SelectedIndexChanged);
             }
           }
         }
 
-        else if (뻡뼥.RowIndex == 6)
+        else if (dataGridViewCell.RowIndex == 6)
         {
           if (e.Control is ComboBox)
           {
-            뻡뼙 = (ComboBox)e.Control;
-            if (뻡뼙 != null)
+            mainStatusStatusMarkComboBox = (ComboBox)e.Control;
+            if (mainStatusStatusMarkComboBox != null)
             {
-              뻡뼙.DrawMode = DrawMode.OwnerDrawFixed;
-              뻡뼙.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
-                  뻧);
-              뻡뼙.SelectedIndexChanged +=
-                  new System.EventHandler(뻧);
+              mainStatusStatusMarkComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+              mainStatusStatusMarkComboBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(
+                  Combobox_DrawItem);
+              mainStatusStatusMarkComboBox.SelectedIndexChanged +=
+                  new System.EventHandler(OnLightActionSelected);
             }
           }
         }

@@ -1,3 +1,4 @@
+using CommonUtility;
 using System;
 using System.Security.Cryptography;
 using System.Text;
@@ -10,6 +11,7 @@ namespace TalveVo
     {
         #region Variables
         public MainConfigureForm mainConfigureForm;
+        private PureConnectLoginForm pureConnectLoginForm;
 
         // Declare and Define the variables
         private DataGridView dataGridView1;
@@ -77,7 +79,38 @@ namespace TalveVo
         internal string[][] brightnessSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] flashSpeedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-        // The stored sign-in (Initialize) and what the PureConnect client answered through the add-in.
+        // The page's option lists, one per row of the settings grid (InitializeGrids, StatusGrid_CellClick), in
+        // the order of the other platforms' lists (SkypeForBusinessApp.11.cs, CiscoFinesseApp.15.cs): light
+        // colours (basic lights, then the others), colours without off, brightness, flash speed, sounds by device
+        // group (PureConnectApp.3.cs GetStatusCode's two lists), volume (GetStatusLevel's list), ring mode, enabled.
+        // Hidden strings: a.eg tokens, localized in place by Initialize.
+        private string[] 뻡뽕 = { a.eg.뼆뼜(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
+        private string[] 뻡뽂 = { a.eg.뼆뼜(), a.eg.뻷(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
+        private string[] 뻡뼦 = { a.eg.뼆뼜(), a.eg.뻷(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞() };
+        private string[] 뻡뼻 = { a.eg.뻽뼡(), a.eg.뻽뽞(), a.eg.뻽뻥() };
+        private string[] 뻡뽗 = { a.eg.뻽뼶(), a.eg.뻽뽍(), a.eg.뻽뽙(), a.eg.뻽뼏() };
+        private string[] 뻡뽁 = { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뽠() };
+        private string[] 뻡뻻 = { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뻪(), a.eg.뻽뽑(), a.eg.뻽뻨(), a.eg.뻽뻫(), a.eg.뻽뽠() };
+        private string[] 뻡뼨 = { a.eg.뼃(), a.eg.뻽뻩(), a.eg.뻽뼺(), a.eg.뻽뼐(), a.eg.뻽뽋(), a.eg.뻽뽀(), a.eg.뻽뼿(), a.eg.뻽뼲(), a.eg.뻽뼵(), a.eg.뻽뼟(), a.eg.뻽뻦(), a.eg.뻽뻤(), a.eg.뻽뼛(), a.eg.뻽뼣(), a.eg.뻽뽠() };
+        private string[] 뻡뽚 = { a.eg.뻽뻯(), a.eg.뻽뻣(), a.eg.뻽뼫(), a.eg.뻽뻼(), a.eg.뻽뼝() };
+        private string[] 뻡뼌 = { a.eg.뻽뻳(), a.eg.뻽뽜(), a.eg.뻽뻺() };
+        private string[] 뻡뼒 = { a.eg.뼯(), a.eg.뻽뼂() };
+
+        // The status each row of the status grid stands for (InitializeGrids' rows, the tables above), as
+        // AnalyzePureConnectPresenceStatus names them: a light shows a row's settings at once only while it is
+        // the current status.
+        private string[] 뻡뼈 = { a.eg.뼆뻧(), a.eg.뼆뽐(), a.eg.뼙뻹(), a.eg.뻽뻸(), a.eg.뼆뻵(), a.eg.뻽뼕(), a.eg.뼙뼼(), a.eg.뼙뼡(), a.eg.뻶뼴(), a.eg.뻶뼷() };
+
+        // The light chosen on the page (the window's lights list while the PureConnect page is chosen; -1 none),
+        // and the editing controls of the settings grid's rows 0 to 6 (OnEditingControlShowing).
+        internal int selectedDeviceIndex = -1;
+        private bool 뻡뽃;
+        private string 뻡뼏;
+
+        // The stored sign-in (Initialize) and what the PureConnect client answered through the add-in. The sign-in
+        // result is the platform's running flag in the light steps; PureConnectUserStatus is the status its lights
+        // show (AnalyzePureConnectPresenceStatus), 뻡뽏 gives it priority over the other apps, 뻡뼸 is the chains'
+        // second flag (only the connections window, not built, sets it).
         internal string PureConnectServerName = "";
         internal string PureConnectServerPort = "";
         internal string PureConnectUsername = "";
@@ -85,6 +118,15 @@ namespace TalveVo
         internal bool bPureConnectConnected;
         internal string PureConnectStatusMessage = "";
         internal string PureConnectUserState = "";
+        internal string PureConnectUserStatus = a.eg.뼆뼆();
+        internal string PureConnectPreviousUserStatus = a.eg.뼆뼆();
+        internal bool 뻡뽏;
+        internal bool 뻡뼸;
+
+        // The key and IV of the stored password: hidden strings whose text is not in the commit, each its own
+        // name (a token), which is no AES key; so Initialize reads no stored password (its catch).
+        private readonly string 뻡뼼 = nameof(뻡뼼);
+        private readonly string 뻡뻥 = nameof(뻡뻥);
 
         // The page's light selector, usable only when each light has its own settings
         // (GetPureConnectConfigurationSettings). No layout in the first commit creates it, so it stays null and
@@ -96,6 +138,39 @@ namespace TalveVo
 
         public void Initialize()
         {
+            for (var i = 0; i < 뻡뽕.Length; i++)
+                뻡뽕[i] = Localization.GetLocalizedString(뻡뽕[i]);
+
+            for (var i = 0; i < 뻡뽂.Length; i++)
+                뻡뽂[i] = Localization.GetLocalizedString(뻡뽂[i]);
+
+            for (var i = 0; i < 뻡뼦.Length; i++)
+                뻡뼦[i] = Localization.GetLocalizedString(뻡뼦[i]);
+
+            for (var i = 0; i < 뻡뼻.Length; i++)
+                뻡뼻[i] = Localization.GetLocalizedString(뻡뼻[i]);
+
+            for (var i = 0; i < 뻡뽗.Length; i++)
+                뻡뽗[i] = Localization.GetLocalizedString(뻡뽗[i]);
+
+            for (var i = 0; i < 뻡뽁.Length; i++)
+                뻡뽁[i] = Localization.GetLocalizedString(뻡뽁[i]);
+
+            for (var i = 0; i < 뻡뻻.Length; i++)
+                뻡뻻[i] = Localization.GetLocalizedString(뻡뻻[i]);
+
+            for (var i = 0; i < 뻡뼨.Length; i++)
+                뻡뼨[i] = Localization.GetLocalizedString(뻡뼨[i]);
+
+            for (var i = 0; i < 뻡뽚.Length; i++)
+                뻡뽚[i] = Localization.GetLocalizedString(뻡뽚[i]);
+
+            for (var i = 0; i < 뻡뼌.Length; i++)
+                뻡뼌[i] = Localization.GetLocalizedString(뻡뼌[i]);
+
+            for (var i = 0; i < 뻡뼒.Length; i++)
+                뻡뼒[i] = Localization.GetLocalizedString(뻡뼒[i]);
+
             for (var index = 0; index < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; index++)
             {
                 incomingCallSettings[index] = new string[7];
@@ -113,11 +188,43 @@ namespace TalveVo
                 flashSpeedSettings[index] = new string[10];
             }
 
+            dataGridView1 = mainConfigureForm.dataGridView1;
+            dataGridView2 = mainConfigureForm.dataGridView2;
+            dataGridView1.CellEnter += StatusGrid_CellClick;
+            dataGridView2.CellEnter += ShowCellHelp;
+            dataGridView2.CellEndEdit += DetachComboHandlers;
+
+            dataGridView2.DataError += OnGridDataError;
+            dataGridView2.EditingControlShowing += OnEditingControlShowing;
+            dataGridView1.CellPainting += PaintCellWithoutFocus;
+            dataGridView2.CellPainting += PaintOtherCellWithoutFocus;
+
             PureConnectServerName = PureConnectLoginConfiguration.Default.PureConnectServerName;
             PureConnectServerPort = PureConnectLoginConfiguration.Default.PureConnectServerPort;
             useWindowsAuthentication = PureConnectLoginConfiguration.Default.UseWindowsAuthentication;
             PureConnectUsername = PureConnectLoginConfiguration.Default.PureConnectUsername;
             var pureconnectPassword = PureConnectLoginConfiguration.Default.PureConnectPassword;
+
+            try
+            {
+                _aesEncryption = Aes.Create();
+                _aesEncryption.Key = Encoding.ASCII.GetBytes(뻡뼼);
+                _aesEncryption.IV = Encoding.ASCII.GetBytes(뻡뻥);
+
+                if (!string.IsNullOrEmpty(pureconnectPassword))
+                {
+                    var byteArray = Convert.FromBase64String(pureconnectPassword);
+                    PureConnectPassword = Utils.AesDecryptStringFromBytes(byteArray, _aesEncryption.Key, _aesEncryption.IV);
+                }
+                else
+                {
+                    PureConnectPassword = a.eg.뼾();
+                }
+            }
+            catch (Exception)
+            {
+                PureConnectPassword = a.eg.뼾();
+            }
         }
 
         private void Logging(string message)
@@ -131,23 +238,71 @@ namespace TalveVo
         #region PureConnect add-in
 
         /// <summary>
-        /// The connect control's action: the stored sign-in goes to the PureConnect client through the add-in
-        /// (PureConnectAddIn.SendMessagetoLorrenexPureConnect), only when it is complete, as the other version's
-        /// ConnectToPureConnectCic (PureConnectApp.12.cs) checks it: server name and port, and user name and password
-        /// unless the Windows user signs in.
+        /// The connect control's action and the sign-in window's (PureConnectLoginForm): the stored sign-in goes to
+        /// the PureConnect client through the add-in (PureConnectAddIn.SendMessagetoLorrenexPureConnect) when it is
+        /// complete (server name and port, and user name and password unless the Windows user signs in); otherwise
+        /// the sign-in window opens, as the other version's ConnectToPureConnectCic (PureConnectApp.12.cs) does.
         /// </summary>
-        internal void ConnectToPureConnect()
+        internal void TryToConenctToPureConnect()
         {
-            if (string.IsNullOrEmpty(PureConnectServerName) || string.IsNullOrEmpty(PureConnectServerPort))
+            if (string.IsNullOrEmpty(PureConnectServerName) || string.IsNullOrEmpty(PureConnectServerPort) ||
+                (!useWindowsAuthentication && (string.IsNullOrEmpty(PureConnectUsername) || string.IsNullOrEmpty(PureConnectPassword))))
+            {
+                mainConfigureForm.BeginInvoke(new Action(ShowPureConnectLoginForm));
                 return;
-            if (!useWindowsAuthentication && (string.IsNullOrEmpty(PureConnectUsername) || string.IsNullOrEmpty(PureConnectPassword)))
-                return;
+            }
             mainConfigureForm.pureConnectAddIn.SendMessagetoLorrenexPureConnect(PureConnectServerName, PureConnectServerPort, useWindowsAuthentication, PureConnectUsername, PureConnectPassword);
         }
 
         /// <summary>
+        /// Opens the sign-in window with the stored sign-in (as PureConnectApp.12.cs's ShowPureConnectLoginForm).
+        /// </summary>
+        internal void ShowPureConnectLoginForm()
+        {
+            if (pureConnectLoginForm != null && !pureConnectLoginForm.IsDisposed)
+            {
+                pureConnectLoginForm.Dispose();
+            }
+            pureConnectLoginForm = new PureConnectLoginForm();
+            pureConnectLoginForm.pcApp = this;
+            pureConnectLoginForm.txtCICPassword.Text = PureConnectServerName;
+            pureConnectLoginForm.txtCICPort.Text = PureConnectServerPort;
+            pureConnectLoginForm.chkUseConnectedUser.Checked = useWindowsAuthentication;
+            pureConnectLoginForm.txtCICUsername2.Text = PureConnectUsername;
+            pureConnectLoginForm.txtCICPassword2.Text = PureConnectPassword;
+            pureConnectLoginForm.ShowDialog();
+        }
+
+        /// <summary>
+        /// Stores the sign-in the sign-in window took (as PureConnectApp.12.cs's SavePureConnectLoginData): the
+        /// password AES-encrypted with Initialize's key, empty when that fails.
+        /// </summary>
+        internal void SavePureConnectSettings()
+        {
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
+            PureConnectLoginConfiguration.Default.PureConnectServerName = PureConnectServerName;
+            PureConnectLoginConfiguration.Default.PureConnectServerPort = PureConnectServerPort;
+            PureConnectLoginConfiguration.Default.UseWindowsAuthentication = useWindowsAuthentication;
+            PureConnectLoginConfiguration.Default.PureConnectUsername = PureConnectUsername;
+            string encryptedPassword;
+            try
+            {
+                encryptedPassword = Convert.ToBase64String(Utils.AesEncryptStringToBytes(PureConnectPassword, _aesEncryption.Key, _aesEncryption.IV));
+            }
+            catch (Exception)
+            {
+                encryptedPassword = "";
+            }
+            PureConnectLoginConfiguration.Default.PureConnectPassword = encryptedPassword;
+            PureConnectLoginConfiguration.Default.Save();
+            mainConfigureForm.mutexObject.Set();
+        }
+
+        /// <summary>
         /// The client's answer to the sign-in (PureConnectAddIn.MessageReceivedFromLorrenexPureConnect). Once signed
-        /// in, the user's presence is asked for; from then on the client reports each change.
+        /// in, the sign-in window closes and the user's presence is asked for; from then on the client reports each
+        /// change.
         /// </summary>
         internal void PureConnect_LoginResult_Handler(bool bStatusSuccess, string szErrorMessage)
         {
@@ -156,17 +311,87 @@ namespace TalveVo
             Logging(szErrorMessage);
             if (bStatusSuccess)
             {
+                PureConnectLoginForm loginForm = pureConnectLoginForm;
+                if (loginForm != null)
+                {
+                    mainConfigureForm.BeginInvoke(new Action(() => { if (!loginForm.IsDisposed) loginForm.Close(); }));
+                }
                 mainConfigureForm.pureConnectAddIn.SendMessagetoLorrenexPureConnectGetCurrentPresence();
             }
         }
 
         /// <summary>
-        /// The presence the client reports. Its mapping to a status (AnalyzePureConnectPresenceStatus) is left out
-        /// of the build: its only copy compares with hidden strings.
+        /// The presence the client reports: its mapping to PureConnect's status, then the light step on every light.
         /// </summary>
         internal void PureConnect_SetCurrentPresence(string szPresenceStatus)
         {
             PureConnectUserState = szPresenceStatus;
+            AnalyzePureConnectPresenceStatus(szPresenceStatus);
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
+            {
+                ApplyStatusToDevice(i);
+            }
+        }
+        #endregion
+
+        #region PureConnect IE Web Service
+
+        public void AnalyzePureConnectPresenceStatus(string pureconnectPresenceStatus)
+        {
+            Logging(a.eg.뼙뼸());
+            Logging(a.eg.뼙뼚() + pureconnectPresenceStatus);
+
+            if (string.IsNullOrEmpty(pureconnectPresenceStatus))
+            {
+                return;
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼆뼥()))
+            {
+                PureConnectUserStatus = a.eg.뼆뻧();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼆뼝()))
+            {
+                PureConnectUserStatus = a.eg.뼆뽐();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼙뼉()))
+            {
+                PureConnectUserStatus = a.eg.뼙뻹();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼆뼽()))
+            {
+                PureConnectUserStatus = a.eg.뻽뻸();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼙뻢()))
+            {
+                PureConnectUserStatus = a.eg.뼆뻵();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼆뼙()))
+            {
+                PureConnectUserStatus = a.eg.뻽뼕();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼙뼪()))
+            {
+                PureConnectUserStatus = a.eg.뼙뼼();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼙뻥()))
+            {
+                PureConnectUserStatus = a.eg.뼙뼡();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뻧뼊()))
+            {
+                PureConnectUserStatus = a.eg.뻶뼴();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뻧뽆()))
+            {
+                PureConnectUserStatus = a.eg.뻶뼷();
+            }
+            else if (pureconnectPresenceStatus.ToLower().Equals(a.eg.뼆뻿()))
+            {
+                PureConnectUserStatus = a.eg.뼆뼆();
+            }
+
+            Logging(a.eg.뼙뽞() + PureConnectUserStatus);
+            Logging(a.eg.뼙뽃());
         }
         #endregion
     }

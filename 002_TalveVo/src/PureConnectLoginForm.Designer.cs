@@ -120,11 +120,11 @@ namespace TalveVo
                 return;
 
             }
-            pcApp.strCICAddress = strAddress;
-            pcApp.strCICPort = strPort;
-            pcApp.bUseWindowsUserNamePC = bUseWindowsUserName;
-            pcApp.strCICUserName2 = strUserName;
-            pcApp.strCICPassword2 = strPassword;
+            pcApp.PureConnectServerName = strAddress;
+            pcApp.PureConnectServerPort = strPort;
+            pcApp.useWindowsAuthentication = bUseWindowsUserName;
+            pcApp.PureConnectUsername = strUserName;
+            pcApp.PureConnectPassword = strPassword;
 
             pcApp.SavePureConnectSettings();
 

@@ -4,7 +4,10 @@
 // Where TeamsApp compares a constant with what the Teams client reports (TeamsClient's
 // presenceAvailability), the constant is the TeamsClient library's own text (Localization.StringTable),
 // taken by reference, so the comparison holds; the other values are this stand-in's own.
+using System;
 using System.Diagnostics;
+using System.IO;
+using System.Security.Cryptography;
 using Microsoft.Win32;
 
 namespace CommonUtility
@@ -77,6 +80,42 @@ namespace CommonUtility
         public static bool IsProcessOpen(string name)
         {
             return Process.GetProcessesByName(name).Length > 0;
+        }
+
+        /// <summary>
+        /// AES with the caller's key and IV (the connections window's stored credentials): text to bytes and back.
+        /// </summary>
+        public static byte[] AesEncryptStringToBytes(string plainText, byte[] key, byte[] iv)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = key;
+                aes.IV = iv;
+                using (MemoryStream stream = new MemoryStream())
+                {
+                    using (CryptoStream crypto = new CryptoStream(stream, aes.CreateEncryptor(), CryptoStreamMode.Write))
+                    using (StreamWriter writer = new StreamWriter(crypto))
+                    {
+                        writer.Write(plainText);
+                    }
+                    return stream.ToArray();
+                }
+            }
+        }
+
+        public static string AesDecryptStringFromBytes(byte[] cipherText, byte[] key, byte[] iv)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = key;
+                aes.IV = iv;
+                using (MemoryStream stream = new MemoryStream(cipherText))
+                using (CryptoStream crypto = new CryptoStream(stream, aes.CreateDecryptor(), CryptoStreamMode.Read))
+                using (StreamReader reader = new StreamReader(crypto))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
         }
     }
 }
