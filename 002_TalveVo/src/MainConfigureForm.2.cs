@@ -84,6 +84,7 @@ namespace TalveVo
             phubApp = new PhubApp();
             briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
+            ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
@@ -133,6 +134,10 @@ namespace TalveVo
             InitializeSkypeForBusinessComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
+            InitializeGenesysPremiumComponent();
+            InitializeFinesseComponent();
+            InitializeFlowComponent();
+            InitializePairingComponent();
 
             try
             {
@@ -566,6 +571,8 @@ namespace TalveVo
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
             flowWhiteListedApps = new FlowWhiteListedApps(this);
+            reasonCodesForm = new ReasonCodesForm(this);
+            addReasonCodeForm = new AddReasonCodeForm(this);
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
@@ -590,6 +597,8 @@ namespace TalveVo
             briaApp.Initialize();
 
             flowAppWrapper.m_pFlowApp = flowApp;
+            ciscoFinesseApp.mainConfigureForm = this;
+            ciscoFinesseApp.Initialize();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
@@ -600,6 +609,12 @@ namespace TalveVo
             GetGenesysConfigurationSettings();
             flowApp.mainConfigureForm = this;
             flowApp.Initialize();
+            flowStatusLogForm = new FlowStatusLogForm();
+            flowStatusLogForm.mainForm = this;
+            genesysPremiumApp = new GenesysPremiumApp(this);
+            genesysPremiumApp.Initialize();
+            LoadGenesysPremiumRegistrySettings();
+            LoadGenesysPremiumConfigurationSettings();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
 
@@ -619,6 +634,7 @@ namespace TalveVo
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             webexteamsApp.mainConfigureForm = this;
             webexteamsApp.Initialize();
+            cbxLorrenexDevicesList.SelectedIndexChanged += WebExTeamsLightSelected;
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
@@ -629,6 +645,8 @@ namespace TalveVo
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -847,6 +865,8 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // The platform chosen last is applied to the lights once they are listed (as its page choice does).
+            PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

@@ -78,7 +78,13 @@ namespace TalveVo
 
 
 
+        internal ReasonCodesForm reasonCodesForm = null;
+
+        internal AddReasonCodeForm addReasonCodeForm = null;
+
         internal FlowWhiteListedApps flowWhiteListedApps = null;
+
+        internal FlowStatusLogForm flowStatusLogForm = null;
 
 
 
@@ -90,6 +96,8 @@ namespace TalveVo
         /// check first.
         /// </summary>
         internal GenesysApp genesysApp = null; // Genesys Plugin
+
+        internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
 
 
 
@@ -1547,6 +1555,12 @@ namespace TalveVo
                     ConnectionsSettings.Default.UpgradeRequired = false;
                     ConnectionsSettings.Default.Save();
                 }
+                if (DeviceAppConfiguration.Default.UpgradeRequired)
+                {
+                    DeviceAppConfiguration.Default.Upgrade();
+                    DeviceAppConfiguration.Default.UpgradeRequired = false;
+                    DeviceAppConfiguration.Default.Save();
+                }
                 if (NameDisplaySettings.Default.UpgradeRequired)
                 {
                     NameDisplaySettings.Default.Upgrade();
@@ -1683,6 +1697,9 @@ namespace TalveVo
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            GenesysPremiumPlatformChosen(e.TabPage.Name);
+            FinessePlatformChosen(e.TabPage.Name);
+            PairingPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ namespace TalveVo.Tests
             Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", "1");
             BlynclightStandIn.Reset();
             TalveVo.Properties.Settings.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             PureConnectLoginConfiguration.Default.Reset();
             ConfigSettingsPureConnect.Default.Reset();
             SetClientState("Available");
@@ -52,6 +53,7 @@ namespace TalveVo.Tests
             Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", null);
             BlynclightStandIn.Reset();
             TalveVo.Properties.Settings.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             PureConnectLoginConfiguration.Default.Reset();
             ConfigSettingsPureConnect.Default.Reset();
             File.Delete(StateFile);
@@ -136,8 +138,12 @@ namespace TalveVo.Tests
         [Fact]
         public void ChoosingPureConnectSignsInAndTakesEachPresenceThroughItsMappingToItsLights()
         {
-            form.aoLorrenexDevices[0].activeClients = a.eg.뻽뼃();
+            form.aoLorrenexDevices[1].activeClients = a.eg.뻽뻷();
             PureConnectApp app = ChoosePureConnect();
+            // Choosing the page applies PureConnect to the lights (the pairing): light 0 takes its tag, light 1 its
+            // suffix form beside Teams.
+            Assert.Equal(a.eg.뻽뼃(), form.aoLorrenexDevices[0].activeClients);
+            Assert.Equal(a.eg.뻽뻷() + a.eg.뻿뼙(), form.aoLorrenexDevices[1].activeClients);
             Assert.Equal(10, form.dataGridView1.RowCount);
             Assert.Equal(7, form.dataGridView2.RowCount);
             Assert.Equal(0, app.selectedDeviceIndex);
@@ -153,7 +159,8 @@ namespace TalveVo.Tests
                 }
                 WaitFor(() => app.PureConnectUserState == presence && form.aoLorrenexDevices[0].StatusChanged, presence + " did not reach the light step");
                 // The client's presence is no a.eg token: the status stays offline, which the lights' handler does
-                // not know either, so the light shows nothing new.
+                // not know either, so the light shows nothing new. Light 1's suffix form does not hold PureConnect's
+                // tag, so the light step passes it by.
                 Assert.Equal(a.eg.뼆뼆(), app.PureConnectUserStatus);
                 Assert.False(form.aoLorrenexDevices[1].StatusChanged);
                 Assert.Equal("Off", BlynclightStandIn.Light(0).Colour);
