@@ -101,8 +101,8 @@ namespace TalveVo
         // the current status.
         private string[] 뻡뼈 = { a.eg.뼆뻧(), a.eg.뼆뽐(), a.eg.뼙뻹(), a.eg.뻽뻸(), a.eg.뼆뻵(), a.eg.뻽뼕(), a.eg.뼙뼼(), a.eg.뼙뼡(), a.eg.뻶뼴(), a.eg.뻶뼷() };
 
-        // The light chosen on the page (the window's lights list while the PureConnect page is chosen; -1 none),
-        // and the editing controls of the settings grid's rows 0 to 6 (OnEditingControlShowing).
+        // The light chosen on the page (the window's lights list while the PureConnect page is chosen; -1 none);
+        // whether the page's grids are filled (InitializeGrids); the user's name (GetUserDisplayName, set nowhere).
         internal int selectedDeviceIndex = -1;
         private bool 뻡뽃;
         private string 뻡뼏;
@@ -119,7 +119,6 @@ namespace TalveVo
         internal string PureConnectStatusMessage = "";
         internal string PureConnectUserState = "";
         internal string PureConnectUserStatus = a.eg.뼆뼆();
-        internal string PureConnectPreviousUserStatus = a.eg.뼆뼆();
         internal bool 뻡뽏;
         internal bool 뻡뼸;
 
