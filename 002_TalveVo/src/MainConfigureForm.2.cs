@@ -570,9 +570,12 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            aboutForm = new About(this);
+            npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            connectionsForm = new ConnectionsForm(this);
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();

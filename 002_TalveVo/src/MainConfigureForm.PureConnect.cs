@@ -70,13 +70,9 @@ namespace TalveVo
             pureConnectApp.TryToConenctToPureConnect();
         }
 
-        /// <summary>
-        /// Signs out of the PureConnect client (PureConnectAddIn.SendMessagetoLorrenexPureConnectDisconnect).
-        /// </summary>
         private void btnPCLogout_Click(object sender, EventArgs e)
         {
-            pureConnectAddIn.SendMessagetoLorrenexPureConnectDisconnect();
-            pureConnectApp.bPureConnectConnected = false;
+            pureConnectApp.DisconnectCicPure();
         }
 
         private void btnPCSettings_Click(object sender, EventArgs e)

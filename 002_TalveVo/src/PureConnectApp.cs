@@ -320,6 +320,18 @@ namespace TalveVo
         }
 
         /// <summary>
+        /// Signs out of the PureConnect client through the add-in; PureConnect's lights no longer take its status and
+        /// it loses its priority (the other version's DisconnectCicPure, PureConnectApp.12.cs; the connections
+        /// window's DisconnectFromPureConnect calls it as 뼬(), ConnectionsForm.6.cs:725).
+        /// </summary>
+        internal void DisconnectCicPure()
+        {
+            뻡뽏 = false;
+            bPureConnectConnected = false;
+            mainConfigureForm.pureConnectAddIn.SendMessagetoLorrenexPureConnectDisconnect();
+        }
+
+        /// <summary>
         /// The presence the client reports: its mapping to PureConnect's status, then the light step on every light.
         /// </summary>
         internal void PureConnect_SetCurrentPresence(string szPresenceStatus)

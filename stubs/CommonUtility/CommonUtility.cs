@@ -1,5 +1,7 @@
 // Stands in for CommonUtility, the shared library of constants, log texts and helpers that TeamsApp
-// (TeamsApp.11.cs) and ZoomApp (MainConfigureForm.Zoom.cs) use and that no registry serves. Only the members
+// (TeamsApp.11.cs), ZoomApp (MainConfigureForm.Zoom.cs), the connections window (ConnectionsForm1.cs, .2, .6:
+// the stored credentials' AES, the clients' installed versions) and PureConnectApp (its stored password's AES) use
+// and that no registry serves. Only the members
 // they call are here.
 // Where TeamsApp compares a constant with what the Teams client reports (TeamsClient's
 // presenceAvailability), the constant is the TeamsClient library's own text (Localization.StringTable),
@@ -116,6 +118,47 @@ namespace CommonUtility
                     return reader.ReadToEnd();
                 }
             }
+        }
+
+        // The clients' installed versions, which the connections window shows.
+        public static string GetSkypeForBusinessVersion() { return GetInstalledVersion("Skype for Business"); }
+
+        public static string GetSkypeForHomeVersion() { return GetInstalledVersion("Skype"); }
+
+        public static string GetCiscoJabberVersion() { return GetInstalledVersion("Cisco Jabber"); }
+
+        public static string GetBroadViewVersion() { return GetInstalledVersion("BroadView"); }
+
+        /// <summary>
+        /// The version Windows lists for the first installed program whose name starts with the given one
+        /// (the uninstall entries of the machine); empty when none is installed.
+        /// </summary>
+        private static string GetInstalledVersion(string programName)
+        {
+            try
+            {
+                using (RegistryKey uninstall = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall"))
+                {
+                    if (uninstall != null)
+                    {
+                        foreach (string name in uninstall.GetSubKeyNames())
+                        {
+                            using (RegistryKey program = uninstall.OpenSubKey(name))
+                            {
+                                string displayName = program == null ? null : program.GetValue("DisplayName") as string;
+                                if (displayName != null && displayName.StartsWith(programName, StringComparison.OrdinalIgnoreCase))
+                                {
+                                    return Convert.ToString(program.GetValue("DisplayVersion"));
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return string.Empty;
         }
     }
 }

@@ -166,9 +166,16 @@ namespace TalveVo.Tests
                 Assert.Equal("Off", BlynclightStandIn.Light(0).Colour);
             }
 
+            // The disconnect control signs out: the client reports no more presences.
+            form.tabOptions.btnPCLogout.PerformClick();
+            Assert.False(app.bPureConnectConnected);
+            Pump(500);
+            SetClientState("Away");
+            Pump(1500);
+            Assert.Equal("Do Not Disturb", app.PureConnectUserState);
+
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
             Assert.False(form.bPureConnectActive);
-            Assert.False(app.bPureConnectConnected);
             Assert.Equal(-1, app.selectedDeviceIndex);
         }
 
