@@ -477,6 +477,7 @@ namespace TalveVo
 			this.mainForm.ringCentralApp.뼾(this.selectedDeviceIndex);
 			this.mainForm.zoomApp.UpdateDeviceLight(this.selectedDeviceIndex);
 			this.mainForm.teamsApp.fnDisplayAvailableTabsInGUI();
+			this.mainForm.pureConnectApp.ApplyStatusToDevice(this.selectedDeviceIndex);
 			this.mainForm.webexteamsApp.ApplyStatusToDevice(this.selectedDeviceIndex);
 			this.mainForm.flowApp.RestoreDeviceStandbyLight(this.selectedDeviceIndex);
 			this.mainForm.genesysApp.뻾();

@@ -1,17 +1,44 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings of the main window's hot-key, identify and support pieces (PLAN rule 5): their texts are
-    /// not in the commit. Each member gives its own name, a token; only the members built files call
-    /// (MainConfigureForm.29.cs). 005's Localization.StringTable is the library's own, another class.
+    /// Hidden strings that SlackCustomStatusForm.cs reads through StringTable: the form's control names, captions
+    /// and fonts, the separator of the stored list of custom statuses and the texts of its messages. Their data is
+    /// not in the code; each member gives its own name as a token. (005's Localization.StringTable is another
+    /// class, the library's own.)
+    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.29.cs).
     /// </summary>
     internal static class StringTable
     {
-        public static string ClearedHotkeyChar() { return nameof(ClearedHotkeyChar); }
-        public static string IdentifyColor() { return nameof(IdentifyColor); }
-        public static string InvalidHotkeyCharMessage() { return nameof(InvalidHotkeyCharMessage); }
-        public static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
-        public static string PingHost() { return nameof(PingHost); }
-        public static string SupportPageUrl() { return nameof(SupportPageUrl); }
+        internal static string FormName() { return nameof(FormName); }
+        internal static string FormTitle() { return nameof(FormTitle); }
+        internal static string IconResourceKey() { return nameof(IconResourceKey); }
+        internal static string PanelName() { return nameof(PanelName); }
+        internal static string ListBoxName() { return nameof(ListBoxName); }
+        internal static string AddButtonName() { return nameof(AddButtonName); }
+        internal static string AddButtonText() { return nameof(AddButtonText); }
+        internal static string SaveButtonName() { return nameof(SaveButtonName); }
+        internal static string SaveButtonText() { return nameof(SaveButtonText); }
+        internal static string CancelButtonName() { return nameof(CancelButtonName); }
+        internal static string CancelButtonText() { return nameof(CancelButtonText); }
+        internal static string NotificationPictureName() { return nameof(NotificationPictureName); }
+        internal static string NotificationLabelName() { return nameof(NotificationLabelName); }
+        internal static string NotificationFontName() { return nameof(NotificationFontName); }
+        internal static string DefaultFontName() { return nameof(DefaultFontName); }
+        internal static string DefaultStatusName() { return nameof(DefaultStatusName); }
+        internal static string StatusSeparator() { return nameof(StatusSeparator); }
+        internal static string EmptyText() { return nameof(EmptyText); }
+        internal static string DuplicateStatusMessage() { return nameof(DuplicateStatusMessage); }
+        internal static string DuplicateStatusTitle() { return nameof(DuplicateStatusTitle); }
+        internal static string DeleteConfirmMessage() { return nameof(DeleteConfirmMessage); }
+        internal static string DeleteConfirmJoiner() { return nameof(DeleteConfirmJoiner); }
+        internal static string DeleteConfirmQuestion() { return nameof(DeleteConfirmQuestion); }
+        internal static string DeleteConfirmTitle() { return nameof(DeleteConfirmTitle); }
+        // MainConfigureForm.29.cs (issue 38)
+        internal static string ClearedHotkeyChar() { return nameof(ClearedHotkeyChar); }
+        internal static string IdentifyColor() { return nameof(IdentifyColor); }
+        internal static string InvalidHotkeyCharMessage() { return nameof(InvalidHotkeyCharMessage); }
+        internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
+        internal static string PingHost() { return nameof(PingHost); }
+        internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for CommonUtility, the shared library of constants, log texts and helpers that TeamsApp
-// (TeamsApp.11.cs), ZoomApp (MainConfigureForm.Zoom.cs) and the connections window (ConnectionsForm1.cs, .2, .6:
-// the stored credentials' AES, the clients' installed versions) use and that no registry serves. Only the members
+// (TeamsApp.11.cs), ZoomApp (MainConfigureForm.Zoom.cs), the connections window (ConnectionsForm1.cs, .2, .6:
+// the stored credentials' AES, the clients' installed versions) and PureConnectApp (its stored password's AES) use
+// and that no registry serves. Only the members
 // they call are here.
 // Where TeamsApp compares a constant with what the Teams client reports (TeamsClient's
 // presenceAvailability), the constant is the TeamsClient library's own text (Localization.StringTable),
