@@ -12,14 +12,14 @@ namespace TalveVo
     {
 		internal void EnableAccessTokenControl()
 		{
-			if (mainConfigureForm.뼓뽀)
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
-				뼤뽘.Enabled = true;
+				locDataView.Enabled = true;
 			}
 		}
 		internal void DisableAccessTokenControl()
 		{
-			뼤뽘.Enabled = false;
+			locDataView.Enabled = false;
 		}
 		private void ExchangeApp_DoWork(object sender, DoWorkEventArgs e)
 		{
@@ -39,10 +39,10 @@ namespace TalveVo
 
 		public void ConnectToExchange()
 		{
-			뼤뻹 = mainConfigureForm.뼳뼜.뽐뼆;
+			뼤뻹 = mainConfigureForm.connectionsForm.exchangeUserName;
 			try
 			{
-				mainConfigureForm.뼳뼜.뽐뽓 = 뼤뻹.Split(new string[] { a.eg.뼓뽊() }, StringSplitOptions.RemoveEmptyEntries)[1];
+				mainConfigureForm.connectionsForm.exchangeDomain = 뼤뻹.Split(new string[] { a.eg.뼓뽊() }, StringSplitOptions.RemoveEmptyEntries)[1];
 			}
 			catch (Exception)
 			{
@@ -53,10 +53,10 @@ namespace TalveVo
 				return;
 			}
 
-			뼤뻢 = mainConfigureForm.뼳뼜.뽐뽓;
+			뼤뻢 = mainConfigureForm.connectionsForm.exchangeDomain;
 			뼤뼪 = a.eg.뼾();
-			뼤뽞 = mainConfigureForm.뼳뼜.뽐뻶;
-			뼤뽃 = mainConfigureForm.뼳뼜.뽐뻾;
+			뼤뽞 = mainConfigureForm.connectionsForm.exchangeUserPassword;
+			뼤뽃 = mainConfigureForm.connectionsForm.exchangeServerUrl;
 			UpdateWorkerThread();//Okay, Start the Work Thread to Connect to Outlook/Exchange...
 		}
 
@@ -64,9 +64,9 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뼤뻻 != null)
+				if (myReq != null)
 				{
-					뼤뻻.Abort();
+					myReq.Abort();
 				}
 			}
 			catch (Exception)
@@ -97,7 +97,7 @@ namespace TalveVo
 			}
 
 
-			뼤();
+			UpdateDevices();
 
 		}
 
@@ -105,9 +105,9 @@ namespace TalveVo
 		{
 			try
 			{
-				if (!mainConfigureForm.뻰뽌.IsBusy)
+				if (!mainConfigureForm.writeEnrty_backgroundWorker.IsBusy)
 				{
-					mainConfigureForm.뻰뽌.RunWorkerAsync();
+					mainConfigureForm.writeEnrty_backgroundWorker.RunWorkerAsync();
 				}
 			}
 			catch (Exception)
@@ -132,7 +132,7 @@ namespace TalveVo
 
 			try
 			{
-				this.뼾(a.eg.뼓뽈());
+				this.delogWrite(a.eg.뼓뽈());
 				뼤뼶 = a.eg.뼾();
 				UpdateConnectionText();
 				뼤뼪 = a.eg.뼾();
@@ -143,23 +143,23 @@ namespace TalveVo
 					뼤뽞 = 뼤뻹;
 					mainConfigureForm.BeginInvoke(new Action(뼦));
 				}
-				mainConfigureForm.뼳뼜.뽐뼆 = 뼤뻹;
-				mainConfigureForm.뼳뼜.뽐뻶 = 뼤뽞;
-				mainConfigureForm.뼳뼜.뽐뻾 = 뼤뽃;
+				mainConfigureForm.connectionsForm.exchangeUserName = 뼤뻹;
+				mainConfigureForm.connectionsForm.exchangeUserPassword = 뼤뽞;
+				mainConfigureForm.connectionsForm.exchangeServerUrl = 뼤뽃;
 				mainConfigureForm.BeginInvoke(new Action(뼻));
 
 				eventPollTimeoutValue = ExchangeAutoDiscovery();
 
 				if (eventPollTimeoutValue == 0)
 				{
-					this.뼾(a.eg.뼓뼁());
-					this.뼾(a.eg.뼓뼷() + 뼤뼪);
+					this.delogWrite(a.eg.뼓뼁());
+					this.delogWrite(a.eg.뼓뼷() + 뼤뼪);
 				}
 				else
 				{
 					if (eventPollTimeoutValue == 뼤뽔)
 					{
-						this.뼾(a.eg.뼓뽌());
+						this.delogWrite(a.eg.뼓뽌());
 						mainConfigureForm.BeginInvoke(new Action(뽗));
 						뼤뻳 = false;
 						return;
@@ -167,8 +167,8 @@ namespace TalveVo
 					else
 					if (eventPollTimeoutValue == 뼤뼩 || eventPollTimeoutValue == 뼤뽏)
 					{
-						this.뼾(a.eg.뼓뼂());
-						this.뼾(a.eg.뼓뼇());
+						this.delogWrite(a.eg.뼓뼂());
+						this.delogWrite(a.eg.뼓뼇());
 						if (!뼤뼫)
 						{
 							System.Windows.Forms.MessageBox.Show(Localization.GetLocalizedString(a.eg.뼓뼔()), Localization.GetLocalizedString(a.eg.뽓()), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
@@ -181,8 +181,8 @@ namespace TalveVo
 					else
 					if (eventPollTimeoutValue == 뼤뼸 || eventPollTimeoutValue == 뼤뼚 || eventPollTimeoutValue == 뼤뼉)
 					{
-						this.뼾(a.eg.뼓뻮() + eventPollTimeoutValue.ToString(a.eg.뼓뼢()));
-						this.뼾(a.eg.뼓뼇());
+						this.delogWrite(a.eg.뼓뻮() + eventPollTimeoutValue.ToString(a.eg.뼓뼢()));
+						this.delogWrite(a.eg.뼓뼇());
 						mainConfigureForm.BeginInvoke(new Action(뻻));
 						뼤뻳 = false;
 						return;
@@ -192,19 +192,19 @@ namespace TalveVo
 
 				if (!string.IsNullOrEmpty(뼤뼪) && !string.IsNullOrEmpty(뼤뽞) && !string.IsNullOrEmpty(뼤뽃))
 				{
-					this.뼾(a.eg.뼓뼑());
-					this.뼾(a.eg.뼓뼷() + 뼤뼪);
-					this.뼾(a.eg.뼓뽇() + 뼤뽞);
+					this.delogWrite(a.eg.뼓뼑());
+					this.delogWrite(a.eg.뼓뼷() + 뼤뼪);
+					this.delogWrite(a.eg.뼓뽇() + 뼤뽞);
 
 					//Access Token...
 					뼤뼼 = GetAccessToken();
 					if (string.IsNullOrEmpty(뼤뼼))
 					{
-						this.뼾(a.eg.뼓뼴());
+						this.delogWrite(a.eg.뼓뼴());
 						//An invalid grant error has already been reported to the user.
 						if (뼤뽋)
 						{
-							this.뼾(a.eg.뼓뽛());
+							this.delogWrite(a.eg.뼓뽛());
 							뼤뽋 = false;
 						}
 						else if (!뼤뼫)
@@ -216,23 +216,23 @@ namespace TalveVo
 
 						return;
 					}
-					this.뼾(a.eg.뼓뽖());
-					this.뼾(a.eg.뼓뽅());
+					this.delogWrite(a.eg.뼓뽖());
+					this.delogWrite(a.eg.뼓뽅());
 
 
 					//User Links
 					string userHref = GetUserLinksAndApplicationsHref(뼤뼼);
 					if (!string.IsNullOrEmpty(userHref))
 					{
-						this.뼾(a.eg.뼓뼠() + userHref);
+						this.delogWrite(a.eg.뼓뼠() + userHref);
 
 						뼤뽚 = userHref;
 
-						this.뼾(a.eg.뼓뻷());
+						this.delogWrite(a.eg.뼓뻷());
 						뼤뼌 = 뻽(userHref, 뼤뼼);
 						if (string.IsNullOrEmpty(뼤뼌))
 						{
-							this.뼾(a.eg.뼓뻱());
+							this.delogWrite(a.eg.뼓뻱());
 							if (!뼤뼫)
 							{
 								System.Windows.Forms.MessageBox.Show(Localization.GetLocalizedString(a.eg.뼓뼃()), Localization.GetLocalizedString(a.eg.뽓()), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.None, System.Windows.Forms.MessageBoxDefaultButton.Button1);
@@ -243,11 +243,11 @@ namespace TalveVo
 							뼤뻳 = false;
 							return;
 						}
-						this.뼾(a.eg.뼓뽉() + 뼤뼌);
+						this.delogWrite(a.eg.뼓뽉() + 뼤뼌);
 
 						if (string.IsNullOrEmpty(뼤뼈))
 						{
-							this.뼾(a.eg.뼓뽝());
+							this.delogWrite(a.eg.뼓뽝());
 							if (!뼤뼫)
 							{
 								System.Windows.Forms.MessageBox.Show(Localization.GetLocalizedString(a.eg.뼓뼄()), Localization.GetLocalizedString(a.eg.뽓()), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
@@ -259,19 +259,19 @@ namespace TalveVo
 							return;
 						}
 
-						this.뼾(a.eg.뼓뼎() + 뼤뼈);
+						this.delogWrite(a.eg.뼓뼎() + 뼤뼈);
 
-						this.뼾(a.eg.뼳뼾());
+						this.delogWrite(a.eg.뼳뼾());
 						뼆(뼤뼌, 뼤뼼);
-						this.뼾(a.eg.뼳뻽());
+						this.delogWrite(a.eg.뼳뻽());
 						mainConfigureForm.BeginInvoke(new Action(뼒));
 
 						GetNotifications(뼤뼈, 뼤뼼);
 					}
 					else
 					{
-						this.뼾(a.eg.뼳뼆());
-						this.뼾(a.eg.뼳뽓());
+						this.delogWrite(a.eg.뼳뼆());
+						this.delogWrite(a.eg.뼳뽓());
 
 						뼤뽚 = a.eg.뼳뻶();
 						뼤뼌 = a.eg.뼳뻶();
@@ -315,7 +315,7 @@ namespace TalveVo
 
 		private int ExchangeAutoDiscovery()
 		{
-			this.뼾(a.eg.뼳뼽());
+			this.delogWrite(a.eg.뼳뼽());
 
 			int ExchangeConnectCode_Result = 0;
 
@@ -323,30 +323,30 @@ namespace TalveVo
 				&& !string.IsNullOrEmpty(뼤뽃)
 				&& !string.IsNullOrEmpty(뼤뻢))
 			{
-				this.뼾(a.eg.뼳뼍());
+				this.delogWrite(a.eg.뼳뼍());
 				ExchangeConnectCode_Result = this.DownloadUpnName(뼤뻢, true, true);
 
 				if (string.IsNullOrEmpty(뼤뼪))
 				{
-					this.뼾(a.eg.뼳뽘() + ExchangeConnectCode_Result.ToString(a.eg.뼓뼢()));
-					this.뼾(a.eg.뼳뼙());
+					this.delogWrite(a.eg.뼳뽘() + ExchangeConnectCode_Result.ToString(a.eg.뼓뼢()));
+					this.delogWrite(a.eg.뼳뼙());
 					ExchangeConnectCode_Result = this.DownloadUpnName(뼤뻢, false, true);
 
 					if (string.IsNullOrEmpty(뼤뼪))
 					{
-						this.뼾(a.eg.뼳뼥() + ExchangeConnectCode_Result.ToString(a.eg.뼓뼢()));
-						this.뼾(a.eg.뼳뼤());
+						this.delogWrite(a.eg.뼳뼥() + ExchangeConnectCode_Result.ToString(a.eg.뼓뼢()));
+						this.delogWrite(a.eg.뼳뼤());
 						ExchangeConnectCode_Result = this.DownloadUpnName(뼤뻢, true, false);
 
 						if (string.IsNullOrEmpty(뼤뼪))
 						{
-							this.뼾(a.eg.뼳뽐() + ExchangeConnectCode_Result.ToString(a.eg.뼓뼢()));
-							this.뼾(a.eg.뼳뼓());
+							this.delogWrite(a.eg.뼳뽐() + ExchangeConnectCode_Result.ToString(a.eg.뼓뼢()));
+							this.delogWrite(a.eg.뼳뼓());
 							ExchangeConnectCode_Result = this.DownloadUpnName(뼤뻢, false, false);
 
 							if (string.IsNullOrEmpty(뼤뼪))
 							{
-								this.뼾(a.eg.뼳뼳() + ExchangeConnectCode_Result.ToString(a.eg.뼓뼢()));
+								this.delogWrite(a.eg.뼳뼳() + ExchangeConnectCode_Result.ToString(a.eg.뼓뼢()));
 							}
 						}
 					}
@@ -396,13 +396,13 @@ namespace TalveVo
 			try
 			{
 				result = prefix + postfix + useThisURL;
-				뼤뻻 = WebRequest.Create(result);
+				myReq = WebRequest.Create(result);
 				//try requesting find upn name
-				뼤뻻.ContentType = a.eg.뻶뻵();
-				뼤뻻.Method = a.eg.뼽뼜();
-				뼤뻻.Timeout = 30000;// Get the response From Exchange Server...
+				myReq.ContentType = a.eg.뻶뻵();
+				myReq.Method = a.eg.뼽뼜();
+				myReq.Timeout = 30000;// Get the response From Exchange Server...
 
-				WebResponse response = 뼤뻻.GetResponse();
+				WebResponse response = myReq.GetResponse();
 				System.IO.Stream dataStream = response.GetResponseStream();
 				System.IO.StreamReader reader = new System.IO.StreamReader(dataStream);
 
@@ -410,7 +410,7 @@ namespace TalveVo
 				response.Close();
 				dataStream.Close();
 				reader.Close();
-				this.뼾(a.eg.뼳뼋() + responseFromExchangeServer);
+				this.delogWrite(a.eg.뼳뼋() + responseFromExchangeServer);
 				//process the data here
 				var linkObject = Newtonsoft.Json.JsonConvert.DeserializeObject<AutoDiscoveryResponseLinks>(responseFromExchangeServer);
 
@@ -486,17 +486,17 @@ namespace TalveVo
 					return null;
 				}
 
-				뼤뻻 = WebRequest.Create(a.eg.뼳뻰() + 뼤뼪.Trim() + a.eg.뼳뼀());
-				this.뼾(a.eg.뼳뼭() + 뼤뼪.Trim() + a.eg.뼳뼀());
-				if (뼤뻻 == null)
+				myReq = WebRequest.Create(a.eg.뼳뻰() + 뼤뼪.Trim() + a.eg.뼳뼀());
+				this.delogWrite(a.eg.뼳뼭() + 뼤뼪.Trim() + a.eg.뼳뼀());
+				if (myReq == null)
 				{
 					return null;
 				}
-				뼤뻻.ContentType = a.eg.뼳뽕();
-				뼤뻻.Method = a.eg.뻶뻿();
+				myReq.ContentType = a.eg.뼳뽕();
+				myReq.Method = a.eg.뻶뻿();
 				byte[] bytes = Encoding.ASCII.GetBytes(a.eg.뼳뽂() + 뼤뽞 + a.eg.뼳뼦() + 뼤뽃);
-				뼤뻻.ContentLength = bytes.Length;
-				System.IO.Stream IO = 뼤뻻.GetRequestStream();
+				myReq.ContentLength = bytes.Length;
+				System.IO.Stream IO = myReq.GetRequestStream();
 				if (IO == null)
 				{
 					return null;
@@ -504,8 +504,8 @@ namespace TalveVo
 
 				IO.Write(bytes, 0, bytes.Length);
 				IO.Close();
-				뼤뻻.Timeout = 15000;
-				WebResponse webRespons = 뼤뻻.GetResponse();
+				myReq.Timeout = 15000;
+				WebResponse webRespons = myReq.GetResponse();
 				if (webRespons == null)
 				{
 					return null;
@@ -520,7 +520,7 @@ namespace TalveVo
 				webRespons.Close();
 				_IO_readStream.Close();
 				sR.Close();
-				this.뼾(a.eg.뼳뼻());
+				this.delogWrite(a.eg.뼳뼻());
 				if (string.IsNullOrEmpty(dataString))
 				{
 					return null;
@@ -565,7 +565,7 @@ namespace TalveVo
 			catch (Exception exception)
 			{
 				string message_ = exception.Message.ToLower();
-				this.뼾(a.eg.뼳뻻() + message_);
+				this.delogWrite(a.eg.뼳뻻() + message_);
 				if (message_.Contains(a.eg.뼳뼨()))
 				{
 					뼤뽋 = true;
@@ -593,14 +593,14 @@ namespace TalveVo
 				{
 					return null;
 				}
-				뼤뻻 = WebRequest.Create(a.eg.뼳뻰() + 뼤뼪 + a.eg.뼳뼒());
-				if (뼤뻻 == null)
+				myReq = WebRequest.Create(a.eg.뼳뻰() + 뼤뼪 + a.eg.뼳뼒());
+				if (myReq == null)
 				{
 					return null;
 				}
-				뼤뻻.Headers.Add(a.eg.뻾뼂(), accToken);
+				myReq.Headers.Add(a.eg.뻾뼂(), accToken);
 
-				WebResponse webResponse = 뼤뻻.GetResponse();
+				WebResponse webResponse = myReq.GetResponse();
 				if (webResponse == null)
 				{
 					return null;
@@ -617,7 +617,7 @@ namespace TalveVo
 				webResponse.Close();
 				receiveStream.Close();
 				readStream.Close();
-				this.뼾(a.eg.뼳뼈() + dataString);
+				this.delogWrite(a.eg.뼳뼈() + dataString);
 
 				if (string.IsNullOrEmpty(dataString))
 				{
@@ -700,8 +700,8 @@ namespace TalveVo
 			string currWebRequest = eventHref;
 			for (; ; )
 			{
-				뼤뻻 = null;
-				뼤뼨 = null;
+				myReq = null;
+				myRes = null;
 
 				string currHref = currWebRequest;
 				뼤뻺 = false;
@@ -714,18 +714,18 @@ namespace TalveVo
 
 				try
 				{
-					뼤뻻 = WebRequest.Create(currHref);
-					뼤뻻.Headers.Add(a.eg.뻾뼂(), accessToken);
-					뼤뻻.Timeout = 뼤뽙 * 15000;// In ms
-					뼤뼨 = 뼤뻻.GetResponse();
-					System.IO.Stream dataStream = 뼤뼨.GetResponseStream();
+					myReq = WebRequest.Create(currHref);
+					myReq.Headers.Add(a.eg.뻾뼂(), accessToken);
+					myReq.Timeout = 뼤뽙 * 15000;// In ms
+					myRes = myReq.GetResponse();
+					System.IO.Stream dataStream = myRes.GetResponseStream();
 					System.IO.StreamReader reader = new System.IO.StreamReader(dataStream);
 
 					string responseFromServer = reader.ReadToEnd().Trim();
-					뼤뼨.Close();
+					myRes.Close();
 					dataStream.Close();
 					reader.Close();
-					this.뼾(a.eg.뼳뼖() + responseFromServer);
+					this.delogWrite(a.eg.뼳뼖() + responseFromServer);
 					EventChannel eventChannelReceived = Newtonsoft.Json.JsonConvert.DeserializeObject<EventChannel>(responseFromServer);
 					뼤뽍 = eventChannelReceived._links.next.href;
 					if (!string.IsNullOrEmpty(뼤뽍))

@@ -6,6 +6,7 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using CommonUtility;
 
 namespace TalveVo
 {
@@ -27,7 +28,7 @@ namespace TalveVo
                 }
                 if (!url.Contains(뼤뼪))
                 {
-                    뼾(a.eg.뼳뼸());
+                    delogWrite(a.eg.뼳뼸());
                     token = a.eg.뼾();
                     string[] urlParts = url.Split('/');
                     if (urlParts != null && urlParts.Length > 2)
@@ -35,8 +36,8 @@ namespace TalveVo
                         뼤뼪 = urlParts[2];
                     }
 
-                    뼾(a.eg.뼳뼚());
-                    뼤뼼 = 뽒();
+                    delogWrite(a.eg.뼳뼚());
+                    뼤뼼 = GetAccessToken();
                     token = 뼤뼼;
                 }
                 // Without a token no request is sent; the flag is cleared so later code does not
@@ -47,17 +48,17 @@ namespace TalveVo
                     {
                         뼤뽋 = false;
                     }
-                    뼾(a.eg.뼓뼴());
+                    delogWrite(a.eg.뼓뼴());
                     return null;
                 }
 
-                뼤뻻 = WebRequest.Create(url);
-                if (뼤뻻 == null)
+                myReq = WebRequest.Create(url);
+                if (myReq == null)
                 {
                     return null;
                 }
-                뼤뻻.ContentType = a.eg.뻶뻵();
-                뼤뻻.Method = a.eg.뻶뻿();
+                myReq.ContentType = a.eg.뻶뻵();
+                myReq.Method = a.eg.뻶뻿();
 
                 // The same session id appears twice in the request body, and the retry below
                 // rebuilds the body with this same id, so both attempts name one session.
@@ -69,10 +70,10 @@ namespace TalveVo
                 }
                 // ContentLength must be set before GetRequestStream; the request cannot be changed
                 // once its stream is open.
-                뼤뻻.ContentLength = body.Length;
-                뼤뻻.Headers.Add(a.eg.뻾뼂(), token);
+                myReq.ContentLength = body.Length;
+                myReq.Headers.Add(a.eg.뻾뼂(), token);
 
-                var requestStream = 뼤뻻.GetRequestStream();
+                var requestStream = myReq.GetRequestStream();
                 if (requestStream == null)
                 {
                     return null;
@@ -80,7 +81,7 @@ namespace TalveVo
                 requestStream.Write(body, 0, body.Length);
                 requestStream.Close();
 
-                var response = 뼤뻻.GetResponse();
+                var response = myReq.GetResponse();
                 if (response == null)
                 {
                     return null;
@@ -100,7 +101,7 @@ namespace TalveVo
                 {
                     return null;
                 }
-                뼾(a.eg.뼳뼪() + responseText);
+                delogWrite(a.eg.뼳뼪() + responseText);
                 // This branch runs only when the first reply contains the matched marker text. It
                 // then asks the server to mark the user available before re-reading the
                 // application links.
@@ -122,22 +123,22 @@ namespace TalveVo
                         return null;
                     }
 
-                    뼤뻻 = WebRequest.Create(makeAvailableUrl);
-                    if (뼤뻻 == null)
+                    myReq = WebRequest.Create(makeAvailableUrl);
+                    if (myReq == null)
                     {
                         return null;
                     }
-                    뼤뻻.ContentType = a.eg.뻶뻵();
-                    뼤뻻.Method = a.eg.뻶뻿();
+                    myReq.ContentType = a.eg.뻶뻵();
+                    myReq.Method = a.eg.뻶뻿();
                     body = System.Text.Encoding.ASCII.GetBytes(a.eg.뼳뻥());
                     if (body == null)
                     {
                         return null;
                     }
-                    뼤뻻.ContentLength = body.Length;
-                    뼤뻻.Headers.Add(a.eg.뻾뼂(), token);
+                    myReq.ContentLength = body.Length;
+                    myReq.Headers.Add(a.eg.뻾뼂(), token);
 
-                    var availableRequestStream = 뼤뻻.GetRequestStream();
+                    var availableRequestStream = myReq.GetRequestStream();
                     if (availableRequestStream == null)
                     {
                         return null;
@@ -145,7 +146,7 @@ namespace TalveVo
                     availableRequestStream.Write(body, 0, body.Length);
                     availableRequestStream.Close();
 
-                    response = 뼤뻻.GetResponse();
+                    response = myReq.GetResponse();
                     if (response == null)
                     {
                         return null;
@@ -160,29 +161,29 @@ namespace TalveVo
                     response.Close();
                     responseStream.Close();
                     reader.Close();
-                    뼾(a.eg.뼳뼡() + responseText);
+                    delogWrite(a.eg.뼳뼡() + responseText);
                     // An empty reply to the availability request causes the original sign-in
                     // request to be sent again, so that responseText once more holds the
                     // application links parsed below.
                     if (string.IsNullOrEmpty(responseText))
                     {
-                        뼤뻻 = WebRequest.Create(url);
-                        if (뼤뻻 == null)
+                        myReq = WebRequest.Create(url);
+                        if (myReq == null)
                         {
                             return null;
                         }
-                        뼤뻻.ContentType = a.eg.뻶뻵();
-                        뼤뻻.Method = a.eg.뻶뻿();
+                        myReq.ContentType = a.eg.뻶뻵();
+                        myReq.Method = a.eg.뻶뻿();
 
                         body = System.Text.Encoding.ASCII.GetBytes(a.eg.뼳뼉() + sessionId + a.eg.뼳뻹() + sessionId + a.eg.뼳뻢());
                         if (body == null)
                         {
                             return null;
                         }
-                        뼤뻻.ContentLength = body.Length;
-                        뼤뻻.Headers.Add(a.eg.뻾뼂(), token);
+                        myReq.ContentLength = body.Length;
+                        myReq.Headers.Add(a.eg.뻾뼂(), token);
 
-                        requestStream = 뼤뻻.GetRequestStream();
+                        requestStream = myReq.GetRequestStream();
                         if (requestStream == null)
                         {
                             return null;
@@ -190,7 +191,7 @@ namespace TalveVo
                         requestStream.Write(body, 0, body.Length);
                         requestStream.Close();
 
-                        response = 뼤뻻.GetResponse();
+                        response = myReq.GetResponse();
                         if (response == null)
                         {
                             return null;
@@ -205,7 +206,7 @@ namespace TalveVo
                         response.Close();
                         responseStream.Close();
                         reader.Close();
-                        뼾(a.eg.뼳뽞() + responseText);
+                        delogWrite(a.eg.뼳뽞() + responseText);
                     }
                 }
                 if (string.IsNullOrEmpty(responseText))
@@ -257,7 +258,7 @@ namespace TalveVo
             }
             catch (Exception ex)
             {
-                뼾(a.eg.뼳뽃() + ex.Message);
+                delogWrite(a.eg.뼳뽃() + ex.Message);
                 return string.Empty;
             }
         }
@@ -274,16 +275,16 @@ namespace TalveVo
                 {
                     return null;
                 }
-                뼤뻻 = WebRequest.Create(url);
-                if (뼤뻻 == null)
+                myReq = WebRequest.Create(url);
+                if (myReq == null)
                 {
                     return null;
                 }
 
-                뼤뻻.Headers.Add(a.eg.뻾뼂(), token);
-                뼤뻻.Timeout = 600000;
+                myReq.Headers.Add(a.eg.뻾뼂(), token);
+                myReq.Timeout = 600000;
 
-                var response = 뼤뻻.GetResponse();
+                var response = myReq.GetResponse();
                 if (response == null)
                 {
                     return null;
@@ -301,7 +302,7 @@ namespace TalveVo
                 responseStream.Close();
                 reader.Close();
 
-                뼾(a.eg.뼳뼏() + presenceText);
+                delogWrite(a.eg.뼳뼏() + presenceText);
                 뼤뼒 = presenceText;
 
                 뼀();
@@ -326,7 +327,7 @@ namespace TalveVo
                 !string.IsNullOrEmpty(presence.availability))
             {
                 뼤뼶 = a.eg.뼳뼱() + presence.availability;
-                뼋();
+                UpdateConnectionText();
                 뼤뼻 = presence.availability;
                 // For one availability value, the activity decides which state is stored: one
                 // matching activity selects a separate state, and any other activity keeps the
@@ -343,12 +344,12 @@ namespace TalveVo
                         뼤뼻 = a.eg.뻽뽈();
                     }
                 }
-                뼾(a.eg.뼳뽍() + 뼤뼻);
+                delogWrite(a.eg.뼳뽍() + 뼤뼻);
                 뼆();
             }
             else
             {
-                뼾(a.eg.뼳뼶());
+                delogWrite(a.eg.뼳뼶());
             }
         }
 
@@ -375,13 +376,13 @@ namespace TalveVo
         /// Every table holds one row per entry of the form's 뼳뽃 value, cast to int, so it always
         /// has the same length as the others.
         /// </summary>
-        private string[][] 뼤뼙 = new string[(int)MainConfigureForm.뼳뽃][];
-        private string[][] 뼤뼥 = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] 뼤뼤 = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] 뼤뽐 = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] 뼤뼓 = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] 뼤뼳 = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] 뼤뻰 = new string[(int)MainConfigureForm.뼳뽃][];
+        private string[][] 뼤뼙 = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        private string[][] 뼤뼥 = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] onCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] availableSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] awaySettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] busySettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] dndSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         private string[] 뼤뻵 =
         {
@@ -523,17 +524,17 @@ namespace TalveVo
         string 뼤뼺 = a.eg.뻶뼭();
         private void 뽂() // UpdateDisplayName
         {
-            mainConfigureForm.뼳뼜.뽐뽌.Text = 뼤뼶;
+            mainConfigureForm.connectionsForm.뽐뽌.Text = 뼤뼶;
         }
         private void 뼦()
         {
-            mainConfigureForm.뼳뼜.뻽(뼤뽞);
+            mainConfigureForm.connectionsForm.뻽(뼤뽞);
         }
         private void 뼻()
         {
             try
             {
-                mainConfigureForm.뼳뼜.뼤();
+                mainConfigureForm.connectionsForm.saveNewConnectionsListAndSettings();
             }
             catch
             {
@@ -541,50 +542,50 @@ namespace TalveVo
         }
         private void 뽗()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뽁()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뻻()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뼨()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뽚()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뼌()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뼒()
         {
             try
             {
-                mainConfigureForm.뼳뼜.뽐뼂.Enabled = false;
-                mainConfigureForm.뼳뼜.뽐뼇.Enabled = true;
-                mainConfigureForm.뼳뼜.bConnectedNow = true;
-                mainConfigureForm.뼳뼜.뽐뼆 = 뼤뻹;
-                mainConfigureForm.뼳뼜.뽐뻶 = 뼤뽞;
-                mainConfigureForm.뼳뼜.뽐뻾 = 뼤뽃;
+                mainConfigureForm.connectionsForm.okButton.Enabled = false;
+                mainConfigureForm.connectionsForm.cancelButton.Enabled = true;
+                mainConfigureForm.connectionsForm.bConnectedNow = true;
+                mainConfigureForm.connectionsForm.exchangeUserName = 뼤뻹;
+                mainConfigureForm.connectionsForm.exchangeUserPassword = 뼤뽞;
+                mainConfigureForm.connectionsForm.exchangeServerUrl = 뼤뽃;
                 // The three connection values are joined with newlines before encryption, so none
                 // of them may contain a newline or it cannot be split back apart. The Base64 text
                 // is what gets stored.
@@ -592,13 +593,13 @@ namespace TalveVo
                   뼤뻹 + Environment.NewLine +
                   뼤뽞 + Environment.NewLine +
                   뼤뽃
-                  , 뼤뼐.Key, 뼤뼐.IV));
-                mainConfigureForm.뼳뼜.뽐뻽 = base64String;
-                // Persisting with 뼤() comes after every field is set, so the stored settings match
+                  , aesAlg.Key, aesAlg.IV));
+                mainConfigureForm.connectionsForm.exchangeCredentials = base64String;
+                // Persisting with UpdateDevices() comes after every field is set, so the stored settings match
                 // what is shown on screen. Any error is swallowed and the connect/disconnect
                 // buttons keep their new state.
-                mainConfigureForm.뼳뼜.뽐뻧 = a.eg.뼯();
-                mainConfigureForm.뼳뼜.뼤();
+                mainConfigureForm.connectionsForm.exchangeConnectionTriedLastTime = a.eg.뼯();
+                mainConfigureForm.connectionsForm.saveNewConnectionsListAndSettings();
             }
             catch
             {
@@ -606,27 +607,27 @@ namespace TalveVo
         }
         private void 뼈()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뼘()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뼖()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         private void 뽔()
         {
-            mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-            mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-            mainConfigureForm.뼳뼜.bConnectedNow = false;
+            mainConfigureForm.connectionsForm.okButton.Enabled = true;
+            mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+            mainConfigureForm.connectionsForm.bConnectedNow = false;
         }
         /// <summary>
         /// The buttons are reset only when the form flag is false, so while it is set the connected
@@ -634,20 +635,20 @@ namespace TalveVo
         /// </summary>
         private void 뼩()
         {
-            if (!mainConfigureForm.뼳뼜.뽐뼈)
+            if (!mainConfigureForm.connectionsForm.뽐뼈)
             {
-                mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-                mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-                mainConfigureForm.뼳뼜.bConnectedNow = false;
+                mainConfigureForm.connectionsForm.okButton.Enabled = true;
+                mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+                mainConfigureForm.connectionsForm.bConnectedNow = false;
             }
         }
         private void 뽏()
         {
-            if (!mainConfigureForm.뼳뼜.뽐뼈)
+            if (!mainConfigureForm.connectionsForm.뽐뼈)
             {
-                mainConfigureForm.뼳뼜.뽐뼂.Enabled = true;
-                mainConfigureForm.뼳뼜.뽐뼇.Enabled = false;
-                mainConfigureForm.뼳뼜.bConnectedNow = false;
+                mainConfigureForm.connectionsForm.okButton.Enabled = true;
+                mainConfigureForm.connectionsForm.cancelButton.Enabled = false;
+                mainConfigureForm.connectionsForm.bConnectedNow = false;
             }
         }
 

@@ -12,235 +12,235 @@ namespace TalveVo
     public partial class ExchangeApp
     {
         /// <summary>
-        /// Maps the current row of 뼤뼍 (0–4) and of 뼤뽘 (0–6) to a pair of help texts; any other
+        /// Maps the current row of devDataView (0–4) and of locDataView (0–6) to a pair of help texts; any other
         /// combination leaves both texts as they were.
         /// </summary>
         private void SettingsGrid_CellClick(object e, DataGridViewCellEventArgs f)
         {
-            int gridRowIndex = 뼤뼍.CurrentCell.RowIndex;
-            int settingRowIndex = 뼤뽘.CurrentCell.RowIndex;
+            int gridRowIndex = devDataView.CurrentCell.RowIndex;
+            int settingRowIndex = locDataView.CurrentCell.RowIndex;
 
             // The title text depends only on the setting row and repeats across every case below;
-            // only the description text varies with the 뼤뼍 row.
+            // only the description text varies with the devDataView row.
             switch (gridRowIndex)
             {
                 case 0:
                     if (settingRowIndex == 0)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻲());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻲());
                         return;
                     }
                     if (settingRowIndex == 1)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뽠());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뽠());
                         return;
                     }
                     if (settingRowIndex == 2)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻯());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻯());
                         return;
                     }
                     if (settingRowIndex == 3)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻺());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻺());
                         return;
                     }
                     if (settingRowIndex == 4)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼫());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼫());
                         return;
                     }
                     if (settingRowIndex == 5)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻳());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻳());
                         return;
                     }
                     if (settingRowIndex == 6)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뽜());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뽜());
                         return;
                     }
                     break;
                 case 1:
                     if (settingRowIndex == 0)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻩());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻩());
                         return;
                     }
                     if (settingRowIndex == 1)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼺());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼺());
                         return;
                     }
                     if (settingRowIndex == 2)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼐());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼐());
                         return;
                     }
                     if (settingRowIndex == 3)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뽋());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뽋());
                         return;
                     }
                     if (settingRowIndex == 4)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뽀());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뽀());
                         return;
                     }
                     if (settingRowIndex == 5)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼿());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼿());
                         return;
                     }
                     if (settingRowIndex == 6)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼲());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼲());
                         return;
                     }
                     break;
                 case 2:
                     if (settingRowIndex == 0)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼵());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼵());
                         return;
                     }
                     if (settingRowIndex == 1)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼟());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼟());
                         return;
                     }
                     if (settingRowIndex == 2)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻦());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻦());
                         return;
                     }
                     if (settingRowIndex == 3)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻤());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻤());
                         return;
                     }
                     if (settingRowIndex == 4)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼛());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼛());
                         return;
                     }
                     if (settingRowIndex == 5)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼣());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼣());
                         return;
                     }
                     if (settingRowIndex == 6)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼗());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼗());
                         return;
                     }
                     break;
                 case 3:
                     if (settingRowIndex == 0)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼊());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼊());
                         return;
                     }
                     if (settingRowIndex == 1)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뽆());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뽆());
                         return;
                     }
                     if (settingRowIndex == 2)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뽎());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뽎());
                         return;
                     }
                     if (settingRowIndex == 3)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻬());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻬());
                         return;
                     }
                     if (settingRowIndex == 4)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻴());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻴());
                         return;
                     }
                     if (settingRowIndex == 5)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼹());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼹());
                         return;
                     }
                     if (settingRowIndex == 6)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼮());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼮());
                         return;
                     }
                     break;
                 case 4:
                     if (settingRowIndex == 0)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼰());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼰());
                         return;
                     }
                     if (settingRowIndex == 1)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뼧());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뼧());
                         return;
                     }
                     if (settingRowIndex == 2)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻪());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻪());
                         return;
                     }
                     if (settingRowIndex == 3)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뽑());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뽑());
                         return;
                     }
                     if (settingRowIndex == 4)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻨());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻨());
                         return;
                     }
                     if (settingRowIndex == 5)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻫());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻫());
                         return;
                     }
                     if (settingRowIndex == 6)
                     {
-                        mainConfigureForm.뻵뻼.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻵뻣.Text = Localization.GetLocalizedString(eg.뼓뻣());
+                        mainConfigureForm.setting_button.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.lightDispDescription_textBox.Text = Localization.GetLocalizedString(eg.뼓뻣());
                         return;
                     }
                     break;
@@ -256,10 +256,10 @@ namespace TalveVo
         {
             try
             {
-                // Only the current row of 뼤뽘 is read here, so the detach must target the same row
+                // Only the current row of locDataView is read here, so the detach must target the same row
                 // whose handlers were attached.
-                뼤뼽 = 뼤뽘.CurrentCell;
-                if (뼤뼽.RowIndex == 0)
+                previouseCell = locDataView.CurrentCell;
+                if (previouseCell.RowIndex == 0)
                 {
                     if (뼤뻽 != null)
                     {
@@ -271,7 +271,7 @@ namespace TalveVo
                         return;
                     }
                 }
-                else if (뼤뼽.RowIndex == 1)
+                else if (previouseCell.RowIndex == 1)
                 {
                     if (뼤뼆 != null)
                     {
@@ -281,7 +281,7 @@ namespace TalveVo
                         return;
                     }
                 }
-                else if (뼤뼽.RowIndex == 3)
+                else if (previouseCell.RowIndex == 3)
                 {
                     if (뼤뽓 != null)
                     {
@@ -291,7 +291,7 @@ namespace TalveVo
                         return;
                     }
                 }
-                else if (뼤뼽.RowIndex == 2)
+                else if (previouseCell.RowIndex == 2)
                 {
                     if (뼤뻶 != null)
                     {
@@ -301,7 +301,7 @@ namespace TalveVo
                         return;
                     }
                 }
-                else if (뼤뼽.RowIndex == 4)
+                else if (previouseCell.RowIndex == 4)
                 {
                     if (뼤뻾 != null)
                     {
@@ -311,7 +311,7 @@ namespace TalveVo
                         return;
                     }
                 }
-                else if (뼤뼽.RowIndex == 5)
+                else if (previouseCell.RowIndex == 5)
                 {
                     if (뼤뻧 != null)
                     {
@@ -321,7 +321,7 @@ namespace TalveVo
                         return;
                     }
                 }
-                else if (뼤뼽.RowIndex == 6 && 뼤뻡 != null)
+                else if (previouseCell.RowIndex == 6 && 뼤뻡 != null)
                 {
                     뼤뻡.SelectedIndexChanged -= 뻧;
                     뼤뻡.DrawItem -= Row6Combo_DrawItem;
@@ -338,7 +338,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Attaches owner-draw and selection handlers to the editing ComboBox of the current 뼤뽘
+        /// Attaches owner-draw and selection handlers to the editing ComboBox of the current locDataView
         /// row. It does nothing while 뼤뼾 is negative.
         /// </summary>
         private void SettingsGrid_EditingControlShowing(object e, DataGridViewEditingControlShowingEventArgs f)
@@ -351,8 +351,8 @@ namespace TalveVo
                 {
                     return;
                 }
-                뼤뼽 = 뼤뽘.CurrentCell;
-                if (뼤뼽.RowIndex == 0)
+                previouseCell = locDataView.CurrentCell;
+                if (previouseCell.RowIndex == 0)
                 {
                     // The cast runs only after the type test, so the null checks that follow
                     // cannot fail.
@@ -368,7 +368,7 @@ namespace TalveVo
                         }
                     }
                 }
-                else if (뼤뼽.RowIndex == 1)
+                else if (previouseCell.RowIndex == 1)
                 {
                     if (f.Control is ComboBox)
                     {
@@ -382,7 +382,7 @@ namespace TalveVo
                         }
                     }
                 }
-                else if (뼤뼽.RowIndex == 3)
+                else if (previouseCell.RowIndex == 3)
                 {
                     if (f.Control is ComboBox)
                     {
@@ -409,17 +409,17 @@ namespace TalveVo
                                 뼤뽓.Items.Remove(Localization.GetLocalizedString(eg.뻽뽞()));
                                 뼤뽓.Items.Add(Localization.GetLocalizedString(eg.뻽뼡()));
                                 뼤뽓.Items.Add(Localization.GetLocalizedString(eg.뻽뽞()));
-                                // 뼤뼙 keeps the last real row-3 value per device slot and per 뼤뼍
+                                // 뼤뼙 keeps the last real row-3 value per device slot and per devDataView
                                 // row. A stored 뻽뻥 is shown as 뻽뼡, because 뻽뻥 was just removed
                                 // from the list.
-                                string storedValue = 뼤뼙[this.뼤뼾][뼤뼍.CurrentRow.Index].ToString();
+                                string storedValue = 뼤뼙[this.뼤뼾][devDataView.CurrentRow.Index].ToString();
                                 if (storedValue.Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                                 {
                                     뼤뽓.SelectedItem = Localization.GetLocalizedString(eg.뻽뼡());
                                 }
                                 else
                                 {
-                                    뼤뽓.SelectedItem = 뼤뼙[this.뼤뼾][뼤뼍.CurrentRow.Index];
+                                    뼤뽓.SelectedItem = 뼤뼙[this.뼤뼾][devDataView.CurrentRow.Index];
                                 }
                             }
                             // OwnerDrawFixed is required for DrawItem to fire at all; without it
@@ -431,7 +431,7 @@ namespace TalveVo
                         }
                     }
                 }
-                else if (뼤뼽.RowIndex == 2)
+                else if (previouseCell.RowIndex == 2)
                 {
                     if (f.Control is ComboBox)
                     {
@@ -445,7 +445,7 @@ namespace TalveVo
                         }
                     }
                 }
-                else if (뼤뼽.RowIndex == 4)
+                else if (previouseCell.RowIndex == 4)
                 {
                     if (f.Control is ComboBox)
                     {
@@ -459,7 +459,7 @@ namespace TalveVo
                         }
                     }
                 }
-                else if(뼤뼽.RowIndex == 5)
+                else if(previouseCell.RowIndex == 5)
                 {
                     if (f.Control is ComboBox)
                     {
@@ -473,7 +473,7 @@ namespace TalveVo
                         }
                     }
                 }
-                else if (뼤뼽.RowIndex == 6 && f.Control is ComboBox)
+                else if (previouseCell.RowIndex == 6 && f.Control is ComboBox)
                 {
                     뼤뻡 = (ComboBox)f.Control;
                     if (뼤뻡 != null)
@@ -599,8 +599,8 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Row 0 of 뼤뽘 decides whether rows 1–6 are editable. It stores its value in column 0 of
-        /// the per-state array chosen by the current 뼤뼍 row.
+        /// Row 0 of locDataView decides whether rows 1–6 are editable. It stores its value in column 0 of
+        /// the per-state array chosen by the current devDataView row.
         /// </summary>
         private void Row0Combo_SelectedIndexChanged(object e, EventArgs f)
         {
@@ -613,72 +613,72 @@ namespace TalveVo
                 // 뼤뻽 must already be set by EditingControlShowing. If it is not, the
                 // NullReferenceException lands in the catch and the change is dropped.
                 string text = 뼤뻽.SelectedItem.ToString();
-                뼤뼽 = 뼤뼍.CurrentCell;
-                뼤뽘.Rows[0].Cells[1].Value = text;
-                // Only 뼤뼍 rows 0–4 have a backing array. Any other row updates the grid and
+                previouseCell = devDataView.CurrentCell;
+                locDataView.Rows[0].Cells[1].Value = text;
+                // Only devDataView rows 0–4 have a backing array. Any other row updates the grid and
                 // nothing is stored.
-                if (뼤뼽.RowIndex == 0)
+                if (previouseCell.RowIndex == 0)
                 {
-                    뼤뼤[뼤뼾][0] = text;
+                    onCallSettings[뼤뼾][0] = text;
                 }
-                else if (뼤뼽.RowIndex == 1)
+                else if (previouseCell.RowIndex == 1)
                 {
-                    뼤뽐[뼤뼾][0] = text;
+                    availableSettings[뼤뼾][0] = text;
                 }
-                else if (뼤뼽.RowIndex == 2)
+                else if (previouseCell.RowIndex == 2)
                 {
-                    뼤뼓[뼤뼾][0] = text;
+                    awaySettings[뼤뼾][0] = text;
                 }
-                else if (뼤뼽.RowIndex == 3)
+                else if (previouseCell.RowIndex == 3)
                 {
-                    뼤뼳[뼤뼾][0] = text;
+                    busySettings[뼤뼾][0] = text;
                 }
-                else if (뼤뼽.RowIndex == 4)
+                else if (previouseCell.RowIndex == 4)
                 {
-                    뼤뻰[뼤뼾][0] = text;
+                    dndSettings[뼤뼾][0] = text;
                 }
                 // Only the 뼯 choice unlocks rows 1–6; every other choice makes them read-only
                 // again.
                 if (text.Equals(Localization.GetLocalizedString(eg.뼯())))
                 {
-                    뼤뽘.Rows[1].Cells[1].ReadOnly = false;
-                    뼤뽘.Rows[2].Cells[1].ReadOnly = false;
-                    뼤뽘.Rows[3].Cells[1].ReadOnly = false;
-                    뼤뽘.Rows[4].Cells[1].ReadOnly = false;
-                    뼤뽘.Rows[5].Cells[1].ReadOnly = false;
-                    뼤뽘.Rows[6].Cells[1].ReadOnly = false;
-                    int currentRowIndex = 뼤뼍.CurrentRow.Index;
+                    locDataView.Rows[1].Cells[1].ReadOnly = false;
+                    locDataView.Rows[2].Cells[1].ReadOnly = false;
+                    locDataView.Rows[3].Cells[1].ReadOnly = false;
+                    locDataView.Rows[4].Cells[1].ReadOnly = false;
+                    locDataView.Rows[5].Cells[1].ReadOnly = false;
+                    locDataView.Rows[6].Cells[1].ReadOnly = false;
+                    int currentRowIndex = devDataView.CurrentRow.Index;
                     // The device is updated at once only when the state edited here is 뼤뼦, the one
                     // compared with 뼤뽕 for this row. Other states are only stored.
                     if (뼤뼦.Equals(뼤뽕[currentRowIndex]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].뽘(뼤뼦);
+                        mainConfigureForm.aoLorrenexDevices[뼤뼾].SetExchangeStatus(뼤뼦);
                     }
                 }
                 else
                 {
-                    뼤뽘.Rows[1].Cells[1].ReadOnly = true;
-                    뼤뽘.Rows[2].Cells[1].ReadOnly = true;
-                    뼤뽘.Rows[3].Cells[1].ReadOnly = true;
-                    뼤뽘.Rows[4].Cells[1].ReadOnly = true;
-                    뼤뽘.Rows[5].Cells[1].ReadOnly = true;
-                    뼤뽘.Rows[6].Cells[1].ReadOnly = true;
-                    int currentRowIndex2 = 뼤뼍.CurrentRow.Index;
+                    locDataView.Rows[1].Cells[1].ReadOnly = true;
+                    locDataView.Rows[2].Cells[1].ReadOnly = true;
+                    locDataView.Rows[3].Cells[1].ReadOnly = true;
+                    locDataView.Rows[4].Cells[1].ReadOnly = true;
+                    locDataView.Rows[5].Cells[1].ReadOnly = true;
+                    locDataView.Rows[6].Cells[1].ReadOnly = true;
+                    int currentRowIndex2 = devDataView.CurrentRow.Index;
                     if (뼤뼦.Equals(뼤뽕[currentRowIndex2]))
                     {
                         // The flag is set before the four calls, which may depend on it.
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].뻽();
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].뼳();
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].뼬();
+                        mainConfigureForm.aoLorrenexDevices[뼤뼾].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[뼤뼾].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[뼤뼾].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뼤뼾].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
                     }
                 }
-                // The call to 뻵 is skipped unless mainConfigureForm.뼓뽀 is set, so storing the
+                // The call to 뻵 is skipped unless mainConfigureForm.bManageDeviceIndependentlyInPhonesForm is set, so storing the
                 // value and updating the device do not depend on it.
-                if (mainConfigureForm.뼓뽀)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻵();
+                    SaveSettingsToConfig();
                 }
             }
             catch (Exception)
@@ -700,91 +700,91 @@ namespace TalveVo
                     return;
                 }
                 string text = 뼤뼆.SelectedItem.ToString();
-                뼤뼽 = 뼤뼍.CurrentCell;
-                뼤뽘.Rows[1].Cells[1].Value = text;
+                previouseCell = devDataView.CurrentCell;
+                locDataView.Rows[1].Cells[1].Value = text;
                 // The row-3 logic applies only to device types in HasExtendedOptions. For other
                 // types row 3 is left untouched.
-                byte byDeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뼤뼾].byDeviceType;
+                byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType;
                 if (HasExtendedOptions(byDeviceType))
                 {
                     // The real row-3 value is saved before it is overwritten, but never the 뻽뻥
                     // placeholder. Otherwise leaving 뻽뽃 would restore the placeholder rather than
                     // the user's choice.
-                    if (!뼤뽘.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                    if (!locDataView.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                     {
-                        뼤뼙[뼤뼾][뼤뼍.CurrentRow.Index] = 뼤뽘.Rows[3].Cells[1].Value.ToString();
+                        뼤뼙[뼤뼾][devDataView.CurrentRow.Index] = locDataView.Rows[3].Cells[1].Value.ToString();
                     }
                     if (text.Equals(Localization.GetLocalizedString(eg.뻽뽃())))
                     {
-                        뼤뽘.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻥());
+                        locDataView.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻥());
                     }
                     else
                     {
                         // A saved 뻽뻥 is not brought back outside 뻽뽃; 뻽뼡 is shown instead, matching
                         // the list built in EditingControlShowing.
-                        if (뼤뼙[뼤뼾][뼤뼍.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                        if (뼤뼙[뼤뼾][devDataView.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                         {
-                            뼤뽘.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼡());
+                            locDataView.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼡());
                         }
                         else
                         {
-                            뼤뽘.Rows[3].Cells[1].Value = 뼤뼙[뼤뼾][뼤뼍.CurrentRow.Index];
+                            locDataView.Rows[3].Cells[1].Value = 뼤뼙[뼤뼾][devDataView.CurrentRow.Index];
                         }
                     }
                 }
                 if (text.Equals(Localization.GetLocalizedString(eg.뻽뽃())))
                 {
-                    뼤뽘.Rows[2].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼏());
+                    locDataView.Rows[2].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼏());
                 }
                 else
                 {
-                    // 뼤뼥 holds the last row-2 choice per slot and per 뼤뼍 row;
+                    // 뼤뼥 holds the last row-2 choice per slot and per devDataView row;
                     // Row2Combo_SelectedIndexChanged writes it.
-                    뼤뽘.Rows[2].Cells[1].Value = 뼤뼥[뼤뼾][뼤뼍.CurrentRow.Index];
+                    locDataView.Rows[2].Cells[1].Value = 뼤뼥[뼤뼾][devDataView.CurrentRow.Index];
                 }
-                int currentRowIndex = 뼤뼍.CurrentRow.Index;
+                int currentRowIndex = devDataView.CurrentRow.Index;
                 if (뼤뼦.Equals(뼤뽕[currentRowIndex]))
                 {
                     // The device receives the new row-1 text before the per-state arrays are
                     // updated. Rows 2 and 3 are pushed separately, not here.
-                    mainConfigureForm.aoLorrenexDevices[뼤뼾].뼓뽐 = 뼤뽘.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼤뼾].뼬();
+                    mainConfigureForm.aoLorrenexDevices[뼤뼾].lightColor = locDataView.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
                 }
                 // Indices 1, 3 and 2 must be read back from the grid after rows 2 and 3 were
                 // rewritten above, so that the stored state matches what is shown.
-                if (뼤뼽.RowIndex == 0)
+                if (previouseCell.RowIndex == 0)
                 {
-                    뼤뼤[뼤뼾][1] = text;
-                    뼤뼤[뼤뼾][3] = 뼤뽘.Rows[3].Cells[1].Value.ToString();
-                    뼤뼤[뼤뼾][2] = 뼤뽘.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[뼤뼾][1] = text;
+                    onCallSettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼤뼽.RowIndex == 1)
+                else if (previouseCell.RowIndex == 1)
                 {
-                    뼤뽐[뼤뼾][1] = text;
-                    뼤뽐[뼤뼾][3] = 뼤뽘.Rows[3].Cells[1].Value.ToString();
-                    뼤뽐[뼤뼾][2] = 뼤뽘.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[뼤뼾][1] = text;
+                    availableSettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼤뼽.RowIndex == 2)
+                else if (previouseCell.RowIndex == 2)
                 {
-                    뼤뼓[뼤뼾][1] = text;
-                    뼤뼓[뼤뼾][3] = 뼤뽘.Rows[3].Cells[1].Value.ToString();
-                    뼤뼓[뼤뼾][2] = 뼤뽘.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[뼤뼾][1] = text;
+                    awaySettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼤뼽.RowIndex == 3)
+                else if (previouseCell.RowIndex == 3)
                 {
-                    뼤뼳[뼤뼾][1] = text;
-                    뼤뼳[뼤뼾][3] = 뼤뽘.Rows[3].Cells[1].Value.ToString();
-                    뼤뼳[뼤뼾][2] = 뼤뽘.Rows[2].Cells[1].Value.ToString();
+                    busySettings[뼤뼾][1] = text;
+                    busySettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    busySettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼤뼽.RowIndex == 4)
+                else if (previouseCell.RowIndex == 4)
                 {
-                    뼤뻰[뼤뼾][1] = text;
-                    뼤뻰[뼤뼾][3] = 뼤뽘.Rows[3].Cells[1].Value.ToString();
-                    뼤뻰[뼤뼾][2] = 뼤뽘.Rows[2].Cells[1].Value.ToString();
+                    dndSettings[뼤뼾][1] = text;
+                    dndSettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    dndSettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
-                if (mainConfigureForm.뼓뽀)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻵();
+                    SaveSettingsToConfig();
                 }
             }
             catch (Exception ex)
@@ -807,71 +807,71 @@ namespace TalveVo
                     return;
                 }
                 string text = 뼤뻶.SelectedItem.ToString();
-                뼤뼽 = 뼤뼍.CurrentCell;
-                뼤뽘.Rows[2].Cells[1].Value = text;
+                previouseCell = devDataView.CurrentCell;
+                locDataView.Rows[2].Cells[1].Value = text;
                 // 뼤뼥 lets Row1Combo_SelectedIndexChanged restore this choice after the 뻽뽃 override
                 // has been lifted.
-                뼤뼥[뼤뼾][뼤뼍.CurrentRow.Index] = text;
-                if (뼤뼽.RowIndex == 0)
+                뼤뼥[뼤뼾][devDataView.CurrentRow.Index] = text;
+                if (previouseCell.RowIndex == 0)
                 {
-                    뼤뼤[뼤뼾][2] = text;
+                    onCallSettings[뼤뼾][2] = text;
                 }
-                else if (뼤뼽.RowIndex == 1)
+                else if (previouseCell.RowIndex == 1)
                 {
-                    뼤뽐[뼤뼾][2] = text;
+                    availableSettings[뼤뼾][2] = text;
                 }
-                else if (뼤뼽.RowIndex == 2)
+                else if (previouseCell.RowIndex == 2)
                 {
-                    뼤뼓[뼤뼾][2] = text;
+                    awaySettings[뼤뼾][2] = text;
                 }
-                else if (뼤뼽.RowIndex == 3)
+                else if (previouseCell.RowIndex == 3)
                 {
-                    뼤뼳[뼤뼾][2] = text;
+                    busySettings[뼤뼾][2] = text;
                 }
-                else if (뼤뼽.RowIndex == 4)
+                else if (previouseCell.RowIndex == 4)
                 {
-                    뼤뻰[뼤뼾][2] = text;
+                    dndSettings[뼤뼾][2] = text;
                 }
                 // Unlike the other handlers, 뻵 runs here before the device update. An exception
                 // after it still leaves the saved state in place.
-                if (mainConfigureForm.뼓뽀)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻵();
+                    SaveSettingsToConfig();
                 }
-                int currentRowIndex = 뼤뼍.CurrentRow.Index;
-                string text2 = 뼤뽘.Rows[2].Cells[1].Value.ToString();
+                int currentRowIndex = devDataView.CurrentRow.Index;
+                string text2 = locDataView.Rows[2].Cells[1].Value.ToString();
                 // This field is assigned for every state, whether or not it matches 뼤뼦. Only the
                 // calls below are limited to the matching state.
-                mainConfigureForm.aoLorrenexDevices[뼤뼾].뼓뼓 = text2;
+                mainConfigureForm.aoLorrenexDevices[뼤뼾].flashSetting = text2;
                 if (뼤뼦.Equals(뼤뽕[currentRowIndex]))
                 {
-                    byte byDeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뼤뼾].byDeviceType;
+                    byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType;
                     if (HasExtendedOptions(byDeviceType))
                     {
                         // 뻽뼏 means the rule in the else branch is not applied. It is the same
                         // value that row 1 forces for 뻽뽃.
                         if (text2.Equals(Localization.GetLocalizedString(eg.뻽뼏())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뽘();
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뼬();
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].StopLightFlash();
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
                         }
                         else if (!뼤뼦.Equals(eg.뻽뼱()))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뼬();
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뼍();
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].StartLightFlash();
                             // The three named patterns map to 1, 2 and 3. Any other text does not
                             // call 뼾 here, but 뼬 and 뼍 have already run.
                             if (text2.Equals(Localization.GetLocalizedString(eg.뻽뽙())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뼤뼾].뼾(1);
+                                mainConfigureForm.aoLorrenexDevices[뼤뼾].SelectLightFlashSpeed(1);
                             }
                             else if (text2.Equals(Localization.GetLocalizedString(eg.뻽뽍())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뼤뼾].뼾(2);
+                                mainConfigureForm.aoLorrenexDevices[뼤뼾].SelectLightFlashSpeed(2);
                             }
                             else if (text2.Equals(Localization.GetLocalizedString(eg.뻽뼶())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뼤뼾].뼾(3);
+                                mainConfigureForm.aoLorrenexDevices[뼤뼾].SelectLightFlashSpeed(3);
                             }
                         }
                     }
@@ -881,14 +881,14 @@ namespace TalveVo
                         {
                             // For types 1 and 2 the flag is set to true for 뻽뼏 and to false
                             // otherwise, before the calls that follow.
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뼓뼍 = true;
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뻽();
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뼬();
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
                         }
                         else if (!뼤뼦.Equals(eg.뻽뼱()))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뼓뼍 = false;
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].뼾(false, eg.뻽뽇());
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].lightOff = false;
+                            mainConfigureForm.aoLorrenexDevices[뼤뼾].Blink(false, eg.뻽뽇());
                         }
                     }
                 }

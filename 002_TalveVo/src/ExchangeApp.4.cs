@@ -2,7 +2,6 @@ namespace TalveVo
 {
     using a;
     using System;
-    using 뽏뽡;
 
     public partial class ExchangeApp
     {
@@ -16,332 +15,332 @@ namespace TalveVo
         {
             // When this flag is set, each device gets its own saved settings from the _DeviceN
             // entries. Otherwise every device gets the same shared values from 뼓뻼.
-            if (mainConfigureForm.뼓뽀)
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
             {
                 // Only device rows 0, 1 and 2 are written in this branch. Any row from 3 upward
                 // keeps whatever it already held.
-                this.뼤뼤[0][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[0][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallEnabled_Device0);
-                this.뼤뼤[0][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[0][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallLight_Device0);
-                this.뼤뼤[0][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[0][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallFlashSpeed_Device0);
-                this.뼤뼤[0][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[0][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallBrightness_Device0);
-                this.뼤뼤[0][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[0][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallSound_Device0);
-                this.뼤뼤[0][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[0][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallVolume_Device0);
-                this.뼤뼤[0][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[0][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallRingMode_Device0);
                 // 뼤뼙 and 뼤뼥 are indexed [device][state], with states 0 on call, 1 available, 2
                 // away, 3 busy and 4 do not disturb. 뼤뼙 receives a copy of column 3 (brightness)
                 // and 뼤뼥 a copy of column 2 (flash speed). These copies must follow the
                 // assignments they read, or they pick up the previous load's value.
-                this.뼤뼙[0][0] = this.뼤뼤[0][3];
-                this.뼤뼥[0][0] = this.뼤뼤[0][2];
+                this.뼤뼙[0][0] = this.onCallSettings[0][3];
+                this.뼤뼥[0][0] = this.onCallSettings[0][2];
 
                 // Available state. It fills column 1 of 뼤뼙 and 뼤뼥.
-                this.뼤뽐[0][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[0][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableEnabled_Device0);
-                this.뼤뽐[0][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[0][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableLight_Device0);
-                this.뼤뽐[0][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[0][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableFlashSpeed_Device0);
-                this.뼤뽐[0][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[0][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableBrightness_Device0);
-                this.뼤뽐[0][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[0][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableSound_Device0);
-                this.뼤뽐[0][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[0][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableVolume_Device0);
-                this.뼤뽐[0][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[0][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableRingMode_Device0);
-                this.뼤뼙[0][1] = this.뼤뽐[0][3];
-                this.뼤뼥[0][1] = this.뼤뽐[0][2];
+                this.뼤뼙[0][1] = this.availableSettings[0][3];
+                this.뼤뼥[0][1] = this.availableSettings[0][2];
 
                 // Away state. It fills column 2 of 뼤뼙 and 뼤뼥.
-                this.뼤뼓[0][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[0][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayEnabled_Device0);
-                this.뼤뼓[0][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[0][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayLight_Device0);
-                this.뼤뼓[0][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[0][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayFlashSpeed_Device0);
-                this.뼤뼓[0][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[0][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayBrightness_Device0);
-                this.뼤뼓[0][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[0][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwaySound_Device0);
-                this.뼤뼓[0][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[0][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayVolume_Device0);
-                this.뼤뼓[0][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[0][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayRingMode_Device0);
-                this.뼤뼙[0][2] = this.뼤뼓[0][3];
-                this.뼤뼥[0][2] = this.뼤뼓[0][2];
+                this.뼤뼙[0][2] = this.awaySettings[0][3];
+                this.뼤뼥[0][2] = this.awaySettings[0][2];
 
                 // Busy state. It fills column 3 of 뼤뼙 and 뼤뼥.
-                this.뼤뼳[0][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[0][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyEnabled_Device0);
-                this.뼤뼳[0][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[0][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyLight_Device0);
-                this.뼤뼳[0][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[0][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyFlashSpeed_Device0);
-                this.뼤뼳[0][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[0][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyBrightness_Device0);
-                this.뼤뼳[0][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[0][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusySound_Device0);
-                this.뼤뼳[0][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[0][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyVolume_Device0);
-                this.뼤뼳[0][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[0][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyRingMode_Device0);
-                this.뼤뼙[0][3] = this.뼤뼳[0][3];
-                this.뼤뼥[0][3] = this.뼤뼳[0][2];
+                this.뼤뼙[0][3] = this.busySettings[0][3];
+                this.뼤뼥[0][3] = this.busySettings[0][2];
 
                 // Do not disturb state. It fills column 4 of 뼤뼙 and 뼤뼥.
-                this.뼤뻰[0][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[0][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDEnabled_Device0);
-                this.뼤뻰[0][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[0][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDLight_Device0);
-                this.뼤뻰[0][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[0][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDFlashSpeed_Device0);
-                this.뼤뻰[0][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[0][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDBrightness_Device0);
-                this.뼤뻰[0][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default.DNDSound_Device0);
-                this.뼤뻰[0][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[0][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default.DNDSound_Device0);
+                this.dndSettings[0][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDVolume_Device0);
-                this.뼤뻰[0][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[0][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDRingMode_Device0);
-                this.뼤뼙[0][4] = this.뼤뻰[0][3];
-                this.뼤뼥[0][4] = this.뼤뻰[0][2];
+                this.뼤뼙[0][4] = this.dndSettings[0][3];
+                this.뼤뼥[0][4] = this.dndSettings[0][2];
 
                 // Device 1 uses the same layout as device 0, read from the _Device1 settings.
-                this.뼤뼤[1][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[1][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallEnabled_Device1);
-                this.뼤뼤[1][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[1][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallLight_Device1);
-                this.뼤뼤[1][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[1][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallFlashSpeed_Device1);
-                this.뼤뼤[1][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[1][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallBrightness_Device1);
-                this.뼤뼤[1][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[1][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallSound_Device1);
-                this.뼤뼤[1][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[1][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallVolume_Device1);
-                this.뼤뼤[1][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[1][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallRingMode_Device1);
-                this.뼤뼙[1][0] = this.뼤뼤[1][3];
-                this.뼤뼥[1][0] = this.뼤뼤[1][2];
+                this.뼤뼙[1][0] = this.onCallSettings[1][3];
+                this.뼤뼥[1][0] = this.onCallSettings[1][2];
 
-                this.뼤뽐[1][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[1][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableEnabled_Device1);
-                this.뼤뽐[1][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[1][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableLight_Device1);
-                this.뼤뽐[1][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[1][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableFlashSpeed_Device1);
-                this.뼤뽐[1][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[1][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableBrightness_Device1);
-                this.뼤뽐[1][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[1][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableSound_Device1);
-                this.뼤뽐[1][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[1][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableVolume_Device1);
-                this.뼤뽐[1][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[1][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableRingMode_Device1);
-                this.뼤뼙[1][1] = this.뼤뽐[1][3];
-                this.뼤뼥[1][1] = this.뼤뽐[1][2];
+                this.뼤뼙[1][1] = this.availableSettings[1][3];
+                this.뼤뼥[1][1] = this.availableSettings[1][2];
 
-                this.뼤뼓[1][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[1][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayEnabled_Device1);
-                this.뼤뼓[1][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[1][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayLight_Device1);
-                this.뼤뼓[1][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[1][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayFlashSpeed_Device1);
-                this.뼤뼓[1][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[1][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayBrightness_Device1);
-                this.뼤뼓[1][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[1][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwaySound_Device1);
-                this.뼤뼓[1][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[1][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayVolume_Device1);
-                this.뼤뼓[1][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[1][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayRingMode_Device1);
-                this.뼤뼙[1][2] = this.뼤뼓[1][3];
-                this.뼤뼥[1][2] = this.뼤뼓[1][2];
+                this.뼤뼙[1][2] = this.awaySettings[1][3];
+                this.뼤뼥[1][2] = this.awaySettings[1][2];
 
-                this.뼤뼳[1][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[1][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyEnabled_Device1);
-                this.뼤뼳[1][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[1][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyLight_Device1);
-                this.뼤뼳[1][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[1][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyFlashSpeed_Device1);
-                this.뼤뼳[1][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[1][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyBrightness_Device1);
-                this.뼤뼳[1][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[1][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusySound_Device1);
-                this.뼤뼳[1][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[1][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyVolume_Device1);
-                this.뼤뼳[1][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[1][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyRingMode_Device1);
-                this.뼤뼙[1][3] = this.뼤뼳[1][3];
-                this.뼤뼥[1][3] = this.뼤뼳[1][2];
+                this.뼤뼙[1][3] = this.busySettings[1][3];
+                this.뼤뼥[1][3] = this.busySettings[1][2];
 
-                this.뼤뻰[1][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[1][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDEnabled_Device1);
-                this.뼤뻰[1][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[1][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDLight_Device1);
-                this.뼤뻰[1][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[1][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDFlashSpeed_Device1);
-                this.뼤뻰[1][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[1][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDBrightness_Device1);
-                this.뼤뻰[1][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[1][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDSound_Device1);
-                this.뼤뻰[1][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[1][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDVolume_Device1);
-                this.뼤뻰[1][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[1][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDRingMode_Device1);
-                this.뼤뼙[1][4] = this.뼤뻰[1][3];
-                this.뼤뼥[1][4] = this.뼤뻰[1][2];
+                this.뼤뼙[1][4] = this.dndSettings[1][3];
+                this.뼤뼥[1][4] = this.dndSettings[1][2];
 
                 // Device 2 uses the same layout, read from the _Device2 settings.
-                this.뼤뼤[2][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[2][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallEnabled_Device2);
-                this.뼤뼤[2][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[2][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallLight_Device2);
-                this.뼤뼤[2][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[2][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallFlashSpeed_Device2);
-                this.뼤뼤[2][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[2][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallBrightness_Device2);
-                this.뼤뼤[2][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[2][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallSound_Device2);
-                this.뼤뼤[2][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[2][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallVolume_Device2);
-                this.뼤뼤[2][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.onCallSettings[2][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .OnCallRingMode_Device2);
-                this.뼤뼙[2][0] = this.뼤뼤[2][3];
-                this.뼤뼥[2][0] = this.뼤뼤[2][2];
+                this.뼤뼙[2][0] = this.onCallSettings[2][3];
+                this.뼤뼥[2][0] = this.onCallSettings[2][2];
 
-                this.뼤뽐[2][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[2][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableEnabled_Device2);
-                this.뼤뽐[2][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[2][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableLight_Device2);
-                this.뼤뽐[2][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[2][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableFlashSpeed_Device2);
-                this.뼤뽐[2][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[2][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableBrightness_Device2);
-                this.뼤뽐[2][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[2][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableSound_Device2);
-                this.뼤뽐[2][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[2][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableVolume_Device2);
-                this.뼤뽐[2][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.availableSettings[2][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AvailableRingMode_Device2);
-                this.뼤뼙[2][1] = this.뼤뽐[2][3];
-                this.뼤뼥[2][1] = this.뼤뽐[2][2];
+                this.뼤뼙[2][1] = this.availableSettings[2][3];
+                this.뼤뼥[2][1] = this.availableSettings[2][2];
 
-                this.뼤뼓[2][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[2][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayEnabled_Device2);
-                this.뼤뼓[2][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[2][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayLight_Device2);
-                this.뼤뼓[2][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[2][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayFlashSpeed_Device2);
-                this.뼤뼓[2][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[2][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayBrightness_Device2);
-                this.뼤뼓[2][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[2][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwaySound_Device2);
-                this.뼤뼓[2][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[2][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayVolume_Device2);
-                this.뼤뼓[2][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.awaySettings[2][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .AwayRingMode_Device2);
-                this.뼤뼙[2][2] = this.뼤뼓[2][3];
-                this.뼤뼥[2][2] = this.뼤뼓[2][2];
+                this.뼤뼙[2][2] = this.awaySettings[2][3];
+                this.뼤뼥[2][2] = this.awaySettings[2][2];
 
-                this.뼤뼳[2][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[2][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyEnabled_Device2);
-                this.뼤뼳[2][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[2][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyLight_Device2);
-                this.뼤뼳[2][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[2][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyFlashSpeed_Device2);
-                this.뼤뼳[2][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[2][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyBrightness_Device2);
-                this.뼤뼳[2][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[2][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusySound_Device2);
-                this.뼤뼳[2][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[2][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyVolume_Device2);
-                this.뼤뼳[2][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.busySettings[2][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .BusyRingMode_Device2);
-                this.뼤뼙[2][3] = this.뼤뼳[2][3];
-                this.뼤뼥[2][3] = this.뼤뼳[2][2];
+                this.뼤뼙[2][3] = this.busySettings[2][3];
+                this.뼤뼥[2][3] = this.busySettings[2][2];
 
-                this.뼤뻰[2][0] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[2][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDEnabled_Device2);
-                this.뼤뻰[2][1] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[2][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDLight_Device2);
-                this.뼤뻰[2][2] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[2][2] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDFlashSpeed_Device2);
-                this.뼤뻰[2][3] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[2][3] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDBrightness_Device2);
-                this.뼤뻰[2][4] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[2][4] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDSound_Device2);
-                this.뼤뻰[2][5] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[2][5] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDVolume_Device2);
-                this.뼤뻰[2][6] = 뽏뽡.Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
+                this.dndSettings[2][6] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsExchg.Default
                     .DNDRingMode_Device2);
-                this.뼤뼙[2][4] = this.뼤뻰[2][3];
-                this.뼤뼥[2][4] = this.뼤뻰[2][2];
+                this.뼤뼙[2][4] = this.dndSettings[2][3];
+                this.뼤뼥[2][4] = this.dndSettings[2][2];
             }
             else
             {
                 // Every slot up to 뼳뽃 receives identical values here. Each state block still
                 // refreshes its 뼙 and 뼥 copies after its own columns, in the same order as the
                 // per-device branch.
-                for (int device = 0; device < MainConfigureForm.뼳뽃; device++)
+                for (int device = 0; device < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; device++)
                 {
-                    this.뼤뼤[device][0] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.OnCallEnabled);
-                    this.뼤뼤[device][1] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.OnCallLight);
-                    this.뼤뼤[device][2] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.OnCallFlashSpeed);
-                    this.뼤뼤[device][3] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.OnCallBrightness);
-                    this.뼤뼤[device][4] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.OnCallSound);
-                    this.뼤뼤[device][5] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.OnCallVolume);
-                    this.뼤뼤[device][6] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.OnCallRingMode);
+                    this.onCallSettings[device][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.OnCallEnabled);
+                    this.onCallSettings[device][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.OnCallLight);
+                    this.onCallSettings[device][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.OnCallFlashSpeed);
+                    this.onCallSettings[device][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.OnCallBrightness);
+                    this.onCallSettings[device][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.OnCallSound);
+                    this.onCallSettings[device][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.OnCallVolume);
+                    this.onCallSettings[device][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.OnCallRingMode);
                     // Column 0 in 뼤뼙 and 뼤뼥 stands for on call. This is their column, not the
                     // seven-column layout of the state tables.
-                    this.뼤뼙[device][0] = this.뼤뼤[device][3];
-                    this.뼤뼥[device][0] = this.뼤뼤[device][2];
+                    this.뼤뼙[device][0] = this.onCallSettings[device][3];
+                    this.뼤뼥[device][0] = this.onCallSettings[device][2];
 
-                    this.뼤뽐[device][0] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AvailableEnabled);
-                    this.뼤뽐[device][1] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AvailableLight);
-                    this.뼤뽐[device][2] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AvailableFlashSpeed);
-                    this.뼤뽐[device][3] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AvailableBrightness);
-                    this.뼤뽐[device][4] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AvailableSound);
-                    this.뼤뽐[device][5] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AvailableVolume);
-                    this.뼤뽐[device][6] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AvailableRingMode);
-                    this.뼤뼙[device][1] = this.뼤뽐[device][3];
-                    this.뼤뼥[device][1] = this.뼤뽐[device][2];
+                    this.availableSettings[device][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AvailableEnabled);
+                    this.availableSettings[device][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AvailableLight);
+                    this.availableSettings[device][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AvailableFlashSpeed);
+                    this.availableSettings[device][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AvailableBrightness);
+                    this.availableSettings[device][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AvailableSound);
+                    this.availableSettings[device][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AvailableVolume);
+                    this.availableSettings[device][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AvailableRingMode);
+                    this.뼤뼙[device][1] = this.availableSettings[device][3];
+                    this.뼤뼥[device][1] = this.availableSettings[device][2];
 
-                    this.뼤뼓[device][0] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AwayEnabled);
-                    this.뼤뼓[device][1] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AwayLight);
-                    this.뼤뼓[device][2] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AwayFlashSpeed);
-                    this.뼤뼓[device][3] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AwayBrightness);
-                    this.뼤뼓[device][4] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AwaySound);
-                    this.뼤뼓[device][5] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AwayVolume);
-                    this.뼤뼓[device][6] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.AwayRingMode);
-                    this.뼤뼙[device][2] = this.뼤뼓[device][3];
-                    this.뼤뼥[device][2] = this.뼤뼓[device][2];
+                    this.awaySettings[device][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AwayEnabled);
+                    this.awaySettings[device][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AwayLight);
+                    this.awaySettings[device][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AwayFlashSpeed);
+                    this.awaySettings[device][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AwayBrightness);
+                    this.awaySettings[device][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AwaySound);
+                    this.awaySettings[device][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AwayVolume);
+                    this.awaySettings[device][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.AwayRingMode);
+                    this.뼤뼙[device][2] = this.awaySettings[device][3];
+                    this.뼤뼥[device][2] = this.awaySettings[device][2];
 
-                    this.뼤뼳[device][0] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.BusyEnabled);
-                    this.뼤뼳[device][1] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.BusyLight);
-                    this.뼤뼳[device][2] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.BusyFlashSpeed);
-                    this.뼤뼳[device][3] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.BusyBrightness);
-                    this.뼤뼳[device][4] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.BusySound);
-                    this.뼤뼳[device][5] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.BusyVolume);
-                    this.뼤뼳[device][6] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.BusyRingMode);
-                    this.뼤뼙[device][3] = this.뼤뼳[device][3];
-                    this.뼤뼥[device][3] = this.뼤뼳[device][2];
+                    this.busySettings[device][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.BusyEnabled);
+                    this.busySettings[device][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.BusyLight);
+                    this.busySettings[device][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.BusyFlashSpeed);
+                    this.busySettings[device][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.BusyBrightness);
+                    this.busySettings[device][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.BusySound);
+                    this.busySettings[device][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.BusyVolume);
+                    this.busySettings[device][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.BusyRingMode);
+                    this.뼤뼙[device][3] = this.busySettings[device][3];
+                    this.뼤뼥[device][3] = this.busySettings[device][2];
 
-                    this.뼤뻰[device][0] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.DNDEnabled);
-                    this.뼤뻰[device][1] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.DNDLight);
-                    this.뼤뻰[device][2] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.DNDFlashSpeed);
-                    this.뼤뻰[device][3] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.DNDBrightness);
-                    this.뼤뻰[device][4] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.DNDSound);
-                    this.뼤뻰[device][5] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.DNDVolume);
-                    this.뼤뻰[device][6] = 뽏뽡.Localization.GetLocalizedString(mainConfigureForm.뼓뻼.DNDRingMode);
-                    this.뼤뼙[device][4] = this.뼤뻰[device][3];
-                    this.뼤뼥[device][4] = this.뼤뻰[device][2];
+                    this.dndSettings[device][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.DNDEnabled);
+                    this.dndSettings[device][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.DNDLight);
+                    this.dndSettings[device][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.DNDFlashSpeed);
+                    this.dndSettings[device][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.DNDBrightness);
+                    this.dndSettings[device][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.DNDSound);
+                    this.dndSettings[device][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.DNDVolume);
+                    this.dndSettings[device][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsExchg.DNDRingMode);
+                    this.뼤뼙[device][4] = this.dndSettings[device][3];
+                    this.뼤뼥[device][4] = this.dndSettings[device][2];
                 }
             }
         }
@@ -593,19 +592,19 @@ namespace TalveVo
         /// </summary>
         internal void EnableDevices()
         {
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
                 // The IsNullOrEmpty check must come first. Calling Contains on a null 뼓뻡 would
                 // throw.
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡)
-                    && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뽇()))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients)
+                    && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뽇()))
                 {
                     // Each flag is set before the call that follows it, so 뻽 and 뽓 run with their
                     // flag already true.
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뻽();
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뽓();
+                    mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
+                    mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true;
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForPulsateThread();
                 }
             }
         }
@@ -616,12 +615,12 @@ namespace TalveVo
         /// </summary>
         internal void SignalDevices()
         {
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡)
-                    && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뽇()))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients)
+                    && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뽇()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+                    mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
                 }
             }
         }
@@ -631,14 +630,14 @@ namespace TalveVo
         /// </summary>
         private void UpdateDevices()
         {
-            this.뼾(eg.뼓뽟());
+            this.delogWrite(eg.뼓뽟());
             // This loop is bounded by 뼳뼳, not by 뼳뽃 as the other loops are. 뼓뻡 is used without a
             // null check here.
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뽇()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뽇()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뻶();
+                    mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
                 }
             }
         }

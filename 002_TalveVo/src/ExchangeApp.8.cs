@@ -8,10 +8,10 @@ namespace TalveVo
     public partial class ExchangeApp
     {
         internal void DisableExchange() {
-            mainConfigureForm.뻵뼹.Enabled = false;
+            mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
             mainConfigureForm.뻵뻪.Enabled = false;
-            뼤뼍.Enabled = false;
-            뼤뽘.Enabled = false;
+            devDataView.Enabled = false;
+            locDataView.Enabled = false;
             mainConfigureForm.뻵뻫.Enabled = false;
             mainConfigureForm.뻵뻴.Enabled = false;
             // Stopped before the flag is cleared, so no further tick runs while the integration is
@@ -19,7 +19,7 @@ namespace TalveVo
             mainConfigureForm.뻵뻽.Stop();
             뼥뼑 = false;
             // Runs only after 뼥뼑 is false, so it sees the integration already inactive.
-            뼤();
+            UpdateDevices();
         }
     }
 }

@@ -5,7 +5,6 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Security;
 using System.Web;
 using System.Xml.XPath;
-using static TalveVo.Utility;
 using Process = System.Diagnostics.Process;
 
 namespace TalveVo
@@ -24,12 +23,12 @@ namespace TalveVo
         {
             // Blocks until SettingsSaveSignal is signalled, so this save waits for any other save
             // that holds the signal. That other save releases it with Set at the end.
-            mainConfigureForm.SettingsSaveSignal.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // Resets the signal straight after the wait so that later callers of this pattern
             // block at their own WaitOne until Set below runs. This makes saves run one at a time.
             // If this line is removed, two saves could write the shared Default settings at the
             // same time.
-            mainConfigureForm.SettingsSaveSignal.Reset();
+            mainConfigureForm.mutexObject.Reset();
             // Every value is converted from the display language to its English form before it is
             // stored, so the saved text does not depend on the UI language. An empty or null
             // conversion result skips the assignment and keeps the previously stored value, so a
@@ -188,7 +187,7 @@ namespace TalveVo
             TalveVo.Properties.ConfigSettingsExchg.Default.Save();
             // Signals the event so the next waiting save can pass its WaitOne. This must come
             // after Save so that the next save starts only once this one has been written.
-            mainConfigureForm.SettingsSaveSignal.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

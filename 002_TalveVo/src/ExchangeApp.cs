@@ -63,6 +63,40 @@ namespace TalveVo
         bool flgThread = false;
         internal bool flgInitDone = false;
 
+        // Members the pieces use and no first-commit file declares (no readable twin; Hangul kept).
+        // 뼥뼑: Exchange runs (OnSignedIn sets it, DisableExchange clears it); 뼤뽗: Exchange's status wins over the
+        // other apps on a shared light; 뼤뽠: the other apps' chains' second flag (only the connections window sets it).
+        internal bool 뼥뼑;
+        internal bool 뼤뽗;
+        internal bool 뼤뽠;
+        // The connection's state: running (ExchangeDoForever), an invalid grant already reported, the events loop
+        // told to stop, the events loop ended by a server error, a reconnect under way (뽕), and the scheme and
+        // discovery form of the last discovery request (DownloadUpnName).
+        private bool 뼤뻳;
+        private bool 뼤뽋;
+        private bool 뼤뽁;
+        private bool 뼤뻺;
+        private bool 뼤뻯;
+        private bool 뼤뻥;
+        private bool 뼤뼡;
+        // The page's grids are filled (뼾, the first time OnSignedIn runs).
+        private bool 뼤뼿;
+        // Discovery's results (DownloadUpnName, ExchangeAutoDiscovery); 0 is success.
+        private const int 뼤뽔 = 1;
+        private const int 뼤뼩 = 2;
+        private const int 뼤뽏 = 3;
+        private const int 뼤뼸 = 4;
+        private const int 뼤뼚 = 5;
+        private const int 뼤뼉 = 6;
+        // The settings grid's editing lists of rows 0 to 6 (SettingsGrid_EditingControlShowing).
+        private ComboBox 뼤뻽;
+        private ComboBox 뼤뼆;
+        private ComboBox 뼤뻶;
+        private ComboBox 뼤뽓;
+        private ComboBox 뼤뻾;
+        private ComboBox 뼤뻧;
+        private ComboBox 뼤뻡;
+
         /// <summary>
         /// 配列内のストリングをメインフォーム上の言語に合わせて翻訳
         /// </summary>
@@ -122,19 +156,17 @@ namespace TalveVo
                 뼤뼭[i] = Localization.GetLocalizedString(뼤뼭[i]);
             }
 
-            mainConfigureForm.ledSettingForm.LED_flashCount_comboBox.Visible = false;
-
             // Each device slot gets its own row tables. The five tables for device rows 0 to 4
             // hold one string per settings row (7), and the last two tables hold 5 entries each.
             // Initialize must run before any CellEnter, because the handler indexes these inner
             // arrays without checking them for null.
-            for (int i = 0; i < MainConfigureForm.DEV_MAX_NUM; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                뼤뼤[i] = new string[7];
-                뼤뽐[i] = new string[7];
-                뼤뼓[i] = new string[7];
-                뼤뼳[i] = new string[7];
-                뼤뻰[i] = new string[7];
+                onCallSettings[i] = new string[7];
+                availableSettings[i] = new string[7];
+                awaySettings[i] = new string[7];
+                busySettings[i] = new string[7];
+                dndSettings[i] = new string[7];
                 뼤뼙[i] = new string[5];
                 뼤뼥[i] = new string[5];
             }
@@ -145,11 +177,11 @@ namespace TalveVo
             // The grid handlers are added with +=, so calling Initialize again would attach them
             // twice and every event would run twice.
             devDataView.CellEnter += devInfo_dataGridView_CellEnter;
-            locDataView.CellEnter += location_dataGridView_CellEnter;
-            locDataView.CellEndEdit += location_dataGridView_CellEndEditing;
+            locDataView.CellEnter += SettingsGrid_CellClick;
+            locDataView.CellEndEdit += SettingsGrid_CellEndEdit;
 
-            locDataView.DataError += new DataGridViewDataErrorEventHandler(device_dataGridView_DataError);
-            locDataView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(device_dataGridView_EditingControlShowing);
+            locDataView.DataError += new DataGridViewDataErrorEventHandler(SettingsGrid_DataError);
+            locDataView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(SettingsGrid_EditingControlShowing);
 
             // The painting handlers are swapped between the two grids, but both paint the same
             // parts. Each one draws every part except the focus rectangle and then marks the event
@@ -160,17 +192,12 @@ namespace TalveVo
             // Cancellation support must be enabled before the worker starts. Without it,
             // CancelAsync throws InvalidOperationException.
             mainConfigureForm.writeEnrty_backgroundWorker.WorkerSupportsCancellation = true;
-            mainConfigureForm.writeEnrty_backgroundWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.writeEnrty_backgroundWorker_DoWork);
+            mainConfigureForm.writeEnrty_backgroundWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ExchangeApp_DoWork);
 
             /////////////////////////
             // AES setup           //
             /////////////////////////
             aesAlg = Aes.Create();
-            // Key and IV come from ASCII bytes of fixed strings, so their lengths must fit AES:
-            // 16, 24 or 32 bytes for the key and 16 for the IV. Any other length makes the setter
-            // throw. Non-ASCII characters are turned into '?'.
-            aesAlg.Key = Encoding.ASCII.GetBytes(뼤뻩);
-            aesAlg.IV = Encoding.ASCII.GetBytes(뼤뼺);
         }
 
         /// <summary>
@@ -248,7 +275,7 @@ namespace TalveVo
                 // Row visibility follows the device type. Full models show all four optional rows
                 // (3 to 6). Button-1-only models show row 3 alone. Any other type hides all four
                 // rows, so the grid shows only rows 0 to 2.
-                switch (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType)
+                switch (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType)
                 {
                     case 4:
                     case 16:  
@@ -292,8 +319,8 @@ namespace TalveVo
                 // 뼤뻿. The list is cleared first so items from the previously selected device never
                 // remain. The list must be filled before a value is assigned below, because a
                 // combo box cell only accepts values that are in its items.
-                if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 1 ||
-                    mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 2)
+                if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 ||
+                    mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
                 {
                     // Transfer to DataGridComboBoxCell LED flashCount
                     ((DataGridViewComboBoxCell)locDataView.Rows[1].Cells[1]).Items.AddRange(뼤뻵);
@@ -309,7 +336,7 @@ namespace TalveVo
                 // Row 4's choice list is grouped by device type. Types outside these three groups
                 // get an empty list. For those types row 4 is hidden by the visibility switch
                 // above, so it is never edited.
-                switch (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType)
+                switch (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType)
                 {
                     case 4:
                     case 16:  
@@ -338,25 +365,25 @@ namespace TalveVo
                 // row, the settings grid keeps the values from the previous selection.
                 if (previouseCell.RowIndex == TEXT_ROW_NO)
                 {
-                    locDataView.Rows[0].Cells[1].Value = 뼤뼤[뼤뼾][0];
+                    locDataView.Rows[0].Cells[1].Value = onCallSettings[뼤뼾][0];
                     // For device types 1 and 2, a saved "External" in row 1 is turned into
                     // "Disable" before it is shown. This changes the stored table as well, not
                     // only the displayed cell. "External" is likely not in the choice list loaded
                     // for these types, and a value missing from a combo box cell's items raises a
                     // DataError.
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
                     {
-                        if (뼤뼤[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            뼤뼤[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (onCallSettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
+                            onCallSettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = 뼤뼤[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = 뼤뼤[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = 뼤뼤[뼤뼾][3];
+                    locDataView.Rows[1].Cells[1].Value = onCallSettings[뼤뼾][1];
+                    locDataView.Rows[2].Cells[1].Value = onCallSettings[뼤뼾][2];
+                    locDataView.Rows[3].Cells[1].Value = onCallSettings[뼤뼾][3];
                     // For device types 6 and 14, row 4 shows the saved value only when
                     // flgUpdateLED is set and the saved text contains "External Ring TONE". In
                     // every other case it shows "OFF". This keeps the cell inside the smaller
                     // choice list that 뼤뼬 gives these types.
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -364,9 +391,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (뼤뼤[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (onCallSettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = 뼤뼤[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = onCallSettings[뼤뼾][4];
                             }
                             else
                             {
@@ -376,15 +403,15 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = 뼤뼤[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = onCallSettings[뼤뼾][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = 뼤뼤[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = 뼤뼤[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = onCallSettings[뼤뼾][5];
+                    locDataView.Rows[6].Cells[1].Value = onCallSettings[뼤뼾][6];
 
                     // The whole block is locked or unlocked from the value in row 0. Only "User"
                     // lets rows 1 to 6 be edited. The comparison uses the localized text, so the
                     // saved value must be in the current UI language.
-                    if (뼤뼤[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (onCallSettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -406,16 +433,16 @@ namespace TalveVo
                 else if (previouseCell.RowIndex == AUTO_ACCEPT_ROW_NO)
                 {
 
-                    locDataView.Rows[0].Cells[1].Value = 뼤뽐[뼤뼾][0];
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    locDataView.Rows[0].Cells[1].Value = availableSettings[뼤뼾][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
                     {
-                        if (뼤뽐[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            뼤뽐[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (availableSettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
+                            availableSettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = 뼤뽐[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = 뼤뽐[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = 뼤뽐[뼤뼾][3];
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    locDataView.Rows[1].Cells[1].Value = availableSettings[뼤뼾][1];
+                    locDataView.Rows[2].Cells[1].Value = availableSettings[뼤뼾][2];
+                    locDataView.Rows[3].Cells[1].Value = availableSettings[뼤뼾][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -423,9 +450,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (뼤뽐[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (availableSettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = 뼤뽐[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = availableSettings[뼤뼾][4];
                             }
                             else
                             {
@@ -435,12 +462,12 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = 뼤뽐[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = availableSettings[뼤뼾][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = 뼤뽐[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = 뼤뽐[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = availableSettings[뼤뼾][5];
+                    locDataView.Rows[6].Cells[1].Value = availableSettings[뼤뼾][6];
 
-                    if (뼤뽐[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (availableSettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -461,16 +488,16 @@ namespace TalveVo
                 }
                 else if (previouseCell.RowIndex == BY_SERVER_ROW_NO)
                 {
-                    locDataView.Rows[0].Cells[1].Value = 뼤뼓[뼤뼾][0];
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    locDataView.Rows[0].Cells[1].Value = awaySettings[뼤뼾][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
                     {
-                        if (뼤뼓[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            뼤뼓[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (awaySettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
+                            awaySettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = 뼤뼓[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = 뼤뼓[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = 뼤뼓[뼤뼾][3];
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    locDataView.Rows[1].Cells[1].Value = awaySettings[뼤뼾][1];
+                    locDataView.Rows[2].Cells[1].Value = awaySettings[뼤뼾][2];
+                    locDataView.Rows[3].Cells[1].Value = awaySettings[뼤뼾][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -478,9 +505,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (뼤뼓[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (awaySettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = 뼤뼓[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = awaySettings[뼤뼾][4];
                             }
                             else
                             {
@@ -490,13 +517,13 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = 뼤뼓[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = awaySettings[뼤뼾][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = 뼤뼓[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = 뼤뼓[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = awaySettings[뼤뼾][5];
+                    locDataView.Rows[6].Cells[1].Value = awaySettings[뼤뼾][6];
 
 
-                    if (뼤뼓[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (awaySettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -517,16 +544,16 @@ namespace TalveVo
                 }
                 else if (previouseCell.RowIndex == PROG_BUTTON1_ROW_NO)
                 {
-                    locDataView.Rows[0].Cells[1].Value = 뼤뼳[뼤뼾][0];
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    locDataView.Rows[0].Cells[1].Value = busySettings[뼤뼾][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
                     {
-                        if (뼤뼳[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            뼤뼳[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (busySettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
+                            busySettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = 뼤뼳[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = 뼤뼳[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = 뼤뼳[뼤뼾][3];
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    locDataView.Rows[1].Cells[1].Value = busySettings[뼤뼾][1];
+                    locDataView.Rows[2].Cells[1].Value = busySettings[뼤뼾][2];
+                    locDataView.Rows[3].Cells[1].Value = busySettings[뼤뼾][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -534,9 +561,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (뼤뼳[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (busySettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = 뼤뼳[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = busySettings[뼤뼾][4];
                             }
                             else
                             {
@@ -546,12 +573,12 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = 뼤뼳[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = busySettings[뼤뼾][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = 뼤뼳[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = 뼤뼳[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = busySettings[뼤뼾][5];
+                    locDataView.Rows[6].Cells[1].Value = busySettings[뼤뼾][6];
 
-                    if (뼤뼳[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (busySettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -572,16 +599,16 @@ namespace TalveVo
                 }
                 else if (previouseCell.RowIndex == PROG_BUTTON5_ROW_NO)
                 {
-                    locDataView.Rows[0].Cells[1].Value = 뼤뻰[뼤뼾][0];
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    locDataView.Rows[0].Cells[1].Value = dndSettings[뼤뼾][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
                     {
-                        if (뼤뻰[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            뼤뻰[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (dndSettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
+                            dndSettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = 뼤뻰[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = 뼤뻰[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = 뼤뻰[뼤뼾][3];
-                    if (mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.deviceInfo.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    locDataView.Rows[1].Cells[1].Value = dndSettings[뼤뼾][1];
+                    locDataView.Rows[2].Cells[1].Value = dndSettings[뼤뼾][2];
+                    locDataView.Rows[3].Cells[1].Value = dndSettings[뼤뼾][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -589,9 +616,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (뼤뻰[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (dndSettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = 뼤뻰[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = dndSettings[뼤뼾][4];
                             }
                             else
                             {
@@ -601,12 +628,12 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = 뼤뻰[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = dndSettings[뼤뼾][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = 뼤뻰[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = 뼤뻰[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = dndSettings[뼤뼾][5];
+                    locDataView.Rows[6].Cells[1].Value = dndSettings[뼤뼾][6];
 
-                    if (뼤뻰[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (dndSettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -655,6 +682,162 @@ namespace TalveVo
                 else if (visibleRowCount == 7)
                 {
                     locDataView.Height = 204;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// The first time Exchange starts (OnSignedIn, while 뼤뼿 is false): the status grid gets Exchange's five
+        /// statuses (뼤뽕, in the order of the tables: on call, available, away, busy, do not disturb) and the settings
+        /// grid its seven rows with their lists; rows 1 and 4 get the chosen light's lists in
+        /// devInfo_dataGridView_CellEnter. The lights list then chooses its first light again, so that its settings
+        /// are shown. No first-commit body: written after its caller and the other platforms' copies.
+        /// </summary>
+        private void 뼾()
+        {
+            뼤뼿 = true;
+            System.Drawing.Image[] images = { Properties.Resources.OnCall, Properties.Resources.Available, Properties.Resources.Away, Properties.Resources.Busy, Properties.Resources.DoNoDisturb };
+            devDataView.RowCount = 5;
+            for (int i = 0; i < 5; i++)
+            {
+                ((TextAndImageCell)devDataView.Rows[i].Cells[0]).Value = Localization.GetLocalizedString(뼤뽕[i]);
+                ((TextAndImageCell)devDataView.Rows[i].Cells[0]).Image = images[i];
+            }
+            // The row names are the headings SettingsGrid_CellClick shows for each row.
+            string[] names = { a.eg.뽉(), a.eg.뼄(), a.eg.뻽뼾(), a.eg.뻽뼆(), a.eg.뻽뻶(), a.eg.뻽뻧(), a.eg.뻽뼽() };
+            string[][] lists = { 뼤뼭, null, 뼤뼋, 뼤뼜, null, 뼤뽒, 뼤뼀 };
+            locDataView.RowCount = 7;
+            for (int i = 0; i < 7; i++)
+            {
+                locDataView.Rows[i].Cells[0].Value = Localization.GetLocalizedString(names[i]);
+                if (lists[i] != null)
+                {
+                    ((DataGridViewComboBoxCell)locDataView.Rows[i].Cells[1]).Items.AddRange(lists[i]);
+                }
+            }
+            if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
+            {
+                mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+                mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
+            }
+        }
+
+        /// <summary>
+        /// The state read from the presence (뼤뼻, set by 뼀) becomes the status Exchange shows (뼤뼦): one of its
+        /// status rows' statuses (뼤뽕) or offline, with whether it wins over the other apps on a shared light (뼤뽗:
+        /// on call, busy, do not disturb). The status before is kept in 뼤뽂 and a change reaches the lights (뽐); a
+        /// state that is none of them leaves the status as it was. No first-commit body: written after its callers
+        /// and the other platforms' copies (MainConfigureForm.Zoom.cs UpdateStatus).
+        /// </summary>
+        private void 뼆()
+        {
+            string newStatus = 뼤뼻.Equals(a.eg.뼆뼆()) ? a.eg.뼆뼆() : Array.Find(뼤뽕, status => status.Equals(뼤뼻));
+            if (newStatus == null)
+            {
+                return;
+            }
+            뼤뽂 = 뼤뼦;
+            뼤뼦 = newStatus;
+            뼤뽗 = 뼤뼦.Equals(a.eg.뼆뽐()) || 뼤뼦.Equals(a.eg.뻽뽈()) || 뼤뼦.Equals(a.eg.뼆뻵());
+            if (!뼤뽂.Equals(뼤뼦))
+            {
+                뽐();
+            }
+        }
+
+        /// <summary>
+        /// Exchange's light step over every connected light (ApplyStatusToDevice: whether the light follows Exchange,
+        /// and Exchange's place among the apps). The windows' other versions call 뼳뽗.뽐() after a light's apps
+        /// change. No first-commit body.
+        /// </summary>
+        internal void 뽐()
+        {
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
+            {
+                ApplyStatusToDevice(i);
+            }
+        }
+
+        /// <summary>
+        /// Shows the chosen light's settings again (the windows' other versions call 뼳뽗.뻽() after a light is
+        /// chosen): moving the status grid's current cell to row 1 and back makes it raise CellEnter, which fills the
+        /// settings grid, and the row chosen before is chosen again. No first-commit body: written after
+        /// ZoomApp.3.cs ManageBlynclightDeviceTable. With fewer than two rows nothing changes.
+        /// </summary>
+        internal void 뻽()
+        {
+            try
+            {
+                DataGridViewCell currentCell = devDataView.CurrentCell;
+                devDataView.CurrentCell = devDataView.Rows[1].Cells[0];
+                devDataView.CurrentCell = devDataView.Rows[0].Cells[0];
+                if (currentCell != null)
+                {
+                    devDataView.CurrentCell = currentCell;
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Settings rows 3 to 6 (brightness, sound, volume, ring mode) each store a choice the same way
+        /// (StoreSettingChoice). Their handlers are in no file: written after the rows 0 to 2 handlers
+        /// (ExchangeApp.2.cs).
+        /// </summary>
+        private void 뽓(object e, EventArgs f)
+        {
+            StoreSettingChoice(뼤뽓, 3);
+        }
+
+        private void 뻶(object e, EventArgs f)
+        {
+            StoreSettingChoice(뼤뻾, 4);
+        }
+
+        private void 뻾(object e, EventArgs f)
+        {
+            StoreSettingChoice(뼤뻧, 5);
+        }
+
+        private void 뻧(object e, EventArgs f)
+        {
+            StoreSettingChoice(뼤뻡, 6);
+        }
+
+        /// <summary>
+        /// A choice in a settings row goes into the chosen light's table of the status chosen in the status grid (the
+        /// brightness into 뼤뼙 too, which the row 1 and row 3 lists restore); it is stored when the lights are set one
+        /// by one, and for the status Exchange shows now the chosen light takes it at once.
+        /// </summary>
+        private void StoreSettingChoice(ComboBox comboBox, int settingRow)
+        {
+            try
+            {
+                if (뼤뼾 < 0)
+                {
+                    return;
+                }
+                string text = comboBox.SelectedItem.ToString();
+                int statusRow = devDataView.CurrentRow.Index;
+                locDataView.Rows[settingRow].Cells[1].Value = text;
+                string[][][] tables = { onCallSettings, availableSettings, awaySettings, busySettings, dndSettings };
+                tables[statusRow][뼤뼾][settingRow] = text;
+                if (settingRow == 3)
+                {
+                    뼤뼙[뼤뼾][statusRow] = text;
+                }
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
+                {
+                    SaveSettingsToConfig();
+                }
+                if (뼤뼦.Equals(뼤뽕[statusRow]))
+                {
+                    mainConfigureForm.aoLorrenexDevices[뼤뼾].SetExchangeStatus(뼤뼦);
                 }
             }
             catch (Exception)

@@ -257,5 +257,135 @@ namespace TalveVo
             // Every path after line 276 ends here, including a status that matches no branch.
             statusUpdateHandle.Set();
         }
+
+        internal void SetExchangeStatus(string status)
+        {
+            bool applies = false;
+
+            // This uses the same guard and handle pattern as the other handlers.
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive) return;
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+            if (status == a.eg.뼆뽐())
+            {
+                // Unlike the other three handlers, this one turns the stored column-0 text back
+                // into its en-US form and compares it with the raw key, instead of localizing the
+                // key. Both ways compare within a single language. However, a stored value that
+                // GetEnUsStringFromLocalizedString cannot map will not match, so the row is
+                // skipped.
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.exchangeApp.onCallSettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                {
+                    applies = true;
+                }
+                
+                if (applies)
+                {
+                    lightColor = mainConfigureForm.exchangeApp.onCallSettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.exchangeApp.onCallSettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.exchangeApp.onCallSettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.exchangeApp.onCallSettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.exchangeApp.onCallSettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.exchangeApp.onCallSettings[deviceIndex][6];
+                    }
+                    // All branches in this method pass a.eg.뻽뽇() to ApplyStatus, so ApplyStatus can tell these values
+                    // apart from those of the other tables.
+                    this.ApplyStatus(a.eg.뻽뽇(), status);
+                }
+            }
+            else if (status == a.eg.뼆뼍())
+            {
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.exchangeApp.availableSettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                {
+                    applies = true;
+                }
+                
+                if (applies)
+                {
+                    lightColor = mainConfigureForm.exchangeApp.availableSettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.exchangeApp.availableSettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.exchangeApp.availableSettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.exchangeApp.availableSettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.exchangeApp.availableSettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.exchangeApp.availableSettings[deviceIndex][6];
+                    }
+                    this.ApplyStatus(a.eg.뻽뽇(), status);
+                }
+            }
+            else if (status == a.eg.뻽뼕())
+            {
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.exchangeApp.awaySettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                {
+                    applies = true;
+                }
+                
+                if (applies)
+                {
+                    lightColor = mainConfigureForm.exchangeApp.awaySettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.exchangeApp.awaySettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.exchangeApp.awaySettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.exchangeApp.awaySettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.exchangeApp.awaySettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.exchangeApp.awaySettings[deviceIndex][6];
+                    }
+                    this.ApplyStatus(a.eg.뻽뽇(), status);
+                }
+            }
+            else if (status == a.eg.뻽뽈())
+            {
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.exchangeApp.busySettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                {
+                    applies = true;
+                }
+                
+                if (applies)
+                {
+                    lightColor = mainConfigureForm.exchangeApp.busySettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.exchangeApp.busySettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.exchangeApp.busySettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.exchangeApp.busySettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.exchangeApp.busySettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.exchangeApp.busySettings[deviceIndex][6];
+                    }
+                    this.ApplyStatus(a.eg.뻽뽇(), status);
+                }
+            }
+            else if (status == a.eg.뼆뻵())
+            {
+                if (Localization.GetEnUsStringFromLocalizedString(mainConfigureForm.exchangeApp.dndSettings[deviceIndex][0]).Equals(a.eg.뼯()))
+                {
+                    applies = true;
+                }
+                
+                if (applies)
+                {
+                    lightColor = mainConfigureForm.exchangeApp.dndSettings[deviceIndex][1];
+                    soundSetting = mainConfigureForm.exchangeApp.dndSettings[deviceIndex][3];
+                    flashSetting = mainConfigureForm.exchangeApp.dndSettings[deviceIndex][2];
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                    {
+                        extraSetting1 = mainConfigureForm.exchangeApp.dndSettings[deviceIndex][4];
+                        extraSetting2 = mainConfigureForm.exchangeApp.dndSettings[deviceIndex][5];
+                        extraSetting3 = mainConfigureForm.exchangeApp.dndSettings[deviceIndex][6];
+                    }
+                    this.ApplyStatus(a.eg.뻽뽇(), status);
+                }
+            }
+            else if (status == a.eg.뼆뼆())
+            {
+                lightOff = true;
+                WaitForBlinkThread();
+                TurnOffLight();
+            }
+            // This is the single release point for the handle taken on line 396.
+            statusUpdateHandle.Set();
+        }
     }
 }

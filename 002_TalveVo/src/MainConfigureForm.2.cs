@@ -78,6 +78,7 @@ namespace TalveVo
 
             skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
+            exchangeApp = new ExchangeApp();
             broadsoftApp = new BroadsoftApp();
             zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
@@ -137,6 +138,7 @@ namespace TalveVo
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
             InitializeFlowComponent();
+            InitializeExchangeComponent();
             InitializePairingComponent();
 
             try
@@ -579,6 +581,8 @@ namespace TalveVo
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
+            exchangeApp.mainConfigureForm = this;
+            exchangeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -868,6 +872,11 @@ namespace TalveVo
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+
+            // The Exchange tab handler is called directly with an empty string as its argument, to
+            // set that tab's initial state. It runs on the UI thread while the background worker
+            // may already be running.
+            tabSettingsExchange_Selecting("");
         }
     }
 }

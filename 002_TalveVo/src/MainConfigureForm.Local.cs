@@ -81,6 +81,7 @@ namespace TalveVo
 
         internal SkypeForBusinessApp skypeApp;
         internal RingCentralApp ringCentralApp;
+        internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;

@@ -155,6 +155,10 @@ namespace TalveVo
                     ApplyBroadsoftToAllDevices();
                     ApplyBroadsoftToAllDevicesIfNoneConnected();
                     break;
+                case EXCHG:
+                    ApplyExchangeToAllDevices();
+                    ApplyExchangeToAllDevicesIfNoneConnected();
+                    break;
             }
         }
 
@@ -1688,6 +1692,88 @@ namespace TalveVo
                         }
                     }
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Puts the Exchange tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppDToAllDevices()). A light without a tag,
+        /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
+        /// form appended, unless it already holds the tag. With no light connected nothing runs here.
+        /// </summary>
+        internal void ApplyExchangeToAllDevices()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices <= 0)
+                {
+                    return;
+                }
+                for (int i = 0; i < iNumberOfLorrenexDevices; i++)
+                {
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                    {
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
+                        }
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()))
+                        {
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뽝();
+                        }
+                    }
+                    else
+                    {
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
+                    }
+                }
+                exchangeApp.뻽();
+                DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    exchangeApp.SaveSettingsToConfig();
+                }
+                exchangeApp.뽐();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Acts only when no light is connected (first commit: TalveVo.decompiled.cs ApplyAppDToAllDevicesIfNoneConnected()). It then tags every
+        /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
+        /// suffix form appended rather than replaced.
+        /// </summary>
+        internal void ApplyExchangeToAllDevicesIfNoneConnected()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices == 0)
+                {
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
+                    {
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                        {
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()))
+                            {
+                                aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뽝();
+                            }
+                        }
+                        else
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
+                        }
+                    }
+                    exchangeApp.뻽();
+                    DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        exchangeApp.SaveSettingsToConfig();
+                    }
                 }
             }
             catch

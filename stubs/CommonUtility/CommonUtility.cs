@@ -1,7 +1,7 @@
 // Stands in for CommonUtility, the shared library of constants, log texts and helpers that TeamsApp
-// (TeamsApp.11.cs), ZoomApp (MainConfigureForm.Zoom.cs) and the connections window (ConnectionsForm1.cs, .2, .6:
-// the stored credentials' AES, the clients' installed versions) use and that no registry serves. Only the members
-// they call are here.
+// (TeamsApp.11.cs), ZoomApp (MainConfigureForm.Zoom.cs), the connections window (ConnectionsForm1.cs, .2, .6:
+// the stored credentials' AES, the clients' installed versions) and ExchangeApp (ExchangeApp.11.cs: an instance
+// field, the stored credentials' AES) use and that no registry serves. Only the members they call are here.
 // Where TeamsApp compares a constant with what the Teams client reports (TeamsClient's
 // presenceAvailability), the constant is the TeamsClient library's own text (Localization.StringTable),
 // taken by reference, so the comparison holds; the other values are this stand-in's own.
@@ -64,7 +64,7 @@ namespace CommonUtility
         public const string MsgStartTeamsAppEventHandlersAvailabilityChanged = "Teams: the client is no longer running";
     }
 
-    public static class Utils
+    public class Utils
     {
         /// <summary>
         /// The application registered as the default IM provider of the signed-in user
