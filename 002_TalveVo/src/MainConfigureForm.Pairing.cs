@@ -365,6 +365,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
+                    }
                     if (genesysApp.bGenesysLoggedIn)
                     {
                         genesysApp.뻾();
@@ -475,6 +479,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
+                    }
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
@@ -565,6 +573,10 @@ namespace TalveVo
                     {
                         flowApp.UpdateDeviceStatus();
                     }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
+                    }
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
@@ -645,6 +657,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
                     }
                     if (webexteamsApp.뽕뼢)
                     {

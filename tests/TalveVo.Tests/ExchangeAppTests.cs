@@ -25,6 +25,7 @@ namespace TalveVo.Tests
             Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", "4");
             BlynclightStandIn.Reset();
             TalveVo.Properties.Settings.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             ConfigSettingsExchg.Default.Reset();
             form = new MainConfigureForm();
             form.Show();
@@ -35,6 +36,7 @@ namespace TalveVo.Tests
         {
             form.Dispose();
             TalveVo.Properties.Settings.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             ConfigSettingsExchg.Default.Reset();
         }
 
