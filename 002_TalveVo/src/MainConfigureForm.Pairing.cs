@@ -792,7 +792,13 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                     }
                 }
+                slackApp.EnableDeviceFunctionsForActivities();
+                slackApp.RefreshGrid();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    slackApp.SaveSettings();
+                }
             }
             catch
             {
@@ -824,7 +830,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                         }
                     }
+                    slackApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    slackApp.RefreshGrid();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        slackApp.SaveSettings();
+                    }
                 }
             }
             catch
