@@ -475,6 +475,7 @@ namespace TalveVo
 			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOffLight();
 			this.mainForm.skypeApp.UpdateDeviceStatus(this.selectedDeviceIndex);
 			this.mainForm.ringCentralApp.뼾(this.selectedDeviceIndex);
+			this.mainForm.exchangeApp.ApplyStatusToDevice(this.selectedDeviceIndex);
 			this.mainForm.zoomApp.UpdateDeviceLight(this.selectedDeviceIndex);
 			this.mainForm.teamsApp.fnDisplayAvailableTabsInGUI();
 			this.mainForm.pureConnectApp.ApplyStatusToDevice(this.selectedDeviceIndex);
