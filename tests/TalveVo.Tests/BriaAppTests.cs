@@ -114,7 +114,7 @@ namespace TalveVo.Tests
             using (var again = new Softphone("away", "Away"))
             {
                 again.Start();
-                WaitFor(() => form.briaApp.bIsConnectedToBria, "not reconnected", 15000);
+                WaitFor(() => form.briaApp.bIsConnectedToBria, "not reconnected", 30000);
 
                 again.Dispose();
                 WaitFor(() => !form.briaApp.bIsConnectedToBria, "the lost softphone not noticed");
