@@ -187,6 +187,7 @@ namespace TalveVo
         private void VolKeyExecute(byte type)
         {
             MethodInvoker methodInvoker = delegate {
+                mainConfigureForm.manualApp.VolKeyExecute(type);
             };
             // BeginInvoke queues the action on this window's thread, so WndProc returns before the
             // volume change runs.

@@ -157,5 +157,74 @@ namespace TalveVo
         internal static string OverrideDirectId { get { return nameof(OverrideDirectId); } }
         internal static string SuppressAutoDeleteId { get { return nameof(SuppressAutoDeleteId); } }
         internal static string IgnoreAutoDeleteId { get { return nameof(IgnoreAutoDeleteId); } }
+
+        // Hidden strings that ManualApp.3.cs looks up by these names (the settings grid's captions, the light
+        // effects and the colour texts they give). Their text is not in the commit; each gives its own name, a token.
+        internal static string BLACK { get { return nameof(BLACK); } }
+        internal static string BLACK_2 { get { return nameof(BLACK_2); } }
+        internal static string BarsButton_BrightnessButtonText { get { return nameof(BarsButton_BrightnessButtonText); } }
+        internal static string BarsButton_BrightnessIntensityButtonText { get { return nameof(BarsButton_BrightnessIntensityButtonText); } }
+        internal static string BarsButton_BrightnessPercentButtonText { get { return nameof(BarsButton_BrightnessPercentButtonText); } }
+        internal static string BarsButton_ConnectLostButtonText { get { return nameof(BarsButton_ConnectLostButtonText); } }
+        internal static string BarsButton_DirectionButtonText { get { return nameof(BarsButton_DirectionButtonText); } }
+        internal static string BarsButton_EffectButtonText { get { return nameof(BarsButton_EffectButtonText); } }
+        internal static string BarsButton_FormatButtonText { get { return nameof(BarsButton_FormatButtonText); } }
+        internal static string BarsButton_OriginButtonText { get { return nameof(BarsButton_OriginButtonText); } }
+        internal static string BarsButton_SpeedOrWaveButtonText { get { return nameof(BarsButton_SpeedOrWaveButtonText); } }
+        internal static string BoxButton_BrightnessButtonText { get { return nameof(BoxButton_BrightnessButtonText); } }
+        internal static string BoxButton_ConnectLostButtonText { get { return nameof(BoxButton_ConnectLostButtonText); } }
+        internal static string BoxButton_DirectionButtonText { get { return nameof(BoxButton_DirectionButtonText); } }
+        internal static string BoxButton_EffectButtonText { get { return nameof(BoxButton_EffectButtonText); } }
+        internal static string BoxButton_FormatButtonText { get { return nameof(BoxButton_FormatButtonText); } }
+        internal static string BoxButton_OriginButtonText { get { return nameof(BoxButton_OriginButtonText); } }
+        internal static string BoxButton_SpeedOrWaveButtonText { get { return nameof(BoxButton_SpeedOrWaveButtonText); } }
+        internal static string Common_Direction { get { return nameof(Common_Direction); } }
+        internal static string Common_Format { get { return nameof(Common_Format); } }
+        internal static string Common_LossOfSignal { get { return nameof(Common_LossOfSignal); } }
+        internal static string Common_Origin { get { return nameof(Common_Origin); } }
+        internal static string Common_SpeedOrWave { get { return nameof(Common_SpeedOrWave); } }
+        internal static string CrossFadeEffect { get { return nameof(CrossFadeEffect); } }
+        internal static string DotEffect { get { return nameof(DotEffect); } }
+        internal static string FlagButton_BrightnessButtonText { get { return nameof(FlagButton_BrightnessButtonText); } }
+        internal static string FlagButton_ConnectLostButtonText { get { return nameof(FlagButton_ConnectLostButtonText); } }
+        internal static string FlagButton_DirectionButtonText { get { return nameof(FlagButton_DirectionButtonText); } }
+        internal static string FlagButton_EffectButtonText { get { return nameof(FlagButton_EffectButtonText); } }
+        internal static string FlagButton_FormatButtonText { get { return nameof(FlagButton_FormatButtonText); } }
+        internal static string FlagButton_OriginButtonText { get { return nameof(FlagButton_OriginButtonText); } }
+        internal static string FlagButton_SpeedOrWaveButtonText { get { return nameof(FlagButton_SpeedOrWaveButtonText); } }
+        internal static string FlashEffect { get { return nameof(FlashEffect); } }
+        internal static string MEDIUM { get { return nameof(MEDIUM); } }
+        internal static string MarsButton_BrightnessButtonText { get { return nameof(MarsButton_BrightnessButtonText); } }
+        internal static string MarsButton_ConnectLostButtonText { get { return nameof(MarsButton_ConnectLostButtonText); } }
+        internal static string MarsButton_DirectionButtonText { get { return nameof(MarsButton_DirectionButtonText); } }
+        internal static string MarsButton_EffectButtonText { get { return nameof(MarsButton_EffectButtonText); } }
+        internal static string MarsButton_FormatButtonText { get { return nameof(MarsButton_FormatButtonText); } }
+        internal static string MarsButton_OriginButtonText { get { return nameof(MarsButton_OriginButtonText); } }
+        internal static string MarsButton_SpeedOrWaveButtonText { get { return nameof(MarsButton_SpeedOrWaveButtonText); } }
+        internal static string PULSE { get { return nameof(PULSE); } }
+        internal static string PulseEffect { get { return nameof(PulseEffect); } }
+        internal static string RANDOM_COLOR { get { return nameof(RANDOM_COLOR); } }
+        internal static string RandomColorEffect { get { return nameof(RandomColorEffect); } }
+        internal static string Ring_Bit_Title { get { return nameof(Ring_Bit_Title); } }
+        internal static string Ring_Brightness { get { return nameof(Ring_Brightness); } }
+        internal static string Ring_Brightness_Title { get { return nameof(Ring_Brightness_Title); } }
+        internal static string Ring_Connection_Lost_Title { get { return nameof(Ring_Connection_Lost_Title); } }
+        internal static string Ring_Effect { get { return nameof(Ring_Effect); } }
+        internal static string Ring_Effect_Title { get { return nameof(Ring_Effect_Title); } }
+        internal static string Ring_Position_Title { get { return nameof(Ring_Position_Title); } }
+        internal static string Ring_Rotation_Title { get { return nameof(Ring_Rotation_Title); } }
+        internal static string Ring_Wave_Title { get { return nameof(Ring_Wave_Title); } }
+        internal static string STROBE { get { return nameof(STROBE); } }
+        internal static string STROBE_2 { get { return nameof(STROBE_2); } }
+        internal static string STROBE_3 { get { return nameof(STROBE_3); } }
+        internal static string STROBE_INF { get { return nameof(STROBE_INF); } }
+        internal static string Simple { get { return nameof(Simple); } }
+        internal static string StrobeEffect { get { return nameof(StrobeEffect); } }
+        internal static string TRINARY_QUARTIC { get { return nameof(TRINARY_QUARTIC); } }
+        internal static string TRINARY_QUARTIC_2 { get { return nameof(TRINARY_QUARTIC_2); } }
+        internal static string TrinaryQuarticEffect { get { return nameof(TrinaryQuarticEffect); } }
+        internal static string WHITE { get { return nameof(WHITE); } }
+        internal static string WHITE_2 { get { return nameof(WHITE_2); } }
+        internal static string WHITE_3 { get { return nameof(WHITE_3); } }
     }
 }

@@ -674,6 +674,31 @@ namespace TalveVo
             statusUpdateHandle.Set();
         }
         /// <summary>
+        /// The manual status's handler (tag a.eg.뼓뼉()), written like SetTeamsStatus: the manual states in the
+        /// order of ManualApp's status rows (뼥뻭: on call, available, away, busy, do not disturb) and manualApp's
+        /// tables of those rows; offline (ManualApp's 뽄) switches the light off.
+        /// </summary>
+        internal void SetManualStatus(string status)
+        {
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+            {
+                return;
+            }
+
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+
+            ManualApp manual = mainConfigureForm.manualApp;
+            if (status == a.eg.뼆뽐()) ApplyBehaviour(manual.onCallSettings[deviceIndex], a.eg.뼓뼉(), status);
+            else if (status == a.eg.뼆뼍()) ApplyBehaviour(manual.availableSettings[deviceIndex], a.eg.뼓뼉(), status);
+            else if (status == a.eg.뻽뼕()) ApplyBehaviour(manual.awaySettings[deviceIndex], a.eg.뼓뼉(), status);
+            else if (status == a.eg.뻽뽈()) ApplyBehaviour(manual.busySettings[deviceIndex], a.eg.뼓뼉(), status);
+            else if (status == a.eg.뼆뻵()) ApplyBehaviour(manual.dndSettings[deviceIndex], a.eg.뼓뼉(), status);
+            else if (status == a.eg.뼆뼆()) SwitchOff();
+
+            statusUpdateHandle.Set();
+        }
+        /// <summary>
         /// Shows on this light the row a status handler has just loaded: lightColor, flashSetting,
         /// soundSetting (the brightness) and, on the types that play music, extraSetting1 to 3 (sound,
         /// volume, repeat). source is the app tag of the handler's platform. Each column is applied

@@ -85,6 +85,7 @@ namespace TalveVo
             phubApp = new PhubApp();
             briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
+            manualApp = new ManualApp();
             ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
@@ -143,6 +144,7 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializeManualComponent();
 
             try
             {
@@ -635,6 +637,8 @@ namespace TalveVo
             LoadGenesysPremiumConfigurationSettings();
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
+            manualApp.mainConfigureForm = this;
+            manualApp.Initialize();
 
             // The loop runs MAX_NUM_RADIO_BUTTONS times over the array that GetAll returned for
             // that same count. It assumes GetAll fills every slot. A shorter array, or a null
@@ -893,6 +897,10 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // The manual status starts once the lights are listed: it enables its page's controls and shows its status
+            // on the lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += ManualLightSelected;
+            ManualPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

@@ -85,6 +85,7 @@ namespace TalveVo
         internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
+        internal ManualApp manualApp;
         internal ZoomApp zoomApp;
         internal CiscoFinesseApp ciscoFinesseApp;
         internal CxcloudApp cxcloudApp;

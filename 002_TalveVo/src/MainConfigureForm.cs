@@ -1721,6 +1721,7 @@ namespace TalveVo
             tabSettingsExchange_Selecting(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
+            ManualPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -10,20 +10,20 @@ namespace TalveVo
 		{
 			// This is read outside the try block, so a null CurrentCell throws to the caller
 			// instead of being swallowed below.
-			int currentStateNumber = 뼥뼵.CurrentCell.RowIndex;
+			int currentStateNumber = dgvStatusList.CurrentCell.RowIndex;
 			try
 			{
 				// This is made visible before the guard, so it stays shown even when the method
 				// returns early.
-				뼥뻦.Visible = true;
+				dgvColor.Visible = true;
 				// An empty grid or a negative device index means there is nothing to show. 뼥뻺 also
 				// indexes aoDevInfo and every per-state table below.
-				if (뼥뼟.Rows.Count <= 0 || 뼥뻺 < 0)
+				if (dgvBody.Rows.Count <= 0 || 뼥뻺 < 0)
 				{
 					return;
 				}
-				byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType;
-				// Rows 3 to 6 of 뼥뼟 follow the model group. The first group shows all four, the
+				byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
+				// Rows 3 to 6 of dgvBody follow the model group. The first group shows all four, the
 				// second shows only row 3, and any other type shows none. Rows 0 to 2 are never
 				// changed here.
 				switch (deviceType)
@@ -37,17 +37,17 @@ namespace TalveVo
 				case 22:
 				case 6:
 				case 14:
-					뼥뼟.Rows[3].Visible = true;
-					뼥뼟.Rows[4].Visible = true;
-					뼥뼟.Rows[5].Visible = true;
-					뼥뼟.Rows[6].Visible = true;
-					뼥뻦.Visible = true;
-					뼥뻤.Visible = false;
-					뼥뼛.Visible = false;
+					dgvBody.Rows[3].Visible = true;
+					dgvBody.Rows[4].Visible = true;
+					dgvBody.Rows[5].Visible = true;
+					dgvBody.Rows[6].Visible = true;
+					dgvColor.Visible = true;
+					dgvNameText.Visible = false;
+					dgvNameFont.Visible = false;
 					// Hidden panels are parked at 100,452 and 100,482. Only type 17 moves them up
 					// to the top.
-					뼥뻤.Location = new Point(100, 452);
-					뼥뼛.Location = new Point(100, 482);
+					dgvNameText.Location = new Point(100, 452);
+					dgvNameFont.Location = new Point(100, 482);
 					break;
 				case 3:
 				case 15:
@@ -57,303 +57,303 @@ namespace TalveVo
 				case 8:
 				case 9:
 				case 17:
-					뼥뼟.Rows[3].Visible = true;
-					뼥뼟.Rows[4].Visible = false;
-					뼥뼟.Rows[5].Visible = false;
-					뼥뼟.Rows[6].Visible = false;
-					뼥뻦.Visible = true;
-					// Type 17 is the only type in this group that shows 뼥뻤 and 뼥뼛, placed at 4,152
+					dgvBody.Rows[3].Visible = true;
+					dgvBody.Rows[4].Visible = false;
+					dgvBody.Rows[5].Visible = false;
+					dgvBody.Rows[6].Visible = false;
+					dgvColor.Visible = true;
+					// Type 17 is the only type in this group that shows dgvNameText and dgvNameFont, placed at 4,152
 					// and 4,181.
 					if (deviceType == 17)
 					{
-						뼥뻤.Location = new Point(4, 152);
-						뼥뼛.Location = new Point(4, 181);
-						뼥뻤.Visible = true;
-						뼥뼛.Visible = true;
+						dgvNameText.Location = new Point(4, 152);
+						dgvNameFont.Location = new Point(4, 181);
+						dgvNameText.Visible = true;
+						dgvNameFont.Visible = true;
 					}
 					else
 					{
-						뼥뻤.Visible = false;
-						뼥뼛.Visible = false;
-						뼥뻤.Location = new Point(100, 452);
-						뼥뼛.Location = new Point(100, 482);
+						dgvNameText.Visible = false;
+						dgvNameFont.Visible = false;
+						dgvNameText.Location = new Point(100, 452);
+						dgvNameFont.Location = new Point(100, 482);
 					}
 					break;
 				default:
-					뼥뼟.Rows[3].Visible = false;
-					뼥뼟.Rows[4].Visible = false;
-					뼥뼟.Rows[5].Visible = false;
-					뼥뼟.Rows[6].Visible = false;
-					뼥뻦.Visible = false;
-					뼥뻤.Visible = false;
-					뼥뼛.Visible = false;
-					뼥뻤.Location = new Point(100, 452);
-					뼥뼛.Location = new Point(100, 482);
+					dgvBody.Rows[3].Visible = false;
+					dgvBody.Rows[4].Visible = false;
+					dgvBody.Rows[5].Visible = false;
+					dgvBody.Rows[6].Visible = false;
+					dgvColor.Visible = false;
+					dgvNameText.Visible = false;
+					dgvNameFont.Visible = false;
+					dgvNameText.Location = new Point(100, 452);
+					dgvNameFont.Location = new Point(100, 482);
 					break;
 				}
-				((DataGridViewComboBoxCell)뼥뼟.Rows[1].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dgvBody.Rows[1].Cells[1]).Items.Clear();
 				// Types 1 and 2 use 뼥뼹. Every other type uses 뼥뼮.
 				if (deviceType == 1 || deviceType == 2)
 				{
-					((DataGridViewComboBoxCell)뼥뼟.Rows[1].Cells[1]).Items.AddRange(뼥뼹);
+					((DataGridViewComboBoxCell)dgvBody.Rows[1].Cells[1]).Items.AddRange(뼥뼹);
 				}
 				else
 				{
-					((DataGridViewComboBoxCell)뼥뼟.Rows[1].Cells[1]).Items.AddRange(뼥뼮);
+					((DataGridViewComboBoxCell)dgvBody.Rows[1].Cells[1]).Items.AddRange(뼥뼮);
 				}
-				((DataGridViewComboBoxCell)뼥뼟.Rows[4].Cells[1]).Items.Clear();
-				if (mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 4 || mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 16 || mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 24 || mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 21)
+				((DataGridViewComboBoxCell)dgvBody.Rows[4].Cells[1]).Items.Clear();
+				if (mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 21)
 				{
-					((DataGridViewComboBoxCell)뼥뼟.Rows[4].Cells[1]).Items.AddRange(뼥뽑);
+					((DataGridViewComboBoxCell)dgvBody.Rows[4].Cells[1]).Items.AddRange(뼥뽑);
 				}
-				else if (mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 7 || mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 13 || mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 22)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 22)
 				{
-					((DataGridViewComboBoxCell)뼥뼟.Rows[4].Cells[1]).Items.AddRange(뼥뻨);
+					((DataGridViewComboBoxCell)dgvBody.Rows[4].Cells[1]).Items.AddRange(뼥뻨);
 				}
-				else if (mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼥뻺].byDeviceType == 14)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 14)
 				{
-					((DataGridViewComboBoxCell)뼥뼟.Rows[4].Cells[1]).Items.AddRange(뼥뻫);
+					((DataGridViewComboBoxCell)dgvBody.Rows[4].Cells[1]).Items.AddRange(뼥뻫);
 				}
 				// Each grid row index picks its own table, indexed by device and holding 11
-				// entries. Entries 0 to 6 fill rows 0 to 6 of 뼥뼟, entry 7 fills 뼥뻦, entry 8 fills
-				// 뼥뻤, and entries 9 and 10 fill the two rows of 뼥뼛. Only rows 0 to 4 are handled;
+				// entries. Entries 0 to 6 fill rows 0 to 6 of dgvBody, entry 7 fills dgvColor, entry 8 fills
+				// dgvNameText, and entries 9 and 10 fill the two rows of dgvNameFont. Only rows 0 to 4 are handled;
 				// any other row loads nothing but still resizes the grid.
-				뼥뽀 = 뼥뼵.CurrentCell;
-				if (뼥뽀.RowIndex == 0)
+				currentCell = dgvStatusList.CurrentCell;
+				if (currentCell.RowIndex == 0)
 				{
-					뼥뼟.Rows[0].Cells[1].Value = 뼥뼊[뼥뻺][0];
+					dgvBody.Rows[0].Cells[1].Value = onCallSettings[뼥뻺][0];
 					// For types 1 and 2, one localized value is replaced in the stored table
 					// itself, not only in the grid. The change stays after the state is left.
-					if ((deviceType == 1 || deviceType == 2) && 뼥뼊[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					if ((deviceType == 1 || deviceType == 2) && onCallSettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뼥뼊[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						onCallSettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					뼥뼟.Rows[1].Cells[1].Value = 뼥뼊[뼥뻺][1];
-					뼥뼟.Rows[2].Cells[1].Value = 뼥뼊[뼥뻺][2];
-					뼥뼟.Rows[3].Cells[1].Value = 뼥뼊[뼥뻺][3];
-					뼥뼟.Rows[4].Cells[1].Value = 뼥뼊[뼥뻺][4];
-					뼥뼟.Rows[5].Cells[1].Value = 뼥뼊[뼥뻺][5];
-					뼥뼟.Rows[6].Cells[1].Value = 뼥뼊[뼥뻺][6];
-					뼥뻦.Rows[0].Cells[1].Value = 뼥뼊[뼥뻺][7];
-					뼥뻤.Rows[0].Cells[1].Value = 뼥뼊[뼥뻺][8];
-					뼥뼛.Rows[0].Cells[1].Value = 뼥뼊[뼥뻺][9];
-					뼥뼛.Rows[1].Cells[1].Value = 뼥뼊[뼥뻺][10];
+					dgvBody.Rows[1].Cells[1].Value = onCallSettings[뼥뻺][1];
+					dgvBody.Rows[2].Cells[1].Value = onCallSettings[뼥뻺][2];
+					dgvBody.Rows[3].Cells[1].Value = onCallSettings[뼥뻺][3];
+					dgvBody.Rows[4].Cells[1].Value = onCallSettings[뼥뻺][4];
+					dgvBody.Rows[5].Cells[1].Value = onCallSettings[뼥뻺][5];
+					dgvBody.Rows[6].Cells[1].Value = onCallSettings[뼥뻺][6];
+					dgvColor.Rows[0].Cells[1].Value = onCallSettings[뼥뻺][7];
+					dgvNameText.Rows[0].Cells[1].Value = onCallSettings[뼥뻺][8];
+					dgvNameFont.Rows[0].Cells[1].Value = onCallSettings[뼥뻺][9];
+					dgvNameFont.Rows[1].Cells[1].Value = onCallSettings[뼥뻺][10];
 					// All option cells are editable only when entry 0 equals this localized
 					// string. Any other value locks them all. Row 0 is never locked, so entry 0
 					// can still be changed.
-					if (뼥뼊[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					if (onCallSettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = false;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = false;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[2].Cells[1].ReadOnly = false;
+						dgvBody.Rows[3].Cells[1].ReadOnly = false;
+						dgvBody.Rows[4].Cells[1].ReadOnly = false;
+						dgvBody.Rows[5].Cells[1].ReadOnly = false;
+						dgvBody.Rows[6].Cells[1].ReadOnly = false;
+						dgvColor.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = true;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = true;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[2].Cells[1].ReadOnly = true;
+						dgvBody.Rows[3].Cells[1].ReadOnly = true;
+						dgvBody.Rows[4].Cells[1].ReadOnly = true;
+						dgvBody.Rows[5].Cells[1].ReadOnly = true;
+						dgvBody.Rows[6].Cells[1].ReadOnly = true;
+						dgvColor.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = true;
 					}
-					// 뼥뽈 is set before 뽄() runs, so the call sees the value for the state just
+					// manualUserStatus is set before 뽄() runs, so the call sees the value for the state just
 					// picked.
-					뼥뽈 = a.eg.뼆뽐();
+					manualUserStatus = a.eg.뼆뽐();
 					뽄();
 				}
-				else if (뼥뽀.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뼥뼟.Rows[0].Cells[1].Value = 뼥뽆[뼥뻺][0];
-					if ((deviceType == 1 || deviceType == 2) && 뼥뽆[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					dgvBody.Rows[0].Cells[1].Value = availableSettings[뼥뻺][0];
+					if ((deviceType == 1 || deviceType == 2) && availableSettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뼥뽆[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						availableSettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					뼥뼟.Rows[1].Cells[1].Value = 뼥뽆[뼥뻺][1];
-					뼥뼟.Rows[2].Cells[1].Value = 뼥뽆[뼥뻺][2];
-					뼥뼟.Rows[3].Cells[1].Value = 뼥뽆[뼥뻺][3];
-					뼥뼟.Rows[4].Cells[1].Value = 뼥뽆[뼥뻺][4];
-					뼥뼟.Rows[5].Cells[1].Value = 뼥뽆[뼥뻺][5];
-					뼥뼟.Rows[6].Cells[1].Value = 뼥뽆[뼥뻺][6];
-					뼥뻦.Rows[0].Cells[1].Value = 뼥뽆[뼥뻺][7];
-					뼥뻤.Rows[0].Cells[1].Value = 뼥뽆[뼥뻺][8];
-					뼥뼛.Rows[0].Cells[1].Value = 뼥뽆[뼥뻺][9];
-					뼥뼛.Rows[1].Cells[1].Value = 뼥뽆[뼥뻺][10];
-					if (뼥뽆[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dgvBody.Rows[1].Cells[1].Value = availableSettings[뼥뻺][1];
+					dgvBody.Rows[2].Cells[1].Value = availableSettings[뼥뻺][2];
+					dgvBody.Rows[3].Cells[1].Value = availableSettings[뼥뻺][3];
+					dgvBody.Rows[4].Cells[1].Value = availableSettings[뼥뻺][4];
+					dgvBody.Rows[5].Cells[1].Value = availableSettings[뼥뻺][5];
+					dgvBody.Rows[6].Cells[1].Value = availableSettings[뼥뻺][6];
+					dgvColor.Rows[0].Cells[1].Value = availableSettings[뼥뻺][7];
+					dgvNameText.Rows[0].Cells[1].Value = availableSettings[뼥뻺][8];
+					dgvNameFont.Rows[0].Cells[1].Value = availableSettings[뼥뻺][9];
+					dgvNameFont.Rows[1].Cells[1].Value = availableSettings[뼥뻺][10];
+					if (availableSettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = false;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = false;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[2].Cells[1].ReadOnly = false;
+						dgvBody.Rows[3].Cells[1].ReadOnly = false;
+						dgvBody.Rows[4].Cells[1].ReadOnly = false;
+						dgvBody.Rows[5].Cells[1].ReadOnly = false;
+						dgvBody.Rows[6].Cells[1].ReadOnly = false;
+						dgvColor.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = true;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = true;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[2].Cells[1].ReadOnly = true;
+						dgvBody.Rows[3].Cells[1].ReadOnly = true;
+						dgvBody.Rows[4].Cells[1].ReadOnly = true;
+						dgvBody.Rows[5].Cells[1].ReadOnly = true;
+						dgvBody.Rows[6].Cells[1].ReadOnly = true;
+						dgvColor.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = true;
 					}
-					뼥뽈 = a.eg.뼆뼍();
+					manualUserStatus = a.eg.뼆뼍();
 					뽄();
 				}
-				else if (뼥뽀.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뼥뼟.Rows[0].Cells[1].Value = 뼥뽎[뼥뻺][0];
-					if ((deviceType == 1 || deviceType == 2) && 뼥뽎[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					dgvBody.Rows[0].Cells[1].Value = awaySettings[뼥뻺][0];
+					if ((deviceType == 1 || deviceType == 2) && awaySettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뼥뽎[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						awaySettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					뼥뼟.Rows[1].Cells[1].Value = 뼥뽎[뼥뻺][1];
-					뼥뼟.Rows[2].Cells[1].Value = 뼥뽎[뼥뻺][2];
-					뼥뼟.Rows[3].Cells[1].Value = 뼥뽎[뼥뻺][3];
-					뼥뼟.Rows[4].Cells[1].Value = 뼥뽎[뼥뻺][4];
-					뼥뼟.Rows[5].Cells[1].Value = 뼥뽎[뼥뻺][5];
-					뼥뼟.Rows[6].Cells[1].Value = 뼥뽎[뼥뻺][6];
-					뼥뻦.Rows[0].Cells[1].Value = 뼥뽎[뼥뻺][7];
-					뼥뻤.Rows[0].Cells[1].Value = 뼥뽎[뼥뻺][8];
-					뼥뼛.Rows[0].Cells[1].Value = 뼥뽎[뼥뻺][9];
-					뼥뼛.Rows[1].Cells[1].Value = 뼥뽎[뼥뻺][10];
-					if (뼥뽎[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dgvBody.Rows[1].Cells[1].Value = awaySettings[뼥뻺][1];
+					dgvBody.Rows[2].Cells[1].Value = awaySettings[뼥뻺][2];
+					dgvBody.Rows[3].Cells[1].Value = awaySettings[뼥뻺][3];
+					dgvBody.Rows[4].Cells[1].Value = awaySettings[뼥뻺][4];
+					dgvBody.Rows[5].Cells[1].Value = awaySettings[뼥뻺][5];
+					dgvBody.Rows[6].Cells[1].Value = awaySettings[뼥뻺][6];
+					dgvColor.Rows[0].Cells[1].Value = awaySettings[뼥뻺][7];
+					dgvNameText.Rows[0].Cells[1].Value = awaySettings[뼥뻺][8];
+					dgvNameFont.Rows[0].Cells[1].Value = awaySettings[뼥뻺][9];
+					dgvNameFont.Rows[1].Cells[1].Value = awaySettings[뼥뻺][10];
+					if (awaySettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = false;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = false;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[2].Cells[1].ReadOnly = false;
+						dgvBody.Rows[3].Cells[1].ReadOnly = false;
+						dgvBody.Rows[4].Cells[1].ReadOnly = false;
+						dgvBody.Rows[5].Cells[1].ReadOnly = false;
+						dgvBody.Rows[6].Cells[1].ReadOnly = false;
+						dgvColor.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = true;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = true;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[2].Cells[1].ReadOnly = true;
+						dgvBody.Rows[3].Cells[1].ReadOnly = true;
+						dgvBody.Rows[4].Cells[1].ReadOnly = true;
+						dgvBody.Rows[5].Cells[1].ReadOnly = true;
+						dgvBody.Rows[6].Cells[1].ReadOnly = true;
+						dgvColor.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = true;
 					}
-					뼥뽈 = a.eg.뻽뼕();
+					manualUserStatus = a.eg.뻽뼕();
 					뽄();
 				}
-				else if (뼥뽀.RowIndex == 3)
+				else if (currentCell.RowIndex == 3)
 				{
-					뼥뼟.Rows[0].Cells[1].Value = 뼥뻬[뼥뻺][0];
-					if ((deviceType == 1 || deviceType == 2) && 뼥뻬[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					dgvBody.Rows[0].Cells[1].Value = busySettings[뼥뻺][0];
+					if ((deviceType == 1 || deviceType == 2) && busySettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뼥뻬[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						busySettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					뼥뼟.Rows[1].Cells[1].Value = 뼥뻬[뼥뻺][1];
-					뼥뼟.Rows[2].Cells[1].Value = 뼥뻬[뼥뻺][2];
-					뼥뼟.Rows[3].Cells[1].Value = 뼥뻬[뼥뻺][3];
-					뼥뼟.Rows[4].Cells[1].Value = 뼥뻬[뼥뻺][4];
-					뼥뼟.Rows[5].Cells[1].Value = 뼥뻬[뼥뻺][5];
-					뼥뼟.Rows[6].Cells[1].Value = 뼥뻬[뼥뻺][6];
-					뼥뻦.Rows[0].Cells[1].Value = 뼥뻬[뼥뻺][7];
-					뼥뻤.Rows[0].Cells[1].Value = 뼥뻬[뼥뻺][8];
-					뼥뼛.Rows[0].Cells[1].Value = 뼥뻬[뼥뻺][9];
-					뼥뼛.Rows[1].Cells[1].Value = 뼥뻬[뼥뻺][10];
-					if (뼥뻬[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dgvBody.Rows[1].Cells[1].Value = busySettings[뼥뻺][1];
+					dgvBody.Rows[2].Cells[1].Value = busySettings[뼥뻺][2];
+					dgvBody.Rows[3].Cells[1].Value = busySettings[뼥뻺][3];
+					dgvBody.Rows[4].Cells[1].Value = busySettings[뼥뻺][4];
+					dgvBody.Rows[5].Cells[1].Value = busySettings[뼥뻺][5];
+					dgvBody.Rows[6].Cells[1].Value = busySettings[뼥뻺][6];
+					dgvColor.Rows[0].Cells[1].Value = busySettings[뼥뻺][7];
+					dgvNameText.Rows[0].Cells[1].Value = busySettings[뼥뻺][8];
+					dgvNameFont.Rows[0].Cells[1].Value = busySettings[뼥뻺][9];
+					dgvNameFont.Rows[1].Cells[1].Value = busySettings[뼥뻺][10];
+					if (busySettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = false;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = false;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[2].Cells[1].ReadOnly = false;
+						dgvBody.Rows[3].Cells[1].ReadOnly = false;
+						dgvBody.Rows[4].Cells[1].ReadOnly = false;
+						dgvBody.Rows[5].Cells[1].ReadOnly = false;
+						dgvBody.Rows[6].Cells[1].ReadOnly = false;
+						dgvColor.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = true;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = true;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[2].Cells[1].ReadOnly = true;
+						dgvBody.Rows[3].Cells[1].ReadOnly = true;
+						dgvBody.Rows[4].Cells[1].ReadOnly = true;
+						dgvBody.Rows[5].Cells[1].ReadOnly = true;
+						dgvBody.Rows[6].Cells[1].ReadOnly = true;
+						dgvColor.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = true;
 					}
-					뼥뽈 = a.eg.뻽뽈();
+					manualUserStatus = a.eg.뻽뽈();
 					뽄();
 				}
-				else if (뼥뽀.RowIndex == 4)
+				else if (currentCell.RowIndex == 4)
 				{
-					뼥뼟.Rows[0].Cells[1].Value = 뼥뻴[뼥뻺][0];
-					if ((deviceType == 1 || deviceType == 2) && 뼥뻴[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					dgvBody.Rows[0].Cells[1].Value = dndSettings[뼥뻺][0];
+					if ((deviceType == 1 || deviceType == 2) && dndSettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						뼥뻴[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						dndSettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					뼥뼟.Rows[1].Cells[1].Value = 뼥뻴[뼥뻺][1];
-					뼥뼟.Rows[2].Cells[1].Value = 뼥뻴[뼥뻺][2];
-					뼥뼟.Rows[3].Cells[1].Value = 뼥뻴[뼥뻺][3];
-					뼥뼟.Rows[4].Cells[1].Value = 뼥뻴[뼥뻺][4];
-					뼥뼟.Rows[5].Cells[1].Value = 뼥뻴[뼥뻺][5];
-					뼥뼟.Rows[6].Cells[1].Value = 뼥뻴[뼥뻺][6];
-					뼥뻦.Rows[0].Cells[1].Value = 뼥뻴[뼥뻺][7];
-					뼥뻤.Rows[0].Cells[1].Value = 뼥뻴[뼥뻺][8];
-					뼥뼛.Rows[0].Cells[1].Value = 뼥뻴[뼥뻺][9];
-					뼥뼛.Rows[1].Cells[1].Value = 뼥뻴[뼥뻺][10];
-					if (뼥뻴[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dgvBody.Rows[1].Cells[1].Value = dndSettings[뼥뻺][1];
+					dgvBody.Rows[2].Cells[1].Value = dndSettings[뼥뻺][2];
+					dgvBody.Rows[3].Cells[1].Value = dndSettings[뼥뻺][3];
+					dgvBody.Rows[4].Cells[1].Value = dndSettings[뼥뻺][4];
+					dgvBody.Rows[5].Cells[1].Value = dndSettings[뼥뻺][5];
+					dgvBody.Rows[6].Cells[1].Value = dndSettings[뼥뻺][6];
+					dgvColor.Rows[0].Cells[1].Value = dndSettings[뼥뻺][7];
+					dgvNameText.Rows[0].Cells[1].Value = dndSettings[뼥뻺][8];
+					dgvNameFont.Rows[0].Cells[1].Value = dndSettings[뼥뻺][9];
+					dgvNameFont.Rows[1].Cells[1].Value = dndSettings[뼥뻺][10];
+					if (dndSettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = false;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = false;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = false;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = false;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[1].Cells[1].ReadOnly = false;
+						dgvBody.Rows[2].Cells[1].ReadOnly = false;
+						dgvBody.Rows[3].Cells[1].ReadOnly = false;
+						dgvBody.Rows[4].Cells[1].ReadOnly = false;
+						dgvBody.Rows[5].Cells[1].ReadOnly = false;
+						dgvBody.Rows[6].Cells[1].ReadOnly = false;
+						dgvColor.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = false;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼥뼟.Rows[1].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[2].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[3].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[4].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[5].Cells[1].ReadOnly = true;
-						뼥뼟.Rows[6].Cells[1].ReadOnly = true;
-						뼥뻦.Rows[0].Cells[1].ReadOnly = true;
-						뼥뻤.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[0].Cells[1].ReadOnly = true;
-						뼥뼛.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[1].Cells[1].ReadOnly = true;
+						dgvBody.Rows[2].Cells[1].ReadOnly = true;
+						dgvBody.Rows[3].Cells[1].ReadOnly = true;
+						dgvBody.Rows[4].Cells[1].ReadOnly = true;
+						dgvBody.Rows[5].Cells[1].ReadOnly = true;
+						dgvBody.Rows[6].Cells[1].ReadOnly = true;
+						dgvColor.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameText.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[0].Cells[1].ReadOnly = true;
+						dgvNameFont.Rows[1].Cells[1].ReadOnly = true;
 					}
-					뼥뽈 = a.eg.뼆뻵();
+					manualUserStatus = a.eg.뼆뻵();
 					뽄();
 				}
 				// This uses the row index read at entry. It updates the two labels on the main
@@ -361,31 +361,31 @@ namespace TalveVo
 				switch (currentStateNumber)
 				{
 				case 0:
-					mainConfigureForm.뻵뻥.Text = Localization.GetLocalizedString(a.eg.뼇());
-					mainConfigureForm.뻵뼼.Text = Localization.GetLocalizedString(a.eg.뽐뼯());
+					mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(a.eg.뼇());
+					mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(a.eg.뽐뼯());
 					break;
 				case 1:
-					mainConfigureForm.뻵뻥.Text = Localization.GetLocalizedString(a.eg.뻮());
-					mainConfigureForm.뻵뼼.Text = Localization.GetLocalizedString(a.eg.뽐뽉());
+					mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(a.eg.뻮());
+					mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(a.eg.뽐뽉());
 					break;
 				case 2:
-					mainConfigureForm.뻵뻥.Text = Localization.GetLocalizedString(a.eg.뼑());
-					mainConfigureForm.뻵뼼.Text = Localization.GetLocalizedString(a.eg.뽐뽝());
+					mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(a.eg.뼑());
+					mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(a.eg.뽐뽝());
 					break;
 				case 3:
-					mainConfigureForm.뻵뻥.Text = Localization.GetLocalizedString(a.eg.뼴());
-					mainConfigureForm.뻵뼼.Text = Localization.GetLocalizedString(a.eg.뽐뼄());
+					mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(a.eg.뼴());
+					mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(a.eg.뽐뼄());
 					break;
 				case 4:
-					mainConfigureForm.뻵뻥.Text = Localization.GetLocalizedString(a.eg.뼅());
-					mainConfigureForm.뻵뼼.Text = Localization.GetLocalizedString(a.eg.뽐뼎());
+					mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(a.eg.뼅());
+					mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(a.eg.뽐뼎());
 					break;
 				}
 				// Only rows 0 to 6 are counted.
 				int num = 0;
 				for (int i = 0; i < 7; i++)
 				{
-					if (뼥뼟.Rows[i].Visible)
+					if (dgvBody.Rows[i].Visible)
 					{
 						num++;
 					}
@@ -394,27 +394,27 @@ namespace TalveVo
 				// 7 rows give 204. A count of 0 or 1 keeps the current height.
 				if (num == 2)
 				{
-					뼥뼟.Height = 59;
+					dgvBody.Height = 59;
 				}
 				else if (num == 3)
 				{
-					뼥뼟.Height = 88;
+					dgvBody.Height = 88;
 				}
 				else if (num == 4)
 				{
-					뼥뼟.Height = 117;
+					dgvBody.Height = 117;
 				}
 				else if (num == 5)
 				{
-					뼥뼟.Height = 146;
+					dgvBody.Height = 146;
 				}
 				else if (num == 6)
 				{
-					뼥뼟.Height = 175;
+					dgvBody.Height = 175;
 				}
 				else if (num == 7)
 				{
-					뼥뼟.Height = 204;
+					dgvBody.Height = 204;
 				}
 			}
 			catch (System.Exception)

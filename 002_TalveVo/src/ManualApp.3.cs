@@ -10,8 +10,8 @@ namespace TalveVo
     {
         /// <summary>
         /// Updates the caption and the button text for the parameter that is currently selected.
-        /// The 뼥뼵 row chooses the caption family (Ring, Bars, Mars, Flag, Box), and the 뼥뼟 row, 0
-        /// to 6, chooses the parameter. For example, 뼥뼵 row 2 with 뼥뼟 row 1 shows the
+        /// The dgvStatusList row chooses the caption family (Ring, Bars, Mars, Flag, Box), and the dgvBody row, 0
+        /// to 6, chooses the parameter. For example, dgvStatusList row 2 with dgvBody row 1 shows the
         /// Ring_Brightness caption with the Mars brightness button text. Indices outside these
         /// ranges leave the captions unchanged, and any exception is ignored.
         /// </summary>
@@ -19,39 +19,39 @@ namespace TalveVo
         {
             try
             {
-                int rowIndex = 뼥뼵.CurrentCell.RowIndex;
-                int rowIndex2 = 뼥뼟.CurrentCell.RowIndex;
+                int rowIndex = dgvStatusList.CurrentCell.RowIndex;
+                int rowIndex2 = dgvBody.CurrentCell.RowIndex;
                 if (rowIndex == 0)
                 {
                     switch (rowIndex2)
                     {
                         case 0:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.Ring_Effect_Title);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.Ring_Effect_Title);
                             break;
                         case 1:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.Ring_Brightness_Title);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.Ring_Brightness_Title);
                             break;
                         case 2:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.Ring_Wave_Title);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.Ring_Wave_Title);
                             break;
                         case 3:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Origin);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.Ring_Position_Title);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Origin);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.Ring_Position_Title);
                             break;
                         case 4:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Format);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.Ring_Bit_Title);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Format);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.Ring_Bit_Title);
                             break;
                         case 5:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Direction);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.Ring_Rotation_Title);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Direction);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.Ring_Rotation_Title);
                             break;
                         case 6:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.Ring_Connection_Lost_Title);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.Ring_Connection_Lost_Title);
                             break;
                     }
 
@@ -61,32 +61,32 @@ namespace TalveVo
                     switch (rowIndex2)
                     {
                         case 0:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BarsButton_EffectButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BarsButton_EffectButtonText);
                             break;
                         case 1:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BarsButton_BrightnessButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BarsButton_BrightnessButtonText);
                             break;
                         case 2:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BarsButton_SpeedOrWaveButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BarsButton_SpeedOrWaveButtonText);
                             break;
                         case 3:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Origin);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BarsButton_OriginButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Origin);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BarsButton_OriginButtonText);
                             break;
                         case 4:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Format);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BarsButton_FormatButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Format);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BarsButton_FormatButtonText);
                             break;
                         case 5:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Direction);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BarsButton_DirectionButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Direction);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BarsButton_DirectionButtonText);
                             break;
                         case 6:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BarsButton_ConnectLostButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BarsButton_ConnectLostButtonText);
                             break;
                     }
                 }
@@ -95,32 +95,32 @@ namespace TalveVo
                     switch (rowIndex2)
                     {
                         case 0:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.MarsButton_EffectButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.MarsButton_EffectButtonText);
                             break;
                         case 1:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText);
                             break;
                         case 2:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.MarsButton_SpeedOrWaveButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.MarsButton_SpeedOrWaveButtonText);
                             break;
                         case 3:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Origin);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.MarsButton_OriginButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Origin);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.MarsButton_OriginButtonText);
                             break;
                         case 4:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Format);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.MarsButton_FormatButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Format);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.MarsButton_FormatButtonText);
                             break;
                         case 5:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Direction);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.MarsButton_DirectionButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Direction);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.MarsButton_DirectionButtonText);
                             break;
                         case 6:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.MarsButton_ConnectLostButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.MarsButton_ConnectLostButtonText);
                             break;
                     }
                 }
@@ -129,32 +129,32 @@ namespace TalveVo
                     switch (rowIndex2)
                     {
                         case 0:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.FlagButton_EffectButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.FlagButton_EffectButtonText);
                             break;
                         case 1:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.FlagButton_BrightnessButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.FlagButton_BrightnessButtonText);
                             break;
                         case 2:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.FlagButton_SpeedOrWaveButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.FlagButton_SpeedOrWaveButtonText);
                             break;
                         case 3:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Origin);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.FlagButton_OriginButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Origin);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.FlagButton_OriginButtonText);
                             break;
                         case 4:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Format);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.FlagButton_FormatButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Format);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.FlagButton_FormatButtonText);
                             break;
                         case 5:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Direction);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.FlagButton_DirectionButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Direction);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.FlagButton_DirectionButtonText);
                             break;
                         case 6:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.FlagButton_ConnectLostButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.FlagButton_ConnectLostButtonText);
                             break;
                     }
                 }
@@ -163,32 +163,32 @@ namespace TalveVo
                     switch (rowIndex2)
                     {
                         case 0:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BoxButton_EffectButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Effect);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BoxButton_EffectButtonText);
                             break;
                         case 1:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BoxButton_BrightnessButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Ring_Brightness);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BoxButton_BrightnessButtonText);
                             break;
                         case 2:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BoxButton_SpeedOrWaveButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_SpeedOrWave);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BoxButton_SpeedOrWaveButtonText);
                             break;
                         case 3:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Origin);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BoxButton_OriginButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Origin);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BoxButton_OriginButtonText);
                             break;
                         case 4:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Format);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BoxButton_FormatButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Format);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BoxButton_FormatButtonText);
                             break;
                         case 5:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_Direction);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BoxButton_DirectionButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_Direction);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BoxButton_DirectionButtonText);
                             break;
                         case 6:
-                            mainConfigureForm.currentColorEffectTitle.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
-                            mainConfigureForm.colorEffectButton.Text = Localization.GetLocalizedString(Localization.BoxButton_ConnectLostButtonText);
+                            mainConfigureForm.lblManualHelp.Text = Localization.GetLocalizedString(Localization.Common_LossOfSignal);
+                            mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(Localization.BoxButton_ConnectLostButtonText);
                             break;
                     }
                 }
@@ -210,84 +210,84 @@ namespace TalveVo
         {
             try
             {
-                뼥뽀 = 뼥뼟.CurrentCell;
-                if (뼥뽀 == null)
+                currentCell = dgvBody.CurrentCell;
+                if (currentCell == null)
                 {
                     return;
                 }
 
-                if (뼥뽀.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    if (뼥뼫 != null)
+                    if (comboBox1 != null)
                     {
                         // Removing with a freshly created delegate works because delegate equality
                         // compares the target and the method, not the instance. Each wrapper name
                         // is overloaded: EventHandler binds to the EventArgs overload and
                         // DrawItemEventHandler binds to the DrawItemEventArgs overload, so the two
                         // lines remove different methods.
-                        뼥뼫.SelectedIndexChanged -= new EventHandler(deviceType_SelectedIndexChanged);
-                        뼥뼫.DrawItem -= new DrawItemEventHandler(deviceType_SelectedIndexChanged);
+                        comboBox1.SelectedIndexChanged -= new EventHandler(deviceType_SelectedIndexChanged);
+                        comboBox1.DrawItem -= new DrawItemEventHandler(deviceType_SelectedIndexChanged);
                         // Each row below repeats this detach step for its own cached ComboBox
                         // field. If a field was never assigned, there is nothing to remove and it
                         // is skipped.
-                        뼥뼫.DrawMode = DrawMode.Normal;
+                        comboBox1.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if(뼥뽀.RowIndex == 1)
+                else if(currentCell.RowIndex == 1)
                 {
-                    if (뼥뻳 != null)
+                    if (comboBox2 != null)
                     {
-                        뼥뻳.SelectedIndexChanged -= new EventHandler(반짝임_SelectedIndexChanged);
-                        뼥뻳.DrawItem -= new DrawItemEventHandler(반짝임_SelectedIndexChanged);
-                        뼥뻳.DrawMode = DrawMode.Normal;
+                        comboBox2.SelectedIndexChanged -= new EventHandler(반짝임_SelectedIndexChanged);
+                        comboBox2.DrawItem -= new DrawItemEventHandler(반짝임_SelectedIndexChanged);
+                        comboBox2.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if(뼥뽀.RowIndex == 3)
+                else if(currentCell.RowIndex == 3)
                 {
-                    if (뼥뽜 != null)
+                    if (comboBox4 != null)
                     {
-                        뼥뽜.SelectedIndexChanged -= new EventHandler(밝기_SelectedIndexChanged);
-                        뼥뽜.DrawItem -= new DrawItemEventHandler(밝기_DrawItem);
-                        뼥뽜.DrawMode = DrawMode.Normal;
+                        comboBox4.SelectedIndexChanged -= new EventHandler(AlertChanged);
+                        comboBox4.DrawItem -= new DrawItemEventHandler(밝기_DrawItem);
+                        comboBox4.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뽀.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    if (뼥뻩 != null)
+                    if (comboBox3 != null)
                     {
                         // The handler pairing here mirrors the subscription made for row 2 in the
                         // editing handler. The same pairing must be kept on both sides, or the
                         // removal will not match and the handler stays attached.
-                        뼥뻩.SelectedIndexChanged -= new EventHandler(밝기_DrawItem);
-                        뼥뻩.DrawItem -= new DrawItemEventHandler(밝기_SelectedIndexChanged);
-                        뼥뻩.DrawMode = DrawMode.Normal;
+                        comboBox3.SelectedIndexChanged -= new EventHandler(LightActionChanged);
+                        comboBox3.DrawItem -= new DrawItemEventHandler(밝기_SelectedIndexChanged);
+                        comboBox3.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뽀.RowIndex == 4)
+                else if (currentCell.RowIndex == 4)
                 {
-                    if (뼥뼺 != null)
+                    if (comboBox5 != null)
                     {
-                        뼥뼺.SelectedIndexChanged -= new EventHandler(PWM_SelectedIndexChanged);
-                        뼥뼺.DrawItem -= new DrawItemEventHandler(PWM_SelectedIndexChanged);
-                        뼥뼺.DrawMode = DrawMode.Normal;
+                        comboBox5.SelectedIndexChanged -= new EventHandler(OffHookStateChanged);
+                        comboBox5.DrawItem -= new DrawItemEventHandler(PWM_SelectedIndexChanged);
+                        comboBox5.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뽀.RowIndex == 5)
+                else if (currentCell.RowIndex == 5)
                 {
-                    if (뼥뼐 != null)
+                    if (comboBox6 != null)
                     {
-                        뼥뼐.SelectedIndexChanged -= new EventHandler(링_SelectedIndexChanged);
-                        뼥뼐.DrawItem -= new DrawItemEventHandler(링_SelectedIndexChanged);
-                        뼥뼐.DrawMode = DrawMode.Normal;
+                        comboBox6.SelectedIndexChanged -= new EventHandler(OffHookLightChanged);
+                        comboBox6.DrawItem -= new DrawItemEventHandler(링_SelectedIndexChanged);
+                        comboBox6.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뽀.RowIndex == 6)
+                else if (currentCell.RowIndex == 6)
                 {
-                    if (뼥뽋 != null)
+                    if (comboBox7 != null)
                     {
-                        뼥뽋.SelectedIndexChanged -= new EventHandler(manualDevicesGridView_CellClick);
-                        뼥뽋.DrawItem -= new DrawItemEventHandler(manualDevicesGridView_CellClick);
-                        뼥뽋.DrawMode = DrawMode.Normal;
+                        comboBox7.SelectedIndexChanged -= new EventHandler(OffHookColorChanged);
+                        comboBox7.DrawItem -= new DrawItemEventHandler(manualDevicesGridView_CellClick);
+                        comboBox7.DrawMode = DrawMode.Normal;
                     }
                 }
             }
@@ -317,56 +317,56 @@ namespace TalveVo
                 {
                     return;
                 }
-                뼥뽀 = 뼥뼟.CurrentCell;
+                currentCell = dgvBody.CurrentCell;
 
                 //값 설정시 발생
-                if (뼥뽀.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
                     if (e.Control is ComboBox)
                     {
 
-                        뼥뼫 = e.Control as ComboBox;
+                        comboBox1 = e.Control as ComboBox;
 
-                        if (뼥뼫 != null)
+                        if (comboBox1 != null)
                         {
-                            뼥뼫.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼥뼫.DrawItem += new DrawItemEventHandler(deviceType_SelectedIndexChanged);
-                            뼥뼫.SelectedIndexChanged += new EventHandler(deviceType_SelectedIndexChanged);
+                            comboBox1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBox1.DrawItem += new DrawItemEventHandler(deviceType_SelectedIndexChanged);
+                            comboBox1.SelectedIndexChanged += new EventHandler(deviceType_SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뼥뽀.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
                     if (e.Control is ComboBox)
                     {
 
-                        뼥뻳 = e.Control as ComboBox;
+                        comboBox2 = e.Control as ComboBox;
 
-                        if (뼥뻳 != null)
+                        if (comboBox2 != null)
                         {
-                            뼥뻳.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼥뻳.DrawItem += new DrawItemEventHandler(반짝임_SelectedIndexChanged);
-                            뼥뻳.SelectedIndexChanged += new EventHandler(반짝임_SelectedIndexChanged);
+                            comboBox2.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBox2.DrawItem += new DrawItemEventHandler(반짝임_SelectedIndexChanged);
+                            comboBox2.SelectedIndexChanged += new EventHandler(반짝임_SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뼥뽀.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
                     if (e.Control is ComboBox)
                     {
 
-                        뼥뽜 = e.Control as ComboBox;
+                        comboBox4 = e.Control as ComboBox;
 
-                        if (뼥뽜 != null)
+                        if (comboBox4 != null)
                         {
                             // The brightness list has two shapes. If the cell currently holds the
                             // Mars brightness text (set by choosing the strobe effect), the
                             // intensity and percent options are removed so that the fixed value is
                             // the only choice.
-                            if (뼥뽜.SelectedItem.ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
+                            if (comboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
                             {
-                                뼥뽜.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText));
-                                뼥뽜.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessPercentButtonText));
+                                comboBox4.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText));
+                                comboBox4.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessPercentButtonText));
                             }
                             else
                             {
@@ -374,93 +374,93 @@ namespace TalveVo
                                 // adding intensity and percent back. Because this runs every time
                                 // the editor opens, removing first keeps the entries from being
                                 // duplicated.
-                                뼥뽜.Items.Remove(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText));
-                                뼥뽜.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText));
-                                뼥뽜.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessPercentButtonText));
-                                뼥뽜.Items.Add(Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText));
-                                뼥뽜.Items.Add(Localization.GetLocalizedString(Localization.BarsButton_BrightnessPercentButtonText));
+                                comboBox4.Items.Remove(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText));
+                                comboBox4.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText));
+                                comboBox4.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessPercentButtonText));
+                                comboBox4.Items.Add(Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText));
+                                comboBox4.Items.Add(Localization.GetLocalizedString(Localization.BarsButton_BrightnessPercentButtonText));
                                 // The stored brightness for this device and row is restored as the
                                 // selection. If the stored value is still the Mars text, intensity
                                 // is shown instead, because that text is no longer in the list.
-                                if (뼥뼣[뼥뻺][뼥뼵.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
+                                if (brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
                                 {
-                                    뼥뽜.SelectedItem = Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText);
+                                    comboBox4.SelectedItem = Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText);
                                 }
                                 else
                                 {
-                                    뼥뽜.SelectedItem = 뼥뼣[뼥뻺][뼥뼵.CurrentRow.Index];
+                                    comboBox4.SelectedItem = brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
                                 }
                             }
                             // Handlers are attached only after the item list and selection are
                             // set. Attaching them earlier would fire the selection handler while
                             // the list is being rebuilt.
-                            뼥뽜.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼥뽜.DrawItem += new DrawItemEventHandler(밝기_DrawItem);
-                            뼥뽜.SelectedIndexChanged += new EventHandler(밝기_SelectedIndexChanged);
+                            comboBox4.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBox4.DrawItem += new DrawItemEventHandler(밝기_DrawItem);
+                            comboBox4.SelectedIndexChanged += new EventHandler(AlertChanged);
                         }
                     }
                 }
-                else if (뼥뽀.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
                     if (e.Control is ComboBox)
                     {
 
-                        뼥뻩 = e.Control as ComboBox;
+                        comboBox3 = e.Control as ComboBox;
 
-                        if (뼥뻩 != null)
+                        if (comboBox3 != null)
                         {
-                            뼥뻩.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBox3.DrawMode = DrawMode.OwnerDrawFixed;
                             // Row 2 is wired in the opposite way from row 3: the
                             // 밝기_SelectedIndexChanged name handles drawing, and 밝기_DrawItem
                             // handles selection. The overload resolution explained above decides
                             // which body runs.
-                            뼥뻩.DrawItem += new DrawItemEventHandler(밝기_SelectedIndexChanged);
-                            뼥뻩.SelectedIndexChanged += new EventHandler(밝기_DrawItem);
+                            comboBox3.DrawItem += new DrawItemEventHandler(밝기_SelectedIndexChanged);
+                            comboBox3.SelectedIndexChanged += new EventHandler(LightActionChanged);
                         }
                     }
                 }
-                else if (뼥뽀.RowIndex == 4)
+                else if (currentCell.RowIndex == 4)
                 {
                     if (e.Control is ComboBox)
                     {
 
-                        뼥뼺 = e.Control as ComboBox;
+                        comboBox5 = e.Control as ComboBox;
 
-                        if (뼥뼺 != null)
+                        if (comboBox5 != null)
                         {
-                            뼥뼺.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼥뼺.DrawItem += new DrawItemEventHandler(PWM_SelectedIndexChanged);
-                            뼥뼺.SelectedIndexChanged += new EventHandler(PWM_SelectedIndexChanged);
+                            comboBox5.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBox5.DrawItem += new DrawItemEventHandler(PWM_SelectedIndexChanged);
+                            comboBox5.SelectedIndexChanged += new EventHandler(OffHookStateChanged);
                         }
                     }
                 }
-                else if (뼥뽀.RowIndex == 5)
+                else if (currentCell.RowIndex == 5)
                 {
                     if (e.Control is ComboBox)
                     {
 
-                        뼥뼐 = e.Control as ComboBox;
+                        comboBox6 = e.Control as ComboBox;
 
-                        if (뼥뼐 != null)
+                        if (comboBox6 != null)
                         {
-                            뼥뼐.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼥뼐.DrawItem += new DrawItemEventHandler(링_SelectedIndexChanged);
-                            뼥뼐.SelectedIndexChanged += new EventHandler(링_SelectedIndexChanged);
+                            comboBox6.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBox6.DrawItem += new DrawItemEventHandler(링_SelectedIndexChanged);
+                            comboBox6.SelectedIndexChanged += new EventHandler(OffHookLightChanged);
                         }
                     }
                 }
-                else if (뼥뽀.RowIndex == 6)
+                else if (currentCell.RowIndex == 6)
                 {
                     if (e.Control is ComboBox)
                     {
 
-                        뼥뽋 = e.Control as ComboBox;
+                        comboBox7 = e.Control as ComboBox;
 
-                        if (뼥뽋 != null)
+                        if (comboBox7 != null)
                         {
-                            뼥뽋.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼥뽋.DrawItem += new DrawItemEventHandler(manualDevicesGridView_CellClick);
-                            뼥뽋.SelectedIndexChanged += new EventHandler(manualDevicesGridView_CellClick);
+                            comboBox7.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBox7.DrawItem += new DrawItemEventHandler(manualDevicesGridView_CellClick);
+                            comboBox7.SelectedIndexChanged += new EventHandler(OffHookColorChanged);
                         }
                     }
                 }
@@ -575,77 +575,71 @@ namespace TalveVo
                 }
                 // The value is written into the grid cell directly, because the editing control's
                 // choice is not committed to the cell until editing ends.
-                string selection = 뼥뼫.SelectedItem.ToString();
-                뼥뽀 = 뼥뼵.CurrentCell;
-                뼥뼟.Rows[0].Cells[1].Value = selection;
+                string selection = comboBox1.SelectedItem.ToString();
+                currentCell = dgvStatusList.CurrentCell;
+                dgvBody.Rows[0].Cells[1].Value = selection;
 
-                // Per-device settings are kept in one array for each 뼥뼵 row, indexed as
+                // Per-device settings are kept in one array for each dgvStatusList row, indexed as
                 // [device][slot]. Slot 0 holds the mode, and slots 1, 2, 3 and 7 are filled by the
-                // effect handler. A 뼥뼵 row above 4 has no array, so nothing is stored for it.
-                if (뼥뽀.RowIndex == 0)
+                // effect handler. A dgvStatusList row above 4 has no array, so nothing is stored for it.
+                if (currentCell.RowIndex == 0)
                 {
-                    뼥뼊[뼥뻺][0] = selection;
+                    onCallSettings[뼥뻺][0] = selection;
                 } 
-                else if (뼥뽀.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
-                    뼥뽆[뼥뻺][0] = selection;
+                    availableSettings[뼥뻺][0] = selection;
                 }
-                else if (뼥뽀.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    뼥뽎[뼥뻺][0] = selection;
+                    awaySettings[뼥뻺][0] = selection;
                 }
-                else if (뼥뽀.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    뼥뻬[뼥뻺][0] = selection;
+                    busySettings[뼥뻺][0] = selection;
                 }
-                else if (뼥뽀.RowIndex == 4)
+                else if (currentCell.RowIndex == 4)
                 {
-                    뼥뻴[뼥뻺][0] = selection;
+                    dndSettings[뼥뻺][0] = selection;
                 }
 
                 if (selection.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(Localization.Simple))))
                 {
                     // Only the Simple mode lets the user edit parameter rows 1 to 6. Any other
                     // mode makes them read-only.
-                    뼥뼟.Rows[1].Cells[1].ReadOnly = false;
-                    뼥뼟.Rows[2].Cells[1].ReadOnly = false;
-                    뼥뼟.Rows[3].Cells[1].ReadOnly = false;
-                    뼥뼟.Rows[4].Cells[1].ReadOnly = false;
-                    뼥뼟.Rows[5].Cells[1].ReadOnly = false;
-                    뼥뼟.Rows[6].Cells[1].ReadOnly = false;
-                    int currentIndex = 뼥뼵.CurrentRow.Index;
+                    dgvBody.Rows[1].Cells[1].ReadOnly = false;
+                    dgvBody.Rows[2].Cells[1].ReadOnly = false;
+                    dgvBody.Rows[3].Cells[1].ReadOnly = false;
+                    dgvBody.Rows[4].Cells[1].ReadOnly = false;
+                    dgvBody.Rows[5].Cells[1].ReadOnly = false;
+                    dgvBody.Rows[6].Cells[1].ReadOnly = false;
+                    int currentIndex = dgvStatusList.CurrentRow.Index;
                     // The device is driven only when 뼥뼕 equals the 뼥뻭 entry for the current row,
                     // so editing a row that is not active changes only the stored settings.
                     if(뼥뼕.Equals(뼥뻭[currentIndex]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].runManualEffectApplyBlockingRunning(뼥뼕);
+                        mainConfigureForm.aoLorrenexDevices[뼥뻺].SetManualStatus(뼥뼕);
                     }
                 }
                 else
                 {
-                    뼥뼟.Rows[1].Cells[1].ReadOnly = true;
-                    뼥뼟.Rows[2].Cells[1].ReadOnly = true;
-                    뼥뼟.Rows[3].Cells[1].ReadOnly = true;
-                    뼥뼟.Rows[4].Cells[1].ReadOnly = true;
-                    뼥뼟.Rows[5].Cells[1].ReadOnly = true;
-                    뼥뼟.Rows[6].Cells[1].ReadOnly = true;
-                    int currentIndex = 뼥뼵.CurrentRow.Index;
+                    dgvBody.Rows[1].Cells[1].ReadOnly = true;
+                    dgvBody.Rows[2].Cells[1].ReadOnly = true;
+                    dgvBody.Rows[3].Cells[1].ReadOnly = true;
+                    dgvBody.Rows[4].Cells[1].ReadOnly = true;
+                    dgvBody.Rows[5].Cells[1].ReadOnly = true;
+                    dgvBody.Rows[6].Cells[1].ReadOnly = true;
+                    int currentIndex = dgvStatusList.CurrentRow.Index;
                     if (뼥뼕.Equals(뼥뻭[currentIndex]))
                     {
                         // This flag is set before the apply sequence starts. The order is start,
                         // init, run, then publish state, and it is kept as shown.
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].runManualBlockingRunning = true;
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].startEffectApply();
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].initDevice();
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].runManualEffectApplyBlockingRunning();
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].setDevEffectState();
+                        mainConfigureForm.aoLorrenexDevices[뼥뻺].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[뼥뻺].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[뼥뻺].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뼥뻺].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
                     }
-                }
-                // When this option is on, the toggle button state is refreshed so that it reflects
-                // the manual change.
-                if (mainConfigureForm.isManulLightChangeWhenControlByApp)
-                {
-                    manualParamToggleButton();
                 }
 
             }
@@ -666,11 +660,11 @@ namespace TalveVo
                 {
                     return;
                 }
-                string selection = 뼥뻳.SelectedItem.ToString();
-                뼥뽀 = 뼥뼵.CurrentCell;
-                뼥뼟.Rows[1].Cells[1].Value = selection;
+                string selection = comboBox2.SelectedItem.ToString();
+                currentCell = dgvStatusList.CurrentCell;
+                dgvBody.Rows[1].Cells[1].Value = selection;
 
-                byte deviceType = mainConfigureForm.blyncLightController.aoDevInfo[뼥뻺].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
 
                 // Only these device types use the brightness override. For any other type, the
                 // brightness row is left as it is.
@@ -680,9 +674,9 @@ namespace TalveVo
                     // with the Mars text. This lets the value be restored when another effect is
                     // chosen later. The Mars text itself is never saved, so a real value is not
                     // lost.
-                    if (!뼥뼟.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
+                    if (!dgvBody.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
                     {
-                        뼥뼣[뼥뻺][뼥뼵.CurrentRow.Index] = 뼥뼟.Rows[3].Cells[1].Value.ToString();
+                        brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index] = dgvBody.Rows[3].Cells[1].Value.ToString();
                     }
 
                     if (selection.Equals(Localization.GetLocalizedString(Localization.StrobeEffect)))
@@ -690,20 +684,20 @@ namespace TalveVo
                         // Strobe fixes the preview to STROBE_INF and the brightness to the Mars
                         // text. The later effect checks set STROBE_INF again for strobe on every
                         // device type.
-                        뼥뻦.Rows[0].Cells[1].Value = Localization.STROBE_INF;
-                        뼥뼟.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText);
+                        dgvColor.Rows[0].Cells[1].Value = Localization.STROBE_INF;
+                        dgvBody.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText);
                     }
                     else
                     {
                         // If no real brightness was ever saved, intensity is used as the default
                         // in place of the Mars text.
-                        if (뼥뼣[뼥뻺][뼥뼵.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
+                        if (brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
                         {
-                            뼥뼟.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText);
+                            dgvBody.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText);
                         }
                         else
                         {
-                            뼥뼟.Rows[3].Cells[1].Value = 뼥뼣[뼥뻺][뼥뼵.CurrentRow.Index];
+                            dgvBody.Rows[3].Cells[1].Value = brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
                         }
                     }
                     
@@ -715,16 +709,16 @@ namespace TalveVo
                 // for this device and row.
                 if (selection.Equals(Localization.GetLocalizedString(Localization.StrobeEffect)))
                 {
-                    뼥뼟.Rows[2].Cells[1].Value = Localization.GetLocalizedString(Localization.MEDIUM);
+                    dgvBody.Rows[2].Cells[1].Value = Localization.GetLocalizedString(Localization.MEDIUM);
                 }
                 else
                 {
-                    뼥뼟.Rows[2].Cells[1].Value = 뼥뼗[뼥뻺][뼥뼵.CurrentRow.Index];
+                    dgvBody.Rows[2].Cells[1].Value = flashSpeedSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
                 }
 
                 // The current preview value stays in place if the selection matches none of the
                 // effects below.
-                string BackcolorForManualDgv = 뼥뻦.Rows[0].Cells[1].Value.ToString();
+                string BackcolorForManualDgv = dgvColor.Rows[0].Cells[1].Value.ToString();
                 
                 if (selection.Equals(Localization.GetLocalizedString(Localization.DotEffect)))
                 {
@@ -783,61 +777,56 @@ namespace TalveVo
                     BackcolorForManualDgv = Localization.STROBE_INF;
                 }
 
-                뼥뻦.Rows[0].Cells[1].Value = BackcolorForManualDgv;
+                dgvColor.Rows[0].Cells[1].Value = BackcolorForManualDgv;
 
-                int currentIndex = 뼥뼵.CurrentRow.Index;
+                int currentIndex = dgvStatusList.CurrentRow.Index;
                 if (뼥뼕.Equals(뼥뻭[currentIndex]))
                 {
                     // The device gets the effect name and the colour key together.
-                    // setDevEffectState is called after both are set, so that it reads the new
+                    // UpdateLight is called after both are set, so that it reads the new
                     // values.
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].manualDevBackColor = 뼥뼟.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].manualColor = BackcolorForManualDgv;
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].setDevEffectState();
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].lightColor = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].뼓뼤 = BackcolorForManualDgv;
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
                 }
 
                 // The stored layout per device is: slot 1 is the effect, 2 is the speed, 3 is the
                 // brightness and 7 is the preview key. Slots 2 and 3 are read back from the grid
                 // after the adjustments above, so any strobe overrides are stored as well.
-                if (뼥뽀.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    뼥뼊[뼥뻺][1] = selection;
-                    뼥뼊[뼥뻺][7] = BackcolorForManualDgv;
-                    뼥뼊[뼥뻺][3] = 뼥뼟.Rows[3].Cells[1].Value.ToString();
-                    뼥뼊[뼥뻺][2] = 뼥뼟.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[뼥뻺][1] = selection;
+                    onCallSettings[뼥뻺][7] = BackcolorForManualDgv;
+                    onCallSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
-                else if(뼥뽀.RowIndex == 1)
+                else if(currentCell.RowIndex == 1)
                 {
-                    뼥뽆[뼥뻺][1] = selection;
-                    뼥뽆[뼥뻺][7] = BackcolorForManualDgv;
-                    뼥뽆[뼥뻺][3] = 뼥뼟.Rows[3].Cells[1].Value.ToString();
-                    뼥뽆[뼥뻺][2] = 뼥뼟.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[뼥뻺][1] = selection;
+                    availableSettings[뼥뻺][7] = BackcolorForManualDgv;
+                    availableSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼥뽀.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    뼥뽎[뼥뻺][1] = selection;
-                    뼥뽎[뼥뻺][7] = BackcolorForManualDgv;
-                    뼥뽎[뼥뻺][3] = 뼥뼟.Rows[3].Cells[1].Value.ToString();
-                    뼥뽎[뼥뻺][2] = 뼥뼟.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[뼥뻺][1] = selection;
+                    awaySettings[뼥뻺][7] = BackcolorForManualDgv;
+                    awaySettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼥뽀.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    뼥뻬[뼥뻺][1] = selection;
-                    뼥뻬[뼥뻺][7] = BackcolorForManualDgv;
-                    뼥뻬[뼥뻺][3] = 뼥뼟.Rows[3].Cells[1].Value.ToString();
-                    뼥뻬[뼥뻺][2] = 뼥뼟.Rows[2].Cells[1].Value.ToString();
+                    busySettings[뼥뻺][1] = selection;
+                    busySettings[뼥뻺][7] = BackcolorForManualDgv;
+                    busySettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    busySettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼥뽀.RowIndex == 4)
+                else if (currentCell.RowIndex == 4)
                 {
-                    뼥뻴[뼥뻺][1] = selection;
-                    뼥뻴[뼥뻺][7] = BackcolorForManualDgv;
-                    뼥뻴[뼥뻺][3] = 뼥뼟.Rows[3].Cells[1].Value.ToString();
-                    뼥뻴[뼥뻺][2] = 뼥뼟.Rows[2].Cells[1].Value.ToString();
-                }
-
-                if (mainConfigureForm.isManulLightChangeWhenControlByApp)
-                {
-                    manualParamToggleButton();
+                    dndSettings[뼥뻺][1] = selection;
+                    dndSettings[뼥뻺][7] = BackcolorForManualDgv;
+                    dndSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    dndSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
             }
             catch (Exception ex)

@@ -18,7 +18,7 @@ namespace TalveVo
                 // In per-device mode, only devices 0, 1 and 2 are loaded, each from its own
                 // _DeviceN setting. Any device index at 3 or above keeps whatever its arrays held
                 // before this call. The outer arrays need at least three entries on this path.
-                if (mainConfigureForm.UsePerDeviceSettings)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
                     onCallSettings[0][0] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsManual.Default.OnCallEnabled_Device0);
                     onCallSettings[0][1] = Localization.GetLocalizedString(TalveVo.Properties.ConfigSettingsManual.Default.OnCallLight_Device0);
@@ -238,87 +238,87 @@ namespace TalveVo
                 }
                 else
                 {
-                    // In shared mode, every device from 0 to MaxDevices minus 1 gets the same
-                    // values from ManualSettings. The outer arrays must have at least MaxDevices
-                    // entries. For example, with MaxDevices of 3, devices 0, 1 and 2 all end up
+                    // In shared mode, every device from 0 to MAX_NUM_RADIO_BUTTONS minus 1 gets the same
+                    // values from configurationSettingsManual. The outer arrays must have at least MAX_NUM_RADIO_BUTTONS
+                    // entries. For example, with MAX_NUM_RADIO_BUTTONS of 3, devices 0, 1 and 2 all end up
                     // with identical on call brightness.
-                    for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MaxDevices; deviceIndex++)
+                    for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; deviceIndex++)
                     {
                         // Every stored value passes through Localization.GetLocalizedString, so
                         // the arrays hold its result, not the raw setting. Code that parses these
                         // slots, such as brightness, flash speed or font size, receives that
                         // returned string.
-                        onCallSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallEnabled);
-                        onCallSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallLight);
-                        onCallSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallFlashSpeed);
-                        onCallSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallBrightness);
-                        onCallSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallSound);
-                        onCallSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallVolume);
-                        onCallSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallRingMode);
-                        onCallSettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallLightRgb);
+                        onCallSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallEnabled);
+                        onCallSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallLight);
+                        onCallSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallFlashSpeed);
+                        onCallSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallBrightness);
+                        onCallSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallSound);
+                        onCallSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallVolume);
+                        onCallSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallRingMode);
+                        onCallSettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallLightRgb);
                         // This is the same mirror rule as the per-device branch. Index
                         // [deviceIndex][0] takes slot 3, so it must follow the on call brightness
                         // read above it.
                         brightnessSettings[deviceIndex][0] = onCallSettings[deviceIndex][3];
                         flashSpeedSettings[deviceIndex][0] = onCallSettings[deviceIndex][2];
-                        availableSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableEnabled);
-                        availableSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableLight);
-                        availableSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableFlashSpeed);
-                        availableSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableBrightness);
-                        availableSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableSound);
-                        availableSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableVolume);
-                        availableSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableRingMode);
-                        availableSettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableLightRgb);
+                        availableSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableEnabled);
+                        availableSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableLight);
+                        availableSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableFlashSpeed);
+                        availableSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableBrightness);
+                        availableSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableSound);
+                        availableSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableVolume);
+                        availableSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableRingMode);
+                        availableSettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableLightRgb);
                         brightnessSettings[deviceIndex][1] = availableSettings[deviceIndex][3];
                         flashSpeedSettings[deviceIndex][1] = availableSettings[deviceIndex][2];
-                        awaySettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayEnabled);
-                        awaySettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayLight);
-                        awaySettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayFlashSpeed);
-                        awaySettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayBrightness);
-                        awaySettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwaySound);
-                        awaySettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayVolume);
-                        awaySettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayRingMode);
-                        awaySettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayLightRgb);
+                        awaySettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayEnabled);
+                        awaySettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayLight);
+                        awaySettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayFlashSpeed);
+                        awaySettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayBrightness);
+                        awaySettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwaySound);
+                        awaySettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayVolume);
+                        awaySettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayRingMode);
+                        awaySettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayLightRgb);
                         brightnessSettings[deviceIndex][2] = awaySettings[deviceIndex][3];
                         flashSpeedSettings[deviceIndex][2] = awaySettings[deviceIndex][2];
-                        busySettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyEnabled);
-                        busySettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyLight);
-                        busySettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyFlashSpeed);
-                        busySettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyBrightness);
-                        busySettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusySound);
-                        busySettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyVolume);
-                        busySettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyRingMode);
-                        busySettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyLightRgb);
+                        busySettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyEnabled);
+                        busySettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyLight);
+                        busySettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyFlashSpeed);
+                        busySettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyBrightness);
+                        busySettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusySound);
+                        busySettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyVolume);
+                        busySettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyRingMode);
+                        busySettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyLightRgb);
                         brightnessSettings[deviceIndex][3] = busySettings[deviceIndex][3];
                         flashSpeedSettings[deviceIndex][3] = busySettings[deviceIndex][2];
-                        dndSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDEnabled);
-                        dndSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDLight);
-                        dndSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDFlashSpeed);
-                        dndSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDBrightness);
-                        dndSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDSound);
-                        dndSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDVolume);
-                        dndSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDRingMode);
-                        dndSettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDLightRgb);
+                        dndSettings[deviceIndex][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDEnabled);
+                        dndSettings[deviceIndex][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDLight);
+                        dndSettings[deviceIndex][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDFlashSpeed);
+                        dndSettings[deviceIndex][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDBrightness);
+                        dndSettings[deviceIndex][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDSound);
+                        dndSettings[deviceIndex][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDVolume);
+                        dndSettings[deviceIndex][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDRingMode);
+                        dndSettings[deviceIndex][7] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDLightRgb);
                         brightnessSettings[deviceIndex][4] = dndSettings[deviceIndex][3];
                         flashSpeedSettings[deviceIndex][4] = dndSettings[deviceIndex][2];
 
                         // These are the name display slots, loaded from the shared settings for
                         // every device, as with the light values above.
-                        onCallSettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallNameDisplayText);
-                        onCallSettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallNameDisplayFont);
-                        onCallSettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.OnCallNameDisplayFontSize);
-                        availableSettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableNameDisplayText);
-                        availableSettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableNameDisplayFont);
-                        availableSettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AvailableNameDisplayFontSize);
-                        awaySettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayNameDisplayText);
-                        awaySettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayNameDisplayFont);
-                        awaySettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.AwayNameDisplayFontSize);
-                        busySettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyNameDisplayText);
-                        busySettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyNameDisplayFont);
-                        busySettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.BusyNameDisplayFontSize);
-                        dndSettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDNameDisplayText);
-                        dndSettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDNameDisplayFont);
-                        dndSettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.ManualSettings.DNDNameDisplayFontSize);
+                        onCallSettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallNameDisplayText);
+                        onCallSettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallNameDisplayFont);
+                        onCallSettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.OnCallNameDisplayFontSize);
+                        availableSettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableNameDisplayText);
+                        availableSettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableNameDisplayFont);
+                        availableSettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AvailableNameDisplayFontSize);
+                        awaySettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayNameDisplayText);
+                        awaySettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayNameDisplayFont);
+                        awaySettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.AwayNameDisplayFontSize);
+                        busySettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyNameDisplayText);
+                        busySettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyNameDisplayFont);
+                        busySettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.BusyNameDisplayFontSize);
+                        dndSettings[deviceIndex][8] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDNameDisplayText);
+                        dndSettings[deviceIndex][9] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDNameDisplayFont);
+                        dndSettings[deviceIndex][10] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsManual.DNDNameDisplayFontSize);
 
 
                     }

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Security.Cryptography;
-using System.Text.Json;
 using System.Windows;
 using System.Windows.Forms;
 
@@ -11,18 +10,18 @@ namespace TalveVo
         /// <summary>
         /// Copies the status-light values handed over by the manual app into
         /// ConfigSettingsManual.Default and saves them. The whole copy and save runs while this
-        /// method holds settingsSaveEvent. WaitOne has no timeout, so the calling thread blocks
+        /// method holds mutexObject. WaitOne has no timeout, so the calling thread blocks
         /// until whoever holds the event calls Set.
         /// </summary>
         internal void ApplyManualSettings()
         {
             // apply config settings if any were given by manual app
-            mainConfigureForm.settingsSaveEvent.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // Reset straight after WaitOne leaves the event unsignalled, so other code waiting on
             // the same event blocks while these settings are written. It pairs with the Set at the
             // end of the method. No write to the settings may move above this line, or that write
             // would run outside the guarded region.
-            mainConfigureForm.settingsSaveEvent.Reset();
+            mainConfigureForm.mutexObject.Reset();
 
             // A null or empty status leaves the stored CurrentUserStatus unchanged. This is the
             // only value taken exactly as given, without the en-US conversion the remaining values
@@ -897,7 +896,7 @@ namespace TalveVo
             // only if nothing above throws. An exception from an out-of-range index or from Save
             // leaves the event unsignalled, and later WaitOne callers then block. Every path out
             // of this method needs to reach a Set.
-            mainConfigureForm.settingsSaveEvent.Set();
+            mainConfigureForm.mutexObject.Set();
         }
 
     }

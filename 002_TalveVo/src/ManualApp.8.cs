@@ -6,17 +6,17 @@ namespace TalveVo
 	public partial class ManualApp
 	{
 		/// <summary>
-		/// Re-enables the four manual-mode grids only when the main form's 뼓뼛 flag is set, so this
+		/// Re-enables the four manual-mode grids only when the main form's bManageDeviceIndependentlyInPhonesForm flag is set, so this
 		/// never overrides a disabled main form.
 		/// </summary>
 		internal void 뻾()
 		{
-			if (this.mainConfigureForm.뼓뼛)
+			if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
-				this.뼥뼟.Enabled = true;
-				this.뼥뻦.Enabled = true;
-				this.뼥뻤.Enabled = true;
-				this.뼥뼛.Enabled = true;
+				this.dgvBody.Enabled = true;
+				this.dgvColor.Enabled = true;
+				this.dgvNameText.Enabled = true;
+				this.dgvNameFont.Enabled = true;
 			}
 		}
 
@@ -26,10 +26,10 @@ namespace TalveVo
 		/// </summary>
 		internal void 뻧()
 		{
-			this.뼥뼟.Enabled = false;
-			this.뼥뻦.Enabled = false;
-			this.뼥뻤.Enabled = false;
-			this.뼥뼛.Enabled = false;
+			this.dgvBody.Enabled = false;
+			this.dgvColor.Enabled = false;
+			this.dgvNameText.Enabled = false;
+			this.dgvNameFont.Enabled = false;
 		}
 
 		/// <summary>
@@ -40,14 +40,14 @@ namespace TalveVo
 		{
 			this.뽐();
 			this.뼤();
-			this.mainConfigureForm.BeginInvoke(new Action(() => this.뻽()));
+			this.mainConfigureForm.BeginInvoke(new Action(() => this.InitializeGrids()));
 		}
 
 		internal void 뼽()
 		{
 			this.뽐();
 			this.뼤();
-			this.mainConfigureForm.BeginInvoke(new Action(() => this.뻽()));
+			this.mainConfigureForm.BeginInvoke(new Action(() => this.InitializeGrids()));
 		}
 
 		/// <summary>
@@ -70,7 +70,7 @@ namespace TalveVo
 		{
 			this.뼥뼕 = a.eg.뼆뼆();
 			this.뼥뻸 = a.eg.뼆뼆();
-			this.mainConfigureForm.BeginInvoke(new Action(() => this.뻽()));
+			this.mainConfigureForm.BeginInvoke(new Action(() => this.InitializeGrids()));
 			this.뽄();
 		}
 
@@ -86,7 +86,7 @@ namespace TalveVo
 		{
 			this.뼥뼕 = a.eg.뼆뼆();
 			this.뼥뻸 = a.eg.뼆뼆();
-			this.mainConfigureForm.BeginInvoke(new Action(() => this.뻽()));
+			this.mainConfigureForm.BeginInvoke(new Action(() => this.InitializeGrids()));
 			this.뽄();
 		}
 
@@ -96,85 +96,85 @@ namespace TalveVo
 		}
 
 		/// <summary>
-		/// Walks every slot up to the fixed capacity 뼳뽃, not just connected devices, so empty slots
-		/// are skipped by the null-or-empty check on 뼓뻡.
+		/// Walks every slot up to the fixed capacity MAX_NUM_RADIO_BUTTONS, not just connected devices, so empty slots
+		/// are skipped by the null-or-empty check on activeClients.
 		/// </summary>
 		internal void 뽐()
 		{
-			for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 			{
-				bool flag = !string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉());
+				bool flag = !string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].activeClients) && this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉());
 				if (flag)
 				{
-					this.mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true;
-					this.mainConfigureForm.aoLorrenexDevices[i].뻽();
+					this.mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
+					this.mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
 				}
 			}
 		}
 
 		/// <summary>
 		/// Only signals each matching device's event; the device side does the work, and slots with
-		/// an empty 뼓뻡 are skipped.
+		/// an empty activeClients are skipped.
 		/// </summary>
 		internal void 뼓()
 		{
-			for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 			{
-				bool flag = !string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉());
+				bool flag = !string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].activeClients) && this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉());
 				if (flag)
 				{
-					this.mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+					this.mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
 				}
 			}
 		}
 
 		/// <summary>
-		/// Sends to the selected device first (뼾 ignores a negative index), then calls 뻶 on each of
-		/// the first 뼳뼳 devices whose 뼓뻡 matches.
+		/// Logs first (LogMessage), then calls TurnOffLight on each of the first
+		/// iNumberOfLorrenexDevices devices whose activeClients matches.
 		/// </summary>
 		private void 뼳()
 		{
-			this.뼾(a.eg.뼓뽞());
-			// Unlike 뽐, this loop has no null check on 뼓뻡, so it relies on every slot below 뼳뼳
+			this.LogMessage(a.eg.뼓뽞());
+			// Unlike 뽐, this loop has no null check on activeClients, so it relies on every slot below iNumberOfLorrenexDevices
 			// holding a non-null value.
-			for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+			for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉());
+				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉());
 				if (flag)
 				{
-					this.mainConfigureForm.aoLorrenexDevices[i].뻶();
+					this.mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
 				}
 			}
 		}
 
 		/// <summary>
-		/// Sends the current state 뼥뼕 only while 뼥뼨 is true; 뼜 sets it and 뼋 clears it.
+		/// Sends the current state 뼥뼕 only while bManualActive is true; 뼜 sets it and 뼋 clears it.
 		/// </summary>
 		internal void 뻰()
 		{
-			for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+			for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉()) && this.뼥뼨;
+				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive;
 				if (flag)
 				{
-					this.mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-					this.mainConfigureForm.aoLorrenexDevices[i].뼳(this.뼥뼕);
+					this.mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+					this.mainConfigureForm.aoLorrenexDevices[i].SetManualStatus(this.뼥뼕);
 				}
 			}
 		}
 
 		/// <summary>
-		/// Same as 뻰 but ignores 뼥뼨, so it pushes the state even when 뼥뼨 is false.
+		/// Same as 뻰 but ignores bManualActive, so it pushes the state even when bManualActive is false.
 		/// </summary>
 		internal void 뻵()
 		{
-			for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+			for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뼓뼉());
+				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉());
 				if (flag)
 				{
-					this.mainConfigureForm.aoLorrenexDevices[i].뼓뽘 = true;
-					this.mainConfigureForm.aoLorrenexDevices[i].뼳(this.뼥뼕);
+					this.mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+					this.mainConfigureForm.aoLorrenexDevices[i].SetManualStatus(this.뼥뼕);
 				}
 			}
 		}
@@ -185,11 +185,11 @@ namespace TalveVo
 			bool flag = this.뼥뻺 < 0;
 			if (!flag)
 			{
-				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].뼓뻡.Contains(a.eg.뼓뼉()) && this.뼥뼨;
+				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive;
 				if (flag2)
 				{
-					this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].뼓뽘 = true;
-					this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].뼳(this.뼥뼕);
+					this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].StatusChanged = true;
+					this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].SetManualStatus(this.뼥뼕);
 				}
 			}
 		}
@@ -199,71 +199,69 @@ namespace TalveVo
 			bool flag = deviceIndex < 0;
 			if (!flag)
 			{
-				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뼓뼉()) && this.뼥뼨;
+				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive;
 				if (flag2)
 				{
-					this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					this.mainConfigureForm.aoLorrenexDevices[deviceIndex].뼳(this.뼥뼕);
+					this.mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					this.mainConfigureForm.aoLorrenexDevices[deviceIndex].SetManualStatus(this.뼥뼕);
 				}
 			}
 		}
 
 		/// <summary>
-		/// Sets 뼥뼨 before calling 뼳 and 뻰 so those calls actually send; the controls are enabled
+		/// Sets bManualActive before calling 뼳 and 뻰 so those calls actually send; the controls are enabled
 		/// only when at least one device is connected.
 		/// </summary>
 		internal void 뼜()
 		{
-			this.뼥뼨 = true;
-			bool flag = !this.뼥뼢;
+			this.bManualActive = true;
+			bool flag = !this.bSettingsLoaded;
 			if (flag)
 			{
-				this.뻽();
+				this.InitializeGrids();
 			}
-			bool flag2 = this.mainConfigureForm.뼳뼳 > 0;
+			bool flag2 = this.mainConfigureForm.iNumberOfLorrenexDevices > 0;
 			if (flag2)
 			{
 				this.mainConfigureForm.뻵뽘.Enabled = true;
-				this.mainConfigureForm.뻵뼩.Enabled = true;
+				this.mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
 				this.mainConfigureForm.뻵뼉.Enabled = true;
-				this.뼥뼟.Enabled = true;
-				this.뼥뻦.Enabled = true;
-				this.뼥뻤.Enabled = true;
-				this.뼥뼛.Enabled = true;
+				this.dgvBody.Enabled = true;
+				this.dgvColor.Enabled = true;
+				this.dgvNameText.Enabled = true;
+				this.dgvNameFont.Enabled = true;
 				this.mainConfigureForm.뻵뼪.Enabled = true;
 				this.mainConfigureForm.뻵뽔.Enabled = true;
 				this.뼳();
 				this.뻰();
-				this.mainConfigureForm.뻽뼭();
 			}
 		}
 
 		/// <summary>
-		/// 뼥뼨 is cleared before 뼳 so the selected-device send inside it is suppressed. 뻵뽘 is left
+		/// bManualActive is cleared before 뼳 so the selected-device send inside it is suppressed. 뻵뽘 is left
 		/// enabled, unlike in 뼜.
 		/// </summary>
 		internal void 뼋()
 		{
-			this.mainConfigureForm.뻵뼩.Enabled = false;
+			this.mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
 			this.mainConfigureForm.뻵뼉.Enabled = false;
-			this.뼥뼟.Enabled = false;
-			this.뼥뻦.Enabled = false;
-			this.뼥뻤.Enabled = false;
-			this.뼥뼛.Enabled = false;
+			this.dgvBody.Enabled = false;
+			this.dgvColor.Enabled = false;
+			this.dgvNameText.Enabled = false;
+			this.dgvNameFont.Enabled = false;
 			this.mainConfigureForm.뻵뼪.Enabled = false;
 			this.mainConfigureForm.뻵뽔.Enabled = false;
-			this.뼥뼨 = false;
+			this.bManualActive = false;
 			this.뼳();
-			this.mainConfigureForm.뻽뼭();
 		}
 
 		/// <summary>
-		/// Maps 뼥뽈 onto one of six known states, keeps the old state in 뼥뻸, and resends only when
+		/// Maps manualUserStatus onto one of six known states, keeps the old state in 뼥뻸, and resends only when
 		/// the state changed. An unmatched value leaves both fields unchanged.
 		/// </summary>
 		internal void 뽄()
 		{
-			string text = this.뼥뽈;
+			string text = this.manualUserStatus;
 			bool flag = text == a.eg.뼆뽐();
 			if (flag)
 			{
@@ -357,7 +355,7 @@ namespace TalveVo
 		/// the default light. All exceptions are swallowed, so a bad grid row or device index fails
 		/// silently.
 		/// </summary>
-		internal void 뼾(byte hotkey)
+		internal void VolKeyExecute(byte hotkey)
 		{
 			try
 			{
@@ -382,7 +380,7 @@ namespace TalveVo
 						break;
 					}
 					// Device types 7, 13 and 22 get a different effect for the first three lights.
-					byte deviceType = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뼥뻺].byDeviceType;
+					byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.뼥뻺].byDeviceType;
 					if (light.Equals(a.eg.뼆뼜()))
 					{
 						lightEffect = a.eg.뼓뼨();
@@ -433,25 +431,25 @@ namespace TalveVo
 					}
 					// Copies the same light and effect into row data for every connected device,
 					// not just the selected one, then mirrors them into the visible grids.
-					for (int i = 0; i < this.mainConfigureForm.뼳뼳; i++)
+					for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 					{
-						this.뼥뽆[i][1] = light;
-						this.뼥뽆[i][7] = lightEffect;
-						this.뼥뽆[i][2] = Localization.GetLocalizedString(a.eg.뻽뼏());
-						this.뼥뽆[i][3] = Localization.GetLocalizedString(a.eg.뻽뼡());
-						this.뼥뽆[i][4] = a.eg.뻽뽠();
-						this.뼥뽆[i][5] = a.eg.뻽뻯();
-						this.뼥뽆[i][6] = a.eg.뻽뻺();
+						this.availableSettings[i][1] = light;
+						this.availableSettings[i][7] = lightEffect;
+						this.availableSettings[i][2] = Localization.GetLocalizedString(a.eg.뻽뼏());
+						this.availableSettings[i][3] = Localization.GetLocalizedString(a.eg.뻽뼡());
+						this.availableSettings[i][4] = a.eg.뻽뽠();
+						this.availableSettings[i][5] = a.eg.뻽뻯();
+						this.availableSettings[i][6] = a.eg.뻽뻺();
 					}
 					// Grid row and column positions are fixed here and must match the order in
 					// which the grids are built.
-					this.뼥뼟.Rows[1].Cells[1].Value = light;
-					this.뼥뻦.Rows[0].Cells[1].Value = lightEffect;
-					this.뼥뼟.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
-					this.뼥뼟.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
-					this.뼥뼟.Rows[4].Cells[1].Value = a.eg.뻽뽠();
-					this.뼥뼟.Rows[5].Cells[1].Value = a.eg.뻽뻯();
-					this.뼥뼟.Rows[6].Cells[1].Value = a.eg.뻽뻺();
+					this.dgvBody.Rows[1].Cells[1].Value = light;
+					this.dgvColor.Rows[0].Cells[1].Value = lightEffect;
+					this.dgvBody.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+					this.dgvBody.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+					this.dgvBody.Rows[4].Cells[1].Value = a.eg.뻽뽠();
+					this.dgvBody.Rows[5].Cells[1].Value = a.eg.뻽뻯();
+					this.dgvBody.Rows[6].Cells[1].Value = a.eg.뻽뻺();
 					this.뻵();
 				}
 			}
@@ -466,21 +464,21 @@ namespace TalveVo
 		internal int 뼥뻺 = -1;
 
 		/// <summary>
-		/// Per-device row arrays sized to the fixed capacity 뼳뽃; inner arrays are filled elsewhere.
+		/// Per-device row arrays sized to the fixed capacity MAX_NUM_RADIO_BUTTONS; inner arrays are filled elsewhere.
 		/// </summary>
-		private string[][] 뼥뼣 = new string[MainConfigureForm.뼳뽃][];
+		private string[][] brightnessSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		private string[][] 뼥뼗 = new string[MainConfigureForm.뼳뽃][];
+		private string[][] flashSpeedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] 뼥뼊 = new string[MainConfigureForm.뼳뽃][];
+		internal string[][] onCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] 뼥뽆 = new string[MainConfigureForm.뼳뽃][];
+		internal string[][] availableSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] 뼥뽎 = new string[MainConfigureForm.뼳뽃][];
+		internal string[][] awaySettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] 뼥뻬 = new string[MainConfigureForm.뼳뽃][];
+		internal string[][] busySettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-		internal string[][] 뼥뻴 = new string[MainConfigureForm.뼳뽃][];
+		internal string[][] dndSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
 		private string[] 뼥뼹 = new string[]
 		{
@@ -631,19 +629,19 @@ namespace TalveVo
 
 		internal string 뼥뼕 = a.eg.뼆뼍();
 
-		private string 뼥뽈 = a.eg.뼆뼍();
+		private string manualUserStatus = a.eg.뼆뼍();
 
 		internal string 뼥뼷 = a.eg.뽐뼃();
 
-		internal string 뼥뼂 = a.eg.뼾();
+		internal string previousDisplayedName = a.eg.뼾();
 
-		internal string 뼥뼇 = a.eg.뼾();
+		internal string currentDisplayedName = a.eg.뼾();
 
 		/// <summary>
 		/// Both byte fields start at 6.
 		/// </summary>
-		private byte 뼥뼔 = 6;
+		private byte previousFontType = 6;
 
-		private byte 뼥뻮 = 6;
+		private byte currentFontType = 6;
 	}
 }

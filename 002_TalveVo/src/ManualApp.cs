@@ -68,17 +68,17 @@ namespace TalveVo
             for (int i = 0; i < 뼥뻼.Length; i++) 뼥뻼[i] = Localization.GetLocalizedString(뼥뻼[i]);
             for (int i = 0; i < 뼥뼝.Length; i++) 뼥뼝[i] = Localization.GetLocalizedString(뼥뼝[i]);
             for (int i = 0; i < 뼥뽟.Length; i++) 뼥뽟[i] = Localization.GetLocalizedString(뼥뽟[i]);
-            for (int i9 = 0; i9 < MainConfigureForm.MAX_DEVICES; i9++)
+            for (int i9 = 0; i9 < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i9++)
             {
                 // Each per-device array holds 11 entries, matching indices 1 to 10 used by the
                 // IDX_ constants; the two arrays of 7 are indexed by the status row.
-                뼥뼊[i9] = new string[11];
-                뼥뽆[i9] = new string[11];
-                뼥뽎[i9] = new string[11];
-                뼥뻬[i9] = new string[11];
-                뼥뻴[i9] = new string[11];
-                뼥뼣[i9] = new string[7];
-                뼥뼗[i9] = new string[7];
+                onCallSettings[i9] = new string[11];
+                availableSettings[i9] = new string[11];
+                awaySettings[i9] = new string[11];
+                busySettings[i9] = new string[11];
+                dndSettings[i9] = new string[11];
+                brightnessSettings[i9] = new string[7];
+                flashSpeedSettings[i9] = new string[7];
             }
             // The grids belong to the main form and are only aliased here; mainConfigureForm has
             // to be set before Initialize runs.
@@ -88,10 +88,10 @@ namespace TalveVo
             dgvNameText = mainConfigureForm.dbManualNameDisplaySettings;
             dgvNameFont = mainConfigureForm.dbManualClockSettings;
             dgvStatusList.CellEnter += new DataGridViewCellEventHandler(뻧);
-            dgvBody.CellEnter += new DataGridViewCellEventHandler(뻡);
-            dgvBody.CellEndEdit += new DataGridViewCellEventHandler(뼽);
-            dgvBody.DataError += new DataGridViewDataErrorEventHandler(뼾);
-            dgvBody.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(뽓);
+            dgvBody.CellEnter += new DataGridViewCellEventHandler(링_SelectedIndexChanged);
+            dgvBody.CellEndEdit += new DataGridViewCellEventHandler(manualDevicesGridView_CellClick);
+            dgvBody.DataError += new DataGridViewDataErrorEventHandler(manualParamGridView_DataError);
+            dgvBody.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(manualParamGridView_EditingControlShowing);
             dgvStatusList.CellPainting += new DataGridViewCellPaintingEventHandler(StatusGrid_CellPainting);
             dgvBody.CellPainting += new DataGridViewCellPaintingEventHandler(BodyGrid_CellPainting);
             dgvColor.CellPainting += new DataGridViewCellPaintingEventHandler(ColorGrid_CellPainting);
@@ -106,12 +106,37 @@ namespace TalveVo
             dgvNameFont.CellEnter += new DataGridViewCellEventHandler(NameFontGrid_CellEnter);
             dgvNameFont.CellEndEdit += new DataGridViewCellEventHandler(NameFontGrid_CellEndEdit);
             dgvNameFont.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(NameFontGrid_EditingControlShowing);
-            this.뼥뽈 = TalveVo.Properties.ConfigSettingsManual.Default.CurrentUserStatus;
+            this.manualUserStatus = TalveVo.Properties.ConfigSettingsManual.Default.CurrentUserStatus;
         }
         private void LogMessage(string message)
         {
             if (!bLoggingEnabled) return;
             Logger.WriteToLog(message);
+        }
+        /// <summary>
+        /// The sound a light plays for the sound chosen in settings row 4 (en-US text): its place, from 1, in the
+        /// sound list the status grid gives the light's type (뼥뽑, 뼥뻨 or 뼥뻫, ManualApp.2.cs); 1 when it is not
+        /// there. Declared in no first-commit file; written after the other platforms' copies (FlowApp.cs
+        /// GetSoundIndex, TeamsApp.cs).
+        /// </summary>
+        private byte GetState(byte deviceType, string soundName)
+        {
+            string[] soundNames = (deviceType == 7 || deviceType == 13 || deviceType == 22) ? 뼥뻨
+                : (deviceType == 6 || deviceType == 14) ? 뼥뻫 : 뼥뽑;
+            int index = Array.IndexOf(soundNames, Localization.GetLocalizedString(soundName));
+            return (byte)(index < 0 ? 1 : index + 1);
+        }
+
+        /// <summary>
+        /// The volume level (1, 2, 5, 7 or 10) of the volume chosen in settings row 5 (en-US text), by its place in
+        /// the volume list 뼥뻣; 2 when it is not there. Declared in no first-commit file; written after the other
+        /// platforms' copies (FlowApp.cs GetLevel, TeamsApp.cs).
+        /// </summary>
+        private byte GetColor(string levelName)
+        {
+            byte[] levels = { 1, 2, 5, 7, 10 };
+            int index = Array.IndexOf(뼥뻣, Localization.GetLocalizedString(levelName));
+            return index < 0 ? (byte)2 : levels[index];
         }
         internal void PushNameDisplay()
         {
@@ -119,23 +144,23 @@ namespace TalveVo
             {
                 // A negative value means no device is selected, so there is nothing to push.
                 if (뼥뻺 < 0) return;
-                string name = 뼥뽆[뼥뻺][8];
-                string sFontString = 뼥뽆[뼥뻺][9];
-                string sSpeedString = 뼥뽆[뼥뻺][10];
+                string name = availableSettings[뼥뻺][8];
+                string sFontString = availableSettings[뼥뻺][9];
+                string sSpeedString = availableSettings[뼥뻺][10];
                 //determine oldvalues
-                this.뼥뼂 = this.뼥뼇;
-                name = mainConfigureForm.CvName.TextFont(name, mainConfigureForm.CvName.mnSettings);
-                this.뼥뼇 = name;
+                this.previousDisplayedName = this.currentDisplayedName;
+                name = mainConfigureForm.npConfigurationForm.FormatNameOrder(name, mainConfigureForm.npConfigurationForm.bNamesToBeFlipped);
+                this.currentDisplayedName = name;
                 // Font and speed text together map to a single font-type byte sent along with the
                 // name.
                 byte newSpeedValue = LcdFonts.GetFontTypeFromFontDetails(sFontString, sSpeedString);
-                this.뼥뼔 = this.뼥뻮;
-                this.뼥뻮 = newSpeedValue;
+                this.previousFontType = this.currentFontType;
+                this.currentFontType = newSpeedValue;
                 //only push on changes
-                if (!(this.뼥뼂.Equals(this.뼥뼇) && this.뼥뼔 == this.뼥뻮))
+                if (!(this.previousDisplayedName.Equals(this.currentDisplayedName) && this.previousFontType == this.currentFontType))
                 {
                     //push this name
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].SendNameDisplay(name, newSpeedValue);
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].DisplayName(name, newSpeedValue);
                 }
             }
             catch
@@ -255,36 +280,36 @@ namespace TalveVo
                 dgvNameFont.Rows[0].Cells[1].Value = sAnimationSpeed;
                 if (currentCell.RowIndex == 0)
                 {
-                    뼥뼊[뼥뻺][9] = sAnimationSpeed;
+                    onCallSettings[뼥뻺][9] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    뼥뽆[뼥뻺][9] = sAnimationSpeed;
+                    availableSettings[뼥뻺][9] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    뼥뽎[뼥뻺][9] = sAnimationSpeed;
+                    awaySettings[뼥뻺][9] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    뼥뻬[뼥뻺][9] = sAnimationSpeed;
+                    busySettings[뼥뻺][9] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    뼥뻴[뼥뻺][9] = sAnimationSpeed;
+                    dndSettings[뼥뻺][9] = sAnimationSpeed;
                 }
 
                 // The extra refresh runs only while the flag on the main form is set.
-                if (mainConfigureForm.dgshow)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻶();
+                    ApplyManualSettings();
                 }
                 // The name display on the device is refreshed only when the edited status is the
                 // one compared here.
                 int m = dgvStatusList.CurrentRow.Index;
                 if (뼥뼕.Equals(뼥뻭[m]))
                 {
-                    mainConfigureForm.CvName.UpdateNameDisplayTextInThread();
+                    mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread();
                 }
             }
             catch (Exception)
@@ -303,33 +328,33 @@ namespace TalveVo
 
                 if (currentCell.RowIndex == 0)
                 {
-                    뼥뼊[뼥뻺][10] = sAnimationSpeed;
+                    onCallSettings[뼥뻺][10] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    뼥뽆[뼥뻺][10] = sAnimationSpeed;
+                    availableSettings[뼥뻺][10] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    뼥뽎[뼥뻺][10] = sAnimationSpeed;
+                    awaySettings[뼥뻺][10] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    뼥뻬[뼥뻺][10] = sAnimationSpeed;
+                    busySettings[뼥뻺][10] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    뼥뻴[뼥뻺][10] = sAnimationSpeed;
+                    dndSettings[뼥뻺][10] = sAnimationSpeed;
                 }
 
-                if (mainConfigureForm.dgshow)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻶();
+                    ApplyManualSettings();
                 }
                 int m = dgvStatusList.CurrentRow.Index;
                 if (뼥뼕.Equals(뼥뻭[m]))
                 {
-                    mainConfigureForm.CvName.UpdateNameDisplayTextInThread();
+                    mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread();
                 }
             }
             catch (Exception)
@@ -339,11 +364,11 @@ namespace TalveVo
         }
         private void FontCombo_DrawItem(object sender, DrawItemEventArgs e)
         {
-            뼍(sender, e);
+            ComboBox_DrawItem(sender, e);
         }
         private void SpeedCombo_DrawItem(object sender, DrawItemEventArgs e)
         {
-            뼍(sender, e);
+            ComboBox_DrawItem(sender, e);
         }
         private void NameTextGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
@@ -370,42 +395,42 @@ namespace TalveVo
                 int f = dgvStatusList.CurrentRow.Index;
                 if (뼥뼕.Equals(뼥뻭[f]))
                 {
-                    mainConfigureForm.CvName.UpdateNameDisplayTextInThread();
+                    mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread();
                 }
                 if (currentCell.RowIndex == 0)
                 {
-                    뼥뼊[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    뼥뼊[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    뼥뼊[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    onCallSettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    onCallSettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    onCallSettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    뼥뽆[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    뼥뽆[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    뼥뽆[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    availableSettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    availableSettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    availableSettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    뼥뽎[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    뼥뽎[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    뼥뽎[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    awaySettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    awaySettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    awaySettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    뼥뻬[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    뼥뻬[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    뼥뻬[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    busySettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    busySettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    busySettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    뼥뻴[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    뼥뻴[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    뼥뻴[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    dndSettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    dndSettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    dndSettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.dgshow)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻶();
+                    ApplyManualSettings();
                 }
             }
             catch (Exception ex)
@@ -498,7 +523,7 @@ namespace TalveVo
                 // For the listed device types the value in body row 3 is remembered per device and
                 // status before being overwritten, so it can be restored once the colour leaves
                 // the special value checked below.
-                byte bDeviceType = mainConfigureForm.oDeviceManager.aoDevInfo[뼥뻺].byDeviceType;
+                byte bDeviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
                 switch (bDeviceType)
                 {
                     case 3:
@@ -523,7 +548,7 @@ namespace TalveVo
                         // choice.
                         if (!this.dgvBody.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(SA.CMServices.WBOG())))
                         {
-                            this.뼥뼣[뼥뻺][dgvStatusList.CurrentRow.Index] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                            this.brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index] = dgvBody.Rows[3].Cells[1].Value.ToString();
                         }
                         if (sText.Equals(SA.CMServices.ICDB()))
                         {
@@ -534,13 +559,13 @@ namespace TalveVo
                         {
                             // If the remembered value is itself the placeholder, a fixed localized
                             // default is shown instead.
-                            if (뼥뼣[뼥뻺][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(SA.CMServices.WBOG())))
+                            if (brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(SA.CMServices.WBOG())))
                             {
                                 dgvBody.Rows[3].Cells[1].Value = Localization.GetLocalizedString(SA.CMServices.WBRR());
                             }
                             else
                             {
-                                dgvBody.Rows[3].Cells[1].Value = 뼥뼣[뼥뻺][dgvStatusList.CurrentRow.Index];
+                                dgvBody.Rows[3].Cells[1].Value = brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
                             }
                         }
                         break;
@@ -555,16 +580,16 @@ namespace TalveVo
                 }
                 else
                 {
-                    dgvBody.Rows[2].Cells[1].Value = this.뼥뼗[뼥뻺][dgvStatusList.CurrentRow.Index];
+                    dgvBody.Rows[2].Cells[1].Value = this.flashSpeedSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
                 }
                 // Settings go to the hardware only when the selected status row matches the one
                 // compared here; edits to other statuses are stored but not pushed.
                 int m = dgvStatusList.CurrentRow.Index;
                 if (뼥뼕.Equals(뼥뻭[m]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].sBodyEffect = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].sBodyColor = sText;
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].ApplyBodySettings();
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].lightColor = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].뼓뼤 = sText;
+                    mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
 
                 }
                 // The status grid row picks which of five per-device arrays receives the edit;
@@ -572,42 +597,42 @@ namespace TalveVo
                 // rows.
                 if (currentCell.RowIndex == 0)
                 {
-                    뼥뼊[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    뼥뼊[뼥뻺][7] = sText;
-                    뼥뼊[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    뼥뼊[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    onCallSettings[뼥뻺][7] = sText;
+                    onCallSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    뼥뽆[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    뼥뽆[뼥뻺][7] = sText;
-                    뼥뽆[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    뼥뽆[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    availableSettings[뼥뻺][7] = sText;
+                    availableSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    뼥뽎[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    뼥뽎[뼥뻺][7] = sText;
-                    뼥뽎[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    뼥뽎[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    awaySettings[뼥뻺][7] = sText;
+                    awaySettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    뼥뻬[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    뼥뻬[뼥뻺][7] = sText;
-                    뼥뻬[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    뼥뻬[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    busySettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    busySettings[뼥뻺][7] = sText;
+                    busySettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    busySettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    뼥뻴[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    뼥뻴[뼥뻺][7] = sText;
-                    뼥뻴[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    뼥뻴[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    dndSettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    dndSettings[뼥뻺][7] = sText;
+                    dndSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    dndSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
-                if (mainConfigureForm.dgshow)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻶();
+                    ApplyManualSettings();
                 }
             }
             catch (Exception ex)

@@ -162,6 +162,13 @@ namespace TalveVo
 			this.nameDisplayLock.Reset();
 			try
 			{
+				// When this flag on the main form is set, the device update is handed to the main
+				// form and none of the name-source logic below runs.
+				if (this.mainConfigureForm.뻰뻥)
+				{
+					this.mainConfigureForm.manualApp.PushNameDisplay();
+				}
+				else
 				{
 					string nameFromHighPriorityApplication = a.eg.뼾();
 					// Manual text wins over both sync options; with manual off, the connection

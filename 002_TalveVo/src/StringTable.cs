@@ -40,5 +40,13 @@ namespace TalveVo
         internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
         internal static string PingHost() { return nameof(PingHost); }
         internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
+        // MainConfigureForm.29.cs, the manual status's hot keys (issue 60)
+        internal static string DuplicateHotkeyCharMessage() { return nameof(DuplicateHotkeyCharMessage); }
+        internal static string DuplicateHotkeyNameMessage() { return nameof(DuplicateHotkeyNameMessage); }
+        internal static string HotkeyEvent1Name() { return nameof(HotkeyEvent1Name); }
+        internal static string HotkeyEvent2Name() { return nameof(HotkeyEvent2Name); }
+        internal static string HotkeyEvent3Name() { return nameof(HotkeyEvent3Name); }
+        internal static string HotkeyEvent4Name() { return nameof(HotkeyEvent4Name); }
+        internal static string HotkeyFieldsMissingMessage() { return nameof(HotkeyFieldsMissingMessage); }
     }
 }
