@@ -20,5 +20,12 @@ namespace TalveVo
         internal static string STR시황스위치셋() { return nameof(STR시황스위치셋); }
         internal static string STR시황스위치오프() { return nameof(STR시황스위치오프); }
         internal static string STR시황인디케이라이트셋() { return nameof(STR시황인디케이라이트셋); }
+
+        // TeamsServerApp.13.cs (Teams server, issue 40)
+        internal const string L_EMPTY_STRING = nameof(L_EMPTY_STRING);
+        internal const string L_MSAPIRESP_NONE = nameof(L_MSAPIRESP_NONE);
+        internal const string L_OnQuitThread_MESSAGE = nameof(L_OnQuitThread_MESSAGE);
+        internal const string L_OnStartThreadWebexTeams_MESSAGE = nameof(L_OnStartThreadWebexTeams_MESSAGE);
+        internal const string L_OnStartThread_MESSAGE = nameof(L_OnStartThread_MESSAGE);
     }
 }

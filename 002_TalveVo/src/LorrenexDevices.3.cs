@@ -6,6 +6,78 @@ namespace TalveVo
     public partial class LorrenexDevices
     {
         /// <summary>
+        /// Applies the light behaviour configured in the primary settings for the given presence status
+        /// </summary>
+        internal void UpdatePresence(string status)
+        {
+            // Repeat check for the primary path only; currentState holds what the last primary
+            // update recorded, so an identical status returns before waiting on the handle.
+            if (!string.IsNullOrEmpty(currentState) && currentState == status)
+            {
+                return;
+            }
+            // Sleep, idle, pause and override are checked before taking the handle, so skipped
+            // updates never block other callers.
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+            {
+                return;
+            }
+
+            // WaitOne then Reset makes updates take turns: each call waits for the previous one to
+            // signal, then marks the light busy until the Set at the end.
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+
+            if (status == a.eg.뼆뻧())
+            {
+                // Each status set indexes its rows by deviceIndex, so every connected light keeps
+                // its own configuration.
+                ApplyTrackedBehaviour(mainConfigureForm.teamsServerApp.incomingCallSettings[deviceIndex], status);
+            }
+            else if (status == a.eg.뻰뼴())
+            {
+                ApplyBehaviour(mainConfigureForm.teamsServerApp.missedCallSettings[deviceIndex], a.eg.뻽뻱(), status);
+            }
+            else if (status == a.eg.뻽뼱())
+            {
+                ApplyTrackedBehaviour(mainConfigureForm.teamsServerApp.incomingIMSettings[deviceIndex], status);
+            }
+            else if (status == a.eg.뻰뽛())
+            {
+                ApplyBehaviour(mainConfigureForm.teamsServerApp.missedIMSettings[deviceIndex], a.eg.뻽뻱(), status);
+            }
+            else if (status == a.eg.뼆뽐())
+            {
+                ApplyTrackedBehaviour(mainConfigureForm.teamsServerApp.onCallSettings[deviceIndex], status);
+            }
+            else if (status == a.eg.뼆뼍())
+            {
+                ApplyTrackedBehaviour(mainConfigureForm.teamsServerApp.availableSettings[deviceIndex], status);
+            }
+            else if (status == a.eg.뻽뼕())
+            {
+                ApplyTrackedBehaviour(mainConfigureForm.teamsServerApp.awaySettings[deviceIndex], status);
+            }
+            else if (status == a.eg.뻽뽈())
+            {
+                ApplyTrackedBehaviour(mainConfigureForm.teamsServerApp.busySettings[deviceIndex], status);
+            }
+            else if (status == a.eg.뼆뻵())
+            {
+                ApplyTrackedBehaviour(mainConfigureForm.teamsServerApp.dndSettings[deviceIndex], status);
+            }
+            else if (status == a.eg.뼆뼆())
+            {
+                // The off status uses no settings row and always switches the light off.
+                SwitchOff();
+            }
+
+            // Reached for every status, including unmatched ones, so the next update is never left
+            // waiting.
+            statusUpdateHandle.Set();
+        }
+
+        /// <summary>
         /// Applies the light behaviour configured in the secondary settings for the given presence status
         /// </summary>
         internal void UpdateSecondaryPresence(string status)
@@ -40,6 +112,26 @@ namespace TalveVo
             }
 
             statusUpdateHandle.Set();
+        }
+
+        /// <summary>
+        /// Applies a primary settings row and remembers the handled presence
+        /// </summary>
+        private void ApplyTrackedBehaviour(IList<string> row, string status)
+        {
+            if (IsBehaviourEnabled(row))
+            {
+                // An enabled row records this value, not the status itself, in currentState.
+                currentState = a.eg.뼾();
+                LoadBehaviour(row);
+                this.ApplyStatus(a.eg.뻽뻱(), status);
+            }
+            else
+            {
+                // A disabled row records the primary default status instead and leaves the light
+                // as it is.
+                currentState = mainConfigureForm.teamsServerApp.defaultStatus;
+            }
         }
 
         private void ApplyBehaviour(IList<string> row, string source, string status)

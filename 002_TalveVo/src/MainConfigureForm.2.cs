@@ -91,8 +91,10 @@ namespace TalveVo
 
             configurationSettingsTeams = new ConfigurationSettingsTeams();
             configurationSettingsWebExTeams = new ConfigurationSettingsWebExTeams();
+            configurationSettingsTeamsServer = new ConfigurationSettingsTeamsServer();
             ivesApp = new IvesApp();
             teamsApp = new TeamsApp();
+            teamsServerApp = new TeamsServerApp();
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
@@ -135,6 +137,7 @@ namespace TalveVo
             InitializeZoomComponent();
             InitializeBriaComponent();
             InitializeFinesseComponent();
+            InitializeTeamsServerComponent();
 
             try
             {
@@ -620,6 +623,8 @@ namespace TalveVo
 
             teamsApp.mainConfigureForm = this;
             teamsApp.Initialize();
+            teamsServerApp.mainConfigureForm = this;
+            teamsServerApp.Initialize();
             TeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
@@ -634,6 +639,7 @@ namespace TalveVo
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            TeamsServerPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

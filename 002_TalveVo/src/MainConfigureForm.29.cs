@@ -694,22 +694,6 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Uses the WinINet connected-state call, with one returned flag value forced to count as
-        /// offline.
-        /// </summary>
-        public static bool IsConnectedToInternet()
-        {
-            bool result = true;
-            int num;
-            result = NativeMethods.InternetGetConnectedState(out num, 0);
-            if (num == 32)
-            {
-                result = false;
-            }
-            return result;
-        }
-
-        /// <summary>
         /// A broken connection takes precedence: it reconnects immediately and skips the offline
         /// tracking on this tick.
         /// </summary>

@@ -53,6 +53,8 @@ namespace TalveVo
         internal ConfigurationSettingsWebExTeams configurationSettingsWebExTeams = null;
         internal WebExTeamsApp webexteamsApp;
         internal bool bTeamsServerActive = false;
+        internal ConfigurationSettingsTeamsServer configurationSettingsTeamsServer = null;
+        internal TeamsServerApp teamsServerApp;
         internal bool bPureConnectActive = false;
         internal bool bUniteActive = false;
         internal bool bSlackActive = false;

@@ -1688,6 +1688,7 @@ namespace TalveVo
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
+            TeamsServerPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.IO;
 using System.Threading;
 using TalveVo.Properties;
 using Newtonsoft.Json;
+using CommonUtility;
 
 namespace TalveVo
 {
@@ -19,20 +20,20 @@ namespace TalveVo
         internal void Process()
         {
             // Process, StartAgent and ReloadAgent all reset the shown state to pending first, so
-            // the next real presence value differs from it and always triggers 뻡 instead of being
+            // the next real presence value differs from it and always triggers UpdateDeviceStatuses instead of being
             // skipped as unchanged.
-            this.뼾("TeamsServerApp.Process - Started");
+            this.LogDebugInfo("TeamsServerApp.Process - Started");
 
-            // 뼭뻲 holds the state last shown and 뼭뼶 the one before it; both start at pending so no
+            // teamsStatus holds the state last shown and 뼭뼶 the one before it; both start at pending so no
             // stale state survives a restart.
-            뼭뻲 = TalveVo18.eStatusPending.Value;
+            teamsStatus = TalveVo18.eStatusPending.Value;
             뼭뼶 = TalveVo18.eStatusPending.Value;
-            뼭뽠 = false;
+            teamsOverride = false;
 
             EnableTeamsDevices();
-            뻧();
+            RefreshActivityGrid();
 
-            this.뼾("TeamsServerApp.Process - Stopped");
+            this.LogDebugInfo("TeamsServerApp.Process - Stopped");
         }
 
         /// <summary>
@@ -40,20 +41,20 @@ namespace TalveVo
         /// </summary>
         internal void ReloadAgent()
         {
-            this.뼾("TeamsServerApp.ReloadAgent - Started");
+            this.LogDebugInfo("TeamsServerApp.ReloadAgent - Started");
 
-            뼭뻲 = TalveVo18.eStatusPending.Value;
+            teamsStatus = TalveVo18.eStatusPending.Value;
             뼭뼶 = TalveVo18.eStatusPending.Value;
-            뼭뽠 = false;
+            teamsOverride = false;
 
-            // The presence is only reprocessed when 뼭뻾 is set; otherwise the reset states wait for
+            // The presence is only reprocessed when teamsConnected is set; otherwise the reset states wait for
             // the next poll or notification.
-            if (뼭뻾)
+            if (teamsConnected)
             {
                 OnTeamsPresenceStatusChange();
             }
 
-            this.뼾("TeamsServerApp.ReloadAgent - Stopped");
+            this.LogDebugInfo("TeamsServerApp.ReloadAgent - Stopped");
         }
 
         /// <summary>
@@ -61,16 +62,16 @@ namespace TalveVo
         /// </summary>
         internal void StartAgent()
         {
-            this.뼾("TeamsServerApp.StartAgent - Started");
+            this.LogDebugInfo("TeamsServerApp.StartAgent - Started");
 
-            뼭뻲 = TalveVo18.eStatusPending.Value;
+            teamsStatus = TalveVo18.eStatusPending.Value;
             뼭뼶 = TalveVo18.eStatusPending.Value;
-            뼭뽠 = false;
+            teamsOverride = false;
 
             EnableTeamsDevices();
-            뻧();
+            RefreshActivityGrid();
 
-            this.뼾("TeamsServerApp.StartAgent - Stopped");
+            this.LogDebugInfo("TeamsServerApp.StartAgent - Stopped");
         }
 
         /// <summary>
@@ -78,18 +79,18 @@ namespace TalveVo
         /// </summary>
         internal void UpdateAgent()
         {
-            this.뼾("TeamsServerApp.UpdateAgent - Started");
+            this.LogDebugInfo("TeamsServerApp.UpdateAgent - Started");
 
-            뼭뻲 = TalveVo18.eStatusPending.Value;
+            teamsStatus = TalveVo18.eStatusPending.Value;
             뼭뼶 = TalveVo18.eStatusPending.Value;
-            뼭뽠 = false;
+            teamsOverride = false;
 
-            if (뼭뻾)
+            if (teamsConnected)
             {
                 OnTeamsPresenceStatusChange();
             }
 
-            this.뼾("TeamsServerApp.UpdateAgent - Stopped");
+            this.LogDebugInfo("TeamsServerApp.UpdateAgent - Stopped");
         }
 
         /// <summary>
@@ -97,9 +98,9 @@ namespace TalveVo
         /// </summary>
         internal void RefreshAgent()
         {
-            this.뼾("TeamsServerApp.RefreshAgent - Started");
-            뻧();
-            this.뼾("TeamsServerApp.RefreshAgent - Stopped");
+            this.LogDebugInfo("TeamsServerApp.RefreshAgent - Started");
+            RefreshActivityGrid();
+            this.LogDebugInfo("TeamsServerApp.RefreshAgent - Stopped");
         }
 
         /// <summary>
@@ -107,23 +108,23 @@ namespace TalveVo
         /// </summary>
         internal void EnableTeamsDevices()
         {
-            this.뼾("TeamsServerApp.EnableTeamsDevices - Started");
-            // Only devices whose 뼓뻡 contains the Teams filter text are touched; a null or empty 뼓뻡
+            this.LogDebugInfo("TeamsServerApp.EnableTeamsDevices - Started");
+            // Only devices whose activeClients contains the Teams filter text are touched; a null or empty activeClients
             // is skipped before Contains is called, so it cannot throw.
-            for (int iDevice = 0; iDevice < MainConfigureForm.뼳뽃; iDevice++)
+            for (int iDevice = 0; iDevice < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; iDevice++)
             {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[iDevice].뼓뻡) &&
-                    mainConfigureForm.aoLorrenexDevices[iDevice].뼓뻡.Contains(TalveVo18.eTeamsDeviceFilter.Value))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[iDevice].activeClients) &&
+                    mainConfigureForm.aoLorrenexDevices[iDevice].activeClients.Contains(TalveVo18.eTeamsDeviceFilter.Value))
                 {
                     // The two flags are set before their matching calls, so each call runs with
                     // its flag already true.
-                    mainConfigureForm.aoLorrenexDevices[iDevice].뼓뼍 = true;
-                    mainConfigureForm.aoLorrenexDevices[iDevice].뻽();
-                    mainConfigureForm.aoLorrenexDevices[iDevice].뼓뼙 = true;
-                    mainConfigureForm.aoLorrenexDevices[iDevice].뽓();
+                    mainConfigureForm.aoLorrenexDevices[iDevice].lightOff = true;
+                    mainConfigureForm.aoLorrenexDevices[iDevice].WaitForBlinkThread();
+                    mainConfigureForm.aoLorrenexDevices[iDevice].pulseStopped = true;
+                    mainConfigureForm.aoLorrenexDevices[iDevice].WaitForPulsateThread();
                 }
             }
-            this.뼾("TeamsServerApp.EnableTeamsDevices - Stopped");
+            this.LogDebugInfo("TeamsServerApp.EnableTeamsDevices - Stopped");
         }
 
         /// <summary>
@@ -131,18 +132,18 @@ namespace TalveVo
         /// </summary>
         internal void ReleaseTeamsDevices()
         {
-            this.뼾("TeamsServerApp.ReleaseTeamsDevices - Started");
-            for (int iDevice = 0; iDevice < MainConfigureForm.뼳뽃; iDevice++)
+            this.LogDebugInfo("TeamsServerApp.ReleaseTeamsDevices - Started");
+            for (int iDevice = 0; iDevice < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; iDevice++)
             {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[iDevice].뼓뻡) &&
-                    mainConfigureForm.aoLorrenexDevices[iDevice].뼓뻡.Contains(TalveVo18.eTeamsDeviceFilter.Value))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[iDevice].activeClients) &&
+                    mainConfigureForm.aoLorrenexDevices[iDevice].activeClients.Contains(TalveVo18.eTeamsDeviceFilter.Value))
                 {
                     // This only signals each Teams device's event; it does not wait for the device
                     // to react.
-                    mainConfigureForm.aoLorrenexDevices[iDevice].뼓뼭.Set();
+                    mainConfigureForm.aoLorrenexDevices[iDevice].statusUpdateHandle.Set();
                 }
             }
-            this.뼾("TeamsServerApp.ReleaseTeamsDevices - Stopped");
+            this.LogDebugInfo("TeamsServerApp.ReleaseTeamsDevices - Stopped");
         }
 
         /// <summary>
@@ -150,14 +151,14 @@ namespace TalveVo
         /// </summary>
         internal void UnloadAgent()
         {
-            this.뼾("TeamsServerApp.UnloadAgent - Started");
+            this.LogDebugInfo("TeamsServerApp.UnloadAgent - Started");
 
             // Devices are signalled before the auth add-in is stopped, so they are released even
             // if stopping the add-in fails.
             ReleaseTeamsDevices();
             StopEcAuthAddin();
 
-            this.뼾("TeamsServerApp.UnloadAgent - Stopped");
+            this.LogDebugInfo("TeamsServerApp.UnloadAgent - Stopped");
         }
 
         /// <summary>
@@ -166,8 +167,8 @@ namespace TalveVo
         /// <returns>Teams User Display name.</returns>
         public string GetUserDisplayName()
         {
-            this.뼾("TeamsServerApp.GetUserDisplayName - Started");
-            this.뼾("TeamsServerApp.GetUserDisplayName - Teams User Display Name = " + userDisplayName);
+            this.LogDebugInfo("TeamsServerApp.GetUserDisplayName - Started");
+            this.LogDebugInfo("TeamsServerApp.GetUserDisplayName - Teams User Display Name = " + userDisplayName);
 
             return userDisplayName;
         }
@@ -178,23 +179,23 @@ namespace TalveVo
         internal void UpdateTeamsPresenceStatus()
         {
             // Each presence change runs this on its own thread (see OnTeamsPresenceStatusChange),
-            // so all of the work is serialized by 뼭뻼.
+            // so all of the work is serialized by quitWaitHandler.
             try
             {
                 // WaitOne followed by Reset acts as a lock: only one update thread passes, and the
                 // Set at the end lets the next one through. The Set sits after the catch, so an
                 // exception cannot leave the gate closed.
-                뼭뻼.WaitOne();
-                뼭뻼.Reset();
+                quitWaitHandler.WaitOne();
+                quitWaitHandler.Reset();
 
-                // BeginInvoke queues 뽗 on the UI thread without waiting, so this thread does not
+                // BeginInvoke queues VoidStopTimerRetry on the UI thread without waiting, so this thread does not
                 // block on the form.
-                mainConfigureForm.BeginInvoke(new Action(뽗));
-                // While an incoming call is being shown and 뼭뼸 is set, a new Available, Busy or
-                // Presenting state is held back. The hold lasts until 뼭뻭 is set or 뼭뼚 seconds
-                // pass; for example 뼭뼚 = 10 waits at most 10000 ms.
-                if (뼭뻲 == TalveVo18.eNotificationIncomingCallMessage.Value &&
-                    뼭뼸)
+                mainConfigureForm.BeginInvoke(new Action(VoidStopTimerRetry));
+                // While an incoming call is being shown and imAlertExtraDurationEnabled is set, a new Available, Busy or
+                // Presenting state is held back. The hold lasts until ewUserUpdatePresence is set or imAlertExtraDurationInSeconds seconds
+                // pass; for example imAlertExtraDurationInSeconds = 10 waits at most 10000 ms.
+                if (teamsStatus == TalveVo18.eNotificationIncomingCallMessage.Value &&
+                    imAlertExtraDurationEnabled)
                 {
                     if (뼭뼫 == TalveVo18.eStatusAvailable.Value ||
                         뼭뼫 == TalveVo18.eStatusBusy.Value ||
@@ -202,8 +203,8 @@ namespace TalveVo
                     {
                         // Reset first, so a Set left over from an earlier call cannot end this
                         // wait at once.
-                        뼭뻭.Reset();
-                        뼭뻭.WaitOne(뼭뼚 * 1000);
+                        ewUserUpdatePresence.Reset();
+                        ewUserUpdatePresence.WaitOne(imAlertExtraDurationInSeconds * 1000);
                     }
                 }
 
@@ -212,7 +213,7 @@ namespace TalveVo
                 if (!string.IsNullOrEmpty(뼭뼫))
                 {
                     // For an incoming message, remember whether the user was away, offline or out
-                    // of office when it arrived. The Away branch below uses that flag to run 뽁
+                    // of office when it arrived. The Away branch below uses that flag to run VoidStartTimerRetryTeamsSignIn
                     // once the user is back in that state.
                     if (뼭뼫.Equals(TalveVo18.eNotificationIncomingIMMessage.Value))
                     {
@@ -232,25 +233,25 @@ namespace TalveVo
                         }
 
                         // Each branch shifts the current shown state into 뼭뼶 before writing the
-                        // new one, and calls 뻡 only when the two differ. Repeating the same state
+                        // new one, and calls UpdateDeviceStatuses only when the two differ. Repeating the same state
                         // therefore never switches the lights again.
-                        뼭뼶 = 뼭뻲;
-                        뼭뻲 = TalveVo18.eNotificationIncomingIMMessage.Value;
+                        뼭뼶 = teamsStatus;
+                        teamsStatus = TalveVo18.eNotificationIncomingIMMessage.Value;
 
-                        // 뼭뽠 is true for message, call, in-a-call, presenting and busy states, and
+                        // teamsOverride is true for message, call, in-a-call, presenting and busy states, and
                         // false for available, away and pending.
-                        뼭뽠 = true;
+                        teamsOverride = true;
 
-                        if (!뼭뼶.Equals(뼭뻲))
+                        if (!뼭뼶.Equals(teamsStatus))
                         {
                             뼭뻣 = true;
-                            뻡();
+                            UpdateDeviceStatuses();
                         }
                     }
                     else if (뼭뼫.Equals(TalveVo18.eNotificationIncomingCallMessage.Value))
                     {
                         // Same as the message branch, but the away flag for calls is kept
-                        // separately in 뼭뻫 and leads to 뻻.
+                        // separately in 뼭뻫 and leads to VoidStartTimerRetryWebexTeamsSignIn.
                         string checkTeamsAvailability = GetTeamsPresenceStatus();
 
                         if (checkTeamsAvailability == TalveVo18.eStatusAway.Value ||
@@ -266,41 +267,41 @@ namespace TalveVo
                             뼭뻫 = false;
                             Console.WriteLine("TCCC is enabled - m_bTeamsUserCallPresenceStatus = " + 뼭뻫.ToString());
                         }
-                        뼭뼶 = 뼭뻲;
-                        뼭뻲 = TalveVo18.eNotificationIncomingCallMessage.Value;
+                        뼭뼶 = teamsStatus;
+                        teamsStatus = TalveVo18.eNotificationIncomingCallMessage.Value;
 
-                        뼭뽠 = true;
+                        teamsOverride = true;
 
-                        if (!뼭뼶.Equals(뼭뻲))
+                        if (!뼭뼶.Equals(teamsStatus))
                         {
                             뼭뻣 = true;
-                            뻡();
+                            UpdateDeviceStatuses();
                         }
                     }
                     else if (뼭뼫.Equals(TalveVo18.eStatusInACall.Value))
                     {
-                        뼭뼶 = 뼭뻲;
-                        뼭뻲 = TalveVo18.eStatusInACall.Value;
+                        뼭뼶 = teamsStatus;
+                        teamsStatus = TalveVo18.eStatusInACall.Value;
 
-                        뼭뽠 = true;
+                        teamsOverride = true;
 
-                        if (!뼭뼶.Equals(뼭뻲))
+                        if (!뼭뼶.Equals(teamsStatus))
                         {
                             뼭뻣 = true;
-                            뻡();
+                            UpdateDeviceStatuses();
                         }
                     }
                     else if (뼭뼫.Equals(TalveVo18.eStatusAvailable.Value))
                     {
-                        뼭뼶 = 뼭뻲;
-                        뼭뻲 = TalveVo18.eStatusAvailable.Value;
+                        뼭뼶 = teamsStatus;
+                        teamsStatus = TalveVo18.eStatusAvailable.Value;
 
-                        뼭뽠 = false;
+                        teamsOverride = false;
 
-                        if (!뼭뼶.Equals(뼭뻲))
+                        if (!뼭뼶.Equals(teamsStatus))
                         {
                             뼭뻣 = true;
-                            뻡();
+                            UpdateDeviceStatuses();
                         }
                     }
                     else if (뼭뼫.Equals(TalveVo18.eStatusAway.Value) ||
@@ -308,15 +309,15 @@ namespace TalveVo
                              뼭뼫.Equals(TalveVo18.eStatusInCall.Value)
                             )
                     {
-                        뼭뼶 = 뼭뻲;
-                        뼭뻲 = TalveVo18.eStatusAway.Value;
+                        뼭뼶 = teamsStatus;
+                        teamsStatus = TalveVo18.eStatusAway.Value;
 
-                        뼭뽠 = false;
+                        teamsOverride = false;
 
-                        if (!뼭뼶.Equals(뼭뻲))
+                        if (!뼭뼶.Equals(teamsStatus))
                         {
                             뼭뻣 = true;
-                            뻡();
+                            UpdateDeviceStatuses();
                         }
 
                         // A flagged message takes priority over a flagged call; only one of the
@@ -326,53 +327,53 @@ namespace TalveVo
                         {
                             뼭뻨 = false;
                             뼭뻣 = false;
-                            mainConfigureForm.BeginInvoke(new Action(뽁));
+                            mainConfigureForm.BeginInvoke(new Action(VoidStartTimerRetryTeamsSignIn));
                         }
                         else if (뼭뻫)
                         {
                             뼭뻫 = false;
                             뼭뻣 = false;
-                            mainConfigureForm.BeginInvoke(new Action(뻻));
+                            mainConfigureForm.BeginInvoke(new Action(VoidStartTimerRetryWebexTeamsSignIn));
                         }
                     }
                     else if (뼭뼫.Equals(TalveVo18.eStatusPresenting.Value))
                     {
-                        뼭뼶 = 뼭뻲;
-                        뼭뻲 = TalveVo18.eStatusPresenting.Value;
+                        뼭뼶 = teamsStatus;
+                        teamsStatus = TalveVo18.eStatusPresenting.Value;
 
-                        뼭뽠 = true;
+                        teamsOverride = true;
 
-                        if (!뼭뼶.Equals(뼭뻲))
+                        if (!뼭뼶.Equals(teamsStatus))
                         {
                             뼭뻣 = true;
-                            뻡();
+                            UpdateDeviceStatuses();
                         }
                     }
                     else if (뼭뼫.Equals(TalveVo18.eStatusBusy.Value) ||
                              뼭뼫.Equals(TalveVo18.eStatusDoNotDisturb.Value))
                     {
-                        뼭뼶 = 뼭뻲;
-                        뼭뻲 = TalveVo18.eStatusBusy.Value;
+                        뼭뼶 = teamsStatus;
+                        teamsStatus = TalveVo18.eStatusBusy.Value;
 
-                        뼭뽠 = true;
+                        teamsOverride = true;
 
-                        if (!뼭뼶.Equals(뼭뻲))
+                        if (!뼭뼶.Equals(teamsStatus))
                         {
                             뼭뻣 = true;
-                            뻡();
+                            UpdateDeviceStatuses();
                         }
                     }
                     else if (뼭뼫.Equals(TalveVo18.eStatusPending.Value))
                     {
-                        뼭뼶 = 뼭뻲;
-                        뼭뻲 = TalveVo18.eStatusPending.Value;
+                        뼭뼶 = teamsStatus;
+                        teamsStatus = TalveVo18.eStatusPending.Value;
 
-                        뼭뽠 = false;
+                        teamsOverride = false;
 
-                        if (!뼭뼶.Equals(뼭뻲))
+                        if (!뼭뼶.Equals(teamsStatus))
                         {
                             뼭뻣 = true;
-                            뻡();
+                            UpdateDeviceStatuses();
                         }
                     }
                 }
@@ -383,16 +384,16 @@ namespace TalveVo
                 Console.WriteLine(oException.Message);
             }
 
-            뼭뻼.Set();
+            quitWaitHandler.Set();
         }
 
         internal void OnTeamsPresenceStatusChange()
         {
             // A new thread is started per change, and none of them are joined. Ordering between
-            // them comes only from the 뼭뻼 gate, not from the order they were started.
-            뼭뼝 = new Thread(UpdateTeamsPresenceStatus);
-            뼭뼝.Priority = ThreadPriority.Normal;
-            뼭뼝.Start();
+            // them comes only from the quitWaitHandler gate, not from the order they were started.
+            connectToBrowserThread = new Thread(UpdateTeamsPresenceStatus);
+            connectToBrowserThread.Priority = ThreadPriority.Normal;
+            connectToBrowserThread.Start();
         }
 
         private void SetTeamsPresenceState(string newState, string sIncomingCallOrIM)
@@ -418,36 +419,36 @@ namespace TalveVo
         /// <returns>Returns true if connecting to Teams server is successful, otherwise false.</returns>
         public bool Connect(bool bSilentConectionParam)
         {
-            this.뼾("TeamsServerApp.Connect - Started");
+            this.LogDebugInfo("TeamsServerApp.Connect - Started");
 
             // A fresh PKCE verifier and challenge are made on every connect. The challenge goes
             // into the sign-in URI, and the verifier is sent later in the code exchange, so both
             // must come from the same helper instance.
-            뼭뼛 = new PKCEHelper();
-            뼭뻸 = 뼭뼛.CodeVerifier;
-            뼭뼕 = 뼭뼛.CodeChallenge;
+            pkceHelper = new PKCEHelper();
+            뼭뻸 = pkceHelper.CodeVerifier;
+            뼭뼕 = pkceHelper.CodeChallenge;
             Console.WriteLine("TeamsServerApp.Connect - codeVerifier created = " + !string.IsNullOrEmpty(뼭뻸));
             Console.WriteLine("TeamsServerApp.Connect - codeChallenge = " + 뼭뼕);
 
             bool bIsConnected = true;
             뼭뼷 = bSilentConectionParam;
-            뼭뽈 = new BearerTokenInfo();
+            bearerTokenInfo = new BearerTokenInfo();
 
             뼭뽟 = TalveVo19.eData41.Value;
             뼭뽊 = TalveVo19.eData40.Value;
 
-            this.뼾("TeamsServerApp.Connect - Teams ClientID = " + 뼭뽟);
+            this.LogDebugInfo("TeamsServerApp.Connect - Teams ClientID = " + 뼭뽟);
 
             // Reset so that the interactive sign-in below really blocks until a code arrives or
             // the session is cancelled through Disconnect or Reset, which set this event.
-            뼭뼵.Reset();
+            ewSingleSignOnTokenAvailable.Reset();
 
             try
             {
                 // With no internet the method returns false without touching the stored token.
                 if (MainConfigureForm.IsConnectedToInternet() == false)
                 {
-                    this.뼾("TeamsServerApp.Connect - No internet connection");
+                    this.LogDebugInfo("TeamsServerApp.Connect - No internet connection");
 
                     bIsConnected = false;
                 }
@@ -458,64 +459,64 @@ namespace TalveVo
                         // The stored setting holds the Base64 of the AES-encrypted refresh token.
                         // A missing, malformed or undecryptable value becomes empty, which forces
                         // an interactive sign-in.
-                        뼭뼺 = TeamsServerCredentials.Default.TeamsServerRefreshToken;
+                        szSingleSignOnRefreshToken = TeamsServerCredentials.Default.TeamsServerRefreshToken;
 
-                        string sDecryptedRefreshToken = 뼭뼺;
+                        string sDecryptedRefreshToken = szSingleSignOnRefreshToken;
                         // The loop runs exactly once; it must match the encryption loop count in
                         // SaveCachedTeamsRefreshToken.
                         for (int iCount = 0; iCount < 1; iCount++)
-                            sDecryptedRefreshToken = Utils.AesDecryptStringFromBytes(Convert.FromBase64String(sDecryptedRefreshToken), 뼭뻤.Key, 뼭뻤.IV);
-                        뼭뼺 = sDecryptedRefreshToken;
+                            sDecryptedRefreshToken = Utils.AesDecryptStringFromBytes(Convert.FromBase64String(sDecryptedRefreshToken), aesEncryption.Key, aesEncryption.IV);
+                        szSingleSignOnRefreshToken = sDecryptedRefreshToken;
                     }
                     catch (Exception)
                     {
-                        뼭뼺 = "";
+                        szSingleSignOnRefreshToken = "";
                     }
-                    this.뼾("TeamsServerApp.Connect - Decrypted refresh token found = " + !string.IsNullOrEmpty(뼭뼺));
+                    this.LogDebugInfo("TeamsServerApp.Connect - Decrypted refresh token found = " + !string.IsNullOrEmpty(szSingleSignOnRefreshToken));
 
-                    뼭뻩 = "";
+                    szAccessToken = "";
                     string sExpiresInSecs = "";
                     BearerTokenInfo refreshToken = null;
                     // With no stored refresh token the user signs in through the browser;
                     // otherwise the stored token is exchanged silently.
-                    if (string.IsNullOrEmpty(뼭뼺))
+                    if (string.IsNullOrEmpty(szSingleSignOnRefreshToken))
                     {
                         refreshToken = GetNewAccessTokenByUserRefreshToken(뼭뼰 ?? "", "");
                     }
                     else
                     {
-                        refreshToken = GetNewAccessTokenUsingRefreshToken(뼭뼺);
+                        refreshToken = GetNewAccessTokenUsingRefreshToken(szSingleSignOnRefreshToken);
                     }
 
                     // On any failure the saved token is overwritten with an empty value, so the
                     // next Connect starts an interactive sign-in instead of retrying a dead token.
                     if (refreshToken == null)
                     {
-                        뼭뼺 = "";
+                        szSingleSignOnRefreshToken = "";
                         SaveCachedTeamsRefreshToken();
                         bIsConnected = false;
-                        this.뼾("TeamsServerApp.Connect - Refresh token not found");
+                        this.LogDebugInfo("TeamsServerApp.Connect - Refresh token not found");
                     }
                     else
                     {
-                        뼭뻩 = refreshToken.accessToken;
+                        szAccessToken = refreshToken.accessToken;
                         sExpiresInSecs = refreshToken.accessTokenExpiresInSecs;
-                        뼭뼺 = refreshToken.refreshToken;
+                        szSingleSignOnRefreshToken = refreshToken.refreshToken;
 
-                        this.뼾("TeamsServerApp.Connect - Access Token received: " + !string.IsNullOrEmpty(뼭뻩));
-                        this.뼾("TeamsServerApp.Connect - Expires In: " + sExpiresInSecs);
-                        this.뼾("TeamsServerApp.Connect - Refresh Token received: " + !string.IsNullOrEmpty(뼭뼺));
+                        this.LogDebugInfo("TeamsServerApp.Connect - Access Token received: " + !string.IsNullOrEmpty(szAccessToken));
+                        this.LogDebugInfo("TeamsServerApp.Connect - Expires In: " + sExpiresInSecs);
+                        this.LogDebugInfo("TeamsServerApp.Connect - Refresh Token received: " + !string.IsNullOrEmpty(szSingleSignOnRefreshToken));
 
                         // All three values must be present. A response without a refresh token is
                         // treated as a failure, because nothing could be stored for the next
                         // start.
-                        if (string.IsNullOrEmpty(뼭뻩) || string.IsNullOrEmpty(sExpiresInSecs) || string.IsNullOrEmpty(뼭뼺))
+                        if (string.IsNullOrEmpty(szAccessToken) || string.IsNullOrEmpty(sExpiresInSecs) || string.IsNullOrEmpty(szSingleSignOnRefreshToken))
                         {
-                            뼭뻩 = "";
-                            뼭뼺 = "";
+                            szAccessToken = "";
+                            szSingleSignOnRefreshToken = "";
                             SaveCachedTeamsRefreshToken();
                             bIsConnected = false;
-                            this.뼾("TeamsServerApp.Connect - Refresh token not found");
+                            this.LogDebugInfo("TeamsServerApp.Connect - Refresh token not found");
                         }
                         else
                         {
@@ -534,31 +535,31 @@ namespace TalveVo
                                 iTeamsUserAvailabilityPollingIntervalInSeconds = 0;
                             }
 
-                            뼭뼐 = iTeamsUserAvailabilityPollingIntervalInSeconds;
+                            iPollTime = iTeamsUserAvailabilityPollingIntervalInSeconds;
                             // An expiry between 3301 and 3600 seconds is cut to 3300, refreshing
                             // 300 s early for a typical 3600 s token. Other values are used
                             // unchanged; for example 3000 stays 3000 and 7200 stays 7200.
-                            if (뼭뼐 > 3300 && 뼭뼐 <= 3600)
+                            if (iPollTime > 3300 && iPollTime <= 3600)
                             {
-                                뼭뼐 = 3300;
+                                iPollTime = 3300;
                             }
 
-                            this.뼾("TeamsServerApp.Connect - SetTeamsAvailabilityPollingInterval = " + 뼭뼐.ToString());
+                            this.LogDebugInfo("TeamsServerApp.Connect - SetTeamsAvailabilityPollingInterval = " + iPollTime.ToString());
 
-                            if (뼭뼐 > 0)
+                            if (iPollTime > 0)
                             {
-                                mainConfigureForm.BeginInvoke(new Action(뼨));
+                                mainConfigureForm.BeginInvoke(new Action(VoidOnStart));
                             }
-                            mainConfigureForm.BeginInvoke(new Action(뽚));
+                            mainConfigureForm.BeginInvoke(new Action(VoidOnStartWebexTeams));
 
                             // The presence is read synchronously here so the first state is shown
                             // right after connecting, before any poll fires.
                             string sPresenceState = GetTeamsPresenceStatus();
-                            this.뼾("TeamsServerApp.Connect - sTeamsPresenceStates = " + sPresenceState);
+                            this.LogDebugInfo("TeamsServerApp.Connect - sTeamsPresenceStates = " + sPresenceState);
                             뼭뼫 = sPresenceState;
                             OnTeamsPresenceStatusChange();
 
-                            mainConfigureForm.BeginInvoke(new Action(뼌));
+                            mainConfigureForm.BeginInvoke(new Action(VoidCreateSkypeEvents));
 
                             // A failed profile request leaves the previous display and principal
                             // names in place.
@@ -568,18 +569,18 @@ namespace TalveVo
                                 userDisplayName = objUsersInfoResponse.displayName;
                                 userPrincipalName = objUsersInfoResponse.userPrincipalName;
                             }
-                            this.뼾("TeamsServerApp.Connect - userDisplayName = " + userDisplayName);
-                            this.뼾("TeamsServerApp.Connect - userPrincipalName = " + userPrincipalName);
+                            this.LogDebugInfo("TeamsServerApp.Connect - userDisplayName = " + userDisplayName);
+                            this.LogDebugInfo("TeamsServerApp.Connect - userPrincipalName = " + userPrincipalName);
                         }
                     }
                 }
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.Connect - oException=" + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.Connect - oException=" + oException.Message);
             }
 
-            this.뼾("TeamsServerApp.Connect - bIsConnected = " + bIsConnected.ToString());
+            this.LogDebugInfo("TeamsServerApp.Connect - bIsConnected = " + bIsConnected.ToString());
 
             return bIsConnected;
         }
@@ -589,31 +590,31 @@ namespace TalveVo
         /// </summary>
         public void DisconnectFromTeamsServer()
         {
-            this.뼾("TeamsServerApp.Disconnect - Started");
+            this.LogDebugInfo("TeamsServerApp.Disconnect - Started");
 
-            // All states are set to pending, and 뼭뼵 is set to release a sign-in that may be
+            // All states are set to pending, and ewSingleSignOnTokenAvailable is set to release a sign-in that may be
             // blocked waiting for a code.
             뼭뼫 = TalveVo18.eStatusPending.Value;
-            뼭뻲 = TalveVo18.eStatusPending.Value;
-            뼭뽠 = false;
+            teamsStatus = TalveVo18.eStatusPending.Value;
+            teamsOverride = false;
             뼭뼶 = TalveVo18.eStatusPending.Value;
 
             // After this Set, a waiting GetNewAccessTokenByUserRefreshToken continues without a
             // code, and its exchange returns null because the code is empty.
-            뼭뼵.Set();
+            ewSingleSignOnTokenAvailable.Set();
 
             try
             {
                 // The form may already be gone during shutdown, so a BeginInvoke failure is
                 // ignored.
-                mainConfigureForm.BeginInvoke(new Action(뼒));
+                mainConfigureForm.BeginInvoke(new Action(VoidDemolishSkypeEvents));
             }
             catch (Exception)
             {
             }
 
-            뻧();
-            this.뼾("TeamsServerApp.Disconnect - Stopped");
+            RefreshActivityGrid();
+            this.LogDebugInfo("TeamsServerApp.Disconnect - Stopped");
         }
 
         /// <summary>
@@ -621,23 +622,23 @@ namespace TalveVo
         /// </summary>
         public void ResetTeamsUserSession()
         {
-            this.뼾("TeamsServerApp.ResetTeamsUserSession - Started");
+            this.LogDebugInfo("TeamsServerApp.ResetTeamsUserSession - Started");
 
             // The tokens are cleared before the save, so an empty value is persisted and the next
             // start needs an interactive sign-in.
-            뼭뻩 = "";
-            뼭뼺 = "";
-            뼭뽈 = null;
-            뼭뼵.Set();
+            szAccessToken = "";
+            szSingleSignOnRefreshToken = "";
+            bearerTokenInfo = null;
+            ewSingleSignOnTokenAvailable.Set();
 
-            this.뼾("TeamsServerApp.ResetTeamsUserSession - Resetting saved refresh token");
+            this.LogDebugInfo("TeamsServerApp.ResetTeamsUserSession - Resetting saved refresh token");
             SaveCachedTeamsRefreshToken();
 
             // This also signs the user out in the default browser, so the next sign-in does not
             // silently reuse the browser session.
             LorrenexLogoutFromTeamsSpUri();
 
-            this.뼾("TeamsServerApp.ResetTeamsUserSession - Stopped");
+            this.LogDebugInfo("TeamsServerApp.ResetTeamsUserSession - Stopped");
         }
 
         /// <summary>
@@ -647,37 +648,37 @@ namespace TalveVo
         /// <param name="eIncomingCallMessageWrapper">Infomation about incoming call or incoming message.</param>
         private void TeamsCallOrIMStatusChange(object sender, TeamsIMCallCapture.IncomingCallIMStatusChangeEventArgs eIncomingCallMessageWrapper)
         {
-            this.뼾("TeamsServerApp.TeamsCallOrIMStatusChange - Started");
+            this.LogDebugInfo("TeamsServerApp.TeamsCallOrIMStatusChange - Started");
 
             // Each notification kind first updates the UI, then feeds the matching state into the
             // same serialized update path as polled presence.
             string sIncomingCallOrIM = eIncomingCallMessageWrapper.incomingCallIMStatus.sIncomingCallOrIM;
-            this.뼾("TeamsServerApp.TeamsCallOrIMStatusChange - sIncomingCallOrIM = " + sIncomingCallOrIM);
+            this.LogDebugInfo("TeamsServerApp.TeamsCallOrIMStatusChange - sIncomingCallOrIM = " + sIncomingCallOrIM);
             if (sIncomingCallOrIM.Equals(TalveVo18.eNotificationIncomingIMMessage.Value))
             {
-                mainConfigureForm.BeginInvoke(new Action(뼈));
-                this.뼾("TeamsServerApp.TeamsCallOrIMStatusChange - TeamsIMListener");
+                mainConfigureForm.BeginInvoke(new Action(VoidStopTimerRetrySignIn));
+                this.LogDebugInfo("TeamsServerApp.TeamsCallOrIMStatusChange - TeamsIMListener");
                 뼭뼫 = TalveVo18.eNotificationIncomingIMMessage.Value;
                 OnTeamsPresenceStatusChange();
             }
             else if (sIncomingCallOrIM.Equals(TalveVo18.eNotificationIncomingCallMessage.Value))
             {
-                mainConfigureForm.BeginInvoke(new Action(뼘));
-                this.뼾("TeamsServerApp.TeamsCallOrIMStatusChange - TeamsCallListener");
+                mainConfigureForm.BeginInvoke(new Action(VoidStopTimerRetrySignInWebexTeams));
+                this.LogDebugInfo("TeamsServerApp.TeamsCallOrIMStatusChange - TeamsCallListener");
                 뼭뼫 = TalveVo18.eNotificationIncomingCallMessage.Value;
                 OnTeamsPresenceStatusChange();
             }
             else if (sIncomingCallOrIM.Equals(TalveVo18.eNotificationNoCallOrIM.Value))
             {
-                mainConfigureForm.BeginInvoke(new Action(뼖));
-                this.뼾("TeamsServerApp.TeamsCallOrIMStatusChange - TeamsCallListenerOrIMListener");
+                mainConfigureForm.BeginInvoke(new Action(VoidStartTimerRetrySignInAgain));
+                this.LogDebugInfo("TeamsServerApp.TeamsCallOrIMStatusChange - TeamsCallListenerOrIMListener");
 
                 string sPresenceState = GetTeamsPresenceStatus();
                 뼭뼫 = sPresenceState;
                 OnTeamsPresenceStatusChange();
             }
 
-            this.뼾("TeamsServerApp.TeamsCallOrIMStatusChange - Stopped");
+            this.LogDebugInfo("TeamsServerApp.TeamsCallOrIMStatusChange - Stopped");
         }
 
         /// <summary>
@@ -685,7 +686,7 @@ namespace TalveVo
         /// </summary>
         private void LorrenexLogoutFromTeamsSpUri()
         {
-            this.뼾("TeamsServerApp.LorrenexLogoutFromTeamsSpUri - Started");
+            this.LogDebugInfo("TeamsServerApp.LorrenexLogoutFromTeamsSpUri - Started");
             try
             {
                 // Process.Start opens the URI with the default browser. A failure is only logged
@@ -694,9 +695,9 @@ namespace TalveVo
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.LorrenexLogoutFromTeamsSpUri - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.LorrenexLogoutFromTeamsSpUri - Exception - " + oException.Message);
             }
-            this.뼾("TeamsServerApp.LorrenexLogoutFromTeamsSpUri - Stopped");
+            this.LogDebugInfo("TeamsServerApp.LorrenexLogoutFromTeamsSpUri - Stopped");
         }
 
         /// <summary>
@@ -704,21 +705,21 @@ namespace TalveVo
         /// </summary>
         internal void SaveCachedTeamsRefreshToken()
         {
-            this.뼾("TeamsServerApp.SaveCachedTeamsRefreshToken - Started");
-            // 뻰뼌 is a form-wide gate (WaitOne then Reset) around writing the settings, so
+            this.LogDebugInfo("TeamsServerApp.SaveCachedTeamsRefreshToken - Started");
+            // mutexObject is a form-wide gate (WaitOne then Reset) around writing the settings, so
             // concurrent saves do not interleave. It is set again only after Save returns.
-            mainConfigureForm.뻰뼌.WaitOne();
-            mainConfigureForm.뻰뼌.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
 
             string sEncryptedRefreshToken = "";
-            string sDecryptedRefreshToken = 뼭뼺;
+            string sDecryptedRefreshToken = szSingleSignOnRefreshToken;
             try
             {
                 // A single AES pass whose output is Base64-encoded; this must mirror the decrypt
                 // loop in Connect.
                 for (int iCount = 0; iCount < 1; iCount++)
                 {
-                    sEncryptedRefreshToken = Convert.ToBase64String(Utils.AesEncryptStringToBytes(sDecryptedRefreshToken, 뼭뻤.Key, 뼭뻤.IV));
+                    sEncryptedRefreshToken = Convert.ToBase64String(Utils.AesEncryptStringToBytes(sDecryptedRefreshToken, aesEncryption.Key, aesEncryption.IV));
                     sDecryptedRefreshToken = sEncryptedRefreshToken;
                 }
             }
@@ -729,15 +730,15 @@ namespace TalveVo
                 sEncryptedRefreshToken = "";
             }
 
-            this.뼾("TeamsServerApp.SaveCachedTeamsRefreshToken - refresh token present = " + !string.IsNullOrEmpty(뼭뼺));
-            this.뼾("TeamsServerApp.SaveCachedTeamsRefreshToken - sEncryptedRefreshToken = " + sEncryptedRefreshToken);
+            this.LogDebugInfo("TeamsServerApp.SaveCachedTeamsRefreshToken - refresh token present = " + !string.IsNullOrEmpty(szSingleSignOnRefreshToken));
+            this.LogDebugInfo("TeamsServerApp.SaveCachedTeamsRefreshToken - sEncryptedRefreshToken = " + sEncryptedRefreshToken);
 
             TeamsServerCredentials.Default.TeamsServerRefreshToken = sEncryptedRefreshToken;
             TeamsServerCredentials.Default.Save();
 
-            mainConfigureForm.뻰뼌.Set();
+            mainConfigureForm.mutexObject.Set();
 
-            this.뼾("TeamsServerApp.SaveCachedTeamsRefreshToken - Stopped");
+            this.LogDebugInfo("TeamsServerApp.SaveCachedTeamsRefreshToken - Stopped");
         }
 
         /// <summary>
@@ -751,7 +752,7 @@ namespace TalveVo
             // Blocks the calling thread until the browser flow delivers a code or the session is
             // cancelled. It must not be called on the UI thread, because the login form it opens
             // is itself queued on that thread.
-            this.뼾("TeamsServerApp.GetNewAccessTokenByClientId - Started");
+            this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenByClientId - Started");
 
             BearerTokenInfo bearerTokenInfo = null;
 
@@ -763,15 +764,15 @@ namespace TalveVo
                 // The PKCE challenge from Connect is embedded here; sign-in fails if Connect did
                 // not create it first.
                 oLoginRequest.뻻뼅 = 뼭뼮 + TalveVo19.eData47.Value + 뼭뼧 + TalveVo19.eData48.Value + 뼭뽟 + TalveVo19.eData49.Value + 뼭뽊 + TalveVo19.eData59.Value + sEcServerCodeChallengeUriPath + TalveVo19.eData50.Value + 뼭뼕 + TalveVo19.eData53.Value;
-                this.뼾("TeamsServerApp.GetNewAccessTokenByClientId - sEcServerCodeChallengeUri = " + oLoginRequest.뻻뼅);
+                this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenByClientId - sEcServerCodeChallengeUri = " + oLoginRequest.뻻뼅);
 
-                this.뼾("TeamsServerApp.GetNewAccessTokenByClientId - Waiting for OAuth code from WebView HandleBrowserNavigatingEvent");
+                this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenByClientId - Waiting for OAuth code from WebView HandleBrowserNavigatingEvent");
                 mainConfigureForm.BeginInvoke(new Action(oLoginRequest.뼾));
 
-                // There is no timeout: only 뼭뼵.Set ends this wait.
-                뼭뼵.WaitOne();
+                // There is no timeout: only ewSingleSignOnTokenAvailable.Set ends this wait.
+                ewSingleSignOnTokenAvailable.WaitOne();
 
-                this.뼾("TeamsServerApp.GetNewAccessTokenByClientId - OAuth Code received = " + !string.IsNullOrEmpty(뼭뼿));
+                this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenByClientId - OAuth Code received = " + !string.IsNullOrEmpty(뼭뼿));
 
                 // The one-parameter overload is for refresh tokens; this call uses the
                 // two-parameter overload with the authorization-code request type.
@@ -779,10 +780,10 @@ namespace TalveVo
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.GetNewAccessTokenByClientId - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenByClientId - Exception - " + oException.Message);
             }
 
-            this.뼾("TeamsServerApp.GetNewAccessTokenByClientId - Stopped");
+            this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenByClientId - Stopped");
 
             return bearerTokenInfo;
         }
@@ -792,19 +793,19 @@ namespace TalveVo
         /// </summary>
         private void StartEcAuthAddin()
         {
-            this.뼾("TeamsServerApp.StartEcAuthAddin - Started");
+            this.LogDebugInfo("TeamsServerApp.StartEcAuthAddin - Started");
             try
             {
-                뼭뽌 = new EcAuthInterfaceAddIn();
-                뼭뽌.뼆뽁 = this;
-                뼭뽌.뼆();
-                뼭뽌.뼾();
+                ecAuthInterfaceAddIn = new EcAuthInterfaceAddIn();
+                ecAuthInterfaceAddIn.teamsServerApp = this;
+                ecAuthInterfaceAddIn.Initialize();
+                ecAuthInterfaceAddIn.Open();
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.StartEcAuthAddin - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.StartEcAuthAddin - Exception - " + oException.Message);
             }
-            this.뼾("TeamsServerApp.StartEcAuthAddin - Stopped");
+            this.LogDebugInfo("TeamsServerApp.StartEcAuthAddin - Stopped");
         }
 
         /// <summary>
@@ -812,20 +813,20 @@ namespace TalveVo
         /// </summary>
         private void StopEcAuthAddin()
         {
-            this.뼾("TeamsServerApp.StopEcAuthAddin - Started");
+            this.LogDebugInfo("TeamsServerApp.StopEcAuthAddin - Started");
             try
             {
-                if (뼭뽌 != null)
+                if (ecAuthInterfaceAddIn != null)
                 {
-                    뼭뽌.뻽();
-                    뼭뽌 = null;
+                    ecAuthInterfaceAddIn.Close();
+                    ecAuthInterfaceAddIn = null;
                 }
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.StopEcAuthAddin - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.StopEcAuthAddin - Exception - " + oException.Message);
             }
-            this.뼾("TeamsServerApp.StopEcAuthAddin - Stopped");
+            this.LogDebugInfo("TeamsServerApp.StopEcAuthAddin - Stopped");
         }
 
         /// <summary>
@@ -835,7 +836,7 @@ namespace TalveVo
         /// <returns>New bearer token info.</returns>
         private BearerTokenInfo GetNewAccessTokenUsingRefreshToken(string sRefreshToken)
         {
-            this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Started");
+            this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Started");
 
             BearerTokenInfo oBearerTokenInfo = null;
             try
@@ -845,17 +846,17 @@ namespace TalveVo
                 oBearerTokenInfo = GetNewAccessTokenUsingRefreshToken(TalveVo19.eData60.Value, sRefreshToken);
                 if (oBearerTokenInfo != null)
                 {
-                    this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - accessToken received = " + !string.IsNullOrEmpty(oBearerTokenInfo.accessToken));
-                    this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - refreshToken received = " + !string.IsNullOrEmpty(oBearerTokenInfo.refreshToken));
-                    this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - expireInSeconds = " + oBearerTokenInfo.accessTokenExpiresInSecs);
+                    this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - accessToken received = " + !string.IsNullOrEmpty(oBearerTokenInfo.accessToken));
+                    this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - refreshToken received = " + !string.IsNullOrEmpty(oBearerTokenInfo.refreshToken));
+                    this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - expireInSeconds = " + oBearerTokenInfo.accessTokenExpiresInSecs);
                 }
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Exception - " + oException.Message);
             }
 
-            this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Stopped");
+            this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Stopped");
             return oBearerTokenInfo;
         }
 
@@ -867,7 +868,7 @@ namespace TalveVo
         /// <returns>New bearer token info.</returns>
         private BearerTokenInfo GetNewAccessTokenUsingRefreshToken(string sTokenRequestType, string sCodeOrRefreshToken)
         {
-            this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Started");
+            this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Started");
 
             BearerTokenInfo oBearerTokenInfo = null;
             try
@@ -878,8 +879,8 @@ namespace TalveVo
                 {
                     string strSpUserTokenUriDomain = 뼭뼮 + TalveVo19.eData47.Value + 뼭뼧 + TalveVo19.eData64.Value;
 
-                    this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - URI = " + strSpUserTokenUriDomain);
-                    this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Parm = " + sTokenRequestType);
+                    this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - URI = " + strSpUserTokenUriDomain);
+                    this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Parm = " + sTokenRequestType);
 
                     string sGrantType = "";
                     string strContentPostData = "";
@@ -889,7 +890,7 @@ namespace TalveVo
                     bool bIsAuthorizationCodeRequest = sTokenRequestType == TalveVo19.eData52.Value;
                     if (!bIsAuthorizationCodeRequest && sTokenRequestType != TalveVo19.eData60.Value)
                     {
-                        this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Neither User Token nor Refresh token");
+                        this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Neither User Token nor Refresh token");
                     }
                     else
                     {
@@ -906,9 +907,9 @@ namespace TalveVo
                             strContentPostData = TalveVo19.eData55.Value + sGrantType + TalveVo19.eData63.Value + sCodeOrRefreshToken + TalveVo19.eData57.Value + 뼭뽟 + TalveVo19.eData59.Value + sRedirectUri + TalveVo19.eData62.Value + 뼭뽊;
                         }
 
-                        this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - URI = " + strSpUserTokenUriDomain);
-                        this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - GrantType = " + sGrantType);
-                        this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - strContentPostData length: " + strContentPostData.Length);
+                        this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - URI = " + strSpUserTokenUriDomain);
+                        this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - GrantType = " + sGrantType);
+                        this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - strContentPostData length: " + strContentPostData.Length);
 
                         WebRequest oWebRequest = WebRequest.Create(strSpUserTokenUriDomain);
                         oWebRequest.ContentType = TalveVo18.eAPPICATION_JSON.Value;
@@ -940,7 +941,7 @@ namespace TalveVo
                         stream.Close();
                         oStreamReader.Close();
 
-                        this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - response received, length = " + responseText.Length);
+                        this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - response received, length = " + responseText.Length);
 
                         // A JSON error body without the token fields yields null members, which
                         // the callers treat as a failed refresh.
@@ -951,9 +952,9 @@ namespace TalveVo
                         oBearerTokenInfo.refreshToken = oBearerTokenResponse.refresh_token;
                         oBearerTokenInfo.accessTokenExpiresInSecs = oBearerTokenResponse.expires_in;
 
-                        this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - oBearerTokenInfo.accessToken received = " + !string.IsNullOrEmpty(oBearerTokenInfo.accessToken));
-                        this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - oBearerTokenInfo.refreshToken received = " + !string.IsNullOrEmpty(oBearerTokenInfo.refreshToken));
-                        this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - oBearerTokenInfo.expireInSeconds = " + oBearerTokenInfo.accessTokenExpiresInSecs);
+                        this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - oBearerTokenInfo.accessToken received = " + !string.IsNullOrEmpty(oBearerTokenInfo.accessToken));
+                        this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - oBearerTokenInfo.refreshToken received = " + !string.IsNullOrEmpty(oBearerTokenInfo.refreshToken));
+                        this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - oBearerTokenInfo.expireInSeconds = " + oBearerTokenInfo.accessTokenExpiresInSecs);
                     }
                 }
             }
@@ -978,14 +979,14 @@ namespace TalveVo
                 {
                     sErrorMessage = TalveVo19.eData68.Value + oException.Status.ToString();
                 }
-                this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Exception - " + sErrorMessage);
+                this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Exception - " + sErrorMessage);
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Exception - " + oException.ToString());
+                this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Exception - " + oException.ToString());
             }
 
-            this.뼾("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Stopped");
+            this.LogDebugInfo("TeamsServerApp.GetNewAccessTokenUsingRefreshToken - Stopped");
             return oBearerTokenInfo;
         }
 
@@ -994,33 +995,33 @@ namespace TalveVo
         /// </summary>
         internal void RequestForNewTeamsAccessToken()
         {
-            this.뼾("TeamsServerApp.RequestForNewTeamsAccessToken - Started");
+            this.LogDebugInfo("TeamsServerApp.RequestForNewTeamsAccessToken - Started");
             try
             {
                 // With no refresh token nothing is requested, and the current access token is kept
                 // until it expires.
-                if (!string.IsNullOrEmpty(뼭뼺))
+                if (!string.IsNullOrEmpty(szSingleSignOnRefreshToken))
                 {
-                    BearerTokenInfo oBearerTokenInfo = GetNewAccessTokenUsingRefreshToken(뼭뼺);
+                    BearerTokenInfo oBearerTokenInfo = GetNewAccessTokenUsingRefreshToken(szSingleSignOnRefreshToken);
 
-                    뼭뻩 = oBearerTokenInfo.accessToken;
-                    뼭뼺 = oBearerTokenInfo.refreshToken;
+                    szAccessToken = oBearerTokenInfo.accessToken;
+                    szSingleSignOnRefreshToken = oBearerTokenInfo.refreshToken;
                     string sExpiresInSecs = oBearerTokenInfo.accessTokenExpiresInSecs;
 
                     if (oBearerTokenInfo != null)
                     {
-                        this.뼾("TeamsServerApp.RequestForNewTeamsAccessToken - accessToken received = " + !string.IsNullOrEmpty(뼭뻩));
-                        this.뼾("TeamsServerApp.RequestForNewTeamsAccessToken - refreshToken received = " + !string.IsNullOrEmpty(뼭뼺));
-                        this.뼾("TeamsServerApp.RequestForNewTeamsAccessToken - expireInSeconds = " + sExpiresInSecs);
+                        this.LogDebugInfo("TeamsServerApp.RequestForNewTeamsAccessToken - accessToken received = " + !string.IsNullOrEmpty(szAccessToken));
+                        this.LogDebugInfo("TeamsServerApp.RequestForNewTeamsAccessToken - refreshToken received = " + !string.IsNullOrEmpty(szSingleSignOnRefreshToken));
+                        this.LogDebugInfo("TeamsServerApp.RequestForNewTeamsAccessToken - expireInSeconds = " + sExpiresInSecs);
                     }
 
                     // On any missing value both tokens are cleared and the empty state is saved,
                     // so later polls log an empty access token until the user signs in again.
-                    if (string.IsNullOrEmpty(뼭뻩) || string.IsNullOrEmpty(sExpiresInSecs) || string.IsNullOrEmpty(뼭뼺))
+                    if (string.IsNullOrEmpty(szAccessToken) || string.IsNullOrEmpty(sExpiresInSecs) || string.IsNullOrEmpty(szSingleSignOnRefreshToken))
                     {
-                        this.뼾("TeamsServerApp.RequestForNewTeamsAccessToken - Teams user presence states are invalid");
-                        뼭뻩 = "";
-                        뼭뼺 = "";
+                        this.LogDebugInfo("TeamsServerApp.RequestForNewTeamsAccessToken - Teams user presence states are invalid");
+                        szAccessToken = "";
+                        szSingleSignOnRefreshToken = "";
                         SaveCachedTeamsRefreshToken();
                     }
                     else
@@ -1036,26 +1037,26 @@ namespace TalveVo
                             iTeamsUserAvailabilityPollingIntervalInSeconds = 0;
                         }
 
-                        뼭뼐 = iTeamsUserAvailabilityPollingIntervalInSeconds;
+                        iPollTime = iTeamsUserAvailabilityPollingIntervalInSeconds;
                         // Same 3300 s cap as in Connect, so a renewed 3600 s token is refreshed
                         // 300 s early again.
-                        if (뼭뼐 > 3300 && 뼭뼐 <= 3600)
+                        if (iPollTime > 3300 && iPollTime <= 3600)
                         {
-                            뼭뼐 = 3300;
+                            iPollTime = 3300;
                         }
-                        if (뼭뼐 > 0)
+                        if (iPollTime > 0)
                         {
-                            this.뼾("TeamsServerApp.RequestForNewTeamsAccessToken - dwTeamsUserAvailabilityPollingIntervalInSeconds = " + 뼭뼐.ToString());
-                            mainConfigureForm.BeginInvoke(new Action(뽔));
+                            this.LogDebugInfo("TeamsServerApp.RequestForNewTeamsAccessToken - dwTeamsUserAvailabilityPollingIntervalInSeconds = " + iPollTime.ToString());
+                            mainConfigureForm.BeginInvoke(new Action(VoidStartTimerRetryWebexTeamsSignInAgain));
                         }
                     }
                 }
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.RequestForNewTeamsAccessToken - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.RequestForNewTeamsAccessToken - Exception - " + oException.Message);
             }
-            this.뼾("TeamsServerApp.RequestForNewTeamsAccessToken - Stopped");
+            this.LogDebugInfo("TeamsServerApp.RequestForNewTeamsAccessToken - Stopped");
         }
 
         /// <summary>
@@ -1064,27 +1065,27 @@ namespace TalveVo
         /// <returns>Current Teams presence status.</returns>
         private string GetTeamsPresenceStatus()
         {
-            this.뼾("TeamsServerApp.GetTeamsPresenceStatus - Started");
+            this.LogDebugInfo("TeamsServerApp.GetTeamsPresenceStatus - Started");
 
             string strPresenceState = "";
             try
             {
                 // Without an access token no request is made and an empty state is returned, which
                 // UpdateTeamsPresenceStatus ignores.
-                if (string.IsNullOrEmpty(뼭뻩))
+                if (string.IsNullOrEmpty(szAccessToken))
                 {
-                    this.뼾("TeamsServerApp.GetTeamsPresenceStatus - Access token is empty");
+                    this.LogDebugInfo("TeamsServerApp.GetTeamsPresenceStatus - Access token is empty");
                 }
                 else
                 {
                     string strSpUserTokenUriDomain = 뼭뼰 + TalveVo19.eData66.Value;
-                    this.뼾("TeamsServerApp.GetTeamsPresenceStatus - URI = " + strSpUserTokenUriDomain);
+                    this.LogDebugInfo("TeamsServerApp.GetTeamsPresenceStatus - URI = " + strSpUserTokenUriDomain);
 
                     WebRequest oWebRequest = WebRequest.Create(strSpUserTokenUriDomain);
                     oWebRequest.ContentType = TalveVo18.eGetContentType.Value;
                     oWebRequest.Method = TalveVo18.eGET.Value;
                     // The access token is put in the Authorization header exactly as stored.
-                    oWebRequest.Headers.Add("Authorization", 뼭뻩);
+                    oWebRequest.Headers.Add("Authorization", szAccessToken);
                     oWebRequest.Timeout = 30000;
 
                     WebResponse oWebResponse = oWebRequest.GetResponse();
@@ -1096,7 +1097,7 @@ namespace TalveVo
                     stream.Close();
                     oStreamReader.Close();
 
-                    this.뼾("TeamsServerApp.GetTeamsPresenceStatus - responseText = " + responseText);
+                    this.LogDebugInfo("TeamsServerApp.GetTeamsPresenceStatus - responseText = " + responseText);
 
                     PresenceResponse oPresenceResponse = JsonConvert.DeserializeObject<PresenceResponse>(responseText);
 
@@ -1105,8 +1106,8 @@ namespace TalveVo
                     availability = oPresenceResponse.availability;
                     activity = oPresenceResponse.activity;
 
-                    this.뼾("TeamsServerApp.GetTeamsPresenceStatus - availability = " + availability);
-                    this.뼾("TeamsServerApp.GetTeamsPresenceStatus - activity = " + activity);
+                    this.LogDebugInfo("TeamsServerApp.GetTeamsPresenceStatus - availability = " + availability);
+                    this.LogDebugInfo("TeamsServerApp.GetTeamsPresenceStatus - activity = " + activity);
 
                     // Availability is compared in lower case. An unmatched value leaves the state
                     // empty, unless the activity check below sets it.
@@ -1152,10 +1153,10 @@ namespace TalveVo
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.GetTeamsPresenceStatus - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.GetTeamsPresenceStatus - Exception - " + oException.Message);
             }
 
-            this.뼾("TeamsServerApp.GetTeamsPresenceStatus - sPresenceState = " + strPresenceState);
+            this.LogDebugInfo("TeamsServerApp.GetTeamsPresenceStatus - sPresenceState = " + strPresenceState);
             return strPresenceState;
         }
 
@@ -1164,14 +1165,14 @@ namespace TalveVo
         /// </summary>
         internal void CheckTeamsPresenceStatus()
         {
-            this.뼾("TeamsServerApp.CheckTeamsPresenceStatus - Started");
+            this.LogDebugInfo("TeamsServerApp.CheckTeamsPresenceStatus - Started");
 
             string sPresenceState = GetTeamsPresenceStatus();
             // The previous state is kept so that a thread is started only when the presence
             // actually changed; steady polling starts no threads.
             뼭뻳 = 뼭뼫;
             뼭뼫 = sPresenceState;
-            this.뼾("TeamsServerApp.CheckTeamsPresenceStatus - strTeamsPresenceState = " + 뼭뼫);
+            this.LogDebugInfo("TeamsServerApp.CheckTeamsPresenceStatus - strTeamsPresenceState = " + 뼭뼫);
 
             if (!뼭뻳.Equals(뼭뼫))
             {
@@ -1201,23 +1202,23 @@ namespace TalveVo
         /// <returns>Teams current user. Returns null if there is any error in HTTP(s) request.</returns>
         private UsersMeResponse GetCurrentUser()
         {
-            this.뼾("TeamsServerApp.GetCurrentUser - Started");
+            this.LogDebugInfo("TeamsServerApp.GetCurrentUser - Started");
             UsersMeResponse oUsersMeResponse = null;
             try
             {
-                if (string.IsNullOrEmpty(뼭뻩))
+                if (string.IsNullOrEmpty(szAccessToken))
                 {
-                    this.뼾("TeamsServerApp.GetCurrentUser - Access token is empty");
+                    this.LogDebugInfo("TeamsServerApp.GetCurrentUser - Access token is empty");
                 }
                 else
                 {
                     string strSpUserTokenUriDomain = 뼭뼰 + TalveVo19.eData69.Value;
-                    this.뼾("TeamsServerApp.GetCurrentUser - URI = " + strSpUserTokenUriDomain);
+                    this.LogDebugInfo("TeamsServerApp.GetCurrentUser - URI = " + strSpUserTokenUriDomain);
 
                     WebRequest oWebRequest = WebRequest.Create(strSpUserTokenUriDomain);
                     oWebRequest.ContentType = TalveVo18.eGetContentType.Value;
                     oWebRequest.Method = TalveVo18.eGET.Value;
-                    oWebRequest.Headers.Add("Authorization", 뼭뻩);
+                    oWebRequest.Headers.Add("Authorization", szAccessToken);
                     oWebRequest.Timeout = 30000;
 
                     WebResponse oWebResponse = oWebRequest.GetResponse();
@@ -1229,17 +1230,17 @@ namespace TalveVo
                     stream.Close();
                     oStreamReader.Close();
 
-                    this.뼾("TeamsServerApp.GetCurrentUser - responseText = " + responseText);
+                    this.LogDebugInfo("TeamsServerApp.GetCurrentUser - responseText = " + responseText);
 
                     oUsersMeResponse = JsonConvert.DeserializeObject<UsersMeResponse>(responseText);
                 }
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.GetCurrentUser - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.GetCurrentUser - Exception - " + oException.Message);
             }
 
-            this.뼾("TeamsServerApp.GetCurrentUser - Stopped");
+            this.LogDebugInfo("TeamsServerApp.GetCurrentUser - Stopped");
 
             return oUsersMeResponse;
         }
@@ -1247,32 +1248,32 @@ namespace TalveVo
         // Process the EAuth OAuth response.
         internal void EcAddinProcessOAUTHResponse(string szOAUTHResponse)
         {
-            this.뼾("TeamsServerApp.EcAddinProcessOAUTHResponse - Started");
+            this.LogDebugInfo("TeamsServerApp.EcAddinProcessOAUTHResponse - Started");
             try
             {
-                this.뼾("TeamsServerApp.EcAddinProcessOAUTHResponse - OAUTHResponse received, length = " + (szOAUTHResponse == null ? 0 : szOAUTHResponse.Length));
+                this.LogDebugInfo("TeamsServerApp.EcAddinProcessOAUTHResponse - OAUTHResponse received, length = " + (szOAUTHResponse == null ? 0 : szOAUTHResponse.Length));
 
                 // A null response makes JsonConvert throw, and this is caught below; the UI
                 // callback is then skipped too.
                 EcAuthResponse oEcAuthResponse = JsonConvert.DeserializeObject<EcAuthResponse>(szOAUTHResponse);
                 if (oEcAuthResponse != null)
                 {
-                    // The code is only stored here. The blocked sign-in continues after 뼭뼵 is set,
-                    // and that is left to 뼩 on the UI thread.
+                    // The code is only stored here. The blocked sign-in continues after ewSingleSignOnTokenAvailable is set,
+                    // and that is left to VoidOnQuitThread on the UI thread.
                     뼭뼿 = oEcAuthResponse.szAuthorizationCode;
                 }
                 else
                 {
-                    this.뼾("TeamsServerApp.EcAddinProcessOAUTHResponse - oEcAuthResponse = null");
+                    this.LogDebugInfo("TeamsServerApp.EcAddinProcessOAUTHResponse - oEcAuthResponse = null");
                 }
 
-                mainConfigureForm.BeginInvoke(new Action(뼩));
+                mainConfigureForm.BeginInvoke(new Action(VoidOnQuitThread));
             }
             catch (Exception oException)
             {
-                this.뼾("TeamsServerApp.EcAddinProcessOAUTHResponse - Exception - " + oException.Message);
+                this.LogDebugInfo("TeamsServerApp.EcAddinProcessOAUTHResponse - Exception - " + oException.Message);
             }
-            this.뼾("TeamsServerApp.EcAddinProcessOAUTHResponse - Stopped");
+            this.LogDebugInfo("TeamsServerApp.EcAddinProcessOAUTHResponse - Stopped");
         }
     }
 }

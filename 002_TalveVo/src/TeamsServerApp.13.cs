@@ -1,5 +1,3 @@
-using BroadViewClient;
-using DeskSign;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Win32;
@@ -24,8 +22,6 @@ using Timer = System.Timers.Timer;
 using System.Runtime.CompilerServices;
 using Clifton.Core.Pipes;
 using EmsPlatformServicesApi;
-using MetroFramework;
-using MetroFramework.Forms;
 using static TalveVo.TeamsServerApp;
 using System.Security.Cryptography;
 using TalveVo;
@@ -321,7 +317,7 @@ namespace TalveVo
 
         private void VoidOnStart()
         {
-            this.SendDgbMsg(Constants.L_OnStartThread_MESSAGE);
+            this.LogDebugInfo(Constants.L_OnStartThread_MESSAGE);
             mainConfigureForm.StartSignInTimer.Stop();
             // Stopping before changing Interval and then starting again makes the new period count
             // from now. Otherwise a pending tick could fire on the old schedule.
@@ -331,7 +327,7 @@ namespace TalveVo
 
         private void VoidOnStartWebexTeams()
         {
-            this.SendDgbMsg(Constants.L_OnStartThreadWebexTeams_MESSAGE);
+            this.LogDebugInfo(Constants.L_OnStartThreadWebexTeams_MESSAGE);
             // Stopping both timers before starting them restarts their countdowns. It also guards
             // against a second Start on a timer that is already running.
             mainConfigureForm.WebexTeamsSignInTimerXXX.Stop();
@@ -342,20 +338,20 @@ namespace TalveVo
 
         private void VoidCreateSkypeEvents()
         {
-            this.SendDgbMsg(Localization.GetLocalizedString(LocalizationStrings.Skype_Creating_Events));
+            this.LogDebugInfo(Localization.GetLocalizedString(LocalizationStrings.Skype_Creating_Events));
             // Subscribe before Initialize so that events raised during initialization are not
             // missed.
-            imCallCapture.OnIncomingCallIMStatusChange += new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.OnIncommingCallStatus);
+            imCallCapture.OnIncomingCallIMStatusChange += new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.TeamsCallOrIMStatusChange);
             imCallCapture.Initialize();
         }
 
         private void VoidDemolishSkypeEvents()
         {
-            this.SendDgbMsg(Localization.GetLocalizedString(LocalizationStrings.Skype_Demolishing_Events));
+            this.LogDebugInfo(Localization.GetLocalizedString(LocalizationStrings.Skype_Demolishing_Events));
             // A newly built delegate still removes the earlier subscription, because delegate
             // equality compares the target and the method. Unsubscribe before DeInit so no
             // callback arrives during teardown.
-            imCallCapture.OnIncomingCallIMStatusChange -= new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.OnIncommingCallStatus);
+            imCallCapture.OnIncomingCallIMStatusChange -= new TeamsIMCallCapture.IncomingCallIMStatusChangeEventHandler(this.TeamsCallOrIMStatusChange);
             imCallCapture.DeInit();
         }
 
@@ -388,7 +384,7 @@ namespace TalveVo
 
         private void VoidOnQuitThread()
         {
-            this.SendDgbMsg(Constants.L_OnQuitThread_MESSAGE);
+            this.LogDebugInfo(Constants.L_OnQuitThread_MESSAGE);
             뼭뼁.Close();
             // Setting the token handle wakes a thread blocked waiting for a token, so it can
             // observe the quit instead of hanging.

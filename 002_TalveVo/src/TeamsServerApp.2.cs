@@ -16,10 +16,10 @@ namespace TalveVo
 			// This row index chooses both the description text below and, further down, which
 			// per-status table feeds the options grid. It is read from the current cell, so a null
 			// current cell throws here, before the try block.
-			int num = 뼭뻯.CurrentCell.RowIndex;
-			if (뼭뻺.CurrentCell != null)
+			int num = dataGridViewDevices.CurrentCell.RowIndex;
+			if (dataGridViewAuxDevices.CurrentCell != null)
 			{
-				int rowIndex = 뼭뻺.CurrentCell.RowIndex;
+				int rowIndex = dataGridViewAuxDevices.CurrentCell.RowIndex;
 			}
 			// These two controls are hidden on every click and shown again only for status row 2.
 			// Any new branch that needs them must set them visible after this point.
@@ -72,14 +72,14 @@ namespace TalveVo
 			{
 				// With an empty options grid or a negative device index there is nothing to fill.
 				// The description labels above have already changed by this point.
-				if (뼭뻺.Rows.Count <= 0 || 뼭뽒 < 0)
+				if (dataGridViewAuxDevices.Rows.Count <= 0 || 뼭뽒 < 0)
 				{
 					return;
 				}
 				// Device type decides how many option rows apply. The first group shows rows 3 to
 				// 6, the second shows only row 3, and every other type hides all four. Rows 0 to 2
 				// are never hidden here.
-				switch (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType)
+				switch (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType)
 				{
 				case 4:
 				case 16:
@@ -91,10 +91,10 @@ namespace TalveVo
 				case 6:
 				case 14:
 				{
-					뼭뻺.Rows[3].Visible = true;
-					뼭뻺.Rows[4].Visible = true;
-					뼭뻺.Rows[5].Visible = true;
-					뼭뻺.Rows[6].Visible = true;
+					dataGridViewAuxDevices.Rows[3].Visible = true;
+					dataGridViewAuxDevices.Rows[4].Visible = true;
+					dataGridViewAuxDevices.Rows[5].Visible = true;
+					dataGridViewAuxDevices.Rows[6].Visible = true;
 					break;
 				}
 				case 3:
@@ -106,517 +106,517 @@ namespace TalveVo
 				case 8:
 				case 9:
 				{
-					뼭뻺.Rows[3].Visible = true;
-					뼭뻺.Rows[4].Visible = false;
-					뼭뻺.Rows[5].Visible = false;
-					뼭뻺.Rows[6].Visible = false;
+					dataGridViewAuxDevices.Rows[3].Visible = true;
+					dataGridViewAuxDevices.Rows[4].Visible = false;
+					dataGridViewAuxDevices.Rows[5].Visible = false;
+					dataGridViewAuxDevices.Rows[6].Visible = false;
 					break;
 				}
 				default:
 				{
-					뼭뻺.Rows[3].Visible = false;
-					뼭뻺.Rows[4].Visible = false;
-					뼭뻺.Rows[5].Visible = false;
-					뼭뻺.Rows[6].Visible = false;
+					dataGridViewAuxDevices.Rows[3].Visible = false;
+					dataGridViewAuxDevices.Rows[4].Visible = false;
+					dataGridViewAuxDevices.Rows[5].Visible = false;
+					dataGridViewAuxDevices.Rows[6].Visible = false;
 					break;
 				}
 				}
-				((DataGridViewComboBoxCell)(object)뼭뻺.Rows[1].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[1].Cells[1]).Items.Clear();
 				// Types 1 and 2 get their own choice list for row 1. All other types share a
 				// second list.
-				if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+				if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 				{
-					DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)(object)뼭뻺.Rows[1].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[1].Cells[1]).Items;
 					object[] viewStatus = 뼭뼉;
 					items.AddRange(viewStatus);
 				}
 				else
 				{
-					DataGridViewComboBoxCell.ObjectCollection items2 = ((DataGridViewComboBoxCell)(object)뼭뻺.Rows[1].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items2 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[1].Cells[1]).Items;
 					object[] viewStatus2 = 뼭뻹;
 					items2.AddRange(viewStatus2);
 				}
-				((DataGridViewComboBoxCell)(object)뼭뻺.Rows[4].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items.Clear();
 				// Only these three groups get row 4 choices. Any other type leaves row 4's list
 				// empty, which matches row 4 being hidden for those types.
-				if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 4 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 16 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 24 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 21)
+				if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 21)
 				{
-					DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)(object)뼭뻺.Rows[4].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus3 = 뼭뼼;
 					items3.AddRange(viewStatus3);
 				}
-				else if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 7 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 13 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 22)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 22)
 				{
-					DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)(object)뼭뻺.Rows[4].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus4 = 뼭뻥;
 					items4.AddRange(viewStatus4);
 				}
-				else if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 				{
-					DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)(object)뼭뻺.Rows[4].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus5 = 뼭뼡;
 					items5.AddRange(viewStatus5);
 				}
-				// 뼭뽁 keeps the last clicked status cell for use elsewhere. Its row picks one of
-				// nine tables. Row 4 maps to 뼭뼘, and rows 0 to 8 map to the other tables in the
+				// rPrev keeps the last clicked status cell for use elsewhere. Its row picks one of
+				// nine tables. Row 4 maps to onCallSettings, and rows 0 to 8 map to the other tables in the
 				// order of the branches below. A row of 9 or more leaves the options grid values
 				// unchanged, but the visibility and height steps still run.
-				뼭뽁 = 뼭뻯.CurrentCell;
-				if (뼭뽁.RowIndex == 4)
+				rPrev = dataGridViewDevices.CurrentCell;
+				if (rPrev.RowIndex == 4)
 				{
 					// Each table is indexed [device][option row], and option rows 0 to 6 map
 					// one-to-one onto grid rows 0 to 6.
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뼘[뼭뽒][0];
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = onCallSettings[뼭뽒][0];
 					// For types 1 and 2, one stored row 1 value is replaced by another before
 					// display. The assignment writes into the table itself, so the swap persists
 					// beyond this click.
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뼘[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (onCallSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뼘[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							onCallSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뼘[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뼘[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뼘[뼭뽒][3];
-					// For types 6 and 14, while mainConfigureForm.뼓뼮 is false, row 4 shows a fixed
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = onCallSettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = onCallSettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = onCallSettings[뼭뽒][3];
+					// For types 6 and 14, while mainConfigureForm.createTempXML is false, row 4 shows a fixed
 					// string and the stored value is not touched. The stored value shows again
 					// once the flag is true.
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뼘[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = onCallSettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뼘[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = onCallSettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뼘[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뼘[뼭뽒][6];
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = onCallSettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = onCallSettings[뼭뽒][6];
 					// Rows 1 to 6 are editable only when row 0 holds this exact localized string.
 					// Because the comparison is against localized text, the stored values must
 					// have been written in the same language. Row 0 itself keeps whatever ReadOnly
 					// state it already had.
-					if (뼭뼘[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					if (onCallSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뼭뽁.RowIndex == 0)
+				else if (rPrev.RowIndex == 0)
 				{
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뽚[뼭뽒][0];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = incomingCallSettings[뼭뽒][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뽚[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (incomingCallSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뽚[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							incomingCallSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뽚[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뽚[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뽚[뼭뽒][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = incomingCallSettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = incomingCallSettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = incomingCallSettings[뼭뽒][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뽚[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingCallSettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뽚[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingCallSettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뽚[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뽚[뼭뽒][6];
-					if (뼭뽚[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = incomingCallSettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = incomingCallSettings[뼭뽒][6];
+					if (incomingCallSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뼭뽁.RowIndex == 1)
+				else if (rPrev.RowIndex == 1)
 				{
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뼒[뼭뽒][0];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = missedCallSettings[뼭뽒][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뼒[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (missedCallSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뼒[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							missedCallSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뼒[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뼒[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뼒[뼭뽒][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = missedCallSettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = missedCallSettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = missedCallSettings[뼭뽒][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뼒[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedCallSettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뼒[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedCallSettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뼒[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뼒[뼭뽒][6];
-					if (뼭뼒[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = missedCallSettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = missedCallSettings[뼭뽒][6];
+					if (missedCallSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뼭뽁.RowIndex == 2)
+				else if (rPrev.RowIndex == 2)
 				{
 					// Only status row 2 shows these two extra controls, on top of the common fill
 					// below.
 					mainConfigureForm.뼞뼁.Visible = true;
 					mainConfigureForm.뼞뽈.Visible = true;
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뼌[뼭뽒][0];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = incomingIMSettings[뼭뽒][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뼌[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (incomingIMSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뼌[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							incomingIMSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뼌[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뼌[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뼌[뼭뽒][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = incomingIMSettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = incomingIMSettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = incomingIMSettings[뼭뽒][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뼌[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingIMSettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뼌[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingIMSettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뼌[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뼌[뼭뽒][6];
-					if (뼭뼌[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = incomingIMSettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = incomingIMSettings[뼭뽒][6];
+					if (incomingIMSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뼭뽁.RowIndex == 3)
+				else if (rPrev.RowIndex == 3)
 				{
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뼈[뼭뽒][0];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = missedIMSettings[뼭뽒][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뼈[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (missedIMSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뼈[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							missedIMSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뼈[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뼈[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뼈[뼭뽒][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = missedIMSettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = missedIMSettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = missedIMSettings[뼭뽒][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뼈[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedIMSettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뼈[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedIMSettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뼈[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뼈[뼭뽒][6];
-					if (뼭뼈[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = missedIMSettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = missedIMSettings[뼭뽒][6];
+					if (missedIMSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뼭뽁.RowIndex == 5)
+				else if (rPrev.RowIndex == 5)
 				{
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뼖[뼭뽒][0];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = availableSettings[뼭뽒][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뼖[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (availableSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뼖[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							availableSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뼖[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뼖[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뼖[뼭뽒][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = availableSettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = availableSettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = availableSettings[뼭뽒][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뼖[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = availableSettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뼖[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = availableSettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뼖[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뼖[뼭뽒][6];
-					if (뼭뼖[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = availableSettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = availableSettings[뼭뽒][6];
+					if (availableSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뼭뽁.RowIndex == 6)
+				else if (rPrev.RowIndex == 6)
 				{
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뽔[뼭뽒][0];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = awaySettings[뼭뽒][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뽔[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (awaySettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뽔[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							awaySettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뽔[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뽔[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뽔[뼭뽒][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = awaySettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = awaySettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = awaySettings[뼭뽒][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뽔[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = awaySettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뽔[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = awaySettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뽔[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뽔[뼭뽒][6];
-					if (뼭뽔[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = awaySettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = awaySettings[뼭뽒][6];
+					if (awaySettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뼭뽁.RowIndex == 7)
+				else if (rPrev.RowIndex == 7)
 				{
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뼩[뼭뽒][0];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = busySettings[뼭뽒][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뼩[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (busySettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뼩[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							busySettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뼩[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뼩[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뼩[뼭뽒][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = busySettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = busySettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = busySettings[뼭뽒][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뼩[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = busySettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뼩[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = busySettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뼩[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뼩[뼭뽒][6];
-					if (뼭뼩[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = busySettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = busySettings[뼭뽒][6];
+					if (busySettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
-				else if (뼭뽁.RowIndex == 8)
+				else if (rPrev.RowIndex == 8)
 				{
-					뼭뻺.Rows[0].Cells[1].Value = 뼭뽏[뼭뽒][0];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = dndSettings[뼭뽒][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
 					{
-						if (뼭뽏[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (dndSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							뼭뽏[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							dndSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					뼭뻺.Rows[1].Cells[1].Value = 뼭뽏[뼭뽒][1];
-					뼭뻺.Rows[2].Cells[1].Value = 뼭뽏[뼭뽒][2];
-					뼭뻺.Rows[3].Cells[1].Value = 뼭뽏[뼭뽒][3];
-					if (mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = dndSettings[뼭뽒][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = dndSettings[뼭뽒][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = dndSettings[뼭뽒][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼮)
+						if (!mainConfigureForm.createTempXML)
 						{
-							뼭뻺.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
 						else
 						{
-							뼭뻺.Rows[4].Cells[1].Value = 뼭뽏[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = dndSettings[뼭뽒][4];
 						}
 					}
 					else
 					{
-						뼭뻺.Rows[4].Cells[1].Value = 뼭뽏[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = dndSettings[뼭뽒][4];
 					}
-					뼭뻺.Rows[5].Cells[1].Value = 뼭뽏[뼭뽒][5];
-					뼭뻺.Rows[6].Cells[1].Value = 뼭뽏[뼭뽒][6];
-					if (뼭뽏[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = dndSettings[뼭뽒][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = dndSettings[뼭뽒][6];
+					if (dndSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 					}
 					else
 					{
-						뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-						뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+						dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 					}
 				}
 				// Counts the visible rows among the first seven to size the grid. Only the rows
@@ -624,7 +624,7 @@ namespace TalveVo
 				int num2 = 0;
 				for (int i = 0; i < 7; i = checked(i + 1))
 				{
-					if (뼭뻺.Rows[i].Visible)
+					if (dataGridViewAuxDevices.Rows[i].Visible)
 					{
 						num2 = checked(num2 + 1);
 					}
@@ -634,23 +634,23 @@ namespace TalveVo
 				// as it was.
 				if (num2 == 3)
 				{
-					뼭뻺.Height = 88;
+					dataGridViewAuxDevices.Height = 88;
 				}
 				else if (num2 == 4)
 				{
-					뼭뻺.Height = 117;
+					dataGridViewAuxDevices.Height = 117;
 				}
 				else if (num2 == 5)
 				{
-					뼭뻺.Height = 146;
+					dataGridViewAuxDevices.Height = 146;
 				}
 				else if (num2 == 6)
 				{
-					뼭뻺.Height = 175;
+					dataGridViewAuxDevices.Height = 175;
 				}
 				else if (num2 == 7)
 				{
-					뼭뻺.Height = 204;
+					dataGridViewAuxDevices.Height = 204;
 				}
 			}
 			catch (Exception)

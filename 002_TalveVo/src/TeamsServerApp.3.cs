@@ -12,386 +12,6 @@ namespace TalveVo
     {
 
         /// <summary>
-        /// Picks the help text for the grid cell the user clicked. The current row of 뼭뻯 selects
-        /// the setting (0 to 8, as named on each case). The current row of 뼭뻺 selects the vendor
-        /// column (0 to 6, Aastra through XPression). Any setting or vendor number outside those
-        /// ranges matches no branch, so the label and text box keep whatever they showed before.
-        /// </summary>
-        private void ShowSettingDescription(object sender, DataGridViewCellEventArgs e)
-        {
-            // The setting number comes from 뼭뻯's current cell. If that grid has no current cell,
-            // CurrentCell is null and this line throws before any text is changed.
-            int row = 뼭뻯.CurrentCell.RowIndex;
-            // The vendor number is the row index of 뼭뻺's current cell, not a column index.
-            // Reordering rows in that grid changes which vendor's help appears.
-            int col = 뼭뻺.CurrentCell.RowIndex;
-
-            // Every case sets the header and the description as a pair. A new setting row needs
-            // its own case, with all seven vendor branches, or selecting it leaves stale help on
-            // screen.
-            switch (row)
-            {
-
-                // Row 0 shows each vendor's general description rather than a field-specific text.
-                case 0: // Enable
-
-                    if (col == 0) // Aastra
-                    {
-                        // The header is always the vendor header, whatever the setting; only the
-                        // text box content depends on the setting row.
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraDescription);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoDescription);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexDescription);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamDescription);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomDescription);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkDescription);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionDescription);
-                    }
-                    break;
-
-                // Rows 1 to 8 follow the same pattern as row 0, each with its own field-specific
-                // text per vendor.
-                case 1: // Port Type
-
-                    if (col == 0) // Aastra
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraPortField);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoPortField);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexPortField);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamPortField);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomPortField);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkPortField);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionPortField);
-                    }
-                    break;
-
-                case 2: // Ring Type
-
-                    if (col == 0) // Aastra
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraRingField);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoRingField);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexRingField);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamRingField);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomRingField);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkRingField);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionRingField);
-                    }
-                    break;
-
-                case 3: // Program LED
-
-                    if (col == 0) // aastra
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraLEDField);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoLEDField);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexLEDField);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamLEDField);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomLEDField);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkLEDField);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionLEDField);
-                    }
-                    break;
-
-                case 4:  // offhook 
-
-                    if (col == 0) // aastra
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraOffhookField);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoOffhookField);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexOffhookField);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamOffhookField);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomOffhookField);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkOffhookField);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionOffhookField);
-                    }
-                    break;
-
-                case 5:  // unregistered
-
-                    if (col == 0) // Aastra
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraUnregisteredField);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoUnregisteredField);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexUnregisteredField);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamUnregisteredField);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomUnregisteredField);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkUnregisteredField);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionUnregisteredField);
-                    }
-                    break;
-
-                case 6: // error
-
-                    if (col == 0) // Aastra
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraErrorField);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoErrorField);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexErrorField);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamErrorField);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomErrorField);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkErrorField);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionErrorField);
-                    }
-                    break;
-
-                case 7: // keypad tones
-
-                    if (col == 0) // aastra
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraToneField);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoToneField);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexToneField);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamToneField);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomToneField);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkToneField);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionToneField);
-                    }
-                    break;
-
-                case 8: // UC client configured
-
-                    if (col == 0) // Aastra
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.aastraHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.aastraUCField);
-                    }
-                    else if (col == 1) // Cisco
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.ciscoHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.ciscoUCField);
-                    }
-                    else if (col == 2) // Lorrenex
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.lorrenexHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.lorrenexUCField);
-                    }
-                    else if (col == 3) // Grandstream
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.grandstreamHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.grandstreamUCField);
-                    }
-                    else if (col == 4) // Snom
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.snomHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.snomUCField);
-                    }
-                    else if (col == 5) // Yealink
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.yealinkHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.yealinkUCField);
-                    }
-                    else if (col == 6) // XPression
-                    {
-                        mainConfigureForm.aboutLabel.Text = Localization.GetLocalizedString(Localization.xpressionHeader);
-                        mainConfigureForm.aboutTextBox.Text = Localization.GetLocalizedString(Localization.xpressionUCField);
-                    }
-                    break;
-            }
-
-        }
-
-        /// <summary>
         /// Detaches the drawing and selection handlers that OnSettingEditingControlShowing attached
         /// for the current row. The grid can reuse one editing ComboBox for several cells. Without
         /// this, handlers stack up and fire once per earlier edit, and owner drawing carries over
@@ -402,81 +22,81 @@ namespace TalveVo
 
             try
             {
-                // The row is read from 뼭뻺's current cell. The same grid and field are used when
+                // The row is read from dataGridViewAuxDevices's current cell. The same grid and field are used when
                 // the handlers are attached, so both methods pick the same ComboBox field.
-                뼭뽁 = 뼭뻺.CurrentCell;
+                rPrev = dataGridViewAuxDevices.CurrentCell;
 
 
                 // Each row's branch must remove exactly the handler pair added for that row in
                 // OnSettingEditingControlShowing. Removing a delegate that was never added does
                 // nothing, so a mismatch leaves a handler attached instead of failing.
-                if(뼭뽁.RowIndex == 0)
+                if(rPrev.RowIndex == 0)
                 {
                     // The ComboBox field stays null until that row has been edited once. In that
                     // case there is nothing to detach.
-                    if (뼭뼀 != null)
+                    if (comboBoxDevice1 != null)
                     {
-                        뼭뼀.SelectedIndexChanged -= new EventHandler(Row0Menu_SelectedIndexChanged);
-                        뼭뼀.DrawItem -= new DrawItemEventHandler(Row0Menu_DrawItem);
+                        comboBoxDevice1.SelectedIndexChanged -= new EventHandler(Row0Menu_SelectedIndexChanged);
+                        comboBoxDevice1.DrawItem -= new DrawItemEventHandler(Row0Menu_DrawItem);
                         // Putting DrawMode back to Normal means a reused editing control no longer
                         // calls DrawItem. Its items are then drawn by the system, left-aligned.
-                        뼭뼀.DrawMode = DrawMode.Normal;
+                        comboBoxDevice1.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if(뼭뽁.RowIndex == 1)
+                else if(rPrev.RowIndex == 1)
                 {
                     // This follows the same detach pattern as row 0. Row 1 pairs its drawing
                     // handler with 뻽 for selection changes.
-                    if (뼭뼭 != null)
+                    if (comboBoxDevice2 != null)
                     {
-                        뼭뼭.SelectedIndexChanged -= new EventHandler(뻽);
-                        뼭뼭.DrawItem -= new DrawItemEventHandler(Row1Menu_DrawItem);
-                        뼭뼭.DrawMode = DrawMode.Normal;
+                        comboBoxDevice2.SelectedIndexChanged -= new EventHandler(뻽);
+                        comboBoxDevice2.DrawItem -= new DrawItemEventHandler(Row1Menu_DrawItem);
+                        comboBoxDevice2.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼭뽁.RowIndex == 3)
+                else if (rPrev.RowIndex == 3)
                 {
-                    if (뼭뽕 != null)
+                    if (comboBoxDevice4 != null)
                     {
-                        뼭뽕.SelectedIndexChanged -= new EventHandler(뽓);
-                        뼭뽕.DrawItem -= new DrawItemEventHandler(Row3Menu_DrawItem);
-                        뼭뽕.DrawMode = DrawMode.Normal;
+                        comboBoxDevice4.SelectedIndexChanged -= new EventHandler(뽓);
+                        comboBoxDevice4.DrawItem -= new DrawItemEventHandler(Row3Menu_DrawItem);
+                        comboBoxDevice4.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼭뽁.RowIndex == 2)
+                else if (rPrev.RowIndex == 2)
                 {
-                    if (뼭뽂 != null)
+                    if (comboBoxDevice3 != null)
                     {
-                        뼭뽂.SelectedIndexChanged -= new EventHandler(뼆);
-                        뼭뽂.DrawItem -= new DrawItemEventHandler(Row2Menu_DrawItem);
-                        뼭뽂.DrawMode = DrawMode.Normal;
+                        comboBoxDevice3.SelectedIndexChanged -= new EventHandler(뼆);
+                        comboBoxDevice3.DrawItem -= new DrawItemEventHandler(Row2Menu_DrawItem);
+                        comboBoxDevice3.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼭뽁.RowIndex == 4)
+                else if (rPrev.RowIndex == 4)
                 {
-                    if (뼭뼦 != null)
+                    if (comboBoxDevice5 != null)
                     {
-                        뼭뼦.SelectedIndexChanged -= new EventHandler(뻶);
-                        뼭뼦.DrawItem -= new DrawItemEventHandler(Row4Menu_DrawItem);
-                        뼭뼦.DrawMode = DrawMode.Normal;
+                        comboBoxDevice5.SelectedIndexChanged -= new EventHandler(뻶);
+                        comboBoxDevice5.DrawItem -= new DrawItemEventHandler(Row4Menu_DrawItem);
+                        comboBoxDevice5.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼭뽁.RowIndex == 5)
+                else if (rPrev.RowIndex == 5)
                 {
-                    if (뼭뼻 != null)
+                    if (comboBoxDevice6 != null)
                     {
-                        뼭뼻.SelectedIndexChanged -= new EventHandler(뻾);
-                        뼭뼻.DrawItem -= new DrawItemEventHandler(Row5Menu_DrawItem);
-                        뼭뼻.DrawMode = DrawMode.Normal;
+                        comboBoxDevice6.SelectedIndexChanged -= new EventHandler(뻾);
+                        comboBoxDevice6.DrawItem -= new DrawItemEventHandler(Row5Menu_DrawItem);
+                        comboBoxDevice6.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼭뽁.RowIndex == 6)
+                else if (rPrev.RowIndex == 6)
                 {
-                    if (뼭뽗 != null)
+                    if (comboBoxDevice7 != null)
                     {
-                        뼭뽗.SelectedIndexChanged -= new EventHandler(뻧);
-                        뼭뽗.DrawItem -= new DrawItemEventHandler(Row6Menu_DrawItem);
-                        뼭뽗.DrawMode = DrawMode.Normal;
+                        comboBoxDevice7.SelectedIndexChanged -= new EventHandler(뻧);
+                        comboBoxDevice7.DrawItem -= new DrawItemEventHandler(Row6Menu_DrawItem);
+                        comboBoxDevice7.DrawMode = DrawMode.Normal;
                     }
                 }
             }
@@ -512,135 +132,135 @@ namespace TalveVo
                 }
 
                 // The cached current cell is shared with ReleaseSettingMenu and
-                // Row0Menu_SelectedIndexChanged. All three read or overwrite 뼭뽁.
-                뼭뽁 = 뼭뻺.CurrentCell;
+                // Row0Menu_SelectedIndexChanged. All three read or overwrite rPrev.
+                rPrev = dataGridViewAuxDevices.CurrentCell;
 
-                if (뼭뽁.RowIndex == 0)
+                if (rPrev.RowIndex == 0)
                 {
                     // The pattern test keeps a non-ComboBox editor, such as a text box, from being
                     // wired up. The null check after the 'as' is then always satisfied.
                     if (e.Control is ComboBox)
                     {
-                        뼭뼀 = e.Control as ComboBox;
-                        if (뼭뼀 != null)
+                        comboBoxDevice1 = e.Control as ComboBox;
+                        if (comboBoxDevice1 != null)
                         {
                             // OwnerDrawFixed must be set for DrawItem to be raised at all. The
                             // handler is attached after it, so the first drawing already goes
                             // through DrawCenteredItem.
-                            뼭뼀.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼭뼀.DrawItem += new DrawItemEventHandler(Row0Menu_DrawItem);
-                            뼭뼀.SelectedIndexChanged += new EventHandler(Row0Menu_SelectedIndexChanged);
+                            comboBoxDevice1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBoxDevice1.DrawItem += new DrawItemEventHandler(Row0Menu_DrawItem);
+                            comboBoxDevice1.SelectedIndexChanged += new EventHandler(Row0Menu_SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뼭뽁.RowIndex == 1)
+                else if (rPrev.RowIndex == 1)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뼭뼭 = e.Control as ComboBox;
-                        if (뼭뼭 != null)
+                        comboBoxDevice2 = e.Control as ComboBox;
+                        if (comboBoxDevice2 != null)
                         {
-                            뼭뼭.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼭뼭.DrawItem += new DrawItemEventHandler(Row1Menu_DrawItem);
-                            뼭뼭.SelectedIndexChanged += new EventHandler(뻽);
+                            comboBoxDevice2.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBoxDevice2.DrawItem += new DrawItemEventHandler(Row1Menu_DrawItem);
+                            comboBoxDevice2.SelectedIndexChanged += new EventHandler(뻽);
                         }
                     }
                 }
-                else if (뼭뽁.RowIndex == 3)
+                else if (rPrev.RowIndex == 3)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뼭뽕 = e.Control as ComboBox;
-                        if (뼭뽕 != null)
+                        comboBoxDevice4 = e.Control as ComboBox;
+                        if (comboBoxDevice4 != null)
                         {
                             // Row 3 rebuilds its item list to match its state. While the
                             // placeholder is selected, only the placeholder stays in the list, so
                             // nothing is offered until a value exists. If SelectedItem is null,
                             // the ToString call throws and the catch below skips all wiring for
                             // this edit.
-                            if (뼭뽕.SelectedItem.ToString().Equals(Localization.GetLocalizedString(Localization.pickOneHere)))
+                            if (comboBoxDevice4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
                                 // Removing an item that is not in the list does nothing. These
                                 // removals are harmless when the list holds only the placeholder.
-                                뼭뽕.Items.Remove(Localization.GetLocalizedString(Localization.disabled));
-                                뼭뽕.Items.Remove(Localization.GetLocalizedString(Localization.enabled));
+                                comboBoxDevice4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                comboBoxDevice4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
                             }
                             else
                             {
                                 // Removing all three items and then re-adding two keeps the list
                                 // free of duplicates across repeated edits. It also fixes the
                                 // order as disabled first, then enabled.
-                                뼭뽕.Items.Remove(Localization.GetLocalizedString(Localization.pickOneHere));
-                                뼭뽕.Items.Remove(Localization.GetLocalizedString(Localization.disabled));
-                                뼭뽕.Items.Remove(Localization.GetLocalizedString(Localization.enabled));
+                                comboBoxDevice4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                comboBoxDevice4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                comboBoxDevice4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
 
-                                뼭뽕.Items.Add(Localization.GetLocalizedString(Localization.disabled));
-                                뼭뽕.Items.Add(Localization.GetLocalizedString(Localization.enabled));
+                                comboBoxDevice4.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                comboBoxDevice4.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
                                 // The stored value for this device and row decides the initial
                                 // selection. A stored placeholder falls back to disabled, because
                                 // the placeholder was just removed from the list. Example: a
                                 // stored "enabled" selects enabled; a stored placeholder shows
                                 // disabled.
-                                if (뼭뻻[뼭뽒][뼭뻯.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.pickOneHere)))
-                                    뼭뽕.SelectedItem = Localization.GetLocalizedString(Localization.disabled);
+                                if (brightnessSettings[뼭뽒][dataGridViewDevices.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                                    comboBoxDevice4.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                 else
-                                    뼭뽕.SelectedItem = 뼭뻻[뼭뽒][뼭뻯.CurrentRow.Index];
+                                    comboBoxDevice4.SelectedItem = brightnessSettings[뼭뽒][dataGridViewDevices.CurrentRow.Index];
                             }
-                            뼭뽕.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼭뽕.DrawItem += new DrawItemEventHandler(Row3Menu_DrawItem);
-                            뼭뽕.SelectedIndexChanged += new EventHandler(뽓);
+                            comboBoxDevice4.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBoxDevice4.DrawItem += new DrawItemEventHandler(Row3Menu_DrawItem);
+                            comboBoxDevice4.SelectedIndexChanged += new EventHandler(뽓);
                         }
                     }
                 }
-                else if (뼭뽁.RowIndex == 2)
+                else if (rPrev.RowIndex == 2)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뼭뽂 = e.Control as ComboBox;
-                        if (뼭뽂 != null)
+                        comboBoxDevice3 = e.Control as ComboBox;
+                        if (comboBoxDevice3 != null)
                         {
-                            뼭뽂.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼭뽂.DrawItem += new DrawItemEventHandler(Row2Menu_DrawItem);
-                            뼭뽂.SelectedIndexChanged += new EventHandler(뼆);
+                            comboBoxDevice3.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBoxDevice3.DrawItem += new DrawItemEventHandler(Row2Menu_DrawItem);
+                            comboBoxDevice3.SelectedIndexChanged += new EventHandler(뼆);
                         }
                     }
                 }
-                else if (뼭뽁.RowIndex == 4)
+                else if (rPrev.RowIndex == 4)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뼭뼦 = e.Control as ComboBox;
-                        if (뼭뼦 != null)
+                        comboBoxDevice5 = e.Control as ComboBox;
+                        if (comboBoxDevice5 != null)
                         {
-                            뼭뼦.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼭뼦.DrawItem += new DrawItemEventHandler(Row4Menu_DrawItem);
-                            뼭뼦.SelectedIndexChanged += new EventHandler(뻶);
+                            comboBoxDevice5.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBoxDevice5.DrawItem += new DrawItemEventHandler(Row4Menu_DrawItem);
+                            comboBoxDevice5.SelectedIndexChanged += new EventHandler(뻶);
                         }
                     }
                 }
-                else if (뼭뽁.RowIndex == 5)
+                else if (rPrev.RowIndex == 5)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뼭뼻 = e.Control as ComboBox;
-                        if (뼭뼻 != null)
+                        comboBoxDevice6 = e.Control as ComboBox;
+                        if (comboBoxDevice6 != null)
                         {
-                            뼭뼻.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼭뼻.DrawItem += new DrawItemEventHandler(Row5Menu_DrawItem);
-                            뼭뼻.SelectedIndexChanged += new EventHandler(뻾);
+                            comboBoxDevice6.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBoxDevice6.DrawItem += new DrawItemEventHandler(Row5Menu_DrawItem);
+                            comboBoxDevice6.SelectedIndexChanged += new EventHandler(뻾);
                         }
                     }
                 }
-                else if (뼭뽁.RowIndex == 6)
+                else if (rPrev.RowIndex == 6)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뼭뽗 = e.Control as ComboBox;
-                        if (뼭뽗 != null)
+                        comboBoxDevice7 = e.Control as ComboBox;
+                        if (comboBoxDevice7 != null)
                         {
-                            뼭뽗.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼭뽗.DrawItem += new DrawItemEventHandler(Row6Menu_DrawItem);
-                            뼭뽗.SelectedIndexChanged += new EventHandler(뻧);
+                            comboBoxDevice7.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboBoxDevice7.DrawItem += new DrawItemEventHandler(Row6Menu_DrawItem);
+                            comboBoxDevice7.SelectedIndexChanged += new EventHandler(뻧);
                         }
                     }
                 }
@@ -755,100 +375,100 @@ namespace TalveVo
 
                 // If nothing is selected, SelectedItem is null and the catch ends the handler
                 // before anything is written.
-                string selection = 뼭뼀.SelectedItem.ToString();
+                string selection = comboBoxDevice1.SelectedItem.ToString();
 
-                // Here the current cell comes from 뼭뻯, not 뼭뻺, so the branches below follow 뼭뻯's
+                // Here the current cell comes from dataGridViewDevices, not dataGridViewAuxDevices, so the branches below follow dataGridViewDevices's
                 // current row.
-                뼭뽁 = 뼭뻯.CurrentCell;
+                rPrev = dataGridViewDevices.CurrentCell;
                 // The grid cell in row 0, column 1 always shows the new value, whichever branch
                 // stores it below.
-                뼭뻺.Rows[0].Cells[1].Value = selection;
+                dataGridViewAuxDevices.Rows[0].Cells[1].Value = selection;
 
-                // Each row of 뼭뻯 stores into its own array, always at element [0] of the selected
-                // device's entry. Example: when 뼭뻯's current row is 2, the value goes to
-                // 뼭뼌[뼭뽒][0]. A row above 8 stores nothing.
-                if (뼭뽁.RowIndex == 4)
+                // Each row of dataGridViewDevices stores into its own array, always at element [0] of the selected
+                // device's entry. Example: when dataGridViewDevices's current row is 2, the value goes to
+                // incomingIMSettings[뼭뽒][0]. A row above 8 stores nothing.
+                if (rPrev.RowIndex == 4)
                 {
-                    뼭뼘[뼭뽒][0] = selection;
+                    onCallSettings[뼭뽒][0] = selection;
                 }
-                else if (뼭뽁.RowIndex == 0)
+                else if (rPrev.RowIndex == 0)
                 {
-                    뼭뽚[뼭뽒][0] = selection;
+                    incomingCallSettings[뼭뽒][0] = selection;
                 }
-                else if (뼭뽁.RowIndex == 1)
+                else if (rPrev.RowIndex == 1)
                 {
-                    뼭뼒[뼭뽒][0] = selection;
+                    missedCallSettings[뼭뽒][0] = selection;
                 }
-                else if (뼭뽁.RowIndex == 2)
+                else if (rPrev.RowIndex == 2)
                 {
-                    뼭뼌[뼭뽒][0] = selection;
+                    incomingIMSettings[뼭뽒][0] = selection;
                 }
-                else if (뼭뽁.RowIndex == 3)
+                else if (rPrev.RowIndex == 3)
                 {
-                    뼭뼈[뼭뽒][0] = selection;
+                    missedIMSettings[뼭뽒][0] = selection;
                 }
-                else if (뼭뽁.RowIndex == 5)
+                else if (rPrev.RowIndex == 5)
                 {
-                    뼭뼖[뼭뽒][0] = selection;
+                    availableSettings[뼭뽒][0] = selection;
                 }
-                else if (뼭뽁.RowIndex == 6)
+                else if (rPrev.RowIndex == 6)
                 {
-                    뼭뽔[뼭뽒][0] = selection;
+                    awaySettings[뼭뽒][0] = selection;
                 }
-                else if (뼭뽁.RowIndex == 7)
+                else if (rPrev.RowIndex == 7)
                 {
-                    뼭뼩[뼭뽒][0] = selection;
+                    busySettings[뼭뽒][0] = selection;
                 }
-                else if (뼭뽁.RowIndex == 8)
+                else if (rPrev.RowIndex == 8)
                 {
-                    뼭뽏[뼭뽒][0] = selection;
+                    dndSettings[뼭뽒][0] = selection;
                 }
 
                 // Only the exact localized "enabled" text counts as on. Disabled, the placeholder
                 // or any other text locks the settings.
-                if (selection.Equals(Localization.GetLocalizedString(Localization.enabled)))
+                if (selection.Equals(Localization.GetLocalizedString(a.eg.뼯())))
                 {
                     // Rows 1 to 6 follow the on/off state. Rows 7 and 8 are never changed here, so
                     // they stay as editable as they were.
-                    뼭뻺.Rows[1].Cells[1].ReadOnly = false;
-                    뼭뻺.Rows[2].Cells[1].ReadOnly = false;
-                    뼭뻺.Rows[3].Cells[1].ReadOnly = false;
-                    뼭뻺.Rows[4].Cells[1].ReadOnly = false;
-                    뼭뻺.Rows[5].Cells[1].ReadOnly = false;
-                    뼭뻺.Rows[6].Cells[1].ReadOnly = false;
+                    dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
+                    dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
+                    dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = false;
+                    dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = false;
+                    dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = false;
+                    dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = false;
 
-                    int cIndex = 뼭뻯.CurrentRow.Index;
-                    // The device is only touched when 뼭뻲 equals the entry at 뼭뻯's current row
+                    int cIndex = dataGridViewDevices.CurrentRow.Index;
+                    // The device is only touched when teamsStatus equals the entry at dataGridViewDevices's current row
                     // index. Otherwise only the grid and the stored value change.
-                    if (뼭뻲.Equals(뼭뽍[cIndex]))
+                    if (teamsStatus.Equals(뼭뽍[cIndex]))
                     {
-                        // Turning on sends only this one call, with 뼭뻲 as its argument. The LED,
+                        // Turning on sends only this one call, with teamsStatus as its argument. The LED,
                         // orientation and tone programming below run only when turning off.
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].gBalanceSensitivity(뼭뻲);
+                        mainConfigureForm.aoLorrenexDevices[뼭뽒].UpdatePresence(teamsStatus);
                     }
                 }
                 else
                 {
-                    뼭뻺.Rows[1].Cells[1].ReadOnly = true;
-                    뼭뻺.Rows[2].Cells[1].ReadOnly = true;
-                    뼭뻺.Rows[3].Cells[1].ReadOnly = true;
-                    뼭뻺.Rows[4].Cells[1].ReadOnly = true;
-                    뼭뻺.Rows[5].Cells[1].ReadOnly = true;
-                    뼭뻺.Rows[6].Cells[1].ReadOnly = true;
+                    dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = true;
+                    dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = true;
+                    dataGridViewAuxDevices.Rows[3].Cells[1].ReadOnly = true;
+                    dataGridViewAuxDevices.Rows[4].Cells[1].ReadOnly = true;
+                    dataGridViewAuxDevices.Rows[5].Cells[1].ReadOnly = true;
+                    dataGridViewAuxDevices.Rows[6].Cells[1].ReadOnly = true;
 
-                    int cIndex = 뼭뻯.CurrentRow.Index;
-                    if (뼭뻲.Equals(뼭뽍[cIndex]))
+                    int cIndex = dataGridViewDevices.CurrentRow.Index;
+                    if (teamsStatus.Equals(뼭뽍[cIndex]))
                     {
                         // The flag is set before the device calls that follow, so they run with it
                         // already set.
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].뻽();
+                        mainConfigureForm.aoLorrenexDevices[뼭뽒].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[뼭뽒].WaitForBlinkThread();
                         // The LED, orientation and tones are programmed in this fixed order after
                         // 뻽. Keep the order when adding steps, since each is a separate call on
                         // the same device.
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].gProgramLED();
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].gProgramOrientation();
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].gProgramTones();
+                        mainConfigureForm.aoLorrenexDevices[뼭뽒].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뼭뽒].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[뼭뽒].UpdateLight();
                     }
                 }
 
@@ -856,7 +476,7 @@ namespace TalveVo
                 // the device updated, so it sees the new selection.
                 if (mainConfigureForm.createTempXML)
                 {
-                    뻶();
+                    SaveSettingsToConfig();
                 }
             }
             catch (Exception)

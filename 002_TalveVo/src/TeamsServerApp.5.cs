@@ -174,113 +174,113 @@ namespace TalveVo
 		/// </summary>
 		internal void InitializeActivityGrids()
 		{
-			뼾(a.eg.뽗뼜());
+			LogDebugInfo(a.eg.뽗뼜());
 			try
 			{
 				// The flag is set before the rows are built, and nothing in this method clears it
 				// again.
 				뼭뽑 = true;
-				뼭뻯.RowCount = 9;
-				뼭뻯.Rows[0].Height = 53;
-				((TextAndImageCell)뼭뻯.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
-				((TextAndImageCell)뼭뻯.Rows[0].Cells[0]).Image = Properties.Resources.IncomingCall;
-				뼭뻯.Rows[1].Height = 53;
-				((TextAndImageCell)뼭뻯.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뼻뽜());
-				((TextAndImageCell)뼭뻯.Rows[1].Cells[0]).Image = Properties.Resources.MissedCall;
-				뼭뻯.Rows[2].Height = 53;
-				((TextAndImageCell)뼭뻯.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽂뼬());
-				((TextAndImageCell)뼭뻯.Rows[2].Cells[0]).Image = Properties.Resources.IncomingIM;
-				뼭뻯.Rows[3].Height = 53;
-				((TextAndImageCell)뼭뻯.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뼻뻩());
-				((TextAndImageCell)뼭뻯.Rows[3].Cells[0]).Image = Properties.Resources.MissedIM;
-				뼭뻯.Rows[4].Height = 53;
-				((TextAndImageCell)뼭뻯.Rows[4].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽊());
-				((TextAndImageCell)뼭뻯.Rows[4].Cells[0]).Image = Properties.Resources.OnCall;
-				뼭뻯.Rows[5].Height = 53;
-				((TextAndImageCell)뼭뻯.Rows[5].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
-				((TextAndImageCell)뼭뻯.Rows[5].Cells[0]).Image = Properties.Resources.Available;
-				뼭뻯.Rows[6].Height = 53;
-				((TextAndImageCell)뼭뻯.Rows[6].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼕());
-				((TextAndImageCell)뼭뻯.Rows[6].Cells[0]).Image = Properties.Resources.Away;
-				뼭뻯.Rows[7].Height = 53;
-				((TextAndImageCell)뼭뻯.Rows[7].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
-				((TextAndImageCell)뼭뻯.Rows[7].Cells[0]).Image = Properties.Resources.Busy;
+				dataGridViewDevices.RowCount = 9;
+				dataGridViewDevices.Rows[0].Height = 53;
+				((TextAndImageCell)dataGridViewDevices.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
+				((TextAndImageCell)dataGridViewDevices.Rows[0].Cells[0]).Image = Properties.Resources.IncomingCall;
+				dataGridViewDevices.Rows[1].Height = 53;
+				((TextAndImageCell)dataGridViewDevices.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뼻뽜());
+				((TextAndImageCell)dataGridViewDevices.Rows[1].Cells[0]).Image = Properties.Resources.MissedCall;
+				dataGridViewDevices.Rows[2].Height = 53;
+				((TextAndImageCell)dataGridViewDevices.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽂뼬());
+				((TextAndImageCell)dataGridViewDevices.Rows[2].Cells[0]).Image = Properties.Resources.IncomingIM;
+				dataGridViewDevices.Rows[3].Height = 53;
+				((TextAndImageCell)dataGridViewDevices.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뼻뻩());
+				((TextAndImageCell)dataGridViewDevices.Rows[3].Cells[0]).Image = Properties.Resources.MissedIM;
+				dataGridViewDevices.Rows[4].Height = 53;
+				((TextAndImageCell)dataGridViewDevices.Rows[4].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽊());
+				((TextAndImageCell)dataGridViewDevices.Rows[4].Cells[0]).Image = Properties.Resources.OnCall;
+				dataGridViewDevices.Rows[5].Height = 53;
+				((TextAndImageCell)dataGridViewDevices.Rows[5].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
+				((TextAndImageCell)dataGridViewDevices.Rows[5].Cells[0]).Image = Properties.Resources.Available;
+				dataGridViewDevices.Rows[6].Height = 53;
+				((TextAndImageCell)dataGridViewDevices.Rows[6].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼕());
+				((TextAndImageCell)dataGridViewDevices.Rows[6].Cells[0]).Image = Properties.Resources.Away;
+				dataGridViewDevices.Rows[7].Height = 53;
+				((TextAndImageCell)dataGridViewDevices.Rows[7].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
+				((TextAndImageCell)dataGridViewDevices.Rows[7].Cells[0]).Image = Properties.Resources.Busy;
 				// The last row is one pixel taller than the rest, so the nine rows add up to 478
 				// pixels.
-				뼭뻯.Rows[8].Height = 54;
-				((TextAndImageCell)뼭뻯.Rows[8].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
-				((TextAndImageCell)뼭뻯.Rows[8].Cells[0]).Image = Properties.Resources.DoNoDisturb;
-				뼭뻺.RowCount = 7;
-				뼭뻺.Rows[0].Height = 29;
-				뼭뻺.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
-				((DataGridViewComboBoxCell)뼭뻺.Rows[0].Cells[1]).Items.Clear();
-				DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)뼭뻺.Rows[0].Cells[1]).Items;
+				dataGridViewDevices.Rows[8].Height = 54;
+				((TextAndImageCell)dataGridViewDevices.Rows[8].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
+				((TextAndImageCell)dataGridViewDevices.Rows[8].Cells[0]).Image = Properties.Resources.DoNoDisturb;
+				dataGridViewAuxDevices.RowCount = 7;
+				dataGridViewAuxDevices.Rows[0].Height = 29;
+				dataGridViewAuxDevices.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
+				((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[0].Cells[1]).Items.Clear();
+				DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[0].Cells[1]).Items;
 				object[] array = 뼭뽙;
 				items.AddRange(array);
-				뼭뻺.Rows[1].Height = 29;
-				뼭뻺.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
-				뼭뻺.Rows[2].Height = 29;
-				뼭뻺.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
-				((DataGridViewComboBoxCell)뼭뻺.Rows[2].Cells[1]).Items.Clear();
-				DataGridViewComboBoxCell.ObjectCollection items2 = ((DataGridViewComboBoxCell)뼭뻺.Rows[2].Cells[1]).Items;
+				dataGridViewAuxDevices.Rows[1].Height = 29;
+				dataGridViewAuxDevices.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
+				dataGridViewAuxDevices.Rows[2].Height = 29;
+				dataGridViewAuxDevices.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
+				((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[2].Cells[1]).Items.Clear();
+				DataGridViewComboBoxCell.ObjectCollection items2 = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[2].Cells[1]).Items;
 				array = 뼭뼪;
 				items2.AddRange(array);
-				뼭뻺.Rows[3].Height = 29;
-				뼭뻺.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
-				((DataGridViewComboBoxCell)뼭뻺.Rows[3].Cells[1]).Items.Clear();
-				DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)뼭뻺.Rows[3].Cells[1]).Items;
+				dataGridViewAuxDevices.Rows[3].Height = 29;
+				dataGridViewAuxDevices.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
+				((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[3].Cells[1]).Items.Clear();
+				DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[3].Cells[1]).Items;
 				array = 뼭뻢;
 				items3.AddRange(array);
-				뼭뻺.Rows[4].Height = 29;
-				뼭뻺.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
-				뼭뻺.Rows[5].Height = 29;
-				뼭뻺.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
-				((DataGridViewComboBoxCell)뼭뻺.Rows[5].Cells[1]).Items.Clear();
-				DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)뼭뻺.Rows[5].Cells[1]).Items;
+				dataGridViewAuxDevices.Rows[4].Height = 29;
+				dataGridViewAuxDevices.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
+				dataGridViewAuxDevices.Rows[5].Height = 29;
+				dataGridViewAuxDevices.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
+				((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[5].Cells[1]).Items.Clear();
+				DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[5].Cells[1]).Items;
 				array = 뼭뽞;
 				items4.AddRange(array);
-				뼭뻺.Rows[6].Height = 29;
-				뼭뻺.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
-				((DataGridViewComboBoxCell)뼭뻺.Rows[6].Cells[1]).Items.Clear();
-				DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)뼭뻺.Rows[6].Cells[1]).Items;
+				dataGridViewAuxDevices.Rows[6].Height = 29;
+				dataGridViewAuxDevices.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
+				((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[6].Cells[1]).Items.Clear();
+				DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[6].Cells[1]).Items;
 				array = 뼭뼏;
 				items5.AddRange(array);
 				// With no items in the list there is nothing to select, and the selection is left
 				// as it is.
-				if (mainConfigureForm.뼞뼻.Items.Count > 0)
+				if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
 				{
 					// Setting the index to -1 before 0 makes the selection really change, so the
 					// change handler runs even when item 0 was already selected.
-					mainConfigureForm.뼞뼻.SelectedIndex = -1;
-					mainConfigureForm.뼞뼻.SelectedIndex = 0;
+					mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+					mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
 				}
 				RefreshActivityGrid();
-				뼭뻯.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				dataGridViewDevices.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
 				// The column takes the full grid width less 1 pixel, and its auto-size is then
 				// turned off so the width stays fixed.
-				뼭뻯.Columns[0].Width = 뼭뻯.Width - 1;
-				뼭뻯.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				dataGridViewDevices.Columns[0].Width = dataGridViewDevices.Width - 1;
+				dataGridViewDevices.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 				int num = 53;
-				뼭뻯.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
-				뼭뻯.RowTemplate.Height = num;
-				뼭뻯.ScrollBars = ScrollBars.Vertical;
-				뼭뻯.ColumnHeadersVisible = false;
-				뼭뻯.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
-				뼭뻯.RowTemplate.Height = 53;
-				뼭뻯.Height = 320;
-				뼭뻯.BackgroundColor = 뼭뻯.DefaultCellStyle.BackColor;
-				뼭뻺.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-				뼭뻺.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				dataGridViewDevices.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
+				dataGridViewDevices.RowTemplate.Height = num;
+				dataGridViewDevices.ScrollBars = ScrollBars.Vertical;
+				dataGridViewDevices.ColumnHeadersVisible = false;
+				dataGridViewDevices.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
+				dataGridViewDevices.RowTemplate.Height = 53;
+				dataGridViewDevices.Height = 320;
+				dataGridViewDevices.BackgroundColor = dataGridViewDevices.DefaultCellStyle.BackColor;
+				dataGridViewAuxDevices.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+				dataGridViewAuxDevices.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
 				// The columns split the width 2:3 using integer steps. For a 500-pixel grid that
 				// gives 200 and 301, and the grid is then reset to 502.
-				뼭뻺.Columns[0].Width = 뼭뻺.Width / 5 * 2;
-				뼭뻺.Columns[1].Width = 뼭뻺.Width / 5 * 3 + 1;
-				뼭뻺.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-				뼭뻺.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-				뼭뻺.Width = 뼭뻺.Columns[0].Width + 뼭뻺.Columns[1].Width + 1;
-				mainConfigureForm.뼞뼁.Checked = 뼭뼸;
-				mainConfigureForm.뼞뽈.Text = 뼭뼚.ToString();
-				if (뼭뼸)
+				dataGridViewAuxDevices.Columns[0].Width = dataGridViewAuxDevices.Width / 5 * 2;
+				dataGridViewAuxDevices.Columns[1].Width = dataGridViewAuxDevices.Width / 5 * 3 + 1;
+				dataGridViewAuxDevices.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				dataGridViewAuxDevices.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				dataGridViewAuxDevices.Width = dataGridViewAuxDevices.Columns[0].Width + dataGridViewAuxDevices.Columns[1].Width + 1;
+				mainConfigureForm.뼞뼁.Checked = imAlertExtraDurationEnabled;
+				mainConfigureForm.뼞뽈.Text = imAlertExtraDurationInSeconds.ToString();
+				if (imAlertExtraDurationEnabled)
 				{
 					mainConfigureForm.뼞뽈.Enabled = true;
 				}
@@ -292,7 +292,7 @@ namespace TalveVo
 			catch (Exception)
 			{
 			}
-			뼾(a.eg.뽗뼋());
+			LogDebugInfo(a.eg.뽗뼋());
 		}
 
 		/// <summary>
@@ -301,30 +301,30 @@ namespace TalveVo
 		/// </summary>
 		public void EnableDeviceFunctionsForActivities()
 		{
-			뼾(a.eg.뽗뽄());
+			LogDebugInfo(a.eg.뽗뽄());
 			// This loop runs over the form's count of lights, while the "no device is connected"
 			// variant below runs over a count held by the form type.
-			for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻱()))
+				if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()))
 				{
-					뼭뽚[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼒[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼌[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼈[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼘[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼖[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뽔[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼩[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뽏[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					missedCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					incomingIMSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					missedIMSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 				}
 			}
-			if (뼭뻺.RowCount != 0)
+			if (dataGridViewAuxDevices.RowCount != 0)
 			{
-				뼭뻺.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+				dataGridViewAuxDevices.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
 				EnableSettingsGrid();
 			}
-			뼾(a.eg.뽗뼞());
+			LogDebugInfo(a.eg.뽗뼞());
 		}
 
 		/// <summary>
@@ -333,42 +333,42 @@ namespace TalveVo
 		/// </summary>
 		public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
 		{
-			뼾(a.eg.뽗뼬());
-			for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+			LogDebugInfo(a.eg.뽗뼬());
+			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 			{
-				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻱()))
+				if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()))
 				{
-					뼭뽚[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼒[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼌[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼈[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼘[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼖[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뽔[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뼩[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-					뼭뽏[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					missedCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					incomingIMSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					missedIMSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 				}
 			}
-			if (뼭뻺.RowCount != 0)
+			if (dataGridViewAuxDevices.RowCount != 0)
 			{
-				뼭뻺.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+				dataGridViewAuxDevices.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
 				EnableSettingsGrid();
-				if (mainConfigureForm.뼓뼮)
+				if (mainConfigureForm.createTempXML)
 				{
-					뻶();
+					SaveSettingsToConfig();
 				}
 			}
-			뼾(a.eg.뽗뽒());
+			LogDebugInfo(a.eg.뽗뽒());
 		}
 
 		public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
 		{
-			뼾(a.eg.뽗뼀());
-			if (뼭뻺.RowCount != 0)
+			LogDebugInfo(a.eg.뽗뼀());
+			if (dataGridViewAuxDevices.RowCount != 0)
 			{
 				EnableSettingsGrid();
 			}
-			뼾(a.eg.뽗뼭());
+			LogDebugInfo(a.eg.뽗뼭());
 		}
 
 		/// <summary>
@@ -377,29 +377,29 @@ namespace TalveVo
 		/// </summary>
 		public void DisableDeviceFunctionsForActivities()
 		{
-			뼾(a.eg.뽗뽕());
-			for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+			LogDebugInfo(a.eg.뽗뽕());
+			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻱()))
+				if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()))
 				{
-					뼭뽚[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼭뼒[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼭뼌[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼭뼈[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼭뼘[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼭뼖[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼭뽔[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼭뼩[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-					뼭뽏[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					missedCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					incomingIMSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					missedIMSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					busySettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+					dndSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
 				}
 			}
 			// With no rows in the settings grid, row 0 does not exist, so the update is skipped.
-			if (뼭뻺.RowCount != 0)
+			if (dataGridViewAuxDevices.RowCount != 0)
 			{
-				뼭뻺.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
+				dataGridViewAuxDevices.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
 				DisableSettingsGrid();
 			}
-			뼾(a.eg.뽗뽂());
+			LogDebugInfo(a.eg.뽗뽂());
 		}
 
 		/// <summary>
@@ -408,41 +408,41 @@ namespace TalveVo
 		/// </summary>
 		internal void EnableSettingsGrid()
 		{
-			뼾(a.eg.뽗뼦());
-			if (mainConfigureForm.뼓뼮)
+			LogDebugInfo(a.eg.뽗뼦());
+			if (mainConfigureForm.createTempXML)
 			{
-				뼭뻺.Enabled = true;
+				dataGridViewAuxDevices.Enabled = true;
 			}
-			뼾(a.eg.뽗뼻());
+			LogDebugInfo(a.eg.뽗뼻());
 		}
 
 		internal void DisableSettingsGrid()
 		{
-			뼾(a.eg.뽗뽗());
-			뼭뻺.Enabled = false;
-			뼾(a.eg.뽗뽁());
+			LogDebugInfo(a.eg.뽗뽗());
+			dataGridViewAuxDevices.Enabled = false;
+			LogDebugInfo(a.eg.뽗뽁());
 		}
 
 		internal void RefreshActivityGrid()
 		{
-			뼾(a.eg.뽗뻻());
+			LogDebugInfo(a.eg.뽗뻻());
 			try
 			{
 				// The row 2 then row 0 hop forces the grid to change its current cell and raise
 				// its selection events even when the saved cell is already row 0; the saved cell
 				// is put back afterwards, so the hop leaves no visible trace.
-				DataGridViewCell currentCell = 뼭뻯.CurrentCell;
+				DataGridViewCell currentCell = dataGridViewDevices.CurrentCell;
 				if (currentCell == null)
 				{
 					// With no current cell the grid ends on row 0, the first activity.
-					뼭뻯.CurrentCell = 뼭뻯.Rows[2].Cells[0];
-					뼭뻯.CurrentCell = 뼭뻯.Rows[0].Cells[0];
+					dataGridViewDevices.CurrentCell = dataGridViewDevices.Rows[2].Cells[0];
+					dataGridViewDevices.CurrentCell = dataGridViewDevices.Rows[0].Cells[0];
 				}
 				else
 				{
-					뼭뻯.CurrentCell = 뼭뻯.Rows[2].Cells[0];
-					뼭뻯.CurrentCell = 뼭뻯.Rows[0].Cells[0];
-					뼭뻯.CurrentCell = currentCell;
+					dataGridViewDevices.CurrentCell = dataGridViewDevices.Rows[2].Cells[0];
+					dataGridViewDevices.CurrentCell = dataGridViewDevices.Rows[0].Cells[0];
+					dataGridViewDevices.CurrentCell = currentCell;
 				}
 				// A negative device index means no light is chosen, so the settings grid keeps
 				// whatever enabled state it already had.
@@ -451,20 +451,20 @@ namespace TalveVo
 					// The settings grid is editable only when the form flag, this class's own flag
 					// and the chosen light's device string all pass; failing any one of them locks
 					// it.
-					if (mainConfigureForm.뼓뼮 && 뼭뻾 && mainConfigureForm.aoLorrenexDevices[뼭뽒].뼓뻡.Contains(a.eg.뻽뻱()))
+					if (mainConfigureForm.createTempXML && teamsConnected && mainConfigureForm.aoLorrenexDevices[뼭뽒].activeClients.Contains(a.eg.뻽뻱()))
 					{
-						뼭뻺.Enabled = true;
+						dataGridViewAuxDevices.Enabled = true;
 					}
 					else
 					{
-						뼭뻺.Enabled = false;
+						dataGridViewAuxDevices.Enabled = false;
 					}
 				}
 			}
 			catch (Exception)
 			{
 			}
-			뼾(a.eg.뽗뼨());
+			LogDebugInfo(a.eg.뽗뼨());
 		}
 	}
 }

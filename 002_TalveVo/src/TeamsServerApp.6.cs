@@ -1,13 +1,10 @@
 namespace TalveVo
 {
-    using Clifton.CommunicatorInterface;
-    using PureCloudPlatform.Client.V2.Model;
     using System.Collections.Concurrent;
     using System.Management;
     using System.Runtime.CompilerServices;
     using System.Timers;
     using System.Windows.Forms;
-    using Nova.Windows.Processes;
     using System.ServiceModel;
     using System.Web.Caching;
     using System.Diagnostics.Eventing.Reader;
@@ -28,16 +25,16 @@ namespace TalveVo
         {
             // Logged before the wait on the event. A start message with no matching end message
             // means this call is still blocked in WaitOne, or a later step threw.
-            this.LogMessage(ProtectedStrings.SaveSettingsStartMessage());
+            this.LogDebugInfo(ProtectedStrings.SaveSettingsStartMessage());
             // This call goes on only while SettingsSaveEvent is signaled, so a save starts only
             // after the previous one has called Set. There is no timeout, so the call waits as
             // long as the event stays unsignaled.
-            mainConfigureForm.SettingsSaveEvent.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // Reset puts the event back to unsignaled, so any other caller reaching WaitOne waits
             // until the Set near the end of this method. Every path from here has to reach that
             // Set. An early return added below must call Set first. An exception thrown before Set
             // leaves the event unsignaled, and every later WaitOne on it then blocks.
-            mainConfigureForm.SettingsSaveEvent.Reset();
+            mainConfigureForm.mutexObject.Reset();
             // Each settings array is indexed [device][slot]. Throughout this method the slots are
             // 0 Enabled, 1 Light, 2 FlashSpeed, 3 Brightness, 4 Sound, 5 Volume and 6 RingMode.
             // The device index always matches the _DeviceN suffix of the property written. Each
@@ -45,48 +42,48 @@ namespace TalveVo
             // is not slot order. Nothing is written out before Save, so that order has no effect.
             // When the converted text is null or empty, the property keeps the value it already
             // held, so a blank slot never clears a stored setting.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][1])))
             {
                 // The stored value is the converted string, not the array text itself.
                 // GetEnUsStringFromLocalizedString runs twice with the same argument: once for the
                 // test and once for the value assigned here.
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][1]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][1]);
             }
             // Brightness reads slot 3 and is written before FlashSpeed in slot 2. Swapping the two
             // indices would store brightness as flash speed without any error, because both
             // properties take strings.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][3]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][3]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][2]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][2]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][4])))
             {
                 // The sound text is copied as given. Nothing here checks that it names an existing
                 // sound, so any non-empty converted text is saved.
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][4]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][4]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][5])))
             {
                 // No range check is made on volume. Any non-empty converted text is saved as is,
                 // and any parsing happens wherever the setting is read.
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][5]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][5]);
             }
             // Enabled is slot 0 but is written sixth in its group. It gets the same empty test, so
             // an empty converted Enabled text keeps the earlier stored value rather than replacing
             // it.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][0]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][0]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][6])))
             {
                 // RingMode is slot 6, the highest slot read, so every row needs at least seven
                 // entries even when ring mode is not used for that state.
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[0][6]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[0][6]);
             }
             // Incoming call settings for device 0 use the same slot mapping as the IM group above;
             // only the array and the property prefix differ. A change to the slot mapping must be
@@ -122,33 +119,33 @@ namespace TalveVo
             // Missed IM group for device 0. Its blank-slot rule is the same: a missed IM alert
             // keeps its saved light, flash, brightness, sound, volume, enabled and ring values for
             // any slot that converts to empty.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][1]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMLight_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][1]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][3]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][3]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][2]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][2]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][4]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMSound_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][4]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][5]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][5]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][0]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][0]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[0][6]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[0][6]);
             }
             // Missed call group for device 0. Its properties use the MissedCall prefix, while the
             // IM groups use InComingIM and MissedIM, so the property name, not the array, decides
@@ -335,33 +332,33 @@ namespace TalveVo
             // row [1] and writing the _Device1 properties. The row index and the property suffix
             // must change together. Pairing [1] with a _Device0 property would store one light's
             // choices as another's.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][1]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][1]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][3]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][3]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][2]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][2]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][4]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][4]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][5]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][5]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][0]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][0]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[1][6]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[1][6]);
             }
             // Incoming call group for device 1, reading incomingCallSettings[1] with the same slot
             // mapping as device 0.
@@ -395,33 +392,33 @@ namespace TalveVo
             }
             // Missed IM group for device 1. Each blank slot keeps device 1's stored value,
             // independent of what device 0 or device 2 hold.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][1]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMLight_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][1]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][3]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][3]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][2]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][2]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][4]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMSound_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][4]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][5]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][5]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][0]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][0]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[1][6]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[1][6]);
             }
             if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedCallSettings[1][1])))
             {
@@ -595,33 +592,33 @@ namespace TalveVo
             }
             // Device 2 block, from row [2] into the _Device2 properties. This is the highest row
             // read, so every settings array needs at least three rows.
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][1]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][1]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][3]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][3]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][2]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][2]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][4]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][4]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][5]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][5]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][0]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][0]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingImSettings[2][6]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingIMSettings[2][6]);
             }
             // Incoming call group for device 2, reading incomingCallSettings[2].
             if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][1])))
@@ -652,33 +649,33 @@ namespace TalveVo
             {
                 TalveVo.Properties.ConfigSettingsTeamsServer.Default.InComingCallRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][6]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][1])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][1])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][1]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMLight_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][1]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][3])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][3])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][3]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][3]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][2])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][2])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][2]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][2]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][4])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][4])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][4]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMSound_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][4]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][5])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][5])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][5]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][5]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][0])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][0])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][0]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][0]);
             }
-            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][6])))
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][6])))
             {
-                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(missedImSettings[2][6]);
+                TalveVo.Properties.ConfigSettingsTeamsServer.Default.MissedIMRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(missedIMSettings[2][6]);
             }
             if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(missedCallSettings[2][1])))
             {
@@ -866,10 +863,10 @@ namespace TalveVo
             // Set comes after Save, so a caller released here starts only once this call's values
             // have been written. Moving it above Save would let the next waiter run while this
             // save is still writing.
-            mainConfigureForm.SettingsSaveEvent.Set();
+            mainConfigureForm.mutexObject.Set();
             // Logged only after Set, so the end message shows both that Save returned and that the
             // event was released.
-            this.LogMessage(ProtectedStrings.SaveSettingsEndMessage());
+            this.LogDebugInfo(ProtectedStrings.SaveSettingsEndMessage());
         }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Security.Policy;
-using System.Text.Json;
-using System.Text.Json.Serialization;
 using System.Web;
 using System.Windows.Forms;
 using WebExTeamsClientLib;
@@ -28,12 +26,12 @@ namespace TalveVo
             // The start and done log entries bracket the whole load. A missing done entry after a
             // start entry means an exception escaped the settings copy, which is the one part not
             // wrapped in try/catch.
-            WriteLog(EncodedStrings.Log.SettingsLoadStart());
+            LogDebugInfo(EncodedStrings.Log.SettingsLoadStart());
 
             // With device settings on, each light gets its own stored profile, read from the
             // properties suffixed _Device0, _Device1 and _Device2. With it off, every light gets
             // the same values from the configure form's CurrentSettings.
-            if (mainConfigureForm.UseDeviceSettings)
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
             {
                 // Light 0 comes first. Rows 0 to 2 are written with fixed indexes here, so every
                 // table needs at least three rows in this branch, whatever MaxLights is.
@@ -369,116 +367,116 @@ namespace TalveVo
                 // This covers every light from 0 to MaxLights - 1. Each table therefore needs at
                 // least MaxLights rows, or the indexing throws. Unlike the device branch, this
                 // catch-free loop is the only place where the row count depends on MaxLights.
-                for (int currentLight = 0; currentLight < MainConfigureForm.MaxLights; currentLight++)
+                for (int currentLight = 0; currentLight < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; currentLight++)
                 {
                     // Every light receives identical values here, because the row index changes
                     // but the source properties do not. A per-light difference can only come from
                     // the device branch.
-                    incomingCallSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingCallEnabled);
-                    incomingCallSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingCallLight);
-                    incomingCallSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingCallFlashSpeed);
-                    incomingCallSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingCallBrightness);
-                    incomingCallSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingCallSound);
-                    incomingCallSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingCallVolume);
-                    incomingCallSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingCallRingMode);
+                    incomingCallSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingCallEnabled);
+                    incomingCallSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingCallLight);
+                    incomingCallSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingCallFlashSpeed);
+                    incomingCallSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingCallBrightness);
+                    incomingCallSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingCallSound);
+                    incomingCallSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingCallVolume);
+                    incomingCallSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingCallRingMode);
 
                     // The same column mapping as the device branch applies: mirror column 0 is
                     // incoming call, taken from column 3 (brightness) and column 2 (flash speed).
                     brightnessSettings[currentLight][0] = incomingCallSettings[currentLight][3];
                     flashSpeedSettings[currentLight][0] = incomingCallSettings[currentLight][2];
 
-                    incomingIMSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingIMEnabled);
-                    incomingIMSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingIMLight);
-                    incomingIMSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingIMFlashSpeed);
-                    incomingIMSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingIMBrightness);
-                    incomingIMSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingIMSound);
-                    incomingIMSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingIMVolume);
-                    incomingIMSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.InComingIMRingMode);
+                    incomingIMSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingIMEnabled);
+                    incomingIMSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingIMLight);
+                    incomingIMSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingIMFlashSpeed);
+                    incomingIMSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingIMBrightness);
+                    incomingIMSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingIMSound);
+                    incomingIMSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingIMVolume);
+                    incomingIMSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.InComingIMRingMode);
 
                     // Incoming IM goes to mirror column 2 here as well, matching the device
                     // branch.
                     brightnessSettings[currentLight][2] = incomingIMSettings[currentLight][3];
                     flashSpeedSettings[currentLight][2] = incomingIMSettings[currentLight][2];
 
-                    missedCallSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedCallEnabled);
-                    missedCallSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedCallLight);
-                    missedCallSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedCallFlashSpeed);
-                    missedCallSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedCallBrightness);
-                    missedCallSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedCallSound);
-                    missedCallSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedCallVolume);
-                    missedCallSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedCallRingMode);
+                    missedCallSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedCallEnabled);
+                    missedCallSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedCallLight);
+                    missedCallSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedCallFlashSpeed);
+                    missedCallSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedCallBrightness);
+                    missedCallSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedCallSound);
+                    missedCallSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedCallVolume);
+                    missedCallSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedCallRingMode);
 
                     // Missed call goes to mirror column 1.
                     brightnessSettings[currentLight][1] = missedCallSettings[currentLight][3];
                     flashSpeedSettings[currentLight][1] = missedCallSettings[currentLight][2];
 
-                    missedIMSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedIMEnabled);
-                    missedIMSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedIMLight);
-                    missedIMSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedIMFlashSpeed);
-                    missedIMSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedIMBrightness);
-                    missedIMSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedIMSound);
-                    missedIMSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedIMVolume);
-                    missedIMSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.MissedIMRingMode);
+                    missedIMSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedIMEnabled);
+                    missedIMSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedIMLight);
+                    missedIMSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedIMFlashSpeed);
+                    missedIMSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedIMBrightness);
+                    missedIMSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedIMSound);
+                    missedIMSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedIMVolume);
+                    missedIMSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.MissedIMRingMode);
 
                     // Missed IM goes to mirror column 3.
                     brightnessSettings[currentLight][3] = missedIMSettings[currentLight][3];
                     flashSpeedSettings[currentLight][3] = missedIMSettings[currentLight][2];
 
-                    onCallSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.OnCallEnabled);
-                    onCallSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.OnCallLight);
-                    onCallSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.OnCallFlashSpeed);
-                    onCallSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.OnCallBrightness);
-                    onCallSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.OnCallSound);
-                    onCallSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.OnCallVolume);
-                    onCallSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.OnCallRingMode);
+                    onCallSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.OnCallEnabled);
+                    onCallSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.OnCallLight);
+                    onCallSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.OnCallFlashSpeed);
+                    onCallSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.OnCallBrightness);
+                    onCallSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.OnCallSound);
+                    onCallSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.OnCallVolume);
+                    onCallSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.OnCallRingMode);
 
                     // On call goes to mirror column 4.
                     brightnessSettings[currentLight][4] = onCallSettings[currentLight][3];
                     flashSpeedSettings[currentLight][4] = onCallSettings[currentLight][2];
 
-                    availableSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AvailableEnabled);
-                    availableSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AvailableLight);
-                    availableSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AvailableFlashSpeed);
-                    availableSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AvailableBrightness);
-                    availableSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AvailableSound);
-                    availableSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AvailableVolume);
-                    availableSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AvailableRingMode);
+                    availableSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AvailableEnabled);
+                    availableSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AvailableLight);
+                    availableSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AvailableFlashSpeed);
+                    availableSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AvailableBrightness);
+                    availableSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AvailableSound);
+                    availableSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AvailableVolume);
+                    availableSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AvailableRingMode);
 
                     // Available goes to mirror column 5.
                     brightnessSettings[currentLight][5] = availableSettings[currentLight][3];
                     flashSpeedSettings[currentLight][5] = availableSettings[currentLight][2];
 
-                    awaySettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AwayEnabled);
-                    awaySettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AwayLight);
-                    awaySettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AwayFlashSpeed);
-                    awaySettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AwayBrightness);
-                    awaySettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AwaySound);
-                    awaySettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AwayVolume);
-                    awaySettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.AwayRingMode);
+                    awaySettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AwayEnabled);
+                    awaySettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AwayLight);
+                    awaySettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AwayFlashSpeed);
+                    awaySettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AwayBrightness);
+                    awaySettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AwaySound);
+                    awaySettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AwayVolume);
+                    awaySettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.AwayRingMode);
 
                     // Away goes to mirror column 6.
                     brightnessSettings[currentLight][6] = awaySettings[currentLight][3];
                     flashSpeedSettings[currentLight][6] = awaySettings[currentLight][2];
 
-                    busySettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.BusyEnabled);
-                    busySettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.BusyLight);
-                    busySettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.BusyFlashSpeed);
-                    busySettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.BusyBrightness);
-                    busySettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.BusySound);
-                    busySettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.BusyVolume);
-                    busySettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.BusyRingMode);
+                    busySettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.BusyEnabled);
+                    busySettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.BusyLight);
+                    busySettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.BusyFlashSpeed);
+                    busySettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.BusyBrightness);
+                    busySettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.BusySound);
+                    busySettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.BusyVolume);
+                    busySettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.BusyRingMode);
 
                     // Busy goes to mirror column 7.
                     brightnessSettings[currentLight][7] = busySettings[currentLight][3];
                     flashSpeedSettings[currentLight][7] = busySettings[currentLight][2];
 
-                    dndSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.DNDEnabled);
-                    dndSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.DNDLight);
-                    dndSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.DNDFlashSpeed);
-                    dndSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.DNDBrightness);
-                    dndSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.DNDSound);
-                    dndSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.DNDVolume);
-                    dndSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.CurrentSettings.DNDRingMode);
+                    dndSettings[currentLight][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.DNDEnabled);
+                    dndSettings[currentLight][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.DNDLight);
+                    dndSettings[currentLight][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.DNDFlashSpeed);
+                    dndSettings[currentLight][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.DNDBrightness);
+                    dndSettings[currentLight][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.DNDSound);
+                    dndSettings[currentLight][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.DNDVolume);
+                    dndSettings[currentLight][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsTeamsServer.DNDRingMode);
 
                     // DND goes to mirror column 8. This keeps both branches producing the same
                     // nine-column layout.
@@ -494,7 +492,7 @@ namespace TalveVo
             {
                 // Setting Enabled on each call makes the timer follow the current mode even when
                 // LoadSettings is called again after the mode changes.
-                if (mainConfigureForm.UseDeviceSettings) teamsPresenceHistoryTimer.Enabled = true;
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) teamsPresenceHistoryTimer.Enabled = true;
                 else teamsPresenceHistoryTimer.Enabled = false;
             }
             catch
@@ -537,7 +535,7 @@ namespace TalveVo
 
             // This is only reached when neither the settings copy nor the log call before it
             // threw. The two try blocks above cannot stop it.
-            WriteLog(EncodedStrings.Log.SettingsLoadDone());
+            LogDebugInfo(EncodedStrings.Log.SettingsLoadDone());
         }
     }
 }

@@ -1,13 +1,8 @@
 using BriaClientConnect;
 using CommunicatorLib;
-using DeskSign;
-using FlaUI.Core.Definitions;
-using FlaUI.UIA3;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using PureCloudPlatform.Client.V2.Api;
-using RingCentral;
 using System;
 using System.Data;
 using System.IO;
@@ -94,7 +89,7 @@ namespace TalveVo
 
         private BearerTokenInfo bearerTokenInfo;
 
-        private MessageBoxEx2 messageBoxEx2 = new MessageBoxEx2();
+        private MessageBox2 messageBoxEx2 = new MessageBox2();
 
         private bool debugLogging = false;
 
@@ -163,19 +158,19 @@ namespace TalveVo
             // nine for the last two. The outer arrays must already hold at least
             // INTERFACE_TYPES_MAX elements, or the loop throws IndexOutOfRangeException. Rerunning
             // this discards any values already stored in those rows.
-            for (int i = 0; i < MainConfigureForm.INTERFACE_TYPES_MAX; i++)
+            for (int i = 0; i < INTERFACE_TYPES_MAX; i++)
             {
-                this.뼭뽚[i] = new string[7];
-                this.뼭뼌[i] = new string[7];
-                this.뼭뼒[i] = new string[7];
-                this.뼭뼈[i] = new string[7];
-                this.뼭뼘[i] = new string[7];
-                this.뼭뼖[i] = new string[7];
-                this.뼭뽔[i] = new string[7];
-                this.뼭뼩[i] = new string[7];
-                this.뼭뽏[i] = new string[7];
-                this.뼭뻻[i] = new string[9];
-                this.뼭뼨[i] = new string[9];
+                this.incomingCallSettings[i] = new string[7];
+                this.incomingIMSettings[i] = new string[7];
+                this.missedCallSettings[i] = new string[7];
+                this.missedIMSettings[i] = new string[7];
+                this.onCallSettings[i] = new string[7];
+                this.availableSettings[i] = new string[7];
+                this.awaySettings[i] = new string[7];
+                this.busySettings[i] = new string[7];
+                this.dndSettings[i] = new string[7];
+                this.brightnessSettings[i] = new string[9];
+                this.flashSpeedSettings[i] = new string[9];
             }
 
             // The grids are taken from mainConfigureForm, so that field must be set before
@@ -185,14 +180,13 @@ namespace TalveVo
 
             // Handlers are added with +=. Running Initialize again would attach each handler a
             // second time, and every event would then fire it twice.
-            this.dataGridViewDevices.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEnter);
-            this.dataGridViewAuxDevices.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewAuxDevices_CellEnter);
-            this.dataGridViewAuxDevices.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewAuxDevices_CellEndEdit2);
+            this.dataGridViewDevices.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.StatusGrid_CellClick);
+            this.dataGridViewAuxDevices.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.ReleaseSettingMenu);
 
             // Only the extra device grid gets the DataError and EditingControlShowing handlers.
             // The main device grid keeps the default behaviour for both events.
-            this.dataGridViewAuxDevices.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridView1_DataError);
-            this.dataGridViewAuxDevices.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridView1_EditingControlShowing);
+            this.dataGridViewAuxDevices.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.OnSettingDataError);
+            this.dataGridViewAuxDevices.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.OnSettingEditingControlShowing);
             this.dataGridViewDevices.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dataGridView1_CellPainting);
             this.dataGridViewAuxDevices.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dataGridViewAuxDevices_CellPainting);
 

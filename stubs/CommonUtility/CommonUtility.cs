@@ -1,10 +1,14 @@
 // Stands in for CommonUtility, the shared library of constants, log texts and helpers that TeamsApp
-// (TeamsApp.11.cs) and ZoomApp (MainConfigureForm.Zoom.cs) use and that no registry serves. Only the members
+// (TeamsApp.11.cs), ZoomApp (MainConfigureForm.Zoom.cs) and the connections window (ConnectionsForm1.cs, .2, .6:
+// the stored credentials' AES, the clients' installed versions) use and that no registry serves. Only the members
 // they call are here.
 // Where TeamsApp compares a constant with what the Teams client reports (TeamsClient's
 // presenceAvailability), the constant is the TeamsClient library's own text (Localization.StringTable),
 // taken by reference, so the comparison holds; the other values are this stand-in's own.
+using System;
 using System.Diagnostics;
+using System.IO;
+using System.Security.Cryptography;
 using Microsoft.Win32;
 
 namespace CommonUtility
@@ -77,6 +81,83 @@ namespace CommonUtility
         public static bool IsProcessOpen(string name)
         {
             return Process.GetProcessesByName(name).Length > 0;
+        }
+
+        /// <summary>
+        /// AES with the caller's key and IV (the connections window's stored credentials): text to bytes and back.
+        /// </summary>
+        public static byte[] AesEncryptStringToBytes(string plainText, byte[] key, byte[] iv)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = key;
+                aes.IV = iv;
+                using (MemoryStream stream = new MemoryStream())
+                {
+                    using (CryptoStream crypto = new CryptoStream(stream, aes.CreateEncryptor(), CryptoStreamMode.Write))
+                    using (StreamWriter writer = new StreamWriter(crypto))
+                    {
+                        writer.Write(plainText);
+                    }
+                    return stream.ToArray();
+                }
+            }
+        }
+
+        public static string AesDecryptStringFromBytes(byte[] cipherText, byte[] key, byte[] iv)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = key;
+                aes.IV = iv;
+                using (MemoryStream stream = new MemoryStream(cipherText))
+                using (CryptoStream crypto = new CryptoStream(stream, aes.CreateDecryptor(), CryptoStreamMode.Read))
+                using (StreamReader reader = new StreamReader(crypto))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
+        }
+
+        // The clients' installed versions, which the connections window shows.
+        public static string GetSkypeForBusinessVersion() { return GetInstalledVersion("Skype for Business"); }
+
+        public static string GetSkypeForHomeVersion() { return GetInstalledVersion("Skype"); }
+
+        public static string GetCiscoJabberVersion() { return GetInstalledVersion("Cisco Jabber"); }
+
+        public static string GetBroadViewVersion() { return GetInstalledVersion("BroadView"); }
+
+        /// <summary>
+        /// The version Windows lists for the first installed program whose name starts with the given one
+        /// (the uninstall entries of the machine); empty when none is installed.
+        /// </summary>
+        private static string GetInstalledVersion(string programName)
+        {
+            try
+            {
+                using (RegistryKey uninstall = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall"))
+                {
+                    if (uninstall != null)
+                    {
+                        foreach (string name in uninstall.GetSubKeyNames())
+                        {
+                            using (RegistryKey program = uninstall.OpenSubKey(name))
+                            {
+                                string displayName = program == null ? null : program.GetValue("DisplayName") as string;
+                                if (displayName != null && displayName.StartsWith(programName, StringComparison.OrdinalIgnoreCase))
+                                {
+                                    return Convert.ToString(program.GetValue("DisplayVersion"));
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return string.Empty;
         }
     }
 }

@@ -3,9 +3,9 @@ using System.Configuration;
 namespace TalveVo.Properties
 {
     /// <summary>
-    /// Teams (server side) sign-in store (user.config). The built code reads only the upgrade flag
-    /// (MainConfigureForm.UpgradeSettings); the settings the platform class reads and writes belong to
-    /// pieces that are not in the build (README, "Left out of the build").
+    /// Teams (server side) sign-in store (user.config): the refresh token, AES-encrypted and Base64
+    /// (TeamsServerApp.SaveCachedTeamsRefreshToken writes it, Connect reads it; empty until a sign-in), and the
+    /// upgrade flag (MainConfigureForm.UpgradeSettings).
     /// </summary>
     internal sealed partial class TeamsServerCredentials : ApplicationSettingsBase
     {
@@ -22,6 +22,14 @@ namespace TalveVo.Properties
         {
             get { return (bool)this["UpgradeRequired"]; }
             set { this["UpgradeRequired"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string TeamsServerRefreshToken
+        {
+            get { return (string)this["TeamsServerRefreshToken"]; }
+            set { this["TeamsServerRefreshToken"] = value; }
         }
     }
 }
