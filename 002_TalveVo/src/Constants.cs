@@ -1,8 +1,8 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings (PLAN rule 5): the Constants members that LorrenexDevices.8.cs calls and the
-    /// Win32 Constants class (Flows.cs) lacks. Their text is not in the commit; each gives its own
+    /// Hidden strings (PLAN rule 5): the Constants members that LorrenexDevices.8.cs and
+    /// TeamsServerApp.13.cs call and the Win32 Constants class (Flows.cs) lacks. Their text is not in the commit; each gives its own
     /// name, a token.
     /// </summary>
     public partial class Constants
