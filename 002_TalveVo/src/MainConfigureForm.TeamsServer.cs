@@ -104,7 +104,8 @@ namespace TalveVo
         /// settings, starts TeamsServerApp (Run: the page's grids and controls, the light step) and connects it on its
         /// own thread, as the connections window does (ConnectionsForm.7.cs, resetTeamsServerSettingsinBackGround: the
         /// sign-in waits for the user); choosing another platform after it disconnects and stops it.
-        /// bTeamsServerActive tells which.
+        /// bTeamsServerActive tells which. Stop disables the lights list (the page's own light list in the first
+        /// commit, 뼞뼻), so the window asks this platform first, before the next one enables the list again.
         /// </summary>
         private void TeamsServerPlatformChosen(string platformName)
         {

@@ -1679,6 +1679,7 @@ namespace TalveVo
             bPlatformSelected = true;
             TalveVo.Properties.Settings.Default.SelectedPlatform = e.TabPage.Name;
             TalveVo.Properties.Settings.Default.Save();
+            TeamsServerPlatformChosen(e.TabPage.Name);
             TeamsPlatformChosen(e.TabPage.Name);
             GenesysPlatformChosen(e.TabPage.Name);
             FlowPlatformChosen(e.TabPage.Name);
@@ -1688,7 +1689,6 @@ namespace TalveVo
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
-            TeamsServerPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
