@@ -84,6 +84,8 @@ namespace TalveVo
 
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
+        internal FlowStatusLogForm flowStatusLogForm = null;
+
 
 
 
@@ -94,6 +96,8 @@ namespace TalveVo
         /// check first.
         /// </summary>
         internal GenesysApp genesysApp = null; // Genesys Plugin
+
+        internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
 
 
 
@@ -1688,6 +1692,7 @@ namespace TalveVo
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
+            GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
         }
 

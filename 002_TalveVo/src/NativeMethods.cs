@@ -1,12 +1,10 @@
 using System.Runtime.InteropServices;
 
-namespace NativeInterop
+namespace TalveVo
 {
     /// <summary>
-    /// Windows API calls the program makes (namespace NativeInterop, as MainConfigureForm.29.cs names it): the
-    /// connected-state query MainConfigureForm.IsConnectedToInternet
-    /// (MainConfigureForm.29.cs) asks (WinINet). Not on this machine under Mono: the call throws
-    /// DllNotFoundException, and each caller's own handling takes it.
+    /// The Windows calls the program makes. NativeMethods is declared in no first-commit file; only the
+    /// member built files call is here (MainConfigureForm.IsConnectedToInternet, GenesysPremiumApp.Connect).
     /// </summary>
     internal static class NativeMethods
     {
