@@ -140,6 +140,7 @@ namespace TalveVo
             InitializeFinesseComponent();
             InitializeTeamsServerComponent();
             InitializeFlowComponent();
+            InitializePairingComponent();
 
             try
             {
@@ -572,9 +573,12 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            aboutForm = new About(this);
+            npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            connectionsForm = new ConnectionsForm(this);
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
@@ -868,6 +872,8 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // The platform chosen last is applied to the lights once they are listed (as its page choice does).
+            PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }
