@@ -41,14 +41,14 @@ namespace TalveVo
                 // connected, whatever teamsPrimary, teamsOverride or the unknown status say, and
                 // no connector is consulted for it. string.Equals and string.Contains compare
                 // ordinally here, so case must match exactly, and a null DeviceName throws.
-                if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Equals(TextResources.Default.TeamsTag()) && this.teamsConnected)
+                if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Equals(a.eg.뻽뻱()) && this.teamsConnected)
                 {
                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                     // The Teams status goes to this light as it stands, with no check for the
                     // unknown status.
                     mainConfigureForm.aoLorrenexDevices[index].UpdatePresence(this.teamsStatus);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(TextResources.Default.TeamsTag()) && this.teamsConnected && this.teamsPrimary)
+                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻱()) && this.teamsConnected && this.teamsPrimary)
                 {
                     // In primary mode, teamsOverride puts Teams above every connector. Otherwise
                     // connectors are tried in numeric order, 01 to 21, and only a priority status
@@ -64,7 +64,7 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[index].UpdatePresence(this.teamsStatus);
                     }
-                    else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(TextResources.Default.ConnectorTag07()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
+                    else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                     {
                         mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
@@ -77,7 +77,7 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[index].UpdatePresence(this.teamsStatus);
                     }
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(TextResources.Default.TeamsTag()) && this.teamsConnected && !this.teamsPrimary && !this.teamsStatus.Equals(TextResources.Default.TeamsUnknownStatus()))
+                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻱()) && this.teamsConnected && !this.teamsPrimary && !this.teamsStatus.Equals(a.eg.뼆뼆()))
                 {
                     // Secondary mode is entered only when Teams' status is known. With the unknown
                     // status this light keeps whatever it showed and is not re-verified. The
@@ -93,12 +93,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[index].UpdatePresence(this.teamsStatus);
                     }
-                    else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(TextResources.Default.ConnectorTag07()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
+                    else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                     {
                         mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                     }
-                    else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(TextResources.Default.ConnectorTag07()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
+                    else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
                     {
                         mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);

@@ -100,13 +100,13 @@ namespace TalveVo.Tests
             TeamsServerApp app = form.teamsServerApp;
             TraceTo(app);
             long start = LogLength();
-            form.aoLorrenexDevices[0].activeClients = TextResources.Default.TeamsTag();
+            form.aoLorrenexDevices[0].activeClients = a.eg.뻽뻱();
             form.aoLorrenexDevices[1].activeClients = a.eg.뻽뻷();
 
             ChooseTeamsServer();
             Assert.Equal(9, form.dataGridViewDevices.RowCount);
             Assert.Equal(7, form.dataGridViewAuxDevices.RowCount);
-            Assert.True(form.dataGridViewDevices.Enabled);
+            Assert.True(form.dataGridViewAuxDevices.Enabled);
             Assert.True(form.aoLorrenexDevices[0].StatusChanged);
             Assert.False(form.aoLorrenexDevices[1].StatusChanged);
             // The status shown is pending (a TalveVo18 token), which the lights' handler has no branch for.
@@ -120,7 +120,7 @@ namespace TalveVo.Tests
 
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
             Assert.False(app.teamsConnected);
-            Assert.False(form.dataGridViewDevices.Enabled);
+            Assert.False(form.dataGridViewAuxDevices.Enabled);
             Assert.Contains("TeamsServerApp.Disconnect - Stopped", LogSince(start));
         }
 
@@ -160,7 +160,7 @@ namespace TalveVo.Tests
         public void ALightSharedWithTeamsShowsTheAppThatHasPriority(bool primary, bool teamsServerWins, bool teamsOnCall, bool teamsFirst, string colour)
         {
             TeamsServerApp app = form.teamsServerApp;
-            form.aoLorrenexDevices[1].activeClients = TextResources.Default.TeamsTag() + TextResources.Default.ConnectorTag07();
+            form.aoLorrenexDevices[1].activeClients = a.eg.뻽뻱() + a.eg.뻽뻷();
             app.teamsConnected = true;
             app.teamsPrimary = primary;
             app.teamsOverride = teamsServerWins;
@@ -177,7 +177,7 @@ namespace TalveVo.Tests
 
             BlynclightStandIn.Reset();
             form.aoLorrenexDevices[1].StatusChanged = false;
-            app.teamsStatus = TextResources.Default.TeamsUnknownStatus();
+            app.teamsStatus = a.eg.뼆뼆();
             app.UpdateDeviceStatuses();
             Assert.Equal(primary, form.aoLorrenexDevices[1].StatusChanged);
         }
