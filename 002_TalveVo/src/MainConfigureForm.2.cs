@@ -139,8 +139,10 @@ namespace TalveVo
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
             InitializeTeamsServerComponent();
+            InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializePairingComponent();
+            InitializeSlackComponent();
 
             try
             {
@@ -578,6 +580,8 @@ namespace TalveVo
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            slackCustomStatusForm = new SlackCustomStatusForm(this);
+            addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
             connectionsForm = new ConnectionsForm(this);
 
             skypeApp.mainConfigureForm = this;
@@ -646,7 +650,9 @@ namespace TalveVo
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
+            LoadClientConfiguration();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
+            cbxLorrenexDevicesList.SelectedIndexChanged += PureConnectLightSelected;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
@@ -654,6 +660,8 @@ namespace TalveVo
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             TeamsServerPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
+            SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -872,6 +880,10 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
+            // lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
+            RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }

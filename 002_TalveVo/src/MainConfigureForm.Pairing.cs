@@ -772,7 +772,13 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                     }
                 }
+                slackApp.EnableDeviceFunctionsForActivities();
+                slackApp.RefreshGrid();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    slackApp.SaveSettings();
+                }
             }
             catch
             {
@@ -804,7 +810,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                         }
                     }
+                    slackApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    slackApp.RefreshGrid();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        slackApp.SaveSettings();
+                    }
                 }
             }
             catch

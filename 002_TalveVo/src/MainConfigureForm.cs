@@ -99,6 +99,9 @@ namespace TalveVo
 
 
 
+        internal SlackCustomStatusForm slackCustomStatusForm = null;
+
+        internal AddSlackCustomStatusForm addSlackCustomStatusForm = null;
 
         #region 3rd Party Plugin Variables
 
@@ -1711,7 +1714,9 @@ namespace TalveVo
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
+            RingCentralPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
+            SlackPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
