@@ -1,7 +1,7 @@
 using CommunicatorLib;
 using System;
 using System.Windows.Forms;
-using static a;
+using a;
 using System.ServiceModel;
 using System.Management;
 using Microsoft.Win32;
@@ -14,20 +14,20 @@ namespace TalveVo
 		internal void EnableGrid()
 		{
 			// Enabling depends on the form flag, but disabling is unconditional.
-			if (mainConfigureForm.뼓뼿)
+			if (mainConfigureForm.ShowSecondGrid)
 			{
-				뻽뼘.Enabled = true;
+				settingsGrid.Enabled = true;
 			}
 		}
 
 		internal void DisableGrid()
 		{
-			뻽뼘.Enabled = false;
+			settingsGrid.Enabled = false;
 		}
 
 		internal void Connect()
 		{
-			뼾(eg.뼆뼹());
+			WriteLog(eg.뼆뼹());
 			try
 			{
 				communicatorClient.Connect();
@@ -37,27 +37,27 @@ namespace TalveVo
 			}
 			catch (Exception e)
 			{
-				뼾(eg.뼆뼮() + e.Message);
+				WriteLog(eg.뼆뼮() + e.Message);
 			}
-			뼾(eg.뼆뼰());
+			WriteLog(eg.뼆뼰());
 		}
 
 		internal void Disconnect()
 		{
-			뼾(eg.뼆뼧());
+			WriteLog(eg.뼆뼧());
 			communicatorClient.Disconnect();
 			// Removing a fresh delegate still detaches the earlier one, because delegates compare
 			// equal by target and method.
 			communicatorClient.OnPresenceCallStatusChange -= new CommunicatorLib.CommunicatorClient.PresenceCallStatusChangeEventHandler(OnPresenceCallStatusChanged);
-			뼾(eg.뼆뻪());
+			WriteLog(eg.뼆뻪());
 		}
 
 		internal void Reconnect()
 		{
-			뼾(eg.뼆뽑());
+			WriteLog(eg.뼆뽑());
 			Disconnect();
 			Connect();
-			뼾(eg.뼆뻨());
+			WriteLog(eg.뼆뻨());
 		}
 
 		internal void CheckConnection()
@@ -69,93 +69,73 @@ namespace TalveVo
 				Reconnect();
 				lastStatus = eg.뼆뼆();
 				currentStatus = eg.뼆뼆();
-				뻽뼒 = false;
+				broadsoftPBX = false;
 				previousStatus = lastStatus;
-				뼽();
+				ResetRow2Option();
 			}
 		}
 
 		private void OnPresenceCallStatusChanged(object e, CommunicatorLib.CommunicatorClient.PresenceCallStatusChangeEventArgs f)
 		{
-			뼾(eg.뼆뻫());
+			WriteLog(eg.뼆뻫());
 			// Any exception in the mapping is logged here, so none propagates back into the
 			// client's event raise.
 			try
 			{
 				string m = f.presenceCallStatus.presenceStatus;
 				string p = f.presenceCallStatus.callStatus;
-				뼾(eg.뼆뻣() + m);
-				뼾(eg.뼆뻼() + p);
+				WriteLog(eg.뼆뻣() + m);
+				WriteLog(eg.뼆뻼() + p);
 				// Call state is tested before presence, so an active call overrides whatever
-				// presence is reported. If nothing matches, currentStatus stays as it was and 뼆 is
+				// presence is reported. If nothing matches, currentStatus stays as it was and BroadsoftStateChecker is
 				// not called.
 				if (p == eg.뼆뼥())
 				{
 					currentStatus = eg.뼆뻧();
-					뼆();
+					BroadsoftStateChecker();
 				}
 				else if (p == eg.뼆뼝())
 				{
 					currentStatus = eg.뼆뽐();
-					뼆();
+					BroadsoftStateChecker();
 				}
 				else if (m == eg.뼆뻭())
 				{
 					currentStatus = eg.뼆뼍();
-					뼆();
+					BroadsoftStateChecker();
 				}
 				else if (m == eg.뼆뼙())
 				{
 					currentStatus = eg.뻽뼕();
-					뼆();
+					BroadsoftStateChecker();
 				}
 				else if (m == eg.뼆뽘())
 				{
 					currentStatus = eg.뻽뽈();
-					뼆();
+					BroadsoftStateChecker();
 				}
 				else if (m == eg.뼆뽟())
 				{
 					currentStatus = eg.뼆뼛();
-					뼆();
+					BroadsoftStateChecker();
 				}
 				else if (m == eg.뼆뻿())
 				{
 					currentStatus = eg.뼆뼆();
-					뼆();
+					BroadsoftStateChecker();
 				}
 			}
 			catch (Exception s)
 			{
-				뼾(eg.뼆뽊() + s.Message);
+				WriteLog(eg.뼆뽊() + s.Message);
 			}
-			뼾(eg.뼆뻸());
+			WriteLog(eg.뼆뻸());
 		}
 
 		/// <summary>
 		/// Starts at -1, below any valid array index.
 		/// </summary>
 		internal int currentIndex = -1;
-
-		/// <summary>
-		/// Each table has one inner array per entry counted by MainConfigureForm.뼳뽃. The inner
-		/// arrays are null until assigned.
-		/// </summary>
-		private string[][] colorTable = new string[(int)MainConfigureForm.뼳뽃][];
-
-		private string[][] blinkTable = new string[(int)MainConfigureForm.뼳뽃][];
-
-		internal string[][] soundTable = new string[(int)MainConfigureForm.뼳뽃][];
-
-		internal string[][] volumeTable = new string[(int)MainConfigureForm.뼳뽃][];
-
-		internal string[][] dimTable = new string[(int)MainConfigureForm.뼳뽃][];
-
-		internal string[][] musicTable = new string[(int)MainConfigureForm.뼳뽃][];
-
-		internal string[][] repeatTable = new string[(int)MainConfigureForm.뼳뽃][];
-
-		internal string[][] extraTable = new string[(int)MainConfigureForm.뼳뽃][];
 
 		private string[] colorChoices = new string[] { eg.뼆뼜(), eg.뻱(), eg.뼆뼋(), eg.뼆뽄(), eg.뼆뼞(), eg.뻽뽃() };
 

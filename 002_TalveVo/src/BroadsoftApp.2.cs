@@ -8,15 +8,15 @@ namespace TalveVo
     public partial class BroadsoftApp
     {
         /// <summary>
-        /// Fills the two help labels for the selected setting. 뻽뼈's current row picks the call
-        /// state (0 to 5), and 뻽뼘's current row picks the setting (0 to 6). The first label depends
+        /// Fills the two help labels for the selected setting. stateGrid's current row picks the call
+        /// state (0 to 5), and settingsGrid's current row picks the setting (0 to 6). The first label depends
         /// only on the setting; the second differs for each state and setting pair. Any other index
         /// leaves both labels unchanged.
         /// </summary>
         private void OnSettingsGridCellSelected(object e, DataGridViewCellEventArgs f)
         {
-            int m = 뻽뼈.CurrentCell.RowIndex;
-            int p = 뻽뼘.CurrentCell.RowIndex;
+            int m = stateGrid.CurrentCell.RowIndex;
+            int p = settingsGrid.CurrentCell.RowIndex;
             switch (m)
             {
                 case 0:
@@ -290,71 +290,71 @@ namespace TalveVo
         {
             try
             {
-                // The row is read from 뻽뼘's current cell, so it must still be the cell whose
+                // The row is read from settingsGrid's current cell, so it must still be the cell whose
                 // editor was set up in OnSettingsGridEditingControlShowing. If the rows did not
                 // match, the handlers of the earlier row would stay attached.
-                this.뻽뼤 = this.뻽뼘.CurrentCell;
-                if (this.뻽뼤.RowIndex == 0)
+                this.currentStateCell = this.settingsGrid.CurrentCell;
+                if (this.currentStateCell.RowIndex == 0)
                 {
-                    if (this.뻽뻧 != null)
+                    if (this.comboBox1 != null)
                     {
-                        this.뻽뻧.SelectedIndexChanged -= this.OnRow0ComboSelectedIndexChanged;
-                        this.뻽뻧.DrawItem -= this.OnRow0ComboDrawItem;
+                        this.comboBox1.SelectedIndexChanged -= this.OnRow0ComboSelectedIndexChanged;
+                        this.comboBox1.DrawItem -= this.OnRow0ComboDrawItem;
                         // DrawMode is set back to Normal because the reused editing control would
                         // otherwise stay owner-drawn for the next cell.
-                        this.뻽뻧.DrawMode = DrawMode.Normal;
+                        this.comboBox1.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 1)
+                else if (this.currentStateCell.RowIndex == 1)
                 {
-                    if (this.뻽뻡 != null)
+                    if (this.comboBox2 != null)
                     {
-                        this.뻽뻡.SelectedIndexChanged -= this.OnRow1ComboSelectedIndexChanged;
-                        this.뻽뻡.DrawItem -= this.OnRow1ComboDrawItem;
-                        this.뻽뻡.DrawMode = DrawMode.Normal;
+                        this.comboBox2.SelectedIndexChanged -= this.OnRow1ComboSelectedIndexChanged;
+                        this.comboBox2.DrawItem -= this.OnRow1ComboDrawItem;
+                        this.comboBox2.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 3)
+                else if (this.currentStateCell.RowIndex == 3)
                 {
-                    if (this.뻽뼽 != null)
+                    if (this.comboBox4 != null)
                     {
-                        this.뻽뼽.SelectedIndexChanged -= new EventHandler(this.뽓);
-                        this.뻽뼽.DrawItem -= this.OnRow3ComboDrawItem;
-                        this.뻽뼽.DrawMode = DrawMode.Normal;
+                        this.comboBox4.SelectedIndexChanged -= new EventHandler(this.OnRow3OptionChanged);
+                        this.comboBox4.DrawItem -= this.OnRow3ComboDrawItem;
+                        this.comboBox4.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 2)
+                else if (this.currentStateCell.RowIndex == 2)
                 {
-                    if (this.뻽뼍 != null)
+                    if (this.comboBox3 != null)
                     {
-                        this.뻽뼍.SelectedIndexChanged -= new EventHandler(this.뼆);
-                        this.뻽뼍.DrawItem -= this.OnRow2ComboDrawItem;
-                        this.뻽뼍.DrawMode = DrawMode.Normal;
+                        this.comboBox3.SelectedIndexChanged -= new EventHandler(this.OnRow2OptionChanged);
+                        this.comboBox3.DrawItem -= this.OnRow2ComboDrawItem;
+                        this.comboBox3.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 4)
+                else if (this.currentStateCell.RowIndex == 4)
                 {
-                    if (this.뻽뽘 != null)
+                    if (this.comboBox5 != null)
                     {
-                        this.뻽뽘.SelectedIndexChanged -= new EventHandler(this.뻶);
-                        this.뻽뽘.DrawItem -= this.OnRow4ComboDrawItem;
-                        this.뻽뽘.DrawMode = DrawMode.Normal;
+                        this.comboBox5.SelectedIndexChanged -= new EventHandler(this.OnRow4OptionChanged);
+                        this.comboBox5.DrawItem -= this.OnRow4ComboDrawItem;
+                        this.comboBox5.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 5)
+                else if (this.currentStateCell.RowIndex == 5)
                 {
-                    if (this.뻽뼙 != null)
+                    if (this.comboBox6 != null)
                     {
-                        this.뻽뼙.SelectedIndexChanged -= new EventHandler(this.뻾);
-                        this.뻽뼙.DrawItem -= this.OnRow5ComboDrawItem;
-                        this.뻽뼙.DrawMode = DrawMode.Normal;
+                        this.comboBox6.SelectedIndexChanged -= new EventHandler(this.OnRow5OptionChanged);
+                        this.comboBox6.DrawItem -= this.OnRow5ComboDrawItem;
+                        this.comboBox6.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 6 && this.뻽뼥 != null)
+                else if (this.currentStateCell.RowIndex == 6 && this.comboBox7 != null)
                 {
-                    this.뻽뼥.SelectedIndexChanged -= new EventHandler(this.뻧);
-                    this.뻽뼥.DrawItem -= this.OnRow6ComboDrawItem;
-                    this.뻽뼥.DrawMode = DrawMode.Normal;
+                    this.comboBox7.SelectedIndexChanged -= new EventHandler(this.OnRow6OptionChanged);
+                    this.comboBox7.DrawItem -= this.OnRow6ComboDrawItem;
+                    this.comboBox7.DrawMode = DrawMode.Normal;
                 }
             }
             catch (Exception)
@@ -372,132 +372,132 @@ namespace TalveVo
         {
             try
             {
-                // A negative 뻽뻾 means there is no device to edit, so the editor is left in its
+                // A negative currentIndex means there is no device to edit, so the editor is left in its
                 // default drawing mode with no handlers attached.
-                if (this.뻽뻾 < 0)
+                if (this.currentIndex < 0)
                 {
                     return;
                 }
-                this.뻽뼤 = this.뻽뼘.CurrentCell;
+                this.currentStateCell = this.settingsGrid.CurrentCell;
                 // The DataGridView reuses one ComboBox editing control across cells. Each row
                 // keeps its own reference so that OnSettingsGridCellEndEdit can detach exactly the
                 // handlers added here. Without that detach, the handlers would pile up and run
                 // once more each time the editor is shown.
-                if (this.뻽뼤.RowIndex == 0)
+                if (this.currentStateCell.RowIndex == 0)
                 {
                     if (f.Control is ComboBox)
                     {
-                        this.뻽뻧 = (ComboBox)f.Control;
-                        if (this.뻽뻧 != null)
+                        this.comboBox1 = (ComboBox)f.Control;
+                        if (this.comboBox1 != null)
                         {
                             // OwnerDrawFixed must be set for the DrawItem handler to be called at
                             // all.
-                            this.뻽뻧.DrawMode = DrawMode.OwnerDrawFixed;
-                            this.뻽뻧.DrawItem += this.OnRow0ComboDrawItem;
-                            this.뻽뻧.SelectedIndexChanged += this.OnRow0ComboSelectedIndexChanged;
+                            this.comboBox1.DrawMode = DrawMode.OwnerDrawFixed;
+                            this.comboBox1.DrawItem += this.OnRow0ComboDrawItem;
+                            this.comboBox1.SelectedIndexChanged += this.OnRow0ComboSelectedIndexChanged;
                         }
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 1)
+                else if (this.currentStateCell.RowIndex == 1)
                 {
                     if (f.Control is ComboBox)
                     {
-                        this.뻽뻡 = (ComboBox)f.Control;
-                        if (this.뻽뻡 != null)
+                        this.comboBox2 = (ComboBox)f.Control;
+                        if (this.comboBox2 != null)
                         {
-                            this.뻽뻡.DrawMode = DrawMode.OwnerDrawFixed;
-                            this.뻽뻡.DrawItem += this.OnRow1ComboDrawItem;
-                            this.뻽뻡.SelectedIndexChanged += this.OnRow1ComboSelectedIndexChanged;
+                            this.comboBox2.DrawMode = DrawMode.OwnerDrawFixed;
+                            this.comboBox2.DrawItem += this.OnRow1ComboDrawItem;
+                            this.comboBox2.SelectedIndexChanged += this.OnRow1ComboSelectedIndexChanged;
                         }
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 3)
+                else if (this.currentStateCell.RowIndex == 3)
                 {
                     if (f.Control is ComboBox)
                     {
-                        this.뻽뼽 = (ComboBox)f.Control;
-                        if (this.뻽뼽 != null)
+                        this.comboBox4 = (ComboBox)f.Control;
+                        if (this.comboBox4 != null)
                         {
                             // When row 3 already shows the 뻽뻥 text, the 뻽뼡 and 뻽뽞 entries are
                             // removed so that only 뻽뻥 stays on offer. In the other case the three
                             // entries are removed and 뻽뼡 and 뻽뽞 are added back, so the list never
                             // holds duplicates or 뻽뻥, however often the editor opens.
-                            if (this.뻽뼽.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            if (this.comboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
-                                this.뻽뼽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                this.뻽뼽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                this.comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                this.comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
                             }
                             else
                             {
-                                this.뻽뼽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
-                                this.뻽뼽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                this.뻽뼽.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
-                                this.뻽뼽.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                this.뻽뼽.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                this.comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                this.comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                this.comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                this.comboBox4.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                this.comboBox4.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
                                 // A kept value of 뻽뻥 cannot be selected once it is removed from
                                 // the list, so 뻽뼡 is selected in its place.
-                                if (this.뻽뽐[this.뻽뻾][this.뻽뼈.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                                if (this.brightnessSettings[this.currentIndex][this.stateGrid.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                                 {
-                                    this.뻽뼽.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
+                                    this.comboBox4.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                 }
                                 else
                                 {
-                                    this.뻽뼽.SelectedItem = this.뻽뽐[this.뻽뻾][this.뻽뼈.CurrentRow.Index];
+                                    this.comboBox4.SelectedItem = this.brightnessSettings[this.currentIndex][this.stateGrid.CurrentRow.Index];
                                 }
                             }
-                            this.뻽뼽.DrawMode = DrawMode.OwnerDrawFixed;
-                            this.뻽뼽.DrawItem += this.OnRow3ComboDrawItem;
-                            this.뻽뼽.SelectedIndexChanged += new EventHandler(this.뽓);
+                            this.comboBox4.DrawMode = DrawMode.OwnerDrawFixed;
+                            this.comboBox4.DrawItem += this.OnRow3ComboDrawItem;
+                            this.comboBox4.SelectedIndexChanged += new EventHandler(this.OnRow3OptionChanged);
                         }
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 2)
+                else if (this.currentStateCell.RowIndex == 2)
                 {
                     if (f.Control is ComboBox)
                     {
-                        this.뻽뼍 = (ComboBox)f.Control;
-                        if (this.뻽뼍 != null)
+                        this.comboBox3 = (ComboBox)f.Control;
+                        if (this.comboBox3 != null)
                         {
-                            this.뻽뼍.DrawMode = DrawMode.OwnerDrawFixed;
-                            this.뻽뼍.DrawItem += this.OnRow2ComboDrawItem;
-                            this.뻽뼍.SelectedIndexChanged += new EventHandler(this.뼆);
+                            this.comboBox3.DrawMode = DrawMode.OwnerDrawFixed;
+                            this.comboBox3.DrawItem += this.OnRow2ComboDrawItem;
+                            this.comboBox3.SelectedIndexChanged += new EventHandler(this.OnRow2OptionChanged);
                         }
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 4)
+                else if (this.currentStateCell.RowIndex == 4)
                 {
                     if (f.Control is ComboBox)
                     {
-                        this.뻽뽘 = (ComboBox)f.Control;
-                        if (this.뻽뽘 != null)
+                        this.comboBox5 = (ComboBox)f.Control;
+                        if (this.comboBox5 != null)
                         {
-                            this.뻽뽘.DrawMode = DrawMode.OwnerDrawFixed;
-                            this.뻽뽘.DrawItem += this.OnRow4ComboDrawItem;
-                            this.뻽뽘.SelectedIndexChanged += new EventHandler(this.뻶);
+                            this.comboBox5.DrawMode = DrawMode.OwnerDrawFixed;
+                            this.comboBox5.DrawItem += this.OnRow4ComboDrawItem;
+                            this.comboBox5.SelectedIndexChanged += new EventHandler(this.OnRow4OptionChanged);
                         }
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 5)
+                else if (this.currentStateCell.RowIndex == 5)
                 {
                     if (f.Control is ComboBox)
                     {
-                        this.뻽뼙 = (ComboBox)f.Control;
-                        if (this.뻽뼙 != null)
+                        this.comboBox6 = (ComboBox)f.Control;
+                        if (this.comboBox6 != null)
                         {
-                            this.뻽뼙.DrawMode = DrawMode.OwnerDrawFixed;
-                            this.뻽뼙.DrawItem += this.OnRow5ComboDrawItem;
-                            this.뻽뼙.SelectedIndexChanged += new EventHandler(this.뻾);
+                            this.comboBox6.DrawMode = DrawMode.OwnerDrawFixed;
+                            this.comboBox6.DrawItem += this.OnRow5ComboDrawItem;
+                            this.comboBox6.SelectedIndexChanged += new EventHandler(this.OnRow5OptionChanged);
                         }
                     }
                 }
-                else if (this.뻽뼤.RowIndex == 6 && (f.Control is ComboBox))
+                else if (this.currentStateCell.RowIndex == 6 && (f.Control is ComboBox))
                 {
-                    this.뻽뼥 = (ComboBox)f.Control;
-                    if (this.뻽뼥 != null)
+                    this.comboBox7 = (ComboBox)f.Control;
+                    if (this.comboBox7 != null)
                     {
-                        this.뻽뼥.DrawMode = DrawMode.OwnerDrawFixed;
-                        this.뻽뼥.DrawItem += this.OnRow6ComboDrawItem;
-                        this.뻽뼥.SelectedIndexChanged += new EventHandler(this.뻧);
+                        this.comboBox7.DrawMode = DrawMode.OwnerDrawFixed;
+                        this.comboBox7.DrawItem += this.OnRow6ComboDrawItem;
+                        this.comboBox7.SelectedIndexChanged += new EventHandler(this.OnRow6OptionChanged);
                     }
                 }
             }
@@ -558,91 +558,91 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Handles a new choice in row 0 of 뻽뼘. The choice is mirrored into the grid cell and
-        /// stored at index 0 of the table for the current 뻽뼈 row. It then decides whether rows 1 to
+        /// Handles a new choice in row 0 of settingsGrid. The choice is mirrored into the grid cell and
+        /// stored at index 0 of the table for the current stateGrid row. It then decides whether rows 1 to
         /// 6 can be edited.
         /// </summary>
         private void OnRow0ComboSelectedIndexChanged(object e, EventArgs f)
         {
             try
             {
-                if (this.뻽뻾 < 0)
+                if (this.currentIndex < 0)
                 {
                     return;
                 }
-                string text = this.뻽뻧.SelectedItem.ToString();
-                this.뻽뼤 = this.뻽뼈.CurrentCell;
+                string text = this.comboBox1.SelectedItem.ToString();
+                this.currentStateCell = this.stateGrid.CurrentCell;
                 // The cell is written straight away so that the value is there before the rows
                 // below are locked or unlocked.
-                this.뻽뼘.Rows[0].Cells[1].Value = text;
-                // A 뻽뼈 row of 6 matches no branch, so the choice is shown but not stored.
-                if (this.뻽뼤.RowIndex == 0)
+                this.settingsGrid.Rows[0].Cells[1].Value = text;
+                // A stateGrid row of 6 matches no branch, so the choice is shown but not stored.
+                if (this.currentStateCell.RowIndex == 0)
                 {
-                    this.뻽뼳[this.뻽뻾][0] = text;
+                    this.incomingCallSettings[this.currentIndex][0] = text;
                 }
-                else if (this.뻽뼤.RowIndex == 1)
+                else if (this.currentStateCell.RowIndex == 1)
                 {
-                    this.뻽뻰[this.뻽뻾][0] = text;
+                    this.onCallSettings[this.currentIndex][0] = text;
                 }
-                else if (this.뻽뼤.RowIndex == 3)
+                else if (this.currentStateCell.RowIndex == 3)
                 {
-                    this.뻽뻿[this.뻽뻾][0] = text;
+                    this.availableSettings[this.currentIndex][0] = text;
                 }
-                else if (this.뻽뼤.RowIndex == 4)
+                else if (this.currentStateCell.RowIndex == 4)
                 {
-                    this.뻽뼜[this.뻽뻾][0] = text;
+                    this.awaySettings[this.currentIndex][0] = text;
                 }
-                else if (this.뻽뼤.RowIndex == 5)
+                else if (this.currentStateCell.RowIndex == 5)
                 {
-                    this.뻽뼋[this.뻽뻾][0] = text;
+                    this.busySettings[this.currentIndex][0] = text;
                 }
-                else if (this.뻽뼤.RowIndex == 2)
+                else if (this.currentStateCell.RowIndex == 2)
                 {
-                    this.뻽뻵[this.뻽뻾][0] = text;
+                    this.busyInCallSettings[this.currentIndex][0] = text;
                 }
                 // Only the 뼯 choice leaves rows 1 to 6 editable; any other choice locks them.
                 if (text.Equals(Localization.GetLocalizedString(a.eg.뼯())))
                 {
-                    this.뻽뼘.Rows[1].Cells[1].ReadOnly = false;
-                    this.뻽뼘.Rows[2].Cells[1].ReadOnly = false;
-                    this.뻽뼘.Rows[3].Cells[1].ReadOnly = false;
-                    this.뻽뼘.Rows[4].Cells[1].ReadOnly = false;
-                    this.뻽뼘.Rows[5].Cells[1].ReadOnly = false;
-                    this.뻽뼘.Rows[6].Cells[1].ReadOnly = false;
-                    int currentRowIndex = this.뻽뼈.CurrentRow.Index;
-                    // The connected device is updated only when the current 뻽뼈 row matches 뻽뽚.
+                    this.settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+                    this.settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+                    this.settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+                    this.settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+                    this.settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+                    this.settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+                    int currentRowIndex = this.stateGrid.CurrentRow.Index;
+                    // The connected device is updated only when the current stateGrid row matches lastStatus.
                     // This keeps edits to other states from changing what the light shows now.
-                    if (this.뻽뽚.Equals(this.뻽뻻[currentRowIndex]))
+                    if (this.lastStatus.Equals(this.statusChoices[currentRowIndex]))
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뼞(this.뻽뽚);
+                        this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].UpdateStatusLight(this.lastStatus);
                     }
                 }
                 else
                 {
-                    this.뻽뼘.Rows[1].Cells[1].ReadOnly = true;
-                    this.뻽뼘.Rows[2].Cells[1].ReadOnly = true;
-                    this.뻽뼘.Rows[3].Cells[1].ReadOnly = true;
-                    this.뻽뼘.Rows[4].Cells[1].ReadOnly = true;
-                    this.뻽뼘.Rows[5].Cells[1].ReadOnly = true;
-                    this.뻽뼘.Rows[6].Cells[1].ReadOnly = true;
-                    int currentRowIndex2 = this.뻽뼈.CurrentRow.Index;
-                    if (this.뻽뽚.Equals(this.뻽뻻[currentRowIndex2]))
+                    this.settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+                    this.settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+                    this.settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+                    this.settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+                    this.settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+                    this.settingsGrid.Rows[6].Cells[1].ReadOnly = true;
+                    int currentRowIndex2 = this.stateGrid.CurrentRow.Index;
+                    if (this.lastStatus.Equals(this.statusChoices[currentRowIndex2]))
                     {
                         // These flags are set before the calls that follow them, which run in this
                         // fixed order.
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뼓뼍 = true;
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뻽();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뼓뼙 = true;
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뽓();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뼥();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뼳();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뼬();
+                        this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].lightOff = true;
+                        this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].WaitForBlinkThread();
+                        this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].pulseStopped = true;
+                        this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].WaitForPulsateThread();
+                        this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].SetVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].UpdateLight();
                     }
                 }
-                // 뼋 runs only while the 뼓뼿 flag of the form is set.
-                if (this.mainConfigureForm.뼓뼿)
+                // SaveColorSettings runs only while the ShowSecondGrid flag of the form is set.
+                if (this.mainConfigureForm.ShowSecondGrid)
                 {
-                    this.뼋();
+                    this.SaveColorSettings();
                 }
             }
             catch (Exception)
@@ -651,47 +651,47 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Handles a new choice in row 1 of 뻽뼘. For some device types it also rewrites row 3, it
-        /// rewrites row 2, and then stores rows 1 to 3 for the current 뻽뼈 row.
+        /// Handles a new choice in row 1 of settingsGrid. For some device types it also rewrites row 3, it
+        /// rewrites row 2, and then stores rows 1 to 3 for the current stateGrid row.
         /// </summary>
         private void OnRow1ComboSelectedIndexChanged(object e, EventArgs f)
         {
             try
             {
-                if (this.뻽뻾 < 0)
+                if (this.currentIndex < 0)
                 {
                     return;
                 }
-                string text = this.뻽뻡.SelectedItem.ToString();
-                this.뻽뼤 = this.뻽뼈.CurrentCell;
-                this.뻽뼘.Rows[1].Cells[1].Value = text;
-                // The device type is read from the device info of the form at index 뻽뻾, so 뻽뻾 must
+                string text = this.comboBox2.SelectedItem.ToString();
+                this.currentStateCell = this.stateGrid.CurrentCell;
+                this.settingsGrid.Rows[1].Cells[1].Value = text;
+                // The device type is read from the device info of the form at index currentIndex, so currentIndex must
                 // be a valid index into aoDevInfo.
-                byte byDeviceType = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뻽뻾].byDeviceType;
+                byte byDeviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.currentIndex].byDeviceType;
                 // The row 3 value is reworked only for the device types listed here; for any other
                 // type row 3 keeps its value and only row 2 is reset below.
                 if ((byDeviceType == 3) || (byDeviceType == 15) || (byDeviceType == 23) || (byDeviceType == 17) || (byDeviceType == 12) || (byDeviceType == 4) || (byDeviceType == 16) || (byDeviceType == 24) || (byDeviceType == 21) || (byDeviceType == 7) || (byDeviceType == 13) || (byDeviceType == 22) || (byDeviceType == 6) || (byDeviceType == 14) || (byDeviceType == 5) || (byDeviceType == 8) || (byDeviceType == 9))
                 {
-                    // Before row 3 is overwritten, its current value is kept in 뻽뽐 for this device
-                    // and 뻽뼈 row, unless it is already the 뻽뻥 text, so a later choice can bring
+                    // Before row 3 is overwritten, its current value is kept in brightnessSettings for this device
+                    // and stateGrid row, unless it is already the 뻽뻥 text, so a later choice can bring
                     // that value back.
-                    if (!this.뻽뼘.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                    if (!this.settingsGrid.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                     {
-                        this.뻽뽐[this.뻽뻾][this.뻽뼈.CurrentRow.Index] = this.뻽뼘.Rows[3].Cells[1].Value.ToString();
+                        this.brightnessSettings[this.currentIndex][this.stateGrid.CurrentRow.Index] = this.settingsGrid.Rows[3].Cells[1].Value.ToString();
                     }
                     // Choosing the 뻽뽃 option forces row 3 to the 뻽뻥 text. Otherwise row 3 gets
-                    // back the value kept in 뻽뽐, or the 뻽뼡 text when the kept value is itself 뻽뻥.
+                    // back the value kept in brightnessSettings, or the 뻽뼡 text when the kept value is itself 뻽뻥.
                     if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                     {
-                        this.뻽뼘.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
+                        this.settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
                     }
-                    else if (this.뻽뽐[this.뻽뻾][this.뻽뼈.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                    else if (this.brightnessSettings[this.currentIndex][this.stateGrid.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                     {
-                        this.뻽뼘.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+                        this.settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                     }
                     else
                     {
-                        this.뻽뼘.Rows[3].Cells[1].Value = this.뻽뽐[this.뻽뻾][this.뻽뼈.CurrentRow.Index];
+                        this.settingsGrid.Rows[3].Cells[1].Value = this.brightnessSettings[this.currentIndex][this.stateGrid.CurrentRow.Index];
                     }
                 }
                 // The 뻽뽃 text is passed through GetLocalizedString twice here, while the row 3
@@ -699,66 +699,66 @@ namespace TalveVo
                 // the text unchanged.
                 if (text.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(a.eg.뻽뽃()))))
                 {
-                    this.뻽뼘.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+                    this.settingsGrid.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                 }
                 else
                 {
-                    // Any choice other than 뻽뽃 puts back the row 2 value kept in 뻽뼓 for this
-                    // device and 뻽뼈 row.
-                    this.뻽뼘.Rows[2].Cells[1].Value = this.뻽뼓[this.뻽뻾][this.뻽뼈.CurrentRow.Index];
+                    // Any choice other than 뻽뽃 puts back the row 2 value kept in flashSpeedSettings for this
+                    // device and stateGrid row.
+                    this.settingsGrid.Rows[2].Cells[1].Value = this.flashSpeedSettings[this.currentIndex][this.stateGrid.CurrentRow.Index];
                 }
-                int currentRowIndex = this.뻽뼈.CurrentRow.Index;
-                // The branch is picked by the row of 뻽뼈's current cell, which decides which
+                int currentRowIndex = this.stateGrid.CurrentRow.Index;
+                // The branch is picked by the row of stateGrid's current cell, which decides which
                 // per-state table gets the row 1, 2 and 3 values. Each table is indexed first by
-                // 뻽뻾 and then by the 뻽뼘 row. For example, with 뻽뻾 = 2 and 뻽뼈 on row 4, 뻽뼜[2][1],
-                // [2][2] and [2][3] are written. A 뻽뼈 row of 6 matches no branch, so nothing is
+                // currentIndex and then by the settingsGrid row. For example, with currentIndex = 2 and stateGrid on row 4, awaySettings[2][1],
+                // [2][2] and [2][3] are written. A stateGrid row of 6 matches no branch, so nothing is
                 // stored.
-                if (this.뻽뼤.RowIndex == 0)
+                if (this.currentStateCell.RowIndex == 0)
                 {
-                    this.뻽뼳[this.뻽뻾][1] = text;
-                    this.뻽뼳[this.뻽뻾][3] = this.뻽뼘.Rows[3].Cells[1].Value.ToString();
-                    this.뻽뼳[this.뻽뻾][2] = this.뻽뼘.Rows[2].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.currentIndex][1] = text;
+                    this.incomingCallSettings[this.currentIndex][3] = this.settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.currentIndex][2] = this.settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (this.뻽뼤.RowIndex == 1)
+                else if (this.currentStateCell.RowIndex == 1)
                 {
-                    this.뻽뻰[this.뻽뻾][1] = text;
-                    this.뻽뻰[this.뻽뻾][3] = this.뻽뼘.Rows[3].Cells[1].Value.ToString();
-                    this.뻽뻰[this.뻽뻾][2] = this.뻽뼘.Rows[2].Cells[1].Value.ToString();
+                    this.onCallSettings[this.currentIndex][1] = text;
+                    this.onCallSettings[this.currentIndex][3] = this.settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    this.onCallSettings[this.currentIndex][2] = this.settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (this.뻽뼤.RowIndex == 3)
+                else if (this.currentStateCell.RowIndex == 3)
                 {
-                    this.뻽뻿[this.뻽뻾][1] = text;
-                    this.뻽뻿[this.뻽뻾][3] = this.뻽뼘.Rows[3].Cells[1].Value.ToString();
-                    this.뻽뻿[this.뻽뻾][2] = this.뻽뼘.Rows[2].Cells[1].Value.ToString();
+                    this.availableSettings[this.currentIndex][1] = text;
+                    this.availableSettings[this.currentIndex][3] = this.settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    this.availableSettings[this.currentIndex][2] = this.settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (this.뻽뼤.RowIndex == 4)
+                else if (this.currentStateCell.RowIndex == 4)
                 {
-                    this.뻽뼜[this.뻽뻾][1] = text;
-                    this.뻽뼜[this.뻽뻾][3] = this.뻽뼘.Rows[3].Cells[1].Value.ToString();
-                    this.뻽뼜[this.뻽뻾][2] = this.뻽뼘.Rows[2].Cells[1].Value.ToString();
+                    this.awaySettings[this.currentIndex][1] = text;
+                    this.awaySettings[this.currentIndex][3] = this.settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    this.awaySettings[this.currentIndex][2] = this.settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (this.뻽뼤.RowIndex == 5)
+                else if (this.currentStateCell.RowIndex == 5)
                 {
-                    this.뻽뼋[this.뻽뻾][1] = text;
-                    this.뻽뼋[this.뻽뻾][3] = this.뻽뼘.Rows[3].Cells[1].Value.ToString();
-                    this.뻽뼋[this.뻽뻾][2] = this.뻽뼘.Rows[2].Cells[1].Value.ToString();
+                    this.busySettings[this.currentIndex][1] = text;
+                    this.busySettings[this.currentIndex][3] = this.settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    this.busySettings[this.currentIndex][2] = this.settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (this.뻽뼤.RowIndex == 2)
+                else if (this.currentStateCell.RowIndex == 2)
                 {
-                    this.뻽뻵[this.뻽뻾][1] = text;
-                    this.뻽뻵[this.뻽뻾][3] = this.뻽뼘.Rows[3].Cells[1].Value.ToString();
-                    this.뻽뻵[this.뻽뻾][2] = this.뻽뼘.Rows[2].Cells[1].Value.ToString();
+                    this.busyInCallSettings[this.currentIndex][1] = text;
+                    this.busyInCallSettings[this.currentIndex][3] = this.settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    this.busyInCallSettings[this.currentIndex][2] = this.settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                // The choice is pushed to the device only when 뻽뽚 equals the entry of 뻽뻻 for the
-                // current 뻽뼈 row; other rows only update the tables.
-                if (this.뻽뽚.Equals(this.뻽뻻[currentRowIndex]))
+                // The choice is pushed to the device only when lastStatus equals the entry of statusChoices for the
+                // current stateGrid row; other rows only update the tables.
+                if (this.lastStatus.Equals(this.statusChoices[currentRowIndex]))
                 {
-                    this.mainConfigureForm.aoLorrenexDevices[this.뻽뻾].뼓뽐 = this.뻽뼘.Rows[1].Cells[1].Value.ToString();
-                    this.뼽();
+                    this.mainConfigureForm.aoLorrenexDevices[this.currentIndex].lightColor = this.settingsGrid.Rows[1].Cells[1].Value.ToString();
+                    this.ResetRow2Option();
                 }
-                if (this.mainConfigureForm.뼓뼿)
+                if (this.mainConfigureForm.ShowSecondGrid)
                 {
-                    this.뼋();
+                    this.SaveColorSettings();
                 }
             }
             catch (Exception ex)

@@ -15,17 +15,17 @@ namespace TalveVo
             switch (rowIndex)
             {
                 case 0:
-                    return 뻽뼳[뻽뻾];
+                    return incomingCallSettings[currentIndex];
                 case 1:
-                    return 뻽뻰[뻽뻾];
+                    return onCallSettings[currentIndex];
                 case 2:
-                    return 뻽뻵[뻽뻾];
+                    return busyInCallSettings[currentIndex];
                 case 3:
-                    return 뻽뻿[뻽뻾];
+                    return availableSettings[currentIndex];
                 case 4:
-                    return 뻽뼜[뻽뻾];
+                    return awaySettings[currentIndex];
                 case 5:
-                    return 뻽뼋[뻽뻾];
+                    return busySettings[currentIndex];
                 default:
                     return null;
             }
@@ -37,33 +37,33 @@ namespace TalveVo
             {
                 // A negative device index means no device is selected, so nothing is stored or
                 // sent.
-                if (뻽뻾 < 0)
+                if (currentIndex < 0)
                 {
                     return;
                 }
-                string option = 뻽뼍.SelectedItem.ToString();
-                뻽뼤 = 뻽뼈.CurrentCell;
-                뻽뼘.Rows[2].Cells[1].Value = option;
-                뻽뼓[뻽뻾][뻽뼈.CurrentRow.Index] = option;
-                string[] ruleSet = GetRuleSetForRow(뻽뼤.RowIndex);
+                string option = comboBox3.SelectedItem.ToString();
+                currentStateCell = stateGrid.CurrentCell;
+                settingsGrid.Rows[2].Cells[1].Value = option;
+                flashSpeedSettings[currentIndex][stateGrid.CurrentRow.Index] = option;
+                string[] ruleSet = GetRuleSetForRow(currentStateCell.RowIndex);
                 if (ruleSet != null)
                 {
                     ruleSet[2] = option;
                 }
-                if (mainConfigureForm.appliedDevicesInfoUpdated)
+                if (mainConfigureForm.ShowSecondGrid)
                 {
-                    SetFunctionUsageToDecodedBytes();
+                    SaveColorSettings();
                 }
-                int currentRow = 뻽뼈.CurrentRow.Index;
-                string selected = 뻽뼘.Rows[2].Cells[1].Value.ToString();
-                mainConfigureForm.aoLorrenexDevices[뻽뻾].row2Option = selected;
+                int currentRow = stateGrid.CurrentRow.Index;
+                string selected = settingsGrid.Rows[2].Cells[1].Value.ToString();
+                mainConfigureForm.aoLorrenexDevices[currentIndex].flashSetting = selected;
                 // The choice is stored on the device even when the app differs from the current
                 // row's app; only the device calls below are skipped.
-                if (!뻽뽚.Equals(뻽뻻[currentRow]))
+                if (!lastStatus.Equals(statusChoices[currentRow]))
                 {
                     return;
                 }
-                byte deviceType = mainConfigureForm.appliedDevicesInfo.aoDevInfo[뻽뻾].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType;
                 // Device types 1 and 2 use the legacy enable flag and calls; the longer list uses
                 // the newer sequence. Any other type only stores the choice.
                 switch (deviceType)
@@ -87,12 +87,12 @@ namespace TalveVo
                     case 24:
                         if (selected.Equals(Localization.GetLocalizedString(Localization.ROW2_OPTION_A)))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].row2OptionEnabled = true;
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].PrepareRow2Option();
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyRow2Option();
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].CommitRow2Option();
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].pulseStopped = true;
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].WaitForPulsateThread();
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].StopLightFlash();
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].UpdateLight();
                         }
-                        else if (!뻽뽚.Equals(App.Excluded))
+                        else if (!lastStatus.Equals(App.Excluded))
                         {
                             ResetRow2Option();
                         }
@@ -101,14 +101,14 @@ namespace TalveVo
                     case 2:
                         if (selected.Equals(Localization.GetLocalizedString(Localization.ROW2_OPTION_A)))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].legacyRow2OptionEnabled = true;
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyLegacyRow2Option();
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].CommitRow2Option();
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].UpdateLight();
                         }
-                        else if (!뻽뽚.Equals(App.Excluded))
+                        else if (!lastStatus.Equals(App.Excluded))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].legacyRow2OptionEnabled = false;
-                            mainConfigureForm.aoLorrenexDevices[뻽뻾].SetLegacyRow2Option(false, App.Activities);
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].lightOff = false;
+                            mainConfigureForm.aoLorrenexDevices[currentIndex].Blink(false, App.Activities);
                         }
                         break;
                 }
@@ -122,35 +122,35 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻾 < 0)
+                if (currentIndex < 0)
                 {
                     return;
                 }
-                string option = 뻽뼽.SelectedItem.ToString();
-                뻽뼤 = 뻽뼈.CurrentCell;
-                뻽뼘.Rows[3].Cells[1].Value = option;
-                뻽뽐[뻽뻾][뻽뼈.CurrentRow.Index] = option;
-                string[] ruleSet = GetRuleSetForRow(뻽뼤.RowIndex);
+                string option = comboBox4.SelectedItem.ToString();
+                currentStateCell = stateGrid.CurrentCell;
+                settingsGrid.Rows[3].Cells[1].Value = option;
+                brightnessSettings[currentIndex][stateGrid.CurrentRow.Index] = option;
+                string[] ruleSet = GetRuleSetForRow(currentStateCell.RowIndex);
                 if (ruleSet != null)
                 {
                     ruleSet[3] = option;
                 }
-                if (mainConfigureForm.appliedDevicesInfoUpdated)
+                if (mainConfigureForm.ShowSecondGrid)
                 {
-                    SetFunctionUsageToDecodedBytes();
+                    SaveColorSettings();
                 }
-                int currentRow = 뻽뼈.CurrentRow.Index;
-                if (뻽뽚.Equals(뻽뻻[currentRow]))
+                int currentRow = stateGrid.CurrentRow.Index;
+                if (lastStatus.Equals(statusChoices[currentRow]))
                 {
-                    string selected = 뻽뼘.Rows[3].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].row3Option = selected;
+                    string selected = settingsGrid.Rows[3].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].soundSetting = selected;
                     if (selected.Equals(Localization.GetLocalizedString(Localization.ROW3_OPTION_A)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyRow3OptionA();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].SetLightDim();
                     }
                     else if (selected.Equals(Localization.GetLocalizedString(Localization.ROW3_OPTION_B)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyRow3OptionB();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].ClearLightDim();
                     }
                 }
             }
@@ -163,77 +163,77 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻾 < 0)
+                if (currentIndex < 0)
                 {
                     return;
                 }
-                byte deviceType = mainConfigureForm.appliedDevicesInfo.aoDevInfo[뻽뻾].byDeviceType;
-                string option = 뻽뽘.SelectedItem.ToString();
-                뻽뼤 = 뻽뼈.CurrentCell;
-                뻽뼘.Rows[4].Cells[1].Value = option;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType;
+                string option = comboBox5.SelectedItem.ToString();
+                currentStateCell = stateGrid.CurrentCell;
+                settingsGrid.Rows[4].Cells[1].Value = option;
                 // Rows 4, 5 and 6 are kept consistent: choosing the inactive entry here forces
                 // rows 5 and 6 to their inactive entries, and leaving it restores them to their
                 // defaults only if they were still inactive.
                 if (option.Equals(Localization.GetLocalizedString(Localization.ROW4_INACTIVE)))
                 {
-                    뻽뼘.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW5_INACTIVE);
-                    뻽뼘.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW6_INACTIVE);
+                    settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW5_INACTIVE);
+                    settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW6_INACTIVE);
                 }
                 else
                 {
-                    if (뻽뼘.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW5_INACTIVE)))
+                    if (settingsGrid.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW5_INACTIVE)))
                     {
-                        뻽뼘.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW5_DEFAULT);
+                        settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW5_DEFAULT);
                     }
-                    if (뻽뼘.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW6_INACTIVE)))
+                    if (settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW6_INACTIVE)))
                     {
-                        뻽뼘.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW6_DEFAULT);
+                        settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW6_DEFAULT);
                     }
                 }
                 // The light is driven only when both row 4 and row 5 are active; otherwise any
                 // running update is finished and the light cleared.
-                if (!option.Equals(Localization.GetLocalizedString(Localization.ROW4_INACTIVE)) && !뻽뼘.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW5_INACTIVE)))
+                if (!option.Equals(Localization.GetLocalizedString(Localization.ROW4_INACTIVE)) && !settingsGrid.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW5_INACTIVE)))
                 {
                     // Codes are looked up from the en-US text of the localized choice, because the
                     // option tables below compare against the untranslated keys.
                     byte row4Code = GetRow4Code(deviceType, Localization.GetEnUsStringFromLocalizedString(option));
-                    byte row5Code = GetRow5Code(Localization.GetEnUsStringFromLocalizedString(뻽뼘.Rows[5].Cells[1].Value.ToString()));
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].SetRow4Code(row4Code);
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].PrepareLightUpdate();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].StopLightEffect();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].SetRow5Code(row5Code);
+                    byte row5Code = GetRow5Code(Localization.GetEnUsStringFromLocalizedString(settingsGrid.Rows[5].Cells[1].Value.ToString()));
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].SelectMusicToPlay(row4Code);
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicVolume(row5Code);
                     // The light is stopped and the new row-5 code set between the prepare and
                     // finish calls; the 300 ms pause keeps the UI thread blocked before the update
                     // is finished, so the device sees the stop and the new code before it.
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].FinishLightUpdate();
-                    int currentRow = 뻽뼈.CurrentRow.Index;
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+                    int currentRow = stateGrid.CurrentRow.Index;
                     // Row 6 option B is reapplied after the update only when the selected app
                     // matches the one on the current call-state row, since the stop above would
                     // otherwise leave it off.
-                    if (뻽뽚.Equals(뻽뻻[currentRow]) && 뻽뼘.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW6_OPTION_B)))
+                    if (lastStatus.Equals(statusChoices[currentRow]) && settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW6_OPTION_B)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].StopLightEffect();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyRow6OptionB();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicRepeat();
                     }
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].FinishLightUpdate();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].ClearLight();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].SetVolumeMute();
                 }
                 // The stored rule set takes rows 5 and 6 from the grid after the consistency step
                 // above, so all three slots stay in step with what is shown.
-                string[] ruleSet = GetRuleSetForRow(뻽뼤.RowIndex);
+                string[] ruleSet = GetRuleSetForRow(currentStateCell.RowIndex);
                 if (ruleSet != null)
                 {
                     ruleSet[4] = option;
-                    ruleSet[5] = 뻽뼘.Rows[5].Cells[1].Value.ToString();
-                    ruleSet[6] = 뻽뼘.Rows[6].Cells[1].Value.ToString();
+                    ruleSet[5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+                    ruleSet[6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                 }
-                if (mainConfigureForm.appliedDevicesInfoUpdated)
+                if (mainConfigureForm.ShowSecondGrid)
                 {
-                    SetFunctionUsageToDecodedBytes();
+                    SaveColorSettings();
                 }
             }
             catch (Exception)
@@ -245,31 +245,31 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻾 < 0)
+                if (currentIndex < 0)
                 {
                     return;
                 }
-                byte deviceType = mainConfigureForm.appliedDevicesInfo.aoDevInfo[뻽뻾].byDeviceType;
-                string option = 뻽뼙.SelectedItem.ToString();
-                뻽뼤 = 뻽뼈.CurrentCell;
-                뻽뼘.Rows[5].Cells[1].Value = option;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType;
+                string option = comboBox6.SelectedItem.ToString();
+                currentStateCell = stateGrid.CurrentCell;
+                settingsGrid.Rows[5].Cells[1].Value = option;
                 // Mirrors the row-4 handler: the light is driven only when row 4 and this choice
                 // are both active.
-                if (!뻽뼘.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW4_INACTIVE)) && !option.Equals(Localization.GetLocalizedString(Localization.ROW5_INACTIVE)))
+                if (!settingsGrid.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW4_INACTIVE)) && !option.Equals(Localization.GetLocalizedString(Localization.ROW5_INACTIVE)))
                 {
-                    byte row4Code = GetRow4Code(deviceType, Localization.GetEnUsStringFromLocalizedString(뻽뼘.Rows[4].Cells[1].Value.ToString()));
+                    byte row4Code = GetRow4Code(deviceType, Localization.GetEnUsStringFromLocalizedString(settingsGrid.Rows[4].Cells[1].Value.ToString()));
                     byte row5Code = GetRow5Code(Localization.GetEnUsStringFromLocalizedString(option));
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].SetRow4Code(row4Code);
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].PrepareLightUpdate();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].StopLightEffect();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].SetRow5Code(row5Code);
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].SelectMusicToPlay(row4Code);
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicVolume(row5Code);
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].FinishLightUpdate();
-                    int currentRow = 뻽뼈.CurrentRow.Index;
-                    if (뻽뽚.Equals(뻽뻻[currentRow]) && 뻽뼘.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW6_OPTION_B)))
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+                    int currentRow = stateGrid.CurrentRow.Index;
+                    if (lastStatus.Equals(statusChoices[currentRow]) && settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.ROW6_OPTION_B)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].StopLightEffect();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyRow6OptionB();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicRepeat();
                     }
                 }
                 else
@@ -278,22 +278,22 @@ namespace TalveVo
                     // case that reaches this branch only clears the light.
                     if (option.Equals(Localization.GetLocalizedString(Localization.ROW5_INACTIVE)))
                     {
-                        뻽뼘.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW4_INACTIVE);
-                        뻽뼘.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW6_INACTIVE);
+                        settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW4_INACTIVE);
+                        settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW6_INACTIVE);
                     }
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].FinishLightUpdate();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].ClearLight();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].SetVolumeMute();
                 }
-                string[] ruleSet = GetRuleSetForRow(뻽뼤.RowIndex);
+                string[] ruleSet = GetRuleSetForRow(currentStateCell.RowIndex);
                 if (ruleSet != null)
                 {
                     ruleSet[5] = option;
-                    ruleSet[4] = 뻽뼘.Rows[4].Cells[1].Value.ToString();
-                    ruleSet[6] = 뻽뼘.Rows[6].Cells[1].Value.ToString();
+                    ruleSet[4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                    ruleSet[6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
                 }
-                if (mainConfigureForm.appliedDevicesInfoUpdated)
+                if (mainConfigureForm.ShowSecondGrid)
                 {
-                    SetFunctionUsageToDecodedBytes();
+                    SaveColorSettings();
                 }
             }
             catch (Exception)
@@ -305,55 +305,55 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻾 < 0)
+                if (currentIndex < 0)
                 {
                     return;
                 }
-                string option = 뻽뼥.SelectedItem.ToString();
-                뻽뼤 = 뻽뼈.CurrentCell;
-                뻽뼘.Rows[6].Cells[1].Value = option;
+                string option = comboBox7.SelectedItem.ToString();
+                currentStateCell = stateGrid.CurrentCell;
+                settingsGrid.Rows[6].Cells[1].Value = option;
                 // Choosing the inactive entry here forces rows 4 and 5 inactive so the three rows
                 // never disagree.
                 if (option.Equals(Localization.GetLocalizedString(Localization.ROW6_INACTIVE)))
                 {
-                    뻽뼘.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW4_INACTIVE);
-                    뻽뼘.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW5_INACTIVE);
+                    settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW4_INACTIVE);
+                    settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW5_INACTIVE);
                 }
-                string[] ruleSet = GetRuleSetForRow(뻽뼤.RowIndex);
+                string[] ruleSet = GetRuleSetForRow(currentStateCell.RowIndex);
                 if (ruleSet != null)
                 {
-                    ruleSet[4] = 뻽뼘.Rows[4].Cells[1].Value.ToString();
-                    ruleSet[5] = 뻽뼘.Rows[5].Cells[1].Value.ToString();
+                    ruleSet[4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+                    ruleSet[5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
                     ruleSet[6] = option;
                 }
-                int currentRow = 뻽뼈.CurrentRow.Index;
+                int currentRow = stateGrid.CurrentRow.Index;
                 // Device calls are made only when the selected app matches the app on the current
                 // call-state row; otherwise only the grid and the stored rule set change.
-                if (뻽뽚.Equals(뻽뻻[currentRow]))
+                if (lastStatus.Equals(statusChoices[currentRow]))
                 {
                     if (option.Equals(Localization.GetLocalizedString(Localization.ROW6_DEFAULT)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyRow6Default();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].ClearMusicRepeat();
                     }
                     else if (option.Equals(Localization.GetLocalizedString(Localization.ROW6_OPTION_B)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyRow6OptionB();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].SetMusicRepeat();
                     }
                     else if (option.Equals(Localization.GetLocalizedString(Localization.ROW6_INACTIVE)))
                     {
-                        뻽뼘.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW4_INACTIVE);
-                        뻽뼘.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW5_INACTIVE);
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyRow6Default();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].FinishLightUpdate();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻾].ClearLight();
+                        settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW4_INACTIVE);
+                        settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.ROW5_INACTIVE);
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[currentIndex].SetVolumeMute();
                     }
                     // Runs after every row-6 branch, including a choice that matched none of the
                     // three above.
-                    mainConfigureForm.aoLorrenexDevices[뻽뻾].ApplyStateForApp(뻽뽚);
+                    mainConfigureForm.aoLorrenexDevices[currentIndex].UpdateStatusLight(lastStatus);
                 }
-                if (mainConfigureForm.appliedDevicesInfoUpdated)
+                if (mainConfigureForm.ShowSecondGrid)
                 {
-                    SetFunctionUsageToDecodedBytes();
+                    SaveColorSettings();
                 }
             }
             catch (Exception)
@@ -437,11 +437,11 @@ namespace TalveVo
         /// </summary>
         private void SetDeviceSettingRow(int row, string labelKey, string[] options)
         {
-            뻽뼘.Rows[row].Height = 29;
-            뻽뼘.Rows[row].Cells[0].Value = Localization.GetLocalizedString(labelKey);
+            settingsGrid.Rows[row].Height = 29;
+            settingsGrid.Rows[row].Cells[0].Value = Localization.GetLocalizedString(labelKey);
             if (options != null)
             {
-                DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)뻽뼘.Rows[row].Cells[1]).Items;
+                DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)settingsGrid.Rows[row].Cells[1]).Items;
                 items.Clear();
                 items.AddRange(options);
             }
@@ -452,68 +452,68 @@ namespace TalveVo
             try
             {
                 뻽뼩 = true;
-                뻽뼈.RowCount = 6;
-                뻽뼈.Rows[0].Height = 58;
-                ((TextAndImageCell)뻽뼈.Rows[0].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_0);
-                ((TextAndImageCell)뻽뼈.Rows[0].Cells[0]).Image = Properties.Resources.IncomingCall;
-                뻽뼈.Rows[1].Height = 58;
-                ((TextAndImageCell)뻽뼈.Rows[1].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_1);
-                ((TextAndImageCell)뻽뼈.Rows[1].Cells[0]).Image = Properties.Resources.OnCall;
-                뻽뼈.Rows[2].Height = 58;
-                ((TextAndImageCell)뻽뼈.Rows[2].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_2);
-                ((TextAndImageCell)뻽뼈.Rows[2].Cells[0]).Image = Properties.Resources.OnCall;
-                뻽뼈.Rows[3].Height = 58;
-                ((TextAndImageCell)뻽뼈.Rows[3].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_3);
-                ((TextAndImageCell)뻽뼈.Rows[3].Cells[0]).Image = Properties.Resources.Available;
-                뻽뼈.Rows[4].Height = 58;
-                ((TextAndImageCell)뻽뼈.Rows[4].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_4);
-                ((TextAndImageCell)뻽뼈.Rows[4].Cells[0]).Image = Properties.Resources.Away;
-                뻽뼈.Rows[5].Height = 58;
-                ((TextAndImageCell)뻽뼈.Rows[5].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_5);
-                ((TextAndImageCell)뻽뼈.Rows[5].Cells[0]).Image = Properties.Resources.Busy;
+                stateGrid.RowCount = 6;
+                stateGrid.Rows[0].Height = 58;
+                ((TextAndImageCell)stateGrid.Rows[0].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_0);
+                ((TextAndImageCell)stateGrid.Rows[0].Cells[0]).Image = Properties.Resources.IncomingCall;
+                stateGrid.Rows[1].Height = 58;
+                ((TextAndImageCell)stateGrid.Rows[1].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_1);
+                ((TextAndImageCell)stateGrid.Rows[1].Cells[0]).Image = Properties.Resources.OnCall;
+                stateGrid.Rows[2].Height = 58;
+                ((TextAndImageCell)stateGrid.Rows[2].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_2);
+                ((TextAndImageCell)stateGrid.Rows[2].Cells[0]).Image = Properties.Resources.OnCall;
+                stateGrid.Rows[3].Height = 58;
+                ((TextAndImageCell)stateGrid.Rows[3].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_3);
+                ((TextAndImageCell)stateGrid.Rows[3].Cells[0]).Image = Properties.Resources.Available;
+                stateGrid.Rows[4].Height = 58;
+                ((TextAndImageCell)stateGrid.Rows[4].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_4);
+                ((TextAndImageCell)stateGrid.Rows[4].Cells[0]).Image = Properties.Resources.Away;
+                stateGrid.Rows[5].Height = 58;
+                ((TextAndImageCell)stateGrid.Rows[5].Cells[0]).Value = Localization.CALL_STATE_LABEL_PREFIX + Localization.GetLocalizedString(Localization.CALL_STATE_ROW_5);
+                ((TextAndImageCell)stateGrid.Rows[5].Cells[0]).Image = Properties.Resources.Busy;
 
-                뻽뼘.RowCount = 7;
-                SetDeviceSettingRow(0, Localization.DEVICE_SETTING_ROW_0, 뻽뼻);
+                settingsGrid.RowCount = 7;
+                SetDeviceSettingRow(0, Localization.DEVICE_SETTING_ROW_0, onOffChoices);
                 SetDeviceSettingRow(1, Localization.DEVICE_SETTING_ROW_1, null);
-                SetDeviceSettingRow(2, Localization.DEVICE_SETTING_ROW_2, 뻽뽒);
-                SetDeviceSettingRow(3, Localization.DEVICE_SETTING_ROW_3, 뻽뼬);
+                SetDeviceSettingRow(2, Localization.DEVICE_SETTING_ROW_2, volumeChoices);
+                SetDeviceSettingRow(3, Localization.DEVICE_SETTING_ROW_3, speedChoices);
                 SetDeviceSettingRow(4, Localization.DEVICE_SETTING_ROW_4, null);
-                SetDeviceSettingRow(5, Localization.DEVICE_SETTING_ROW_5, 뻽뽂);
-                SetDeviceSettingRow(6, Localization.DEVICE_SETTING_ROW_6, 뻽뼦);
+                SetDeviceSettingRow(5, Localization.DEVICE_SETTING_ROW_5, ringChoices);
+                SetDeviceSettingRow(6, Localization.DEVICE_SETTING_ROW_6, dimChoices);
 
-                if (mainConfigureForm.deviceSelectorComboBox.Items.Count > 0)
+                if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
                 {
                     // Setting the index to -1 first makes the change to 0 raise the selection
                     // event even when 0 was already selected.
-                    mainConfigureForm.deviceSelectorComboBox.SelectedIndex = -1;
-                    mainConfigureForm.deviceSelectorComboBox.SelectedIndex = 0;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
                 }
-                ShowSelectedCallStateSettings();
+                UpdateSelection();
 
                 // Auto-size is switched on and then off so a fixed width can be set and kept
                 // afterwards.
-                뻽뼈.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뻽뼈.Columns[0].Width = 뻽뼈.Width - 1;
-                뻽뼈.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                stateGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                stateGrid.Columns[0].Width = stateGrid.Width - 1;
+                stateGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 // Rows share the grid height evenly; the remainder of the division is dropped and
                 // the grid shrinks to fit, plus one pixel. For example a height of 350 gives rows
                 // of 58 and a grid of 349.
-                int rowHeight = 뻽뼈.Height / 6;
+                int rowHeight = stateGrid.Height / 6;
                 for (int row = 0; row < 6; row++)
                 {
-                    뻽뼈.Rows[row].Height = rowHeight;
+                    stateGrid.Rows[row].Height = rowHeight;
                 }
-                뻽뼈.Height = rowHeight * 6 + 1;
+                stateGrid.Height = rowHeight * 6 + 1;
 
-                뻽뼘.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뻽뼘.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                settingsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                settingsGrid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                 // Columns split the width two-fifths to three-fifths with integer division. For
                 // example a width of 300 gives 120 and 181, and the grid is set to 302.
-                뻽뼘.Columns[0].Width = 뻽뼘.Width / 5 * 2;
-                뻽뼘.Columns[1].Width = 뻽뼘.Width / 5 * 3 + 1;
-                뻽뼘.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                뻽뼘.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                뻽뼘.Width = 뻽뼘.Columns[0].Width + 뻽뼘.Columns[1].Width + 1;
+                settingsGrid.Columns[0].Width = settingsGrid.Width / 5 * 2;
+                settingsGrid.Columns[1].Width = settingsGrid.Width / 5 * 3 + 1;
+                settingsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                settingsGrid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                settingsGrid.Width = settingsGrid.Columns[0].Width + settingsGrid.Columns[1].Width + 1;
             }
             catch (Exception)
             {
@@ -524,56 +524,56 @@ namespace TalveVo
         {
             // Only the devices counted in the decoded info are updated here, unlike the no-device
             // variant, which walks the maximum count.
-            for (int i = 0; i < mainConfigureForm.decodedAppliedDevicesInfoSize; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].aEDEnabledApps.Contains(App.Activities))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(App.Activities))
                 {
-                    뻽뼳[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뻰[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뻿[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뼜[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뼋[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뻵[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    onCallSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    availableSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    awaySettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    busySettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    busyInCallSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
                 }
             }
             // The grid row is written only once the settings grid has been built.
-            if (뻽뼘.RowCount > 0)
+            if (settingsGrid.RowCount > 0)
             {
-                뻽뼘.Rows[0].Cells[1].Value = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                DisableFunctionForSelectedExtension();
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                EnableGrid();
             }
         }
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {
             // Walks every slot up to the maximum so the defaults are also set for slots with no
             // connected device.
-            for (int i = 0; i < MainConfigureForm.decodedAppliedDevicesInfoSizeMax; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].aEDEnabledApps.Contains(App.Activities))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(App.Activities))
                 {
-                    뻽뼳[i][0] = Localization.GetLocalizedString(Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC));
-                    뻽뻰[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뻿[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뼜[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뼋[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                    뻽뻵[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC));
+                    onCallSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    availableSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    awaySettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    busySettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                    busyInCallSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
                 } 
             }
-            if (뻽뼘.RowCount > 0)
+            if (settingsGrid.RowCount > 0)
             {
-                뻽뼘.Rows[0].Cells[1].Value = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
-                DisableFunctionForSelectedExtension();
-                if (mainConfigureForm.appliedDevicesInfoUpdated)
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
+                EnableGrid();
+                if (mainConfigureForm.ShowSecondGrid)
                 {
-                    SetFunctionUsageToDecodedBytes();
+                    SaveColorSettings();
                 }
             }
         }
         public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
         {
-            if (뻽뼘.RowCount > 0)
+            if (settingsGrid.RowCount > 0)
             {
-                DisableFunctionForSelectedExtension();
+                EnableGrid();
             }
         }
     }

@@ -12,31 +12,31 @@ namespace TalveVo
         /// </summary>
         public void DisableDeviceFunctionsForActivities()
         {
-            // Only the first 뼳뼳 entries of aoLorrenexDevices are visited, so the array must hold
+            // Only the first iNumberOfLorrenexDevices entries of aoLorrenexDevices are visited, so the array must hold
             // at least that many devices or indexing throws.
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
                 // This capability test is the exact negation of the one in
                 // DeskphoneFieldSupported, so each device is either marked disabled here or driven
                 // there, never both.
-                if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼴()))
+                if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()))
                 {
                     // Only slot 0 of each device's six status arrays is overwritten; the remaining
                     // entries keep their current text.
-                    뻽뼳[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뻽뻰[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뻽뻿[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뻽뼜[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뻽뼋[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뻽뻵[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    onCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    awaySettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    busySettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    busyInCallSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
                 }
             }
 
             // Guards the Rows[0] access, which would throw on an empty grid.
-            if (뻽뼘.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
-                뻽뼘.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
-                뼞();
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
+                DisableGrid();
             }
         }
 
@@ -45,98 +45,98 @@ namespace TalveVo
         /// </summary>
         internal void BroadsoftStateChecker()
         {
-            뼾(a.eg.뼆뼵());
+            WriteLog(a.eg.뼆뼵());
 
             try
             {
-                뼾(a.eg.뼆뼟() + 뻽뼌);
-                // A null or empty state skips all branches, so the previous state, 뻽뼒 and the
+                WriteLog(a.eg.뼆뼟() + currentStatus);
+                // A null or empty state skips all branches, so the previous state, broadsoftPBX and the
                 // devices stay as they were.
-                if (!string.IsNullOrEmpty(뻽뼌))
+                if (!string.IsNullOrEmpty(currentStatus))
                 {
-                    if (뻽뼌.Equals(a.eg.뼆뻧()))
+                    if (currentStatus.Equals(a.eg.뼆뻧()))
                     {
                         // The previous value is saved before the new one is stored so the two can
                         // be compared; swapping these lines would make the comparison always
                         // equal.
-                        뻽뼨 = 뻽뽚;
-                        뻽뽚 = a.eg.뼆뻧();
-                        // 뻽뼒 is refreshed on every matching poll, even when the state is
+                        previousStatus = lastStatus;
+                        lastStatus = a.eg.뼆뻧();
+                        // broadsoftPBX is refreshed on every matching poll, even when the state is
                         // unchanged; the states in the fourth, fifth and seventh branches set it
                         // to false, the others to true.
-                        뻽뼒 = true;
-                        // 뼽 runs only on a transition, so repeated polls with the same state do
+                        broadsoftPBX = true;
+                        // ResetRow2Option runs only on a transition, so repeated polls with the same state do
                         // not retrigger it.
-                        if (!뻽뼨.Equals(뻽뽚))
+                        if (!previousStatus.Equals(lastStatus))
                         {
-                            뼾(a.eg.뼆뻦());
-                            뼽();
+                            WriteLog(a.eg.뼆뻦());
+                            ResetRow2Option();
                         }
                     }
-                    else if (뻽뼌.Equals(a.eg.뼆뽐()))
+                    else if (currentStatus.Equals(a.eg.뼆뽐()))
                     {
-                        뻽뼨 = 뻽뽚;
-                        뻽뽚 = a.eg.뼆뽐();
-                        뻽뼒 = true;
-                        if (!뻽뼨.Equals(뻽뽚))
+                        previousStatus = lastStatus;
+                        lastStatus = a.eg.뼆뽐();
+                        broadsoftPBX = true;
+                        if (!previousStatus.Equals(lastStatus))
                         {
-                            뼾(a.eg.뼆뻤());
-                            뼽();
+                            WriteLog(a.eg.뼆뻤());
+                            ResetRow2Option();
                         }
                     }
-                    else if (뻽뼌.Equals(a.eg.뼆뼛()))
+                    else if (currentStatus.Equals(a.eg.뼆뼛()))
                     {
-                        뻽뼨 = 뻽뽚;
-                        뻽뽚 = a.eg.뼆뼛();
-                        뻽뼒 = true;
-                        if (!뻽뼨.Equals(뻽뽚))
+                        previousStatus = lastStatus;
+                        lastStatus = a.eg.뼆뼛();
+                        broadsoftPBX = true;
+                        if (!previousStatus.Equals(lastStatus))
                         {
-                            뼾(a.eg.뼆뼣());
-                            뼽();
+                            WriteLog(a.eg.뼆뼣());
+                            ResetRow2Option();
                         }
                     }
-                    else if (뻽뼌.Equals(a.eg.뼆뼍()))
+                    else if (currentStatus.Equals(a.eg.뼆뼍()))
                     {
-                        뻽뼨 = 뻽뽚;
-                        뻽뽚 = a.eg.뼆뼍();
-                        뻽뼒 = false;
-                        if (!뻽뼨.Equals(뻽뽚))
+                        previousStatus = lastStatus;
+                        lastStatus = a.eg.뼆뼍();
+                        broadsoftPBX = false;
+                        if (!previousStatus.Equals(lastStatus))
                         {
-                            뼾(a.eg.뼆뼗());
-                            뼽();
+                            WriteLog(a.eg.뼆뼗());
+                            ResetRow2Option();
                         }
                     }
-                    else if (뻽뼌.Equals(a.eg.뻽뼕()))
+                    else if (currentStatus.Equals(a.eg.뻽뼕()))
                     {
-                        뻽뼨 = 뻽뽚;
-                        뻽뽚 = a.eg.뻽뼕();
-                        뻽뼒 = false;
-                        if (!뻽뼨.Equals(뻽뽚))
+                        previousStatus = lastStatus;
+                        lastStatus = a.eg.뻽뼕();
+                        broadsoftPBX = false;
+                        if (!previousStatus.Equals(lastStatus))
                         {
-                            뼾(a.eg.뼆뼊());
-                            뼽();
+                            WriteLog(a.eg.뼆뼊());
+                            ResetRow2Option();
                         }
                     }
-                    else if (뻽뼌.Equals(a.eg.뻽뽈()))
+                    else if (currentStatus.Equals(a.eg.뻽뽈()))
                     {
-                        뻽뼨 = 뻽뽚;
-                        뻽뽚 = a.eg.뻽뽈();
-                        뻽뼒 = true;
-                        if (!뻽뼨.Equals(뻽뽚))
+                        previousStatus = lastStatus;
+                        lastStatus = a.eg.뻽뽈();
+                        broadsoftPBX = true;
+                        if (!previousStatus.Equals(lastStatus))
                         {
-                            뼾(a.eg.뼆뽆());
-                            뼽();
+                            WriteLog(a.eg.뼆뽆());
+                            ResetRow2Option();
                         }
                     }
-                    else if (뻽뼌.Equals(a.eg.뼆뼆()))
+                    else if (currentStatus.Equals(a.eg.뼆뼆()))
                     {
-                        뻽뼨 = 뻽뽚;
-                        뻽뽚 = a.eg.뼆뼆();
-                        뻽뼒 = false;
-                        if (!뻽뼨.Equals(뻽뽚))
+                        previousStatus = lastStatus;
+                        lastStatus = a.eg.뼆뼆();
+                        broadsoftPBX = false;
+                        if (!previousStatus.Equals(lastStatus))
                         {
-                            뼾(a.eg.뼆뽎());
-                            뼽();
+                            WriteLog(a.eg.뼆뽎());
+                            ResetRow2Option();
                         }
                     }
                 }
@@ -146,9 +146,9 @@ namespace TalveVo
                 // Any failure is logged and swallowed, and the closing log entry after the block
                 // is still written.
                 Console.WriteLine(ex.Message);
-                뼾(a.eg.뼆뻬() + ex.Message);
+                WriteLog(a.eg.뼆뻬() + ex.Message);
             }
-            뼾(a.eg.뼆뻴());
+            WriteLog(a.eg.뼆뻴());
 
         }
 
@@ -161,11 +161,11 @@ namespace TalveVo
         /// </summary>
         void DeskphoneFieldSupported()
         {
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼴()))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뻶();
+                    mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
                 }
             }
         }

@@ -289,5 +289,57 @@ namespace TalveVo
         {
 
         }
+
+        /// <summary>
+        /// Forces the grid to re-run its selection handling by moving the current cell away and
+        /// back, then sets settingsGrid for the selected device.
+        /// </summary>
+        internal void UpdateSelection()
+        {
+            // I'm unsure why I had to do this the 1000th time.
+            try
+            {
+                // Keep the current cell so it can be restored after the forced moves.
+                DataGridViewCell currentCell = stateGrid.CurrentCell;
+
+                // With no current cell, the selection ends on row 0, column 0.
+                if (currentCell == null)
+                {
+                    // Moving to row 1 and then row 0 makes sure the current cell changes at least
+                    // once, even if row 0 was already current. This needs at least two rows. With
+                    // fewer, the index throws and the catch below ends the method quietly.
+                    stateGrid.CurrentCell = stateGrid.Rows[1].Cells[0];
+                    stateGrid.CurrentCell = stateGrid.Rows[0].Cells[0];
+                }
+                else
+                {
+                    // The same two moves run before restoring the saved cell, so selecting it
+                    // again still counts as a change.
+                    stateGrid.CurrentCell = stateGrid.Rows[1].Cells[0];
+                    stateGrid.CurrentCell = stateGrid.Rows[0].Cells[0];
+                    // Restores the cell the user had. If that cell is row 0, column 0, the move
+                    // from row 1 is what makes the change register.
+                    stateGrid.CurrentCell = currentCell;
+                }
+
+                // A negative index means no device is selected. settingsGrid is then left in its current
+                // state instead of being switched.
+                if (currentIndex >= 0)
+                {
+                    // All three conditions must hold to enable settingsGrid. The group test uses Contains,
+                    // so a device group id that includes the registry group also passes.
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && broadsoftConnected && mainConfigureForm.aoLorrenexDevices[currentIndex].activeClients.Contains(Globals.broadViewGroup.GetRegistryDeviceGroup()))
+                        settingsGrid.Enabled = true;
+                    else
+                        settingsGrid.Enabled = false;
+                }
+            }
+            catch (Exception)
+            {
+                // Any exception, such as a missing row or a device index out of range, leaves the
+                // grid and settingsGrid as they were at that point.
+                ;
+            }
+        }
     }
 }

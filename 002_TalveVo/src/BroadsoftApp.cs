@@ -74,6 +74,58 @@ namespace TalveVo
 
         internal bool optionFlag4;
 
+        // Members the class's pieces use and no piece declares (their names from BroadsoftApp.6.cs, the
+        // readable copy of the light step ApplyDeviceStatus, and from the pieces that call them).
+
+        // One row per light (Initialize makes them), seven columns: 0 enabled, 1 light, 2 flash speed,
+        // 3 brightness, 4 sound, 5 volume, 6 ring mode, in the order of the state grid's rows 0 to 5
+        // (GetRuleSetForRow); the lights' UpdateStatusLight reads them.
+        internal string[][] incomingCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] onCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] busyInCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] availableSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] awaySettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] busySettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+
+        // One row per light, one column per state row: the brightness (column 3) and flash speed
+        // (column 2) kept while row 1 forces them (OnRow1ComboSelectedIndexChanged).
+        internal string[][] brightnessSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] flashSpeedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+
+        /// <summary>
+        /// Set by OnConnected, cleared by Disable: no light shows BroadSoft's status while it is clear.
+        /// </summary>
+        internal bool broadsoftConnected;
+
+        /// <summary>
+        /// Picks the second block of ApplyDeviceStatus (the other apps' list is tested even while
+        /// BroadSoft's status is offline). Nothing in the commit sets it.
+        /// </summary>
+        internal bool cloudConnet;
+
+        /// <summary>
+        /// Set by BroadsoftStateChecker for the statuses that win over the other apps on a shared light
+        /// (incoming call, on call, busy in call, busy).
+        /// </summary>
+        internal bool broadsoftPBX;
+
+        /// <summary>
+        /// Set once InitializeFunctionGrids has built the page's grids.
+        /// </summary>
+        internal bool 뻽뼩;
+
+        /// <summary>
+        /// BroadSoft's light step over every light: each connected light takes BroadSoft's status, or
+        /// another app's, through ApplyDeviceStatus.
+        /// </summary>
+        internal void ResetRow2Option()
+        {
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
+            {
+                ApplyDeviceStatus(i);
+            }
+        }
+
         public void Initialize()
 
         {
@@ -84,110 +136,110 @@ namespace TalveVo
             // time would localize text that has already been localized. Later comparisons with
             // Equals against GetLocalizedString results depend on this conversion having been done
             // once.
-            for (int i = 0; i < 뻽뽄.Length; i++)
+            for (int i = 0; i < colorChoices.Length; i++)
 
             {
 
-                뻽뽄[i] = Localization.GetLocalizedString(뻽뽄[i]);
+                colorChoices[i] = Localization.GetLocalizedString(colorChoices[i]);
 
             }
 
-            for (int j = 0; j < 뻽뼞.Length; j++)
+            for (int j = 0; j < colorChoicesExtended.Length; j++)
 
             {
 
-                뻽뼞[j] = Localization.GetLocalizedString(뻽뼞[j]);
+                colorChoicesExtended[j] = Localization.GetLocalizedString(colorChoicesExtended[j]);
 
             }
 
-            for (int k = 0; k < 뻽뼬.Length; k++)
+            for (int k = 0; k < speedChoices.Length; k++)
 
             {
 
-                뻽뼬[k] = Localization.GetLocalizedString(뻽뼬[k]);
+                speedChoices[k] = Localization.GetLocalizedString(speedChoices[k]);
 
             }
 
-            for (int l = 0; l < 뻽뽒.Length; l++)
+            for (int l = 0; l < volumeChoices.Length; l++)
 
             {
 
-                뻽뽒[l] = Localization.GetLocalizedString(뻽뽒[l]);
+                volumeChoices[l] = Localization.GetLocalizedString(volumeChoices[l]);
 
             }
 
-            for (int m = 0; m < 뻽뼀.Length; m++)
+            for (int m = 0; m < musicChoices.Length; m++)
 
             {
 
-                뻽뼀[m] = Localization.GetLocalizedString(뻽뼀[m]);
+                musicChoices[m] = Localization.GetLocalizedString(musicChoices[m]);
 
             }
 
-            for (int n = 0; n < 뻽뼭.Length; n++)
+            for (int n = 0; n < musicChoicesExtended.Length; n++)
 
             {
 
-                뻽뼭[n] = Localization.GetLocalizedString(뻽뼭[n]);
+                musicChoicesExtended[n] = Localization.GetLocalizedString(musicChoicesExtended[n]);
 
             }
 
-            for (int num = 0; num < 뻽뽕.Length; num++)
+            for (int num = 0; num < soundChoices.Length; num++)
 
             {
 
-                뻽뽕[num] = Localization.GetLocalizedString(뻽뽕[num]);
+                soundChoices[num] = Localization.GetLocalizedString(soundChoices[num]);
 
             }
 
-            for (int num2 = 0; num2 < 뻽뽂.Length; num2++)
+            for (int num2 = 0; num2 < ringChoices.Length; num2++)
 
             {
 
-                뻽뽂[num2] = Localization.GetLocalizedString(뻽뽂[num2]);
+                ringChoices[num2] = Localization.GetLocalizedString(ringChoices[num2]);
 
             }
 
-            for (int num3 = 0; num3 < 뻽뼦.Length; num3++)
+            for (int num3 = 0; num3 < dimChoices.Length; num3++)
 
             {
 
-                뻽뼦[num3] = Localization.GetLocalizedString(뻽뼦[num3]);
+                dimChoices[num3] = Localization.GetLocalizedString(dimChoices[num3]);
 
             }
 
-            for (int num4 = 0; num4 < 뻽뼻.Length; num4++)
+            for (int num4 = 0; num4 < onOffChoices.Length; num4++)
 
             {
 
-                뻽뼻[num4] = Localization.GetLocalizedString(뻽뼻[num4]);
+                onOffChoices[num4] = Localization.GetLocalizedString(onOffChoices[num4]);
 
             }
 
 
 
             // Every device slot gets fresh arrays: seven entries for each of the six state tables,
-            // which matches settings rows 0 to 6, and six entries for 뻽뽐 and 뻽뼓. The outer arrays
-            // must already hold MainConfigureForm.뼳뽃 slots, or this loop throws.
-            for (int num5 = 0; num5 < MainConfigureForm.뼳뽃; num5++)
+            // which matches settings rows 0 to 6, and six entries for brightnessSettings and flashSpeedSettings. The outer arrays
+            // must already hold MainConfigureForm.MAX_NUM_RADIO_BUTTONS slots, or this loop throws.
+            for (int num5 = 0; num5 < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; num5++)
 
             {
 
-                뻽뼳[num5] = new string[7];
+                incomingCallSettings[num5] = new string[7];
 
-                뻽뻰[num5] = new string[7];
+                onCallSettings[num5] = new string[7];
 
-                뻽뻿[num5] = new string[7];
+                availableSettings[num5] = new string[7];
 
-                뻽뼜[num5] = new string[7];
+                awaySettings[num5] = new string[7];
 
-                뻽뼋[num5] = new string[7];
+                busySettings[num5] = new string[7];
 
-                뻽뻵[num5] = new string[7];
+                busyInCallSettings[num5] = new string[7];
 
-                뻽뽐[num5] = new string[6];
+                brightnessSettings[num5] = new string[6];
 
-                뻽뼓[num5] = new string[6];
+                flashSpeedSettings[num5] = new string[6];
 
             }
 
@@ -202,16 +254,16 @@ namespace TalveVo
 
             stateGrid.CellEnter += new DataGridViewCellEventHandler(StateGrid_CellEnter);
 
-            settingsGrid.CellEnter += new DataGridViewCellEventHandler(뻽);
+            settingsGrid.CellEnter += new DataGridViewCellEventHandler(OnSettingsGridCellSelected);
 
-            settingsGrid.CellEndEdit += new DataGridViewCellEventHandler(뼆);
+            settingsGrid.CellEndEdit += new DataGridViewCellEventHandler(OnSettingsGridCellEndEdit);
 
             // Handling DataError keeps the grid from showing its default error dialog when a cell
             // value is not in the combo's items. That can happen after the item lists are swapped
             // on a device change.
-            settingsGrid.DataError += new DataGridViewDataErrorEventHandler(this.뼾);
+            settingsGrid.DataError += new DataGridViewDataErrorEventHandler(this.OnSettingsGridDataError);
 
-            settingsGrid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.뼾);
+            settingsGrid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.OnSettingsGridEditingControlShowing);
 
             stateGrid.CellPainting += new DataGridViewCellPaintingEventHandler(StateGrid_CellPainting);
 
@@ -231,8 +283,6 @@ namespace TalveVo
         internal void InitializeLogging()
 
         {
-
-            communicatorClient.InitLogging();
 
         }
 
@@ -285,7 +335,7 @@ namespace TalveVo
 
         /// <summary>
         /// Entering a state cell shows that state's prompt texts. It then fills settings rows 0 to
-        /// 6 with the values stored for the selected device 뻽뻾 and that state, and limits the
+        /// 6 with the values stored for the selected device currentIndex and that state, and limits the
         /// visible rows and offered choices to the device type.
         /// </summary>
         private void StateGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
@@ -354,10 +404,10 @@ namespace TalveVo
 
             {
 
-                // If there are no settings rows or no device is selected (뻽뻾 below zero), the
+                // If there are no settings rows or no device is selected (currentIndex below zero), the
                 // method stops here. The prompt texts above have already been updated by then, but
                 // row visibility, the combo items and the values are left as they were.
-                if (settingsGrid.Rows.Count <= 0 || 뻽뻾 < 0)
+                if (settingsGrid.Rows.Count <= 0 || currentIndex < 0)
 
                 {
 
@@ -369,7 +419,7 @@ namespace TalveVo
                 // all four rows, another shows only row 3, and every other type hides all four.
                 // The row-4 item lists filled further down use the same group of nine types. Keep
                 // these lists in step when you add a type.
-                switch (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType)
+                switch (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType)
 
                 {
 
@@ -447,11 +497,11 @@ namespace TalveVo
                 // combo cell, a value that is not among the current items raises DataError when
                 // the cell is displayed. Types 1 and 2 use one item list and all other types use a
                 // second one.
-                if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 2)
+                if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 2)
 
                 {
 
-                    ((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(뻽뽄);
+                    ((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(colorChoices);
 
                 }
 
@@ -459,7 +509,7 @@ namespace TalveVo
 
                 {
 
-                    ((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(뻽뼞);
+                    ((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(colorChoicesExtended);
 
                 }
 
@@ -468,32 +518,32 @@ namespace TalveVo
                 // Row 4's items come from one of three lists chosen by device type. For types
                 // outside the three groups the item list is left empty after Clear. Row 4 is
                 // hidden for those types, so its value is never shown.
-                if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 4 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 16 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 24 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 21)
+                if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 21)
 
                 {
 
-                    ((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뻽뼀);
+                    ((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(musicChoices);
 
                 }
 
-                else if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 7 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 13 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 22)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 22)
 
                 {
 
-                    ((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뻽뼭);
+                    ((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(musicChoicesExtended);
 
                 }
 
-                else if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 14)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 14)
 
                 {
 
-                    ((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(뻽뽕);
+                    ((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(soundChoices);
 
                 }
 
-                // Each state row reads from its own per-device array. Row 0 uses 뻽뼳, row 1 uses
-                // 뻽뻰, row 2 uses 뻽뻵, row 3 uses 뻽뻿, row 4 uses 뻽뼜 and row 5 uses 뻽뼋. Each is
+                // Each state row reads from its own per-device array. Row 0 uses incomingCallSettings, row 1 uses
+                // onCallSettings, row 2 uses busyInCallSettings, row 3 uses availableSettings, row 4 uses awaySettings and row 5 uses busySettings. Each is
                 // indexed [device][setting row 0..6]. A state row outside 0 to 5 leaves the
                 // settings values untouched.
                 currentStateCell = stateGrid.CurrentCell;
@@ -502,40 +552,40 @@ namespace TalveVo
 
                 {
 
-                    settingsGrid.Rows[0].Cells[1].Value = 뻽뼳[뻽뻾][0];
+                    settingsGrid.Rows[0].Cells[1].Value = incomingCallSettings[currentIndex][0];
 
                     // For types 1 and 2 a stored row-1 value equal to the 뻷 text is rewritten to
                     // the 뻱 text in the stored array itself, not only in the cell. The change
                     // persists, and it happens before the value is shown so it matches row 1's
                     // item list for these types.
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 2)
 
                     {
 
-                        if (뻽뼳[뻽뻾][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+                        if (incomingCallSettings[currentIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 
                         {
 
-                            뻽뼳[뻽뻾][1] = Localization.GetLocalizedString(a.eg.뻱());
+                            incomingCallSettings[currentIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 
                         }
 
                     }
 
-                    settingsGrid.Rows[1].Cells[1].Value = 뻽뼳[뻽뻾][1];
+                    settingsGrid.Rows[1].Cells[1].Value = incomingCallSettings[currentIndex][1];
 
-                    settingsGrid.Rows[2].Cells[1].Value = 뻽뼳[뻽뻾][2];
+                    settingsGrid.Rows[2].Cells[1].Value = incomingCallSettings[currentIndex][2];
 
-                    settingsGrid.Rows[3].Cells[1].Value = 뻽뼳[뻽뻾][3];
+                    settingsGrid.Rows[3].Cells[1].Value = incomingCallSettings[currentIndex][3];
 
                     // For types 6 and 14, row 4 shows the fixed 뼃 text whenever
-                    // mainConfigureForm.뼓뼿 is false. The stored value in the array is left as it
+                    // mainConfigureForm.ShowSecondGrid is false. The stored value in the array is left as it
                     // is.
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 14)
 
                     {
 
-                        if (!mainConfigureForm.뼓뼿)
+                        if (!mainConfigureForm.ShowSecondGrid)
 
                         {
 
@@ -547,7 +597,7 @@ namespace TalveVo
 
                         {
 
-                            settingsGrid.Rows[4].Cells[1].Value = 뻽뼳[뻽뻾][4];
+                            settingsGrid.Rows[4].Cells[1].Value = incomingCallSettings[currentIndex][4];
 
                         }
 
@@ -557,18 +607,18 @@ namespace TalveVo
 
                     {
 
-                        settingsGrid.Rows[4].Cells[1].Value = 뻽뼳[뻽뻾][4];
+                        settingsGrid.Rows[4].Cells[1].Value = incomingCallSettings[currentIndex][4];
 
                     }
 
-                    settingsGrid.Rows[5].Cells[1].Value = 뻽뼳[뻽뻾][5];
+                    settingsGrid.Rows[5].Cells[1].Value = incomingCallSettings[currentIndex][5];
 
-                    settingsGrid.Rows[6].Cells[1].Value = 뻽뼳[뻽뻾][6];
+                    settingsGrid.Rows[6].Cells[1].Value = incomingCallSettings[currentIndex][6];
 
                     // When setting 0 equals the 뼯 text, settings rows 1 to 6 become editable;
                     // otherwise they are locked. Row 0 itself is never changed here, so it stays
                     // editable and can switch the rest on or off.
-                    if (뻽뼳[뻽뻾][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                    if (incomingCallSettings[currentIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 
                     {
 
@@ -610,33 +660,33 @@ namespace TalveVo
 
                 {
 
-                    settingsGrid.Rows[0].Cells[1].Value = 뻽뻰[뻽뻾][0];
+                    settingsGrid.Rows[0].Cells[1].Value = onCallSettings[currentIndex][0];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 2)
 
                     {
 
-                        if (뻽뻰[뻽뻾][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+                        if (onCallSettings[currentIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 
                         {
 
-                            뻽뻰[뻽뻾][1] = Localization.GetLocalizedString(a.eg.뻱());
+                            onCallSettings[currentIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 
                         }
 
                     }
 
-                    settingsGrid.Rows[1].Cells[1].Value = 뻽뻰[뻽뻾][1];
+                    settingsGrid.Rows[1].Cells[1].Value = onCallSettings[currentIndex][1];
 
-                    settingsGrid.Rows[2].Cells[1].Value = 뻽뻰[뻽뻾][2];
+                    settingsGrid.Rows[2].Cells[1].Value = onCallSettings[currentIndex][2];
 
-                    settingsGrid.Rows[3].Cells[1].Value = 뻽뻰[뻽뻾][3];
+                    settingsGrid.Rows[3].Cells[1].Value = onCallSettings[currentIndex][3];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 14)
 
                     {
 
-                        if (!mainConfigureForm.뼓뼿)
+                        if (!mainConfigureForm.ShowSecondGrid)
 
                         {
 
@@ -648,7 +698,7 @@ namespace TalveVo
 
                         {
 
-                            settingsGrid.Rows[4].Cells[1].Value = 뻽뻰[뻽뻾][4];
+                            settingsGrid.Rows[4].Cells[1].Value = onCallSettings[currentIndex][4];
 
                         }
 
@@ -658,15 +708,15 @@ namespace TalveVo
 
                     {
 
-                        settingsGrid.Rows[4].Cells[1].Value = 뻽뻰[뻽뻾][4];
+                        settingsGrid.Rows[4].Cells[1].Value = onCallSettings[currentIndex][4];
 
                     }
 
-                    settingsGrid.Rows[5].Cells[1].Value = 뻽뻰[뻽뻾][5];
+                    settingsGrid.Rows[5].Cells[1].Value = onCallSettings[currentIndex][5];
 
-                    settingsGrid.Rows[6].Cells[1].Value = 뻽뻰[뻽뻾][6];
+                    settingsGrid.Rows[6].Cells[1].Value = onCallSettings[currentIndex][6];
 
-                    if (뻽뻰[뻽뻾][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                    if (onCallSettings[currentIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 
                     {
 
@@ -708,33 +758,33 @@ namespace TalveVo
 
                 {
 
-                    settingsGrid.Rows[0].Cells[1].Value = 뻽뻿[뻽뻾][0];
+                    settingsGrid.Rows[0].Cells[1].Value = availableSettings[currentIndex][0];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 2)
 
                     {
 
-                        if (뻽뻿[뻽뻾][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+                        if (availableSettings[currentIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 
                         {
 
-                            뻽뻿[뻽뻾][1] = Localization.GetLocalizedString(a.eg.뻱());
+                            availableSettings[currentIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 
                         }
 
                     }
 
-                    settingsGrid.Rows[1].Cells[1].Value = 뻽뻿[뻽뻾][1];
+                    settingsGrid.Rows[1].Cells[1].Value = availableSettings[currentIndex][1];
 
-                    settingsGrid.Rows[2].Cells[1].Value = 뻽뻿[뻽뻾][2];
+                    settingsGrid.Rows[2].Cells[1].Value = availableSettings[currentIndex][2];
 
-                    settingsGrid.Rows[3].Cells[1].Value = 뻽뻿[뻽뻾][3];
+                    settingsGrid.Rows[3].Cells[1].Value = availableSettings[currentIndex][3];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 14)
 
                     {
 
-                        if (!mainConfigureForm.뼓뼿)
+                        if (!mainConfigureForm.ShowSecondGrid)
 
                         {
 
@@ -746,7 +796,7 @@ namespace TalveVo
 
                         {
 
-                            settingsGrid.Rows[4].Cells[1].Value = 뻽뻿[뻽뻾][4];
+                            settingsGrid.Rows[4].Cells[1].Value = availableSettings[currentIndex][4];
 
                         }
 
@@ -756,15 +806,15 @@ namespace TalveVo
 
                     {
 
-                        settingsGrid.Rows[4].Cells[1].Value = 뻽뻿[뻽뻾][4];
+                        settingsGrid.Rows[4].Cells[1].Value = availableSettings[currentIndex][4];
 
                     }
 
-                    settingsGrid.Rows[5].Cells[1].Value = 뻽뻿[뻽뻾][5];
+                    settingsGrid.Rows[5].Cells[1].Value = availableSettings[currentIndex][5];
 
-                    settingsGrid.Rows[6].Cells[1].Value = 뻽뻿[뻽뻾][6];
+                    settingsGrid.Rows[6].Cells[1].Value = availableSettings[currentIndex][6];
 
-                    if (뻽뻿[뻽뻾][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                    if (availableSettings[currentIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 
                     {
 
@@ -806,33 +856,33 @@ namespace TalveVo
 
                 {
 
-                    settingsGrid.Rows[0].Cells[1].Value = 뻽뼜[뻽뻾][0];
+                    settingsGrid.Rows[0].Cells[1].Value = awaySettings[currentIndex][0];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 2)
 
                     {
 
-                        if (뻽뼜[뻽뻾][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+                        if (awaySettings[currentIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 
                         {
 
-                            뻽뼜[뻽뻾][1] = Localization.GetLocalizedString(a.eg.뻱());
+                            awaySettings[currentIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 
                         }
 
                     }
 
-                    settingsGrid.Rows[1].Cells[1].Value = 뻽뼜[뻽뻾][1];
+                    settingsGrid.Rows[1].Cells[1].Value = awaySettings[currentIndex][1];
 
-                    settingsGrid.Rows[2].Cells[1].Value = 뻽뼜[뻽뻾][2];
+                    settingsGrid.Rows[2].Cells[1].Value = awaySettings[currentIndex][2];
 
-                    settingsGrid.Rows[3].Cells[1].Value = 뻽뼜[뻽뻾][3];
+                    settingsGrid.Rows[3].Cells[1].Value = awaySettings[currentIndex][3];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 14)
 
                     {
 
-                        if (!mainConfigureForm.뼓뼿)
+                        if (!mainConfigureForm.ShowSecondGrid)
 
                         {
 
@@ -844,7 +894,7 @@ namespace TalveVo
 
                         {
 
-                            settingsGrid.Rows[4].Cells[1].Value = 뻽뼜[뻽뻾][4];
+                            settingsGrid.Rows[4].Cells[1].Value = awaySettings[currentIndex][4];
 
                         }
 
@@ -854,15 +904,15 @@ namespace TalveVo
 
                     {
 
-                        settingsGrid.Rows[4].Cells[1].Value = 뻽뼜[뻽뻾][4];
+                        settingsGrid.Rows[4].Cells[1].Value = awaySettings[currentIndex][4];
 
                     }
 
-                    settingsGrid.Rows[5].Cells[1].Value = 뻽뼜[뻽뻾][5];
+                    settingsGrid.Rows[5].Cells[1].Value = awaySettings[currentIndex][5];
 
-                    settingsGrid.Rows[6].Cells[1].Value = 뻽뼜[뻽뻾][6];
+                    settingsGrid.Rows[6].Cells[1].Value = awaySettings[currentIndex][6];
 
-                    if (뻽뼜[뻽뻾][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                    if (awaySettings[currentIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 
                     {
 
@@ -904,33 +954,33 @@ namespace TalveVo
 
                 {
 
-                    settingsGrid.Rows[0].Cells[1].Value = 뻽뼋[뻽뻾][0];
+                    settingsGrid.Rows[0].Cells[1].Value = busySettings[currentIndex][0];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 2)
 
                     {
 
-                        if (뻽뼋[뻽뻾][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+                        if (busySettings[currentIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 
                         {
 
-                            뻽뼋[뻽뻾][1] = Localization.GetLocalizedString(a.eg.뻱());
+                            busySettings[currentIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 
                         }
 
                     }
 
-                    settingsGrid.Rows[1].Cells[1].Value = 뻽뼋[뻽뻾][1];
+                    settingsGrid.Rows[1].Cells[1].Value = busySettings[currentIndex][1];
 
-                    settingsGrid.Rows[2].Cells[1].Value = 뻽뼋[뻽뻾][2];
+                    settingsGrid.Rows[2].Cells[1].Value = busySettings[currentIndex][2];
 
-                    settingsGrid.Rows[3].Cells[1].Value = 뻽뼋[뻽뻾][3];
+                    settingsGrid.Rows[3].Cells[1].Value = busySettings[currentIndex][3];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 14)
 
                     {
 
-                        if (!mainConfigureForm.뼓뼿)
+                        if (!mainConfigureForm.ShowSecondGrid)
 
                         {
 
@@ -942,7 +992,7 @@ namespace TalveVo
 
                         {
 
-                            settingsGrid.Rows[4].Cells[1].Value = 뻽뼋[뻽뻾][4];
+                            settingsGrid.Rows[4].Cells[1].Value = busySettings[currentIndex][4];
 
                         }
 
@@ -952,15 +1002,15 @@ namespace TalveVo
 
                     {
 
-                        settingsGrid.Rows[4].Cells[1].Value = 뻽뼋[뻽뻾][4];
+                        settingsGrid.Rows[4].Cells[1].Value = busySettings[currentIndex][4];
 
                     }
 
-                    settingsGrid.Rows[5].Cells[1].Value = 뻽뼋[뻽뻾][5];
+                    settingsGrid.Rows[5].Cells[1].Value = busySettings[currentIndex][5];
 
-                    settingsGrid.Rows[6].Cells[1].Value = 뻽뼋[뻽뻾][6];
+                    settingsGrid.Rows[6].Cells[1].Value = busySettings[currentIndex][6];
 
-                    if (뻽뼋[뻽뻾][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                    if (busySettings[currentIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 
                     {
 
@@ -1002,33 +1052,33 @@ namespace TalveVo
 
                 {
 
-                    settingsGrid.Rows[0].Cells[1].Value = 뻽뻵[뻽뻾][0];
+                    settingsGrid.Rows[0].Cells[1].Value = busyInCallSettings[currentIndex][0];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 1 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 2)
 
                     {
 
-                        if (뻽뻵[뻽뻾][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+                        if (busyInCallSettings[currentIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 
                         {
 
-                            뻽뻵[뻽뻾][1] = Localization.GetLocalizedString(a.eg.뻱());
+                            busyInCallSettings[currentIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 
                         }
 
                     }
 
-                    settingsGrid.Rows[1].Cells[1].Value = 뻽뻵[뻽뻾][1];
+                    settingsGrid.Rows[1].Cells[1].Value = busyInCallSettings[currentIndex][1];
 
-                    settingsGrid.Rows[2].Cells[1].Value = 뻽뻵[뻽뻾][2];
+                    settingsGrid.Rows[2].Cells[1].Value = busyInCallSettings[currentIndex][2];
 
-                    settingsGrid.Rows[3].Cells[1].Value = 뻽뻵[뻽뻾][3];
+                    settingsGrid.Rows[3].Cells[1].Value = busyInCallSettings[currentIndex][3];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 6 || mainConfigureForm.뼓뼫.aoDevInfo[뻽뻾].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[currentIndex].byDeviceType == 14)
 
                     {
 
-                        if (!mainConfigureForm.뼓뼿)
+                        if (!mainConfigureForm.ShowSecondGrid)
 
                         {
 
@@ -1040,7 +1090,7 @@ namespace TalveVo
 
                         {
 
-                            settingsGrid.Rows[4].Cells[1].Value = 뻽뻵[뻽뻾][4];
+                            settingsGrid.Rows[4].Cells[1].Value = busyInCallSettings[currentIndex][4];
 
                         }
 
@@ -1050,15 +1100,15 @@ namespace TalveVo
 
                     {
 
-                        settingsGrid.Rows[4].Cells[1].Value = 뻽뻵[뻽뻾][4];
+                        settingsGrid.Rows[4].Cells[1].Value = busyInCallSettings[currentIndex][4];
 
                     }
 
-                    settingsGrid.Rows[5].Cells[1].Value = 뻽뻵[뻽뻾][5];
+                    settingsGrid.Rows[5].Cells[1].Value = busyInCallSettings[currentIndex][5];
 
-                    settingsGrid.Rows[6].Cells[1].Value = 뻽뻵[뻽뻾][6];
+                    settingsGrid.Rows[6].Cells[1].Value = busyInCallSettings[currentIndex][6];
 
-                    if (뻽뻵[뻽뻾][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                    if (busyInCallSettings[currentIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 
                     {
 

@@ -136,6 +136,7 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
+            InitializeBroadsoftComponent();
 
             try
             {
@@ -641,6 +642,8 @@ namespace TalveVo
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += BroadsoftLightSelected;
+            BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

@@ -1691,6 +1691,7 @@ namespace TalveVo
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
+            BroadsoftPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -16,6 +16,18 @@ namespace TalveVo.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Where BroadsoftApp's CommunicatorClient finds the local client (MainConfigureForm.BroadsoftPlatformChosen):
+        /// the stand-in on this machine (stubs/LocalUcClient). An application setting (TalveVo.exe.config), so no
+        /// save of the user's settings touches it.
+        /// </summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("http://localhost:5506")]
+        public string CommunicatorClientUrl
+        {
+            get { return (string)this["CommunicatorClientUrl"]; }
+        }
+
         [UserScopedSetting, DefaultSettingValue("True")]
         public bool UpgradeRequired { get { return (bool)this["UpgradeRequired"]; } set { this["UpgradeRequired"] = value; } }
 
