@@ -49,11 +49,20 @@ namespace TalveVo
             lastStatus = a.eg.뼆뼆();
             previousStatus = a.eg.뼆뼆();
             broadsoftPBX = false;
-            // The Reconnect and BroadsoftStateChecker calls run only while broadsoftConnected is true. Disable sets
+            // The Reconnect and BroadsoftStateChecker calls and the form flag clearing run only while broadsoftConnected is true. Disable sets
             // broadsoftConnected to false, so after it this method only resets the three fields.
             if (broadsoftConnected)
             {
                 Reconnect();
+                if (mainConfigureForm.뻰뻩)
+                {
+                    mainConfigureForm.뻰뻩 = false;
+                }
+
+                if (mainConfigureForm.뻰뼺)
+                {
+                    mainConfigureForm.뻰뼺 = false;
+                }
                 BroadsoftStateChecker();
             }
         }

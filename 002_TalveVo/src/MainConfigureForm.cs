@@ -84,6 +84,8 @@ namespace TalveVo
 
         internal FlowWhiteListedApps flowWhiteListedApps = null;
 
+        internal FlowStatusLogForm flowStatusLogForm = null;
+
 
 
 
@@ -1553,6 +1555,12 @@ namespace TalveVo
                     ConnectionsSettings.Default.UpgradeRequired = false;
                     ConnectionsSettings.Default.Save();
                 }
+                if (DeviceAppConfiguration.Default.UpgradeRequired)
+                {
+                    DeviceAppConfiguration.Default.Upgrade();
+                    DeviceAppConfiguration.Default.UpgradeRequired = false;
+                    DeviceAppConfiguration.Default.Save();
+                }
                 if (NameDisplaySettings.Default.UpgradeRequired)
                 {
                     NameDisplaySettings.Default.Upgrade();
@@ -1692,6 +1700,7 @@ namespace TalveVo
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
             BroadsoftPlatformChosen(e.TabPage.Name);
+            PairingPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace TalveVo.Tests
 
         // BroadsoftStateChecker: a status of BroadSoft's own (a token, as the mapping sets them) becomes the shown
         // status, with priority over the other apps for the call states and busy; the light step runs only when
-        // the shown status changes. An empty status is not taken.
+        // the shown status changes, on the lights that follow BroadSoft. An empty status is not taken.
         [Theory]
         [InlineData(nameof(a.eg.뼆뻧), true)]
         [InlineData(nameof(a.eg.뼆뽐), true)]
@@ -137,8 +137,10 @@ namespace TalveVo.Tests
         [InlineData(nameof(a.eg.뻽뽈), true)]
         public void StatusBecomesTheShownStatusAndReachesTheLightStepOnAChange(string status, bool priority)
         {
-            form.aoLorrenexDevices[0].activeClients = a.eg.뻽뼴();
             BroadsoftApp broadsoft = ChooseBroadsoft();
+            // Choosing the page put BroadSoft's tag on both lights; light 1 follows another app instead.
+            Assert.Equal(a.eg.뻽뼴(), form.aoLorrenexDevices[0].activeClients);
+            form.aoLorrenexDevices[1].activeClients = a.eg.뻽뼅();
             Told();
 
             broadsoft.currentStatus = status;
