@@ -31,6 +31,7 @@ namespace TalveVo.Tests
             BlynclightStandIn.Reset();
             TalveVo.Properties.Settings.Default.Reset();
             ConfigSettingsBsoft.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             client = new LocalUcClient.LocalUcClient(url);
             client.Start();
             form = new MainConfigureForm();
@@ -46,6 +47,7 @@ namespace TalveVo.Tests
             TalveVo.Properties.Settings.Default.Reset();
             ConfigSettingsBsoft.Default.Reset();
             ConfigSettingsBsoft.Default.Reload();
+            DeviceAppConfiguration.Default.Reset();
             Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", null);
             Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", null);
             BlynclightStandIn.Reset();
