@@ -137,6 +137,7 @@ namespace TalveVo
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
             InitializeBroadsoftComponent();
+            InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializePairingComponent();
 
@@ -571,9 +572,12 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            aboutForm = new About(this);
+            npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            connectionsForm = new ConnectionsForm(this);
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
@@ -866,6 +870,10 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
+            // lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
+            RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
