@@ -140,6 +140,7 @@ namespace TalveVo
             InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializePairingComponent();
+            InitializeSlackComponent();
 
             try
             {
@@ -577,6 +578,8 @@ namespace TalveVo
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            slackCustomStatusForm = new SlackCustomStatusForm(this);
+            addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
             connectionsForm = new ConnectionsForm(this);
 
             skypeApp.mainConfigureForm = this;
@@ -643,7 +646,9 @@ namespace TalveVo
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
+            LoadClientConfiguration();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
+            cbxLorrenexDevicesList.SelectedIndexChanged += PureConnectLightSelected;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
@@ -652,6 +657,8 @@ namespace TalveVo
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += BroadsoftLightSelected;
             BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
+            SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

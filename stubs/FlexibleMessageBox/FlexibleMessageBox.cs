@@ -2,6 +2,7 @@
 // not served by any registry), with only the members TalveVo calls: the font of its text (FONT) and Show with
 // a text, a caption and the buttons, which asks the user and gives the button pressed. It is declared in the
 // global namespace, where ReasonCodesForm finds it without a using line.
+// SlackCustomStatusForm calls Show with an icon too; the stand-in shows none.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -24,5 +25,10 @@ public static class FlexibleMessageBox
             box.Controls.Add(panel);
             return box.ShowDialog();
         }
+    }
+
+    public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+    {
+        return Show(text, caption, buttons);
     }
 }
