@@ -1667,7 +1667,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                     }
                 }
+                broadsoftApp.EnableDeviceFunctionsForActivities();
+                broadsoftApp.UpdateSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadsoftApp.SaveColorSettings();
+                }
+                broadsoftApp.ResetRow2Option();
             }
             catch
             {
@@ -1699,7 +1706,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                         }
                     }
+                    broadsoftApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadsoftApp.UpdateSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadsoftApp.SaveColorSettings();
+                    }
                 }
             }
             catch

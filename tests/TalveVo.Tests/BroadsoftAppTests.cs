@@ -98,6 +98,8 @@ namespace TalveVo.Tests
             BroadsoftApp broadsoft = ChooseBroadsoft();
             Assert.True(broadsoft.communicatorClient.bConnectionActive);
             Assert.True(form.trayIcon.Enabled);
+            // The page's choice put BroadSoft's tag on both lights and ran the light step on them.
+            Assert.Equal("01", Told());
             Assert.Equal(6, form.뼋뻨.RowCount);
             Assert.Equal(7, form.뼋뼧.RowCount);
             var heard = new BlockingCollection<string>();
