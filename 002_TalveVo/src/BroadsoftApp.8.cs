@@ -82,6 +82,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽗))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.OnCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -178,6 +184,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽗))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.OnCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -252,6 +264,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽠))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.뼀뽇))
