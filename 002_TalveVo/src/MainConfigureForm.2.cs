@@ -137,6 +137,7 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
+            InitializeBroadsoftComponent();
             InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializeExchangeComponent();
@@ -667,6 +668,8 @@ namespace TalveVo
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += BroadsoftLightSelected;
+            BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
             SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

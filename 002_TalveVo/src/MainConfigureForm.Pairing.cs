@@ -1687,7 +1687,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                     }
                 }
+                broadsoftApp.EnableDeviceFunctionsForActivities();
+                broadsoftApp.UpdateSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadsoftApp.SaveColorSettings();
+                }
+                broadsoftApp.ResetRow2Option();
             }
             catch
             {
@@ -1719,7 +1726,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                         }
                     }
+                    broadsoftApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadsoftApp.UpdateSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadsoftApp.SaveColorSettings();
+                    }
                 }
             }
             catch
