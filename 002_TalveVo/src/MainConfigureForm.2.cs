@@ -139,11 +139,8 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
-<<<<<<< HEAD
             InitializeTeamsServerComponent();
-=======
             InitializeBroadsoftComponent();
->>>>>>> main
             InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializeExchangeComponent();
@@ -676,12 +673,9 @@ namespace TalveVo
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
-<<<<<<< HEAD
             TeamsServerPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
-=======
             cbxLorrenexDevicesList.SelectedIndexChanged += BroadsoftLightSelected;
             BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
->>>>>>> main
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
             SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
