@@ -11,7 +11,82 @@ namespace TalveVo
     public partial class TeamsServerApp
     {
         /// <summary>
-        /// Starts tracking. teamsConnected is set first so that any UpdateDeviceStatuses call made from here
+        /// Chooses a colour for one light and applies it. The light's identifying text decides
+        /// which rule applies, and only the first rule that matches runs. The index must lie within
+        /// aoLorrenexDevices. A negative value returns early, and any value at or past the end
+        /// throws from the array indexer.
+        /// </summary>
+        internal void UpdateLorrenexDevices(int deviceIndex)
+        {
+            // This call and the one at the end bracket the method with paired markers. The early
+            // return for a negative index skips the closing marker.
+            LogDebugInfo(a.eg.뽗뽏());
+            // A negative index means no light is selected, so nothing is changed.
+            if (deviceIndex < 0)
+            {
+                return;
+            }
+            int i = deviceIndex;
+            // An exact Equals match wins before any Contains test. An identifier equal to that
+            // text therefore always takes the plain UpdatePresence(teamsStatus) path, even when it would also match one
+            // of the more specific rules below.
+            if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(a.eg.뻽뻱()) && teamsConnected)
+            {
+                // Every branch sets StatusChanged before applying a colour, so a light touched by this method
+                // is always left with StatusChanged true. Keep that assignment ahead of the colour call in
+                // any new branch.
+                mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(teamsStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && teamsConnected && teamsPrimary)
+            {
+                // When teamsOverride is set it overrides every per-group rule below, and the light shows teamsStatus
+                // directly.
+                if (teamsOverride)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(teamsStatus);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                }
+                else
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(teamsStatus);
+                }
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && teamsConnected && !teamsPrimary && !teamsStatus.Equals(a.eg.뼆뼆()))
+            {
+                if (teamsOverride)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(teamsStatus);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                }
+                else
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(teamsStatus);
+                }
+            }
+            // The closing marker is reached only when the index was not negative.
+            LogDebugInfo(a.eg.뽗뼸());
+        }
+
+        /// <summary>
+        /// Starts tracking. teamsConnected is set first so that any UpdateLorrenexDevices call made from here
         /// on can reach its colour branches.
         /// </summary>
         internal void Run()
@@ -66,7 +141,7 @@ namespace TalveVo
             dataGridViewAuxDevices.Enabled = false;
             mainConfigureForm.뼞뼭.Enabled = false;
             mainConfigureForm.뼞뼦.Enabled = false;
-            // Clearing this flag blocks the first two outer branches of UpdateDeviceStatuses from
+            // Clearing this flag blocks the first two outer branches of UpdateLorrenexDevices from
             // this point on.
             teamsConnected = false;
             RefreshActivityGrid();
