@@ -1,7 +1,5 @@
 using a;
 using TalveVo;
-using MetroFramework.Components;
-using MetroFramework.Controls;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -18,8 +16,8 @@ namespace TalveVo
         /// </summary>
         private void ShowSettingHelp(object sender, DataGridViewCellEventArgs e)
         {
-            int statusIndex = this.뻽뼝.CurrentCell.RowIndex;
-            int settingIndex = this.뻽뻭.CurrentCell.RowIndex;
+            int statusIndex = this.linesGridView.CurrentCell.RowIndex;
+            int settingIndex = this.settingsGridView.CurrentCell.RowIndex;
             // The title depends only on settingIndex and repeats across every status, while the
             // body differs for each of the 49 status and setting pairs. A new row needs a case in
             // every block.
@@ -345,69 +343,69 @@ namespace TalveVo
         {
             try
             {
-                this.뻽뽀 = this.뻽뻭.CurrentCell;
-                if (this.뻽뽀.RowIndex == 0)
+                this.currentLineCell = this.settingsGridView.CurrentCell;
+                if (this.currentLineCell.RowIndex == 0)
                 {
-                    if (this.뻽뼫 == null)
+                    if (this.comboBoxLine1 == null)
                         return;
                     // Removing a new delegate that points at the same instance method removes the
                     // one added earlier. A row with no stored combo returns early, and a row
                     // outside 0 to 6 changes nothing.
-                    this.뻽뼫.SelectedIndexChanged -= new EventHandler(OnModeComboSelectedIndexChanged);
-                    this.뻽뼫.DrawItem -= new DrawItemEventHandler(DrawModeComboItem);
+                    this.comboBoxLine1.SelectedIndexChanged -= new EventHandler(OnModeComboSelectedIndexChanged);
+                    this.comboBoxLine1.DrawItem -= new DrawItemEventHandler(DrawModeComboItem);
                     // DrawMode goes back to Normal so that a reused combo box shown for another
                     // row is not owner-drawn with no DrawItem handler attached.
-                    this.뻽뼫.DrawMode = DrawMode.Normal;
+                    this.comboBoxLine1.DrawMode = DrawMode.Normal;
                 }
-                else if (this.뻽뽀.RowIndex == 1)
+                else if (this.currentLineCell.RowIndex == 1)
                 {
-                    if (this.뻽뻳 == null)
+                    if (this.comboBoxLine2 == null)
                         return;
-                    this.뻽뻳.SelectedIndexChanged -= new EventHandler(뻽);
-                    this.뻽뻳.DrawItem -= new DrawItemEventHandler(DrawRow1ComboItem);
-                    this.뻽뻳.DrawMode = DrawMode.Normal;
+                    this.comboBoxLine2.SelectedIndexChanged -= new EventHandler(뻽);
+                    this.comboBoxLine2.DrawItem -= new DrawItemEventHandler(DrawRow1ComboItem);
+                    this.comboBoxLine2.DrawMode = DrawMode.Normal;
                 }
-                else if (this.뻽뽀.RowIndex == 3)
+                else if (this.currentLineCell.RowIndex == 3)
                 {
-                    if (this.뻽뽜 == null)
+                    if (this.comboBoxLine4 == null)
                         return;
-                    this.뻽뽜.SelectedIndexChanged -= new EventHandler(뽓);
-                    this.뻽뽜.DrawItem -= new DrawItemEventHandler(DrawRow3ComboItem);
-                    this.뻽뽜.DrawMode = DrawMode.Normal;
+                    this.comboBoxLine4.SelectedIndexChanged -= new EventHandler(뽓);
+                    this.comboBoxLine4.DrawItem -= new DrawItemEventHandler(DrawRow3ComboItem);
+                    this.comboBoxLine4.DrawMode = DrawMode.Normal;
                 }
-                else if (this.뻽뽀.RowIndex == 2)
+                else if (this.currentLineCell.RowIndex == 2)
                 {
-                    if (this.뻽뻩 == null)
+                    if (this.comboBoxLine3 == null)
                         return;
-                    this.뻽뻩.SelectedIndexChanged -= new EventHandler(뼆);
-                    this.뻽뻩.DrawItem -= new DrawItemEventHandler(DrawRow2ComboItem);
-                    this.뻽뻩.DrawMode = DrawMode.Normal;
+                    this.comboBoxLine3.SelectedIndexChanged -= new EventHandler(뼆);
+                    this.comboBoxLine3.DrawItem -= new DrawItemEventHandler(DrawRow2ComboItem);
+                    this.comboBoxLine3.DrawMode = DrawMode.Normal;
                 }
-                else if (this.뻽뽀.RowIndex == 4)
+                else if (this.currentLineCell.RowIndex == 4)
                 {
-                    if (this.뻽뼺 == null)
+                    if (this.comboBoxLine5 == null)
                         return;
-                    this.뻽뼺.SelectedIndexChanged -= new EventHandler(뻶);
-                    this.뻽뼺.DrawItem -= new DrawItemEventHandler(DrawRow4ComboItem);
-                    this.뻽뼺.DrawMode = DrawMode.Normal;
+                    this.comboBoxLine5.SelectedIndexChanged -= new EventHandler(뻶);
+                    this.comboBoxLine5.DrawItem -= new DrawItemEventHandler(DrawRow4ComboItem);
+                    this.comboBoxLine5.DrawMode = DrawMode.Normal;
                 }
-                else if (this.뻽뽀.RowIndex == 5)
+                else if (this.currentLineCell.RowIndex == 5)
                 {
-                    if (this.뻽뼐 == null)
+                    if (this.comboBoxLine6 == null)
                         return;
-                    this.뻽뼐.SelectedIndexChanged -= new EventHandler(뻾);
-                    this.뻽뼐.DrawItem -= new DrawItemEventHandler(DrawRow5ComboItem);
-                    this.뻽뼐.DrawMode = DrawMode.Normal;
+                    this.comboBoxLine6.SelectedIndexChanged -= new EventHandler(뻾);
+                    this.comboBoxLine6.DrawItem -= new DrawItemEventHandler(DrawRow5ComboItem);
+                    this.comboBoxLine6.DrawMode = DrawMode.Normal;
                 }
                 else
                 {
                     // Row 6 is the last one handled. Any higher row index falls through here and
                     // returns without touching a combo.
-                    if (this.뻽뽀.RowIndex != 6 || this.뻽뽋 == null)
+                    if (this.currentLineCell.RowIndex != 6 || this.comboBoxLine7 == null)
                         return;
-                    this.뻽뽋.SelectedIndexChanged -= new EventHandler(뻧);
-                    this.뻽뽋.DrawItem -= new DrawItemEventHandler(DrawRow6ComboItem);
-                    this.뻽뽋.DrawMode = DrawMode.Normal;
+                    this.comboBoxLine7.SelectedIndexChanged -= new EventHandler(뻧);
+                    this.comboBoxLine7.DrawItem -= new DrawItemEventHandler(DrawRow6ComboItem);
+                    this.comboBoxLine7.DrawMode = DrawMode.Normal;
                 }
             }
             catch
@@ -432,123 +430,123 @@ namespace TalveVo
         {
             try
             {
-                // While 뻽뻺 is negative no editor is wired up at all, so none of the combo fields
-                // below are assigned or given handlers. 뻽뻺 is also used as an index into 뻽뼿
+                // While selectedDeviceIndex is negative no editor is wired up at all, so none of the combo fields
+                // below are assigned or given handlers. selectedDeviceIndex is also used as an index into brightnessSettings
                 // further down, which needs a value of zero or more.
-                if (this.뻽뻺 < 0)
+                if (this.selectedDeviceIndex < 0)
                     return;
-                // Handlers are chosen by the row of the current cell in 뻽뻭, not by which control
+                // Handlers are chosen by the row of the current cell in settingsGridView, not by which control
                 // raised the event. DetachEditingComboHandlers uses the same row mapping to undo
                 // them, so the two methods must change together.
-                this.뻽뽀 = this.뻽뻭.CurrentCell;
-                if (this.뻽뽀.RowIndex == 0)
+                this.currentLineCell = this.settingsGridView.CurrentCell;
+                if (this.currentLineCell.RowIndex == 0)
                 {
                     // The editing control may be something other than a ComboBox. In that case
                     // nothing is stored and nothing is attached, so the matching detach step finds
                     // the stored combo for that row unchanged.
                     if (!((object)e.Control is ComboBox))
                         return;
-                    this.뻽뼫 = (ComboBox)(object)e.Control;
-                    if (this.뻽뼫 == null)
+                    this.comboBoxLine1 = (ComboBox)(object)e.Control;
+                    if (this.comboBoxLine1 == null)
                         return;
                     // OwnerDrawFixed is what makes DrawItem fire. Without it the centred,
                     // highlighted drawing in DrawCenteredComboItem never runs.
-                    this.뻽뼫.DrawMode = DrawMode.OwnerDrawFixed;
-                    this.뻽뼫.DrawItem += new DrawItemEventHandler(this.DrawModeComboItem);
-                    this.뻽뼫.SelectedIndexChanged += new EventHandler(this.OnModeComboSelectedIndexChanged);
+                    this.comboBoxLine1.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.comboBoxLine1.DrawItem += new DrawItemEventHandler(this.DrawModeComboItem);
+                    this.comboBoxLine1.SelectedIndexChanged += new EventHandler(this.OnModeComboSelectedIndexChanged);
                 }
-                else if (this.뻽뽀.RowIndex == 1)
+                else if (this.currentLineCell.RowIndex == 1)
                 {
                     if (!((object)e.Control is ComboBox))
                         return;
-                    this.뻽뻳 = (ComboBox)(object)e.Control;
-                    if (this.뻽뻳 == null)
+                    this.comboBoxLine2 = (ComboBox)(object)e.Control;
+                    if (this.comboBoxLine2 == null)
                         return;
-                    this.뻽뻳.DrawMode = DrawMode.OwnerDrawFixed;
-                    this.뻽뻳.DrawItem += new DrawItemEventHandler(this.DrawRow1ComboItem);
-                    this.뻽뻳.SelectedIndexChanged += new EventHandler(this.뻽);
+                    this.comboBoxLine2.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.comboBoxLine2.DrawItem += new DrawItemEventHandler(this.DrawRow1ComboItem);
+                    this.comboBoxLine2.SelectedIndexChanged += new EventHandler(this.뻽);
                 }
-                else if (this.뻽뽀.RowIndex == 3)
+                else if (this.currentLineCell.RowIndex == 3)
                 {
                     if (!((object)e.Control is ComboBox))
                         return;
-                    this.뻽뽜 = (ComboBox)(object)e.Control;
-                    if (this.뻽뽜 == null)
+                    this.comboBoxLine4 = (ComboBox)(object)e.Control;
+                    if (this.comboBoxLine4 == null)
                         return;
                     // Row 3 is the only row whose item list is rebuilt each time its editor opens,
                     // because the DataGridView reuses one combo box and items removed on an
                     // earlier opening stay removed. ObjectCollection.Remove does nothing for an
                     // item that is absent, so every removal here is harmless on repeat openings.
-                    if (this.뻽뽜.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                    if (this.comboBoxLine4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                     {
-                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
-                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
+                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
                     }
                     else
                     {
                         // This branch strips all three optional entries and then re-adds two of
                         // them at the end, so their order in the list is always the 뻽뼡 entry
                         // followed by the 뻽뽞 entry, whatever the list held before.
-                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뻥()));
-                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
-                        this.뻽뽜.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
-                        this.뻽뽜.Items.Add((object)Localization.GetLocalizedString(eg.뻽뼡()));
-                        this.뻽뽜.Items.Add((object)Localization.GetLocalizedString(eg.뻽뽞()));
+                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뻥()));
+                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
+                        this.comboBoxLine4.Items.Add((object)Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.comboBoxLine4.Items.Add((object)Localization.GetLocalizedString(eg.뻽뽞()));
                         // The 뻽뻥 entry was just removed, so a stored value equal to it could not
                         // be selected. In that case the 뻽뼡 entry is selected in its place. Any
                         // other stored value is selected as it stands.
-                        if (this.뻽뼿[this.뻽뻺][this.뻽뼝.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
-                            this.뻽뽜.SelectedItem = (object)Localization.GetLocalizedString(eg.뻽뼡());
+                        if (this.brightnessSettings[this.selectedDeviceIndex][this.linesGridView.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                            this.comboBoxLine4.SelectedItem = (object)Localization.GetLocalizedString(eg.뻽뼡());
                         else
-                            this.뻽뽜.SelectedItem = (object)this.뻽뼿[this.뻽뻺][this.뻽뼝.CurrentRow.Index];
+                            this.comboBoxLine4.SelectedItem = (object)this.brightnessSettings[this.selectedDeviceIndex][this.linesGridView.CurrentRow.Index];
                     }
-                    this.뻽뽜.DrawMode = DrawMode.OwnerDrawFixed;
-                    this.뻽뽜.DrawItem += new DrawItemEventHandler(this.DrawRow3ComboItem);
-                    this.뻽뽜.SelectedIndexChanged += new EventHandler(this.뽓);
+                    this.comboBoxLine4.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.comboBoxLine4.DrawItem += new DrawItemEventHandler(this.DrawRow3ComboItem);
+                    this.comboBoxLine4.SelectedIndexChanged += new EventHandler(this.뽓);
                 }
-                else if (this.뻽뽀.RowIndex == 2)
+                else if (this.currentLineCell.RowIndex == 2)
                 {
                     if (!((object)e.Control is ComboBox))
                         return;
-                    this.뻽뻩 = (ComboBox)(object)e.Control;
-                    if (this.뻽뻩 == null)
+                    this.comboBoxLine3 = (ComboBox)(object)e.Control;
+                    if (this.comboBoxLine3 == null)
                         return;
-                    this.뻽뻩.DrawMode = DrawMode.OwnerDrawFixed;
-                    this.뻽뻩.DrawItem += new DrawItemEventHandler(this.DrawRow2ComboItem);
-                    this.뻽뻩.SelectedIndexChanged += new EventHandler(this.뼆);
+                    this.comboBoxLine3.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.comboBoxLine3.DrawItem += new DrawItemEventHandler(this.DrawRow2ComboItem);
+                    this.comboBoxLine3.SelectedIndexChanged += new EventHandler(this.뼆);
                 }
-                else if (this.뻽뽀.RowIndex == 4)
+                else if (this.currentLineCell.RowIndex == 4)
                 {
                     if (!((object)e.Control is ComboBox))
                         return;
-                    this.뻽뼺 = (ComboBox)(object)e.Control;
-                    if (this.뻽뼺 == null)
+                    this.comboBoxLine5 = (ComboBox)(object)e.Control;
+                    if (this.comboBoxLine5 == null)
                         return;
-                    this.뻽뼺.DrawMode = DrawMode.OwnerDrawFixed;
-                    this.뻽뼺.DrawItem += new DrawItemEventHandler(this.DrawRow4ComboItem);
-                    this.뻽뼺.SelectedIndexChanged += new EventHandler(this.뻶);
+                    this.comboBoxLine5.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.comboBoxLine5.DrawItem += new DrawItemEventHandler(this.DrawRow4ComboItem);
+                    this.comboBoxLine5.SelectedIndexChanged += new EventHandler(this.뻶);
                 }
-                else if (this.뻽뽀.RowIndex == 5)
+                else if (this.currentLineCell.RowIndex == 5)
                 {
                     if (!((object)e.Control is ComboBox))
                         return;
-                    this.뻽뼐 = (ComboBox)(object)e.Control;
-                    if (this.뻽뼐 == null)
+                    this.comboBoxLine6 = (ComboBox)(object)e.Control;
+                    if (this.comboBoxLine6 == null)
                         return;
-                    this.뻽뼐.DrawMode = DrawMode.OwnerDrawFixed;
-                    this.뻽뼐.DrawItem += new DrawItemEventHandler(this.DrawRow5ComboItem);
-                    this.뻽뼐.SelectedIndexChanged += new EventHandler(this.뻾);
+                    this.comboBoxLine6.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.comboBoxLine6.DrawItem += new DrawItemEventHandler(this.DrawRow5ComboItem);
+                    this.comboBoxLine6.SelectedIndexChanged += new EventHandler(this.뻾);
                 }
                 else
                 {
-                    if (this.뻽뽀.RowIndex != 6 || !((object)e.Control is ComboBox))
+                    if (this.currentLineCell.RowIndex != 6 || !((object)e.Control is ComboBox))
                         return;
-                    this.뻽뽋 = (ComboBox)(object)e.Control;
-                    if (this.뻽뽋 == null)
+                    this.comboBoxLine7 = (ComboBox)(object)e.Control;
+                    if (this.comboBoxLine7 == null)
                         return;
-                    this.뻽뽋.DrawMode = DrawMode.OwnerDrawFixed;
-                    this.뻽뽋.DrawItem += new DrawItemEventHandler(this.DrawRow6ComboItem);
-                    this.뻽뽋.SelectedIndexChanged += new EventHandler(this.뻧);
+                    this.comboBoxLine7.DrawMode = DrawMode.OwnerDrawFixed;
+                    this.comboBoxLine7.DrawItem += new DrawItemEventHandler(this.DrawRow6ComboItem);
+                    this.comboBoxLine7.SelectedIndexChanged += new EventHandler(this.뻧);
                 }
             }
             catch
@@ -633,78 +631,78 @@ namespace TalveVo
         /// <summary>
         /// Runs when the mode combo in row 0 changes. It writes the choice into the grid, stores it
         /// for the current status row, unlocks or locks the option rows, and pushes the change to
-        /// the light for 뻽뻺. Any exception is swallowed, so a failure part way leaves the earlier
+        /// the light for selectedDeviceIndex. Any exception is swallowed, so a failure part way leaves the earlier
         /// steps in effect.
         /// </summary>
         private void OnModeComboSelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
-                if (this.뻽뻺 < 0)
+                if (this.selectedDeviceIndex < 0)
                     return;
-                string selected = this.뻽뼫.SelectedItem.ToString();
-                this.뻽뽀 = this.뻽뼝.CurrentCell;
-                // Row 0, column 1 of 뻽뻭 is updated straight away so the grid shows the new mode
+                string selected = this.comboBoxLine1.SelectedItem.ToString();
+                this.currentLineCell = this.linesGridView.CurrentCell;
+                // Row 0, column 1 of settingsGridView is updated straight away so the grid shows the new mode
                 // before the rest of this method runs.
-                this.뻽뻭.Rows[0].Cells[1].Value = (object)selected;
-                // Slot 0 of the array for the current status row in 뻽뼝 holds the mode. Each status
-                // row 0 to 6 has its own array, and 뻽뻺 picks the entry inside it. For example,
-                // status row 2 with 뻽뻺 = 1 writes 뻽뻦[1][0].
-                if (this.뻽뽀.RowIndex == 0)
-                    this.뻽뼵[this.뻽뻺][0] = selected;
-                else if (this.뻽뽀.RowIndex == 1)
-                    this.뻽뼟[this.뻽뻺][0] = selected;
-                else if (this.뻽뽀.RowIndex == 2)
-                    this.뻽뻦[this.뻽뻺][0] = selected;
-                else if (this.뻽뽀.RowIndex == 3)
-                    this.뻽뻤[this.뻽뻺][0] = selected;
-                else if (this.뻽뽀.RowIndex == 4)
-                    this.뻽뼛[this.뻽뻺][0] = selected;
-                else if (this.뻽뽀.RowIndex == 5)
-                    this.뻽뼣[this.뻽뻺][0] = selected;
-                else if (this.뻽뽀.RowIndex == 6)
-                    this.뻽뼗[this.뻽뻺][0] = selected;
+                this.settingsGridView.Rows[0].Cells[1].Value = (object)selected;
+                // Slot 0 of the array for the current status row in linesGridView holds the mode. Each status
+                // row 0 to 6 has its own array, and selectedDeviceIndex picks the entry inside it. For example,
+                // status row 2 with selectedDeviceIndex = 1 writes availableSettings[1][0].
+                if (this.currentLineCell.RowIndex == 0)
+                    this.incomingCallSettings[this.selectedDeviceIndex][0] = selected;
+                else if (this.currentLineCell.RowIndex == 1)
+                    this.onCallSettings[this.selectedDeviceIndex][0] = selected;
+                else if (this.currentLineCell.RowIndex == 2)
+                    this.availableSettings[this.selectedDeviceIndex][0] = selected;
+                else if (this.currentLineCell.RowIndex == 3)
+                    this.awaySettings[this.selectedDeviceIndex][0] = selected;
+                else if (this.currentLineCell.RowIndex == 4)
+                    this.busySettings[this.selectedDeviceIndex][0] = selected;
+                else if (this.currentLineCell.RowIndex == 5)
+                    this.dndSettings[this.selectedDeviceIndex][0] = selected;
+                else if (this.currentLineCell.RowIndex == 6)
+                    this.notAvailableForCallsSettings[this.selectedDeviceIndex][0] = selected;
                 // Only the 뼯 mode unlocks the option cells in rows 1 to 6. Every other mode makes
                 // them read-only, so options can be edited only while that mode is chosen.
                 if (selected.Equals(Localization.GetLocalizedString(eg.뼯())))
                 {
-                    this.뻽뻭.Rows[1].Cells[1].ReadOnly = false;
-                    this.뻽뻭.Rows[2].Cells[1].ReadOnly = false;
-                    this.뻽뻭.Rows[3].Cells[1].ReadOnly = false;
-                    this.뻽뻭.Rows[4].Cells[1].ReadOnly = false;
-                    this.뻽뻭.Rows[5].Cells[1].ReadOnly = false;
-                    this.뻽뻭.Rows[6].Cells[1].ReadOnly = false;
-                    int index = this.뻽뼝.CurrentRow.Index;
+                    this.settingsGridView.Rows[1].Cells[1].ReadOnly = false;
+                    this.settingsGridView.Rows[2].Cells[1].ReadOnly = false;
+                    this.settingsGridView.Rows[3].Cells[1].ReadOnly = false;
+                    this.settingsGridView.Rows[4].Cells[1].ReadOnly = false;
+                    this.settingsGridView.Rows[5].Cells[1].ReadOnly = false;
+                    this.settingsGridView.Rows[6].Cells[1].ReadOnly = false;
+                    int index = this.linesGridView.CurrentRow.Index;
                     // The light is updated only when 뻽뻣 equals the 뻽뽑 entry for the current status
                     // row. For any other row the choice is stored but no device call is made.
                     if (this.뻽뻣.Equals(this.뻽뽑[index]))
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼓(this.뻽뻣);
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetRequestBlue(this.뻽뻣);
                 }
                 else
                 {
-                    this.뻽뻭.Rows[1].Cells[1].ReadOnly = true;
-                    this.뻽뻭.Rows[2].Cells[1].ReadOnly = true;
-                    this.뻽뻭.Rows[3].Cells[1].ReadOnly = true;
-                    this.뻽뻭.Rows[4].Cells[1].ReadOnly = true;
-                    this.뻽뻭.Rows[5].Cells[1].ReadOnly = true;
-                    this.뻽뻭.Rows[6].Cells[1].ReadOnly = true;
-                    int index = this.뻽뼝.CurrentRow.Index;
+                    this.settingsGridView.Rows[1].Cells[1].ReadOnly = true;
+                    this.settingsGridView.Rows[2].Cells[1].ReadOnly = true;
+                    this.settingsGridView.Rows[3].Cells[1].ReadOnly = true;
+                    this.settingsGridView.Rows[4].Cells[1].ReadOnly = true;
+                    this.settingsGridView.Rows[5].Cells[1].ReadOnly = true;
+                    this.settingsGridView.Rows[6].Cells[1].ReadOnly = true;
+                    int index = this.linesGridView.CurrentRow.Index;
                     // The device flag 뼓뼍 is set before the four calls that follow. Keep it first
                     // if those calls are reordered or new ones are added.
                     if (this.뻽뻣.Equals(this.뻽뽑[index]))
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼓뼍 = true;
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뻽();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼥();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼳();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뻽뻺].뼬();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightOff = true;
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].WaitForBlinkThread();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
                     }
                 }
                 // 뻶 runs only while the form flag 뼓뻦 is set. When the flag is clear, the method
                 // ends after the device update.
-                if (!this.mainConfigureForm.뼓뻦)
+                if (!this.mainConfigureForm.ShowSecondGrid)
                     return;
-                this.뻶();
+                this.BroadViewApp_FormClosed();
             }
             catch (Exception)
             {

@@ -11,7 +11,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Must be assigned before Save is clicked, because the save path waits on its
-        /// writeConfigManual gate and would throw on null.
+        /// mutexObject gate and would throw on null.
         /// </summary>
         public MainConfigureForm mainConfigureForm;
 
@@ -220,8 +220,8 @@ namespace TalveVo
             // Waits until no other writer holds the config gate, then closes it so other writers
             // block until Set below. Every path from here must reach Set, or those writers wait
             // forever.
-            mainConfigureForm.writeConfigManual.WaitOne();//wait
-            mainConfigureForm.writeConfigManual.Reset();
+            mainConfigureForm.mutexObject.WaitOne();//wait
+            mainConfigureForm.mutexObject.Reset();
 
             // Modifier and enable flags are stored even for disabled shortcuts, so a shortcut
             // keeps its combination when it is turned off and on again.
@@ -271,7 +271,7 @@ namespace TalveVo
             // Persists the user-scoped values before the gate reopens, so a writer released by Set
             // sees the saved file.
             Properties.BroadViewHotkeys.Default.Save();
-            mainConfigureForm.writeConfigManual.Set();//go
+            mainConfigureForm.mutexObject.Set();//go
             
             // Hidden, not closed, so the instance and its controls survive for the next time it is
             // shown.

@@ -137,6 +137,7 @@ namespace TalveVo
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
             InitializeFlowComponent();
+            InitializeBroadViewComponent();
 
             try
             {
@@ -572,6 +573,8 @@ namespace TalveVo
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            broadViewHotKeysForm = new BroadViewHotKeysForm();
+            broadViewHotKeysForm.mainConfigureForm = this;
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
@@ -862,6 +865,9 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // BroadView starts once the lights are listed: its page shows the first light's settings.
+            cbxLorrenexDevicesList.SelectedIndexChanged += BroadViewLightSelected;
+            BroadViewPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }

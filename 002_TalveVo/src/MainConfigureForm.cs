@@ -76,6 +76,7 @@ namespace TalveVo
 
 
 
+        internal BroadViewHotKeysForm broadViewHotKeysForm = null;
 
 
         internal ReasonCodesForm reasonCodesForm = null;
@@ -418,6 +419,7 @@ namespace TalveVo
 
         #region BroadView Platform Variables
 
+        private MyHttpServer httpServer = null;
 
         #endregion
 
@@ -1555,6 +1557,12 @@ namespace TalveVo
                     ConnectionsSettings.Default.UpgradeRequired = false;
                     ConnectionsSettings.Default.Save();
                 }
+                if (BroadViewHotkeys.Default.UpgradeRequired)
+                {
+                    BroadViewHotkeys.Default.Upgrade();
+                    BroadViewHotkeys.Default.UpgradeRequired = false;
+                    BroadViewHotkeys.Default.Save();
+                }
                 if (NameDisplaySettings.Default.UpgradeRequired)
                 {
                     NameDisplaySettings.Default.Upgrade();
@@ -1693,6 +1701,7 @@ namespace TalveVo
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
+            BroadViewPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
