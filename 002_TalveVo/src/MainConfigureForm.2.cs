@@ -138,6 +138,7 @@ namespace TalveVo
             InitializeFinesseComponent();
             InitializeFlowComponent();
             InitializeBroadViewComponent();
+            InitializePairingComponent();
 
             try
             {
@@ -570,9 +571,12 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            aboutForm = new About(this);
+            npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            connectionsForm = new ConnectionsForm(this);
             broadViewHotKeysForm = new BroadViewHotKeysForm();
             broadViewHotKeysForm.mainConfigureForm = this;
 
@@ -868,6 +872,8 @@ namespace TalveVo
             // BroadView starts once the lights are listed: its page shows the first light's settings.
             cbxLorrenexDevicesList.SelectedIndexChanged += BroadViewLightSelected;
             BroadViewPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // The platform chosen last is applied to the lights once they are listed (as its page choice does).
+            PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }
     }
 }
