@@ -331,9 +331,9 @@ namespace TalveVo
 
         private void ReconnectToBroadView(int delayMs)
         {
-            // The Windows Forms timer ticks on the thread that made it: it is made and started through the window's
-            // message loop, once.
-            mainConfigureForm.BeginInvoke(new Action(() =>
+            // The Windows Forms timer ticks on the thread that made it: it is made once and started on the window's
+            // thread (through its message loop from another thread).
+            Action startTimer = () =>
             {
                 if (reconnectDelayTimer == null)
                 {
@@ -342,7 +342,15 @@ namespace TalveVo
                 }
                 reconnectDelayTimer.Interval = delayMs;
                 reconnectDelayTimer.Start();
-            }));
+            };
+            if (mainConfigureForm.InvokeRequired)
+            {
+                mainConfigureForm.BeginInvoke(startTimer);
+            }
+            else
+            {
+                startTimer();
+            }
         }
 
         private void reconnectDelayTimer_Tick(object sender, EventArgs e)
