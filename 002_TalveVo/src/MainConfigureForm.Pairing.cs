@@ -361,6 +361,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
+                    }
                     if (genesysApp.bGenesysLoggedIn)
                     {
                         genesysApp.뻾();
@@ -475,6 +479,10 @@ namespace TalveVo
                     {
                         webexteamsApp.syncPresenceStateUpdate();
                     }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
+                    }
                     if (flowApp.isEnabled)
                     {
                         flowApp.UpdateDeviceStatus();
@@ -556,6 +564,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (flowApp.isEnabled)
                     {
@@ -645,6 +657,10 @@ namespace TalveVo
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (genesysApp.bGenesysLoggedIn)
                     {
@@ -1431,7 +1447,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                     }
                 }
+                broadviewApp.EnableDeviceFunctionsForActivities();
+                broadviewApp.RefreshStatusSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadviewApp.BroadViewApp_FormClosed();
+                }
+                broadviewApp.UpdateDeviceStatus();
             }
             catch
             {
@@ -1463,7 +1486,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                         }
                     }
+                    broadviewApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadviewApp.RefreshStatusSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadviewApp.BroadViewApp_FormClosed();
+                    }
                 }
             }
             catch

@@ -29,6 +29,7 @@ namespace TalveVo.Tests
             TalveVo.Properties.Settings.Default.Reset();
             ConfigSettingsBroadView.Default.Reset();
             BroadViewHotkeys.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             BroadViewAPI.StateFile = softphoneFile;
         }
 
@@ -41,6 +42,7 @@ namespace TalveVo.Tests
             TalveVo.Properties.Settings.Default.Reset();
             ConfigSettingsBroadView.Default.Reset();
             BroadViewHotkeys.Default.Reset();
+            DeviceAppConfiguration.Default.Reset();
             Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", null);
             Environment.SetEnvironmentVariable("LORRENEX_STUB_TYPE", null);
             BlynclightStandIn.Reset();
@@ -106,28 +108,29 @@ namespace TalveVo.Tests
             }
         }
 
-        // Choosing the page connects once the softphone runs (a connect that fails is tried again after 5 s); each
-        // presence it reports goes through the mapping into the light step, which takes the light that follows
-        // BroadView alone. A presence text is none of BroadView's statuses, so the status stays offline and the
-        // light is told that, which it shows nothing for. Another page disconnects.
+        // Choosing the page puts BroadView's tag on the lights (the pairing) and connects once the softphone runs (a
+        // connect that fails is tried again after 5 s); each presence it reports goes through the mapping into the
+        // light step, which takes the lights that follow BroadView. A presence text is none of BroadView's statuses,
+        // so the status stays offline and the lights are told that, which they show nothing for. Another page
+        // disconnects.
         [Fact]
         public void ChoosingBroadViewConnectsAndEachPresenceReachesTheMappingAndTheLightStepUntilAnotherPageIsChosen()
         {
             Start();
             LorrenexDevices light = form.aoLorrenexDevices[0], other = form.aoLorrenexDevices[1];
-            light.activeClients = a.eg.뻽뼢();
-            other.activeClients = a.eg.뻽뽖();
             BroadViewApp broadView = ChooseBroadView();
+            Assert.Equal(a.eg.뻽뼢(), light.activeClients);
+            Assert.Equal(a.eg.뻽뼢(), other.activeClients);
             Assert.False(broadView.bIsConnectedToBroadView);
 
             Softphone("Available");
-            WaitFor(() => broadView.bIsConnectedToBroadView && light.StatusChanged, "no reconnect, or Available not taken to the light step");
+            WaitFor(() => broadView.bIsConnectedToBroadView && light.StatusChanged && other.StatusChanged, "no reconnect, or Available not taken to the light step");
             Assert.Equal(a.eg.뼆뼆(), broadView.뻽뻣);
-            Assert.False(other.StatusChanged);
 
             light.StatusChanged = false;
+            other.StatusChanged = false;
             Softphone("Busy");
-            WaitFor(() => light.StatusChanged, "Busy not taken to the light step");
+            WaitFor(() => light.StatusChanged && other.StatusChanged, "Busy not taken to the light step");
             Assert.Equal(a.eg.뼆뼆(), broadView.뻽뻣);
             Assert.False(broadView.뻽뻼);
             Assert.Equal("Off", BlynclightStandIn.Light(0).Colour);
@@ -176,6 +179,7 @@ namespace TalveVo.Tests
             form.teamsApp.Enabled = true;
             form.teamsApp.OnCall = true;
             form.teamsApp.sCurrentActivityStatus = a.eg.뼆뼆();
+            form.bManageDeviceIndependentlyInPhonesForm = true;
             BroadViewApp broadView = form.broadviewApp;
             broadView.LoadLightSettings();
             EnableRow(broadView.availableSettings, 1, a.eg.뼆뼋());
