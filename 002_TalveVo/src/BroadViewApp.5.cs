@@ -9,6 +9,7 @@ using System.Runtime.Remoting.Contexts;
 using static System.Net.WebRequestMethods;
 
 using CommunicatorLib;
+using BroadViewClient;
 using System.Net.Http;
 
 namespace TalveVo

@@ -1,3 +1,4 @@
+using Clifton.Core.Pipes;
 using static System.Net.Mime.MediaTypeNames;
 using Newtonsoft.Json;
 using System.Management.Instrumentation;

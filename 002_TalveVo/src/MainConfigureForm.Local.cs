@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using BroadViewClient;
 using System.Diagnostics;
 using Microsoft.Lync.Model;
 using EmsPlatformServicesApi;
