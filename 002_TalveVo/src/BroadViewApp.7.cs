@@ -50,6 +50,21 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 == true && mainConfigureForm.ringCentralApp.뼬뽂 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 == true && mainConfigureForm.exchangeApp.뼤뽗 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected == true && mainConfigureForm.broadsoftApp.broadsoftPBX == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.IsPriority == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -59,6 +74,16 @@ namespace TalveVo
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뽏 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn == true && (mainConfigureForm.slackApp.hasPriority == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 == true && (mainConfigureForm.webexteamsApp.뽂뽕 == true))
 					{
@@ -116,6 +141,21 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 == true && mainConfigureForm.ringCentralApp.뼬뽂 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 == true && mainConfigureForm.exchangeApp.뼤뽗 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected == true && mainConfigureForm.broadsoftApp.broadsoftPBX == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.IsPriority == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -125,6 +165,16 @@ namespace TalveVo
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뽏 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn == true && (mainConfigureForm.slackApp.hasPriority == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 == true && (mainConfigureForm.webexteamsApp.뽂뽕 == true))
 					{
@@ -161,6 +211,21 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 == true && mainConfigureForm.ringCentralApp.뼬뼦 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 == true && mainConfigureForm.exchangeApp.뼤뽠 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected == true && mainConfigureForm.broadsoftApp.cloudConnet == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.zoomActive == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -170,6 +235,16 @@ namespace TalveVo
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뼸 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn == true && (mainConfigureForm.slackApp.isPrimary == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 == true && (mainConfigureForm.webexteamsApp.뽂뻻 == true))
 					{

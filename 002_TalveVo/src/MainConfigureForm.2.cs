@@ -78,6 +78,7 @@ namespace TalveVo
 
             skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
+            exchangeApp = new ExchangeApp();
             broadsoftApp = new BroadsoftApp();
             zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
@@ -136,9 +137,14 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
+            InitializeBroadsoftComponent();
+            InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializeBroadViewComponent();
+            InitializeExchangeComponent();
             InitializePairingComponent();
+            InitializeDevicesComponent();
+            InitializeSlackComponent();
 
             try
             {
@@ -571,17 +577,27 @@ namespace TalveVo
             // initialized. An integration that opens or updates a dialog during its own Initialize
             // therefore finds the dialog already wired.
             formLorrenexHotPlug.mainConfigureForm = this;
+            hotKeyMonitor = new HotKeyMonitor();
+            hotKeyMonitor.mainConfigureForm = this;
             aboutForm = new About(this);
+            updateDisplayForm = new UpdateDisplayForm(this);
+            autoUpdateConfigurationForm = new AutoUpdateConfigurationForm(this);
+            devicesForm = new DevicesForm();
+            devicesForm.mainForm = this;
             npConfigurationForm = new NPConfigurationForm(this);
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            slackCustomStatusForm = new SlackCustomStatusForm(this);
+            addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
             connectionsForm = new ConnectionsForm(this);
             broadViewHotKeysForm = new BroadViewHotKeysForm();
             broadViewHotKeysForm.mainConfigureForm = this;
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
+            exchangeApp.mainConfigureForm = this;
+            exchangeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -626,10 +642,12 @@ namespace TalveVo
 
             // The loop runs MAX_NUM_RADIO_BUTTONS times over the array that GetAll returned for
             // that same count. It assumes GetAll fills every slot. A shorter array, or a null
-            // entry, throws here. Each device gets the form before Init.
+            // entry, throws here. Each device gets the form and the devices dialog before Init, so
+            // devicesForm must already exist.
             for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
             {
                 aoLorrenexDevices[i].mainConfigureForm = this;
+                aoLorrenexDevices[i].devicesForm = devicesForm;
                 aoLorrenexDevices[i].Init();
             }
 
@@ -644,13 +662,19 @@ namespace TalveVo
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
+            LoadClientConfiguration();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
+            cbxLorrenexDevicesList.SelectedIndexChanged += PureConnectLightSelected;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += BroadsoftLightSelected;
+            BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
+            SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -684,7 +708,7 @@ namespace TalveVo
             textBoxJabberAutoStatus.MouseHover += ShowHoverTip;
             label47.MouseHover += ShowHoverTip;
             label7.MouseHover += ShowHoverTip;
-            buttonConnectGenesys.MouseHover += ShowHoverTip;
+            buttonConnectGenesys.MouseHover += ShowGenesysConnectTooltip;
             buttonConnectGenesysPremium.MouseHover += ShowHoverTip;
 
             toolStripMenuItem5.DropDownOpened += SetFirstMenuItemDarkText;
@@ -700,6 +724,8 @@ namespace TalveVo
             textBoxHotKey2.CharacterCasing = CharacterCasing.Upper;
             textBoxHotKey3.CharacterCasing = CharacterCasing.Upper;
             textBoxHotKey4.CharacterCasing = CharacterCasing.Upper;
+
+            dockingStateListener.OnDockingStateChanged += new DockingStateListener.DockingStateChangedEventHandler(OnDockingStateChanged);
 
             // Controls that change look when enabled or disabled get both handlers, EnabledChanged
             // and Paint. The pairs must stay together so the disabled look is redrawn
@@ -872,8 +898,17 @@ namespace TalveVo
             // BroadView starts once the lights are listed: its page shows the first light's settings.
             cbxLorrenexDevicesList.SelectedIndexChanged += BroadViewLightSelected;
             BroadViewPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
+            // lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
+            RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+
+            // The Exchange tab handler is called directly with an empty string as its argument, to
+            // set that tab's initial state. It runs on the UI thread while the background worker
+            // may already be running.
+            tabSettingsExchange_Selecting("");
         }
     }
 }

@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Threading;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
+using RingCentral.Net;
 using System.Xml;
 using System.Configuration;
 using System.Reflection;
@@ -82,6 +83,7 @@ namespace TalveVo
 
         internal SkypeForBusinessApp skypeApp;
         internal RingCentralApp ringCentralApp;
+        internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;

@@ -155,6 +155,10 @@ namespace TalveVo
                     ApplyBroadsoftToAllDevices();
                     ApplyBroadsoftToAllDevicesIfNoneConnected();
                     break;
+                case EXCHG:
+                    ApplyExchangeToAllDevices();
+                    ApplyExchangeToAllDevicesIfNoneConnected();
+                    break;
             }
         }
 
@@ -361,6 +365,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
+                    }
                     if (broadviewApp.bIsConnectedToBroadView)
                     {
                         broadviewApp.UpdateDeviceStatus();
@@ -475,6 +483,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
+                    }
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
@@ -573,6 +585,10 @@ namespace TalveVo
                     {
                         flowApp.UpdateDeviceStatus();
                     }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
+                    }
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
@@ -653,6 +669,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
                     }
                     if (webexteamsApp.뽕뼢)
                     {
@@ -788,7 +808,13 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                     }
                 }
+                slackApp.EnableDeviceFunctionsForActivities();
+                slackApp.RefreshGrid();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    slackApp.SaveSettings();
+                }
             }
             catch
             {
@@ -820,7 +846,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                         }
                     }
+                    slackApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    slackApp.RefreshGrid();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        slackApp.SaveSettings();
+                    }
                 }
             }
             catch
@@ -1684,7 +1716,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                     }
                 }
+                broadsoftApp.EnableDeviceFunctionsForActivities();
+                broadsoftApp.UpdateSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadsoftApp.SaveColorSettings();
+                }
+                broadsoftApp.ResetRow2Option();
             }
             catch
             {
@@ -1716,7 +1755,95 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                         }
                     }
+                    broadsoftApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadsoftApp.UpdateSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadsoftApp.SaveColorSettings();
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Puts the Exchange tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppDToAllDevices()). A light without a tag,
+        /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
+        /// form appended, unless it already holds the tag. With no light connected nothing runs here.
+        /// </summary>
+        internal void ApplyExchangeToAllDevices()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices <= 0)
+                {
+                    return;
+                }
+                for (int i = 0; i < iNumberOfLorrenexDevices; i++)
+                {
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                    {
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
+                        }
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()))
+                        {
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뽝();
+                        }
+                    }
+                    else
+                    {
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
+                    }
+                }
+                exchangeApp.뻽();
+                DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    exchangeApp.SaveSettingsToConfig();
+                }
+                exchangeApp.뽐();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Acts only when no light is connected (first commit: TalveVo.decompiled.cs ApplyAppDToAllDevicesIfNoneConnected()). It then tags every
+        /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
+        /// suffix form appended rather than replaced.
+        /// </summary>
+        internal void ApplyExchangeToAllDevicesIfNoneConnected()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices == 0)
+                {
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
+                    {
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                        {
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()))
+                            {
+                                aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뽝();
+                            }
+                        }
+                        else
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
+                        }
+                    }
+                    exchangeApp.뻽();
+                    DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        exchangeApp.SaveSettingsToConfig();
+                    }
                 }
             }
             catch

@@ -83,6 +83,7 @@ namespace TalveVo
         /// value here does not by itself mean the form is open. IsDisposed tells whether it has
         /// been closed.
         /// </summary>
+        internal DevicesForm devicesForm = null;
 
         internal ConnectionsForm connectionsForm = null;
 
@@ -101,6 +102,9 @@ namespace TalveVo
 
 
 
+        internal SlackCustomStatusForm slackCustomStatusForm = null;
+
+        internal AddSlackCustomStatusForm addSlackCustomStatusForm = null;
 
         #region 3rd Party Plugin Variables
 
@@ -361,6 +365,7 @@ namespace TalveVo
         private bool bMonitorRunning3 = false;
         private bool bMonitorRunning4 = false;
 
+        internal HotKeyMonitor hotKeyMonitor = null;
 
         internal bool bHotKeysEnabled;
 
@@ -386,7 +391,9 @@ namespace TalveVo
         /// wait count as one. As a field initializer it exists before the constructor body runs.
         /// </summary>
         private EventWaitHandle directoryConfiguredEvent = new AutoResetEvent(false);
+        private UpdateDisplayForm updateDisplayForm = null;
 
+        private AutoUpdateConfigurationForm autoUpdateConfigurationForm = null;
 
         #endregion
 
@@ -1720,7 +1727,11 @@ namespace TalveVo
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
             BroadViewPlatformChosen(e.TabPage.Name);
+            BroadsoftPlatformChosen(e.TabPage.Name);
+            RingCentralPlatformChosen(e.TabPage.Name);
+            tabSettingsExchange_Selecting(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
+            SlackPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -271,6 +271,7 @@ namespace TalveVo.Tests
             Assert.Equal(0, MessagesWhile(() => hotKeys.buttonEx_savechanges.PerformClick()));
             Assert.True(BroadViewHotkeys.Default.AnswerCallHotKeyEnabled);
             Assert.Equal("A", BroadViewHotkeys.Default.AnswerCallLetterKey);
+            hotKeys.Dispose();
         }
     }
 }
