@@ -111,6 +111,34 @@ namespace TalveVo
 			}
 		}
 
+		/// <summary>
+		/// A disposed window cannot be shown again, so a closed one is replaced with a new
+		/// instance. Position is set after Show, centring the child on this form. For example, a
+		/// 600-wide parent at X=100 with a 300-wide child puts the child at X=250.
+		/// </summary>
+		void BroadViewHotKeysLinkClicked(object sender, LinkLabelLinkClickedEventArgs args)
+		{
+			if (this.broadViewHotKeysForm.IsDisposed)
+			{
+				this.broadViewHotKeysForm = new BroadViewHotKeysForm();
+				this.broadViewHotKeysForm.mainConfigureForm = this;
+				this.broadViewHotKeysForm.Show();
+				this.broadViewHotKeysForm.StartPosition = FormStartPosition.Manual;
+				this.broadViewHotKeysForm.Location = new Point(this.Location.X + (base.Width - this.broadViewHotKeysForm.Width) / 2, this.Location.Y + (base.Height - this.broadViewHotKeysForm.Height) / 2);
+				this.broadViewHotKeysForm.BringToFront();
+				return;
+			}
+			if (this.broadViewHotKeysForm == null)
+			{
+				this.broadViewHotKeysForm = new BroadViewHotKeysForm();
+				this.broadViewHotKeysForm.mainConfigureForm = this;
+			}
+			this.broadViewHotKeysForm.Show();
+			this.broadViewHotKeysForm.StartPosition = FormStartPosition.Manual;
+			this.broadViewHotKeysForm.Location = new Point(this.Location.X + (base.Width - this.broadViewHotKeysForm.Width) / 2, this.Location.Y + (base.Height - this.broadViewHotKeysForm.Height) / 2);
+			this.broadViewHotKeysForm.BringToFront();
+		}
+
         /// <summary>
         /// identifyDeviceIndex is a single field shared with the worker thread, so a second
         /// identify that starts before the first ends redirects both to the new device.

@@ -22,10 +22,13 @@ namespace TalveVo
         internal Label 뻿뼏;
         internal Button 뻿뼱;
 
+        // The link that opens BroadView's hot keys window (BroadViewHotKeysLinkClicked, MainConfigureForm.29.cs).
+        internal LinkLabel linkLabelBroadViewHotKeys;
+
         /// <summary>
         /// Creates the BroadView page's controls and puts them on the page: the statuses grid (text and image column)
         /// and the settings grid (setting, value in a list cell), which BroadViewApp.InitializeGrids fills, the help
-        /// caption and text, the busy text and its button.
+        /// caption and text, the busy text and its button, and the link to the hot keys window.
         /// </summary>
         private void InitializeBroadViewComponent()
         {
@@ -38,6 +41,8 @@ namespace TalveVo
             this.뻿뻹 = new Label { Name = "뻿뻹", AutoSize = true };
             this.뻿뼏 = new Label { Name = "뻿뼏", AutoSize = true };
             this.뻿뼱 = new Button { Name = "뻿뼱", AutoSize = true };
+            this.linkLabelBroadViewHotKeys = new LinkLabel { Name = "linkLabelBroadViewHotKeys", Text = "linkLabelBroadViewHotKeys", AutoSize = true };
+            this.linkLabelBroadViewHotKeys.LinkClicked += BroadViewHotKeysLinkClicked;
             Control pagePanel = this.tabControlGeneral.TabPages[BROADVIEW_APP].Controls[0];
             pagePanel.Controls.Add(this.뻿뻥);
             pagePanel.Controls.Add(this.뽄뼬);
@@ -45,6 +50,7 @@ namespace TalveVo
             pagePanel.Controls.Add(this.뻿뻹);
             pagePanel.Controls.Add(this.뻿뼏);
             pagePanel.Controls.Add(this.뻿뼱);
+            pagePanel.Controls.Add(this.linkLabelBroadViewHotKeys);
         }
 
         /// <summary>

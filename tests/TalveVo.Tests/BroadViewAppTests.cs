@@ -250,14 +250,18 @@ namespace TalveVo.Tests
             return messages;
         }
 
-        // The hot keys window (its controls named by hidden strings, tokens) refuses a hot key switched on with no key, with its own message, and stores nothing;
-        // with a key and a modifier it stores them.
+        // The hot keys window, opened from the BroadView page's link (its controls are named by hidden strings, tokens),
+        // refuses a hot key switched on with no key with its own message and stores nothing; with a key and a modifier
+        // it stores them.
         [Fact]
         public void HotKeyWithoutAKeyIsRefusedWithItsOwnMessage()
         {
             Start();
+            LinkLabel link = form.linkLabelBroadViewHotKeys;
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
             BroadViewHotKeysForm hotKeys = form.broadViewHotKeysForm;
-            hotKeys.Show();
+            Assert.True(hotKeys.Visible, "the link did not open the hot keys window");
             CheckBox answer = (CheckBox)hotKeys.Controls.Find(a.eg.뼙뼓(), true)[0];
             TextBox key = (TextBox)hotKeys.Controls.Find(a.eg.뼙뼍(), true)[0];
             answer.Checked = true;
