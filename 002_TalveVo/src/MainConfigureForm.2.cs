@@ -143,6 +143,7 @@ namespace TalveVo
             InitializeBroadsoftComponent();
             InitializeRingCentralComponent();
             InitializeFlowComponent();
+            InitializeBroadViewComponent();
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeDevicesComponent();
@@ -593,6 +594,8 @@ namespace TalveVo
             slackCustomStatusForm = new SlackCustomStatusForm(this);
             addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
             connectionsForm = new ConnectionsForm(this);
+            broadViewHotKeysForm = new BroadViewHotKeysForm();
+            broadViewHotKeysForm.mainConfigureForm = this;
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
@@ -898,6 +901,9 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // BroadView starts once the lights are listed: its page shows the first light's settings.
+            cbxLorrenexDevicesList.SelectedIndexChanged += BroadViewLightSelected;
+            BroadViewPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;

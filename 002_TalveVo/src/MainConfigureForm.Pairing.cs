@@ -369,6 +369,10 @@ namespace TalveVo
                     {
                         exchangeApp.뽐();
                     }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
+                    }
                     if (genesysApp.bGenesysLoggedIn)
                     {
                         genesysApp.뻾();
@@ -487,6 +491,10 @@ namespace TalveVo
                     {
                         webexteamsApp.syncPresenceStateUpdate();
                     }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
+                    }
                     if (flowApp.isEnabled)
                     {
                         flowApp.UpdateDeviceStatus();
@@ -568,6 +576,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (flowApp.isEnabled)
                     {
@@ -665,6 +677,10 @@ namespace TalveVo
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (genesysApp.bGenesysLoggedIn)
                     {
@@ -1463,7 +1479,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                     }
                 }
+                broadviewApp.EnableDeviceFunctionsForActivities();
+                broadviewApp.RefreshStatusSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadviewApp.BroadViewApp_FormClosed();
+                }
+                broadviewApp.UpdateDeviceStatus();
             }
             catch
             {
@@ -1495,7 +1518,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                         }
                     }
+                    broadviewApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadviewApp.RefreshStatusSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadviewApp.BroadViewApp_FormClosed();
+                    }
                 }
             }
             catch
