@@ -2,8 +2,9 @@ namespace TalveVo
 {
     /// <summary>
     /// Hidden strings that ManualApp.4.cs reads through AppStrings.Values: the status and settings rows' names, the
-    /// choices its handlers compare and set, the states it selects and the app name it looks for on a light. Their
-    /// data is not in the code; each member gives its own name as a token.
+    /// choices its handlers compare and set. Their data is not in the code; each member gives its own name as a token.
+    /// (The states SelectCurrentState selects and the app name it looks for on a light are the a.eg accessors that
+    /// ManualApp.2.cs and .8.cs set and tag them with.)
     /// </summary>
     internal static class AppStrings
     {
@@ -27,7 +28,6 @@ namespace TalveVo
             internal static string Light() { return nameof(Light); }
             internal static string LightHeader() { return nameof(LightHeader); }
             internal static string LightOff() { return nameof(LightOff); }
-            internal static string ManualAppName() { return nameof(ManualAppName); }
             internal static string NoChange() { return nameof(NoChange); }
             internal static string NoColor() { return nameof(NoColor); }
             internal static string NonLockingHotkey() { return nameof(NonLockingHotkey); }
@@ -43,12 +43,6 @@ namespace TalveVo
             internal static string ShiftKey() { return nameof(ShiftKey); }
             internal static string ShiftLight() { return nameof(ShiftLight); }
             internal static string SoftKeys() { return nameof(SoftKeys); }
-            internal static string StateAvailable() { return nameof(StateAvailable); }
-            internal static string StateAway() { return nameof(StateAway); }
-            internal static string StateBusy() { return nameof(StateBusy); }
-            internal static string StateDoNotDisturb() { return nameof(StateDoNotDisturb); }
-            internal static string StateOffline() { return nameof(StateOffline); }
-            internal static string StateOnCall() { return nameof(StateOnCall); }
             internal static string Vibrate() { return nameof(Vibrate); }
         }
     }

@@ -100,7 +100,7 @@ namespace TalveVo
               else if (!뼥뼕.Equals(AppStrings.Values.Idle()))
               {
                 mainConfigureForm.aoLorrenexDevices[뼥뻺].lightOff = false;
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].Blink(false, AppStrings.Values.ManualAppName());
+                mainConfigureForm.aoLorrenexDevices[뼥뻺].Blink(false, a.eg.뼓뼉());
               }
             }
           }
@@ -631,7 +631,7 @@ namespace TalveVo
         // skipped as well.
         if (dgvStatusList.RowCount == 0) return;
 
-        if (manualUserStatus.Equals(AppStrings.Values.StateOnCall()))
+        if (manualUserStatus.Equals(a.eg.뼆뽐()))
         {
           // Moving to row 6 first forces the grid out of edit mode, which is the only way a
           // pending edit gets committed; selecting the target row directly would leave an open
@@ -639,7 +639,7 @@ namespace TalveVo
           dgvStatusList.CurrentCell = dgvStatusList.Rows[6].Cells[0]; //Force exit out of editmode is the only way to commit.
           dgvStatusList.CurrentCell = dgvStatusList.Rows[0].Cells[0];
         }
-        else if (manualUserStatus.Equals(AppStrings.Values.StateAvailable()))
+        else if (manualUserStatus.Equals(a.eg.뼆뼍()))
         {
           dgvStatusList.CurrentCell = dgvStatusList.Rows[6].Cells[0];
           dgvStatusList.CurrentCell = dgvStatusList.Rows[1].Cells[0];
@@ -649,22 +649,22 @@ namespace TalveVo
           mainConfigureForm.dbManualTitle.Text = Localization.GetLocalizedString(AppStrings.Values.AvailableColor());
         
         }
-        else if (manualUserStatus.Equals(AppStrings.Values.StateAway()))
+        else if (manualUserStatus.Equals(a.eg.뻽뼕()))
         {
           dgvStatusList.CurrentCell = dgvStatusList.Rows[6].Cells[0];
           dgvStatusList.CurrentCell = dgvStatusList.Rows[2].Cells[0];
         }
-        else if (manualUserStatus.Equals(AppStrings.Values.StateBusy()))
+        else if (manualUserStatus.Equals(a.eg.뻽뽈()))
         {
           dgvStatusList.CurrentCell = dgvStatusList.Rows[6].Cells[0];
           dgvStatusList.CurrentCell = dgvStatusList.Rows[3].Cells[0];
         }
-        else if (manualUserStatus.Equals(AppStrings.Values.StateDoNotDisturb()))
+        else if (manualUserStatus.Equals(a.eg.뼆뻵()))
         {
           dgvStatusList.CurrentCell = dgvStatusList.Rows[6].Cells[0];
           dgvStatusList.CurrentCell = dgvStatusList.Rows[4].Cells[0];
         }
-        else if (manualUserStatus.Equals(AppStrings.Values.StateOffline()))
+        else if (manualUserStatus.Equals(a.eg.뼆뼆()))
         {
           dgvStatusList.CurrentCell = dgvStatusList.Rows[6].Cells[0];
           dgvStatusList.CurrentCell = dgvStatusList.Rows[5].Cells[0];
@@ -674,7 +674,7 @@ namespace TalveVo
         {
           // The grids can be edited only when a device is connected, the flag is set, and the
           // device lists this app among its applications; otherwise all four are disabled.
-          if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && bManualActive && mainConfigureForm.aoLorrenexDevices[뼥뻺].activeClients.Contains(AppStrings.Values.ManualAppName()))
+          if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && bManualActive && mainConfigureForm.aoLorrenexDevices[뼥뻺].activeClients.Contains(a.eg.뼓뼉()))
           {
             dgvBody.Enabled = true;
             dgvColor.Enabled = true;

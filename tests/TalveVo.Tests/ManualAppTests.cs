@@ -83,7 +83,8 @@ namespace TalveVo.Tests
         }
 
         // Choosing the page starts ManualApp on its grids; two statuses chosen on the page (busy, then available)
-        // each reach both manual lights with their colour; another page stops it and switches its lights off.
+        // each reach both manual lights with their colour; a light chosen in the lights list shows the status shown;
+        // another page stops it and switches its lights off.
         [Fact]
         public void ChoosingItsPageStartsManualAndEachStatusChosenReachesItsLights()
         {
@@ -108,6 +109,13 @@ namespace TalveVo.Tests
             Assert.Equal(a.eg.뼆뼍(), app.뼥뼕);
             Assert.Equal("Blue", BlynclightStandIn.Light(0).Colour);
             Assert.Equal("Blue", BlynclightStandIn.Light(1).Colour);
+
+            // Another light chosen in the lights list becomes ManualApp's light, and the status grid goes back to the
+            // status shown.
+            statuses.CurrentCell = statuses.Rows[6].Cells[0];
+            form.cbxLorrenexDevicesList.SelectedIndex = 1;
+            Assert.Equal(1, app.뼥뻺);
+            Assert.Equal(1, statuses.CurrentCell.RowIndex);
 
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
             Assert.False(app.bManualActive);
