@@ -157,5 +157,22 @@ namespace TalveVo
         internal static string OverrideDirectId { get { return nameof(OverrideDirectId); } }
         internal static string SuppressAutoDeleteId { get { return nameof(SuppressAutoDeleteId); } }
         internal static string IgnoreAutoDeleteId { get { return nameof(IgnoreAutoDeleteId); } }
+
+        // Hidden strings that PhubApp.2.cs looks up as Localization.aaaa.*: the texts of the Phub settings grid's
+        // choices that it compares and sets. Their text is not in the commit; each gives its own name, a token.
+        internal static class aaaa
+        {
+            internal const string Local_SPEAKER = nameof(Local_SPEAKER);
+            internal const string Local_SPEAKER_EARPIECE = nameof(Local_SPEAKER_EARPIECE);
+            internal const string Local_define_disable = nameof(Local_define_disable);
+            internal const string Local_define_enable = nameof(Local_define_enable);
+            internal const string Local_modelname_DefaultKeymap = nameof(Local_modelname_DefaultKeymap);
+            internal const string Local_page_access_custom_setting = nameof(Local_page_access_custom_setting);
+            internal const string Local_page_listen_amplified_default_speaker = nameof(Local_page_listen_amplified_default_speaker);
+            internal const string Local_page_listen_normal_default_speaker = nameof(Local_page_listen_normal_default_speaker);
+            internal const string Local_page_multicast_defaultcall = nameof(Local_page_multicast_defaultcall);
+            internal const string Local_page_multicast_listenall = nameof(Local_page_multicast_listenall);
+            internal const string Page_multicast = nameof(Page_multicast);
+        }
     }
 }

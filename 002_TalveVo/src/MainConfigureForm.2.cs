@@ -142,6 +142,7 @@ namespace TalveVo
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeSlackComponent();
+            InitializePhubComponent();
 
             try
             {
@@ -598,6 +599,9 @@ namespace TalveVo
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
             phubApp.Initialize();
+            뻽뼤();
+            뻽뽐();
+            cbxLorrenexDevicesList.SelectedIndexChanged += PhubLightSelected;
             broadviewApp.mainConfigureForm = this;
             broadviewApp.Initialize();
             ivesApp.mainConfigureForm = this;
@@ -882,6 +886,9 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

@@ -1022,7 +1022,12 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                     }
                 }
+                phubApp.EnableDeviceFunctionsForActivities();
+                phubApp.RefreshGridSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                    phubApp.SaveConfigSettings();
+                phubApp.UpdateDevices();
             }
             catch
             {
@@ -1054,7 +1059,11 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                         }
                     }
+                    phubApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    phubApp.RefreshGridSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                        phubApp.SaveConfigSettings();
                 }
             }
             catch

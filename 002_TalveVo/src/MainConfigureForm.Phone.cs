@@ -5,11 +5,7 @@ namespace TalveVo {
     using System.Drawing.Imaging;
     using System.Management;
     using Newtonsoft.Json;
-    using PureCloudPlatform.Client.V2.Api;
-    using PureCloudPlatform.Client.V2.Client;
     using PureCloudPlatform.Client.V2.Model;
-    using MetroFramework;
-    using WindowsInput;
     using genesyslib;
 	using System.Security.Principal;
 	using System.Runtime;
@@ -23,10 +19,10 @@ namespace TalveVo {
         /// </summary>
         internal void OnDeviceAttached() {
 
-            뻶뼮 = true;
+            isEnabled = true;
 
             if (!뻾뽘) {
-                뼾();
+                InitializeGrids();
             }
 
             try {
@@ -34,15 +30,15 @@ namespace TalveVo {
                     // The connector is built and subscribed only while 뻾뽐 is false. 뻾뽐 becomes
                     // true only after all four handlers are attached, so a repeated attach does
                     // not double-subscribe and cause each event to fire twice.
-                    뻾뼤 = new HubSDKConnector(a.eg.뽓());
-                    뻾뼤.SDKError += new HubSDKConnector.
-                            SDKErrorHandler(this.뼾);
-                    뻾뼤.SDKInfo += new HubSDKConnector.
-                            SDKInfoHandler(this.뼾);
-                    뻾뼤.CallStateChanged += new HubSDKConnector.
-                            CallStateChangedHandler(this.뼾);
-                    뻾뼤.HeadsetStateChanged += new HubSDKConnector.
-                            HeadsetStateChangedHandler(this.뼾);
+                    hubSDKConnector = new HubSDKConnector(a.eg.뽓());
+                    hubSDKConnector.SDKError += new HubSDKConnector.
+                            SDKErrorHandler(this.SDKErrorHandler);
+                    hubSDKConnector.SDKInfo += new HubSDKConnector.
+                            SDKInfoHandler(this.SDKInfoHandler);
+                    hubSDKConnector.CallStateChanged += new HubSDKConnector.
+                            CallStateChangedHandler(this.LogCallEvent);
+                    hubSDKConnector.HeadsetStateChanged += new HubSDKConnector.
+                            HeadsetStateChangedHandler(this.LogHeadsetEvent);
                     뻾뽐 = true;
                 }
             } catch (Exception) {
@@ -50,18 +46,18 @@ namespace TalveVo {
 
             // With a count of zero the controls stay disabled, even though the connector is
             // already subscribed.
-            if (mainConfigureForm.뼳뼳 > 0) {
+            if (mainConfigureForm.iNumberOfLorrenexDevices > 0) {
                 mainConfigureForm.뼜뽝.Enabled = true;
-                mainConfigureForm.뼋뻡.Enabled = true;
+                mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
                 mainConfigureForm.뼋뼙.Enabled = true;
-                뻾뻾.Enabled = true;
-                if (mainConfigureForm.뼓뽎) {
-                    // This control is enabled only when 뼓뽎 is set. Detach always disables it.
-                    뻾뻧.Enabled = true;
+                dataGridView1.Enabled = true;
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) {
+                    // This control is enabled only when bManageDeviceIndependentlyInPhonesForm is set. Detach always disables it.
+                    dataGridView2.Enabled = true;
                 }
                 mainConfigureForm.뼋뼾.Enabled = true;
                 mainConfigureForm.뼋뻧.Enabled = true;
-                뻡();
+                UpdateDevices();
             }
         }
 
@@ -72,14 +68,14 @@ namespace TalveVo {
                     // Removing a new delegate works because delegate equality compares the target
                     // and the method, so each line unsubscribes the handler added on attach.
                     if (뻾뽐) {
-                        뻾뼤.SDKError -= new HubSDKConnector.
-                            SDKErrorHandler(this.뼾);
-                        뻾뼤.SDKInfo -= new HubSDKConnector.
-                            SDKInfoHandler(this.뼾);
-                        뻾뼤.CallStateChanged -= new HubSDKConnector.
-                            CallStateChangedHandler(this.뼾);
-                        뻾뼤.HeadsetStateChanged -= new HubSDKConnector.
-                            HeadsetStateChangedHandler(this.뼾);
+                        hubSDKConnector.SDKError -= new HubSDKConnector.
+                            SDKErrorHandler(this.SDKErrorHandler);
+                        hubSDKConnector.SDKInfo -= new HubSDKConnector.
+                            SDKInfoHandler(this.SDKInfoHandler);
+                        hubSDKConnector.CallStateChanged -= new HubSDKConnector.
+                            CallStateChangedHandler(this.LogCallEvent);
+                        hubSDKConnector.HeadsetStateChanged -= new HubSDKConnector.
+                            HeadsetStateChangedHandler(this.LogHeadsetEvent);
                         // Clearing the flag lets the next attach subscribe again.
                         뻾뽐 = false;
                     }
@@ -91,15 +87,15 @@ namespace TalveVo {
                       a.eg.뻶뼆() + e.Message);
             }
 
-            mainConfigureForm.뼋뻡.Enabled = false;
+            mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
             mainConfigureForm.뼋뼙.Enabled = false;
-            뻾뻾.Enabled = false;
-            뻾뻧.Enabled = false;
+            dataGridView1.Enabled = false;
+            dataGridView2.Enabled = false;
             mainConfigureForm.뼋뼾.Enabled = false;
             mainConfigureForm.뼋뻧.Enabled = false;
             // The attached flag is cleared before 뼆 runs, so 뼆 sees the detached state.
-            뻶뼮 = false;
-            뼆();
+            isEnabled = false;
+            ResetConnectedDevices();
         }
 
         internal void OnIgnoredEvent() {
@@ -118,68 +114,68 @@ namespace TalveVo {
         internal void ResetAllPhoneState() {
 
             뻾뽓 = a.eg.뼆뼆();            
-            뻾뼆 = a.eg.뼆뼆();
-            뻾뻶 = false;
-            // 뻾뻽 takes the just-reset value of 뻾뼆 and does not get a fresh call of its own.
+            lightColor = a.eg.뼆뼆();
+            hasPriority = false;
+            // 뻾뻽 takes the just-reset value of lightColor and does not get a fresh call of its own.
             // ResetPhoneState below keeps the same order.
-            뻾뻽 = 뻾뼆;
+            뻾뻽 = lightColor;
             MarkMatchingDevices();
-            뼆();
+            ResetConnectedDevices();
         }
 
         internal void ResetPhoneStateAndReapply() {
-            뻾뼆 = a.eg.뼆뼆();
+            lightColor = a.eg.뼆뼆();
             뻾뻽 = a.eg.뼆뼆();
-            뻾뻶 = false;
+            hasPriority = false;
             // The stored state is reset either way, but reapplying happens only while a light is
             // attached.
-            if (뻶뼮) {
-                뻶();
+            if (isEnabled) {
+                ResetCurrentDevice();
                 if (mainConfigureForm.뻰뻩) {
                     mainConfigureForm.뻰뻩 = false;
                 }
                 if (mainConfigureForm.뻰뼺) {
                     mainConfigureForm.뻰뼺 = false;
                 }
-                뻽();
+                UpdateStatus();
             }
         }
 
         internal void ResetPhoneState() {
-            뻾뼆 = a.eg.뼆뼆();
-            뻾뻶 = false;
-            뻾뻽 = 뻾뼆;
+            lightColor = a.eg.뼆뼆();
+            hasPriority = false;
+            뻾뻽 = lightColor;
             MarkMatchingDevices();
-            뼆();
+            ResetConnectedDevices();
         }
 
         internal void ClearPhoneStateAndReapply() {
-            뻾뼆 = a.eg.뼆뼆();
+            lightColor = a.eg.뼆뼆();
             뻾뻽 = a.eg.뼆뼆();
-            뻾뻶 = false;
-            뻶();
-            뻽();
+            hasPriority = false;
+            ResetCurrentDevice();
+            UpdateStatus();
         }
 
         internal void RefreshStatus() {
-           뼆();
+           ResetConnectedDevices();
         }
 
         internal void MarkMatchingDevices() {
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++) {
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
                 // A device is touched only when its 뼓뻡 is non-empty and contains the string from
                 // a.eg.뻽뼠(). Empty entries are skipped, which avoids calling Contains on null.
                 if (
                     (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].
-                        뼓뻡)) && (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.
+                        activeClients)) && (mainConfigureForm.aoLorrenexDevices[i].activeClients.
                         Contains(a.eg.뻽뼠()))) {
                     mainConfigureForm.aoLorrenexDevices[i].
-                        뼓뼍 = true;
+                        lightOff = true;
                     mainConfigureForm.aoLorrenexDevices[i].
-                        뻽();
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true;
+                        WaitForBlinkThread();
+                    mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true;
                     mainConfigureForm.aoLorrenexDevices[i].
-                        뽓();
+                        WaitForPulsateThread();
 
                 }
             }
@@ -187,13 +183,13 @@ namespace TalveVo {
 
         internal void SignalMatchingDevices() {
 
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++) {
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
                 if (
                     (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].
-                        뼓뻡)) && (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼠()))) {                    
+                        activeClients)) && (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()))) {                    
                     // Sets the device's signal to wake whatever waits on it. It does not refresh
                     // the device directly.
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+                    mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
                 }
             }
         }

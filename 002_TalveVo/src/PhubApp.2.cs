@@ -1,6 +1,3 @@
-using App;
-using BCF;
-using BroadWorksConnect;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -24,71 +21,71 @@ namespace TalveVo
         {
             try
             {
-                뻶뼢 = 뻾뻧.CurrentCell;
+                currentCell = dataGridView2.CurrentCell;
 
-                if (뻶뼢.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    if (뻶뼁 != null)
+                    if (cboYesNo != null)
                     {
-                        뻶뼁.SelectedIndexChanged -= new System.EventHandler(Combobox0SelectedIndexChanged);
-                        뻶뼁.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox0DrawItem);
+                        cboYesNo.SelectedIndexChanged -= new System.EventHandler(Combobox0SelectedIndexChanged);
+                        cboYesNo.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox0DrawItem);
                         // DrawMode goes back to Normal so a later cell that gets the reused
                         // control without owner drawing still paints its items.
-                        뻶뼁.DrawMode = DrawMode.Normal;
+                        cboYesNo.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뻶뼢.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
-                    if (뻶뼷 != null)
+                    if (cboConfrtRoom != null)
                     {
-                        뻶뼷.SelectedIndexChanged -= new System.EventHandler(Combobox1SelectedIndexChanged);
-                        뻶뼷.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox1DrawItem);
-                        뻶뼷.DrawMode = DrawMode.Normal;
+                        cboConfrtRoom.SelectedIndexChanged -= new System.EventHandler(Combobox1SelectedIndexChanged);
+                        cboConfrtRoom.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox1DrawItem);
+                        cboConfrtRoom.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뻶뼢.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    if (뻶뽌 != null)
+                    if (cboManualGuest != null)
                     {
-                        뻶뽌.SelectedIndexChanged -= new System.EventHandler(this.Combobox3SelectedIndexChanged);
-                        뻶뽌.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(this.Combobox2DrawItem);
-                        뻶뽌.DrawMode = DrawMode.Normal;
+                        cboManualGuest.SelectedIndexChanged -= new System.EventHandler(this.Combobox3SelectedIndexChanged);
+                        cboManualGuest.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(this.Combobox2DrawItem);
+                        cboManualGuest.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뻶뼢.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    if (뻶뼂 != null)
+                    if (cboAutomaticGuest != null)
                     {
-                        뻶뼂.SelectedIndexChanged -= new System.EventHandler(this.Combobox2SelectedIndexChanged);
-                        뻶뼂.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(this.Combobox3DrawItem);
-                        뻶뼂.DrawMode = DrawMode.Normal;
+                        cboAutomaticGuest.SelectedIndexChanged -= new System.EventHandler(this.Combobox2SelectedIndexChanged);
+                        cboAutomaticGuest.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(this.Combobox3DrawItem);
+                        cboAutomaticGuest.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뻶뼢.RowIndex == 4)
+                else if (currentCell.RowIndex == 4)
                 {
-                    if (뻶뼇 != null)
+                    if (cboAutomaticOut != null)
                     {
-                        뻶뼇.SelectedIndexChanged -= new System.EventHandler(Combobox4SelectedIndexChanged);
-                        뻶뼇.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox4DrawItem);
-                        뻶뼇.DrawMode = DrawMode.Normal;
+                        cboAutomaticOut.SelectedIndexChanged -= new System.EventHandler(Combobox4SelectedIndexChanged);
+                        cboAutomaticOut.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox4DrawItem);
+                        cboAutomaticOut.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뻶뼢.RowIndex == 5)
+                else if (currentCell.RowIndex == 5)
                 {
-                    if (뻶뼔 != null)
+                    if (cboManualWakeup != null)
                     {
-                        뻶뼔.SelectedIndexChanged -= new System.EventHandler(Combobox5SelectedIndexChanged);
-                        뻶뼔.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox5DrawItem);
-                        뻶뼔.DrawMode = DrawMode.Normal;
+                        cboManualWakeup.SelectedIndexChanged -= new System.EventHandler(Combobox5SelectedIndexChanged);
+                        cboManualWakeup.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox5DrawItem);
+                        cboManualWakeup.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뻶뼢.RowIndex == 6)
+                else if (currentCell.RowIndex == 6)
                 {
-                    if (뻶뻮 != null)
+                    if (cboUnusualRoom != null)
                     {
-                        뻶뻮.SelectedIndexChanged -= new System.EventHandler(Combobox6SelectedIndexChanged);
-                        뻶뻮.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox6DrawItem);
-                        뻶뻮.DrawMode = DrawMode.Normal;
+                        cboUnusualRoom.SelectedIndexChanged -= new System.EventHandler(ModeComboBox_SelectedIndexChanged);
+                        cboUnusualRoom.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(Combobox6DrawItem);
+                        cboUnusualRoom.DrawMode = DrawMode.Normal;
                     }
                 }               
 
@@ -120,140 +117,140 @@ namespace TalveVo
                 if (뻶뽈 < 0)
                     return;
 
-                뻶뼢 = 뻾뻧.CurrentCell;
+                currentCell = dataGridView2.CurrentCell;
 
-                if (뻶뼢.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뻶뼁 = (ComboBox)e.Control;
+                        cboYesNo = (ComboBox)e.Control;
 
-                        if (뻶뼁 != null)
+                        if (cboYesNo != null)
                         {
-                            뻶뼁.DrawMode = DrawMode.OwnerDrawFixed;
-                            뻶뼁.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox0DrawItem);
-                            뻶뼁.SelectedIndexChanged += new System.EventHandler(Combobox0SelectedIndexChanged);
+                            cboYesNo.DrawMode = DrawMode.OwnerDrawFixed;
+                            cboYesNo.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox0DrawItem);
+                            cboYesNo.SelectedIndexChanged += new System.EventHandler(Combobox0SelectedIndexChanged);
                         }
                     }                   
                 }
-                else if (뻶뼢.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뻶뼷 = (ComboBox)e.Control;
+                        cboConfrtRoom = (ComboBox)e.Control;
 
-                        if (뻶뼷 != null)
+                        if (cboConfrtRoom != null)
                         {
-                            뻶뼷.DrawMode = DrawMode.OwnerDrawFixed;
-                            뻶뼷.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox1DrawItem);
-                            뻶뼷.SelectedIndexChanged += new System.EventHandler(Combobox1SelectedIndexChanged);
+                            cboConfrtRoom.DrawMode = DrawMode.OwnerDrawFixed;
+                            cboConfrtRoom.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox1DrawItem);
+                            cboConfrtRoom.SelectedIndexChanged += new System.EventHandler(Combobox1SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뻶뼢.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뻶뽌 = (ComboBox)e.Control;
+                        cboManualGuest = (ComboBox)e.Control;
 
-                        if (뻶뽌 != null)
+                        if (cboManualGuest != null)
                         {
                             // The row 3 list depends on the current value. While it holds enable,
                             // the two page options are taken out so enable is the only mode
                             // offered. Otherwise enable is taken out and both page options are
                             // removed and then added again, so they always appear once and at the
                             // end, even if the control already held them.
-                            if (뻶뽌.SelectedItem.ToString().Equals(
+                            if (cboManualGuest.SelectedItem.ToString().Equals(
                                 Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
                             {
-                                뻶뽌.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)); // page listen all
-                                뻶뽌.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall)); // page default call
+                                cboManualGuest.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)); // page listen all
+                                cboManualGuest.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall)); // page default call
                             }
                             else
                             {
-                                뻶뽌.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_define_enable));
-                                뻶뽌.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)); // page multicast - listen all
-                                뻶뽌.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall)); // page multicast - default call
+                                cboManualGuest.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_define_enable));
+                                cboManualGuest.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)); // page multicast - listen all
+                                cboManualGuest.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall)); // page multicast - default call
 
-                                뻶뽌.Items.Add(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)); // page multicast - listen all
-                                뻶뽌.Items.Add(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall)); // page default call
+                                cboManualGuest.Items.Add(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)); // page multicast - listen all
+                                cboManualGuest.Items.Add(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall)); // page default call
 
-                                // The selection comes back from the per-device, per-row store 뻶뼑.
+                                // The selection comes back from the per-device, per-row store brightnessSettings.
                                 // A stored enable has no entry in this list, so it is shown as
                                 // listen all.
-                                if (뻶뼑[뻶뽈][뻾뻾.CurrentRow.Index].ToString().Equals(
+                                if (brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index].ToString().Equals(
                                     Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
                                 {
-                                    뻶뽌.SelectedItem = Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall);
+                                    cboManualGuest.SelectedItem = Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall);
                                 }
                                 else
                                 {
-                                    뻶뽌.SelectedItem = 뻶뼑[뻶뽈][뻾뻾.CurrentRow.Index];
+                                    cboManualGuest.SelectedItem = brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index];
                                 }
                             }
 
                             // Handlers are attached only after the item list and selection are
                             // set, so rebuilding the list does not trigger
                             // Combobox3SelectedIndexChanged.
-                            뻶뽌.DrawMode = DrawMode.OwnerDrawFixed;
-                            뻶뽌.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.Combobox2DrawItem);
-                            뻶뽌.SelectedIndexChanged += new System.EventHandler(this.Combobox3SelectedIndexChanged);
+                            cboManualGuest.DrawMode = DrawMode.OwnerDrawFixed;
+                            cboManualGuest.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.Combobox2DrawItem);
+                            cboManualGuest.SelectedIndexChanged += new System.EventHandler(this.Combobox3SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뻶뼢.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뻶뼂 = (ComboBox)e.Control;
+                        cboAutomaticGuest = (ComboBox)e.Control;
 
-                        if (뻶뼂 != null)
+                        if (cboAutomaticGuest != null)
                         {
-                            뻶뼂.DrawMode = DrawMode.OwnerDrawFixed;
-                            뻶뼂.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.Combobox3DrawItem);
-                            뻶뼂.SelectedIndexChanged += new System.EventHandler(this.Combobox2SelectedIndexChanged);
+                            cboAutomaticGuest.DrawMode = DrawMode.OwnerDrawFixed;
+                            cboAutomaticGuest.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.Combobox3DrawItem);
+                            cboAutomaticGuest.SelectedIndexChanged += new System.EventHandler(this.Combobox2SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뻶뼢.RowIndex == 4)
+                else if (currentCell.RowIndex == 4)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뻶뼇 = (ComboBox)e.Control;
+                        cboAutomaticOut = (ComboBox)e.Control;
 
-                        if (뻶뼇 != null)
+                        if (cboAutomaticOut != null)
                         {
-                            뻶뼇.DrawMode = DrawMode.OwnerDrawFixed;
-                            뻶뼇.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox4DrawItem);
-                            뻶뼇.SelectedIndexChanged += new System.EventHandler(Combobox4SelectedIndexChanged);
+                            cboAutomaticOut.DrawMode = DrawMode.OwnerDrawFixed;
+                            cboAutomaticOut.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox4DrawItem);
+                            cboAutomaticOut.SelectedIndexChanged += new System.EventHandler(Combobox4SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뻶뼢.RowIndex == 5)
+                else if (currentCell.RowIndex == 5)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뻶뼔 = (ComboBox)e.Control;
+                        cboManualWakeup = (ComboBox)e.Control;
 
-                        if (뻶뼔 != null)
+                        if (cboManualWakeup != null)
                         {
-                            뻶뼔.DrawMode = DrawMode.OwnerDrawFixed;
-                            뻶뼔.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox5DrawItem);
-                            뻶뼔.SelectedIndexChanged += new System.EventHandler(Combobox5SelectedIndexChanged);
+                            cboManualWakeup.DrawMode = DrawMode.OwnerDrawFixed;
+                            cboManualWakeup.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox5DrawItem);
+                            cboManualWakeup.SelectedIndexChanged += new System.EventHandler(Combobox5SelectedIndexChanged);
                         }
                     }
                 }
-                else if (뻶뼢.RowIndex == 6)
+                else if (currentCell.RowIndex == 6)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뻶뻮 = (ComboBox)e.Control;
+                        cboUnusualRoom = (ComboBox)e.Control;
 
-                        if (뻶뻮 != null)
+                        if (cboUnusualRoom != null)
                         {
-                            뻶뻮.DrawMode = DrawMode.OwnerDrawFixed;
-                            뻶뻮.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox6DrawItem);
-                            뻶뻮.SelectedIndexChanged += new System.EventHandler(Combobox6SelectedIndexChanged);
+                            cboUnusualRoom.DrawMode = DrawMode.OwnerDrawFixed;
+                            cboUnusualRoom.DrawItem += new System.Windows.Forms.DrawItemEventHandler(Combobox6DrawItem);
+                            cboUnusualRoom.SelectedIndexChanged += new System.EventHandler(ModeComboBox_SelectedIndexChanged);
                         }
                     }
                 }
@@ -350,83 +347,83 @@ namespace TalveVo
                 if (뻶뽈 < 0)
                     return;
 
-                string item = 뻶뼁.SelectedItem.ToString();
+                string item = cboYesNo.SelectedItem.ToString();
 
-                // 뻶뼢 is taken here from 뻾뻾, not from 뻾뻧. Its row index picks which of the four
-                // stores 뻶뼴, 뻶뽛, 뻶뼅 and 뻶뽖 receives the value. Rows beyond 3 of 뻾뻾 are shown in
+                // currentCell is taken here from dataGridView1, not from dataGridView2. Its row index picks which of the four
+                // stores headsetAttachedSettings, incomingCallSettings, onCallSettings and headsetDetachedSettings receives the value. Rows beyond 3 of dataGridView1 are shown in
                 // the grid but stored nowhere.
-                뻶뼢 = 뻾뻾.CurrentCell;
-                뻾뻧.Rows[0].Cells[1].Value = item;
+                currentCell = dataGridView1.CurrentCell;
+                dataGridView2.Rows[0].Cells[1].Value = item;
 
-                if (뻶뼢.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    뻶뼴[뻶뽈][0] = item;
+                    headsetAttachedSettings[뻶뽈][0] = item;
                 }
-                else if (뻶뼢.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
-                    뻶뽛[뻶뽈][0] = item;
+                    incomingCallSettings[뻶뽈][0] = item;
                 }
-                else if (뻶뼢.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    뻶뼅[뻶뽈][0] = item;
+                    onCallSettings[뻶뽈][0] = item;
                 }
-                else if (뻶뼢.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    뻶뽖[뻶뽈][0] = item;
+                    headsetDetachedSettings[뻶뽈][0] = item;
                 }
 
                 // Only the custom setting unlocks rows 1 to 6 for editing. Every other access type
                 // locks them, so they keep the values that come with that access type.
                 if(item.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_access_custom_setting))) // Device Custom Setting
                 {
-                    뻾뻧.Rows[1].Cells[1].ReadOnly = false;
-                    뻾뻧.Rows[2].Cells[1].ReadOnly = false;
-                    뻾뻧.Rows[3].Cells[1].ReadOnly = false;
-                    뻾뻧.Rows[4].Cells[1].ReadOnly = false;
-                    뻾뻧.Rows[5].Cells[1].ReadOnly = false;
-                    뻾뻧.Rows[6].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[1].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[2].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[3].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[4].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[5].Cells[1].ReadOnly = false;
+                    dataGridView2.Rows[6].Cells[1].ReadOnly = false;
 
                     //keymap적용
-                    int index = 뻾뻾.CurrentRow.Index;
+                    int index = dataGridView1.CurrentRow.Index;
                     string selectDevice = 뻾뼾[index];
 
                     // Device commands go out only when the device listed for the current row in 뻾뼾
-                    // is the one in 뻾뼆. For other rows only the stored choices change.
-                    if (뻾뼆.Equals(selectDevice))
+                    // is the one in lightColor. For other rows only the stored choices change.
+                    if (lightColor.Equals(selectDevice))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뽄(뻾뼆);
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetPhubStatus(lightColor);
                     }
                 }
                 else
                 {
-                    뻾뻧.Rows[1].Cells[1].ReadOnly = true;
-                    뻾뻧.Rows[2].Cells[1].ReadOnly = true;
-                    뻾뻧.Rows[3].Cells[1].ReadOnly = true;
-                    뻾뻧.Rows[4].Cells[1].ReadOnly = true;
-                    뻾뻧.Rows[5].Cells[1].ReadOnly = true;
-                    뻾뻧.Rows[6].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[1].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[2].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[3].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[4].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[5].Cells[1].ReadOnly = true;
+                    dataGridView2.Rows[6].Cells[1].ReadOnly = true;
 
-                    int index = 뻾뻾.CurrentRow.Index;
+                    int index = dataGridView1.CurrentRow.Index;
                     string selectDevice = 뻾뼾[index];
 
-                    if (뻾뼆.Equals(selectDevice))
+                    if (lightColor.Equals(selectDevice))
                     {
                         // The order of these calls is kept as shown: both flags are set before
                         // their matching calls run, then the final three calls follow.
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뻽();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓뼙 = true;
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뽓();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼳();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼬();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].pulseStopped = true;
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].WaitForPulsateThread();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].UpdateLight();
                     }
                 }
 
-                // When the 뼓뽎 flag of the main form is set, 뼋 runs after every change made here.
-                if (mainConfigureForm.뼓뽎 == true)
+                // When the bManageDeviceIndependentlyInPhonesForm flag of the main form is set, 뼋 runs after every change made here.
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
                 {
-                    뼋();
+                    SaveConfigSettings();
                 }
                 
             }
@@ -444,12 +441,12 @@ namespace TalveVo
 				if (뻶뽈 < 0)
                     return;
 
-                string item = 뻶뼷.SelectedItem.ToString();
+                string item = cboConfrtRoom.SelectedItem.ToString();
 
-                뻶뼢 = 뻾뻾.CurrentCell;
-                뻾뻧.Rows[1].Cells[1].Value = item;
+                currentCell = dataGridView1.CurrentCell;
+                dataGridView2.Rows[1].Cells[1].Value = item;
 
-                byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻶뽈].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
 
                 // Only the device types in this list link the model choice to row 3. Any other
                 // type leaves row 3 unchanged.
@@ -472,91 +469,91 @@ namespace TalveVo
                     deviceType == 9
                     )
                 {
-                    // The row 3 value is saved into 뻶뼑 before it is overwritten, unless it is
+                    // The row 3 value is saved into brightnessSettings before it is overwritten, unless it is
                     // enable. Moving from the default keymap to another model then brings back the
                     // earlier page choice instead of enable.
-                    if (!뻾뻧.Rows[3].Cells[1].Value.ToString().Equals(
+                    if (!dataGridView2.Rows[3].Cells[1].Value.ToString().Equals(
                         Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
                     {
-                        뻶뼑[뻶뽈][뻾뻾.CurrentRow.Index] = 뻾뻧.Rows[3].Cells[1].Value.ToString();
+                        brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index] = dataGridView2.Rows[3].Cells[1].Value.ToString();
                     }
 
                     if (item.Equals(
                         Localization.GetLocalizedString(Localization.aaaa.Local_modelname_DefaultKeymap)))
                     {
                         // The default keymap forces row 3 to enable.
-                        뻾뻧.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_define_enable);
+                        dataGridView2.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_define_enable);
                     }
                     else
                     {
                         // A saved enable has no meaning outside the default keymap, so it is shown
                         // as listen all.
-                        if (뻶뼑[뻶뽈][뻾뻾.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
+                        if (brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
                         {
-                            뻾뻧.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall);
+                            dataGridView2.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall);
                         }
                         else
                         {
-                            뻾뻧.Rows[3].Cells[1].Value = 뻶뼑[뻶뽈][뻾뻾.CurrentRow.Index];
+                            dataGridView2.Rows[3].Cells[1].Value = brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index];
                         }                        
                     }                               
                 }
 
                 // The default keymap forces row 2 to default call. Any other model restores the
-                // row 2 choice kept in 뻶뽇 for this device and row.
+                // row 2 choice kept in flashSpeedSettings for this device and row.
                 if (item.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_modelname_DefaultKeymap)))
                 {
-                    뻾뻧.Rows[2].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall);
+                    dataGridView2.Rows[2].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall);
                 }
                 else
                 {
-                    뻾뻧.Rows[2].Cells[1].Value = 뻶뽇[뻶뽈][뻾뻾.CurrentRow.Index];
+                    dataGridView2.Rows[2].Cells[1].Value = flashSpeedSettings[뻶뽈][dataGridView1.CurrentRow.Index];
                 }
 
-                int index = 뻾뻾.CurrentRow.Index;
+                int index = dataGridView1.CurrentRow.Index;
 
                 // The stores are written after rows 2 and 3 have been adjusted, so the saved copy
                 // matches what the grid shows.
-                if (뻶뼢.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    뻶뼴[뻶뽈][1] = item;
-                    뻶뼴[뻶뽈][3] = 뻾뻧.Rows[3].Cells[1].Value.ToString();
-                    뻶뼴[뻶뽈][2] = 뻾뻧.Rows[2].Cells[1].Value.ToString();
+                    headsetAttachedSettings[뻶뽈][1] = item;
+                    headsetAttachedSettings[뻶뽈][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    headsetAttachedSettings[뻶뽈][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
-                    뻶뽛[뻶뽈][1] = item;
-                    뻶뽛[뻶뽈][3] = 뻾뻧.Rows[3].Cells[1].Value.ToString();
-                    뻶뽛[뻶뽈][2] = 뻾뻧.Rows[2].Cells[1].Value.ToString();
+                    incomingCallSettings[뻶뽈][1] = item;
+                    incomingCallSettings[뻶뽈][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    incomingCallSettings[뻶뽈][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    뻶뼅[뻶뽈][1] = item;
-                    뻶뼅[뻶뽈][3] = 뻾뻧.Rows[3].Cells[1].Value.ToString();
-                    뻶뼅[뻶뽈][2] = 뻾뻧.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[뻶뽈][1] = item;
+                    onCallSettings[뻶뽈][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[뻶뽈][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    뻶뽖[뻶뽈][1] = item;
-                    뻶뽖[뻶뽈][3] = 뻾뻧.Rows[3].Cells[1].Value.ToString();
-                    뻶뽖[뻶뽈][2] = 뻾뻧.Rows[2].Cells[1].Value.ToString();
+                    headsetDetachedSettings[뻶뽈][1] = item;
+                    headsetDetachedSettings[뻶뽈][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    headsetDetachedSettings[뻶뽈][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
 
                 //Model Name에 따른 keymap 변경
                 string selectDevice = 뻾뼾[index];
 
-                if (뻾뼆.Equals(selectDevice))
+                if (lightColor.Equals(selectDevice))
                 {
                     // The model name is passed to the device before 뻡 runs, so the key map is
                     // applied for the new model.
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓뽐 = 뻾뻧.Rows[1].Cells[1].Value.ToString();
-                    뻡();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].lightColor = dataGridView2.Rows[1].Cells[1].Value.ToString();
+                    UpdateDevices();
                     
                 }
 
-                if (mainConfigureForm.뼓뽎 == true)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
                 {
-                    뼋();
+                    SaveConfigSettings();
                 }
                 
             }
@@ -574,49 +571,49 @@ namespace TalveVo
                 if (뻶뽈 < 0)
                     return;
 
-                string item = 뻶뼂.SelectedItem.ToString();
+                string item = cboAutomaticGuest.SelectedItem.ToString();
 
-                뻶뼢 = 뻾뻾.CurrentCell;
-                뻾뻧.Rows[2].Cells[1].Value = item;
-                // Row 2 choices are also kept per device and per row in 뻶뽇.
+                currentCell = dataGridView1.CurrentCell;
+                dataGridView2.Rows[2].Cells[1].Value = item;
+                // Row 2 choices are also kept per device and per row in flashSpeedSettings.
                 // Combobox1SelectedIndexChanged reads them back when the model changes away from
                 // the default keymap.
-                뻶뽇[뻶뽈][뻾뻾.CurrentRow.Index] = item;
+                flashSpeedSettings[뻶뽈][dataGridView1.CurrentRow.Index] = item;
 
-                if (뻶뼢.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    뻶뼴[뻶뽈][2] = item;
+                    headsetAttachedSettings[뻶뽈][2] = item;
                 }
-                else if (뻶뼢.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
-                    뻶뽛[뻶뽈][2] = item;
+                    incomingCallSettings[뻶뽈][2] = item;
                 }
-                else if (뻶뼢.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    뻶뼅[뻶뽈][2] = item;
+                    onCallSettings[뻶뽈][2] = item;
                 }
-                else if (뻶뼢.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    뻶뽖[뻶뽈][2] = item;
-                }
-
-                if (mainConfigureForm.뼓뽎 == true)
-                {
-                    뼋();
+                    headsetDetachedSettings[뻶뽈][2] = item;
                 }
 
-                int index = 뻾뻾.CurrentRow.Index;
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
+                {
+                    SaveConfigSettings();
+                }
+
+                int index = dataGridView1.CurrentRow.Index;
                 // The value is read back from the grid cell just written. It is also saved into 뻾뼍
                 // at the end of the handler, so the next call can see the previous choice.
-                string currentMulticast = 뻾뻧.Rows[2].Cells[1].Value.ToString();
+                string currentMulticast = dataGridView2.Rows[2].Cells[1].Value.ToString();
                                 
                 //Model Name에 따른 keymap 변경
-                mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓뼓 = currentMulticast;
+                mainConfigureForm.aoLorrenexDevices[뻶뽈].flashSetting = currentMulticast;
                 string selectDevice = 뻾뼾[index];
 
-                if (뻾뼆.Equals(selectDevice))
+                if (lightColor.Equals(selectDevice))
                 {                  
-                    byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻶뽈].byDeviceType;
+                    byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
 
                     if (deviceType == 3 ||
                         deviceType == 15 ||
@@ -641,9 +638,9 @@ namespace TalveVo
                         // simpler path below, and any other type sends nothing.
                         if (currentMulticast.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall))) //page multicast - listen all
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓뼙 = true;
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].뽓();
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].뽘();
+                            mainConfigureForm.aoLorrenexDevices[뻶뽈].pulseStopped = true;
+                            mainConfigureForm.aoLorrenexDevices[뻶뽈].WaitForPulsateThread();
+                            mainConfigureForm.aoLorrenexDevices[뻶뽈].StopLightFlash();
 
                             // The 100 ms pause applies only when the previous choice, held in 뻾뼍,
                             // was default call. Its place between 뽘 and 뼬 is kept as shown.
@@ -652,9 +649,9 @@ namespace TalveVo
                                 Thread.Sleep(100);
                             }
 
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].뼬();
+                            mainConfigureForm.aoLorrenexDevices[뻶뽈].UpdateLight();
                         }
-                        else if (뻾뼆.Equals(Localization.aaaa.Page_multicast))
+                        else if (lightColor.Equals(Localization.aaaa.Page_multicast))
                         {
                             //지정그룹 페이지
                             ;
@@ -662,22 +659,22 @@ namespace TalveVo
                         else if (currentMulticast.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall))) //page multicast - default call
                         {
                             // Default call only reapplies the key map through 뻡.
-                            뻡();
+                            UpdateDevices();
                         }
                         else
                         {
                             // Any other choice runs 뽘, the conditional pause, 뼬 and then the key
                             // map, in that order.
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].뽘();
+                            mainConfigureForm.aoLorrenexDevices[뻶뽈].StopLightFlash();
 
                             if (뻾뼍 == Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall))
                             {
                                 Thread.Sleep(100);
                             }
 
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].뼬();
+                            mainConfigureForm.aoLorrenexDevices[뻶뽈].UpdateLight();
 
-                            뻡();
+                            UpdateDevices();
                         }
                     }
                     else
@@ -688,19 +685,19 @@ namespace TalveVo
                         {
                             if (currentMulticast.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall))) //page multicast - listen all
                             {
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓뼍 = true;
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].뻽();
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].뼬();
+                                mainConfigureForm.aoLorrenexDevices[뻶뽈].lightOff = true;
+                                mainConfigureForm.aoLorrenexDevices[뻶뽈].WaitForBlinkThread();
+                                mainConfigureForm.aoLorrenexDevices[뻶뽈].UpdateLight();
                             }
-                            else if (뻾뼆.Equals(Localization.aaaa.Page_multicast))
+                            else if (lightColor.Equals(Localization.aaaa.Page_multicast))
                             {
                                 //지정그룹 페이지
                                 ;
                             }
                             else
                             {
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓뼍 = false;
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].뼾(false, Localization.aaaa.Page_multicast);
+                                mainConfigureForm.aoLorrenexDevices[뻶뽈].lightOff = false;
+                                mainConfigureForm.aoLorrenexDevices[뻶뽈].Blink(false, Localization.aaaa.Page_multicast);
                             }
                         }
                     }
@@ -723,53 +720,53 @@ namespace TalveVo
                 if (뻶뽈 < 0)
                     return;
 
-                string item = 뻶뽌.SelectedItem.ToString();
+                string item = cboManualGuest.SelectedItem.ToString();
 
-                뻶뼢 = 뻾뻾.CurrentCell;
-                뻾뻧.Rows[3].Cells[1].Value = item;
-                // Row 3 choices are saved per device and per row in 뻶뼑.
+                currentCell = dataGridView1.CurrentCell;
+                dataGridView2.Rows[3].Cells[1].Value = item;
+                // Row 3 choices are saved per device and per row in brightnessSettings.
                 // Combobox1SelectedIndexChanged and AddComboboxEvents read them back.
-                뻶뼑[뻶뽈][뻾뻾.CurrentRow.Index] = item;
+                brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index] = item;
 
-                if (뻶뼢.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    뻶뼴[뻶뽈][3] = item;
+                    headsetAttachedSettings[뻶뽈][3] = item;
                 }
-                else if (뻶뼢.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
-                    뻶뽛[뻶뽈][3] = item;
+                    incomingCallSettings[뻶뽈][3] = item;
                 }
-                else if (뻶뼢.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    뻶뼅[뻶뽈][3] = item;
+                    onCallSettings[뻶뽈][3] = item;
                 }
-                else if (뻶뼢.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    뻶뽖[뻶뽈][3] = item;
-                }
-
-                if (mainConfigureForm.뼓뽎 == true)
-                {
-                    뼋();
+                    headsetDetachedSettings[뻶뽈][3] = item;
                 }
 
-                int index = 뻾뻾.CurrentRow.Index;
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
+                {
+                    SaveConfigSettings();
+                }
+
+                int index = dataGridView1.CurrentRow.Index;
                 string selectDevice = 뻾뼾[index];
 
-                if (뻾뼆.Equals(selectDevice))
+                if (lightColor.Equals(selectDevice))
                 {
-                    string currentItem = 뻾뻧.Rows[3].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓뼳 = currentItem;
+                    string currentItem = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].soundSetting = currentItem;
 
                     // Only listen all and default call send a command. Any other row 3 value is
                     // stored on the device object through 뼓뼳 but nothing is sent.
                     if (currentItem.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼽();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetLightDim();
                     }
                     else if (currentItem.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뻡();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearLightDim();
                     }
                         
                 }
@@ -788,11 +785,11 @@ namespace TalveVo
 				if (뻶뽈 < 0)
                     return;
 
-                byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻶뽈].byDeviceType;
-                string item = 뻶뼇.SelectedItem.ToString();
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
+                string item = cboAutomaticOut.SelectedItem.ToString();
 
-                뻶뼢 = 뻾뻾.CurrentCell;
-                뻾뻧.Rows[4].Cells[1].Value = item;
+                currentCell = dataGridView1.CurrentCell;
+                dataGridView2.Rows[4].Cells[1].Value = item;
               
                 // Disable forces a fixed pair: output becomes amplified default speaker and row 6
                 // becomes speaker earpiece. Enabling replaces each of those two values with normal
@@ -801,21 +798,21 @@ namespace TalveVo
                 if(item.Equals(
                     Localization.GetLocalizedString(Localization.aaaa.Local_define_disable)))
                 {
-                    뻾뻧.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_listen_amplified_default_speaker);
-                    뻾뻧.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER_EARPIECE);
+                    dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_listen_amplified_default_speaker);
+                    dataGridView2.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER_EARPIECE);
                 }
                 else
                 {
-                    if (뻾뻧.Rows[5].Cells[1].Value.ToString().Equals(
+                    if (dataGridView2.Rows[5].Cells[1].Value.ToString().Equals(
                         Localization.GetLocalizedString(Localization.aaaa.Local_page_listen_amplified_default_speaker)))
                     {
-                        뻾뻧.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_listen_normal_default_speaker);
+                        dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_listen_normal_default_speaker);
                     }
 
-                    if(뻾뻧.Rows[6].Cells[1].Value.ToString().Equals(
+                    if(dataGridView2.Rows[6].Cells[1].Value.ToString().Equals(
                         Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER_EARPIECE)))
                     {
-                        뻾뻧.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER);
+                        dataGridView2.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER);
                     }
                     
                 }
@@ -825,73 +822,73 @@ namespace TalveVo
                 // text, so they work the same in any UI language.
                 if (!item.Equals(
                     Localization.GetLocalizedString(Localization.aaaa.Local_define_disable))
-                    && !뻾뻧.Rows[5].Cells[1].Value.ToString().Equals(
+                    && !dataGridView2.Rows[5].Cells[1].Value.ToString().Equals(
                         Localization.GetLocalizedString(Localization.aaaa.Local_page_listen_amplified_default_speaker)))
                 {
-                    byte page_listen_type = 뼾(deviceType,
+                    byte page_listen_type = GetOptionIndex(deviceType,
                         Localization.GetEnUsStringFromLocalizedString(item));
-                    byte page_listen_output_type = 뻽(
-                        Localization.GetEnUsStringFromLocalizedString(뻾뻧.Rows[5].Cells[1].Value.ToString()));
+                    byte page_listen_output_type = GetLevelIndex(
+                        Localization.GetEnUsStringFromLocalizedString(dataGridView2.Rows[5].Cells[1].Value.ToString()));
 
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뻽(page_listen_type);
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼙();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼆(page_listen_output_type);
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SelectMusicToPlay(page_listen_type);
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicVolume(page_listen_output_type);
                     // The 300 ms pause sits between sending the output type and 뼥. The order of
                     // calls before it is kept as shown.
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼥();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
 
-                    int index = 뻾뻾.CurrentRow.Index;
+                    int index = dataGridView1.CurrentRow.Index;
                     string selectDevice = 뻾뼾[index];
 
                     // The extra 뼙 and 뼤 calls run only for the current device and only when row 6
                     // is speaker.
-                    if (뻾뼆.Equals(selectDevice) &&
-                        뻾뻧.Rows[6].Cells[1].Value.ToString().Equals(
+                    if (lightColor.Equals(selectDevice) &&
+                        dataGridView2.Rows[6].Cells[1].Value.ToString().Equals(
                             Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼙();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼤();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicRepeat();
                     }
                         
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼥();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼳();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetVolumeMute();
                 }
 
                 // Rows 4 to 6 are stored together because this handler may have changed rows 5 and
                 // 6.
-                if (뻶뼢.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    뻶뼴[뻶뽈][4] = item;
-                    뻶뼴[뻶뽈][5] = 뻾뻧.Rows[5].Cells[1].Value.ToString();
-                    뻶뼴[뻶뽈][6] = 뻾뻧.Rows[6].Cells[1].Value.ToString();
+                    headsetAttachedSettings[뻶뽈][4] = item;
+                    headsetAttachedSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    headsetAttachedSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
-                    뻶뽛[뻶뽈][4] = item;
-                    뻶뽛[뻶뽈][5] = 뻾뻧.Rows[5].Cells[1].Value.ToString();
-                    뻶뽛[뻶뽈][6] = 뻾뻧.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[뻶뽈][4] = item;
+                    incomingCallSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    뻶뼅[뻶뽈][4] = item;
-                    뻶뼅[뻶뽈][5] = 뻾뻧.Rows[5].Cells[1].Value.ToString();
-                    뻶뼅[뻶뽈][6] = 뻾뻧.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[뻶뽈][4] = item;
+                    onCallSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    뻶뽖[뻶뽈][4] = item;
-                    뻶뽖[뻶뽈][5] = 뻾뻧.Rows[5].Cells[1].Value.ToString();
-                    뻶뽖[뻶뽈][6] = 뻾뻧.Rows[6].Cells[1].Value.ToString();
+                    headsetDetachedSettings[뻶뽈][4] = item;
+                    headsetDetachedSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    headsetDetachedSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뽎 == true)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
                 {
-                    뼋();
+                    SaveConfigSettings();
                 }
                 
             }
@@ -908,40 +905,40 @@ namespace TalveVo
 				if (뻶뽈 < 0)
                     return;
 
-                byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뻶뽈].byDeviceType;
-                string item = 뻶뼔.SelectedItem.ToString();
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
+                string item = cboManualWakeup.SelectedItem.ToString();
 
-                뻶뼢 = 뻾뻾.CurrentCell;
-                뻾뻧.Rows[5].Cells[1].Value = item;
+                currentCell = dataGridView1.CurrentCell;
+                dataGridView2.Rows[5].Cells[1].Value = item;
 
                 // This is the same rule as in Combobox4SelectedIndexChanged: the device is updated
                 // only when listen is not disabled and the output is not amplified.
-                if (!뻾뻧.Rows[4].Cells[1].Value.ToString().Equals(
+                if (!dataGridView2.Rows[4].Cells[1].Value.ToString().Equals(
                     Localization.GetLocalizedString(Localization.aaaa.Local_define_disable))
                     && !item.Equals(
                     Localization.GetLocalizedString(Localization.aaaa.Local_page_listen_amplified_default_speaker)))
                 {
-                    byte page_listen_type = 뼾(deviceType,
-                        Localization.GetEnUsStringFromLocalizedString(뻾뻧.Rows[4].Cells[1].Value.ToString()));
-                    byte page_listen_output_type = 뻽(
+                    byte page_listen_type = GetOptionIndex(deviceType,
+                        Localization.GetEnUsStringFromLocalizedString(dataGridView2.Rows[4].Cells[1].Value.ToString()));
+                    byte page_listen_output_type = GetLevelIndex(
                         Localization.GetEnUsStringFromLocalizedString(item));
 
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뻽(page_listen_type);
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼓();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼙();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼆(page_listen_output_type);
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SelectMusicToPlay(page_listen_type);
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicVolume(page_listen_output_type);
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼥();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
 
-                    int index = 뻾뻾.CurrentRow.Index;
+                    int index = dataGridView1.CurrentRow.Index;
                     string selectDevice = 뻾뼾[index];
 
-                    if (뻾뼆.Equals(selectDevice) && 
-                        뻾뻧.Rows[6].Cells[1].Value.ToString().Equals(
+                    if (lightColor.Equals(selectDevice) && 
+                        dataGridView2.Rows[6].Cells[1].Value.ToString().Equals(
                             Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼙();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼤();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicRepeat();
                     }
                 }
                 else
@@ -952,42 +949,42 @@ namespace TalveVo
                     if(item.Equals(
                         Localization.GetLocalizedString(Localization.aaaa.Local_page_listen_amplified_default_speaker)))
                     {                        
-                        뻾뻧.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_define_disable);
-                        뻾뻧.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER_EARPIECE);
+                        dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_define_disable);
+                        dataGridView2.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER_EARPIECE);
                     }
 
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼥();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뼳();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetVolumeMute();
                 }
 
-                if (뻶뼢.RowIndex == 0)
+                if (currentCell.RowIndex == 0)
                 {
-                    뻶뼴[뻶뽈][5] = item;
-                    뻶뼴[뻶뽈][4] = 뻾뻧.Rows[4].Cells[1].Value.ToString();
-                    뻶뼴[뻶뽈][6] = 뻾뻧.Rows[6].Cells[1].Value.ToString();
+                    headsetAttachedSettings[뻶뽈][5] = item;
+                    headsetAttachedSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    headsetAttachedSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 1)
+                else if (currentCell.RowIndex == 1)
                 {
-                    뻶뽛[뻶뽈][5] = item;
-                    뻶뽛[뻶뽈][4] = 뻾뻧.Rows[4].Cells[1].Value.ToString();
-                    뻶뽛[뻶뽈][6] = 뻾뻧.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[뻶뽈][5] = item;
+                    incomingCallSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 2)
+                else if (currentCell.RowIndex == 2)
                 {
-                    뻶뼅[뻶뽈][5] = item;
-                    뻶뼅[뻶뽈][4] = 뻾뻧.Rows[4].Cells[1].Value.ToString();
-                    뻶뼅[뻶뽈][6] = 뻾뻧.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[뻶뽈][5] = item;
+                    onCallSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뻶뼢.RowIndex == 3)
+                else if (currentCell.RowIndex == 3)
                 {
-                    뻶뽖[뻶뽈][5] = item;
-                    뻶뽖[뻶뽈][4] = 뻾뻧.Rows[4].Cells[1].Value.ToString();
-                    뻶뽖[뻶뽈][6] = 뻾뻧.Rows[6].Cells[1].Value.ToString();
+                    headsetDetachedSettings[뻶뽈][5] = item;
+                    headsetDetachedSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    headsetDetachedSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뽎 == true)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
                 {
-                    뼋();
+                    SaveConfigSettings();
                 }
                 
             }

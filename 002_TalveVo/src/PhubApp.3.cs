@@ -1,5 +1,5 @@
 using System;
-using static TalveVo.a;
+using a;
 
 namespace TalveVo
 {
@@ -13,61 +13,61 @@ namespace TalveVo
                 if (뻶뽈 < 0) {
                     return;
                 }
-                string selected = 뻶뻮.SelectedItem.ToString();
+                string selected = cboUnusualRoom.SelectedItem.ToString();
                 // The current cell is captured before any grid writes, so the row index read below
                 // is the status row the user was on when the mode changed.
-                뻶뼢 = 뻾뻾.CurrentCell;
+                currentCell = dataGridView1.CurrentCell;
                 // Row 6 of the settings grid holds the mode, and columns 4, 5 and 6 of each
                 // per-status table mirror rows 4, 5 and 6 of the grid.
-                뻾뻧.Rows[6].Cells[1].Value = selected;
+                dataGridView2.Rows[6].Cells[1].Value = selected;
                 // This mode forces fixed values into rows 4 and 5, so they are overwritten before
                 // being copied into the tables below.
                 if (selected.Equals(Localization.GetLocalizedString(eg.뻽뻺()))) {
-                    뻾뻧.Rows[4].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뽠());
-                    뻾뻧.Rows[5].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻯());
+                    dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뽠());
+                    dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻯());
                 }
                 // Status rows 0 to 3 each map to their own table, indexed by device. Any other row
                 // index stores nothing.
-                if (뻶뼢.RowIndex == 0) {
-                    뻶뼴[뻶뽈][4] = 뻾뻧.Rows[4].Cells[1].Value.ToString();
-                    뻶뼴[뻶뽈][5] = 뻾뻧.Rows[5].Cells[1].Value.ToString();
-                    뻶뼴[뻶뽈][6] = selected;
-                } else if (뻶뼢.RowIndex == 1) {
-                    뻶뽛[뻶뽈][4] = 뻾뻧.Rows[4].Cells[1].Value.ToString();
-                    뻶뽛[뻶뽈][5] = 뻾뻧.Rows[5].Cells[1].Value.ToString();
-                    뻶뽛[뻶뽈][6] = selected;
-                } else if (뻶뼢.RowIndex == 2) {
-                    뻶뼅[뻶뽈][4] = 뻾뻧.Rows[4].Cells[1].Value.ToString();
-                    뻶뼅[뻶뽈][5] = 뻾뻧.Rows[5].Cells[1].Value.ToString();
-                    뻶뼅[뻶뽈][6] = selected;
-                } else if (뻶뼢.RowIndex == 3) {
-                    뻶뽖[뻶뽈][4] = 뻾뻧.Rows[4].Cells[1].Value.ToString();
-                    뻶뽖[뻶뽈][5] = 뻾뻧.Rows[5].Cells[1].Value.ToString();
-                    뻶뽖[뻶뽈][6] = selected;
+                if (currentCell.RowIndex == 0) {
+                    headsetAttachedSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    headsetAttachedSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    headsetAttachedSettings[뻶뽈][6] = selected;
+                } else if (currentCell.RowIndex == 1) {
+                    incomingCallSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[뻶뽈][6] = selected;
+                } else if (currentCell.RowIndex == 2) {
+                    onCallSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[뻶뽈][6] = selected;
+                } else if (currentCell.RowIndex == 3) {
+                    headsetDetachedSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    headsetDetachedSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    headsetDetachedSettings[뻶뽈][6] = selected;
                 }
-                int rowIndex = 뻾뻾.CurrentRow.Index;
+                int rowIndex = dataGridView1.CurrentRow.Index;
                 // Hardware is only driven when the edited status row is the status currently in
                 // effect. Edits to other statuses are only stored.
-                if (뻾뼆.Equals(뻾뼾[rowIndex])) {
+                if (lightColor.Equals(뻾뼾[rowIndex])) {
                     if (selected.Equals(Localization.GetLocalizedString(eg.뻽뻳()))) {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뽐();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearMusicRepeat();
                     } else if (selected.Equals(Localization.GetLocalizedString(eg.뻽뽜()))) {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼤();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicRepeat();
                     } else if (selected.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(eg.뻽뻺())))) {
-                        뻾뻧.Rows[4].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뽠());
-                        뻾뻧.Rows[5].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻯());
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뽐();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].뼳();
+                        dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뽠());
+                        dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻯());
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetVolumeMute();
                     } 
                     // The current status is re-applied after any mode change, so the device
                     // reflects the new choice at once.
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].뽄(뻾뼆);
+                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetPhubStatus(lightColor);
                 } 
                 // Any exception in this handler is swallowed, so a failed store or device call
                 // leaves the grid showing the new value.
-                if (mainConfigureForm.뼓뽎) {
-                    뼋();
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) {
+                    SaveConfigSettings();
                 }
             } catch (Exception) {
             }
@@ -168,75 +168,75 @@ namespace TalveVo
                 뻾뽘 = true;
                 // The status grid always has exactly four rows, matching the four tables written
                 // in the mode handler.
-                뻾뻾.RowCount = 4;
-                뻾뻾.Rows[0].Height = 87;
-                ((TextAndImageCell)뻾뻾.Rows[0].Cells[0]).Value = eg.뻽뻭() + Localization.GetLocalizedString(eg.뼽뽎());
-                ((TextAndImageCell)뻾뻾.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.Available;
-                뻾뻾.Rows[1].Height = 87;
-                ((TextAndImageCell)뻾뻾.Rows[1].Cells[0]).Value = eg.뻽뻭() + Localization.GetLocalizedString(eg.뻽뽟());
-                ((TextAndImageCell)뻾뻾.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.IncomingCall;
-                뻾뻾.Rows[2].Height = 87;
-                ((TextAndImageCell)뻾뻾.Rows[2].Cells[0]).Value = eg.뻽뻭() + Localization.GetLocalizedString(eg.뻽뽊());
-                ((TextAndImageCell)뻾뻾.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.OnCall;
-                뻾뻾.Rows[3].Height = 87;
-                ((TextAndImageCell)뻾뻾.Rows[3].Cells[0]).Value = eg.뻽뻭() + Localization.GetLocalizedString(eg.뼽뻬());
-                ((TextAndImageCell)뻾뻾.Rows[3].Cells[0]).Image = TalveVo.Properties.Resources.Offline;
+                dataGridView1.RowCount = 4;
+                dataGridView1.Rows[0].Height = 87;
+                ((TextAndImageCell)dataGridView1.Rows[0].Cells[0]).Value = eg.뻽뻭() + Localization.GetLocalizedString(eg.뼽뽎());
+                ((TextAndImageCell)dataGridView1.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.Available;
+                dataGridView1.Rows[1].Height = 87;
+                ((TextAndImageCell)dataGridView1.Rows[1].Cells[0]).Value = eg.뻽뻭() + Localization.GetLocalizedString(eg.뻽뽟());
+                ((TextAndImageCell)dataGridView1.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.IncomingCall;
+                dataGridView1.Rows[2].Height = 87;
+                ((TextAndImageCell)dataGridView1.Rows[2].Cells[0]).Value = eg.뻽뻭() + Localization.GetLocalizedString(eg.뻽뽊());
+                ((TextAndImageCell)dataGridView1.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.OnCall;
+                dataGridView1.Rows[3].Height = 87;
+                ((TextAndImageCell)dataGridView1.Rows[3].Cells[0]).Value = eg.뻽뻭() + Localization.GetLocalizedString(eg.뼽뻬());
+                ((TextAndImageCell)dataGridView1.Rows[3].Cells[0]).Image = TalveVo.Properties.Resources.Offline;
                 // The settings grid has seven rows, and the mode handler reads and writes rows 4,
                 // 5 and 6 by position. Reordering rows here breaks that mapping.
-                뻾뻧.RowCount = 7;
-                뻾뻧.Rows[0].Height = 29;
-                뻾뻧.Rows[0].Cells[0].Value = Localization.GetLocalizedString(eg.뽉());
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[0].Cells[1]).Items.Clear();
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[0].Cells[1]).Items.AddRange(뻶뼎);
-                뻾뻧.Rows[1].Height = 29;
-                뻾뻧.Rows[1].Cells[0].Value = Localization.GetLocalizedString(eg.뼄());
-                뻾뻧.Rows[2].Height = 29;
-                뻾뻧.Rows[2].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뼾());
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[2].Cells[1]).Items.Clear();
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[2].Cells[1]).Items.AddRange(뻶뻱);
-                뻾뻧.Rows[3].Height = 29;
-                뻾뻧.Rows[3].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뼆());
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[3].Cells[1]).Items.Clear();
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[3].Cells[1]).Items.AddRange(뻶뻷);
-                뻾뻧.Rows[4].Height = 29;
-                뻾뻧.Rows[4].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뻶());
-                뻾뻧.Rows[5].Height = 29;
-                뻾뻧.Rows[5].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뻧());
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[5].Cells[1]).Items.Clear();
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[5].Cells[1]).Items.AddRange(뻶뽝);
-                뻾뻧.Rows[6].Height = 29;
-                뻾뻧.Rows[6].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뽌());
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[6].Cells[1]).Items.Clear();
-                ((System.Windows.Forms.DataGridViewComboBoxCell)뻾뻧.Rows[6].Cells[1]).Items.AddRange(뻶뼄);
+                dataGridView2.RowCount = 7;
+                dataGridView2.Rows[0].Height = 29;
+                dataGridView2.Rows[0].Cells[0].Value = Localization.GetLocalizedString(eg.뽉());
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[0].Cells[1]).Items.Clear();
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[0].Cells[1]).Items.AddRange(m_BlyncYesNo);
+                dataGridView2.Rows[1].Height = 29;
+                dataGridView2.Rows[1].Cells[0].Value = Localization.GetLocalizedString(eg.뼄());
+                dataGridView2.Rows[2].Height = 29;
+                dataGridView2.Rows[2].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뼾());
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[2].Cells[1]).Items.Clear();
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[2].Cells[1]).Items.AddRange(m_strFlashSpeed);
+                dataGridView2.Rows[3].Height = 29;
+                dataGridView2.Rows[3].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뼆());
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[3].Cells[1]).Items.Clear();
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[3].Cells[1]).Items.AddRange(m_strBrightness);
+                dataGridView2.Rows[4].Height = 29;
+                dataGridView2.Rows[4].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뻶());
+                dataGridView2.Rows[5].Height = 29;
+                dataGridView2.Rows[5].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뻧());
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[5].Cells[1]).Items.Clear();
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[5].Cells[1]).Items.AddRange(m_strVolume);
+                dataGridView2.Rows[6].Height = 29;
+                dataGridView2.Rows[6].Cells[0].Value = Localization.GetLocalizedString(eg.뻽뽌());
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[6].Cells[1]).Items.Clear();
+                ((System.Windows.Forms.DataGridViewComboBoxCell)dataGridView2.Rows[6].Cells[1]).Items.AddRange(m_RingModeYesNo);
                 // Setting -1 and then 0 raises the selection-changed event even when index 0 was
                 // already selected, so the first entry's values get loaded.
-                if (mainConfigureForm.뼋뻡.Items.Count > 0) {
-                    mainConfigureForm.뼋뻡.SelectedIndex = -1;
-                    mainConfigureForm.뼋뻡.SelectedIndex = 0;
+                if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0) {
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
                 }
-                뻧();
+                RefreshGridSelection();
                 // Auto-sizing first lets the column measure its cells. The fixed width is then
                 // applied, and auto-sizing is turned off so the width stays put.
-                뻾뻾.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-                뻾뻾.Columns[0].Width = 뻾뻾.Width - 1;
-                뻾뻾.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+                dataGridView1.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+                dataGridView1.Columns[0].Width = dataGridView1.Width - 1;
+                dataGridView1.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
                 // Integer division spreads the height over four rows. For example, a height of 350
                 // gives rows of 87 and a grid height of 4 * 87 + 1 = 349.
-                int rowHeight = 뻾뻾.Height / 4;
+                int rowHeight = dataGridView1.Height / 4;
                 for (int row = 0; row < 4; row++) {
-                    뻾뻾.Rows[row].Height = rowHeight;
+                    dataGridView1.Rows[row].Height = rowHeight;
                 }
                 int gridHeight = rowHeight * 4 + 1;
-                뻾뻾.Height = gridHeight;
-                뻾뻧.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-                뻾뻧.Columns[1].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+                dataGridView1.Height = gridHeight;
+                dataGridView2.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+                dataGridView2.Columns[1].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
                 // The two columns get two fifths and three fifths of the width. For example, a
                 // width of 500 gives 200 and 301, and the grid width becomes 200 + 301 + 1 = 502.
-                뻾뻧.Columns[0].Width = 뻾뻧.Width / 5 * 2;
-                뻾뻧.Columns[1].Width = 뻾뻧.Width / 5 * 3 + 1;
-                뻾뻧.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-                뻾뻧.Columns[1].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-                뻾뻧.Width = 뻾뻧.Columns[0].Width + 뻾뻧.Columns[1].Width + 1;
+                dataGridView2.Columns[0].Width = dataGridView2.Width / 5 * 2;
+                dataGridView2.Columns[1].Width = dataGridView2.Width / 5 * 3 + 1;
+                dataGridView2.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+                dataGridView2.Columns[1].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+                dataGridView2.Width = dataGridView2.Columns[0].Width + dataGridView2.Columns[1].Width + 1;
             }
             catch (Exception) {
             }
@@ -245,62 +245,62 @@ namespace TalveVo
         {
             // This only changes devices whose 뼓뻡 contains the marker, and it sets column 0 of all
             // four status tables alike.
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++) {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뼠())) {
-                    뻶뼴[i][0] = Localization.GetLocalizedString(eg.뼯());
-                    뻶뽛[i][0] = Localization.GetLocalizedString(eg.뼯());
-                    뻶뼅[i][0] = Localization.GetLocalizedString(eg.뼯());
-                    뻶뽖[i][0] = Localization.GetLocalizedString(eg.뼯());
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뼠())) {
+                    headsetAttachedSettings[i][0] = Localization.GetLocalizedString(eg.뼯());
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(eg.뼯());
+                    onCallSettings[i][0] = Localization.GetLocalizedString(eg.뼯());
+                    headsetDetachedSettings[i][0] = Localization.GetLocalizedString(eg.뼯());
                 }
             }
             // The grid has no rows until it has been initialized, and row 0 must exist before it
             // can be written.
-            if (뻾뻧.RowCount != 0) {
-                뻾뻧.Rows[0].Cells[1].Value = Localization.GetLocalizedString(eg.뼯());
-                뽄();
+            if (dataGridView2.RowCount != 0) {
+                dataGridView2.Rows[0].Cells[1].Value = Localization.GetLocalizedString(eg.뼯());
+                EnableSettingsGrid();
             }
         }
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {
-            // The loop bound here is the static 뼳뽃 on MainConfigureForm, not the instance count
+            // The loop bound here is the static MAX_NUM_RADIO_BUTTONS on MainConfigureForm, not the instance count
             // used by EnableDeviceFunctionsForActivities.
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++) {
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뼠())) {
-                    뻶뼴[i][0] = Localization.GetLocalizedString(eg.뼯());
-                    뻶뽛[i][0] = Localization.GetLocalizedString(eg.뼯());
-                    뻶뼅[i][0] = Localization.GetLocalizedString(eg.뼯());
-                    뻶뽖[i][0] = Localization.GetLocalizedString(eg.뼯());
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뼠())) {
+                    headsetAttachedSettings[i][0] = Localization.GetLocalizedString(eg.뼯());
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(eg.뼯());
+                    onCallSettings[i][0] = Localization.GetLocalizedString(eg.뼯());
+                    headsetDetachedSettings[i][0] = Localization.GetLocalizedString(eg.뼯());
                 }
             }
-            if (뻾뻧.RowCount != 0) {
-                뻾뻧.Rows[0].Cells[1].Value = Localization.GetLocalizedString(eg.뼯());
-                뽄();
-                if (mainConfigureForm.뼓뽎) {
-                    뼋();
+            if (dataGridView2.RowCount != 0) {
+                dataGridView2.Rows[0].Cells[1].Value = Localization.GetLocalizedString(eg.뼯());
+                EnableSettingsGrid();
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) {
+                    SaveConfigSettings();
                 }
             }
         }
         public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
         {
-            if (뻾뻧.RowCount != 0) {
-                뽄();
+            if (dataGridView2.RowCount != 0) {
+                EnableSettingsGrid();
             }
         }
         public void DisableDeviceFunctionsForActivities()
         {
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++) {
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
                 // The test is inverted compared with the enable methods, so only devices without
                 // the marker are changed here.
-                if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뼠())) {
-                    뻶뼴[i][0] = Localization.GetLocalizedString(eg.뻽뼂());
-                    뻶뽛[i][0] = Localization.GetLocalizedString(eg.뻽뼂());
-                    뻶뼅[i][0] = Localization.GetLocalizedString(eg.뻽뼂());
-                    뻶뽖[i][0] = Localization.GetLocalizedString(eg.뻽뼂());
+                if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뼠())) {
+                    headsetAttachedSettings[i][0] = Localization.GetLocalizedString(eg.뻽뼂());
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(eg.뻽뼂());
+                    onCallSettings[i][0] = Localization.GetLocalizedString(eg.뻽뼂());
+                    headsetDetachedSettings[i][0] = Localization.GetLocalizedString(eg.뻽뼂());
                 }
             }
-            if (뻾뻧.RowCount != 0) {
-                뻾뻧.Rows[0].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼂());
-                뼞();
+            if (dataGridView2.RowCount != 0) {
+                dataGridView2.Rows[0].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼂());
+                DisableSettingsGrid();
             }
         }
         internal void UpdateStatus()
@@ -313,44 +313,44 @@ namespace TalveVo
                         // The previous status is saved before it is overwritten, so the step after
                         // it only runs on an actual change. A repeated status leaves the device
                         // alone.
-                        뻾뻽 = 뻾뼆;
-                        뻾뼆 = eg.뻶뻸();
-                        뻾뻶 = false;
-                        if (!뻾뻽.Equals(뻾뼆)) {
-                            this.뼾(eg.뼽뻴());
-                            뻡();
+                        뻾뻽 = lightColor;
+                        lightColor = eg.뻶뻸();
+                        hasPriority = false;
+                        if (!뻾뻽.Equals(lightColor)) {
+                            this.WriteLog(eg.뼽뻴());
+                            UpdateDevices();
                         }
                     } else if (뻾뽓.Equals(eg.뼆뻧())) {
-                        뻾뻽 = 뻾뼆;
-                        뻾뼆 = eg.뼆뻧();
-                        뻾뻶 = true;
-                        if (!뻾뻽.Equals(뻾뼆)) {
-                            this.뼾(eg.뼽뼹());
-                            뻡();
+                        뻾뻽 = lightColor;
+                        lightColor = eg.뼆뻧();
+                        hasPriority = true;
+                        if (!뻾뻽.Equals(lightColor)) {
+                            this.WriteLog(eg.뼽뼹());
+                            UpdateDevices();
                         }
                     } else if (뻾뽓.Equals(eg.뼆뽐())) {
-                        뻾뻽 = 뻾뼆;
-                        뻾뼆 = eg.뼆뽐();
-                        뻾뻶 = true;
-                        if (!뻾뻽.Equals(뻾뼆)) {
-                            this.뼾(eg.뼽뼮());
-                            뻡();
+                        뻾뻽 = lightColor;
+                        lightColor = eg.뼆뽐();
+                        hasPriority = true;
+                        if (!뻾뻽.Equals(lightColor)) {
+                            this.WriteLog(eg.뼽뼮());
+                            UpdateDevices();
                         }
                     } else if (뻾뽓.Equals(eg.뻶뽟())) {
-                        뻾뻽 = 뻾뼆;
-                        뻾뼆 = eg.뻶뽟();
-                        뻾뻶 = false;
-                        if (!뻾뻽.Equals(뻾뼆)) {
-                            this.뼾(eg.뼽뼰());
-                            뻡();
+                        뻾뻽 = lightColor;
+                        lightColor = eg.뻶뽟();
+                        hasPriority = false;
+                        if (!뻾뻽.Equals(lightColor)) {
+                            this.WriteLog(eg.뼽뼰());
+                            UpdateDevices();
                         }
                     } else if (뻾뽓.Equals(eg.뼆뼆())) {
-                        뻾뻽 = 뻾뼆;
-                        뻾뼆 = eg.뼆뼆();
-                        뻾뻶 = false;
-                        if (!뻾뻽.Equals(뻾뼆)) {
-                            this.뼾(eg.뼽뼧());
-                            뻡();
+                        뻾뻽 = lightColor;
+                        lightColor = eg.뼆뼆();
+                        hasPriority = false;
+                        if (!뻾뻽.Equals(lightColor)) {
+                            this.WriteLog(eg.뼽뼧());
+                            UpdateDevices();
                         }
                     }
                 }
@@ -361,10 +361,10 @@ namespace TalveVo
         }
         private void ResetConnectedDevices()
         {
-            for (int i = 0; i < mainConfigureForm.뼳뼳; i++) {
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
                 // Only devices whose 뼓뻡 contains the marker are reset.
-                if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(eg.뻽뼠())) {
-                    mainConfigureForm.aoLorrenexDevices[i].뻶();
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뼠())) {
+                    mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
                 }
             }
         }

@@ -231,5 +231,66 @@ namespace TalveVo
         {
 
         }
+        private void ResetCurrentDevice()
+        {
+            // Every device whose 뼓뻡 exactly equals Helper.뻽뼠() gets ResetCurrentDevice() called. If several match,
+            // all of them are handled, not just the first.
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
+            {
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(Helper.뻽뼠()))
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
+                }
+            }
+        }
+        internal void RefreshGridSelection()
+        {
+            try
+            {
+                DataGridViewCell dataGridViewCell = dataGridView1.CurrentCell;
+                if (dataGridViewCell == null)
+                {
+                    // Moving the current cell to row 1 and then to row 0 makes the grid register a
+                    // real change of current cell even when row 0 was already current, so
+                    // selection handling runs again. This needs at least two rows. With fewer,
+                    // Rows[1] throws, and the catch below ends the method silently, leaving the
+                    // edit control's Enabled state untouched.
+                    dataGridView1.CurrentCell = dataGridView1.Rows[1].Cells[0];
+                    dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
+                }
+                else
+                {
+                    // The same two-step move is made before the saved cell is put back. The saved
+                    // cell therefore becomes current again after another cell, not in place of
+                    // itself, so the change is raised even when it was already current.
+                    dataGridView1.CurrentCell = dataGridView1.Rows[1].Cells[0];
+                    dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
+                    // The cell read before the moves is restored here, so the user's selection
+                    // survives the refresh.
+                    dataGridView1.CurrentCell = dataGridViewCell;
+                }
+                // A negative index means no device is selected. In that case the edit control
+                // keeps whatever state it had before this call.
+                if (뻶뽈 >= 0)
+                {
+                    // Editing is allowed only when all three checks pass. The per-device flag must
+                    // be set, isEnabled must be true, and the selected device's 뼓뻡 must contain the value
+                    // from Helper.뻽뼠(). This is a substring match, while ResetCurrentDevice uses
+                    // Equals, so a device can pass here without being one that ResetCurrentDevice
+                    // resets.
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isEnabled && mainConfigureForm.aoLorrenexDevices[뻶뽈].activeClients.Contains(Helper.뻽뼠()))
+                    {
+                        dataGridView2.Enabled = true;
+                    }
+                    else
+                    {
+                        dataGridView2.Enabled = false;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 }

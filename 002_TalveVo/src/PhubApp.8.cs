@@ -172,6 +172,78 @@ namespace TalveVo
         {
             dataGridView2.Enabled = false;
         }
+
+
+        //log Norsafen Headset Events
+        private void LogHeadsetEvent(Interop.Norsafen.COMDeviceListenerEventArgs e)
+        {
+            // Writes the event type to the console. The headset state change is appended only for
+            // headset-state-changed events, so every other event type produces just its name on
+            // one line.
+            Console.Write(e.DeviceEventType.ToString() + ": ");
+            if (e.DeviceEventType == Interop.Norsafen.COMDeviceEventType.DeviceEventType_HeadsetStateChanged)
+                Console.Write(e.HeadsetStateChange);
+            Console.WriteLine();
+        }
+
+        //log Norsafen Call Events
+        private void LogCallEvent(Interop.Norsafen.COMCallEventArgs e)
+        {
+            // Every call event is written both to the console and through this.뼾, before the call
+            // state decides what happens next.
+            System.Console.WriteLine("Call: " + e.call.Id.ToString() + " State: " + e.CallState.ToString());
+            this.WriteLog("Call: " + e.call.Id.ToString() + " State: " + e.CallState.ToString());
+
+            // Desk-phone and mobile ringing are handled the same way. 뻾뽓 is set to "RINGING" and 뻽
+            // is called. The return skips the later checks, so only one state branch can run per
+            // event.
+            if (e.CallState == Interop.Norsafen.CallState.CallState_CallRinging || e.CallState == Interop.Norsafen.CallState.CallState_MobileCallRinging)
+            {
+                System.Console.WriteLine("RINGING");
+                this.WriteLog("RINGING");
+                뻾뽓 = "RINGING";
+                UpdateStatus();
+                return;
+            }
+
+            // Desk-phone and mobile calls in progress set 뻾뽓 to "LIVECALL", and 뻽 is then called
+            // with that value.
+            if (e.CallState == Interop.Norsafen.CallState.CallState_CallInProgress || e.CallState == Interop.Norsafen.CallState.CallState_MobileCallInProgress)
+            {
+                System.Console.WriteLine("LIVECALL");
+                this.WriteLog("LIVECALL");
+                뻾뽓 = "LIVECALL";
+                UpdateStatus();
+                return;
+            }
+
+            // Call ended, mobile call ended and call idle are all treated as the end of a call.
+            // Any call state not listed in these three checks is logged but leaves 뻾뽓 unchanged.
+            if (e.CallState == Interop.Norsafen.CallState.CallState_CallEnded || e.CallState == Interop.Norsafen.CallState.CallState_MobileCallEnded || e.CallState == Interop.Norsafen.CallState.CallState_CallIdle)
+            {
+                System.Console.WriteLine("TERMINATED STATE: " + e.CallState.ToString());
+                this.WriteLog("TERMINATED STATE: " + e.CallState.ToString());
+                // 뻾뽓 is set back to the value held in 뻾뼓 rather than to a fixed string, and 뻽 is
+                // called before any of the form's objects below are called.
+                뻾뽓 = 뻾뼓;
+                UpdateStatus();
+
+                // After a call ends, each object on mainConfigureForm below is called once, in the
+                // order shown. The same calls are made for all three end states.
+                mainConfigureForm.skypeApp.UpdateDeviceStatus();
+
+                mainConfigureForm.exchangeApp.뽐();
+
+                mainConfigureForm.teamsApp.fnDisplayAvailableTabsInGUI();
+                mainConfigureForm.zoomApp.Resume();
+
+                mainConfigureForm.ringCentralApp.sendStatusColorCommands();
+
+                mainConfigureForm.genesysApp.뻾();
+
+                mainConfigureForm.flowApp.UpdateDeviceStatus();
+            }
+        }
     #endregion SC0 Configuration Tabs
 
 

@@ -71,13 +71,13 @@ namespace TalveVo
         private void SDKInfoHandler(Object sender, HubSDKConnector.SDKInfoArgs e)
         {
             Console.WriteLine("[INFO]>>>>" + e.EventType.ToString() + "----" + e.msg);
-            LogMessage("[INFO]>>>>" + e.EventType.ToString() + "----" + e.msg);
+            WriteLog("[INFO]>>>>" + e.EventType.ToString() + "----" + e.msg);
             // On disconnect the status falls back to available and all sixteen status option
             // controls are reset, so no selection survives from the lost session.
             if (e.EventType == HubSDKConnector.SDKInfoType.sdk_disconnected)
             {
                 Console.WriteLine("Disconnect event run..");
-                LogMessage("Disconnect event run..");
+                WriteLog("Disconnect event run..");
                 // Assigned before SetMicMute, which needs the new value.
                 _phubPendingEvent = BlynclightConstants.EVENT_AVAILABLE;
 
@@ -104,7 +104,7 @@ namespace TalveVo
             else if (e.EventType == HubSDKConnector.SDKInfoType.sdk_device_attached)
             {
                 Console.WriteLine("Device is attached, Volume up..");
-                LogMessage("Device is attached, Volume up..");
+                WriteLog("Device is attached, Volume up..");
                 // Attach and detach update both the pending event and the connection state;
                 // disconnect updates only the pending event and leaves the connection state
                 // unchanged.
@@ -115,7 +115,7 @@ namespace TalveVo
             else if (e.EventType == HubSDKConnector.SDKInfoType.sdk_device_detached)
             {
                 Console.WriteLine("Device is detached, Volume Down..");
-                LogMessage("Device is detached, Volume Down..");
+                WriteLog("Device is detached, Volume Down..");
                 _phubPendingEvent = BlynclightConstants.DEVICE_DEVICE_DETACHED;
                 _phubDeviceConnected = BlynclightConstants.DEVICE_DEVICE_DETACHED;
                 SetMicMute();
@@ -128,7 +128,7 @@ namespace TalveVo
         private void SDKErrorHandler(Object sender, HubSDKConnector.SDKErrorArgs e)
         {
             Console.WriteLine("[ERROR]>>>>" + e.EventType.ToString() + "----" + e.msg);
-            LogMessage("[ERROR]>>>>" + e.EventType.ToString() + "----" + e.msg);
+            WriteLog("[ERROR]>>>>" + e.EventType.ToString() + "----" + e.msg);
             // This list of resets must stay in step with the one in the disconnect branch of
             // SDKInfoHandler.
             if (e.EventType == HubSDKConnector.SDKErrorType.sdk_not_connected || e.EventType == HubSDKConnector.SDKErrorType.sdk_size_error)

@@ -1,18 +1,13 @@
-using System.Windows.Forms;
-
 namespace TalveVo
 {
     /// <summary>
-    /// Phub's headset and call light settings for each light: LoadStatusSettings (PhubApp.4.cs) loads them from
-    /// ConfigSettingsPhub (lights set one by one) or from the main window's shared ConfigurationSettingsPhub,
-    /// SaveConfigSettings (PhubApp.8.cs) stores them. The members below are the ones those pieces and the main
-    /// window use; the first commit declares them only in PhubApp.cs, which is left out of the build (its
-    /// Initialize localizes ten option lists declared nowhere, and its grid handlers fill their lists from them).
+    /// PhubApp's members that its pieces use and the first commit declares nowhere (PLAN rule 8): the per-light
+    /// tables Initialize (PhubApp.cs) sizes, the chosen light, Phub's status fields, the flags of its start
+    /// (MainConfigureForm.Phone.cs), the light step over all lights and the step SDKInfoHandler and SDKErrorHandler
+    /// (PhubApp.9.cs) end with. Hangul names have no readable twin and keep their names.
     /// </summary>
     public partial class PhubApp
     {
-        public MainConfigureForm mainConfigureForm;
-
         // One row per light. Columns: 0 enabled, 1 light, 2 flash speed, 3 brightness, 4 sound,
         // 5 volume, 6 ring mode.
         internal string[][] headsetAttachedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
@@ -25,28 +20,54 @@ namespace TalveVo
         internal string[][] brightnessSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] flashSpeedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-        /// <summary>
-        /// The Phub page's settings grid (PhubApp.cs takes it from the main window's dataGridInfo2, which no
-        /// layout in the first commit creates), so it stays null and LoadStatusSettings' own try passes over it.
-        /// </summary>
-        private DataGridView dataGridView2;
+        // The light chosen in the lights list while Phub runs (none: -1).
+        internal int 뻶뽈 = -1;
+
+        // Phub runs (OnDeviceAttached sets it, OnDeviceDetached clears it); its status wins over the other apps'
+        // (incoming call, on call: UpdateStatus); the chains' second flag, which nothing built sets.
+        internal bool isEnabled;
+        internal bool hasPriority;
+        internal bool isOnCall;
+
+        // The status Phub shows on its lights, the status it shows before it, the status its source hands in
+        // (UpdateStatus maps it) and the one a finished call goes back to: a.eg tokens, off (a.eg.뼆뼆()) at first,
+        // as ResetAllPhoneState leaves them.
+        internal string lightColor = a.eg.뼆뼆();
+        internal string 뻾뻽 = a.eg.뼆뼆();
+        internal string 뻾뽓 = a.eg.뼆뼆();
+        internal string 뻾뼓 = a.eg.뼆뼆();
+
+        // The status of each row of the status grid, in InitializeGrids' order (headset attached, incoming call,
+        // on call, headset detached): a page change is shown at once only on the row of the status shown.
+        internal string[] 뻾뼾 = { a.eg.뻶뻸(), a.eg.뼆뻧(), a.eg.뼆뽐(), a.eg.뻶뽟() };
+
+        // The settings grid's previous row-2 choice (Combobox2SelectedIndexChanged).
+        private string 뻾뼍 = string.Empty;
+
+        // The grids are filled (InitializeGrids); the connector's handlers are attached (OnDeviceAttached).
+        private bool 뻾뽘;
+        private bool 뻾뽐;
 
         /// <summary>
-        /// Makes each light's rows (seven entries for each state table, four for brightness and flash speed,
-        /// as PhubApp.cs's Initialize does), then loads the settings. mainConfigureForm must be set first.
+        /// Phub's light step over all lights (Hangul 뻡; no first-commit body): each light takes Phub's status or
+        /// another app's, by LorrenexPhubSetting, its form for one light.
         /// </summary>
-        public void Initialize()
+        internal void UpdateDevices()
         {
-            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                headsetAttachedSettings[i] = new string[7];
-                incomingCallSettings[i] = new string[7];
-                onCallSettings[i] = new string[7];
-                headsetDetachedSettings[i] = new string[7];
-                brightnessSettings[i] = new string[4];
-                flashSpeedSettings[i] = new string[4];
+                LorrenexPhubSetting(i);
             }
-            LoadStatusSettings();
+        }
+
+        /// <summary>
+        /// Run by SDKInfoHandler and SDKErrorHandler after each change of the headset's pending event (no
+        /// first-commit body): the pending event becomes the current one. Nothing in the commit says what the
+        /// microphone is told.
+        /// </summary>
+        private void SetMicMute()
+        {
+            _phubCurrentEvent = _phubPendingEvent;
         }
     }
 }

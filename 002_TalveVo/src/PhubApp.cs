@@ -51,57 +51,57 @@ namespace TalveVo
         public void Initialize()
         {
             // 장비종류별 목록 멀티 언어 처리
-            for (int i = 0; i < 뻶뽅.Length; i++)
+            for (int i = 0; i < m_strLightColor.Length; i++)
             {
-                뻶뽅[i] = Localization.GetLocalizedString(뻶뽅[i]);
+                m_strLightColor[i] = Localization.GetLocalizedString(m_strLightColor[i]);
             }
-            for (int i = 0; i < 뻶뼠.Length; i++)
+            for (int i = 0; i < m_strRingMode.Length; i++)
             {
-                뻶뼠[i] = Localization.GetLocalizedString(뻶뼠[i]);
+                m_strRingMode[i] = Localization.GetLocalizedString(m_strRingMode[i]);
             }
-            for (int i = 0; i < 뻶뻷.Length; i++)
+            for (int i = 0; i < m_strBrightness.Length; i++)
             {
-                뻶뻷[i] = Localization.GetLocalizedString(뻶뻷[i]);
+                m_strBrightness[i] = Localization.GetLocalizedString(m_strBrightness[i]);
             }
-            for (int i = 0; i < 뻶뻱.Length; i++)
+            for (int i = 0; i < m_strFlashSpeed.Length; i++)
             {
-                뻶뻱[i] = Localization.GetLocalizedString(뻶뻱[i]);
+                m_strFlashSpeed[i] = Localization.GetLocalizedString(m_strFlashSpeed[i]);
             }
-            for (int i = 0; i < 뻶뼃.Length; i++)
+            for (int i = 0; i < m_strSound.Length; i++)
             {
-                뻶뼃[i] = Localization.GetLocalizedString(뻶뼃[i]);
+                m_strSound[i] = Localization.GetLocalizedString(m_strSound[i]);
             }
-            for (int i = 0; i < 뻶뼯.Length; i++)
+            for (int i = 0; i < m_strSoundExtended.Length; i++)
             {
-                뻶뼯[i] = Localization.GetLocalizedString(뻶뼯[i]);
+                m_strSoundExtended[i] = Localization.GetLocalizedString(m_strSoundExtended[i]);
             }
-            for (int i = 0; i < 뻶뽉.Length; i++)
+            for (int i = 0; i < m_strSoundAlternate.Length; i++)
             {
-                뻶뽉[i] = Localization.GetLocalizedString(뻶뽉[i]);
+                m_strSoundAlternate[i] = Localization.GetLocalizedString(m_strSoundAlternate[i]);
             }
-            for (int i = 0; i < 뻶뽝.Length; i++)
+            for (int i = 0; i < m_strVolume.Length; i++)
             {
-                뻶뽝[i] = Localization.GetLocalizedString(뻶뽝[i]);
+                m_strVolume[i] = Localization.GetLocalizedString(m_strVolume[i]);
             }
-            for (int i = 0; i < 뻶뼄.Length; i++)
+            for (int i = 0; i < m_RingModeYesNo.Length; i++)
             {
-                뻶뼄[i] = Localization.GetLocalizedString(뻶뼄[i]);
+                m_RingModeYesNo[i] = Localization.GetLocalizedString(m_RingModeYesNo[i]);
             }
-            for (int i = 0; i < 뻶뼎.Length; i++)
+            for (int i = 0; i < m_BlyncYesNo.Length; i++)
             {
-                뻶뼎[i] = Localization.GetLocalizedString(뻶뼎[i]);
+                m_BlyncYesNo[i] = Localization.GetLocalizedString(m_BlyncYesNo[i]);
             }
 
-            // Every row up to MAX_ROW_COUNT gets its own arrays. The four seven-slot arrays match
+            // Every row up to MAX_NUM_RADIO_BUTTONS gets its own arrays. The four seven-slot arrays match
             // the seven detail rows in dataGridView2, which EnterDataGrid1 reads by index 0 to 6.
-            for (int i = 0; i < MainConfigureForm.MAX_ROW_COUNT; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                뻶뼴[i] = new string[7];
-                뻶뽛[i] = new string[7];
-                뻶뼅[i] = new string[7];
-                뻶뽖[i] = new string[7];
-                뻶뼑[i] = new string[4];
-                뻶뽇[i] = new string[4];
+                headsetAttachedSettings[i] = new string[7];
+                incomingCallSettings[i] = new string[7];
+                onCallSettings[i] = new string[7];
+                headsetDetachedSettings[i] = new string[7];
+                brightnessSettings[i] = new string[4];
+                flashSpeedSettings[i] = new string[4];
             }
             // The grids must be taken from the form before the handlers below are attached, or the
             // subscriptions would hit null references.
@@ -112,11 +112,11 @@ namespace TalveVo
             dataGridView2.CellEnter += new DataGridViewCellEventHandler(EnterDataGrid2);
             // Edits are handled on CellEndEdit, so a value reaches ChangedDataGrid2 only after the
             // cell leaves edit mode.
-            dataGridView2.CellEndEdit += new DataGridViewCellEventHandler(ChangedDataGrid2);
+            dataGridView2.CellEndEdit += new DataGridViewCellEventHandler(RemoveComboboxEvents);
             // A combo cell whose Value is not in its Items raises DataError. EnterDataGrid1
             // refills Items and then sets Value, so this handler catches any mismatch there.
-            dataGridView2.DataError += new DataGridViewDataErrorEventHandler(dataGridView2_DataError);
-            dataGridView2.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(dataGridView2_EditingControlShowing);
+            dataGridView2.DataError += new DataGridViewDataErrorEventHandler(capability_DataError);
+            dataGridView2.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(AddComboboxEvents);
             dataGridView1.CellPainting += new DataGridViewCellPaintingEventHandler(DataGridView1_Dlink_CellPainting);
             dataGridView2.CellPainting += new DataGridViewCellPaintingEventHandler(DataGridView2_Dlink_CellPainting);
 
@@ -197,7 +197,7 @@ namespace TalveVo
                 // nothing is touched until the detail grid has rows and 뻶뽈 is not negative.
                 if ((dataGridView2.Rows.Count > 0) && (뻶뽈 >= 0))
                 {
-                    byte devType = mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType;
+                    byte devType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
                     // Rows 0 to 2 are never hidden here. The device type only decides rows 3 to 6:
                     // the first group shows all four, the second shows only row 3, and any other
                     // type hides all four.
@@ -242,27 +242,27 @@ namespace TalveVo
                     // Types 1 and 2 get one list for row 1; every other type gets the other list.
                     if ((devType == 1) || (devType == 2))
                     {
-                        ((DataGridViewComboBoxCell)dataGridView2.Rows[1].Cells[1]).Items.AddRange(뻶뽅);
+                        ((DataGridViewComboBoxCell)dataGridView2.Rows[1].Cells[1]).Items.AddRange(m_strLightColor);
                     }
                     else
                     {
-                        ((DataGridViewComboBoxCell)dataGridView2.Rows[1].Cells[1]).Items.AddRange(뻶뼠);
+                        ((DataGridViewComboBoxCell)dataGridView2.Rows[1].Cells[1]).Items.AddRange(m_strRingMode);
                     }
 
                     ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.Clear();
-                    if ((mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 4) || (mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 16)
-                        || (mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 24) || (mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 21))
+                    if ((mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 4) || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 16)
+                        || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 24) || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 21))
                     {
-                        ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(뻶뼃);
+                        ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(m_strSound);
                     }
-                    else if ((mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 7) || (mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 13)
-                        || (mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 22))
+                    else if ((mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 7) || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 13)
+                        || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 22))
                     {
-                        ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(뻶뼯);
+                        ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(m_strSoundExtended);
                     }
-                    else if ((mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 6) || (mainConfigureForm.m_EthConfigCallProc.aoDevInfo[뻶뽈].byDeviceType == 14))
+                    else if ((mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 6) || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 14))
                     {
-                        ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(뻶뽉);
+                        ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(m_strSoundAlternate);
                     }
 
                     // The category comes from the remembered grid-1 cell, and each branch below
@@ -270,43 +270,43 @@ namespace TalveVo
                     this.currentCell = dataGridView1.CurrentCell;
                     if (this.currentCell.RowIndex == 0)
                     {
-                        dataGridView2.Rows[0].Cells[1].Value = 뻶뼴[뻶뽈][0];
+                        dataGridView2.Rows[0].Cells[1].Value = headsetAttachedSettings[뻶뽈][0];
                         // For types 1 and 2 the stored "use" text is rewritten as "used" in the
                         // array itself, so the change persists for later visits to this device.
                         if ((devType == 1) || (devType == 2))
                         {
-                            if (뻶뼴[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
+                            if (headsetAttachedSettings[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
                             {
-                                뻶뼴[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
+                                headsetAttachedSettings[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
                             }
                         }
-                        dataGridView2.Rows[1].Cells[1].Value = 뻶뼴[뻶뽈][1];
-                        dataGridView2.Rows[2].Cells[1].Value = 뻶뼴[뻶뽈][2];
-                        dataGridView2.Rows[3].Cells[1].Value = 뻶뼴[뻶뽈][3];
+                        dataGridView2.Rows[1].Cells[1].Value = headsetAttachedSettings[뻶뽈][1];
+                        dataGridView2.Rows[2].Cells[1].Value = headsetAttachedSettings[뻶뽈][2];
+                        dataGridView2.Rows[3].Cells[1].Value = headsetAttachedSettings[뻶뽈][3];
 
-                        // For types 6 and 14, unless legacyV3 is set, row 4 always shows the
+                        // For types 6 and 14, unless ShowSecondGrid is set, row 4 always shows the
                         // system-setup text instead of the stored value.
                         if ((devType == 6) || (devType == 14))
                         {
-                            if (mainConfigureForm.legacyV3 == false)
+                            if (mainConfigureForm.ShowSecondGrid == false)
                             {
                                 dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(BitmaskCompression.STR_UseSystemSetup());
                             }
                             else
                             {
-                                dataGridView2.Rows[4].Cells[1].Value = 뻶뼴[뻶뽈][4];
+                                dataGridView2.Rows[4].Cells[1].Value = headsetAttachedSettings[뻶뽈][4];
                             }
                         }
                         else
                         {
-                            dataGridView2.Rows[4].Cells[1].Value = 뻶뼴[뻶뽈][4];
+                            dataGridView2.Rows[4].Cells[1].Value = headsetAttachedSettings[뻶뽈][4];
                         }
-                        dataGridView2.Rows[5].Cells[1].Value = 뻶뼴[뻶뽈][5];
-                        dataGridView2.Rows[6].Cells[1].Value = 뻶뼴[뻶뽈][6];
+                        dataGridView2.Rows[5].Cells[1].Value = headsetAttachedSettings[뻶뽈][5];
+                        dataGridView2.Rows[6].Cells[1].Value = headsetAttachedSettings[뻶뽈][6];
                         // Rows 1 to 6 can be edited only when row 0 holds the manual-input choice.
                         // Any other value locks them. The test compares localized strings, so the
                         // stored value must be in the current language.
-                        if ((뻶뼴[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
+                        if ((headsetAttachedSettings[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
                         {
                             dataGridView2.Rows[1].Cells[1].ReadOnly = false;
                             dataGridView2.Rows[2].Cells[1].ReadOnly = false;
@@ -327,37 +327,37 @@ namespace TalveVo
                     }
                     else if (this.currentCell.RowIndex == 1)
                     {
-                        // Same filling and locking as the category-0 branch, reading 뻶뽛.
-                        dataGridView2.Rows[0].Cells[1].Value = 뻶뽛[뻶뽈][0];
+                        // Same filling and locking as the category-0 branch, reading incomingCallSettings.
+                        dataGridView2.Rows[0].Cells[1].Value = incomingCallSettings[뻶뽈][0];
                         if ((devType == 1) || (devType == 2))
                         {
-                            if (뻶뽛[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
+                            if (incomingCallSettings[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
                             {
-                                뻶뽛[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
+                                incomingCallSettings[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
                             }
                         }
-                        dataGridView2.Rows[1].Cells[1].Value = 뻶뽛[뻶뽈][1];
-                        dataGridView2.Rows[2].Cells[1].Value = 뻶뽛[뻶뽈][2];
-                        dataGridView2.Rows[3].Cells[1].Value = 뻶뽛[뻶뽈][3];
+                        dataGridView2.Rows[1].Cells[1].Value = incomingCallSettings[뻶뽈][1];
+                        dataGridView2.Rows[2].Cells[1].Value = incomingCallSettings[뻶뽈][2];
+                        dataGridView2.Rows[3].Cells[1].Value = incomingCallSettings[뻶뽈][3];
 
                         if ((devType == 6) || (devType == 14))
                         {
-                            if (mainConfigureForm.legacyV3 == false)
+                            if (mainConfigureForm.ShowSecondGrid == false)
                             {
                                 dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(BitmaskCompression.STR_UseSystemSetup());
                             }
                             else
                             {
-                                dataGridView2.Rows[4].Cells[1].Value = 뻶뽛[뻶뽈][4];
+                                dataGridView2.Rows[4].Cells[1].Value = incomingCallSettings[뻶뽈][4];
                             }
                         }
                         else
                         {
-                            dataGridView2.Rows[4].Cells[1].Value = 뻶뽛[뻶뽈][4];
+                            dataGridView2.Rows[4].Cells[1].Value = incomingCallSettings[뻶뽈][4];
                         }
-                        dataGridView2.Rows[5].Cells[1].Value = 뻶뽛[뻶뽈][5];
-                        dataGridView2.Rows[6].Cells[1].Value = 뻶뽛[뻶뽈][6];
-                        if ((뻶뽛[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
+                        dataGridView2.Rows[5].Cells[1].Value = incomingCallSettings[뻶뽈][5];
+                        dataGridView2.Rows[6].Cells[1].Value = incomingCallSettings[뻶뽈][6];
+                        if ((incomingCallSettings[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
                         {
                             dataGridView2.Rows[1].Cells[1].ReadOnly = false;
                             dataGridView2.Rows[2].Cells[1].ReadOnly = false;
@@ -378,36 +378,36 @@ namespace TalveVo
                     }
                     else if (this.currentCell.RowIndex == 2)
                     {
-                        // Same filling and locking as the category-0 branch, reading 뻶뼅.
-                        dataGridView2.Rows[0].Cells[1].Value = 뻶뼅[뻶뽈][0];
+                        // Same filling and locking as the category-0 branch, reading onCallSettings.
+                        dataGridView2.Rows[0].Cells[1].Value = onCallSettings[뻶뽈][0];
                         if ((devType == 1) || (devType == 2))
                         {
-                            if (뻶뼅[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
+                            if (onCallSettings[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
                             {
-                                뻶뼅[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
+                                onCallSettings[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
                             }
                         }
-                        dataGridView2.Rows[1].Cells[1].Value = 뻶뼅[뻶뽈][1];
-                        dataGridView2.Rows[2].Cells[1].Value = 뻶뼅[뻶뽈][2];
-                        dataGridView2.Rows[3].Cells[1].Value = 뻶뼅[뻶뽈][3];
+                        dataGridView2.Rows[1].Cells[1].Value = onCallSettings[뻶뽈][1];
+                        dataGridView2.Rows[2].Cells[1].Value = onCallSettings[뻶뽈][2];
+                        dataGridView2.Rows[3].Cells[1].Value = onCallSettings[뻶뽈][3];
                         if ((devType == 6) || (devType == 14))
                         {
-                            if (mainConfigureForm.legacyV3 == false)
+                            if (mainConfigureForm.ShowSecondGrid == false)
                             {
                                 dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(BitmaskCompression.STR_UseSystemSetup());
                             }
                             else
                             {
-                                dataGridView2.Rows[4].Cells[1].Value = 뻶뼅[뻶뽈][4];
+                                dataGridView2.Rows[4].Cells[1].Value = onCallSettings[뻶뽈][4];
                             }
                         }
                         else
                         {
-                            dataGridView2.Rows[4].Cells[1].Value = 뻶뼅[뻶뽈][4];
+                            dataGridView2.Rows[4].Cells[1].Value = onCallSettings[뻶뽈][4];
                         }
-                        dataGridView2.Rows[5].Cells[1].Value = 뻶뼅[뻶뽈][5];
-                        dataGridView2.Rows[6].Cells[1].Value = 뻶뼅[뻶뽈][6];
-                        if ((뻶뼅[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
+                        dataGridView2.Rows[5].Cells[1].Value = onCallSettings[뻶뽈][5];
+                        dataGridView2.Rows[6].Cells[1].Value = onCallSettings[뻶뽈][6];
+                        if ((onCallSettings[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
                         {
                             dataGridView2.Rows[1].Cells[1].ReadOnly = false;
                             dataGridView2.Rows[2].Cells[1].ReadOnly = false;
@@ -428,36 +428,36 @@ namespace TalveVo
                     }
                     else if (this.currentCell.RowIndex == 3)
                     {
-                        // Same filling and locking as the category-0 branch, reading 뻶뽖.
-                        dataGridView2.Rows[0].Cells[1].Value = 뻶뽖[뻶뽈][0];
+                        // Same filling and locking as the category-0 branch, reading headsetDetachedSettings.
+                        dataGridView2.Rows[0].Cells[1].Value = headsetDetachedSettings[뻶뽈][0];
                         if ((devType == 1) || (devType == 2))
                         {
-                            if (뻶뽖[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
+                            if (headsetDetachedSettings[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
                             {
-                                뻶뽖[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
+                                headsetDetachedSettings[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
                             }
                         }
-                        dataGridView2.Rows[1].Cells[1].Value = 뻶뽖[뻶뽈][1];
-                        dataGridView2.Rows[2].Cells[1].Value = 뻶뽖[뻶뽈][2];
-                        dataGridView2.Rows[3].Cells[1].Value = 뻶뽖[뻶뽈][3];
+                        dataGridView2.Rows[1].Cells[1].Value = headsetDetachedSettings[뻶뽈][1];
+                        dataGridView2.Rows[2].Cells[1].Value = headsetDetachedSettings[뻶뽈][2];
+                        dataGridView2.Rows[3].Cells[1].Value = headsetDetachedSettings[뻶뽈][3];
                         if ((devType == 6) || (devType == 14))
                         {
-                            if (mainConfigureForm.legacyV3 == false)
+                            if (mainConfigureForm.ShowSecondGrid == false)
                             {
                                 dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(BitmaskCompression.STR_UseSystemSetup());
                             }
                             else
                             {
-                                dataGridView2.Rows[4].Cells[1].Value = 뻶뽖[뻶뽈][4];
+                                dataGridView2.Rows[4].Cells[1].Value = headsetDetachedSettings[뻶뽈][4];
                             }
                         }
                         else
                         {
-                            dataGridView2.Rows[4].Cells[1].Value = 뻶뽖[뻶뽈][4];
+                            dataGridView2.Rows[4].Cells[1].Value = headsetDetachedSettings[뻶뽈][4];
                         }
-                        dataGridView2.Rows[5].Cells[1].Value = 뻶뽖[뻶뽈][5];
-                        dataGridView2.Rows[6].Cells[1].Value = 뻶뽖[뻶뽈][6];
-                        if ((뻶뽖[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
+                        dataGridView2.Rows[5].Cells[1].Value = headsetDetachedSettings[뻶뽈][5];
+                        dataGridView2.Rows[6].Cells[1].Value = headsetDetachedSettings[뻶뽈][6];
+                        if ((headsetDetachedSettings[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
                         {
                             dataGridView2.Rows[1].Cells[1].ReadOnly = false;
                             dataGridView2.Rows[2].Cells[1].ReadOnly = false;
