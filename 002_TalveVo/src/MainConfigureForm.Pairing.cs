@@ -1696,7 +1696,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                     }
                 }
+                broadsoftApp.EnableDeviceFunctionsForActivities();
+                broadsoftApp.UpdateSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadsoftApp.SaveColorSettings();
+                }
+                broadsoftApp.ResetRow2Option();
             }
             catch
             {
@@ -1728,7 +1735,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                         }
                     }
+                    broadsoftApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadsoftApp.UpdateSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadsoftApp.SaveColorSettings();
+                    }
                 }
             }
             catch

@@ -67,6 +67,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -151,6 +156,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -215,6 +225,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
                 {

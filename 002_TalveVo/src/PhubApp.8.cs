@@ -234,6 +234,8 @@ namespace TalveVo
 
                 mainConfigureForm.exchangeApp.뽐();
 
+                mainConfigureForm.broadsoftApp.ResetRow2Option();
+
                 mainConfigureForm.teamsApp.fnDisplayAvailableTabsInGUI();
                 mainConfigureForm.zoomApp.Resume();
 
