@@ -76,6 +76,7 @@ namespace TalveVo
             {
                 pagePanel.Controls.Add(control);
             }
+            this.뼋뻧.Click += new EventHandler(this.ToggleIntegrationDevice4_Click);
         }
 
         /// <summary>
@@ -123,6 +124,167 @@ namespace TalveVo
                 }
             }
             phubApp.RefreshGridSelection();
+            UpdatePhubApplyButtonText();
+        }
+
+        /// <summary>
+        /// The caption of Phub's pair button for the light chosen in the lights list (first commit:
+        /// MainConfigureForm.14.cs 뼛()): release for a light that follows Phub, pair for another.
+        /// </summary>
+        private void UpdatePhubApplyButtonText()
+        {
+            if (cbxLorrenexDevicesList.SelectedIndex >= 0)
+            {
+                try
+                {
+                    // A null activeClients makes this throw; the catch keeps the previous label.
+                    if (aoLorrenexDevices[cbxLorrenexDevicesList.SelectedIndex].activeClients.Contains(a.eg.뻽뼠()))
+                        뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                    else
+                        뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// Phub's pair button (first commit: MainConfigureForm.23.cs): pairs the light chosen in the lights list with
+        /// Phub, or releases it, by its caption.
+        /// </summary>
+        private void ToggleIntegrationDevice4_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(뼋뻧.Text))
+            {
+                UpdatePhubApplyButtonText();
+            }
+            if (뼋뻧.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뻷())))
+            {
+                try
+                {
+                    int num = iNumberOfLorrenexDevices;
+                    if (num <= 0)
+                    {
+                        return;
+                    }
+                    int selectedIndex = cbxLorrenexDevicesList.SelectedIndex;
+                    phubApp.뻶뽈 = selectedIndex;
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[selectedIndex].activeClients))
+                    {
+                        if (aoLorrenexDevices[selectedIndex].activeClients.Equals(a.eg.뻰뼯()))
+                        {
+                            aoLorrenexDevices[phubApp.뻶뽈].activeClients = a.eg.뻽뼠();
+                        }
+                        else if (!aoLorrenexDevices[selectedIndex].activeClients.Contains(a.eg.뻽뼠()))
+                        {
+                            LorrenexDevices obj = aoLorrenexDevices[selectedIndex];
+                            obj.activeClients += a.eg.뻿뻾();
+                        }
+                    }
+                    else
+                    {
+                        aoLorrenexDevices[phubApp.뻶뽈].activeClients = a.eg.뻽뼠();
+                    }
+                    phubApp.EnableDeviceFunctionsForActivities();
+                    // This handler uses RefreshGridSelection (뻧) where the others use 뽓, 뻿 or 뻽, both when
+                    // enabling and when disabling.
+                    phubApp.RefreshGridSelection();
+                    DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    // phubApp.SaveConfigSettings is skipped when e is null.
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        if (e != null)
+                        {
+                            phubApp.SaveConfigSettings();
+                        }
+                    }
+                }
+                catch
+                {
+                }
+                뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                return;
+            }
+            if (뼋뻧.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뼠())))
+            {
+                try
+                {
+                    int num = iNumberOfLorrenexDevices;
+                    if (num <= 0)
+                    {
+                        return;
+                    }
+                    int selectedIndex2 = cbxLorrenexDevicesList.SelectedIndex;
+                    aoLorrenexDevices[selectedIndex2].TurnOffLight();
+                    phubApp.뻶뽈 = selectedIndex2;
+                    // The appended form is tested first, then 뼜뽑, then the bare token. Only the
+                    // first match is replaced.
+                    if (aoLorrenexDevices[selectedIndex2].activeClients.Contains(a.eg.뻿뻾()))
+                    {
+                        aoLorrenexDevices[selectedIndex2].activeClients = aoLorrenexDevices[selectedIndex2].activeClients.Replace(a.eg.뻿뻾(), a.eg.뼾());
+                    }
+                    else if (aoLorrenexDevices[selectedIndex2].activeClients.Contains(a.eg.뼜뽑()))
+                    {
+                        aoLorrenexDevices[selectedIndex2].activeClients = aoLorrenexDevices[selectedIndex2].activeClients.Replace(a.eg.뼜뽑(), a.eg.뼾());
+                    }
+                    else if (aoLorrenexDevices[selectedIndex2].activeClients.Contains(a.eg.뻽뼠()))
+                    {
+                        aoLorrenexDevices[selectedIndex2].activeClients = aoLorrenexDevices[selectedIndex2].activeClients.Replace(a.eg.뻽뼠(), a.eg.뼾());
+                    }
+                    phubApp.DisableDeviceFunctionsForActivities();
+                    phubApp.RefreshGridSelection();
+                    if (skypeApp.sfbActive)
+                    {
+                        skypeApp.UpdateDeviceStatus();
+                    }
+                    if (teamsApp.Enabled)
+                    {
+                        teamsApp.fnDisplayAvailableTabsInGUI();
+                    }
+                    if (zoomApp.isMonitoring)
+                    {
+                        zoomApp.Resume();
+                    }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
+                    if (exchangeApp.뼥뼑)
+                    {
+                        exchangeApp.뽐();
+                    }
+                    if (broadsoftApp.broadsoftConnected)
+                    {
+                        broadsoftApp.ResetRow2Option();
+                    }
+                    if (ringCentralApp.뼞뼔)
+                    {
+                        ringCentralApp.sendStatusColorCommands();
+                    }
+                    if (webexteamsApp.뽕뼢)
+                    {
+                        webexteamsApp.syncPresenceStateUpdate();
+                    }
+                    if (flowApp.isEnabled)
+                    {
+                        flowApp.UpdateDeviceStatus();
+                    }
+                    if (genesysApp.bGenesysLoggedIn)
+                    {
+                        genesysApp.뻾();
+                    }
+                    DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        phubApp.SaveConfigSettings();
+                    }
+                }
+                catch
+                {
+                }
+                뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+            }
         }
 
         /// <summary>
