@@ -365,6 +365,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
@@ -479,6 +483,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
@@ -569,6 +577,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (flowApp.isEnabled)
                     {
                         flowApp.UpdateDeviceStatus();
@@ -657,6 +669,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
                     }
                     if (exchangeApp.뼥뼑)
                     {

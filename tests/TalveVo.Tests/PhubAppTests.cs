@@ -204,7 +204,8 @@ namespace TalveVo.Tests
 
         // Choices on the page: with a light chosen in the lights list, choosing a status row shows that light's
         // settings in the settings grid, rows 1 to 6 locked (row 0 holds no "own settings" choice); a choice in
-        // row 0 for the status shown is kept in the light's table and switches that status off on the light.
+        // row 0 for the status shown is kept in the light's table and switches that status off on the light; the pair
+        // button releases the light.
         [Fact]
         public void ChoicesOnThePageAreShownAndReachTheChosenLight()
         {
@@ -213,6 +214,7 @@ namespace TalveVo.Tests
             Choose(MainConfigureForm.PHUB_APP);
             Status(a.eg.뼆뻧());
             Assert.Equal("Red", BlynclightStandIn.Light(0).Colour);
+            form.cbxLorrenexDevicesList.SelectedIndex = 1;
             form.cbxLorrenexDevicesList.SelectedIndex = 0;
             Assert.Equal(0, form.phubApp.뻶뽈);
             System.Windows.Forms.DataGridView statuses = form.dataGridInfo;
@@ -230,6 +232,12 @@ namespace TalveVo.Tests
             Status(a.eg.뻶뻸());
             Status(a.eg.뼆뻧());
             Assert.Equal("Green", BlynclightStandIn.Light(0).Colour);
+
+            // The pair button releases the chosen light, which follows Phub.
+            Assert.Equal(a.eg.뼳뼠(), form.뼋뻧.Text);
+            form.뼋뻧.PerformClick();
+            Assert.DoesNotContain(a.eg.뻽뼠(), form.aoLorrenexDevices[0].activeClients);
+            Assert.Equal(a.eg.뼳뻷(), form.뼋뻧.Text);
 
         }
 
