@@ -149,6 +149,7 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializePhubComponent();
             InitializeManualComponent();
 
             try
@@ -614,6 +615,9 @@ namespace TalveVo
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
             phubApp.Initialize();
+            뻽뼤();
+            뻽뽐();
+            cbxLorrenexDevicesList.SelectedIndexChanged += PhubLightSelected;
             broadviewApp.mainConfigureForm = this;
             broadviewApp.Initialize();
             ivesApp.mainConfigureForm = this;
@@ -912,6 +916,9 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The manual status starts once the lights are listed: it enables its page's controls and shows its status
             // on the lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += ManualLightSelected;

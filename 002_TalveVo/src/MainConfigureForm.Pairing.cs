@@ -365,6 +365,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
@@ -483,6 +487,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
@@ -581,6 +589,10 @@ namespace TalveVo
                     {
                         broadviewApp.UpdateDeviceStatus();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (flowApp.isEnabled)
                     {
                         flowApp.UpdateDeviceStatus();
@@ -669,6 +681,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
                     }
                     if (exchangeApp.뼥뼑)
                     {
@@ -1038,7 +1054,12 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                     }
                 }
+                phubApp.EnableDeviceFunctionsForActivities();
+                phubApp.RefreshGridSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                    phubApp.SaveConfigSettings();
+                phubApp.UpdateDevices();
             }
             catch
             {
@@ -1070,7 +1091,11 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                         }
                     }
+                    phubApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    phubApp.RefreshGridSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                        phubApp.SaveConfigSettings();
                 }
             }
             catch
