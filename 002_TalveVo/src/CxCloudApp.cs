@@ -22,49 +22,49 @@ namespace TalveVo
             // Each array entry starts out as a resource key and is replaced in place by its
             // localized text. For this reason, Initialize must run only once, or the text would be
             // looked up a second time as though it were a key.
-            for (int i = 0; i < 뼆뽘.Length; ++i)
-                뼆뽘[i] = Localization.GetLocalizedString(뼆뽘[i]);
+            for (int i = 0; i < colorNames.Length; ++i)
+                colorNames[i] = Localization.GetLocalizedString(colorNames[i]);
 
-            for (int i = 0; i < 뼆뼙.Length; ++i)
-                뼆뼙[i] = Localization.GetLocalizedString(뼆뼙[i]);
+            for (int i = 0; i < extendedColorNames.Length; ++i)
+                extendedColorNames[i] = Localization.GetLocalizedString(extendedColorNames[i]);
 
-            for (int i = 0; i < 뼆뼥.Length; ++i)
-                뼆뼥[i] = Localization.GetLocalizedString(뼆뼥[i]);
+            for (int i = 0; i < speedNames.Length; ++i)
+                speedNames[i] = Localization.GetLocalizedString(speedNames[i]);
 
-            for (int i = 0; i < 뼆뼤.Length; ++i)
-                뼆뼤[i] = Localization.GetLocalizedString(뼆뼤[i]);
+            for (int i = 0; i < volumeNames.Length; ++i)
+                volumeNames[i] = Localization.GetLocalizedString(volumeNames[i]);
 
-            for (int i = 0; i < 뼆뽐.Length; ++i)
-                뼆뽐[i] = Localization.GetLocalizedString(뼆뽐[i]);
+            for (int i = 0; i < tuneNames.Length; ++i)
+                tuneNames[i] = Localization.GetLocalizedString(tuneNames[i]);
 
-            for (int i = 0; i < 뼆뼓.Length; ++i)
-                뼆뼓[i] = Localization.GetLocalizedString(뼆뼓[i]);
+            for (int i = 0; i < extendedTuneNames.Length; ++i)
+                extendedTuneNames[i] = Localization.GetLocalizedString(extendedTuneNames[i]);
 
-            for (int i = 0; i < 뼆뼳.Length; ++i)
-                뼆뼳[i] = Localization.GetLocalizedString(뼆뼳[i]);
+            for (int i = 0; i < alternateTuneNames.Length; ++i)
+                alternateTuneNames[i] = Localization.GetLocalizedString(alternateTuneNames[i]);
 
-            for (int i = 0; i < 뼆뻰.Length; ++i)
-                뼆뻰[i] = Localization.GetLocalizedString(뼆뻰[i]);
+            for (int i = 0; i < patternNames.Length; ++i)
+                patternNames[i] = Localization.GetLocalizedString(patternNames[i]);
 
-            for (int i = 0; i < 뼆뻿.Length; ++i)
-                뼆뻿[i] = Localization.GetLocalizedString(뼆뻿[i]);
+            for (int i = 0; i < flashNames.Length; ++i)
+                flashNames[i] = Localization.GetLocalizedString(flashNames[i]);
 
-            for (int i = 0; i < 뼆뼜.Length; ++i)
-                뼆뼜[i] = Localization.GetLocalizedString(뼆뼜[i]);
+            for (int i = 0; i < toggleNames.Length; ++i)
+                toggleNames[i] = Localization.GetLocalizedString(toggleNames[i]);
 
             // Each app slot gets seven values per category, one for each settings grid row from 0
             // to 6. The row indexes used in CellEnter rely on this size of 7.
-            for (int i = 0; i < MainConfigureForm.MAX_COOLCLOUDAPP; ++i)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++i)
             {
-                뼆뽓[i] = new string[7];
-                뼆뻶[i] = new string[7];
-                뼆뻾[i] = new string[7];
-                뼆뻧[i] = new string[7];
-                뼆뻡[i] = new string[7];
-                뼆뼽[i] = new string[7];
-                뼆뼍[i] = new string[7];
-                뼆뻽[i] = new string[7];
-                뼆뼆[i] = new string[7];
+                incomingCallSettings[i] = new string[7];
+                onCallSettings[i] = new string[7];
+                incomingChatSettings[i] = new string[7];
+                onChatSettings[i] = new string[7];
+                availableSettings[i] = new string[7];
+                unavailableSettings[i] = new string[7];
+                busySettings[i] = new string[7];
+                brightnessSettings[i] = new string[7];
+                flashSpeedSettings[i] = new string[7];
             }
 
             // Take both grids from the parent form, so mainConfigureForm must be set before
@@ -75,10 +75,10 @@ namespace TalveVo
             // Handlers are added here without being removed first, so calling Initialize again
             // would make each event fire more than once.
             dataGridMenu.CellEnter += new DataGridViewCellEventHandler(this.CellEnter);
-            dataGridConfigure.CellEnter += new DataGridViewCellEventHandler(dataGridConfigure_CellEnter);
-            dataGridConfigure.CellEndEdit += new DataGridViewCellEventHandler(dataGridConfigure_CellEndEdit);
-            dataGridConfigure.DataError += new DataGridViewDataErrorEventHandler(dataGridConfigure_DataError);
-            dataGridConfigure.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(dataGridConfigure_EditingControlShowing);
+            dataGridConfigure.CellEnter += new DataGridViewCellEventHandler(OnSettingsCellSelected);
+            dataGridConfigure.CellEndEdit += new DataGridViewCellEventHandler(OnSettingsCellEditEnded);
+            dataGridConfigure.DataError += new DataGridViewDataErrorEventHandler(OnSettingsDataError);
+            dataGridConfigure.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(OnSettingsEditingControlShowing);
             dataGridMenu.CellPainting += new DataGridViewCellPaintingEventHandler(Grid_CellPainting);
             dataGridConfigure.CellPainting += new DataGridViewCellPaintingEventHandler(Cell_Paint);
         }
@@ -163,11 +163,11 @@ namespace TalveVo
                 // Leave the grid untouched when it has no rows or when no app is selected; a
                 // negative selected-app index would otherwise fail when it indexes aoDevInfo and
                 // the per-app value arrays.
-                if (mainConfigureForm.dataGridViewConfigure.Rows.Count <= 0 || 뻽뻷 < 0)
+                if (mainConfigureForm.dataGridViewConfigure.Rows.Count <= 0 || selectedDeviceIndex < 0)
                     return;
 
                 // Every branch below depends on the device type of the selected app slot.
-                int nAppType = mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType;
+                int nAppType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 
                 // Set which rows are shown for each app type. The Cisco, BriaTx and Alcatel types
                 // show rows 3 to 6, the Bria phone types show only row 3, and every other type
@@ -205,31 +205,31 @@ namespace TalveVo
                 ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1]).Items.Clear();
                 if (nAppType == (int)APPID.SYRACUSEHEADLINE || nAppType == (int)APPID.SYRACUSEPRIVATEHEADLINE)
                 {
-                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1]).Items.AddRange(뼆뽘);
+                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1]).Items.AddRange(colorNames);
                 }
                 else
                 {
-                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1]).Items.AddRange(뼆뼙);
+                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1]).Items.AddRange(extendedColorNames);
                 }
 
                 ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1]).Items.Clear();
-                if (mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.CISCOUCAPP ||
-                    mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.PRIVATECISCOUCAPP ||
-                    mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.CISCOJABBER ||
-                    mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.PRIVATECISCOJABBER)
+                if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.CISCOUCAPP ||
+                    mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.PRIVATECISCOUCAPP ||
+                    mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.CISCOJABBER ||
+                    mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.PRIVATECISCOJABBER)
                 {
-                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1]).Items.AddRange(뼆뽐);
+                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1]).Items.AddRange(tuneNames);
                 }
-                else if (mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.BRIATXPHONE ||
-                    mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.BRIATXPHONENARROW ||
-                    mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.SSCPBRIATXPHONE)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.BRIATXPHONE ||
+                    mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.BRIATXPHONENARROW ||
+                    mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.SSCPBRIATXPHONE)
                 {
-                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1]).Items.AddRange(뼆뼓);
+                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1]).Items.AddRange(extendedTuneNames);
                 }
-                else if (mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.ALCATELCOMMUSER ||
-                    mainConfigureForm.mainConfig.aoDevInfo[뻽뻷].byDeviceType == (int)APPID.PRIVATEALCATELCOMMUSER)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.ALCATELCOMMUSER ||
+                    mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == (int)APPID.PRIVATEALCATELCOMMUSER)
                 {
-                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1]).Items.AddRange(뼆뼳);
+                    ((DataGridViewComboBoxCell)mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1]).Items.AddRange(alternateTuneNames);
                 }
 
                 // The menu grid's current cell is read again here and kept in recentCell, so the
@@ -238,20 +238,20 @@ namespace TalveVo
                 recentCell = dataGridMenu.CurrentCell;
                 if (recentCell.RowIndex == 0)         //account
                 {
-                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = 뼆뽓[뻽뻷][0];
+                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][0];
 
                     if (nAppType == (int)APPID.SYRACUSEHEADLINE || nAppType == (int)APPID.SYRACUSEPRIVATEHEADLINE)
                     {
                         // A Syracuse headline app keeps "no PBX" in slot 1 as the localized
                         // Synchronize text. The saved value itself is overwritten, so the change
                         // stays after the grid is refreshed.
-                        if (뼆뽓[뻽뻷][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
-                            뼆뽓[뻽뻷][1] = Localization.GetLocalizedString(strings.Synchronize);
+                        if (incomingCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
+                            incomingCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(strings.Synchronize);
                     }
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = 뼆뽓[뻽뻷][1];
-                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = 뼆뽓[뻽뻷][2];
-                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = 뼆뽓[뻽뻷][3];
+                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][1];
+                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][2];
+                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][3];
 
 
                     if (nAppType == (int)APPID.ALCATELCOMMUSER || nAppType == (int)APPID.PRIVATEALCATELCOMMUSER)            //Alcatel Commuser
@@ -262,18 +262,18 @@ namespace TalveVo
                         if (mainConfigureForm.bExecutiveVer == false)
                             mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(strings.NoGroup);
                         else
-                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뽓[뻽뻷][4];
+                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
                     }
                     else
-                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뽓[뻽뻷][4];
+                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = 뼆뽓[뻽뻷][5];
-                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = 뼆뽓[뻽뻷][6];
+                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][5];
+                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][6];
 
                     // The category's rows 1 to 6 can only be edited when its slot 0 holds the
                     // localized Modify text. Any other value locks them, and row 0 always stays
                     // editable.
-                    if (뼆뽓[뻽뻷][0].Equals(Localization.GetLocalizedString(strings.Modify)))
+                    if (incomingCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(strings.Modify)))
                     {
                         mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].ReadOnly = false;
                         mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].ReadOnly = false;
@@ -294,16 +294,16 @@ namespace TalveVo
                 }
                 else if (recentCell.RowIndex == 1)    //alarm link
                 {
-                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = 뼆뻶[뻽뻷][0];
+                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][0];
 
                     if (nAppType == (int)APPID.SYRACUSEHEADLINE || nAppType == (int)APPID.SYRACUSEPRIVATEHEADLINE)
                     {
-                        if (뼆뻶[뻽뻷][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
-                            뼆뻶[뻽뻷][1] = Localization.GetLocalizedString(strings.Synchronize);
+                        if (onCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
+                            onCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(strings.Synchronize);
                     }
-                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = 뼆뻶[뻽뻷][1];
-                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = 뼆뻶[뻽뻷][2];
-                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = 뼆뻶[뻽뻷][3];
+                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][1];
+                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = onCallSettings[selectedDeviceIndex][2];
+                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
 
 
                     if (nAppType == (int)APPID.ALCATELCOMMUSER || nAppType == (int)APPID.PRIVATEALCATELCOMMUSER)            //Alcatel Commuser
@@ -311,15 +311,15 @@ namespace TalveVo
                         if (mainConfigureForm.bExecutiveVer == false)
                             mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(strings.NoGroup);
                         else
-                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뻶[뻽뻷][4];
+                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
                     }
                     else
-                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뻶[뻽뻷][4];
+                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = 뼆뻶[뻽뻷][5];
-                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = 뼆뻶[뻽뻷][6];
+                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = onCallSettings[selectedDeviceIndex][5];
+                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = onCallSettings[selectedDeviceIndex][6];
 
-                    if (뼆뻶[뻽뻷][0].Equals(Localization.GetLocalizedString(strings.Modify)))
+                    if (onCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(strings.Modify)))
                     {
                         mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].ReadOnly = false;
                         mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].ReadOnly = false;
@@ -340,17 +340,17 @@ namespace TalveVo
                 }
                 else if (recentCell.RowIndex == 2)    //presence
                 {
-                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = 뼆뻾[뻽뻷][0];
+                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = incomingChatSettings[selectedDeviceIndex][0];
 
                     if (nAppType == (int)APPID.SYRACUSEHEADLINE || nAppType == (int)APPID.SYRACUSEPRIVATEHEADLINE)
                     {
-                        if (뼆뻾[뻽뻷][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
-                            뼆뻾[뻽뻷][1] = Localization.GetLocalizedString(strings.Synchronize);
+                        if (incomingChatSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
+                            incomingChatSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(strings.Synchronize);
                     }
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = 뼆뻾[뻽뻷][1];
-                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = 뼆뻾[뻽뻷][2];
-                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = 뼆뻾[뻽뻷][3];
+                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = incomingChatSettings[selectedDeviceIndex][1];
+                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = incomingChatSettings[selectedDeviceIndex][2];
+                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = incomingChatSettings[selectedDeviceIndex][3];
 
 
                     if (nAppType == (int)APPID.ALCATELCOMMUSER || nAppType == (int)APPID.PRIVATEALCATELCOMMUSER)            //Alcatel Commuser
@@ -358,15 +358,15 @@ namespace TalveVo
                         if (mainConfigureForm.bExecutiveVer == false)
                             mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(strings.NoGroup);
                         else
-                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뻾[뻽뻷][4];
+                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = incomingChatSettings[selectedDeviceIndex][4];
                     }
                     else
-                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뻾[뻽뻷][4];
+                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = incomingChatSettings[selectedDeviceIndex][4];
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = 뼆뻾[뻽뻷][5];
-                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = 뼆뻾[뻽뻷][6];
+                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = incomingChatSettings[selectedDeviceIndex][5];
+                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = incomingChatSettings[selectedDeviceIndex][6];
 
-                    if (뼆뻾[뻽뻷][0].Equals(Localization.GetLocalizedString(strings.Modify)))
+                    if (incomingChatSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(strings.Modify)))
                     {
                         mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].ReadOnly = false;
                         mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].ReadOnly = false;
@@ -387,17 +387,17 @@ namespace TalveVo
                 }
                 else if (recentCell.RowIndex == 3)    //presence sound
                 {
-                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = 뼆뻧[뻽뻷][0];
+                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = onChatSettings[selectedDeviceIndex][0];
 
                     if (nAppType == (int)APPID.SYRACUSEHEADLINE || nAppType == (int)APPID.SYRACUSEPRIVATEHEADLINE)
                     {
-                        if (뼆뻧[뻽뻷][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
-                            뼆뻧[뻽뻷][1] = Localization.GetLocalizedString(strings.Synchronize);
+                        if (onChatSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
+                            onChatSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(strings.Synchronize);
                     }
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = 뼆뻧[뻽뻷][1];
-                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = 뼆뻧[뻽뻷][2];
-                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = 뼆뻧[뻽뻷][3];
+                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = onChatSettings[selectedDeviceIndex][1];
+                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = onChatSettings[selectedDeviceIndex][2];
+                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = onChatSettings[selectedDeviceIndex][3];
 
 
                     if (nAppType == (int)APPID.ALCATELCOMMUSER || nAppType == (int)APPID.PRIVATEALCATELCOMMUSER)            //Alcatel Commuser
@@ -405,15 +405,15 @@ namespace TalveVo
                         if (mainConfigureForm.bExecutiveVer == false)
                             mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(strings.NoGroup);
                         else
-                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뻧[뻽뻷][4];
+                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = onChatSettings[selectedDeviceIndex][4];
                     }
                     else
-                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뻧[뻽뻷][4];
+                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = onChatSettings[selectedDeviceIndex][4];
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = 뼆뻧[뻽뻷][5];
-                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = 뼆뻧[뻽뻷][6];
+                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = onChatSettings[selectedDeviceIndex][5];
+                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = onChatSettings[selectedDeviceIndex][6];
 
-                    if (뼆뻧[뻽뻷][0].Equals(Localization.GetLocalizedString(strings.Modify)))
+                    if (onChatSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(strings.Modify)))
                     {
                         mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].ReadOnly = false;
                         mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].ReadOnly = false;
@@ -434,31 +434,31 @@ namespace TalveVo
                 }
                 else if (recentCell.RowIndex == 4)    //headset
                 {
-                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = 뼆뻡[뻽뻷][0];
+                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][0];
 
                     if (nAppType == (int)APPID.SYRACUSEHEADLINE || nAppType == (int)APPID.SYRACUSEPRIVATEHEADLINE)
                     {
-                        if (뼆뻡[뻽뻷][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
-                            뼆뻡[뻽뻷][1] = Localization.GetLocalizedString(strings.Synchronize);
+                        if (availableSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
+                            availableSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(strings.Synchronize);
                     }
-                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = 뼆뻡[뻽뻷][1];
-                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = 뼆뻡[뻽뻷][2];
-                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = 뼆뻡[뻽뻷][3];
+                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = availableSettings[selectedDeviceIndex][1];
+                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = availableSettings[selectedDeviceIndex][2];
+                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = availableSettings[selectedDeviceIndex][3];
 
                     if (nAppType == (int)APPID.ALCATELCOMMUSER || nAppType == (int)APPID.PRIVATEALCATELCOMMUSER)            //Alcatel Commuser
                     {
                         if (mainConfigureForm.bExecutiveVer == false)
                             mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(strings.NoGroup);
                         else
-                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뻡[뻽뻷][4];
+                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
                     }
                     else
-                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뻡[뻽뻷][4];
+                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = 뼆뻡[뻽뻷][5];
-                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = 뼆뻡[뻽뻷][6];
+                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = availableSettings[selectedDeviceIndex][5];
+                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = availableSettings[selectedDeviceIndex][6];
 
-                    if (뼆뻡[뻽뻷][0].Equals(Localization.GetLocalizedString(strings.Modify)))
+                    if (availableSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(strings.Modify)))
                     {
                         mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].ReadOnly = false;
                         mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].ReadOnly = false;
@@ -479,17 +479,17 @@ namespace TalveVo
                 }
                 else if (recentCell.RowIndex == 5)    //phone
                 {
-                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = 뼆뼽[뻽뻷][0];
+                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = unavailableSettings[selectedDeviceIndex][0];
 
                     if (nAppType == (int)APPID.SYRACUSEHEADLINE || nAppType == (int)APPID.SYRACUSEPRIVATEHEADLINE)
                     {
-                        if (뼆뼽[뻽뻷][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
-                            뼆뼽[뻽뻷][1] = Localization.GetLocalizedString(strings.Synchronize);
+                        if (unavailableSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
+                            unavailableSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(strings.Synchronize);
                     }
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = 뼆뼽[뻽뻷][1];
-                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = 뼆뼽[뻽뻷][2];
-                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = 뼆뼽[뻽뻷][3];
+                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = unavailableSettings[selectedDeviceIndex][1];
+                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = unavailableSettings[selectedDeviceIndex][2];
+                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = unavailableSettings[selectedDeviceIndex][3];
 
 
                     if (nAppType == (int)APPID.ALCATELCOMMUSER || nAppType == (int)APPID.PRIVATEALCATELCOMMUSER)            //Alcatel Commuser
@@ -497,15 +497,15 @@ namespace TalveVo
                         if (mainConfigureForm.bExecutiveVer == false)
                             mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(strings.NoGroup);
                         else
-                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뼽[뻽뻷][4];
+                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = unavailableSettings[selectedDeviceIndex][4];
                     }
                     else
-                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뼽[뻽뻷][4];
+                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = unavailableSettings[selectedDeviceIndex][4];
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = 뼆뼽[뻽뻷][5];
-                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = 뼆뼽[뻽뻷][6];
+                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = unavailableSettings[selectedDeviceIndex][5];
+                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = unavailableSettings[selectedDeviceIndex][6];
 
-                    if (뼆뼽[뻽뻷][0].Equals(Localization.GetLocalizedString(strings.Modify)))
+                    if (unavailableSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(strings.Modify)))
                     {
                         mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].ReadOnly = false;
                         mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].ReadOnly = false;
@@ -526,31 +526,31 @@ namespace TalveVo
                 }
                 else if (recentCell.RowIndex == 6)    //voice message
                 {
-                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = 뼆뼍[뻽뻷][0];
+                    mainConfigureForm.dataGridViewConfigure.Rows[0].Cells[1].Value = busySettings[selectedDeviceIndex][0];
 
                     if (nAppType == (int)APPID.SYRACUSEHEADLINE || nAppType == (int)APPID.SYRACUSEPRIVATEHEADLINE)
                     {
-                        if (뼆뼍[뻽뻷][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
-                            뼆뼍[뻽뻷][1] = Localization.GetLocalizedString(strings.Synchronize);
+                        if (busySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(strings.NoPBX)))
+                            busySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(strings.Synchronize);
                     }
-                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = 뼆뼍[뻽뻷][1];
-                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = 뼆뼍[뻽뻷][2];
-                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = 뼆뼍[뻽뻷][3];
+                    mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].Value = busySettings[selectedDeviceIndex][1];
+                    mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].Value = busySettings[selectedDeviceIndex][2];
+                    mainConfigureForm.dataGridViewConfigure.Rows[3].Cells[1].Value = busySettings[selectedDeviceIndex][3];
 
                     if (nAppType == (int)APPID.ALCATELCOMMUSER || nAppType == (int)APPID.PRIVATEALCATELCOMMUSER)            //Alcatel Commuser
                     {
                         if (mainConfigureForm.bExecutiveVer == false)
                             mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(strings.NoGroup);
                         else
-                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뼍[뻽뻷][4];
+                            mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
                     }
                     else
-                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = 뼆뼍[뻽뻷][4];
+                        mainConfigureForm.dataGridViewConfigure.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
 
-                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = 뼆뼍[뻽뻷][5];
-                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = 뼆뼍[뻽뻷][6];
+                    mainConfigureForm.dataGridViewConfigure.Rows[5].Cells[1].Value = busySettings[selectedDeviceIndex][5];
+                    mainConfigureForm.dataGridViewConfigure.Rows[6].Cells[1].Value = busySettings[selectedDeviceIndex][6];
 
-                    if (뼆뼍[뻽뻷][0].Equals(Localization.GetLocalizedString(strings.Modify)))
+                    if (busySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(strings.Modify)))
                     {
                         mainConfigureForm.dataGridViewConfigure.Rows[1].Cells[1].ReadOnly = false;
                         mainConfigureForm.dataGridViewConfigure.Rows[2].Cells[1].ReadOnly = false;
@@ -708,6 +708,48 @@ namespace TalveVo
 
         /// <summary>Determines whether changes have been made to the configure grid</summary>
         private bool bSetModified = false;
+
+        #endregion
+
+        #region Members no piece declares
+        // The class's pieces use these and no piece declares them. The flags' names are those of Program.cs, a
+        // copy of the light step under other names (its inMeeting, confluenceSetup and bsPresenceIntegration
+        // stand where SendToDevice tests them).
+
+        /// <summary>
+        /// Set by SendToAllDevices, cleared by Disable: no light shows CX cloud's status while it is clear.
+        /// </summary>
+        internal bool bsPresenceIntegration;
+
+        /// <summary>
+        /// Picks the first shared block of SendToDevice (the other apps' list is tested even while CX cloud's
+        /// status is offline). Nothing in the commit sets it.
+        /// </summary>
+        internal bool confluenceSetup;
+
+        /// <summary>
+        /// Set by ApplyStatus for the statuses that win over the other apps on a shared light (ringing, connected,
+        /// held, wrap-up, busy), cleared for the others.
+        /// </summary>
+        internal bool inMeeting;
+
+        /// <summary>Set once InitializeGrids has built the page's grids.</summary>
+        internal bool 뼆뽂;
+
+        /// <summary>Log writes only while it is set. Nothing in the commit sets it.</summary>
+        internal bool loggingEnabled;
+
+        /// <summary>
+        /// CX cloud's light step over every light (Program.cs's UpdateVendorPresence runs the blocks of
+        /// SendToDevice for each light): each connected light takes CX cloud's status, or another app's.
+        /// </summary>
+        internal void UpdateVendorPresence()
+        {
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
+            {
+                SendToDevice(i);
+            }
+        }
 
         #endregion
     }

@@ -12,117 +12,116 @@ using System.IO.Compression;
 using System.Management;
 using System.DirectoryServices.AccountManagement;
 using System.ComponentModel;
-using System.Text.Json;
 namespace TalveVo{public partial class CxcloudApp{
 /// <summary>
 /// Fills the two text fields of mainConfigureForm with localized text for the selected setting. m
-/// is the current row of 뼆뼀 and p is the current row of 뼆뼭, so together they pick one cell of a 7
+/// is the current row of dataGridMenu and p is the current row of dataGridConfigure, so together they pick one cell of a 7
 /// by 7 table.
 /// </summary>
-private void OnSettingsCellSelected(object e,System.Windows.Forms.DataGridViewCellEventArgs f){int m=뼆뼀.CurrentCell.RowIndex;int p=뼆뼭.CurrentCell.RowIndex;
-// For a given p, 뼞뼼 always gets the same title whatever m is; only the 뼞뼪 text changes with m. Row
+private void OnSettingsCellSelected(object e,System.Windows.Forms.DataGridViewCellEventArgs f){int m=dataGridMenu.CurrentCell.RowIndex;int p=dataGridConfigure.CurrentCell.RowIndex;
+// For a given p, labelConfigureTitleTip always gets the same title whatever m is; only the labelConfigureTip text changes with m. Row
 // values outside 0 to 6 in either grid leave both texts as they were.
-switch(m){case 0:if(p==0){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼸());}
-else if(p==1){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼚());
-}else if(p==2){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼉());
-}else if(p==3){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻹());
-}else if(p==4){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻢());
-}else if(p==5){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼪());
-}else if(p==6){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼼());
-}break;case 1:if(p==0){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻥());
-}else if(p==1){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼡());
-}else if(p==2){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽞());
-}else if(p==3){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽃());
-}else if(p==4){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼏());
-}else if(p==5){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼱());
-}else if(p==6){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽙());
-}break;case 2:if(p==0){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽍());
-}else if(p==1){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼶());
-}else if(p==2){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻲());
-}else if(p==3){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽠());
-}else if(p==4){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻯());
-}else if(p==5){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻺());
-}else if(p==6){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼫());
-}break;case 3:if(p==0){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻳());
-}else if(p==1){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽜());
-}else if(p==2){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻩());
-}else if(p==3){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼺());
-}else if(p==4){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼐());
-}else if(p==5){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽋());
-}else if(p==6){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽀());
-}break;case 4:if(p==0){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼿());
-}else if(p==1){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼲());
-}else if(p==2){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼵());
-}else if(p==3){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼟());
-}else if(p==4){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻦());
-}else if(p==5){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻤());
-}else if(p==6){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼛());
-}break;case 5:if(p==0){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼣());
-}else if(p==1){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼗());
-}else if(p==2){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼊());
-}else if(p==3){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽆());
-}else if(p==4){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽎());
-}else if(p==5){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻬());
-}else if(p==6){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻴());
-}break;case 6:if(p==0){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼹());
-}else if(p==1){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼮());
-}else if(p==2){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼰());
-}else if(p==3){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뼧());
-}else if(p==4){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻪());
-}else if(p==5){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뽑());
-}else if(p==6){mainConfigureForm.뼞뼼.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.뼞뼪.Text=Localization.GetLocalizedString(a.eg.뽓뻨());
-}break;}}private void OnSettingsCellEditEnded(object e,System.Windows.Forms.DataGridViewCellEventArgs f){try{뼆뼾=뼆뼭.CurrentCell;if(뼆뼾.RowIndex==0){if(뻽뻱!=null){뻽뻱.SelectedIndexChanged
--=new System.EventHandler(this.OnModeSelectionChanged);뻽뻱.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(this.DrawModeComboItem);뻽뻱.DrawMode=System.Windows.Forms.DrawMode.Normal;}}
-else if(뼆뼾.RowIndex==1){if(뻽뼃!=null){뻽뼃.SelectedIndexChanged-=new System.EventHandler(뻽);뻽뼃.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow1ComboItem);
+switch(m){case 0:if(p==0){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼸());}
+else if(p==1){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼚());
+}else if(p==2){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼉());
+}else if(p==3){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻹());
+}else if(p==4){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻢());
+}else if(p==5){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼪());
+}else if(p==6){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼼());
+}break;case 1:if(p==0){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻥());
+}else if(p==1){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼡());
+}else if(p==2){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽞());
+}else if(p==3){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽃());
+}else if(p==4){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼏());
+}else if(p==5){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼱());
+}else if(p==6){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽙());
+}break;case 2:if(p==0){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽍());
+}else if(p==1){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼶());
+}else if(p==2){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻲());
+}else if(p==3){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽠());
+}else if(p==4){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻯());
+}else if(p==5){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻺());
+}else if(p==6){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼫());
+}break;case 3:if(p==0){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻳());
+}else if(p==1){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽜());
+}else if(p==2){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻩());
+}else if(p==3){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼺());
+}else if(p==4){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼐());
+}else if(p==5){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽋());
+}else if(p==6){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽀());
+}break;case 4:if(p==0){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼿());
+}else if(p==1){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼲());
+}else if(p==2){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼵());
+}else if(p==3){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼟());
+}else if(p==4){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻦());
+}else if(p==5){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻤());
+}else if(p==6){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼛());
+}break;case 5:if(p==0){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼣());
+}else if(p==1){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼗());
+}else if(p==2){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼊());
+}else if(p==3){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽆());
+}else if(p==4){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽎());
+}else if(p==5){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻬());
+}else if(p==6){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻴());
+}break;case 6:if(p==0){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뽉());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼹());
+}else if(p==1){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뼄());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼮());
+}else if(p==2){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼾());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼰());
+}else if(p==3){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼆());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뼧());
+}else if(p==4){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻶());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻪());
+}else if(p==5){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뻧());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뽑());
+}else if(p==6){mainConfigureForm.labelConfigureTitleTip.Text=Localization.GetLocalizedString(a.eg.뻽뼽());mainConfigureForm.labelConfigureTip.Text=Localization.GetLocalizedString(a.eg.뽓뻨());
+}break;}}private void OnSettingsCellEditEnded(object e,System.Windows.Forms.DataGridViewCellEventArgs f){try{recentCell=dataGridConfigure.CurrentCell;if(recentCell.RowIndex==0){if(cbApp!=null){cbApp.SelectedIndexChanged
+-=new System.EventHandler(this.OnModeSelectionChanged);cbApp.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(this.DrawModeComboItem);cbApp.DrawMode=System.Windows.Forms.DrawMode.Normal;}}
+else if(recentCell.RowIndex==1){if(cbAlarmLink!=null){cbAlarmLink.SelectedIndexChanged-=new System.EventHandler(ioSelectMinQuality);cbAlarmLink.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow1ComboItem);
 // Setting DrawMode back to Normal stops the shared editing control from drawing its items centred
 // once it serves a row without a handler attached.
-뻽뼃.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(뼆뼾.RowIndex==3){if(뻽뼯!=null){뻽뼯.SelectedIndexChanged-=new System.EventHandler(뽓);뻽뼯.DrawItem
--=new System.Windows.Forms.DrawItemEventHandler(DrawRow3ComboItem);뻽뼯.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(뼆뼾.RowIndex==2){if(뻽뽉!=null){뻽뽉.SelectedIndexChanged
--=new System.EventHandler(뼆);뻽뽉.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow2ComboItem);뻽뽉.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(뼆뼾.RowIndex==4){if(뻽뽝!=null){뻽뽝.SelectedIndexChanged
--=new System.EventHandler(뻶);뻽뽝.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow4ComboItem);뻽뽝.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(뼆뼾.RowIndex==5){if(뻽뼄!=null){뻽뼄.SelectedIndexChanged
--=new System.EventHandler(뻾);뻽뼄.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow5ComboItem);뻽뼄.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(뼆뼾.RowIndex==6){if(뻽뼎!=null){뻽뼎.SelectedIndexChanged
--=new System.EventHandler(뻧);뻽뼎.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow6ComboItem);뻽뼎.DrawMode=System.Windows.Forms.DrawMode.Normal;}}}catch{}}private void OnSettingsDataError(object e,System.Windows.Forms.DataGridViewDataErrorEventArgs f){}private void OnSettingsEditingControlShowing(object e,System.Windows.Forms.DataGridViewEditingControlShowingEventArgs f)
-{try{if(뻽뻷<0){return;}뼆뼾=뼆뼭.CurrentCell;if(뼆뼾.RowIndex==0){if(f.Control is System.Windows.Forms.ComboBox){뻽뻱=(System.Windows.Forms.ComboBox)f.Control;
+cbAlarmLink.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(recentCell.RowIndex==3){if(cbPresencesound!=null){cbPresencesound.SelectedIndexChanged-=new System.EventHandler(ioBoxSelectWarningType);cbPresencesound.DrawItem
+-=new System.Windows.Forms.DrawItemEventHandler(DrawRow3ComboItem);cbPresencesound.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(recentCell.RowIndex==2){if(cbPresence!=null){cbPresence.SelectedIndexChanged
+-=new System.EventHandler(ioSelectMaxQuality);cbPresence.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow2ComboItem);cbPresence.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(recentCell.RowIndex==4){if(cbHeadset!=null){cbHeadset.SelectedIndexChanged
+-=new System.EventHandler(ioBoxSelectMajorType);cbHeadset.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow4ComboItem);cbHeadset.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(recentCell.RowIndex==5){if(cbPhone!=null){cbPhone.SelectedIndexChanged
+-=new System.EventHandler(ioBoxSelectMajorSubType);cbPhone.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow5ComboItem);cbPhone.DrawMode=System.Windows.Forms.DrawMode.Normal;}}else if(recentCell.RowIndex==6){if(cbVoiceMsg!=null){cbVoiceMsg.SelectedIndexChanged
+-=new System.EventHandler(ioBoxSelectCriticalType);cbVoiceMsg.DrawItem-=new System.Windows.Forms.DrawItemEventHandler(DrawRow6ComboItem);cbVoiceMsg.DrawMode=System.Windows.Forms.DrawMode.Normal;}}}catch{}}private void OnSettingsDataError(object e,System.Windows.Forms.DataGridViewDataErrorEventArgs f){}private void OnSettingsEditingControlShowing(object e,System.Windows.Forms.DataGridViewEditingControlShowingEventArgs f)
+{try{if(selectedDeviceIndex<0){return;}recentCell=dataGridConfigure.CurrentCell;if(recentCell.RowIndex==0){if(f.Control is System.Windows.Forms.ComboBox){cbApp=(System.Windows.Forms.ComboBox)f.Control;
 // The DataGridView reuses one editing control, so this handler and OnSettingsCellEditEnded must
 // stay in step. Every handler attached here is removed there, or it would be attached again on
 // each edit and fire several times.
-if(뻽뻱!=null){뻽뻱.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;뻽뻱.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(this.DrawModeComboItem);
+if(cbApp!=null){cbApp.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;cbApp.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(this.DrawModeComboItem);
 // The combo box is kept in a field for each row so that OnSettingsCellEditEnded can detach the
 // same delegates from the same instance.
-뻽뻱.SelectedIndexChanged+=new System.EventHandler(this.OnModeSelectionChanged);}}}else if(뼆뼾.RowIndex==1){if(f.Control is System.Windows.Forms.ComboBox){뻽뼃=(System.Windows.Forms.ComboBox)f.Control;
+cbApp.SelectedIndexChanged+=new System.EventHandler(this.OnModeSelectionChanged);}}}else if(recentCell.RowIndex==1){if(f.Control is System.Windows.Forms.ComboBox){cbAlarmLink=(System.Windows.Forms.ComboBox)f.Control;
 // DrawItem is raised only when DrawMode is OwnerDrawFixed, so the mode is set before the draw
 // handler is attached.
-if(뻽뼃!=null){뻽뼃.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;뻽뼃.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow1ComboItem);
-뻽뼃.SelectedIndexChanged+=new System.EventHandler(뻽);}}}else if(뼆뼾.RowIndex==3){if(f.Control is System.Windows.Forms.ComboBox){뻽뼯=(System.Windows.Forms.ComboBox)f.Control;
+if(cbAlarmLink!=null){cbAlarmLink.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;cbAlarmLink.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow1ComboItem);
+cbAlarmLink.SelectedIndexChanged+=new System.EventHandler(ioSelectMinQuality);}}}else if(recentCell.RowIndex==3){if(f.Control is System.Windows.Forms.ComboBox){cbPresencesound=(System.Windows.Forms.ComboBox)f.Control;
 // Row 3 keeps a different item list depending on the current choice. If the 뻽뻥 entry is selected,
 // the 뻽뼡 and 뻽뽞 entries are taken out, so only the remaining items can be chosen.
-if(뻽뼯!=null){if(뻽뼯.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()))){뻽뼯.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+if(cbPresencesound!=null){if(cbPresencesound.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()))){cbPresencesound.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
 // Otherwise all three entries are removed before two are added back. Removing a missing item does
 // nothing, so the list ends up with 뻽뼡 and 뻽뽞 exactly once each, however often the control is
 // reused.
-뻽뼯.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));}else{뻽뼯.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));뻽뼯.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+cbPresencesound.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));}else{cbPresencesound.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));cbPresencesound.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
 // After this rebuild the 뻽뻥 entry is no longer in the list, so a stored value equal to it cannot
 // be selected directly.
-뻽뼯.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));뻽뼯.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));뻽뼯.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
+cbPresencesound.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));cbPresencesound.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));cbPresencesound.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
 // A stored 뻽뻥 value is therefore shown as 뻽뼡. Any other stored value for this device and row is
 // selected as it is.
-if(뼆뻽[뻽뻷][뼆뼀.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()))){뻽뼯.SelectedItem=Localization.GetLocalizedString(a.eg.뻽뼡());}
-else{뻽뼯.SelectedItem=뼆뻽[뻽뻷][뼆뼀.CurrentRow.Index];}}뻽뼯.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;뻽뼯.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow3ComboItem);
+if(brightnessSettings[selectedDeviceIndex][dataGridMenu.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()))){cbPresencesound.SelectedItem=Localization.GetLocalizedString(a.eg.뻽뼡());}
+else{cbPresencesound.SelectedItem=brightnessSettings[selectedDeviceIndex][dataGridMenu.CurrentRow.Index];}}cbPresencesound.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;cbPresencesound.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow3ComboItem);
 // Handlers are attached after the item list is changed, so the removals and the selection above do
-// not raise 뽓 on this control.
-뻽뼯.SelectedIndexChanged+=new System.EventHandler(뽓);}}}else if(뼆뼾.RowIndex==2){if(f.Control is System.Windows.Forms.ComboBox){뻽뽉=(System.Windows.Forms.ComboBox)f.Control;
+// not raise ioBoxSelectWarningType on this control.
+cbPresencesound.SelectedIndexChanged+=new System.EventHandler(ioBoxSelectWarningType);}}}else if(recentCell.RowIndex==2){if(f.Control is System.Windows.Forms.ComboBox){cbPresence=(System.Windows.Forms.ComboBox)f.Control;
 // Rows 2, 4, 5 and 6 only get centred drawing and their own selection handler; their item lists
 // are left unchanged.
-if(뻽뽉!=null){뻽뽉.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;뻽뽉.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow2ComboItem);뻽뽉.SelectedIndexChanged
-+=new System.EventHandler(뼆);}}}else if(뼆뼾.RowIndex==4){if(f.Control is System.Windows.Forms.ComboBox){뻽뽝=(System.Windows.Forms.ComboBox)f.Control;if(뻽뽝!=null)
-{뻽뽝.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;뻽뽝.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow4ComboItem);뻽뽝.SelectedIndexChanged+=new System.EventHandler(뻶);
-}}}else if(뼆뼾.RowIndex==5){if(f.Control is System.Windows.Forms.ComboBox){뻽뼄=(System.Windows.Forms.ComboBox)f.Control;if(뻽뼄!=null){뻽뼄.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;
+if(cbPresence!=null){cbPresence.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;cbPresence.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow2ComboItem);cbPresence.SelectedIndexChanged
++=new System.EventHandler(ioSelectMaxQuality);}}}else if(recentCell.RowIndex==4){if(f.Control is System.Windows.Forms.ComboBox){cbHeadset=(System.Windows.Forms.ComboBox)f.Control;if(cbHeadset!=null)
+{cbHeadset.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;cbHeadset.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow4ComboItem);cbHeadset.SelectedIndexChanged+=new System.EventHandler(ioBoxSelectMajorType);
+}}}else if(recentCell.RowIndex==5){if(f.Control is System.Windows.Forms.ComboBox){cbPhone=(System.Windows.Forms.ComboBox)f.Control;if(cbPhone!=null){cbPhone.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;
 // Each row has its own selection handler, and OnSettingsCellEditEnded detaches it by row index.
-뻽뼄.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow5ComboItem);뻽뼄.SelectedIndexChanged+=new System.EventHandler(뻾);}}}else if(뼆뼾.RowIndex==6){if(f.Control is System.Windows.Forms.ComboBox)
-{뻽뼎=(System.Windows.Forms.ComboBox)f.Control;if(뻽뼎!=null){뻽뼎.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;뻽뼎.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow6ComboItem);
+cbPhone.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow5ComboItem);cbPhone.SelectedIndexChanged+=new System.EventHandler(ioBoxSelectMajorSubType);}}}else if(recentCell.RowIndex==6){if(f.Control is System.Windows.Forms.ComboBox)
+{cbVoiceMsg=(System.Windows.Forms.ComboBox)f.Control;if(cbVoiceMsg!=null){cbVoiceMsg.DrawMode=System.Windows.Forms.DrawMode.OwnerDrawFixed;cbVoiceMsg.DrawItem+=new System.Windows.Forms.DrawItemEventHandler(DrawRow6ComboItem);
 // The draw wrappers for each row all forward to DrawCenteredComboItem. They are separate methods
 // so that each row detaches exactly the delegate it attached.
-뻽뼎.SelectedIndexChanged+=new System.EventHandler(뻧);}}}}catch{}}private void DrawModeComboItem(object e,System.Windows.Forms.DrawItemEventArgs f){DrawCenteredComboItem(e,f);}private void DrawRow1ComboItem(object e,System.Windows.Forms.DrawItemEventArgs f){DrawCenteredComboItem(e,f);}
+cbVoiceMsg.SelectedIndexChanged+=new System.EventHandler(ioBoxSelectCriticalType);}}}}catch{}}private void DrawModeComboItem(object e,System.Windows.Forms.DrawItemEventArgs f){DrawCenteredComboItem(e,f);}private void DrawRow1ComboItem(object e,System.Windows.Forms.DrawItemEventArgs f){DrawCenteredComboItem(e,f);}
 /// <summary>
 /// Draws one drop-down item with its text centred both ways. Index is -1 when there is no item to
 /// paint, and then only the background is drawn.
@@ -137,21 +136,21 @@ p.LineAlignment=System.Drawing.StringAlignment.Center;p.Alignment=System.Drawing
 if((f.State& System.Windows.Forms.DrawItemState.Selected)==System.Windows.Forms.DrawItemState.Selected){s=System.Drawing.SystemBrushes.HighlightText;
 // The fill is painted before the text so that it does not cover the string.
 f.Graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(78,175,255)),f.Bounds);}f.Graphics.DrawString(m.Items[f.Index].ToString(),
-m.Font,s,f.Bounds,p);}}}catch{}}private void OnModeSelectionChanged(object e,System.EventArgs f){try{if(뻽뻷<0){return;}string m=뻽뻱.SelectedItem.ToString();뼆뼾=뼆뼀.CurrentCell;
-// The chosen mode is always shown in cell 1 of row 0 of 뼆뼭. It is stored at index 0 of the array
-// picked by the current row of 뼆뼀, for device 뻽뻷. That device index is never negative here,
+m.Font,s,f.Bounds,p);}}}catch{}}private void OnModeSelectionChanged(object e,System.EventArgs f){try{if(selectedDeviceIndex<0){return;}string m=cbApp.SelectedItem.ToString();recentCell=dataGridMenu.CurrentCell;
+// The chosen mode is always shown in cell 1 of row 0 of dataGridConfigure. It is stored at index 0 of the array
+// picked by the current row of dataGridMenu, for device selectedDeviceIndex. That device index is never negative here,
 // because of the early return above. Rows outside 0 to 6 store nothing.
-뼆뼭.Rows[0].Cells[1].Value=m;if(뼆뼾.RowIndex==0){뼆뽓[뻽뻷][0]=m;}else if(뼆뼾.RowIndex==1){뼆뻶[뻽뻷][0]=m;}else if(뼆뼾.RowIndex==2){뼆뻾[뻽뻷][0]=m;
-}else if(뼆뼾.RowIndex==3){뼆뻧[뻽뻷][0]=m;}else if(뼆뼾.RowIndex==4){뼆뻡[뻽뻷][0]=m;}else if(뼆뼾.RowIndex==5){뼆뼽[뻽뻷][0]=m;}else if(뼆뼾.RowIndex
-==6){뼆뼍[뻽뻷][0]=m;}if(m.Equals(Localization.GetLocalizedString(a.eg.뼯()))){뼆뼭.Rows[1].Cells[1].ReadOnly=false;뼆뼭.Rows[2].Cells[1].ReadOnly=false;
+dataGridConfigure.Rows[0].Cells[1].Value=m;if(recentCell.RowIndex==0){incomingCallSettings[selectedDeviceIndex][0]=m;}else if(recentCell.RowIndex==1){onCallSettings[selectedDeviceIndex][0]=m;}else if(recentCell.RowIndex==2){incomingChatSettings[selectedDeviceIndex][0]=m;
+}else if(recentCell.RowIndex==3){onChatSettings[selectedDeviceIndex][0]=m;}else if(recentCell.RowIndex==4){availableSettings[selectedDeviceIndex][0]=m;}else if(recentCell.RowIndex==5){unavailableSettings[selectedDeviceIndex][0]=m;}else if(recentCell.RowIndex
+==6){busySettings[selectedDeviceIndex][0]=m;}if(m.Equals(Localization.GetLocalizedString(a.eg.뼯()))){dataGridConfigure.Rows[1].Cells[1].ReadOnly=false;dataGridConfigure.Rows[2].Cells[1].ReadOnly=false;
 // Only the 뼯 mode makes settings rows 1 to 6 editable; every other mode sets them read-only.
-뼆뼭.Rows[3].Cells[1].ReadOnly=false;뼆뼭.Rows[4].Cells[1].ReadOnly=false;뼆뼭.Rows[5].Cells[1].ReadOnly=false;뼆뼭.Rows[6].Cells[1].ReadOnly=false;
-// The light is updated only when 뼆뼞 equals the 뼆뼋 entry for the current row of 뼆뼀. Changes to
+dataGridConfigure.Rows[3].Cells[1].ReadOnly=false;dataGridConfigure.Rows[4].Cells[1].ReadOnly=false;dataGridConfigure.Rows[5].Cells[1].ReadOnly=false;dataGridConfigure.Rows[6].Cells[1].ReadOnly=false;
+// The light is updated only when currentStatus equals the statusNames entry for the current row of dataGridMenu. Changes to
 // other entries are stored but not sent to the device.
-int p=뼆뼀.CurrentRow.Index;if(뼆뼞.Equals(뼆뼋[p]))
-{mainConfigureForm.aoLorrenexDevices[뻽뻷].뼋(뼆뼞);}}else{뼆뼭.Rows[1].Cells[1].ReadOnly=true;뼆뼭.Rows[2].Cells[1].ReadOnly=true;뼆뼭.Rows[3].Cells[1].ReadOnly=true;
-// In the other branch the device gets 뼓뼍 set to true, and then 뻽, 뼥, 뼳 and 뼬 are called in that
-// order. If 뼓뽆 is set on mainConfigureForm, 뻶 then runs after either branch.
-뼆뼭.Rows[4].Cells[1].ReadOnly=true;뼆뼭.Rows[5].Cells[1].ReadOnly=true;뼆뼭.Rows[6].Cells[1].ReadOnly=true;int s=뼆뼀.CurrentRow.Index;if(뼆뼞.Equals(뼆뼋[s]))
-{mainConfigureForm.aoLorrenexDevices[뻽뻷].뼓뼍=true;mainConfigureForm.aoLorrenexDevices[뻽뻷].뻽();mainConfigureForm.aoLorrenexDevices[뻽뻷].뼥();mainConfigureForm.aoLorrenexDevices[뻽뻷].뼳();mainConfigureForm.aoLorrenexDevices[뻽뻷].뼬();}}if(mainConfigureForm.뼓뽆){뻶();}}catch(Exception)
+int p=dataGridMenu.CurrentRow.Index;if(currentStatus.Equals(statusNames[p]))
+{mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetPresenceStatus(currentStatus);}}else{dataGridConfigure.Rows[1].Cells[1].ReadOnly=true;dataGridConfigure.Rows[2].Cells[1].ReadOnly=true;dataGridConfigure.Rows[3].Cells[1].ReadOnly=true;
+// In the other branch the device gets lightOff set to true, and then WaitForBlinkThread, StopMusicPlay, SetVolumeMute and UpdateLight are called in that
+// order. If bManageDeviceIndependentlyInPhonesForm is set on mainConfigureForm, SaveCustomLightSettings then runs after either branch.
+dataGridConfigure.Rows[4].Cells[1].ReadOnly=true;dataGridConfigure.Rows[5].Cells[1].ReadOnly=true;dataGridConfigure.Rows[6].Cells[1].ReadOnly=true;int s=dataGridMenu.CurrentRow.Index;if(currentStatus.Equals(statusNames[s]))
+{mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff=true;mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();}}if(mainConfigureForm.bManageDeviceIndependentlyInPhonesForm){SaveCustomLightSettings();}}catch(Exception)
 {}}}}

@@ -12,16 +12,16 @@ namespace TalveVo
             {
                 // A negative index means no device is selected. Return before any per-device table
                 // is indexed with it.
-                if (뻽뻷 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
-                string Selected = 뻽뼃.SelectedItem.ToString();
+                string Selected = cbAlarmLink.SelectedItem.ToString();
                 // The current cell is kept so that its RowIndex can choose which of the seven
                 // per-event arrays below receives the new values.
-                뼆뼾 = 뼆뼀.CurrentCell;
-                뼆뼭.Rows[1].Cells[1].Value = Selected;
-                byte EmbDevT = mainConfigureForm.mioTableDevice.aoDevInfo[뻽뻷].byDeviceType;
+                recentCell = dataGridMenu.CurrentCell;
+                dataGridConfigure.Rows[1].Cells[1].Value = Selected;
+                byte EmbDevT = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 // Only these device types carry the pattern in table row 3. Other types skip the
                 // pattern adjustment and still get the duration handling below.
                 if (Array.IndexOf(new byte[] { 3, 15, 23, 17, 12, 4, 16, 24, 21, 7, 13, 22, 6, 14, 5, 8, 9 }, EmbDevT) >= 0)
@@ -29,95 +29,95 @@ namespace TalveVo
                     // This remembers the last pattern for this event row that is not N_tiny.
                     // Choosing a flash other than N_none later can then restore it instead of
                     // leaving N_tiny.
-                    if (!뼆뼭.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_tiny)))
+                    if (!dataGridConfigure.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_tiny)))
                     {
-                        뼆뻽[뻽뻷][뼆뼀.CurrentRow.Index] = 뼆뼭.Rows[3].Cells[1].Value.ToString();
+                        brightnessSettings[selectedDeviceIndex][dataGridMenu.CurrentRow.Index] = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
                     }
                     // N_none forces the pattern to N_tiny. Any other choice restores the
                     // remembered pattern, or N_boss if the remembered value is itself N_tiny.
                     if (Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_none)))
                     {
-                        뼆뼭.Rows[3].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_tiny);
+                        dataGridConfigure.Rows[3].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_tiny);
                     }
-                    else if (뼆뻽[뻽뻷][뼆뼀.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_tiny)))
+                    else if (brightnessSettings[selectedDeviceIndex][dataGridMenu.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_tiny)))
                     {
-                        뼆뼭.Rows[3].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_boss);
+                        dataGridConfigure.Rows[3].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_boss);
                     }
                     else
                     {
-                        뼆뼭.Rows[3].Cells[1].Value = 뼆뻽[뻽뻷][뼆뼀.CurrentRow.Index];
+                        dataGridConfigure.Rows[3].Cells[1].Value = brightnessSettings[selectedDeviceIndex][dataGridMenu.CurrentRow.Index];
                     }
                 }
                 // N_none also forces the duration to N_always. Otherwise the duration stored for
-                // this event row in 뼆뼆 is shown again.
+                // this event row in flashSpeedSettings is shown again.
                 if (Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_none)))
                 {
-                    뼆뼭.Rows[2].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_always);
+                    dataGridConfigure.Rows[2].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_always);
                 }
                 else
                 {
-                    뼆뼭.Rows[2].Cells[1].Value = 뼆뼆[뻽뻷][뼆뼀.CurrentRow.Index];
+                    dataGridConfigure.Rows[2].Cells[1].Value = flashSpeedSettings[selectedDeviceIndex][dataGridMenu.CurrentRow.Index];
                 }
-                int row = 뼆뼀.CurrentRow.Index;
+                int row = dataGridMenu.CurrentRow.Index;
                 // The connected light previews the change only when the event of the current row
-                // equals 뼆뼞.
-                if (뼆뼞.Equals(뼆뼋[row]))
+                // equals currentStatus.
+                if (currentStatus.Equals(statusNames[row]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].ioUnavail = 뼆뼭.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].imAvail();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = dataGridConfigure.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                 }
                 // Event rows 0 to 6 map to the seven stored arrays, and array columns 1 to 6 match
                 // table rows 1 to 6. An event row outside 0 to 6 changes the table but stores
                 // nothing.
-                if (뼆뼾.RowIndex == 0)
+                if (recentCell.RowIndex == 0)
                 {
-                    뼆뽓[뻽뻷][1] = Selected;
+                    incomingCallSettings[selectedDeviceIndex][1] = Selected;
                     // The pattern and duration are stored together with the flash, because both
                     // may have been rewritten above.
-                    뼆뽓[뻽뻷][3] = 뼆뼭.Rows[3].Cells[1].Value.ToString();
-                    뼆뽓[뻽뻷][2] = 뼆뼭.Rows[2].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][3] = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][2] = dataGridConfigure.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 1)
+                else if (recentCell.RowIndex == 1)
                 {
-                    뼆뻶[뻽뻷][1] = Selected;
-                    뼆뻶[뻽뻷][3] = 뼆뼭.Rows[3].Cells[1].Value.ToString();
-                    뼆뻶[뻽뻷][2] = 뼆뼭.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][1] = Selected;
+                    onCallSettings[selectedDeviceIndex][3] = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][2] = dataGridConfigure.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 2)
+                else if (recentCell.RowIndex == 2)
                 {
-                    뼆뻾[뻽뻷][1] = Selected;
-                    뼆뻾[뻽뻷][3] = 뼆뼭.Rows[3].Cells[1].Value.ToString();
-                    뼆뻾[뻽뻷][2] = 뼆뼭.Rows[2].Cells[1].Value.ToString();
+                    incomingChatSettings[selectedDeviceIndex][1] = Selected;
+                    incomingChatSettings[selectedDeviceIndex][3] = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
+                    incomingChatSettings[selectedDeviceIndex][2] = dataGridConfigure.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 3)
+                else if (recentCell.RowIndex == 3)
                 {
-                    뼆뻧[뻽뻷][1] = Selected;
-                    뼆뻧[뻽뻷][3] = 뼆뼭.Rows[3].Cells[1].Value.ToString();
-                    뼆뻧[뻽뻷][2] = 뼆뼭.Rows[2].Cells[1].Value.ToString();
+                    onChatSettings[selectedDeviceIndex][1] = Selected;
+                    onChatSettings[selectedDeviceIndex][3] = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
+                    onChatSettings[selectedDeviceIndex][2] = dataGridConfigure.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 4)
+                else if (recentCell.RowIndex == 4)
                 {
-                    뼆뻡[뻽뻷][1] = Selected;
-                    뼆뻡[뻽뻷][3] = 뼆뼭.Rows[3].Cells[1].Value.ToString();
-                    뼆뻡[뻽뻷][2] = 뼆뼭.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][1] = Selected;
+                    availableSettings[selectedDeviceIndex][3] = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][2] = dataGridConfigure.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 5)
+                else if (recentCell.RowIndex == 5)
                 {
-                    뼆뼽[뻽뻷][1] = Selected;
-                    뼆뼽[뻽뻷][3] = 뼆뼭.Rows[3].Cells[1].Value.ToString();
-                    뼆뼽[뻽뻷][2] = 뼆뼭.Rows[2].Cells[1].Value.ToString();
+                    unavailableSettings[selectedDeviceIndex][1] = Selected;
+                    unavailableSettings[selectedDeviceIndex][3] = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
+                    unavailableSettings[selectedDeviceIndex][2] = dataGridConfigure.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 6)
+                else if (recentCell.RowIndex == 6)
                 {
-                    뼆뼍[뻽뻷][1] = Selected;
-                    뼆뼍[뻽뻷][3] = 뼆뼭.Rows[3].Cells[1].Value.ToString();
-                    뼆뼍[뻽뻷][2] = 뼆뼭.Rows[2].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][1] = Selected;
+                    busySettings[selectedDeviceIndex][3] = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][2] = dataGridConfigure.Rows[2].Cells[1].Value.ToString();
                 }
                 // Saving only after loading has finished keeps the filling of the controls during
                 // load from writing the settings back.
-                if (mainConfigureForm.loaded)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    SQliteSave();
+                    SaveCustomLightSettings();
                 }
             }
             catch (Exception exe)
@@ -131,109 +131,109 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻷 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
-                string Selected = 뻽뽉.SelectedItem.ToString();
-                뼆뼾 = 뼆뼀.CurrentCell;
-                뼆뼭.Rows[2].Cells[1].Value = Selected;
+                string Selected = cbPresence.SelectedItem.ToString();
+                recentCell = dataGridMenu.CurrentCell;
+                dataGridConfigure.Rows[2].Cells[1].Value = Selected;
                 // The duration for this event row is remembered so that the flash handler can
                 // restore it after N_none.
-                뼆뼆[뻽뻷][뼆뼀.CurrentRow.Index] = Selected;
-                if (뼆뼾.RowIndex == 0)
+                flashSpeedSettings[selectedDeviceIndex][dataGridMenu.CurrentRow.Index] = Selected;
+                if (recentCell.RowIndex == 0)
                 {
-                    뼆뽓[뻽뻷][2] = Selected;
+                    incomingCallSettings[selectedDeviceIndex][2] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 1)
+                else if (recentCell.RowIndex == 1)
                 {
-                    뼆뻶[뻽뻷][2] = Selected;
+                    onCallSettings[selectedDeviceIndex][2] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 2)
+                else if (recentCell.RowIndex == 2)
                 {
-                    뼆뻾[뻽뻷][2] = Selected;
+                    incomingChatSettings[selectedDeviceIndex][2] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 3)
+                else if (recentCell.RowIndex == 3)
                 {
-                    뼆뻧[뻽뻷][2] = Selected;
+                    onChatSettings[selectedDeviceIndex][2] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 4)
+                else if (recentCell.RowIndex == 4)
                 {
-                    뼆뻡[뻽뻷][2] = Selected;
+                    availableSettings[selectedDeviceIndex][2] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 5)
+                else if (recentCell.RowIndex == 5)
                 {
-                    뼆뼽[뻽뻷][2] = Selected;
+                    unavailableSettings[selectedDeviceIndex][2] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 6)
+                else if (recentCell.RowIndex == 6)
                 {
-                    뼆뼍[뻽뻷][2] = Selected;
+                    busySettings[selectedDeviceIndex][2] = Selected;
                 }
                 // The save comes before the preview. The early returns below therefore never skip
                 // it.
-                if (mainConfigureForm.loaded)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    SQliteSave();
+                    SaveCustomLightSettings();
                 }
-                int row = 뼆뼀.CurrentRow.Index;
-                string duration = 뼆뼭.Rows[2].Cells[1].Value.ToString();
+                int row = dataGridMenu.CurrentRow.Index;
+                string duration = dataGridConfigure.Rows[2].Cells[1].Value.ToString();
                 // The duration is handed to the device even when no preview follows.
-                mainConfigureForm.aoLorrenexDevices[뻽뻷].iwitemAvail = duration;
-                if (뼆뼞.Equals(뼆뼋[row]))
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = duration;
+                if (currentStatus.Equals(statusNames[row]))
                 {
-                    byte EmbDevT = mainConfigureForm.mioTableDevice.aoDevInfo[뻽뻷].byDeviceType;
+                    byte EmbDevT = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                     if (Array.IndexOf(new byte[] { 3, 15, 23, 17, 12, 4, 16, 24, 21, 7, 13, 22, 6, 14, 5, 8, 9 }, EmbDevT) >= 0)
                     {
                         // N_always takes its own path and returns before the timed cases.
                         if (duration.Equals(Localization.GetLocalizedString(EmLocalization.N_always)))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].aWish();
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].imAvail();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopLightFlash();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                             return;
                         }
                         // Events equal to alredCallsAiwitem.qSlo store and save their values but
                         // get no timed preview.
-                        if (뼆뼞.Equals(alredCallsAiwitem.qSlo))
+                        if (currentStatus.Equals(alredCallsAiwitem.qSlo))
                         {
                             return;
                         }
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].imAvail();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].allAx();
-                        // Duration maps to the yaAbou argument: N_6second gives 1, N_20second
-                        // gives 2 and N_40second gives 3. Any other duration stops after imAvail
-                        // and allAx.
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartLightFlash();
+                        // Duration maps to the SelectLightFlashSpeed argument: N_6second gives 1, N_20second
+                        // gives 2 and N_40second gives 3. Any other duration stops after UpdateLight
+                        // and StartLightFlash.
                         if (duration.Equals(Localization.GetLocalizedString(EmLocalization.N_6second)))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].yaAbou(1);
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(1);
                             return;
                         }
                         if (duration.Equals(Localization.GetLocalizedString(EmLocalization.N_20second)))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].yaAbou(2);
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(2);
                             return;
                         }
                         if (!duration.Equals(Localization.GetLocalizedString(EmLocalization.N_40second)))
                         {
                             return;
                         }
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].yaAbou(3);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(3);
                         return;
                     }
-                    // Types 1 and 2 use a separate retry flag instead of the timed calls. The qSlo
+                    // Types 1 and 2 use the blink flag (lightOff) instead of the timed calls. The qSlo
                     // event gets no call on this path either.
                     if (EmbDevT == 1 || EmbDevT == 2)
                     {
                         if (duration.Equals(Localization.GetLocalizedString(EmLocalization.N_always)))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].serviceRetrying = true;
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].targetPoll();
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].imAvail();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                             return;
                         }
-                        if (!뼆뼞.Equals(alredCallsAiwitem.qSlo))
+                        if (!currentStatus.Equals(alredCallsAiwitem.qSlo))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].serviceRetrying = false;
-                            mainConfigureForm.aoLorrenexDevices[뻽뻷].aStudentA(false, EmLocalization.N_white);
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = false;
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].Blink(false, EmLocalization.N_white);
                             return;
                         }
                     }
@@ -247,63 +247,63 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻷 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
-                string Selected = 뻽뼯.SelectedItem.ToString();
-                뼆뼾 = 뼆뼀.CurrentCell;
-                // The chosen pattern is shown in row 3 and remembered in 뻽 for this event row. The
+                string Selected = cbPresencesound.SelectedItem.ToString();
+                recentCell = dataGridMenu.CurrentCell;
+                // The chosen pattern is shown in row 3 and remembered in brightnessSettings for this event row. The
                 // flash handler restores it from there.
-                뼆뼭.Rows[3].Cells[1].Value = Selected;
-                뼆뻽[뻽뻷][뼆뼀.CurrentRow.Index] = Selected;
-                if (뼆뼾.RowIndex == 0)
+                dataGridConfigure.Rows[3].Cells[1].Value = Selected;
+                brightnessSettings[selectedDeviceIndex][dataGridMenu.CurrentRow.Index] = Selected;
+                if (recentCell.RowIndex == 0)
                 {
-                    뼆뽓[뻽뻷][3] = Selected;
+                    incomingCallSettings[selectedDeviceIndex][3] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 1)
+                else if (recentCell.RowIndex == 1)
                 {
-                    뼆뻶[뻽뻷][3] = Selected;
+                    onCallSettings[selectedDeviceIndex][3] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 2)
+                else if (recentCell.RowIndex == 2)
                 {
-                    뼆뻾[뻽뻷][3] = Selected;
+                    incomingChatSettings[selectedDeviceIndex][3] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 3)
+                else if (recentCell.RowIndex == 3)
                 {
-                    뼆뻧[뻽뻷][3] = Selected;
+                    onChatSettings[selectedDeviceIndex][3] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 4)
+                else if (recentCell.RowIndex == 4)
                 {
-                    뼆뻡[뻽뻷][3] = Selected;
+                    availableSettings[selectedDeviceIndex][3] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 5)
+                else if (recentCell.RowIndex == 5)
                 {
-                    뼆뼽[뻽뻷][3] = Selected;
+                    unavailableSettings[selectedDeviceIndex][3] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 6)
+                else if (recentCell.RowIndex == 6)
                 {
-                    뼆뼍[뻽뻷][3] = Selected;
+                    busySettings[selectedDeviceIndex][3] = Selected;
                 }
                 // The save comes before the preview, as in the duration handler.
-                if (mainConfigureForm.loaded)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    SQliteSave();
+                    SaveCustomLightSettings();
                 }
-                int row = 뼆뼀.CurrentRow.Index;
-                if (뼆뼞.Equals(뼆뼋[row]))
+                int row = dataGridMenu.CurrentRow.Index;
+                if (currentStatus.Equals(statusNames[row]))
                 {
-                    string helpType = 뼆뼭.Rows[3].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].ioT = helpType;
+                    string helpType = dataGridConfigure.Rows[3].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].soundSetting = helpType;
                     // Only N_boss and N_mini start a preview. Other patterns are stored without
                     // one.
                     if (helpType.Equals(Localization.GetLocalizedString(EmLocalization.N_boss)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].startBoss();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetLightDim();
                     }
                     else if (helpType.Equals(Localization.GetLocalizedString(EmLocalization.N_mini)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].startMini();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearLightDim();
                     }
                 }
             }
@@ -315,113 +315,113 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻷 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
                 // The device type is read first because ChildInDeviceMain needs it to pick the
                 // name table.
-                byte EmbDevT = mainConfigureForm.mioTableDevice.aoDevInfo[뻽뻷].byDeviceType;
-                string Selected = 뻽뽝.SelectedItem.ToString();
-                뼆뼾 = 뼆뼀.CurrentCell;
-                뼆뼭.Rows[4].Cells[1].Value = Selected;
+                byte EmbDevT = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
+                string Selected = cbHeadset.SelectedItem.ToString();
+                recentCell = dataGridMenu.CurrentCell;
+                dataGridConfigure.Rows[4].Cells[1].Value = Selected;
                 // N_canada locks the sound to N_quiet and the volume to N_long. Moving away from
                 // N_canada replaces those locked values with N_default and N_passive, so the rows
                 // do not keep them.
                 if (Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_canada)))
                 {
-                    뼆뼭.Rows[5].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_quiet);
-                    뼆뼭.Rows[6].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_long);
+                    dataGridConfigure.Rows[5].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_quiet);
+                    dataGridConfigure.Rows[6].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_long);
                 }
                 else
                 {
-                    if (뼆뼭.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_quiet)))
+                    if (dataGridConfigure.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_quiet)))
                     {
-                        뼆뼭.Rows[5].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_default);
+                        dataGridConfigure.Rows[5].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_default);
                     }
-                    if (뼆뼭.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_long)))
+                    if (dataGridConfigure.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_long)))
                     {
-                        뼆뼭.Rows[6].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_passive);
+                        dataGridConfigure.Rows[6].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_passive);
                     }
                 }
                 // Sound commands are sent only when neither N_canada nor N_quiet is in effect.
-                // Otherwise the device is played and sent back by backtoSetDB.
-                if (!Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_canada)) && !뼆뼭.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_quiet)))
+                // Otherwise the music is stopped and the volume muted (SetVolumeMute).
+                if (!Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_canada)) && !dataGridConfigure.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_quiet)))
                 {
                     // Names are turned into en-US strings because ChildInDeviceMain compares them
                     // with fixed constants. The lookup then works in any UI language.
                     byte a = ChildInDeviceMain(EmbDevT, Localization.GetEnUsStringFromLocalizedString(Selected));
-                    // b comes from the one-argument overload, fed the current sound from row 5.
-                    byte b = ChildInDeviceMain(Localization.GetEnUsStringFromLocalizedString(뼆뼭.Rows[5].Cells[1].Value.ToString()));
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].setGSR(a);
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].ASectionCC();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].targetT();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].GTCalled(b);
-                    // This waits 300 ms on the calling thread between GTCalled and GonToPlay. The
-                    // order setGSR, ASectionCC, targetT, GTCalled, wait, GonToPlay is kept as it
-                    // stands.
+                    // b comes from GetSettingValue, fed the current volume from row 5.
+                    byte b = GetSettingValue(Localization.GetEnUsStringFromLocalizedString(dataGridConfigure.Rows[5].Cells[1].Value.ToString()));
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(a);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(b);
+                    // This waits 300 ms on the calling thread between SetMusicVolume and StopMusicPlay. The
+                    // order SelectMusicToPlay, ClearVolumeMute, StartMusicPlay, SetMusicVolume, wait,
+                    // StopMusicPlay is kept as it stands.
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].GonToPlay();
-                    int curRow = 뼆뼀.CurrentRow.Index;
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    int curRow = dataGridMenu.CurrentRow.Index;
                     // N_priority volume is applied only for the previewed event row, after the
                     // sound has been played.
-                    if (뼆뼞.Equals(뼆뼋[curRow]) && 뼆뼭.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_priority)))
+                    if (currentStatus.Equals(statusNames[curRow]) && dataGridConfigure.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_priority)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].targetT();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].comeLong();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                     }
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].GonToPlay();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].backtoSetDB();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                 }
                 // All three columns are stored because rows 5 and 6 may have been rewritten above.
-                if (뼆뼾.RowIndex == 0)
+                if (recentCell.RowIndex == 0)
                 {
-                    뼆뽓[뻽뻷][4] = Selected;
-                    뼆뽓[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뽓[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][4] = Selected;
+                    incomingCallSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 1)
+                else if (recentCell.RowIndex == 1)
                 {
-                    뼆뻶[뻽뻷][4] = Selected;
-                    뼆뻶[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뻶[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][4] = Selected;
+                    onCallSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 2)
+                else if (recentCell.RowIndex == 2)
                 {
-                    뼆뻾[뻽뻷][4] = Selected;
-                    뼆뻾[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뻾[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    incomingChatSettings[selectedDeviceIndex][4] = Selected;
+                    incomingChatSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    incomingChatSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 3)
+                else if (recentCell.RowIndex == 3)
                 {
-                    뼆뻧[뻽뻷][4] = Selected;
-                    뼆뻧[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뻧[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    onChatSettings[selectedDeviceIndex][4] = Selected;
+                    onChatSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    onChatSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 4)
+                else if (recentCell.RowIndex == 4)
                 {
-                    뼆뻡[뻽뻷][4] = Selected;
-                    뼆뻡[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뻡[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][4] = Selected;
+                    availableSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 5)
+                else if (recentCell.RowIndex == 5)
                 {
-                    뼆뼽[뻽뻷][4] = Selected;
-                    뼆뼽[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뼽[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    unavailableSettings[selectedDeviceIndex][4] = Selected;
+                    unavailableSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    unavailableSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 6)
+                else if (recentCell.RowIndex == 6)
                 {
-                    뼆뼍[뻽뻷][4] = Selected;
-                    뼆뼍[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뼍[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][4] = Selected;
+                    busySettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                if (mainConfigureForm.loaded)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    SQliteSave();
+                    SaveCustomLightSettings();
                 }
             }
             catch (Exception)
@@ -433,31 +433,31 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻷 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
-                byte EmbDevT = mainConfigureForm.mioTableDevice.aoDevInfo[뻽뻷].byDeviceType;
-                string Selected = 뻽뼄.SelectedItem.ToString();
-                뼆뼾 = 뼆뼀.CurrentCell;
-                뼆뼭.Rows[5].Cells[1].Value = Selected;
+                byte EmbDevT = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
+                string Selected = cbPhone.SelectedItem.ToString();
+                recentCell = dataGridMenu.CurrentCell;
+                dataGridConfigure.Rows[5].Cells[1].Value = Selected;
                 // This mirrors the flash handler: the device is driven only when the flash in row
                 // 4 is not N_canada and the chosen sound is not N_quiet.
-                if (!뼆뼭.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_canada)) && !Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_quiet)))
+                if (!dataGridConfigure.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_canada)) && !Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_quiet)))
                 {
-                    byte a = ChildInDeviceMain(EmbDevT, Localization.GetEnUsStringFromLocalizedString(뼆뼭.Rows[4].Cells[1].Value.ToString()));
-                    byte b = ChildInDeviceMain(Localization.GetEnUsStringFromLocalizedString(Selected));
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].setGSR(a);
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].ASectionCC();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].targetT();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].GTCalled(b);
+                    byte a = ChildInDeviceMain(EmbDevT, Localization.GetEnUsStringFromLocalizedString(dataGridConfigure.Rows[4].Cells[1].Value.ToString()));
+                    byte b = GetSettingValue(Localization.GetEnUsStringFromLocalizedString(Selected));
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(a);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(b);
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].GonToPlay();
-                    int row = 뼆뼀.CurrentRow.Index;
-                    if (뼆뼞.Equals(뼆뼋[row]) && 뼆뼭.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_priority)))
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    int row = dataGridMenu.CurrentRow.Index;
+                    if (currentStatus.Equals(statusNames[row]) && dataGridConfigure.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(EmLocalization.N_priority)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].targetT();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].comeLong();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                     }
                 }
                 else
@@ -466,58 +466,58 @@ namespace TalveVo
                     // reverse of the N_canada rule.
                     if (Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_quiet)))
                     {
-                        뼆뼭.Rows[4].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_canada);
-                        뼆뼭.Rows[6].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_long);
+                        dataGridConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_canada);
+                        dataGridConfigure.Rows[6].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_long);
                     }
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].GonToPlay();
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].backtoSetDB();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                 }
                 // Rows 4 and 6 are stored again because the N_quiet rule may have changed them.
-                if (뼆뼾.RowIndex == 0)
+                if (recentCell.RowIndex == 0)
                 {
-                    뼆뽓[뻽뻷][5] = Selected;
-                    뼆뽓[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뽓[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][5] = Selected;
+                    incomingCallSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 1)
+                else if (recentCell.RowIndex == 1)
                 {
-                    뼆뻶[뻽뻷][5] = Selected;
-                    뼆뻶[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뻶[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][5] = Selected;
+                    onCallSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 2)
+                else if (recentCell.RowIndex == 2)
                 {
-                    뼆뻾[뻽뻷][5] = Selected;
-                    뼆뻾[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뻾[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    incomingChatSettings[selectedDeviceIndex][5] = Selected;
+                    incomingChatSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    incomingChatSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 3)
+                else if (recentCell.RowIndex == 3)
                 {
-                    뼆뻧[뻽뻷][5] = Selected;
-                    뼆뻧[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뻧[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    onChatSettings[selectedDeviceIndex][5] = Selected;
+                    onChatSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    onChatSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 4)
+                else if (recentCell.RowIndex == 4)
                 {
-                    뼆뻡[뻽뻷][5] = Selected;
-                    뼆뻡[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뻡[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][5] = Selected;
+                    availableSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 5)
+                else if (recentCell.RowIndex == 5)
                 {
-                    뼆뼽[뻽뻷][5] = Selected;
-                    뼆뼽[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뼽[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    unavailableSettings[selectedDeviceIndex][5] = Selected;
+                    unavailableSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    unavailableSettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼆뼾.RowIndex == 6)
+                else if (recentCell.RowIndex == 6)
                 {
-                    뼆뼍[뻽뻷][5] = Selected;
-                    뼆뼍[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뼍[뻽뻷][6] = 뼆뼭.Rows[6].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][5] = Selected;
+                    busySettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][6] = dataGridConfigure.Rows[6].Cells[1].Value.ToString();
                 }
-                if (mainConfigureForm.loaded)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    SQliteSave();
+                    SaveCustomLightSettings();
                 }
             }
             catch (Exception)
@@ -529,91 +529,91 @@ namespace TalveVo
         {
             try
             {
-                if (뻽뻷 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
-                string Selected = 뻽뼎.SelectedItem.ToString();
-                뼆뼾 = 뼆뼀.CurrentCell;
-                뼆뼭.Rows[6].Cells[1].Value = Selected;
+                string Selected = cbVoiceMsg.SelectedItem.ToString();
+                recentCell = dataGridMenu.CurrentCell;
+                dataGridConfigure.Rows[6].Cells[1].Value = Selected;
                 // N_long locks the flash and the sound, so rows 4 and 5 are read back from the
                 // table when storing below.
                 if (Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_long)))
                 {
-                    뼆뼭.Rows[4].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_canada);
-                    뼆뼭.Rows[5].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_quiet);
+                    dataGridConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_canada);
+                    dataGridConfigure.Rows[5].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_quiet);
                 }
-                if (뼆뼾.RowIndex == 0)
+                if (recentCell.RowIndex == 0)
                 {
-                    뼆뽓[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뽓[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뽓[뻽뻷][6] = Selected;
+                    incomingCallSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][6] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 1)
+                else if (recentCell.RowIndex == 1)
                 {
-                    뼆뻶[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뻶[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뻶[뻽뻷][6] = Selected;
+                    onCallSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][6] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 2)
+                else if (recentCell.RowIndex == 2)
                 {
-                    뼆뻾[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뻾[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뻾[뻽뻷][6] = Selected;
+                    incomingChatSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    incomingChatSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    incomingChatSettings[selectedDeviceIndex][6] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 3)
+                else if (recentCell.RowIndex == 3)
                 {
-                    뼆뻧[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뻧[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뻧[뻽뻷][6] = Selected;
+                    onChatSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    onChatSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    onChatSettings[selectedDeviceIndex][6] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 4)
+                else if (recentCell.RowIndex == 4)
                 {
-                    뼆뻡[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뻡[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뻡[뻽뻷][6] = Selected;
+                    availableSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][6] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 5)
+                else if (recentCell.RowIndex == 5)
                 {
-                    뼆뼽[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뼽[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뼽[뻽뻷][6] = Selected;
+                    unavailableSettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    unavailableSettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    unavailableSettings[selectedDeviceIndex][6] = Selected;
                 }
-                else if (뼆뼾.RowIndex == 6)
+                else if (recentCell.RowIndex == 6)
                 {
-                    뼆뼍[뻽뻷][4] = 뼆뼭.Rows[4].Cells[1].Value.ToString();
-                    뼆뼍[뻽뻷][5] = 뼆뼭.Rows[5].Cells[1].Value.ToString();
-                    뼆뼍[뻽뻷][6] = Selected;
+                    busySettings[selectedDeviceIndex][4] = dataGridConfigure.Rows[4].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][5] = dataGridConfigure.Rows[5].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][6] = Selected;
                 }
-                int row = 뼆뼀.CurrentRow.Index;
-                if (뼆뼞.Equals(뼆뼋[row]))
+                int row = dataGridMenu.CurrentRow.Index;
+                if (currentStatus.Equals(statusNames[row]))
                 {
                     if (Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_passive)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].itemVue();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
                     }
                     else if (Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_priority)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].comeLong();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                     }
                     else if (Selected.Equals(Localization.GetLocalizedString(EmLocalization.N_long)))
                     {
                         // The same lock is applied again before the device is played, so the
                         // preview uses N_canada and N_quiet.
-                        뼆뼭.Rows[4].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_canada);
-                        뼆뼭.Rows[5].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_quiet);
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].itemVue();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].GonToPlay();
-                        mainConfigureForm.aoLorrenexDevices[뻽뻷].backtoSetDB();
+                        dataGridConfigure.Rows[4].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_canada);
+                        dataGridConfigure.Rows[5].Cells[1].Value = Localization.GetLocalizedString(EmLocalization.N_quiet);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                     }
                     // This runs for every volume choice on the previewed event row, after any of
                     // the cases above.
-                    mainConfigureForm.aoLorrenexDevices[뻽뻷].iwitemXuction(뼆뼞);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetPresenceStatus(currentStatus);
                 }
                 // Here the save follows the preview, unlike the duration and pattern handlers.
-                if (mainConfigureForm.loaded)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    SQliteSave();
+                    SaveCustomLightSettings();
                 }
             }
             catch (Exception)

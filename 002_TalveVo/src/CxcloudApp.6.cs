@@ -311,9 +311,9 @@ namespace TalveVo
 				// The selector is enabled only when each device has its own settings. In shared
 				// mode, choosing a device would show the same values for all of them.
 				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
-					deviceSelectorControl.Enabled = true;
+					mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
 				else
-					deviceSelectorControl.Enabled = false;
+					mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
 			}
 			catch
 			{

@@ -8,13 +8,13 @@ namespace TalveVo
 		private void UpdateMatchingDevices()
 		{
 			// Runs once, before any device is touched.
-			뻽(a.eg.뽓뼝());
-			for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+			Log(a.eg.뽓뼝());
+			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
 				// Devices not containing the value are skipped and left as they are.
-				if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽅()))
+				if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()))
 				{
-					mainConfigureForm.aoLorrenexDevices[i].뻶();
+					mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
 				}
 			}
 		}

@@ -484,6 +484,7 @@ namespace TalveVo
 			this.mainForm.genesysApp.뻾();
 			this.mainForm.ciscoFinesseApp.UpdateDeviceIndicator(this.selectedDeviceIndex);
 			this.mainForm.genesysPremiumApp.UpdateDeviceStatus();
+			this.mainForm.cxcloudApp.SendToDevice(this.selectedDeviceIndex);
 		}
 
 		internal void StopUpdate()

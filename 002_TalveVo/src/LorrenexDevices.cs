@@ -674,6 +674,33 @@ namespace TalveVo
             statusUpdateHandle.Set();
         }
         /// <summary>
+        /// CX cloud's status handler (tag a.eg.뻽뽅()), written like SetTeamsStatus: CX cloud's states in the order
+        /// of CxcloudApp's statusNames (ringing, connected, held, wrap-up, available, away, busy), which are the rows
+        /// of its page's state grid, and cxcloudApp's tables of those rows.
+        /// </summary>
+        internal void SetPresenceStatus(string status)
+        {
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+            {
+                return;
+            }
+
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+
+            CxcloudApp cxcloud = mainConfigureForm.cxcloudApp;
+            if (status == a.eg.뼆뻧()) ApplyBehaviour(cxcloud.incomingCallSettings[deviceIndex], a.eg.뻽뽅(), status);
+            else if (status == a.eg.뼆뽐()) ApplyBehaviour(cxcloud.onCallSettings[deviceIndex], a.eg.뻽뽅(), status);
+            else if (status == a.eg.뽓뼕()) ApplyBehaviour(cxcloud.incomingChatSettings[deviceIndex], a.eg.뻽뽅(), status);
+            else if (status == a.eg.뽓뽈()) ApplyBehaviour(cxcloud.onChatSettings[deviceIndex], a.eg.뻽뽅(), status);
+            else if (status == a.eg.뼆뼍()) ApplyBehaviour(cxcloud.availableSettings[deviceIndex], a.eg.뻽뽅(), status);
+            else if (status == a.eg.뽓뻼()) ApplyBehaviour(cxcloud.unavailableSettings[deviceIndex], a.eg.뻽뽅(), status);
+            else if (status == a.eg.뻽뽈()) ApplyBehaviour(cxcloud.busySettings[deviceIndex], a.eg.뻽뽅(), status);
+            else if (status == a.eg.뼆뼆()) SwitchOff();
+
+            statusUpdateHandle.Set();
+        }
+        /// <summary>
         /// Shows on this light the row a status handler has just loaded: lightColor, flashSetting,
         /// soundSetting (the brightness) and, on the types that play music, extraSetting1 to 3 (sound,
         /// volume, repeat). source is the app tag of the handler's platform. Each column is applied

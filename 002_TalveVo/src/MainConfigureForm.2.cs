@@ -144,6 +144,7 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializeCxcloudComponent();
 
             try
             {
@@ -896,6 +897,10 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;
+            CxcloudPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

@@ -951,7 +951,15 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뽅();
                     }
                 }
+                cxcloudApp.EnableDeviceFunctionsForActivities();
+                cxcloudApp.RefreshActivityGrid();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    cxcloudApp.SaveCustomLightSettings();
+                }
+                // The light step runs whether or not the settings were saved.
+                cxcloudApp.UpdateVendorPresence();
             }
             catch
             {
@@ -983,7 +991,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뽅();
                         }
                     }
+                    cxcloudApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    cxcloudApp.RefreshActivityGrid();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        cxcloudApp.SaveCustomLightSettings();
+                    }
                 }
             }
             catch

@@ -34,14 +34,14 @@ namespace TalveVo
             catch (Exception)
             {
             }
-            mainConfigureForm.뼞뼡.Enabled = false;
+            mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
             mainConfigureForm.뼞뼏.Enabled = false;
-            뼆뼀.Enabled = false;
-            뼆뼭.Enabled = false;
+            dataGridMenu.Enabled = false;
+            dataGridConfigure.Enabled = false;
             mainConfigureForm.뼞뻢.Enabled = false;
             mainConfigureForm.뼞뻥.Enabled = false;
-            뻽뼕 = false;
-            뻧();
+            bsPresenceIntegration = false;
+            UpdateMatchingDevices();
         }
 
         internal void OnDeviceConnected()
@@ -61,9 +61,9 @@ namespace TalveVo
             Log(a.eg.뽓뻭());
             currentStatus = a.eg.뼆뼆();
             previousStatus = a.eg.뼆뼆();
-            뼆뽒 = false;
+            inMeeting = false;
             ResetDevices();
-            뻧();
+            UpdateMatchingDevices();
             Log(a.eg.뽓뽟());
         }
 
@@ -72,8 +72,8 @@ namespace TalveVo
             Log(a.eg.뽓뽊());
             currentStatus = a.eg.뼆뼆();
             previousStatus = a.eg.뼆뼆();
-            뼆뽒 = false;
-            if (뻽뼕)
+            inMeeting = false;
+            if (bsPresenceIntegration)
             {
                 ApplyStatus();
             }
@@ -84,42 +84,42 @@ namespace TalveVo
         {
             currentStatus = a.eg.뼆뼆();
             previousStatus = a.eg.뼆뼆();
-            뼆뽒 = false;
+            inMeeting = false;
             ResetDevices();
-            뻧();
+            UpdateMatchingDevices();
         }
 
         internal void OnResume()
         {
             currentStatus = a.eg.뼆뼆();
             previousStatus = a.eg.뼆뼆();
-            뼆뽒 = false;
+            inMeeting = false;
             ApplyStatus();
         }
         internal void UpdateLights()
         {
-            뻧();
+            UpdateMatchingDevices();
         }
         internal void ResetDevices()
         {
-            for (int i = 0; i < (int)MainConfigureForm.뼳뽃; i++)
+            for (int i = 0; i < (int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽅()))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뻽();
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true;
-                    mainConfigureForm.aoLorrenexDevices[i].뽓();
+                    mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
+                    mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true;
+                    mainConfigureForm.aoLorrenexDevices[i].WaitForPulsateThread();
                 }
             }
         }
         internal void SignalDevices()
         {
-            for (int i = 0; i < (int)MainConfigureForm.뼳뽃; i++)
+            for (int i = 0; i < (int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽅()))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients) && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+                    mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
                 }
             }
         }
@@ -133,80 +133,80 @@ namespace TalveVo
                     {
                         previousStatus = currentStatus;
                         currentStatus = a.eg.뼆뻧();
-                        뼆뽒 = true;
+                        inMeeting = true;
                         if (!previousStatus.Equals(currentStatus))
                         {
-                            뻡();
+                            UpdateVendorPresence();
                         }
                     }
                     else if (requestedStatus.Equals(a.eg.뼆뽐()))
                     {
                         previousStatus = currentStatus;
                         currentStatus = a.eg.뼆뽐();
-                        뼆뽒 = true;
+                        inMeeting = true;
                         if (!previousStatus.Equals(currentStatus))
                         {
-                            뻡();
+                            UpdateVendorPresence();
                         }
                     }
                     else if (requestedStatus.Equals(a.eg.뽓뼕()))
                     {
                         previousStatus = currentStatus;
                         currentStatus = a.eg.뽓뼕();
-                        뼆뽒 = true;
+                        inMeeting = true;
                         if (!previousStatus.Equals(currentStatus))
                         {
-                            뻡();
+                            UpdateVendorPresence();
                         }
                     }
                     else if (requestedStatus.Equals(a.eg.뽓뽈()))
                     {
                         previousStatus = currentStatus;
                         currentStatus = a.eg.뽓뽈();
-                        뼆뽒 = true;
+                        inMeeting = true;
                         if (!previousStatus.Equals(currentStatus))
                         {
-                            뻡();
+                            UpdateVendorPresence();
                         }
                     }
                     else if (requestedStatus.Equals(a.eg.뼆뼍()))
                     {
                         previousStatus = currentStatus;
                         currentStatus = a.eg.뼆뼍();
-                        뼆뽒 = false;
+                        inMeeting = false;
                         if (!previousStatus.Equals(currentStatus))
                         {
-                            뻡();
+                            UpdateVendorPresence();
                         }
                     }
                     else if (requestedStatus.Equals(a.eg.뽓뻼()))
                     {
                         previousStatus = currentStatus;
                         currentStatus = a.eg.뽓뻼();
-                        뼆뽒 = false;
+                        inMeeting = false;
                         if (!previousStatus.Equals(currentStatus))
                         {
-                            뻡();
+                            UpdateVendorPresence();
                         }
                     }
                     else if (requestedStatus.Equals(a.eg.뻽뽈()))
                     {
                         previousStatus = currentStatus;
                         currentStatus = a.eg.뻽뽈();
-                        뼆뽒 = true;
+                        inMeeting = true;
                         if (!previousStatus.Equals(currentStatus))
                         {
-                            뻡();
+                            UpdateVendorPresence();
                         }
                     }
                     else if (requestedStatus.Equals(a.eg.뼆뼆()))
                     {
                         previousStatus = currentStatus;
                         currentStatus = a.eg.뼆뼆();
-                        뼆뽒 = false;
+                        inMeeting = false;
                         if (!previousStatus.Equals(currentStatus))
                         {
-                            뻡();
+                            UpdateVendorPresence();
                         }
                     }
                 }
@@ -221,8 +221,8 @@ namespace TalveVo
             try
             {
                 Log(a.eg.뽓뼁());
-                뼆뼦 = new MyHttpServer(8446, this);
-                뼆뼦.StartListener();
+                localHttpServer = new MyHttpServer(8446, this);
+                localHttpServer.StartListener();
             }
             catch (Exception ex)
             {
@@ -235,10 +235,10 @@ namespace TalveVo
             try
             {
                 Log(a.eg.뽓뼂());
-                if (뼆뼦 != null)
+                if (localHttpServer != null)
                 {
-                    뼆뼦.StopListener();
-                    뼆뼦 = null;
+                    localHttpServer.StopListener();
+                    localHttpServer = null;
                 }
             }
             catch (Exception ex)
@@ -320,7 +320,7 @@ namespace TalveVo
         }
         private void Log(string str)
         {
-            if (!뼆뼻)
+            if (!loggingEnabled)
             {
                 return;
             }
@@ -328,15 +328,15 @@ namespace TalveVo
         }
         internal int selectedDeviceIndex = -1;
 
-        private string[][] deviceSettings = new string[(int)MainConfigureForm.뼳뽃][];
-        private string[][] deviceModes = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] colorSettings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] patternSettings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] soundSettings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] volumeSettings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] flashSettings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] repeatSettings = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] extraSettings = new string[(int)MainConfigureForm.뼳뽃][];
+        internal string[][] incomingCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] onCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] incomingChatSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] onChatSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] availableSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] unavailableSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] busySettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] brightnessSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] flashSpeedSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         private string[] colorNames = new string[]
         {
@@ -897,68 +897,6 @@ namespace TalveVo
             public string AgentDisplayName;
             public string TimeStamp;
             public string Id;
-        }
-    }
-    public class EcAuthPipeInterface : IEcAuthPipeInterface
-    {
-        internal static TeamsServerApp teamsServerApp;
-        void IEcAuthPipeInterface.OnEcAuthMessage(string str)
-        {
-            teamsServerApp.뽓(str);
-        }
-    }
-    public class EcAuthInterfaceAddIn
-    {
-        private ServiceHost serviceHost;
-        internal TeamsServerApp teamsServerApp;
-        internal void Open()
-        {
-            try
-            {
-                serviceHost = new ServiceHost(typeof(EcAuthPipeInterface), new Uri[]
-                {
-                    new Uri(a.eg.뻶뼾())
-                });
-                serviceHost.AddServiceEndpoint(typeof(IEcAuthPipeInterface), new NetNamedPipeBinding(), a.eg.뻶뻽());
-                serviceHost.Open();
-            }
-            catch(Exception ex)
-            {
-                Console.WriteLine(a.eg.뻶뼆() + ex.Message);
-            }
-        }
-        internal void Close()
-        {
-            try
-            {
-                if (serviceHost != null)
-                {
-                    serviceHost.Abort();
-                    serviceHost = null;
-                }
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine(a.eg.뻶뼆() + ex.Message);
-            }
-        }
-        internal void Initialize()
-        {
-            EcAuthPipeInterface.teamsServerApp = teamsServerApp;
-            string processName = a.eg.뼾();
-            processName = a.eg.뻶뽓();
-            try
-            {
-                Process[] processes = Process.GetProcessesByName(processName);
-                foreach (Process process in processes)
-                {
-                    process.Kill();
-                }
-            }
-            catch (Exception)
-            {
-
-            }
         }
     }
 }

@@ -1,0 +1,11 @@
+namespace TalveVo
+{
+    /// <summary>
+    /// The hidden status for which CxcloudApp's flash-row handler (CxcloudApp.3.cs) gives the light no preview
+    /// (PLAN rule 5). Its text is not in the commit; it gives its own name.
+    /// </summary>
+    internal static class alredCallsAiwitem
+    {
+        internal const string qSlo = nameof(qSlo);
+    }
+}
