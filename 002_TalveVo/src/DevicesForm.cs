@@ -485,6 +485,8 @@ namespace TalveVo
 			this.mainForm.ciscoFinesseApp.UpdateDeviceIndicator(this.selectedDeviceIndex);
 			this.mainForm.genesysPremiumApp.UpdateDeviceStatus();
 			this.mainForm.cxcloudApp.SendToDevice(this.selectedDeviceIndex);
+			this.mainForm.teamsServerApp.UpdateLorrenexDevices(this.selectedDeviceIndex);
+			this.mainForm.phubApp.LorrenexPhubSetting(this.selectedDeviceIndex);
 		}
 
 		internal void StopUpdate()

@@ -92,8 +92,10 @@ namespace TalveVo
 
             configurationSettingsTeams = new ConfigurationSettingsTeams();
             configurationSettingsWebExTeams = new ConfigurationSettingsWebExTeams();
+            configurationSettingsTeamsServer = new ConfigurationSettingsTeamsServer();
             ivesApp = new IvesApp();
             teamsApp = new TeamsApp();
+            teamsServerApp = new TeamsServerApp();
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
@@ -137,14 +139,17 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
+            InitializeTeamsServerComponent();
             InitializeBroadsoftComponent();
             InitializeRingCentralComponent();
             InitializeFlowComponent();
+            InitializeBroadViewComponent();
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
             InitializeCxcloudComponent();
+            InitializePhubComponent();
 
             try
             {
@@ -591,6 +596,8 @@ namespace TalveVo
             slackCustomStatusForm = new SlackCustomStatusForm(this);
             addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
             connectionsForm = new ConnectionsForm(this);
+            broadViewHotKeysForm = new BroadViewHotKeysForm();
+            broadViewHotKeysForm.mainConfigureForm = this;
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
@@ -607,6 +614,9 @@ namespace TalveVo
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
             phubApp.Initialize();
+            뻽뼤();
+            뻽뽐();
+            cbxLorrenexDevicesList.SelectedIndexChanged += PhubLightSelected;
             broadviewApp.mainConfigureForm = this;
             broadviewApp.Initialize();
             ivesApp.mainConfigureForm = this;
@@ -651,6 +661,8 @@ namespace TalveVo
 
             teamsApp.mainConfigureForm = this;
             teamsApp.Initialize();
+            teamsServerApp.mainConfigureForm = this;
+            teamsServerApp.Initialize();
             TeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
@@ -669,6 +681,7 @@ namespace TalveVo
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            TeamsServerPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += BroadsoftLightSelected;
             BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
@@ -893,6 +906,9 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // BroadView starts once the lights are listed: its page shows the first light's settings.
+            cbxLorrenexDevicesList.SelectedIndexChanged += BroadViewLightSelected;
+            BroadViewPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
@@ -901,6 +917,9 @@ namespace TalveVo
             // only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;
             CxcloudPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

@@ -365,9 +365,17 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (genesysApp.bGenesysLoggedIn)
                     {
@@ -479,6 +487,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
@@ -486,6 +498,10 @@ namespace TalveVo
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (flowApp.isEnabled)
                     {
@@ -568,6 +584,14 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
+                    }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
                     }
                     if (flowApp.isEnabled)
                     {
@@ -658,6 +682,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
@@ -665,6 +693,10 @@ namespace TalveVo
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (genesysApp.bGenesysLoggedIn)
                     {
@@ -1036,7 +1068,12 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                     }
                 }
+                phubApp.EnableDeviceFunctionsForActivities();
+                phubApp.RefreshGridSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                    phubApp.SaveConfigSettings();
+                phubApp.UpdateDevices();
             }
             catch
             {
@@ -1068,7 +1105,11 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                         }
                     }
+                    phubApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    phubApp.RefreshGridSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                        phubApp.SaveConfigSettings();
                 }
             }
             catch
@@ -1477,7 +1518,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                     }
                 }
+                broadviewApp.EnableDeviceFunctionsForActivities();
+                broadviewApp.RefreshStatusSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadviewApp.BroadViewApp_FormClosed();
+                }
+                broadviewApp.UpdateDeviceStatus();
             }
             catch
             {
@@ -1509,7 +1557,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                         }
                     }
+                    broadviewApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadviewApp.RefreshStatusSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadviewApp.BroadViewApp_FormClosed();
+                    }
                 }
             }
             catch
