@@ -71,6 +71,9 @@ namespace TalveVo.Tests
             BlynclightStandIn.Reset();
             form = new MainConfigureForm();
             form.Show();
+            // The main window's start reads Phub's registry settings and, with no lock there, sets the lights one by one;
+            // these tests take Flow's shared settings (configurationSettingsFlow), as a locked configuration does.
+            form.bManageDeviceIndependentlyInPhonesForm = false;
         }
 
         // The two presences reach the light step: light 0 follows Flow alone and is chosen each time, light 1
