@@ -87,6 +87,7 @@ namespace TalveVo
             broadviewApp = new BroadViewApp();
             ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
+            spaceConnectApp = new SpaceConnectApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
 
@@ -148,6 +149,7 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializeSpaceConnectComponent();
 
             try
             {
@@ -624,6 +626,9 @@ namespace TalveVo
             flowAppWrapper.m_pFlowApp = flowApp;
             ciscoFinesseApp.mainConfigureForm = this;
             ciscoFinesseApp.Initialize();
+            spaceConnectApp.mainConfigureForm = this;
+            // This integration uses Init rather than Initialize.
+            spaceConnectApp.Init();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
@@ -681,6 +686,7 @@ namespace TalveVo
             BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
             SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            SpaceConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

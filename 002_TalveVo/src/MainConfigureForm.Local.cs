@@ -94,6 +94,7 @@ namespace TalveVo
         internal PhubApp phubApp;
         internal BriaApp briaApp;
         internal FlowApp flowApp;
+        internal SpaceConnectApp spaceConnectApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;

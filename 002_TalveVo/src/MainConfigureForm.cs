@@ -1733,6 +1733,7 @@ namespace TalveVo
             tabSettingsExchange_Selecting(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
+            SpaceConnectPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

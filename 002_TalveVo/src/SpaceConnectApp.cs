@@ -34,6 +34,16 @@ namespace TalveVo
         internal BritevioDeviceStatus deviceStatus;
 
         /// <summary>
+        /// Called once by the main window when it makes this integration, after mainConfigureForm is assigned: loads
+        /// the stored activation and key and shows the page's view for them.
+        /// </summary>
+        internal void Init()
+        {
+            LoadSettings();
+            UpdateView();
+        }
+
+        /// <summary>
         /// mainConfigureForm must be assigned before this is called. The three captions are
         /// replaced by their localized text, so calling this twice would localize text that is
         /// already localized.
@@ -67,12 +77,12 @@ namespace TalveVo
         /// </summary>
         private void SaveSettings()
         {
-            mainConfigureForm.뻰뼌.WaitOne();
-            mainConfigureForm.뻰뼌.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
             TalveVo.Properties.ConfigSettingsSpaceConnect.Default.UserActivated = userActivated;
             TalveVo.Properties.ConfigSettingsSpaceConnect.Default.ApiAccesskey = apiAccessKey;
             TalveVo.Properties.ConfigSettingsSpaceConnect.Default.Save();
-            mainConfigureForm.뻰뼌.Set();
+            mainConfigureForm.mutexObject.Set();
         }
 
         /// <summary>
@@ -224,9 +234,9 @@ namespace TalveVo
         internal void ActivateAccount(string apiKey)
         {
             apiAccessKey = apiKey;
-            if (mainConfigureForm.뼳뼳 > 0)
+            if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                changeDeskStatus.BritevioDeviceId = mainConfigureForm.뼓뼫.GetDeviceUniqueId(0).ToString();
+                changeDeskStatus.BritevioDeviceId = mainConfigureForm.blynclightController.GetDeviceUniqueId(0).ToString();
             }
             changeDeskStatus.UserId = userId;
             changeDeskStatus.DeviceLocationStatus = BritevioDeviceStatus.CheckedIn;
@@ -284,9 +294,9 @@ namespace TalveVo
             }
             // With no device present the previous BritevioDeviceId is kept, and it is null if none
             // was ever set.
-            if (mainConfigureForm.뼳뼳 > 0)
+            if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                changeDeskStatus.BritevioDeviceId = mainConfigureForm.뼓뼫.GetDeviceUniqueId(0).ToString();
+                changeDeskStatus.BritevioDeviceId = mainConfigureForm.blynclightController.GetDeviceUniqueId(0).ToString();
             }
             changeDeskStatus.UserId = userId;
             // Check-in takes priority: if both flags are set, only the check-in is sent and
