@@ -3,6 +3,7 @@ using Microsoft.Lync.Model.Conversation;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using static TalveVo.SpaceConnectApp;
 using TalveVo.Properties;
 
 namespace TalveVo
@@ -197,6 +198,8 @@ namespace TalveVo
 				commandGridView.Rows[9].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽕뼝());
 				((DataGridViewComboBoxCell)commandGridView.Rows[9].Cells[1]).Items.Clear();
 				((DataGridViewComboBoxCell)commandGridView.Rows[9].Cells[1]).Items.AddRange(optionList14);
+				var state = mainConfigureForm.HasSpaceConnect();
+				뼾(state);
 
 				if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0) {
 					// Make sure its fresh and not cached.
@@ -343,6 +346,19 @@ namespace TalveVo
 							if (initialText.Equals(currentText) == false) {
 								UpdateDeviceStatus();
 
+								// The occupancy service is told only when HasSpaceConnect() holds, this
+								// activity's row for the current device has the enabled value in
+								// column 9, and 뼬뼎 is false.
+								if (mainConfigureForm.HasSpaceConnect() && awaySettings[selectedIndex][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
+									if (currentContactStatus == ContactAvailability.TemporarilyAway) {
+										mainConfigureForm.spaceConnectApp.userStatus = BritevioUserStatus.BeRightBack;
+									} 
+									else {
+										mainConfigureForm.spaceConnectApp.userStatus = BritevioUserStatus.AppearAway;
+									}
+
+									mainConfigureForm.spaceConnectApp.UpdateDeskStatus();
+								}
 							}
 
 							// Leaving the status stored by 뼆뻧() for away also refreshes the name
@@ -360,6 +376,10 @@ namespace TalveVo
 							if (initialText.Equals(currentText) == false) {
 								UpdateDeviceStatus();
 
+								if (mainConfigureForm.HasSpaceConnect() && dndSettings[selectedIndex][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
+									mainConfigureForm.spaceConnectApp.userStatus = BritevioUserStatus.DoNotDisturb;
+									mainConfigureForm.spaceConnectApp.UpdateDeskStatus();
+								}
 							}
 						}
 
@@ -371,6 +391,10 @@ namespace TalveVo
 							if (initialText.Equals(currentText) == false) {
 								UpdateDeviceStatus();
 
+								if (mainConfigureForm.HasSpaceConnect() && availableSettings[selectedIndex][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
+									mainConfigureForm.spaceConnectApp.userStatus = BritevioUserStatus.Available;
+									mainConfigureForm.spaceConnectApp.UpdateDeskStatus();
+								}
 							}
 						}
 
@@ -382,6 +406,13 @@ namespace TalveVo
 							if (initialText.Equals(currentText) == false) {
 								UpdateDeviceStatus();
 
+
+								// Offline sends None to the occupancy service without checking any
+								// per-activity setting.
+								if (mainConfigureForm.HasSpaceConnect() && 뼬뼎 == false) {
+									mainConfigureForm.spaceConnectApp.userStatus = BritevioUserStatus.None;
+									mainConfigureForm.spaceConnectApp.UpdateDeskStatus();
+								}
 							}
 						}
 					}
@@ -441,6 +472,10 @@ namespace TalveVo
 							if (initialText.Equals(currentText) == false) {
 								UpdateDeviceStatus();
 
+								if (mainConfigureForm.HasSpaceConnect() && busySettings[selectedIndex][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
+									mainConfigureForm.spaceConnectApp.userStatus = BritevioUserStatus.Busy;
+									mainConfigureForm.spaceConnectApp.UpdateDeskStatus();
+								}
 							}
 						}
 						else {
@@ -452,6 +487,10 @@ namespace TalveVo
 								UpdateDeviceStatus();
 								mainConfigureForm.dontUpdateNameDisplayText = false;
 
+								if (mainConfigureForm.HasSpaceConnect() && onCallSettings[selectedIndex][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
+									mainConfigureForm.spaceConnectApp.userStatus = BritevioUserStatus.OnCall;
+									mainConfigureForm.spaceConnectApp.UpdateDeskStatus();
+								}
 							}
 						}
 					}

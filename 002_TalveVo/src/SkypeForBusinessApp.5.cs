@@ -320,6 +320,12 @@ public partial class SkypeForBusinessApp {
 		this.currentText = a.eg.뼆뻧();
 		this.AlarmOn = true;
 		this.UpdateDeviceStatus();
+		// The status is pushed to the other app only when the form check passes, column 9 of the
+		// selected row matches, and the last flag is false.
+		if (this.mainConfigureForm.HasSpaceConnect() && this.incomingCallSettings[this.selectedIndex][9] == a.eg.뼯() && !this.뼬뼎) {
+			this.mainConfigureForm.spaceConnectApp.userStatus = SpaceConnectApp.BritevioUserStatus.IncomingCall;
+			this.mainConfigureForm.spaceConnectApp.UpdateDeskStatus();
+		}
 	}
 
 	private void SetIncomingImStatus() {
@@ -327,6 +333,11 @@ public partial class SkypeForBusinessApp {
 		this.currentText = a.eg.뻽뼱();
 		this.AlarmOn = true;
 		this.UpdateDeviceStatus();
+		// This is the same rule as for calls, but it reads column 9 from a different table.
+		if (this.mainConfigureForm.HasSpaceConnect() && this.incomingImSettings[this.selectedIndex][9] == a.eg.뼯() && !this.뼬뼎) {
+			this.mainConfigureForm.spaceConnectApp.userStatus = SpaceConnectApp.BritevioUserStatus.IncomingIm;
+			this.mainConfigureForm.spaceConnectApp.UpdateDeskStatus();
+		}
 	}
 
 	private void OnModalityOperationCompleted(System.IAsyncResult result) {

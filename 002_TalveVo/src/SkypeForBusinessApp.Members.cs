@@ -10,6 +10,18 @@ namespace TalveVo
     /// </summary>
     public partial class SkypeForBusinessApp
     {
+        // The pushes of the status to SpaceConnect (SkypeForBusinessApp.3.cs, .5.cs) happen only while this is false;
+        // nothing sets it.
+        internal bool 뼬뼎;
+
+        /// <summary>
+        /// Shows the settings grid's row 9 (send to SpaceConnect) only while SpaceConnect is on (InitializeGrids).
+        /// </summary>
+        private void 뼾(bool state)
+        {
+            commandGridView.Rows[9].Visible = state;
+        }
+
         /// <summary>
         /// Shows the current status on every light: UpdateDeviceStatus(int) decides for each one, from the
         /// apps the light carries, whether and what it is told.
