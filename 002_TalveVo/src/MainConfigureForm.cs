@@ -1735,6 +1735,7 @@ namespace TalveVo
             PhubPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
+            SpaceConnectPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
