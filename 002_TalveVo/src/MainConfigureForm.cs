@@ -1736,6 +1736,7 @@ namespace TalveVo
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
             ManualPlatformChosen(e.TabPage.Name);
+            SpaceConnectPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
