@@ -132,6 +132,174 @@ namespace TalveVo
             statusUpdateHandle.Set();
         }
 
+        internal void SetSkypeForHomeStatus(string status)
+        {
+            bool applies = false;
+
+            // This uses the same guard and the same handle rules as SetFlowStatus. Returning here happens
+            // before statusUpdateHandle is waited on or reset.
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive) return;
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+            // A null status skips the switch but still reaches the Set on line 268, so the handle
+            // is released.
+            if (status != null)
+            {
+                // The switch on length is only a prefilter. Each case still compares the full
+                // string, so a key is reachable only while its text has exactly the length of the
+                // case it sits under. For example, a.eg.뼆뻧() and a.eg.뼆뻵() must both be 12
+                // characters long. If a key's length changes, its branch silently stops matching.
+                // A status whose length has no case does nothing.
+                switch (status.Length)
+                {
+                    case 12:
+                        if (status == a.eg.뼆뻧())
+                        {
+                            if (mainConfigureForm.skypeApphome.incomingCallSettings[deviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                            {
+                                applies = true;
+                            }
+                            
+                            if (applies)
+                            {
+                                lightColor = mainConfigureForm.skypeApphome.incomingCallSettings[deviceIndex][1];
+                                soundSetting = mainConfigureForm.skypeApphome.incomingCallSettings[deviceIndex][3];
+                                flashSetting = mainConfigureForm.skypeApphome.incomingCallSettings[deviceIndex][2];
+                                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                                {
+                                    extraSetting1 = mainConfigureForm.skypeApphome.incomingCallSettings[deviceIndex][4];
+                                    extraSetting2 = mainConfigureForm.skypeApphome.incomingCallSettings[deviceIndex][5];
+                                    extraSetting3 = mainConfigureForm.skypeApphome.incomingCallSettings[deviceIndex][6];
+                                }
+                                this.ApplyStatus(a.eg.뻽뻮(), status);
+                            }
+                        }
+                        else if (status == a.eg.뼆뻵())
+                        {
+                            if (mainConfigureForm.skypeApphome.doNotDisturbSettings[deviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                            {
+                                applies = true;
+                            }
+                            
+                            if (applies)
+                            {
+                                lightColor = mainConfigureForm.skypeApphome.doNotDisturbSettings[deviceIndex][1];
+                                soundSetting = mainConfigureForm.skypeApphome.doNotDisturbSettings[deviceIndex][3];
+                                flashSetting = mainConfigureForm.skypeApphome.doNotDisturbSettings[deviceIndex][2];
+                                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                                {
+                                    extraSetting1 = mainConfigureForm.skypeApphome.doNotDisturbSettings[deviceIndex][4];
+                                    extraSetting2 = mainConfigureForm.skypeApphome.doNotDisturbSettings[deviceIndex][5];
+                                    extraSetting3 = mainConfigureForm.skypeApphome.doNotDisturbSettings[deviceIndex][6];
+                                }
+                                this.ApplyStatus(a.eg.뻽뻮(), status);
+                            }
+                        }
+                        break;
+                    case 6:
+                        if (status == a.eg.뼆뽐())
+                        {
+                            if (mainConfigureForm.skypeApphome.onCallSettings[deviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                            {
+                                applies = true;
+                            }
+
+                            if (applies)
+                            {
+                                lightColor = mainConfigureForm.skypeApphome.onCallSettings[deviceIndex][1];
+                                soundSetting = mainConfigureForm.skypeApphome.onCallSettings[deviceIndex][3];
+                                flashSetting = mainConfigureForm.skypeApphome.onCallSettings[deviceIndex][2];
+                                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                                {
+                                    extraSetting1 = mainConfigureForm.skypeApphome.onCallSettings[deviceIndex][4];
+                                    extraSetting2 = mainConfigureForm.skypeApphome.onCallSettings[deviceIndex][5];
+                                    extraSetting3 = mainConfigureForm.skypeApphome.onCallSettings[deviceIndex][6];
+                                }
+                                this.ApplyStatus(a.eg.뻽뻮(), status);
+                            }
+                        }
+                        else if (status == a.eg.뼆뼍())
+                        {
+                            if (mainConfigureForm.skypeApphome.availableSettings[deviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                            {
+                                applies = true;
+                            }
+                            
+                            if (applies)
+                            {
+                                lightColor = mainConfigureForm.skypeApphome.availableSettings[deviceIndex][1];
+                                soundSetting = mainConfigureForm.skypeApphome.availableSettings[deviceIndex][3];
+                                flashSetting = mainConfigureForm.skypeApphome.availableSettings[deviceIndex][2];
+                                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                                {
+                                    extraSetting1 = mainConfigureForm.skypeApphome.availableSettings[deviceIndex][4];
+                                    extraSetting2 = mainConfigureForm.skypeApphome.availableSettings[deviceIndex][5];
+                                    extraSetting3 = mainConfigureForm.skypeApphome.availableSettings[deviceIndex][6];
+                                }
+                                this.ApplyStatus(a.eg.뻽뻮(), status);
+                            }
+                        }
+                        break;
+                    case 10:
+                        if (status == a.eg.뻽뼱())
+                        {
+                            if (mainConfigureForm.skypeApphome.incomingImSettings[deviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                            {
+                                applies = true;
+                            }
+                            if (applies)
+                            {
+                                lightColor = mainConfigureForm.skypeApphome.incomingImSettings[deviceIndex][1];
+                                soundSetting = mainConfigureForm.skypeApphome.incomingImSettings[deviceIndex][3];
+                                flashSetting = mainConfigureForm.skypeApphome.incomingImSettings[deviceIndex][2];
+                                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                                {
+                                    extraSetting1 = mainConfigureForm.skypeApphome.incomingImSettings[deviceIndex][4];
+                                    extraSetting2 = mainConfigureForm.skypeApphome.incomingImSettings[deviceIndex][5];
+                                    extraSetting3 = mainConfigureForm.skypeApphome.incomingImSettings[deviceIndex][6];
+                                }
+                                this.ApplyStatus(a.eg.뻽뻮(), status);
+                            }
+                        }
+                        break;
+                    case 4:
+                        if (status == a.eg.뻽뼕())
+                        {
+                            if (mainConfigureForm.skypeApphome.awaySettings[deviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+                            {
+                                applies = true;
+                            }
+                            
+                            if (applies)
+                            {
+                                lightColor = mainConfigureForm.skypeApphome.awaySettings[deviceIndex][1];
+                                soundSetting = mainConfigureForm.skypeApphome.awaySettings[deviceIndex][3];
+                                flashSetting = mainConfigureForm.skypeApphome.awaySettings[deviceIndex][2];
+                                if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 || deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
+                                {
+                                    extraSetting1 = mainConfigureForm.skypeApphome.awaySettings[deviceIndex][4];
+                                    extraSetting2 = mainConfigureForm.skypeApphome.awaySettings[deviceIndex][5];
+                                    extraSetting3 = mainConfigureForm.skypeApphome.awaySettings[deviceIndex][6];
+                                }
+                                this.ApplyStatus(a.eg.뻽뻮(), status);
+                            }
+                        }
+                        break;
+                    // Only a 7-character status can reach this branch, which sets lightOff and calls WaitForBlinkThread
+                    // and TurnOffLight, with no configuration lookup.
+                    case 7:
+                        if (status == a.eg.뼆뼆())
+                        {
+                            lightOff = true;
+                            WaitForBlinkThread();
+                            TurnOffLight();
+                        }
+                        break;
+                }
+            }
+            // This is reached whether or not any case matched.
+            statusUpdateHandle.Set();
+        }
         internal void SetRingCentralStatus(string status)
         {
             bool applies = false;

@@ -91,6 +91,7 @@ namespace TalveVo
             // thread.
             statusTimer.Stop();
             StopLightFlash();
+            mainConfigureForm.skypeApphome.ApplyPendingStatus();
         }
         private void PresenceTimerElapsed(object source, ElapsedEventArgs e)
         {

@@ -77,6 +77,7 @@ namespace TalveVo
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
             skypeApp = new SkypeForBusinessApp();
+            skypeApphome = new SkypeForHomeApp();
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
             zoomApp = new ZoomApp();
@@ -96,6 +97,7 @@ namespace TalveVo
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
+            skypeAddIn = new SkypeAddIn();
             pureConnectAddIn = new PureConnectAddIn();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
@@ -132,6 +134,7 @@ namespace TalveVo
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
             InitializeSkypeForBusinessComponent();
+            InitializeSkypeForHomeComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
@@ -583,6 +586,10 @@ namespace TalveVo
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
+            // The add-ins only receive the app they forward to. They get no Initialize call here.
+            skypeAddIn.skypeForHomeApp = skypeApphome;
+            skypeApphome.mainConfigureForm = this;
+            skypeApphome.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -871,6 +878,10 @@ namespace TalveVo
             // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
             // settings only when lights are present.
             SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Skype home starts once the lights are listed too: it enables its page's controls and shows its status
+            // on the lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForHomeLightSelected;
+            SkypeForHomePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);

@@ -81,6 +81,7 @@ namespace TalveVo
         public LorrenexDevices[] aoLorrenexDevices = null;
 
         internal SkypeForBusinessApp skypeApp;
+        internal SkypeForHomeApp skypeApphome;
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
@@ -93,6 +94,7 @@ namespace TalveVo
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;
+        public SkypeAddIn skypeAddIn;
         internal PureConnectAddIn pureConnectAddIn;
 
         private string sClipCallNumber;

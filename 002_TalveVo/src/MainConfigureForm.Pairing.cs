@@ -143,6 +143,10 @@ namespace TalveVo
                     ApplyBroadViewToAllDevices();
                     ApplyBroadViewToAllDevicesIfNoneConnected();
                     break;
+                case SKYPE_FOR_HOME:
+                    ApplySkypeForHomeToAllDevices();
+                    ApplySkypeForHomeToAllDevicesIfNoneConnected();
+                    break;
                 case FLOW_APP:
                     ApplyFlowToAllDevices();
                     ApplyFlowToAllDevicesIfNoneConnected();
@@ -1479,6 +1483,92 @@ namespace TalveVo
                 }
             }
             catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Puts the Skype home tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppAToAllDevices()).
+        /// A light without a tag, or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps
+        /// gets the suffix form a.eg.뻵뼃() appended. Then Skype home's rows follow the tags, the tags are stored and
+        /// Skype home's light step runs.
+        /// </summary>
+        internal void ApplySkypeForHomeToAllDevices()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices <= 0)
+                {
+                    return;
+                }
+                for (int i = 0; i < iNumberOfLorrenexDevices; i++)
+                {
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                    {
+                        if (aoLorrenexDevices[i].activeClients == a.eg.뻰뼯())
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뻮();
+                        }
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()))
+                        {
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼃();
+                        }
+                    }
+                    else
+                    {
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뻮();
+                    }
+                }
+                skypeApphome.EnableDeviceFunctionsForActivities();
+                skypeApphome.RefreshDataGridView();
+                DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    skypeApphome.SaveDeviceSettings();
+                }
+                skypeApphome.UpdateDeviceStatus();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Acts only when no light is connected (first commit: TalveVo.decompiled.cs ApplyAppAToAllDevicesIfNoneConnected()).
+        /// It then tags every slot up to MAX_NUM_RADIO_BUTTONS; a none tag gets the suffix form appended rather than
+        /// replaced, and Skype home's light step does not run.
+        /// </summary>
+        internal void ApplySkypeForHomeToAllDevicesIfNoneConnected()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices != 0)
+                {
+                    return;
+                }
+                for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
+                {
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                    {
+                        if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()))
+                        {
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼃();
+                        }
+                    }
+                    else
+                    {
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뻮();
+                    }
+                }
+                skypeApphome.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                skypeApphome.RefreshDataGridView();
+                DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    skypeApphome.SaveDeviceSettings();
+                }
+            }
+            catch (Exception)
             {
             }
         }

@@ -1709,6 +1709,7 @@ namespace TalveVo
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
+            SkypeForHomePlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);

@@ -1,9 +1,4 @@
-using CiscoJabberClientLib;
-using Clifton.Extensions;
-using DeskSign;
 using TalveVo.Properties;
-using MetroFramework.Forms;
-using SkypeForHome;
 
 namespace TalveVo
 {
@@ -20,13 +15,13 @@ namespace TalveVo
         /// </summary>
         internal void SaveDeviceSettings()
         {
-            // Blocks until SettingsLock is signalled, so this save does not overlap other code
+            // Blocks until mutexObject is signalled, so this save does not overlap other code
             // that waits on the same handle around the settings.
-            mainConfigureForm.SettingsLock.WaitOne();
+            mainConfigureForm.mutexObject.WaitOne();
             // Unsignals the handle straight after the wait so that other waiters block while the
             // properties below are being rewritten. The Set at the end of the method signals it
             // again.
-            mainConfigureForm.SettingsLock.Reset();
+            mainConfigureForm.mutexObject.Reset();
 
             // Every assignment below goes onto the object returned by ConfigSettingsSfh.Default.
             // Nothing reaches storage until Save is called near the end.
@@ -702,9 +697,9 @@ namespace TalveVo
             // untouched above because their converted value was empty.
             settings.Save();
 
-            // Signals the handle again, letting through anything that blocked on SettingsLock
+            // Signals the handle again, letting through anything that blocked on mutexObject
             // since the Reset at the top.
-            mainConfigureForm.SettingsLock.Set();
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

@@ -11,17 +11,17 @@ namespace TalveVo
         internal int listeningSide = -1;
 
         /// <summary>
-        /// Each per-side table has one slot per side, sized from MainConfigureForm.뼳뽃, and the
+        /// Each per-side table has one slot per side, sized from MainConfigureForm.MAX_NUM_RADIO_BUTTONS, and the
         /// inner arrays start as null until they are filled.
         /// </summary>
-        private string[][] lineNames = new string[(int)MainConfigureForm.뼳뽃][];
-        private string[][] devicesBySide = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] lineVisualIndexes = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] lineProgramming = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] lineCodes = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] lineOptions = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] interfaceLineNumbers = new string[(int)MainConfigureForm.뼳뽃][];
-        internal string[][] lineAssignments = new string[(int)MainConfigureForm.뼳뽃][];
+        private string[][] lineNames = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        private string[][] devicesBySide = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] incomingCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] incomingImSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] onCallSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] availableSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] awaySettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] doNotDisturbSettings = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         string[] rightLineTemplate = { a.eg.뼆뼜(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
         string[] userLineTemplate = { a.eg.뼆뼜(), a.eg.뻷(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
@@ -45,15 +45,15 @@ namespace TalveVo
 
         internal void EnableGrid()
         {
-            // The grid is enabled only while mainConfigureForm.뼓뼐 is true, whereas DisableGrid
+            // The grid is enabled only while mainConfigureForm.bManageDeviceIndependentlyInPhonesForm is true, whereas DisableGrid
             // applies unconditionally.
-            if (mainConfigureForm.뼓뼐)
-                뽒뼼.Enabled = true;
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
+                m_GridViewDevInfo.Enabled = true;
         }
 
         internal void DisableGrid()
         {
-            뽒뼼.Enabled = false;
+            m_GridViewDevInfo.Enabled = false;
         }
 
         internal void UpdateState(bool value)
@@ -79,70 +79,70 @@ namespace TalveVo
             {
                 previousStatus = currentStatus;
                 currentStatus = a.eg.뻽뼱();
-                뽒뻢 = true;
+                hasPriority = true;
                 pendingStatus = fallbackStatus;
                 // previousStatus must be saved before currentStatus is overwritten, or this
                 // comparison would always see equal values and the change would never be
                 // signalled.
                 if (previousStatus.Equals(currentStatus))
                     return;
-                뻶();
+                UpdateDeviceStatus();
             }
             else if (status == a.eg.뼆뻧())
             {
                 previousStatus = currentStatus;
                 currentStatus = a.eg.뼆뻧();
-                뽒뻢 = true;
+                hasPriority = true;
                 if (previousStatus.Equals(currentStatus))
                     return;
-                뻶();
+                UpdateDeviceStatus();
             }
             else if (status == a.eg.뼆뻵())
             {
                 previousStatus = currentStatus;
                 currentStatus = a.eg.뼆뻵();
-                뽒뻢 = true;
+                hasPriority = true;
                 if (previousStatus.Equals(currentStatus))
                     return;
-                뻶();
+                UpdateDeviceStatus();
             }
             else if (status == a.eg.뼆뽐())
             {
                 previousStatus = currentStatus;
                 currentStatus = a.eg.뼆뽐();
-                뽒뻢 = true;
+                hasPriority = true;
                 if (previousStatus.Equals(currentStatus))
                     return;
-                뻶();
+                UpdateDeviceStatus();
             }
             else if (status == a.eg.뼆뼍())
             {
                 previousStatus = currentStatus;
                 currentStatus = a.eg.뼆뼍();
-                // 뽒뻢 is set to true for the first four statuses and false for this one and the two
+                // hasPriority is set to true for the first four statuses and false for this one and the two
                 // after it; the flag is assigned even when the status did not change.
-                뽒뻢 = false;
+                hasPriority = false;
                 if (previousStatus.Equals(currentStatus))
                     return;
-                뻶();
+                UpdateDeviceStatus();
             }
             else if (status == a.eg.뻽뼕())
             {
                 previousStatus = currentStatus;
                 currentStatus = a.eg.뻽뼕();
-                뽒뻢 = false;
+                hasPriority = false;
                 if (previousStatus.Equals(currentStatus))
                     return;
-                뻶();
+                UpdateDeviceStatus();
             }
             else if (status == a.eg.뼆뼆())
             {
                 previousStatus = currentStatus;
                 currentStatus = a.eg.뼆뼆();
-                뽒뻢 = false;
+                hasPriority = false;
                 if (!previousStatus.Equals(currentStatus))
                 {
-                    뻶();
+                    UpdateDeviceStatus();
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace TalveVo
         {
             currentStatus = previousStatus;
             previousStatus = a.eg.뼾();
-            뻶();
+            UpdateDeviceStatus();
         }
 
         internal void Stop()

@@ -27,9 +27,9 @@ namespace TalveVo
 
             // Read from the event grid's current cell, not from e, so the help text always follows
             // the selected event even when the click lands on the settings grid.
-            int eventRow = 뽒뼪.CurrentCell.RowIndex;
+            int eventRow = m_GridViewMainConfig.CurrentCell.RowIndex;
 
-            int settingRow = 뽒뼼.CurrentCell.RowIndex;
+            int settingRow = m_GridViewDevInfo.CurrentCell.RowIndex;
 
             switch (eventRow)
             {
@@ -277,71 +277,71 @@ namespace TalveVo
             {
                 // The settings grid's current cell is still the cell that just finished editing.
                 // Its row tells which stored ComboBox field to detach from.
-                뽒뽒 = 뽒뼼.CurrentCell;
+                m_LastConfigCell = m_GridViewDevInfo.CurrentCell;
 
-                if (뽒뽒.RowIndex == 0)
+                if (m_LastConfigCell.RowIndex == 0)
                 {
-                    if (뽒뻵 != null)
+                    if (m_cbxEditor0 != null)
                     {
-                        뽒뻵.SelectedIndexChanged -= OnDeviceControllerSelected;
-                        뽒뻵.DrawItem -= OnDrawDeviceController;
+                        m_cbxEditor0.SelectedIndexChanged -= OnDeviceControllerSelected;
+                        m_cbxEditor0.DrawItem -= OnDrawDeviceController;
                         // Back to normal drawing, so a reused control does not keep owner draw
                         // without its DrawItem handler.
-                        뽒뻵.DrawMode = DrawMode.Normal;
+                        m_cbxEditor0.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽒뽒.RowIndex == 1)
+                else if (m_LastConfigCell.RowIndex == 1)
                 {
-                    if (뽒뻿 != null)
+                    if (m_cbxEditor1 != null)
                     {
-                        뽒뻿.SelectedIndexChanged -= OnDeviceSelected;
-                        뽒뻿.DrawItem -= OnDrawDevice;
-                        뽒뻿.DrawMode = DrawMode.Normal;
+                        m_cbxEditor1.SelectedIndexChanged -= OnDeviceSelected;
+                        m_cbxEditor1.DrawItem -= OnDrawDevice;
+                        m_cbxEditor1.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽒뽒.RowIndex == 3)
+                else if (m_LastConfigCell.RowIndex == 3)
                 {
-                    if (뽒뼜 != null)
+                    if (m_cbxEditor3 != null)
                     {
-                        뽒뼜.SelectedIndexChanged -= 뽓;
-                        뽒뼜.DrawItem -= OnDrawProtocol;
-                        뽒뼜.DrawMode = DrawMode.Normal;
+                        m_cbxEditor3.SelectedIndexChanged -= VolumeComboBox_SelectedIndexChanged;
+                        m_cbxEditor3.DrawItem -= OnDrawProtocol;
+                        m_cbxEditor3.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽒뽒.RowIndex == 2)
+                else if (m_LastConfigCell.RowIndex == 2)
                 {
-                    if (뽒뼋 != null)
+                    if (m_cbxEditor2 != null)
                     {
-                        뽒뼋.SelectedIndexChanged -= 뼆;
-                        뽒뼋.DrawItem -= OnDrawLineId;
-                        뽒뼋.DrawMode = DrawMode.Normal;
+                        m_cbxEditor2.SelectedIndexChanged -= RingToneComboBox_SelectedIndexChanged;
+                        m_cbxEditor2.DrawItem -= OnDrawLineId;
+                        m_cbxEditor2.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽒뽒.RowIndex == 4)
+                else if (m_LastConfigCell.RowIndex == 4)
                 {
-                    if (뽒뽄 != null)
+                    if (m_cbxEditor4 != null)
                     {
-                        뽒뽄.SelectedIndexChanged -= 뻶;
-                        뽒뽄.DrawItem -= OnDrawHaOutputMode;
-                        뽒뽄.DrawMode = DrawMode.Normal;
+                        m_cbxEditor4.SelectedIndexChanged -= DigitalInputComboBox_SelectedIndexChanged;
+                        m_cbxEditor4.DrawItem -= OnDrawHaOutputMode;
+                        m_cbxEditor4.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽒뽒.RowIndex == 5)
+                else if (m_LastConfigCell.RowIndex == 5)
                 {
-                    if (뽒뼞 != null)
+                    if (m_cbxEditor5 != null)
                     {
-                        뽒뼞.SelectedIndexChanged -= 뻾;
-                        뽒뼞.DrawItem -= OnDrawRingingMode;
-                        뽒뼞.DrawMode = DrawMode.Normal;
+                        m_cbxEditor5.SelectedIndexChanged -= DigitalInputModeComboBox_SelectedIndexChanged;
+                        m_cbxEditor5.DrawItem -= OnDrawRingingMode;
+                        m_cbxEditor5.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뽒뽒.RowIndex == 6)
+                else if (m_LastConfigCell.RowIndex == 6)
                 {
-                    if (뽒뼬 != null)
+                    if (m_cbxEditor6 != null)
                     {
-                        뽒뼬.SelectedIndexChanged -= 뻧;
-                        뽒뼬.DrawItem -= OnDrawRingtone;
-                        뽒뼬.DrawMode = DrawMode.Normal;
+                        m_cbxEditor6.SelectedIndexChanged -= DigitalOutputComboBox_SelectedIndexChanged;
+                        m_cbxEditor6.DrawItem -= OnDrawRingtone;
+                        m_cbxEditor6.DrawMode = DrawMode.Normal;
                     }
                 }
             }
@@ -360,141 +360,141 @@ namespace TalveVo
                 // OnSettingsCellEndEdit finds nothing to detach.
                 if (뽒뻰 < 0) return;
 
-                뽒뽒 = 뽒뼼.CurrentCell;
+                m_LastConfigCell = m_GridViewDevInfo.CurrentCell;
 
-                if (뽒뽒.RowIndex == 0)
+                if (m_LastConfigCell.RowIndex == 0)
                 {
                     if (e.Control is ComboBox)
                     {
                         // The ComboBox is kept in a field so the matching SelectedIndexChanged
                         // handler and OnSettingsCellEndEdit can reach it later.
-                        뽒뻵 = (ComboBox)e.Control;
+                        m_cbxEditor0 = (ComboBox)e.Control;
 
-                        if (뽒뻵 != null)
+                        if (m_cbxEditor0 != null)
                         {
-                            뽒뻵.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽒뻵.DrawItem += OnDrawDeviceController;
-                            뽒뻵.SelectedIndexChanged += OnDeviceControllerSelected;
+                            m_cbxEditor0.DrawMode = DrawMode.OwnerDrawFixed;
+                            m_cbxEditor0.DrawItem += OnDrawDeviceController;
+                            m_cbxEditor0.SelectedIndexChanged += OnDeviceControllerSelected;
                         }
                     }
 
                 }
-                else if (뽒뽒.RowIndex == 1)
+                else if (m_LastConfigCell.RowIndex == 1)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뽒뻿 = (ComboBox)e.Control;
+                        m_cbxEditor1 = (ComboBox)e.Control;
 
-                        if (뽒뻿 != null)
+                        if (m_cbxEditor1 != null)
                         {
-                            뽒뻿.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽒뻿.DrawItem += OnDrawDevice;
-                            뽒뻿.SelectedIndexChanged += OnDeviceSelected;
+                            m_cbxEditor1.DrawMode = DrawMode.OwnerDrawFixed;
+                            m_cbxEditor1.DrawItem += OnDrawDevice;
+                            m_cbxEditor1.SelectedIndexChanged += OnDeviceSelected;
                         }
                     }
                 }
-                else if (뽒뽒.RowIndex == 3)
+                else if (m_LastConfigCell.RowIndex == 3)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뽒뼜 = (ComboBox)e.Control;
+                        m_cbxEditor3 = (ComboBox)e.Control;
 
-                        if (뽒뼜 != null)
+                        if (m_cbxEditor3 != null)
                         {
                             // If the editing list's current item is the 뻽뻥 string, the 뻽뼡 and 뻽뽞
                             // entries are removed, leaving 뻽뻥 as the choice. If SelectedItem is
                             // null, this throws, the catch swallows it, and no handlers are
                             // attached for this edit.
-                            if (뽒뼜.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            if (m_cbxEditor3.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
-                                뽒뼜.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                뽒뼜.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                m_cbxEditor3.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                m_cbxEditor3.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
                             }
                             else
                             {
                                 // Removing all three strings before adding two back keeps each
                                 // entry in the list at most once, however often this cell is
                                 // edited. Remove does nothing for an entry that is not present.
-                                뽒뼜.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
-                                뽒뼜.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                뽒뼜.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                m_cbxEditor3.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                m_cbxEditor3.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                m_cbxEditor3.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
 
-                                뽒뼜.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                뽒뼜.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                m_cbxEditor3.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                m_cbxEditor3.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
 
-                                // The value stored for this device and event in 뽒뼀 is restored as
+                                // The value stored for this device and event in lineNames is restored as
                                 // the selection. If that stored value is the 뻽뻥 string, which was
                                 // just removed from the list, 뻽뼡 is selected instead.
-                                if (뽒뼀[뽒뻰][뽒뼪.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                                if (lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                                 {
-                                    뽒뼜.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
+                                    m_cbxEditor3.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                 }
                                 else
                                 {
-                                    뽒뼜.SelectedItem = 뽒뼀[뽒뻰][뽒뼪.CurrentRow.Index];
+                                    m_cbxEditor3.SelectedItem = lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index];
                                 }
                             }
                             // Owner draw and the selection handler are set after the item list is
                             // adjusted, so the list changes above do not run 뽓.
-                            뽒뼜.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽒뼜.DrawItem += OnDrawProtocol;
-                            뽒뼜.SelectedIndexChanged += 뽓;
+                            m_cbxEditor3.DrawMode = DrawMode.OwnerDrawFixed;
+                            m_cbxEditor3.DrawItem += OnDrawProtocol;
+                            m_cbxEditor3.SelectedIndexChanged += VolumeComboBox_SelectedIndexChanged;
                         }
                     }
                 }
-                else if (뽒뽒.RowIndex == 2)
+                else if (m_LastConfigCell.RowIndex == 2)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뽒뼋 = (ComboBox)e.Control;
+                        m_cbxEditor2 = (ComboBox)e.Control;
 
-                        if (뽒뼋 != null)
+                        if (m_cbxEditor2 != null)
                         {
-                            뽒뼋.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽒뼋.DrawItem += OnDrawLineId;
-                            뽒뼋.SelectedIndexChanged += 뼆;
+                            m_cbxEditor2.DrawMode = DrawMode.OwnerDrawFixed;
+                            m_cbxEditor2.DrawItem += OnDrawLineId;
+                            m_cbxEditor2.SelectedIndexChanged += RingToneComboBox_SelectedIndexChanged;
                         }
                     }
                 }
-                else if (뽒뽒.RowIndex == 4)
+                else if (m_LastConfigCell.RowIndex == 4)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뽒뽄 = (ComboBox)e.Control;
+                        m_cbxEditor4 = (ComboBox)e.Control;
 
-                        if (뽒뽄 != null)
+                        if (m_cbxEditor4 != null)
                         {
-                            뽒뽄.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽒뽄.DrawItem += OnDrawHaOutputMode;
-                            뽒뽄.SelectedIndexChanged += 뻶;
+                            m_cbxEditor4.DrawMode = DrawMode.OwnerDrawFixed;
+                            m_cbxEditor4.DrawItem += OnDrawHaOutputMode;
+                            m_cbxEditor4.SelectedIndexChanged += DigitalInputComboBox_SelectedIndexChanged;
                         }
                     }
                 }
-                else if (뽒뽒.RowIndex == 5)
+                else if (m_LastConfigCell.RowIndex == 5)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뽒뼞 = (ComboBox)e.Control;
+                        m_cbxEditor5 = (ComboBox)e.Control;
 
-                        if (뽒뼞 != null)
+                        if (m_cbxEditor5 != null)
                         {
-                            뽒뼞.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽒뼞.DrawItem += OnDrawRingingMode;
-                            뽒뼞.SelectedIndexChanged += 뻾;
+                            m_cbxEditor5.DrawMode = DrawMode.OwnerDrawFixed;
+                            m_cbxEditor5.DrawItem += OnDrawRingingMode;
+                            m_cbxEditor5.SelectedIndexChanged += DigitalInputModeComboBox_SelectedIndexChanged;
                         }
                     }
                 }
-                else if (뽒뽒.RowIndex == 6)
+                else if (m_LastConfigCell.RowIndex == 6)
                 {
                     if (e.Control is ComboBox)
                     {
-                        뽒뼬 = (ComboBox)e.Control;
+                        m_cbxEditor6 = (ComboBox)e.Control;
 
-                        if (뽒뼬 != null)
+                        if (m_cbxEditor6 != null)
                         {
-                            뽒뼬.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽒뼬.DrawItem += OnDrawRingtone;
-                            뽒뼬.SelectedIndexChanged += 뻧;
+                            m_cbxEditor6.DrawMode = DrawMode.OwnerDrawFixed;
+                            m_cbxEditor6.DrawItem += OnDrawRingtone;
+                            m_cbxEditor6.SelectedIndexChanged += DigitalOutputComboBox_SelectedIndexChanged;
                         }
                     }
                 }
@@ -595,100 +595,100 @@ namespace TalveVo
 
                 // A null SelectedItem throws here. The catch below ends the handler without any
                 // change.
-                string selectedItem = 뽒뻵.SelectedItem.ToString();
+                string selectedItem = m_cbxEditor0.SelectedItem.ToString();
 
                 // The event grid's current row picks which per-event array gets the value. Slot 0
                 // holds the controller. An event row of 6 or above stores nothing.
-                뽒뽒 = 뽒뼪.CurrentCell;
+                m_LastConfigCell = m_GridViewMainConfig.CurrentCell;
 
-                뽒뼼.Rows[0].Cells[1].Value = selectedItem;
+                m_GridViewDevInfo.Rows[0].Cells[1].Value = selectedItem;
 
-                if (뽒뽒.RowIndex == 0)
+                if (m_LastConfigCell.RowIndex == 0)
                 {
-                    뽒뽕[뽒뻰][0] = selectedItem;
+                    incomingCallSettings[뽒뻰][0] = selectedItem;
                 }
-                else if (뽒뽒.RowIndex == 1)
+                else if (m_LastConfigCell.RowIndex == 1)
                 {
-                    뽒뽂[뽒뻰][0] = selectedItem;
+                    incomingImSettings[뽒뻰][0] = selectedItem;
                 }
-                else if (뽒뽒.RowIndex == 2)
+                else if (m_LastConfigCell.RowIndex == 2)
                 {
-                    뽒뼦[뽒뻰][0] = selectedItem;
+                    onCallSettings[뽒뻰][0] = selectedItem;
                 }
-                else if (뽒뽒.RowIndex == 3)
+                else if (m_LastConfigCell.RowIndex == 3)
                 {
-                    뽒뼻[뽒뻰][0] = selectedItem;
+                    availableSettings[뽒뻰][0] = selectedItem;
                 }
-                else if (뽒뽒.RowIndex == 4)
+                else if (m_LastConfigCell.RowIndex == 4)
                 {
-                    뽒뽗[뽒뻰][0] = selectedItem;
+                    awaySettings[뽒뻰][0] = selectedItem;
                 }
-                else if (뽒뽒.RowIndex == 5)
+                else if (m_LastConfigCell.RowIndex == 5)
                 {
-                    뽒뽁[뽒뻰][0] = selectedItem;
+                    doNotDisturbSettings[뽒뻰][0] = selectedItem;
                 }
 
                 // Only the 뼯 controller unlocks settings rows 1 to 6. Any other choice makes them
                 // read-only again.
                 if (selectedItem.Equals(Localization.GetLocalizedString(a.eg.뼯())))
                 {
-                    뽒뼼.Rows[1].Cells[1].ReadOnly = false;
+                    m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
 
-                    뽒뼼.Rows[2].Cells[1].ReadOnly = false;
+                    m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
 
-                    뽒뼼.Rows[3].Cells[1].ReadOnly = false;
+                    m_GridViewDevInfo.Rows[3].Cells[1].ReadOnly = false;
 
-                    뽒뼼.Rows[4].Cells[1].ReadOnly = false;
+                    m_GridViewDevInfo.Rows[4].Cells[1].ReadOnly = false;
 
-                    뽒뼼.Rows[5].Cells[1].ReadOnly = false;
+                    m_GridViewDevInfo.Rows[5].Cells[1].ReadOnly = false;
 
-                    뽒뼼.Rows[6].Cells[1].ReadOnly = false;
+                    m_GridViewDevInfo.Rows[6].Cells[1].ReadOnly = false;
 
-                    int eventRow = 뽒뼪.CurrentRow.Index;
+                    int eventRow = m_GridViewMainConfig.CurrentRow.Index;
 
-                    // The attached device is only driven when 뽒뼚 equals the entry in 뽒뽏 for this
+                    // The attached device is only driven when currentStatus equals the entry in presenceStates for this
                     // event row. Otherwise only the grid and the stored arrays change.
-                    if (뽒뼚.Equals(뽒뽏[eventRow]))
+                    if (currentStatus.Equals(presenceStates[eventRow]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].뼽(뽒뼚);
+                        mainConfigureForm.aoLorrenexDevices[뽒뻰].SetSkypeForHomeStatus(currentStatus);
                     }
                 }
                 else
                 {
-                    뽒뼼.Rows[1].Cells[1].ReadOnly = true;
+                    m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = true;
 
-                    뽒뼼.Rows[2].Cells[1].ReadOnly = true;
+                    m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = true;
 
-                    뽒뼼.Rows[3].Cells[1].ReadOnly = true;
+                    m_GridViewDevInfo.Rows[3].Cells[1].ReadOnly = true;
 
-                    뽒뼼.Rows[4].Cells[1].ReadOnly = true;
+                    m_GridViewDevInfo.Rows[4].Cells[1].ReadOnly = true;
 
-                    뽒뼼.Rows[5].Cells[1].ReadOnly = true;
+                    m_GridViewDevInfo.Rows[5].Cells[1].ReadOnly = true;
 
-                    뽒뼼.Rows[6].Cells[1].ReadOnly = true;
+                    m_GridViewDevInfo.Rows[6].Cells[1].ReadOnly = true;
 
-                    int eventRow = 뽒뼪.CurrentRow.Index;
+                    int eventRow = m_GridViewMainConfig.CurrentRow.Index;
 
-                    if (뽒뼚.Equals(뽒뽏[eventRow]))
+                    if (currentStatus.Equals(presenceStates[eventRow]))
                     {
                         // With a controller other than 뼯, the device flag is set before the four
                         // calls run in this order.
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].뼓뼍 = true;
+                        mainConfigureForm.aoLorrenexDevices[뽒뻰].lightOff = true;
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].뻽();
+                        mainConfigureForm.aoLorrenexDevices[뽒뻰].WaitForBlinkThread();
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].뼥();
+                        mainConfigureForm.aoLorrenexDevices[뽒뻰].StopMusicPlay();
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].뼳();
+                        mainConfigureForm.aoLorrenexDevices[뽒뻰].SetVolumeMute();
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].뼬();
+                        mainConfigureForm.aoLorrenexDevices[뽒뻰].UpdateLight();
                     }
                 }
 
-                // When 뼓뼐 on the main form is set, 뻰 runs after every selection change.
-                if (mainConfigureForm.뼓뼐)
+                // When bManageDeviceIndependentlyInPhonesForm on the main form is set, 뻰 runs after every selection change.
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveDeviceSettings();
                 }
             }
             catch (Exception)
@@ -706,114 +706,114 @@ namespace TalveVo
             {
                 if (뽒뻰 < 0) return;
 
-                string selectedItem = 뽒뻿.SelectedItem.ToString();
+                string selectedItem = m_cbxEditor1.SelectedItem.ToString();
 
-                뽒뽒 = 뽒뼪.CurrentCell;
+                m_LastConfigCell = m_GridViewMainConfig.CurrentCell;
 
-                뽒뼼.Rows[1].Cells[1].Value = selectedItem;
+                m_GridViewDevInfo.Rows[1].Cells[1].Value = selectedItem;
 
                 // The device type of the device at index 뽒뻰 decides whether row 3 is rewritten.
                 // Note that 0x17 (23) and 17 are both listed, as are 0xF (15) and others, so the
                 // list uses mixed number bases.
-                byte deviceType = mainConfigureForm.뼓뼫.aoDevInfo[뽒뻰].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뽒뻰].byDeviceType;
 
                 if ((deviceType == 3) || (deviceType == 0xF) || (deviceType == 0x17) || (deviceType == 17) || (deviceType == 12) ||
                    (deviceType == 4) || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) ||
                    (deviceType == 22) || (deviceType == 6) || (deviceType == 14) || (deviceType == 5) || (deviceType == 8) || (deviceType == 9))
                 {
-                    // Row 3's current value is saved to 뽒뼀 before it is overwritten, but never
+                    // Row 3's current value is saved to lineNames before it is overwritten, but never
                     // when it is the 뻽뻥 string. This means the saved value can be restored when
                     // another device is picked later.
-                    if (뽒뼼.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())) == false)
+                    if (m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())) == false)
                     {
-                        뽒뼀[뽒뻰][뽒뼪.CurrentRow.Index] = 뽒뼼.Rows[3].Cells[1].Value.ToString();
+                        lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
                     }
 
                     // Choosing the 뻽뽃 device forces row 3 to 뻽뻥 and row 2 to 뻽뼏. Any other device
-                    // gets back the values stored in 뽒뼀 and 뽒뼭 for this device index and event.
+                    // gets back the values stored in lineNames and devicesBySide for this device index and event.
                     if (selectedItem.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                     {
-                        뽒뼼.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
+                        m_GridViewDevInfo.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
                     }
                     else
                     {
                         // A stored 뻽뻥 is not restored. 뻽뼡 is shown in its place, matching what
                         // OnSettingsEditingControlShowing selects.
-                        if (뽒뼀[뽒뻰][뽒뼪.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                        if (lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                         {
-                            뽒뼼.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                         }
                         else
                         {
-                            뽒뼼.Rows[3].Cells[1].Value = 뽒뼀[뽒뻰][뽒뼪.CurrentRow.Index];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index];
                         }
                     }
                 }
 
                 if (selectedItem.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                 {
-                    뽒뼼.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+                    m_GridViewDevInfo.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                 }
                 else
                 {
-                    뽒뼼.Rows[2].Cells[1].Value = 뽒뼭[뽒뻰][뽒뼪.CurrentRow.Index];
+                    m_GridViewDevInfo.Rows[2].Cells[1].Value = devicesBySide[뽒뻰][m_GridViewMainConfig.CurrentRow.Index];
                 }
 
 
-                int eventRow = 뽒뼪.CurrentRow.Index;
+                int eventRow = m_GridViewMainConfig.CurrentRow.Index;
 
-                if (뽒뼚.Equals(뽒뽏[eventRow]))
+                if (currentStatus.Equals(presenceStates[eventRow]))
                 {
                     // The device gets the row 1 cell value, which was set to selectedItem above,
-                    // and then 뼬 is called, under the same 뽒뼚 check as in
+                    // and then 뼬 is called, under the same currentStatus check as in
                     // OnDeviceControllerSelected.
-                    mainConfigureForm.aoLorrenexDevices[뽒뻰].뼓뽐 = 뽒뼼.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[뽒뻰].lightColor = m_GridViewDevInfo.Rows[1].Cells[1].Value.ToString();
 
-                    mainConfigureForm.aoLorrenexDevices[뽒뻰].뼬();
+                    mainConfigureForm.aoLorrenexDevices[뽒뻰].UpdateLight();
                 }
 
                 // Slot 1 holds the device. Slots 3 and 2 copy the row 3 and row 2 cells after they
                 // were adjusted above, so the stored values match what the grid shows.
-                if (뽒뽒.RowIndex == 0)
+                if (m_LastConfigCell.RowIndex == 0)
                 {
-                    뽒뽕[뽒뻰][1] = selectedItem;
-                    뽒뽕[뽒뻰][3] = 뽒뼼.Rows[3].Cells[1].Value.ToString();
-                    뽒뽕[뽒뻰][2] = 뽒뼼.Rows[2].Cells[1].Value.ToString();
+                    incomingCallSettings[뽒뻰][1] = selectedItem;
+                    incomingCallSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    incomingCallSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽒뽒.RowIndex == 1)
+                else if (m_LastConfigCell.RowIndex == 1)
                 {
-                    뽒뽂[뽒뻰][1] = selectedItem;
-                    뽒뽂[뽒뻰][3] = 뽒뼼.Rows[3].Cells[1].Value.ToString();
-                    뽒뽂[뽒뻰][2] = 뽒뼼.Rows[2].Cells[1].Value.ToString();
+                    incomingImSettings[뽒뻰][1] = selectedItem;
+                    incomingImSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    incomingImSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽒뽒.RowIndex == 2)
+                else if (m_LastConfigCell.RowIndex == 2)
                 {
-                    뽒뼦[뽒뻰][1] = selectedItem;
-                    뽒뼦[뽒뻰][3] = 뽒뼼.Rows[3].Cells[1].Value.ToString();
-                    뽒뼦[뽒뻰][2] = 뽒뼼.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[뽒뻰][1] = selectedItem;
+                    onCallSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽒뽒.RowIndex == 3)
+                else if (m_LastConfigCell.RowIndex == 3)
                 {
-                    뽒뼻[뽒뻰][1] = selectedItem;
-                    뽒뼻[뽒뻰][3] = 뽒뼼.Rows[3].Cells[1].Value.ToString();
-                    뽒뼻[뽒뻰][2] = 뽒뼼.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[뽒뻰][1] = selectedItem;
+                    availableSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽒뽒.RowIndex == 4)
+                else if (m_LastConfigCell.RowIndex == 4)
                 {
-                    뽒뽗[뽒뻰][1] = selectedItem;
-                    뽒뽗[뽒뻰][3] = 뽒뼼.Rows[3].Cells[1].Value.ToString();
-                    뽒뽗[뽒뻰][2] = 뽒뼼.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[뽒뻰][1] = selectedItem;
+                    awaySettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뽒뽒.RowIndex == 5)
+                else if (m_LastConfigCell.RowIndex == 5)
                 {
-                    뽒뽁[뽒뻰][1] = selectedItem;
-                    뽒뽁[뽒뻰][3] = 뽒뼼.Rows[3].Cells[1].Value.ToString();
-                    뽒뽁[뽒뻰][2] = 뽒뼼.Rows[2].Cells[1].Value.ToString();
+                    doNotDisturbSettings[뽒뻰][1] = selectedItem;
+                    doNotDisturbSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    doNotDisturbSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뼐)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveDeviceSettings();
                 }
             }
             catch (Exception ex)

@@ -11,7 +11,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Stores the ring tone for the selected grid row in the per-device arrays, then applies it
-        /// to the device right away when the row matches 뽒뼚. Any exception is swallowed, so a
+        /// to the device right away when the row matches currentStatus. Any exception is swallowed, so a
         /// failed device call leaves the stored value changed but the device unchanged.
         /// </summary>
         private void RingToneComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -24,40 +24,40 @@ namespace TalveVo
                 {
                     return;
                 }
-                string localizedString_RingTone = this.뽒뼋.SelectedItem.ToString();
-                this.뽒뽒 = this.뽒뼪.CurrentCell;
-                this.뽒뼼.Rows[2].Cells[1].Value = localizedString_RingTone;
-                this.뽒뼭[this.뽒뻰][this.뽒뼪.CurrentRow.Index] = localizedString_RingTone;
+                string localizedString_RingTone = this.m_cbxEditor2.SelectedItem.ToString();
+                this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
+                this.m_GridViewDevInfo.Rows[2].Cells[1].Value = localizedString_RingTone;
+                this.devicesBySide[this.뽒뻰][this.m_GridViewMainConfig.CurrentRow.Index] = localizedString_RingTone;
 
                 // Rows 0 to 5 each have their own array. Index 2 holds the ring tone, the same
-                // slot as grid row 2. Any row past 5 only updates 뽒뼭.
-                if (this.뽒뽒.RowIndex == 0)
-                    this.뽒뽕[this.뽒뻰][2] = localizedString_RingTone;
-                else if (this.뽒뽒.RowIndex == 1)
-                    this.뽒뽂[this.뽒뻰][2] = localizedString_RingTone;
-                else if (this.뽒뽒.RowIndex == 2)
-                    this.뽒뼦[this.뽒뻰][2] = localizedString_RingTone;
-                else if (this.뽒뽒.RowIndex == 3)
-                    this.뽒뼻[this.뽒뻰][2] = localizedString_RingTone;
-                else if (this.뽒뽒.RowIndex == 4)
-                    this.뽒뽗[this.뽒뻰][2] = localizedString_RingTone;
-                else if (this.뽒뽒.RowIndex == 5)
-                    this.뽒뽁[this.뽒뻰][2] = localizedString_RingTone;
+                // slot as grid row 2. Any row past 5 only updates devicesBySide.
+                if (this.m_LastConfigCell.RowIndex == 0)
+                    this.incomingCallSettings[this.뽒뻰][2] = localizedString_RingTone;
+                else if (this.m_LastConfigCell.RowIndex == 1)
+                    this.incomingImSettings[this.뽒뻰][2] = localizedString_RingTone;
+                else if (this.m_LastConfigCell.RowIndex == 2)
+                    this.onCallSettings[this.뽒뻰][2] = localizedString_RingTone;
+                else if (this.m_LastConfigCell.RowIndex == 3)
+                    this.availableSettings[this.뽒뻰][2] = localizedString_RingTone;
+                else if (this.m_LastConfigCell.RowIndex == 4)
+                    this.awaySettings[this.뽒뻰][2] = localizedString_RingTone;
+                else if (this.m_LastConfigCell.RowIndex == 5)
+                    this.doNotDisturbSettings[this.뽒뻰][2] = localizedString_RingTone;
 
                 // 뻰 is called before the device is driven, so it runs even when a device call
                 // below fails.
-                if (this.mainConfigureForm.뼓뼐)
+                if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    this.뻰();
+                    this.SaveDeviceSettings();
                 }
 
-                int live_row = this.뽒뼪.CurrentRow.Index;
-                string setRingTone = this.뽒뼼.Rows[2].Cells[1].Value.ToString();
-                this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼓뼓 = setRingTone;
+                int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
+                string setRingTone = this.m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
+                this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].flashSetting = setRingTone;
 
-                if (뽒뼚.Equals(뽒뽏[live_row]))
+                if (currentStatus.Equals(presenceStates[live_row]))
                 {
-                    byte deviceType = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뽒뻰].byDeviceType;
+                    byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽒뻰].byDeviceType;
                     // These models share one command path. Types 1 and 2 use a separate path, and
                     // every other type stores the value without driving the device.
                     if (deviceType == 3 || deviceType == 15 || deviceType == 23 || deviceType == 17
@@ -67,31 +67,31 @@ namespace TalveVo
                         // play sequence below never runs for it.
                         if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뽘();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼬();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopLightFlash();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].UpdateLight();
                             return;
                         }
-                        else if (뽒뼚.Equals(a.eg.뻽뼱()))
+                        else if (currentStatus.Equals(a.eg.뻽뼱()))
                             return;
 
                         // Every other tone runs these two calls before one of three tone numbers
                         // is sent. A tone outside those three gets the two calls and nothing more.
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼬();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼍();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].UpdateLight();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartLightFlash();
 
                         if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뽙())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼾(1);
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectLightFlashSpeed(1);
                             return;
                         }
                         else if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뽍())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼾(2);
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectLightFlashSpeed(2);
                             return;
                         }
                         else if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뼶())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼾(3);
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectLightFlashSpeed(3);
                             return;
                         }
                     }
@@ -101,16 +101,16 @@ namespace TalveVo
                         // object sees the new state when the call runs.
                         if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼓뼍 = true;
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뻽();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼬();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].lightOff = true;
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].WaitForBlinkThread();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].UpdateLight();
                             return;
                         }
-                        else if (뽒뼚.Equals(a.eg.뻽뼱())) { }
+                        else if (currentStatus.Equals(a.eg.뻽뼱())) { }
                         else
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼓뼍 = false;
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼾(false, a.eg.뻽뻮());
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].lightOff = false;
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].Blink(false, a.eg.뻽뻮());
                             return;
                         }
                     }
@@ -121,7 +121,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Stores the volume for the selected row and applies it only when the row matches 뽒뼚. Only
+        /// Stores the volume for the selected row and applies it only when the row matches currentStatus. Only
         /// the two volume names compared here send a device command; any other volume is stored but
         /// not sent.
         /// </summary>
@@ -133,38 +133,38 @@ namespace TalveVo
                 {
                     return;
                 }
-                string localizedString_Volume = this.뽒뼜.SelectedItem.ToString();
-                this.뽒뽒 = this.뽒뼪.CurrentCell;
-                this.뽒뼼.Rows[3].Cells[1].Value = localizedString_Volume;
-                this.뽒뼀[this.뽒뻰][this.뽒뼪.CurrentRow.Index] = localizedString_Volume;
+                string localizedString_Volume = this.m_cbxEditor3.SelectedItem.ToString();
+                this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
+                this.m_GridViewDevInfo.Rows[3].Cells[1].Value = localizedString_Volume;
+                this.lineNames[this.뽒뻰][this.m_GridViewMainConfig.CurrentRow.Index] = localizedString_Volume;
 
                 // Index 3 holds the volume, the same slot as grid row 3, in each row array.
-                if (this.뽒뽒.RowIndex == 0)
-                    this.뽒뽕[this.뽒뻰][3] = localizedString_Volume;
-                else if (this.뽒뽒.RowIndex == 1)
-                    this.뽒뽂[this.뽒뻰][3] = localizedString_Volume;
-                else if (this.뽒뽒.RowIndex == 2)
-                    this.뽒뼦[this.뽒뻰][3] = localizedString_Volume;
-                else if (this.뽒뽒.RowIndex == 3)
-                    this.뽒뼻[this.뽒뻰][3] = localizedString_Volume;
-                else if (this.뽒뽒.RowIndex == 4)
-                    this.뽒뽗[this.뽒뻰][3] = localizedString_Volume;
-                else if (this.뽒뽒.RowIndex == 5)
-                    this.뽒뽁[this.뽒뻰][3] = localizedString_Volume;
+                if (this.m_LastConfigCell.RowIndex == 0)
+                    this.incomingCallSettings[this.뽒뻰][3] = localizedString_Volume;
+                else if (this.m_LastConfigCell.RowIndex == 1)
+                    this.incomingImSettings[this.뽒뻰][3] = localizedString_Volume;
+                else if (this.m_LastConfigCell.RowIndex == 2)
+                    this.onCallSettings[this.뽒뻰][3] = localizedString_Volume;
+                else if (this.m_LastConfigCell.RowIndex == 3)
+                    this.availableSettings[this.뽒뻰][3] = localizedString_Volume;
+                else if (this.m_LastConfigCell.RowIndex == 4)
+                    this.awaySettings[this.뽒뻰][3] = localizedString_Volume;
+                else if (this.m_LastConfigCell.RowIndex == 5)
+                    this.doNotDisturbSettings[this.뽒뻰][3] = localizedString_Volume;
 
-                if (this.mainConfigureForm.뼓뼐)
+                if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    this.뻰();
+                    this.SaveDeviceSettings();
                 }
-                int live_row = this.뽒뼪.CurrentRow.Index;
+                int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
 
-                if (뽒뼚.Equals(뽒뽏[live_row]))
+                if (currentStatus.Equals(presenceStates[live_row]))
                 {
-                    string setVolume = this.뽒뼼.Rows[3].Cells[1].Value.ToString();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼓뼳 = setVolume;
+                    string setVolume = this.m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].soundSetting = setVolume;
 
-                    if (setVolume.Equals(Localization.GetLocalizedString(a.eg.뻽뼡()))) { this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼽(); }
-                    else if (setVolume.Equals(Localization.GetLocalizedString(a.eg.뻽뽞()))) { this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뻡(); }
+                    if (setVolume.Equals(Localization.GetLocalizedString(a.eg.뻽뼡()))) { this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetLightDim(); }
+                    else if (setVolume.Equals(Localization.GetLocalizedString(a.eg.뻽뽞()))) { this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearLightDim(); }
                 }
 
             }
@@ -184,10 +184,10 @@ namespace TalveVo
                 {
                     return;
                 }
-                byte deviceType = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뽒뻰].byDeviceType;
-                string localizedString_DignaInput = this.뽒뽄.SelectedItem.ToString();
-                this.뽒뽒 = this.뽒뼪.CurrentCell;
-                this.뽒뼼.Rows[4].Cells[1].Value = localizedString_DignaInput;
+                byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽒뻰].byDeviceType;
+                string localizedString_DignaInput = this.m_cbxEditor4.SelectedItem.ToString();
+                this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
+                this.m_GridViewDevInfo.Rows[4].Cells[1].Value = localizedString_DignaInput;
 
                 // Choosing the input value compared here forces the mode cell and output cell to
                 // fixed values. Choosing any other input clears those two cells only if they still
@@ -195,102 +195,102 @@ namespace TalveVo
                 // that is no longer selected.
                 if (localizedString_DignaInput.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())))
                 {
-                    this.뽒뼼.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                    this.뽒뼼.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                    this.m_GridViewDevInfo.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                    this.m_GridViewDevInfo.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                 }
                 else
                 {
-                    if (this.뽒뼼.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                    if (this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
-                        this.뽒뼼.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
+                        this.m_GridViewDevInfo.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
                     }
 
-                    if (this.뽒뼼.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
+                    if (this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
-                        this.뽒뼼.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
+                        this.m_GridViewDevInfo.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
                     }
                 }
                 // The device is reprogrammed only when neither the input nor the mode holds the
                 // value that disables it; otherwise the else branch runs its two calls instead.
                 if (!localizedString_DignaInput.Equals(Localization.GetLocalizedString(a.eg.뻽뽠()))
-                    && !this.뽒뼼.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                    && !this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                 {
                     // Both lookups run on the en-US form of the grid text, because GetDigitalInput
                     // and GetDigitalInputMode match on en-US names only.
                     byte u8digital_input = this.GetDigitalInput(deviceType, Localization.GetEnUsStringFromLocalizedString(localizedString_DignaInput));
-                    byte u8digital_input_mode = GetDigitalInputMode(Localization.GetEnUsStringFromLocalizedString(this.뽒뼼.Rows[5].Cells[1].Value.ToString()));
+                    byte u8digital_input_mode = GetDigitalInputMode(Localization.GetEnUsStringFromLocalizedString(this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString()));
                     // The input is sent first and the mode follows, and the Sleep leaves 300 ms
                     // before the next call. This runs on the UI thread, so the form stalls for
                     // that long on every change.
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뻽(u8digital_input);
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼓();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼙();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼆(u8digital_input_mode);
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectMusicToPlay(u8digital_input);
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearVolumeMute();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicVolume(u8digital_input_mode);
                     // The pause sits between the mode call and the call after it; shortening it or
                     // moving it changes the timing the device sees between those steps.
                     Thread.Sleep(300);
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼥();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
 
-                    int live_row = this.뽒뼪.CurrentRow.Index;
-                    // The output action is replayed only when the edited row matches 뽒뼚, and only
+                    int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
+                    // The output action is replayed only when the edited row matches currentStatus, and only
                     // for the output value compared here; other outputs are left as they are.
-                    if (this.뽒뼚.Equals(this.뽒뽏[live_row]))
+                    if (this.currentStatus.Equals(this.presenceStates[live_row]))
                     {
-                        if (this.뽒뼼.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+                        if (this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼙();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼤();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartMusicPlay();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicRepeat();
                         }
                     }
                 }
                 else
                 {
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼥();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼳();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetVolumeMute();
                 }
 
                 // The row-specific arrays are written after the device calls, from the grid cells,
                 // so they get the forced cell values set above rather than only the combo
                 // selection. Cells 4, 5 and 6 are saved together to keep them consistent.
-                if (this.뽒뽒.RowIndex == 0)
+                if (this.m_LastConfigCell.RowIndex == 0)
                 {
-                    this.뽒뽕[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.뽒뽕[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뽕[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.뽒뻰][4] = localizedString_DignaInput;
+                    this.incomingCallSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 1)
+                else if (this.m_LastConfigCell.RowIndex == 1)
                 {
-                    this.뽒뽂[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.뽒뽂[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뽂[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.뽒뻰][4] = localizedString_DignaInput;
+                    this.incomingImSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 2)
+                else if (this.m_LastConfigCell.RowIndex == 2)
                 {
-                    this.뽒뼦[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.뽒뼦[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뼦[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.onCallSettings[this.뽒뻰][4] = localizedString_DignaInput;
+                    this.onCallSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.onCallSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 3)
+                else if (this.m_LastConfigCell.RowIndex == 3)
                 {
-                    this.뽒뼻[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.뽒뼻[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뼻[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.availableSettings[this.뽒뻰][4] = localizedString_DignaInput;
+                    this.availableSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.availableSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 4)
+                else if (this.m_LastConfigCell.RowIndex == 4)
                 {
-                    this.뽒뽗[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.뽒뽗[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뽗[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.awaySettings[this.뽒뻰][4] = localizedString_DignaInput;
+                    this.awaySettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.awaySettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 5)
+                else if (this.m_LastConfigCell.RowIndex == 5)
                 {
-                    this.뽒뽁[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.뽒뽁[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뽁[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.뽒뻰][4] = localizedString_DignaInput;
+                    this.doNotDisturbSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                if (this.mainConfigureForm.뼓뼐)
+                if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    this.뻰();
+                    this.SaveDeviceSettings();
                 }
             }
             catch (Exception) { }
@@ -309,31 +309,31 @@ namespace TalveVo
                 {
                     return;
                 }
-                byte deviceType = this.mainConfigureForm.뼓뼫.aoDevInfo[this.뽒뻰].byDeviceType;
-                string localizedString_DignaInput_Mode = this.뽒뼞.SelectedItem.ToString();
-                this.뽒뽒 = this.뽒뼪.CurrentCell;
-                this.뽒뼼.Rows[5].Cells[1].Value = localizedString_DignaInput_Mode;
+                byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽒뻰].byDeviceType;
+                string localizedString_DignaInput_Mode = this.m_cbxEditor5.SelectedItem.ToString();
+                this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
+                this.m_GridViewDevInfo.Rows[5].Cells[1].Value = localizedString_DignaInput_Mode;
 
                 // This reads the input from grid row 4, not from a combo box, so it uses whatever
                 // the input handler last wrote there.
-                if (!this.뽒뼼.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠()))
+                if (!this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠()))
                     && !localizedString_DignaInput_Mode.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                 {
-                    byte u8digital_input = this.GetDigitalInput(deviceType, Localization.GetEnUsStringFromLocalizedString(this.뽒뼼.Rows[4].Cells[1].Value.ToString()));
+                    byte u8digital_input = this.GetDigitalInput(deviceType, Localization.GetEnUsStringFromLocalizedString(this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString()));
                     byte u8digital_input_mode = GetDigitalInputMode(Localization.GetEnUsStringFromLocalizedString(localizedString_DignaInput_Mode));
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뻽(u8digital_input);
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼓();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼙();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼆(u8digital_input_mode);
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectMusicToPlay(u8digital_input);
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearVolumeMute();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicVolume(u8digital_input_mode);
                     Thread.Sleep(300);
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼥();
-                    int live_row = this.뽒뼪.CurrentRow.Index;
-                    if (뽒뼚.Equals(뽒뽏[live_row]))
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
+                    int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
+                    if (currentStatus.Equals(presenceStates[live_row]))
                     {
-                        if (this.뽒뼼.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+                        if (this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼙();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼤();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartMusicPlay();
+                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicRepeat();
                         }
                     }
                 }
@@ -343,52 +343,52 @@ namespace TalveVo
                     // which mirrors the input handler so the three cells stay in step.
                     if (localizedString_DignaInput_Mode.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
-                        this.뽒뼼.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                        this.뽒뼼.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                        this.m_GridViewDevInfo.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                        this.m_GridViewDevInfo.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼥();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼳();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetVolumeMute();
                 }
 
-                if (this.뽒뽒.RowIndex == 0)
+                if (this.m_LastConfigCell.RowIndex == 0)
                 {
-                    this.뽒뽕[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.뽒뽕[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뽕[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
+                    this.incomingCallSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 1)
+                else if (this.m_LastConfigCell.RowIndex == 1)
                 {
-                    this.뽒뽂[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.뽒뽂[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뽂[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
+                    this.incomingImSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 2)
+                else if (this.m_LastConfigCell.RowIndex == 2)
                 {
-                    this.뽒뼦[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.뽒뼦[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뼦[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.onCallSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
+                    this.onCallSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.onCallSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 3)
+                else if (this.m_LastConfigCell.RowIndex == 3)
                 {
-                    this.뽒뼻[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.뽒뼻[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뼻[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.availableSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
+                    this.availableSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.availableSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 4)
+                else if (this.m_LastConfigCell.RowIndex == 4)
                 {
-                    this.뽒뽗[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.뽒뽗[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뽗[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.awaySettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
+                    this.awaySettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.awaySettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (this.뽒뽒.RowIndex == 5)
+                else if (this.m_LastConfigCell.RowIndex == 5)
                 {
-                    this.뽒뽁[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.뽒뽁[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뽁[this.뽒뻰][6] = this.뽒뼼.Rows[6].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
+                    this.doNotDisturbSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
-                if (this.mainConfigureForm.뼓뼐)
+                if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    this.뻰();
+                    this.SaveDeviceSettings();
                 }
             }
             catch (Exception) { }
@@ -407,88 +407,88 @@ namespace TalveVo
                 {
                     return;
                 }
-                string localizedString_DignaOutput = this.뽒뼬.SelectedItem.ToString();
-                this.뽒뽒 = this.뽒뼪.CurrentCell;
-                this.뽒뼼.Rows[6].Cells[1].Value = localizedString_DignaOutput;
+                string localizedString_DignaOutput = this.m_cbxEditor6.SelectedItem.ToString();
+                this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
+                this.m_GridViewDevInfo.Rows[6].Cells[1].Value = localizedString_DignaOutput;
 
                 // Choosing this output forces the input and mode cells to their disabling values
                 // before the row arrays are saved, so the saved row never pairs this output with
                 // an active input.
                 if (localizedString_DignaOutput.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                 {
-                    this.뽒뼼.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                    this.뽒뼼.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                    this.m_GridViewDevInfo.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                    this.m_GridViewDevInfo.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
                 }
-                if (this.뽒뽒.RowIndex == 0)
+                if (this.m_LastConfigCell.RowIndex == 0)
                 {
-                    this.뽒뽕[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뽕[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뽕[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.incomingCallSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.뽒뻰][6] = localizedString_DignaOutput;
                 }
-                else if (this.뽒뽒.RowIndex == 1)
+                else if (this.m_LastConfigCell.RowIndex == 1)
                 {
-                    this.뽒뽂[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뽂[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뽂[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.incomingImSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.뽒뻰][6] = localizedString_DignaOutput;
                 }
-                else if (this.뽒뽒.RowIndex == 2)
+                else if (this.m_LastConfigCell.RowIndex == 2)
                 {
-                    this.뽒뼦[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뼦[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뼦[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.onCallSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.onCallSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.onCallSettings[this.뽒뻰][6] = localizedString_DignaOutput;
                 }
-                else if (this.뽒뽒.RowIndex == 3)
+                else if (this.m_LastConfigCell.RowIndex == 3)
                 {
-                    this.뽒뼻[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뼻[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뼻[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.availableSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.availableSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.availableSettings[this.뽒뻰][6] = localizedString_DignaOutput;
                 }
-                else if (this.뽒뽒.RowIndex == 4)
+                else if (this.m_LastConfigCell.RowIndex == 4)
                 {
-                    this.뽒뽗[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뽗[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뽗[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.awaySettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.awaySettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.awaySettings[this.뽒뻰][6] = localizedString_DignaOutput;
                 }
-                else if (this.뽒뽒.RowIndex == 5)
+                else if (this.m_LastConfigCell.RowIndex == 5)
                 {
-                    this.뽒뽁[this.뽒뻰][4] = this.뽒뼼.Rows[4].Cells[1].Value.ToString();
-                    this.뽒뽁[this.뽒뻰][5] = this.뽒뼼.Rows[5].Cells[1].Value.ToString();
-                    this.뽒뽁[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.doNotDisturbSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.뽒뻰][6] = localizedString_DignaOutput;
                 }
-                int live_row = this.뽒뼪.CurrentRow.Index;
+                int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
 
                 // As in the other handlers, the device is driven only when the edited row matches
-                // 뽒뼚; for any other row the choice is only stored.
-                if (뽒뼚.Equals(뽒뽏[live_row]))
+                // currentStatus; for any other row the choice is only stored.
+                if (currentStatus.Equals(presenceStates[live_row]))
                 {
                     if (localizedString_DignaOutput.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뽐();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearMusicRepeat();
                     }
                     else if (localizedString_DignaOutput.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼤();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicRepeat();
                     }
                     else if (localizedString_DignaOutput.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
                         // These cells were already set above when this output was chosen; setting
                         // them again here has no further effect on the saved arrays, which were
                         // written earlier.
-                        this.뽒뼼.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                        this.뽒뼼.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                        this.m_GridViewDevInfo.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                        this.m_GridViewDevInfo.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
 
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뽐();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼥();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼳();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearMusicRepeat();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetVolumeMute();
                     }
                     // This runs for every output choice on a matching row, after the branch above,
                     // including values that no branch handles.
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].뼽(this.뽒뼚);
+                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetSkypeForHomeStatus(this.currentStatus);
                 }
 
-                if (this.mainConfigureForm.뼓뼐)
+                if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    this.뻰();
+                    this.SaveDeviceSettings();
                 }
             }
             catch (Exception) { }

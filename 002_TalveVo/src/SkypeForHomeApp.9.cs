@@ -14,8 +14,8 @@ namespace TalveVo
 			{
 				// Both add-in calls share one try, so if the first throws, the second is skipped;
 				// either failure is only logged and shutdown still goes on.
-				this.mainConfigureForm.skypeAddIn.뻽();
-				this.mainConfigureForm.skypeAddIn.뽓();
+				this.mainConfigureForm.skypeAddIn.StopAddin();
+				this.mainConfigureForm.skypeAddIn.StopPipeHost();
 			}
 			catch (Exception e)
 			{
@@ -24,14 +24,14 @@ namespace TalveVo
 			// This and the control disabling below run whatever the add-in calls did, so the form
 			// always ends up idle.
 			this.mainConfigureForm.뻿뻬.Stop();
-			this.mainConfigureForm.뻵뽈.Enabled = false;
+			this.mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
 			this.mainConfigureForm.뻵뼂.Enabled = false;
-			this.뽒뼪.Enabled = false;
-			this.뽒뼼.Enabled = false;
+			this.m_GridViewMainConfig.Enabled = false;
+			this.m_GridViewDevInfo.Enabled = false;
 			this.mainConfigureForm.뻵뻮.Enabled = false;
 			this.mainConfigureForm.뻵뼕.Enabled = false;
-			this.뽒뼾 = false;
-			this.뻽();
+			this.m_bEnabled = false;
+			this.RefreshActivityDevices();
 		}
 
 		internal void RefreshOnPresenceChange()
@@ -48,74 +48,74 @@ namespace TalveVo
 
 		internal void ResetStatusWithActivity()
 		{
-			this.뽒뼉 = TalveVo.a.eg.뽂뻼();
-			this.뽒뼚 = TalveVo.a.eg.뼆뼆();
-			this.뽒뻢 = false;
-			// 뽒뼸 is copied from 뽒뼚 after 뽒뼚 is reassigned, so both hold the same new value.
-			this.뽒뼸 = this.뽒뼚;
+			this.pendingStatus = a.eg.뽂뻼();
+			this.currentStatus = a.eg.뼆뼆();
+			this.hasPriority = false;
+			// previousStatus is copied from currentStatus after currentStatus is reassigned, so both hold the same new value.
+			this.previousStatus = this.currentStatus;
 			this.ResetSkypeDevices();
-			this.뻽();
+			this.RefreshActivityDevices();
 		}
 
 		internal void ClearStatusAndNotify()
 		{
-			this.뽒뼚 = TalveVo.a.eg.뼆뼆();
-			this.뽒뼸 = TalveVo.a.eg.뼆뼆();
-			this.뽒뻢 = false;
-			this.뼾(false);
-			this.뼜();
+			this.currentStatus = a.eg.뼆뼆();
+			this.previousStatus = a.eg.뼆뼆();
+			this.hasPriority = false;
+			this.UpdateState(false);
+			this.ApplyPendingStatus();
 		}
 
 		internal void ResetStatus()
 		{
-			this.뽒뼚 = TalveVo.a.eg.뼆뼆();
-			this.뽒뻢 = false;
-			this.뽒뼸 = this.뽒뼚;
+			this.currentStatus = a.eg.뼆뼆();
+			this.hasPriority = false;
+			this.previousStatus = this.currentStatus;
 			this.ResetSkypeDevices();
-			this.뻽();
+			this.RefreshActivityDevices();
 		}
 
 		internal void ClearStatusOnSignOut()
 		{
-			this.뽒뼚 = TalveVo.a.eg.뼆뼆();
-			this.뽒뼸 = TalveVo.a.eg.뼆뼆();
-			this.뽒뻢 = false;
-			this.뼾(false);
-			this.뼜();
+			this.currentStatus = a.eg.뼆뼆();
+			this.previousStatus = a.eg.뼆뼆();
+			this.hasPriority = false;
+			this.UpdateState(false);
+			this.ApplyPendingStatus();
 		}
 
 		internal void UpdateStatus()
 		{
-			this.뻽();
+			this.RefreshActivityDevices();
 		}
 
 		internal void ResetSkypeDevices()
 		{
-			for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 			{
 				// A device is touched only when its field is non-empty and contains the matched
 				// text; the null/empty check comes first so Contains is never called on null.
-				if (!string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(TalveVo.a.eg.뻽뻮()))
+				if (!string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].activeClients) && this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()))
 				{
 					// Each flag is set before its matching call, so that call sees the flag
 					// already true.
-					this.mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true;
-					this.mainConfigureForm.aoLorrenexDevices[i].뻽();
-					this.mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true;
-					this.mainConfigureForm.aoLorrenexDevices[i].뽓();
+					this.mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
+					this.mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
+					this.mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true;
+					this.mainConfigureForm.aoLorrenexDevices[i].WaitForPulsateThread();
 				}
 			}
 		}
 
 		internal void SignalSkypeDevices()
 		{
-			for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 			{
-				if (!string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡) && this.mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(TalveVo.a.eg.뻽뻮()))
+				if (!string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].activeClients) && this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()))
 				{
 					// This only signals the device's wait handle; the device reacts on its own
 					// side.
-					this.mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+					this.mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
 				}
 			}
 		}

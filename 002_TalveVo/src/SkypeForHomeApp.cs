@@ -52,65 +52,95 @@ namespace TalveVo
         private bool isDebug;
         internal bool m_bLoaded;
 
+        /// <summary>
+        /// The light chosen in the lights list (MainConfigureForm.SkypeForHomeLightSelected); negative while none is.
+        /// </summary>
+        internal int 뽒뻰 = -1;
+
+        /// <summary>
+        /// Skype home's status wins over the other apps of a shared light (set by ApplyPendingStatus for an incoming
+        /// call or message, on call and do not disturb).
+        /// </summary>
+        internal bool hasPriority;
+
+        /// <summary>
+        /// Picks the light step's branch (UpdateDeviceStatus(int)); no first-commit file sets it.
+        /// </summary>
+        internal bool inConference;
+
+        /// <summary>
+        /// Cleared each time the add-in reports that it is alive (SkypeStatusPipeInterface).
+        /// </summary>
+        internal int AddinSignalMissedCount;
+
+        /// <summary>
+        /// The light step for the light chosen in the lights list (first commit: 뻶(), declared nowhere; its body
+        /// stands in SkypeForHomeApp.7.cs, a repeat of UpdateDeviceStatus(int) for 뽒뻰).
+        /// </summary>
+        internal void UpdateDeviceStatus()
+        {
+            UpdateDeviceStatus(뽒뻰);
+        }
+
         public void Initialize()
         {
             // Each choice array is replaced in place by its localized text. Initialize must run
             // only once, because a second pass would look up keys that are already localized text.
-            for (int i = 0; i < 뽒뻻.Length; i++)
+            for (int i = 0; i < rightLineTemplate.Length; i++)
             {
-                뽒뻻[i] = Localization.GetLocalizedString(뽒뻻[i]);
+                rightLineTemplate[i] = Localization.GetLocalizedString(rightLineTemplate[i]);
             }
-            for (int i = 0; i < 뽒뼨.Length; i++)
+            for (int i = 0; i < userLineTemplate.Length; i++)
             {
-                뽒뼨[i] = Localization.GetLocalizedString(뽒뼨[i]);
+                userLineTemplate[i] = Localization.GetLocalizedString(userLineTemplate[i]);
             }
-            for (int i = 0; i < 뽒뽚.Length; i++)
+            for (int i = 0; i < autoAnswerCodeNames.Length; i++)
             {
-                뽒뽚[i] = Localization.GetLocalizedString(뽒뽚[i]);
+                autoAnswerCodeNames[i] = Localization.GetLocalizedString(autoAnswerCodeNames[i]);
             }
-            for (int i = 0; i < 뽒뼌.Length; i++)
+            for (int i = 0; i < optionCodeNames.Length; i++)
             {
-                뽒뼌[i] = Localization.GetLocalizedString(뽒뼌[i]);
+                optionCodeNames[i] = Localization.GetLocalizedString(optionCodeNames[i]);
             }
-            for (int i = 0; i < 뽒뼒.Length; i++)
+            for (int i = 0; i < callCodeNames.Length; i++)
             {
-                뽒뼒[i] = Localization.GetLocalizedString(뽒뼒[i]);
+                callCodeNames[i] = Localization.GetLocalizedString(callCodeNames[i]);
             }
-            for (int i = 0; i < 뽒뼈.Length; i++)
+            for (int i = 0; i < extendedCallCodeNames.Length; i++)
             {
-                뽒뼈[i] = Localization.GetLocalizedString(뽒뼈[i]);
+                extendedCallCodeNames[i] = Localization.GetLocalizedString(extendedCallCodeNames[i]);
             }
-            for (int i = 0; i < 뽒뼘.Length; i++)
+            for (int i = 0; i < dialCodeNames.Length; i++)
             {
-                뽒뼘[i] = Localization.GetLocalizedString(뽒뼘[i]);
+                dialCodeNames[i] = Localization.GetLocalizedString(dialCodeNames[i]);
             }
-            for (int i = 0; i < 뽒뼖.Length; i++)
+            for (int i = 0; i < actionCodeNames.Length; i++)
             {
-                뽒뼖[i] = Localization.GetLocalizedString(뽒뼖[i]);
+                actionCodeNames[i] = Localization.GetLocalizedString(actionCodeNames[i]);
             }
-            for (int i = 0; i < 뽒뽔.Length; i++)
+            for (int i = 0; i < toggleCodeNames.Length; i++)
             {
-                뽒뽔[i] = Localization.GetLocalizedString(뽒뽔[i]);
+                toggleCodeNames[i] = Localization.GetLocalizedString(toggleCodeNames[i]);
             }
-            for (int i = 0; i < 뽒뼩.Length; i++)
+            for (int i = 0; i < modeNames.Length; i++)
             {
-                뽒뼩[i] = Localization.GetLocalizedString(뽒뼩[i]);
+                modeNames[i] = Localization.GetLocalizedString(modeNames[i]);
             }
 
-            // There is one slot per device, up to MainConfigureForm.iMaxDevNum. The six arrays
+            // There is one slot per device, up to MainConfigureForm.MAX_NUM_RADIO_BUTTONS. The six arrays
             // read by the configuration-row switch hold 7 strings each, one for each options row
             // from 0 to 6. The last two hold 6 strings each. The outer arrays must already be at
-            // least iMaxDevNum long.
-            for (int i = 0; i < MainConfigureForm.iMaxDevNum; i++)
+            // least MAX_NUM_RADIO_BUTTONS long.
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                뽒뽂[i] = new string[7];
-                뽒뽕[i] = new string[7];
-                뽒뼦[i] = new string[7];
-                뽒뼻[i] = new string[7];
-                뽒뽗[i] = new string[7];
-                뽒뽁[i] = new string[7];
-                뽒뼀[i] = new string[6];
-                뽒뼭[i] = new string[6];
+                incomingImSettings[i] = new string[7];
+                incomingCallSettings[i] = new string[7];
+                onCallSettings[i] = new string[7];
+                availableSettings[i] = new string[7];
+                awaySettings[i] = new string[7];
+                doNotDisturbSettings[i] = new string[7];
+                lineNames[i] = new string[6];
+                devicesBySide[i] = new string[6];
             }
 
             // The grids belong to mainConfigureForm, which must be assigned before Initialize is
@@ -122,12 +152,12 @@ namespace TalveVo
             // without first being removed, so calling Initialize twice would run each handler
             // twice.
             m_GridViewMainConfig.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(m_GridViewMainConfig_CellEnter);
-            m_GridViewDevInfo.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(m_GridViewDevInfo_CellEnter);
-            m_GridViewDevInfo.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewOpt_CellEndEdit);
+            m_GridViewDevInfo.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(OnSettingsCellClick);
+            m_GridViewDevInfo.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnSettingsCellEndEdit);
             
             //to avoid message dialog appear then desktop flush when select items
-            m_GridViewDevInfo.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridViewOpt_DataError);
-            m_GridViewDevInfo.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridViewOpt_EditingControlShowing);
+            m_GridViewDevInfo.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.OnSettingsDataError);
+            m_GridViewDevInfo.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.OnSettingsEditingControlShowing);
 
             m_GridViewDevInfo.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.m_GridViewDevInfo_CellPainting);
             m_GridViewMainConfig.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dataGridView_CellPainting);
@@ -207,7 +237,7 @@ namespace TalveVo
                 // The device type is read once and used for row visibility, the choice lists and
                 // the row 4 value. If it is changed, this handler has to run again for the grid to
                 // follow.
-                byte type = mainConfigureForm.g_DevongInfo.aoDevInfo[뽒뻰].byDeviceType;
+                byte type = mainConfigureForm.blynclightController.aoDevInfo[뽒뻰].byDeviceType;
 
                 // The visibility of rows 3 to 6 depends on the device type byte. The types in this
                 // first group show all four rows. The second group shows only row 3. Every other
@@ -240,11 +270,11 @@ namespace TalveVo
                 ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[1].Cells[1]).Items.Clear();
                 if (type == 1 || type == 2)
                 {
-                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[1].Cells[1]).Items.AddRange(뽒뻻);
+                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[1].Cells[1]).Items.AddRange(rightLineTemplate);
                 }
                 else
                 {
-                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[1].Cells[1]).Items.AddRange(뽒뼨);
+                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[1].Cells[1]).Items.AddRange(userLineTemplate);
                 }
 
                 ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[4].Cells[1]).Items.Clear();
@@ -253,15 +283,15 @@ namespace TalveVo
                 // in row 4 for them has no matching item.
                 if (type == 4 || type == 16 || type == 24 || type == 21)
                 {
-                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[4].Cells[1]).Items.AddRange(뽒뼒);
+                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[4].Cells[1]).Items.AddRange(callCodeNames);
                 }
                 else if (type == 7 || type == 13 || type == 22)
                 {
-                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[4].Cells[1]).Items.AddRange(뽒뼈);
+                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[4].Cells[1]).Items.AddRange(extendedCallCodeNames);
                 }
                 else if (type == 6 || type == 14)
                 {
-                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[4].Cells[1]).Items.AddRange(뽒뼘);
+                    ((DataGridViewComboBoxCell)m_GridViewDevInfo.Rows[4].Cells[1]).Items.AddRange(dialCodeNames);
                 }
 
                 // The current cell is remembered here so other code can tell which configuration
@@ -275,21 +305,21 @@ namespace TalveVo
                 {
                     case 0:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = 뽒뽕[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = incomingCallSettings[뽒뻰][0];
                             if (type == 1 || type == 2)
                             {
                                 // For types 1 and 2, a stored SFB compatible value is rewritten to
                                 // SFB custom in the stored array itself, not only in the grid. The
                                 // change remains after the row is left, so the compatible value
                                 // never comes back for these types once the row has been shown.
-                                if (뽒뽕[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (incomingCallSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    뽒뽕[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    incomingCallSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = 뽒뽕[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = 뽒뽕[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = 뽒뽕[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = incomingCallSettings[뽒뻰][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = incomingCallSettings[뽒뻰][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = incomingCallSettings[뽒뻰][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -298,22 +328,22 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뽕[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingCallSettings[뽒뻰][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뽕[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingCallSettings[뽒뻰][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = 뽒뽕[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = 뽒뽕[뽒뻰][6];
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = incomingCallSettings[뽒뻰][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = incomingCallSettings[뽒뻰][6];
                             // Rows 1 to 6 can be edited only when the value at index 0 equals the
                             // localized VXKEYTOOL compatible text. Any other value locks them. Row
                             // 0 is never locked here. The comparison is against localized text, so
                             // it depends on the stored strings having been localized in the same
                             // language.
-                            if (뽒뽕[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            if (incomingCallSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -335,17 +365,17 @@ namespace TalveVo
                         break;
                     case 1:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = 뽒뽂[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = incomingImSettings[뽒뻰][0];
                             if (type == 1 || type == 2)
                             {
-                                if (뽒뽂[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (incomingImSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    뽒뽂[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    incomingImSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = 뽒뽂[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = 뽒뽂[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = 뽒뽂[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = incomingImSettings[뽒뻰][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = incomingImSettings[뽒뻰][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = incomingImSettings[뽒뻰][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -354,17 +384,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뽂[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingImSettings[뽒뻰][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뽂[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingImSettings[뽒뻰][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = 뽒뽂[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = 뽒뽂[뽒뻰][6];
-                            if (뽒뽂[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = incomingImSettings[뽒뻰][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = incomingImSettings[뽒뻰][6];
+                            if (incomingImSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -386,17 +416,17 @@ namespace TalveVo
                         break;
                     case 2:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = 뽒뼦[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = onCallSettings[뽒뻰][0];
                             if (type == 1 || type == 2)
                             {
-                                if (뽒뼦[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (onCallSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    뽒뼦[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    onCallSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = 뽒뼦[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = 뽒뼦[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = 뽒뼦[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = onCallSettings[뽒뻰][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = onCallSettings[뽒뻰][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = onCallSettings[뽒뻰][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -405,17 +435,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뼦[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = onCallSettings[뽒뻰][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뼦[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = onCallSettings[뽒뻰][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = 뽒뼦[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = 뽒뼦[뽒뻰][6];
-                            if (뽒뼦[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = onCallSettings[뽒뻰][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = onCallSettings[뽒뻰][6];
+                            if (onCallSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -437,17 +467,17 @@ namespace TalveVo
                         break;
                     case 3:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = 뽒뼻[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = availableSettings[뽒뻰][0];
                             if (type == 1 || type == 2)
                             {
-                                if (뽒뼻[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (availableSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    뽒뼻[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    availableSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = 뽒뼻[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = 뽒뼻[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = 뽒뼻[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = availableSettings[뽒뻰][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = availableSettings[뽒뻰][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = availableSettings[뽒뻰][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -456,17 +486,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뼻[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = availableSettings[뽒뻰][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뼻[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = availableSettings[뽒뻰][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = 뽒뼻[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = 뽒뼻[뽒뻰][6];
-                            if (뽒뼻[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = availableSettings[뽒뻰][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = availableSettings[뽒뻰][6];
+                            if (availableSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -488,17 +518,17 @@ namespace TalveVo
                         break;
                     case 4:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = 뽒뽗[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = awaySettings[뽒뻰][0];
                             if (type == 1 || type == 2)
                             {
-                                if (뽒뽗[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (awaySettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    뽒뽗[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    awaySettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = 뽒뽗[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = 뽒뽗[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = 뽒뽗[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = awaySettings[뽒뻰][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = awaySettings[뽒뻰][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = awaySettings[뽒뻰][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -507,17 +537,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뽗[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = awaySettings[뽒뻰][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뽗[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = awaySettings[뽒뻰][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = 뽒뽗[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = 뽒뽗[뽒뻰][6];
-                            if (뽒뽗[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = awaySettings[뽒뻰][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = awaySettings[뽒뻰][6];
+                            if (awaySettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -539,17 +569,17 @@ namespace TalveVo
                         break;
                     case 5:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = 뽒뽁[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = doNotDisturbSettings[뽒뻰][0];
                             if (type == 1 || type == 2)
                             {
-                                if (뽒뽁[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (doNotDisturbSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    뽒뽁[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    doNotDisturbSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = 뽒뽁[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = 뽒뽁[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = 뽒뽁[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = doNotDisturbSettings[뽒뻰][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = doNotDisturbSettings[뽒뻰][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = doNotDisturbSettings[뽒뻰][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -558,17 +588,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뽁[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = doNotDisturbSettings[뽒뻰][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = 뽒뽁[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = doNotDisturbSettings[뽒뻰][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = 뽒뽁[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = 뽒뽁[뽒뻰][6];
-                            if (뽒뽁[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = doNotDisturbSettings[뽒뻰][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = doNotDisturbSettings[뽒뻰][6];
+                            if (doNotDisturbSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;

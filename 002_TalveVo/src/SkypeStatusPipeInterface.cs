@@ -33,7 +33,7 @@ namespace TalveVo
                     case "Busy (Presenting)":
                     case "Busy (Presenting, Do not Disturb)":
                     case "Busy (In a conference call)":
-                        skypeForHomeApp.SkypePresence = "";
+                        skypeForHomeApp.fallbackStatus = "";
                         break;
 
                     default:
@@ -48,7 +48,7 @@ namespace TalveVo
 
 
             // Runs for every message, including a null or unrecognised presence.
-            skypeForHomeApp.SkypeEvent = "";
+            skypeForHomeApp.pendingStatus = "";
             skypeForHomeApp.UpdateStatus();
 
 
@@ -58,14 +58,14 @@ namespace TalveVo
 
         public void OnSkypeIncomingCall(string userPresence)
         {
-            skypeForHomeApp.SkypeEvent = "";
+            skypeForHomeApp.pendingStatus = "";
             skypeForHomeApp.UpdateStatus();
         }
 
         public void OnSkypeOnCall(string userPresence)
         {
 
-            skypeForHomeApp.SkypeEvent = "";
+            skypeForHomeApp.pendingStatus = "";
             skypeForHomeApp.UpdateStatus();
         }
 
@@ -83,7 +83,7 @@ namespace TalveVo
         {
 
 
-            skypeForHomeApp.SkypeEvent = "";
+            skypeForHomeApp.pendingStatus = "";
             skypeForHomeApp.UpdateStatus();
         }
 
@@ -91,14 +91,14 @@ namespace TalveVo
         {
 
 
-            skypeForHomeApp.SkypeEvent = "";
+            skypeForHomeApp.pendingStatus = "";
             skypeForHomeApp.UpdateStatus();
         }
 
         public void OnSkypeStatusDoNotDisturb()
         {
 
-            skypeForHomeApp.SkypeEvent = "";
+            skypeForHomeApp.pendingStatus = "";
             skypeForHomeApp.UpdateStatus();
         }
 
@@ -107,7 +107,7 @@ namespace TalveVo
 
 
 
-            skypeForHomeApp.SkypeEvent = "";
+            skypeForHomeApp.pendingStatus = "";
             skypeForHomeApp.UpdateStatus();
         }
 
@@ -119,7 +119,7 @@ namespace TalveVo
 
         public void OnSkypeInterfaceInitialized(string displayName, string fullName)
         {
-            skypeForHomeApp.UserName = fullName;
+            skypeForHomeApp.userDisplayName = fullName;
         }
 
 
