@@ -365,6 +365,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (skypeApphome.m_bEnabled)
+                    {
+                        skypeApphome.UpdateDeviceStatus();
+                    }
                     if (genesysApp.bGenesysLoggedIn)
                     {
                         genesysApp.뻾();
@@ -475,6 +479,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (skypeApphome.m_bEnabled)
+                    {
+                        skypeApphome.UpdateDeviceStatus();
+                    }
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
@@ -561,6 +569,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (skypeApphome.m_bEnabled)
+                    {
+                        skypeApphome.UpdateDeviceStatus();
+                    }
                     if (flowApp.isEnabled)
                     {
                         flowApp.UpdateDeviceStatus();
@@ -645,6 +657,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (skypeApphome.m_bEnabled)
+                    {
+                        skypeApphome.UpdateDeviceStatus();
                     }
                     if (webexteamsApp.뽕뼢)
                     {

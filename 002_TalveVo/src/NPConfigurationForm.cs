@@ -294,6 +294,11 @@ namespace TalveVo
 					name = this.mainConfigureForm.skypeApp.GetUserDisplayName();
 					break;
 				}
+				if (this.mainConfigureForm.connectionsForm.sfhIndex == i && this.mainConfigureForm.connectionsForm.isSkypeForHomeSelected() && this.mainConfigureForm.connectionsForm.isSfhExchgEnabled() && !this.mainConfigureForm.skypeApphome.currentStatus.Equals(a.eg.뼆뼆()))
+				{
+					name = this.mainConfigureForm.skypeApphome.GetUserDisplayName();
+					break;
+				}
 				if (this.mainConfigureForm.connectionsForm.genesysIndex == i && this.mainConfigureForm.connectionsForm.isGenesysSelected() && this.mainConfigureForm.connectionsForm.isGenesysExchgEnabled() && !this.mainConfigureForm.genesysApp.sGenesysMainStatus.Equals(a.eg.뼆뼆()))
 				{
 					name = this.mainConfigureForm.genesysApp.GetUserDisplayName();
