@@ -79,6 +79,7 @@ namespace TalveVo
             skypeApp = new SkypeForBusinessApp();
             skypeApphome = new SkypeForHomeApp();
             ringCentralApp = new RingCentralApp();
+            exchangeApp = new ExchangeApp();
             broadsoftApp = new BroadsoftApp();
             zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
@@ -141,6 +142,7 @@ namespace TalveVo
             InitializeFinesseComponent();
             InitializeRingCentralComponent();
             InitializeFlowComponent();
+            InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeSlackComponent();
 
@@ -590,6 +592,8 @@ namespace TalveVo
             skypeAddIn.skypeForHomeApp = skypeApphome;
             skypeApphome.mainConfigureForm = this;
             skypeApphome.Initialize();
+            exchangeApp.mainConfigureForm = this;
+            exchangeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -891,6 +895,11 @@ namespace TalveVo
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+
+            // The Exchange tab handler is called directly with an empty string as its argument, to
+            // set that tab's initial state. It runs on the UI thread while the background worker
+            // may already be running.
+            tabSettingsExchange_Selecting("");
         }
     }
 }

@@ -83,6 +83,7 @@ namespace TalveVo
         internal SkypeForBusinessApp skypeApp;
         internal SkypeForHomeApp skypeApphome;
         internal RingCentralApp ringCentralApp;
+        internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;
