@@ -1793,7 +1793,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                     }
                 }
+                broadsoftApp.EnableDeviceFunctionsForActivities();
+                broadsoftApp.UpdateSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadsoftApp.SaveColorSettings();
+                }
+                broadsoftApp.ResetRow2Option();
             }
             catch
             {
@@ -1825,7 +1832,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                         }
                     }
+                    broadsoftApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadsoftApp.UpdateSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadsoftApp.SaveColorSettings();
+                    }
                 }
             }
             catch

@@ -83,6 +83,7 @@ namespace TalveVo
         /// value here does not by itself mean the form is open. IsDisposed tells whether it has
         /// been closed.
         /// </summary>
+        internal DevicesForm devicesForm = null;
 
         internal ConnectionsForm connectionsForm = null;
 
@@ -362,6 +363,7 @@ namespace TalveVo
         private bool bMonitorRunning3 = false;
         private bool bMonitorRunning4 = false;
 
+        internal HotKeyMonitor hotKeyMonitor = null;
 
         internal bool bHotKeysEnabled;
 
@@ -387,7 +389,9 @@ namespace TalveVo
         /// wait count as one. As a field initializer it exists before the constructor body runs.
         /// </summary>
         private EventWaitHandle directoryConfiguredEvent = new AutoResetEvent(false);
+        private UpdateDisplayForm updateDisplayForm = null;
 
+        private AutoUpdateConfigurationForm autoUpdateConfigurationForm = null;
 
         #endregion
 
@@ -1714,6 +1718,7 @@ namespace TalveVo
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
+            BroadsoftPlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);

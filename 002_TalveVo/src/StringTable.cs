@@ -5,6 +5,7 @@ namespace TalveVo
     /// and fonts, the separator of the stored list of custom statuses and the texts of its messages. Their data is
     /// not in the code; each member gives its own name as a token. (005's Localization.StringTable is another
     /// class, the library's own.)
+    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.29.cs).
     /// </summary>
     internal static class StringTable
     {
@@ -32,5 +33,12 @@ namespace TalveVo
         internal static string DeleteConfirmJoiner() { return nameof(DeleteConfirmJoiner); }
         internal static string DeleteConfirmQuestion() { return nameof(DeleteConfirmQuestion); }
         internal static string DeleteConfirmTitle() { return nameof(DeleteConfirmTitle); }
+        // MainConfigureForm.29.cs (issue 38)
+        internal static string ClearedHotkeyChar() { return nameof(ClearedHotkeyChar); }
+        internal static string IdentifyColor() { return nameof(IdentifyColor); }
+        internal static string InvalidHotkeyCharMessage() { return nameof(InvalidHotkeyCharMessage); }
+        internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
+        internal static string PingHost() { return nameof(PingHost); }
+        internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
     }
 }
