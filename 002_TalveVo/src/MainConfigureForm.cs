@@ -87,6 +87,8 @@ namespace TalveVo
 
         internal ConnectionsForm connectionsForm = null;
 
+        internal BroadViewHotKeysForm broadViewHotKeysForm = null;
+
         internal NPConfigurationForm npConfigurationForm = null;
 
 
@@ -436,6 +438,7 @@ namespace TalveVo
 
         #region BroadView Platform Variables
 
+        private MyHttpServer httpServer = null;
 
         #endregion
 
@@ -1579,6 +1582,12 @@ namespace TalveVo
                     DeviceAppConfiguration.Default.UpgradeRequired = false;
                     DeviceAppConfiguration.Default.Save();
                 }
+                if (BroadViewHotkeys.Default.UpgradeRequired)
+                {
+                    BroadViewHotkeys.Default.Upgrade();
+                    BroadViewHotkeys.Default.UpgradeRequired = false;
+                    BroadViewHotkeys.Default.Save();
+                }
                 if (NameDisplaySettings.Default.UpgradeRequired)
                 {
                     NameDisplaySettings.Default.Upgrade();
@@ -1707,6 +1716,7 @@ namespace TalveVo
             bPlatformSelected = true;
             TalveVo.Properties.Settings.Default.SelectedPlatform = e.TabPage.Name;
             TalveVo.Properties.Settings.Default.Save();
+            TeamsServerPlatformChosen(e.TabPage.Name);
             TeamsPlatformChosen(e.TabPage.Name);
             GenesysPlatformChosen(e.TabPage.Name);
             FlowPlatformChosen(e.TabPage.Name);
@@ -1718,6 +1728,7 @@ namespace TalveVo
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
+            BroadViewPlatformChosen(e.TabPage.Name);
             BroadsoftPlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
