@@ -486,6 +486,7 @@ namespace TalveVo
 			this.mainForm.ciscoFinesseApp.UpdateDeviceIndicator(this.selectedDeviceIndex);
 			this.mainForm.genesysPremiumApp.UpdateDeviceStatus();
 			this.mainForm.teamsServerApp.UpdateLorrenexDevices(this.selectedDeviceIndex);
+			this.mainForm.phubApp.LorrenexPhubSetting(this.selectedDeviceIndex);
 		}
 
 		internal void StopUpdate()

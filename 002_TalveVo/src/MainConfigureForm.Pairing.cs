@@ -369,6 +369,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (skypeApphome.m_bEnabled)
                     {
                         skypeApphome.UpdateDeviceStatus();
@@ -491,6 +495,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (skypeApphome.m_bEnabled)
                     {
                         skypeApphome.UpdateDeviceStatus();
@@ -597,6 +605,10 @@ namespace TalveVo
                     {
                         broadviewApp.UpdateDeviceStatus();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (flowApp.isEnabled)
                     {
                         flowApp.UpdateDeviceStatus();
@@ -685,6 +697,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
                     }
                     if (skypeApphome.m_bEnabled)
                     {
@@ -1058,7 +1074,12 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                     }
                 }
+                phubApp.EnableDeviceFunctionsForActivities();
+                phubApp.RefreshGridSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                    phubApp.SaveConfigSettings();
+                phubApp.UpdateDevices();
             }
             catch
             {
@@ -1090,7 +1111,11 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                         }
                     }
+                    phubApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    phubApp.RefreshGridSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                        phubApp.SaveConfigSettings();
                 }
             }
             catch
