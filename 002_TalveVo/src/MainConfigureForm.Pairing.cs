@@ -1003,7 +1003,15 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뽅();
                     }
                 }
+                cxcloudApp.EnableDeviceFunctionsForActivities();
+                cxcloudApp.RefreshActivityGrid();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    cxcloudApp.SaveCustomLightSettings();
+                }
+                // The light step runs whether or not the settings were saved.
+                cxcloudApp.UpdateVendorPresence();
             }
             catch
             {
@@ -1035,7 +1043,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뽅();
                         }
                     }
+                    cxcloudApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    cxcloudApp.RefreshActivityGrid();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        cxcloudApp.SaveCustomLightSettings();
+                    }
                 }
             }
             catch
