@@ -84,6 +84,7 @@ namespace TalveVo
         public LorrenexDevices[] aoLorrenexDevices = null;
 
         internal SkypeForBusinessApp skypeApp;
+        internal SkypeForHomeApp skypeApphome;
         internal RingCentralApp ringCentralApp;
         internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
@@ -98,6 +99,7 @@ namespace TalveVo
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;
+        public SkypeAddIn skypeAddIn;
         internal PureConnectAddIn pureConnectAddIn;
 
         private string sClipCallNumber;
