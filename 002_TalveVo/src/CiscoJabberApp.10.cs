@@ -17,27 +17,27 @@ namespace TalveVo
         // For each device, the configurable properties for each respective presence state
 
         // Array of "Off" light for each respective device
-        private string[][] offLight = new string[(int)MainConfigureForm.LorrenexDevice.k_deviceinator][];
+        private string[][] offLight = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         // Array of "Off" light for each respective device - Rev A
-        private string[][] offLight1 = new string[(int)MainConfigureForm.LorrenexDevice.k_deviceinator][];
+        private string[][] offLight1 = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         
         // Array of OnCall light for each respective device
-        internal string[][] onCall = new string[(int)MainConfigureForm.LorrenexDevice.k_deviceinator][];
+        internal string[][] onCall = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         /// <summary>
         /// Array of "Out of office" light for each respective device, indexed like the other
-        /// per-state arrays by device slot up to k_deviceinator.
+        /// per-state arrays by device slot up to MAX_NUM_RADIO_BUTTONS.
         /// </summary>
-        internal string[][] outOfOffice = new string[(int)MainConfigureForm.LorrenexDevice.k_deviceinator][];
+        internal string[][] outOfOffice = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         // Array of "Available" light for each respective device
-        internal string[][] available = new string[(int)MainConfigureForm.LorrenexDevice.k_deviceinator][];
+        internal string[][] available = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         // Array of "Away" light for each respective device
-        internal string[][] away = new string[(int)MainConfigureForm.LorrenexDevice.k_deviceinator][];
+        internal string[][] away = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         /// <summary>
         /// Array of "In a meeting" light for each respective device.
         /// </summary>
-        internal string[][] inAMeeting = new string[(int)MainConfigureForm.LorrenexDevice.k_deviceinator][];
+        internal string[][] inAMeeting = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         // Array of "Busy" light for each respective device
-        internal string[][] busy = new string[(int)MainConfigureForm.LorrenexDevice.k_deviceinator][];
+        internal string[][] busy = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         /// <summary>
         /// Colour choices for a light; the second list adds orange, so the list used decides which
@@ -127,19 +127,12 @@ namespace TalveVo
             mainConfigureForm.aoTimerState.Stop();
             mainConfigureForm.ckbDeviceEnabled.Enabled = false;
             mainConfigureForm.cbViewType.Enabled = false;
-            뼥뼀.Enabled = false;
-            뼥뼭.Enabled = false;
+            dataGridViewconfigure.Enabled = false;
+            dataGridViewChannelSettings.Enabled = false;
             mainConfigureForm.tbDeviceName.Enabled = false;
             mainConfigureForm.ckbUseBackgroundColor.Enabled = false;
             뼙뽈 = false;
             ClearAllJabberLightFields();
-            // Only runs the HTTP integration handler if 뼥뻻 was set, then clears it so the handler
-            // is not repeated.
-            if (뼥뻻)
-            {
-                mainConfigureForm.ckbUseHttpIntegrationGenesysQLik();
-                뼥뻻 = false;
-            }
         }
 
         /// <summary>
@@ -158,7 +151,7 @@ namespace TalveVo
         }
         /// <summary>
         /// Resets both status caches to empty so the next real status always differs from
-        /// lastJabberStatus and triggers SetStateForArrayIndex.
+        /// lastJabberStatus and triggers UpdateDeviceStatus.
         /// </summary>
         internal void SetupCiscoJabberPresenceSettingsPanel()
         {
@@ -220,18 +213,18 @@ namespace TalveVo
         /// </summary>
         internal void ClearJabberLightFields()
         {
-            for (int iDevice = 0; iDevice < (int)MainConfigureForm.LorrenexDevice.k_deviceinator; iDevice++)
+            for (int iDevice = 0; iDevice < (int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS; iDevice++)
             {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[iDevice].deviceName))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[iDevice].activeClients))
                 {
-                    if (mainConfigureForm.aoLorrenexDevices[iDevice].deviceName.Contains(Constants.kJabber))
+                    if (mainConfigureForm.aoLorrenexDevices[iDevice].activeClients.Contains(Constants.kJabber))
                     {
                         // Each flag is set before its run or poll call, which relies on the flag
                         // being true.
-                        mainConfigureForm.aoLorrenexDevices[iDevice].IsCurrentPresenceRunningMock = true;
-                        mainConfigureForm.aoLorrenexDevices[iDevice].RunThePresenceLightMock();
-                        mainConfigureForm.aoLorrenexDevices[iDevice].IsStateChangedBeingPolledMock = true;
-                        mainConfigureForm.aoLorrenexDevices[iDevice].PollForStateChangeMock();
+                        mainConfigureForm.aoLorrenexDevices[iDevice].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[iDevice].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[iDevice].pulseStopped = true;
+                        mainConfigureForm.aoLorrenexDevices[iDevice].WaitForPulsateThread();
                     }
                 }
             }
@@ -242,14 +235,14 @@ namespace TalveVo
         /// </summary>
         internal void ClearJabberNameFields()
         {
-            for (int iDevice = 0; iDevice < (int)MainConfigureForm.LorrenexDevice.k_deviceinator; iDevice++)
+            for (int iDevice = 0; iDevice < (int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS; iDevice++)
             {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[iDevice].deviceName))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[iDevice].activeClients))
                 {
-                    if (mainConfigureForm.aoLorrenexDevices[iDevice].deviceName.Contains(Constants.kJabber))
+                    if (mainConfigureForm.aoLorrenexDevices[iDevice].activeClients.Contains(Constants.kJabber))
                     {
                         // Signaling waiting threads to update the label..
-                        mainConfigureForm.aoLorrenexDevices[iDevice].NamedEvent.Set();                        
+                        mainConfigureForm.aoLorrenexDevices[iDevice].statusUpdateHandle.Set();                        
                     }
                 }
             }
@@ -313,7 +306,7 @@ namespace TalveVo
                         뼥뽒 = false;
                         if (!lastJabberStatus.Equals(jabberStatus))
                         {
-                            SetStateForArrayIndex();
+                            UpdateDeviceStatus();
                         }
                     }
                     else if (jabberStatusInstance.Equals(Constants.away))
@@ -323,7 +316,7 @@ namespace TalveVo
                         뼥뽒 = false;
                         if (!lastJabberStatus.Equals(jabberStatus))
                         {
-                            SetStateForArrayIndex();
+                            UpdateDeviceStatus();
                         }
                     }
                     else if (jabberStatusInstance.Equals(Constants.busy))
@@ -335,7 +328,7 @@ namespace TalveVo
                         뼥뽒 = true;
                         if (!lastJabberStatus.Equals(jabberStatus))
                         {
-                            SetStateForArrayIndex();
+                            UpdateDeviceStatus();
                         }
                     }
                     else if (jabberStatusInstance.Equals(Constants.OutOfOffice))
@@ -345,7 +338,7 @@ namespace TalveVo
                         뼥뽒 = true;
                         if (!lastJabberStatus.Equals(jabberStatus))
                         {
-                            SetStateForArrayIndex();
+                            UpdateDeviceStatus();
                         }
                     }
                     else if (jabberStatusInstance.Equals(Constants.inAMeeting))
@@ -355,7 +348,7 @@ namespace TalveVo
                         뼥뽒 = true;
                         if (!lastJabberStatus.Equals(jabberStatus))
                         {
-                            SetStateForArrayIndex();
+                            UpdateDeviceStatus();
                         }
                     }
                     else if (jabberStatusInstance.Equals(Constants.kPresenceAllEmpty))
@@ -365,7 +358,7 @@ namespace TalveVo
                         뼥뽒 = false;
                         if (!lastJabberStatus.Equals(jabberStatus))
                         {
-                            SetStateForArrayIndex();
+                            UpdateDeviceStatus();
                         }
                     }
                 }
@@ -526,7 +519,7 @@ namespace TalveVo
             뼥뽒 = true;
             if (!lastJabberStatus.Equals(jabberStatus))
             {
-                SetStateForArrayIndex();
+                UpdateDeviceStatus();
                 // Index 7 of the on-call settings holds the name display option;
                 // selectedListViewItemId must be a valid device index here, since its default -1
                 // would throw.
@@ -536,7 +529,6 @@ namespace TalveVo
                     // Blocks other name updates so the caller ID stays on display until the call
                     // ends.
                     mainConfigureForm.dontUpdateNameDisplayText = true;
-                    mainConfigureForm.jabberClientPassSignal.UpdateNameDisplayTextInThread(incomingCallCallerId);
                 }
             }
 
@@ -569,8 +561,8 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Ends the call state: waits one second before reading presence again, reapplies it,
-        /// resets every integration and restores the normal name display.
+        /// Ends the call state: waits one second before reading presence again, reapplies it and
+        /// restores the normal name display.
         /// </summary>
         internal void SetJabberInACall()
         {
@@ -583,26 +575,8 @@ namespace TalveVo
             string presenceStatusString = Constants.kJabberNameEmpty;
             presenceStatusString = getCurrentPresence.presenceAvailabilityColor;
             SetCiscoJabberLight(presenceStatusString, availabilityString);
-            mainConfigureForm.integrationApp1.ResetPresenceState();
-            mainConfigureForm.integrationApp2.ResetPresenceState();
-            mainConfigureForm.integrationApp3.ResetPresenceState();
-            mainConfigureForm.integrationApp4.ResetPresenceState();
-            mainConfigureForm.integrationApp5.ResetPresenceState();
-            mainConfigureForm.integrationApp6.ResetPresenceState();
-            mainConfigureForm.integrationApp7.ResetPresenceState();
-            mainConfigureForm.integrationApp8.ResetPresenceState();
-            mainConfigureForm.integrationApp9.ResetPresenceState();
-            mainConfigureForm.integrationApp10.ResetPresenceState();
-            mainConfigureForm.integrationApp11.ResetPresenceState();
-            mainConfigureForm.integrationApp12.ResetPresenceState();
-            mainConfigureForm.integrationApp13.ResetPresenceState();
-            mainConfigureForm.integrationApp14.ResetPresenceState();
-            mainConfigureForm.integrationApp15.ResetPresenceState();
-            mainConfigureForm.integrationApp16.ResetPresenceState();
-            // The block set in SetActiveCall is lifted before the display thread is told to
-            // refresh.
+            // The block set in SetActiveCall is lifted.
             mainConfigureForm.dontUpdateNameDisplayText = false;
-            mainConfigureForm.jabberClientPassSignal.UpdateNameDisplayTextInThread();
         }
 
         internal void SetActiveCallOutOfOffice()
@@ -612,13 +586,12 @@ namespace TalveVo
             뼥뽒 = true;
             if (!lastJabberStatus.Equals(jabberStatus))
             {
-                SetStateForArrayIndex();
+                UpdateDeviceStatus();
             }
         }
 
         /// <summary>
-        /// Clears the state and reapplies the client's current presence, then resets the
-        /// integrations.
+        /// Clears the state and reapplies the client's current presence.
         /// </summary>
         internal void SetJabberSettingsToDefaultsWithRefresh()
         {
@@ -630,21 +603,6 @@ namespace TalveVo
             string presenceStatusString = Constants.kJabberNameEmpty;
             presenceStatusString = getCurrentPresence.presenceAvailabilityColor;
             SetCiscoJabberLight(presenceStatusString, availabilityString);
-            mainConfigureForm.integrationApp1.ResetPresenceState();
-            mainConfigureForm.integrationApp2.ResetPresenceState();
-            mainConfigureForm.integrationApp3.ResetPresenceState();
-            mainConfigureForm.integrationApp4.ResetPresenceState();
-            mainConfigureForm.integrationApp6.ResetPresenceState();
-            mainConfigureForm.integrationApp7.ResetPresenceState();
-            mainConfigureForm.integrationApp8.ResetPresenceState();
-            mainConfigureForm.integrationApp9.ResetPresenceState();
-            mainConfigureForm.integrationApp10.ResetPresenceState();
-            mainConfigureForm.integrationApp11.ResetPresenceState();
-            mainConfigureForm.integrationApp12.ResetPresenceState();
-            mainConfigureForm.integrationApp16.ResetPresenceState();
-            mainConfigureForm.integrationApp15.ResetPresenceState();
-            mainConfigureForm.integrationApp13.ResetPresenceState();
-            mainConfigureForm.integrationApp14.ResetPresenceState();
         }
 
         /// <summary>
@@ -853,7 +811,7 @@ namespace TalveVo
                         // Both caches are set to empty together, so the clear is applied directly
                         // instead of through a change check.
                         lastJabberStatus = jabberStatus;
-                        SetStateForArrayIndex();
+                        UpdateDeviceStatus();
                     }
                 }
             }

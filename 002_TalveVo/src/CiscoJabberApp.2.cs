@@ -17,9 +17,9 @@ namespace TalveVo
         private void ShowOptionHelp(object e, DataGridViewCellEventArgs f)
         {
             // The row comes from the grid of entries and the column from the options grid.
-            int row = 뼥뼀.CurrentCell.RowIndex;
+            int row = dataGridViewconfigure.CurrentCell.RowIndex;
 
-            int column = 뼥뼭.CurrentCell.RowIndex;
+            int column = dataGridViewChannelSettings.CurrentCell.RowIndex;
 
             switch (row)
             {
@@ -271,76 +271,76 @@ namespace TalveVo
             try
             {
                 // The current cell of the options grid decides which row's handlers to remove.
-                뼥뼆 = 뼥뼭.CurrentCell;
+                m_CurCell = dataGridViewChannelSettings.CurrentCell;
 
-                if (뼥뼆.RowIndex == 0)
+                if (m_CurCell.RowIndex == 0)
                 {
-                    if (뼙뼃 != null)
+                    if (dataGridViewComboBoxCell_DeviceType != null)
                     {
-                        뼙뼃.SelectedIndexChanged -= AuthTypeSelectedIndexChanged;
-                        뼙뼃.DrawItem -= AuthTypeDrawItem;
-                        뼙뼃.DrawMode = DrawMode.Normal;
+                        dataGridViewComboBoxCell_DeviceType.SelectedIndexChanged -= AuthTypeSelectedIndexChanged;
+                        dataGridViewComboBoxCell_DeviceType.DrawItem -= AuthTypeDrawItem;
+                        dataGridViewComboBoxCell_DeviceType.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뼆.RowIndex == 1)
+                else if (m_CurCell.RowIndex == 1)
                 {
-                    if (뼙뼯 != null)
+                    if (dataGridViewComboBoxCell_LineType1 != null)
                     {
-                        뼙뼯.SelectedIndexChanged -= LoginSelectedIndexChanged;
-                        뼙뼯.DrawItem -= LoginDrawItem;
-                        뼙뼯.DrawMode = DrawMode.Normal;
+                        dataGridViewComboBoxCell_LineType1.SelectedIndexChanged -= LoginSelectedIndexChanged;
+                        dataGridViewComboBoxCell_LineType1.DrawItem -= LoginDrawItem;
+                        dataGridViewComboBoxCell_LineType1.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뼆.RowIndex == 3)
+                else if (m_CurCell.RowIndex == 3)
                 {
-                    if (뼙뽉 != null)
+                    if (dataGridViewComboBoxCell_LineType3 != null)
                     {
-                        뼙뽉.SelectedIndexChanged -= 뽓;
-                        뼙뽉.DrawItem -= PasswordDrawItem;
-                        뼙뽉.DrawMode = DrawMode.Normal;
+                        dataGridViewComboBoxCell_LineType3.SelectedIndexChanged -= cbCallingState_Change;
+                        dataGridViewComboBoxCell_LineType3.DrawItem -= PasswordDrawItem;
+                        dataGridViewComboBoxCell_LineType3.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뼆.RowIndex == 2)
+                else if (m_CurCell.RowIndex == 2)
                 {
-                    if (뼙뽝 != null)
+                    if (dataGridViewComboBoxCell_LineType2 != null)
                     {
-                        뼙뽝.SelectedIndexChanged -= 뼆;
-                        뼙뽝.DrawItem -= UserNameDrawItem;
-                        뼙뽝.DrawMode = DrawMode.Normal;
+                        dataGridViewComboBoxCell_LineType2.SelectedIndexChanged -= dgvSource_OnSelectionChange;
+                        dataGridViewComboBoxCell_LineType2.DrawItem -= UserNameDrawItem;
+                        dataGridViewComboBoxCell_LineType2.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뼆.RowIndex == 4)
+                else if (m_CurCell.RowIndex == 4)
                 {
-                    if (뼙뼄 != null)
+                    if (dataGridViewComboBoxCell_LineType4 != null)
                     {
-                        뼙뼄.SelectedIndexChanged -= 뻶;
-                        뼙뼄.DrawItem -= WorkstationDrawItem;
-                        뼙뼄.DrawMode = DrawMode.Normal;
+                        dataGridViewComboBoxCell_LineType4.SelectedIndexChanged -= cbCalledState_Change;
+                        dataGridViewComboBoxCell_LineType4.DrawItem -= WorkstationDrawItem;
+                        dataGridViewComboBoxCell_LineType4.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뼆.RowIndex == 5)
+                else if (m_CurCell.RowIndex == 5)
                 {
-                    if (뼙뼎 != null)
+                    if (dataGridViewComboBoxCell_LineType5 != null)
                     {
-                        뼙뼎.SelectedIndexChanged -= 뻾;
-                        뼙뼎.DrawItem -= DeviceBridgeDrawItem;
-                        뼙뼎.DrawMode = DrawMode.Normal;
+                        dataGridViewComboBoxCell_LineType5.SelectedIndexChanged -= cbBackgroundState_Change;
+                        dataGridViewComboBoxCell_LineType5.DrawItem -= DeviceBridgeDrawItem;
+                        dataGridViewComboBoxCell_LineType5.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뼆.RowIndex == 6)
+                else if (m_CurCell.RowIndex == 6)
                 {
-                    if (뼥뼾 != null)
+                    if (dataGridViewComboBoxCell_LineType6 != null)
                     {
-                        뼥뼾.SelectedIndexChanged -= 뻧;
-                        뼥뼾.DrawItem -= LogLevelDrawItem;
-                        뼥뼾.DrawMode = DrawMode.Normal;
+                        dataGridViewComboBoxCell_LineType6.SelectedIndexChanged -= cbStatus_Change;
+                        dataGridViewComboBoxCell_LineType6.DrawItem -= LogLevelDrawItem;
+                        dataGridViewComboBoxCell_LineType6.DrawMode = DrawMode.Normal;
                     }
                 }
-                else if (뼥뼆.RowIndex == 7 && 뼥뻽 != null)
+                else if (m_CurCell.RowIndex == 7 && dataGridViewComboBoxCell_LineType7 != null)
                 {
-                    뼥뻽.SelectedIndexChanged -= 뻡;
-                    뼥뻽.DrawItem -= ServerPortDrawItem;
-                    뼥뻽.DrawMode = DrawMode.Normal;
+                    dataGridViewComboBoxCell_LineType7.SelectedIndexChanged -= cbSound_Change;
+                    dataGridViewComboBoxCell_LineType7.DrawItem -= ServerPortDrawItem;
+                    dataGridViewComboBoxCell_LineType7.DrawMode = DrawMode.Normal;
                 }
             }
             catch { }
@@ -365,143 +365,143 @@ namespace TalveVo
             {
                 // A negative device index means no device is selected, so no handlers are
                 // attached.
-                if (뼙뻱 < 0)
+                if (selectedListViewItemId < 0)
                     return;
 
-                뼥뼆 = 뼥뼭.CurrentCell;
+                m_CurCell = dataGridViewChannelSettings.CurrentCell;
 
-                if (뼥뼆.RowIndex == 0)
+                if (m_CurCell.RowIndex == 0)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뼙뼃 = (ComboBox)f.Control;
-                        if (뼙뼃 != null)
+                        dataGridViewComboBoxCell_DeviceType = (ComboBox)f.Control;
+                        if (dataGridViewComboBoxCell_DeviceType != null)
                         {
                             // DrawItem is only raised when DrawMode is owner-drawn. Setting the
                             // mode first is what makes the handler take effect.
-                            뼙뼃.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼙뼃.DrawItem += new DrawItemEventHandler(AuthTypeDrawItem);
-                            뼙뼃.SelectedIndexChanged += new EventHandler(AuthTypeSelectedIndexChanged);
+                            dataGridViewComboBoxCell_DeviceType.DrawMode = DrawMode.OwnerDrawFixed;
+                            dataGridViewComboBoxCell_DeviceType.DrawItem += new DrawItemEventHandler(AuthTypeDrawItem);
+                            dataGridViewComboBoxCell_DeviceType.SelectedIndexChanged += new EventHandler(AuthTypeSelectedIndexChanged);
                         }
                     }
                 }
-                else if (뼥뼆.RowIndex == 1)
+                else if (m_CurCell.RowIndex == 1)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뼙뼯 = (ComboBox)f.Control;
-                        if (뼙뼯 != null)
+                        dataGridViewComboBoxCell_LineType1 = (ComboBox)f.Control;
+                        if (dataGridViewComboBoxCell_LineType1 != null)
                         {
-                            뼙뼯.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼙뼯.DrawItem += new DrawItemEventHandler(LoginDrawItem);
-                            뼙뼯.SelectedIndexChanged += new EventHandler(LoginSelectedIndexChanged);
+                            dataGridViewComboBoxCell_LineType1.DrawMode = DrawMode.OwnerDrawFixed;
+                            dataGridViewComboBoxCell_LineType1.DrawItem += new DrawItemEventHandler(LoginDrawItem);
+                            dataGridViewComboBoxCell_LineType1.SelectedIndexChanged += new EventHandler(LoginSelectedIndexChanged);
                         }
                     }
                 }
-                else if (뼥뼆.RowIndex == 3)
+                else if (m_CurCell.RowIndex == 3)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뼙뽉 = (ComboBox)f.Control;
-                        if (뼙뽉 != null)
+                        dataGridViewComboBoxCell_LineType3 = (ComboBox)f.Control;
+                        if (dataGridViewComboBoxCell_LineType3 != null)
                         {
                             // When the stored choice is the sign-in one, only the two alternative
                             // entries are taken out, so the list keeps the sign-in choice
                             // selected. Otherwise all three are removed and the two alternatives
                             // are re-added, so the list always ends with exactly those two, in
                             // that order, with no duplicates left over from an earlier edit.
-                            if (뼙뽉.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
+                            if (dataGridViewComboBoxCell_LineType3.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
                             {
-                                뼙뽉.Items.Remove(Localization.GetLocalizedString(eg.change_password_encrypted()));
-                                뼙뽉.Items.Remove(Localization.GetLocalizedString(eg.change_password_encoded()));
+                                dataGridViewComboBoxCell_LineType3.Items.Remove(Localization.GetLocalizedString(eg.change_password_encrypted()));
+                                dataGridViewComboBoxCell_LineType3.Items.Remove(Localization.GetLocalizedString(eg.change_password_encoded()));
                             }
                             else
                             {
-                                뼙뽉.Items.Remove(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in()));
-                                뼙뽉.Items.Remove(Localization.GetLocalizedString(eg.change_password_encrypted()));
-                                뼙뽉.Items.Remove(Localization.GetLocalizedString(eg.change_password_encoded()));
-                                뼙뽉.Items.Add(Localization.GetLocalizedString(eg.change_password_encrypted()));
-                                뼙뽉.Items.Add(Localization.GetLocalizedString(eg.change_password_encoded()));
+                                dataGridViewComboBoxCell_LineType3.Items.Remove(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in()));
+                                dataGridViewComboBoxCell_LineType3.Items.Remove(Localization.GetLocalizedString(eg.change_password_encrypted()));
+                                dataGridViewComboBoxCell_LineType3.Items.Remove(Localization.GetLocalizedString(eg.change_password_encoded()));
+                                dataGridViewComboBoxCell_LineType3.Items.Add(Localization.GetLocalizedString(eg.change_password_encrypted()));
+                                dataGridViewComboBoxCell_LineType3.Items.Add(Localization.GetLocalizedString(eg.change_password_encoded()));
                                 // The sign-in choice is no longer in the list at this point, so a
                                 // stored sign-in value is shown as the encrypted entry. Any other
                                 // stored value is selected as it is.
-                                if (뼥뽓[뼙뻱][뼥뼀.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
+                                if (뼥뽓[selectedListViewItemId][dataGridViewconfigure.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
                                 {
-                                    뼙뽉.SelectedItem = Localization.GetLocalizedString(eg.change_password_encrypted());
+                                    dataGridViewComboBoxCell_LineType3.SelectedItem = Localization.GetLocalizedString(eg.change_password_encrypted());
                                 }
                                 else
                                 {
-                                    뼙뽉.SelectedItem = 뼥뽓[뼙뻱][뼥뼀.CurrentRow.Index];
+                                    dataGridViewComboBoxCell_LineType3.SelectedItem = 뼥뽓[selectedListViewItemId][dataGridViewconfigure.CurrentRow.Index];
                                 }
                             }
                             // Owner drawing and the handlers are attached only after the item list
                             // has been rebuilt, so the redraw shows the final entries.
-                            뼙뽉.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼙뽉.DrawItem += new DrawItemEventHandler(PasswordDrawItem);
-                            뼙뽉.SelectedIndexChanged += new EventHandler(뽓);
+                            dataGridViewComboBoxCell_LineType3.DrawMode = DrawMode.OwnerDrawFixed;
+                            dataGridViewComboBoxCell_LineType3.DrawItem += new DrawItemEventHandler(PasswordDrawItem);
+                            dataGridViewComboBoxCell_LineType3.SelectedIndexChanged += new EventHandler(cbCallingState_Change);
                         }
                     }
                 }
-                else if (뼥뼆.RowIndex == 2)
+                else if (m_CurCell.RowIndex == 2)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뼙뽝 = (ComboBox)f.Control;
-                        if (뼙뽝 != null)
+                        dataGridViewComboBoxCell_LineType2 = (ComboBox)f.Control;
+                        if (dataGridViewComboBoxCell_LineType2 != null)
                         {
-                            뼙뽝.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼙뽝.DrawItem += new DrawItemEventHandler(UserNameDrawItem);
-                            뼙뽝.SelectedIndexChanged += new EventHandler(뼆);
+                            dataGridViewComboBoxCell_LineType2.DrawMode = DrawMode.OwnerDrawFixed;
+                            dataGridViewComboBoxCell_LineType2.DrawItem += new DrawItemEventHandler(UserNameDrawItem);
+                            dataGridViewComboBoxCell_LineType2.SelectedIndexChanged += new EventHandler(dgvSource_OnSelectionChange);
                         }
                     }
                 }
-                else if (뼥뼆.RowIndex == 4)
+                else if (m_CurCell.RowIndex == 4)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뼙뼄 = (ComboBox)f.Control;
-                        if (뼙뼄 != null)
+                        dataGridViewComboBoxCell_LineType4 = (ComboBox)f.Control;
+                        if (dataGridViewComboBoxCell_LineType4 != null)
                         {
-                            뼙뼄.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼙뼄.DrawItem += new DrawItemEventHandler(WorkstationDrawItem);
-                            뼙뼄.SelectedIndexChanged += new EventHandler(뻶);
+                            dataGridViewComboBoxCell_LineType4.DrawMode = DrawMode.OwnerDrawFixed;
+                            dataGridViewComboBoxCell_LineType4.DrawItem += new DrawItemEventHandler(WorkstationDrawItem);
+                            dataGridViewComboBoxCell_LineType4.SelectedIndexChanged += new EventHandler(cbCalledState_Change);
                         }
                     }
                 }
-                else if (뼥뼆.RowIndex == 5)
+                else if (m_CurCell.RowIndex == 5)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뼙뼎 = (ComboBox)f.Control;
-                        if (뼙뼎 != null)
+                        dataGridViewComboBoxCell_LineType5 = (ComboBox)f.Control;
+                        if (dataGridViewComboBoxCell_LineType5 != null)
                         {
-                            뼙뼎.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼙뼎.DrawItem += new DrawItemEventHandler(DeviceBridgeDrawItem);
-                            뼙뼎.SelectedIndexChanged += new EventHandler(뻾);
+                            dataGridViewComboBoxCell_LineType5.DrawMode = DrawMode.OwnerDrawFixed;
+                            dataGridViewComboBoxCell_LineType5.DrawItem += new DrawItemEventHandler(DeviceBridgeDrawItem);
+                            dataGridViewComboBoxCell_LineType5.SelectedIndexChanged += new EventHandler(cbBackgroundState_Change);
                         }
                     }
                 }
-                else if (뼥뼆.RowIndex == 6)
+                else if (m_CurCell.RowIndex == 6)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뼥뼾 = (ComboBox)f.Control;
-                        if (뼥뼾 != null)
+                        dataGridViewComboBoxCell_LineType6 = (ComboBox)f.Control;
+                        if (dataGridViewComboBoxCell_LineType6 != null)
                         {
-                            뼥뼾.DrawMode = DrawMode.OwnerDrawFixed;
-                            뼥뼾.DrawItem += new DrawItemEventHandler(LogLevelDrawItem);
-                            뼥뼾.SelectedIndexChanged += new EventHandler(뻧);
+                            dataGridViewComboBoxCell_LineType6.DrawMode = DrawMode.OwnerDrawFixed;
+                            dataGridViewComboBoxCell_LineType6.DrawItem += new DrawItemEventHandler(LogLevelDrawItem);
+                            dataGridViewComboBoxCell_LineType6.SelectedIndexChanged += new EventHandler(cbStatus_Change);
                         }
                     }
                 }
-                else if (뼥뼆.RowIndex == 7 && f.Control is ComboBox)
+                else if (m_CurCell.RowIndex == 7 && f.Control is ComboBox)
                 {
-                    뼥뻽 = (ComboBox)f.Control;
-                    if (뼥뻽 != null)
+                    dataGridViewComboBoxCell_LineType7 = (ComboBox)f.Control;
+                    if (dataGridViewComboBoxCell_LineType7 != null)
                     {
-                        뼥뻽.DrawMode = DrawMode.OwnerDrawFixed;
-                        뼥뻽.DrawItem += new DrawItemEventHandler(ServerPortDrawItem);
-                        뼥뻽.SelectedIndexChanged += new EventHandler(뻡);
+                        dataGridViewComboBoxCell_LineType7.DrawMode = DrawMode.OwnerDrawFixed;
+                        dataGridViewComboBoxCell_LineType7.DrawItem += new DrawItemEventHandler(ServerPortDrawItem);
+                        dataGridViewComboBoxCell_LineType7.SelectedIndexChanged += new EventHandler(cbSound_Change);
                     }
                 }
             }
@@ -572,41 +572,41 @@ namespace TalveVo
             {
                // A negative device index means no device is selected. Returning here avoids
                // indexing the per-device arrays with it.
-               if (뼙뻱 < 0)
+               if (selectedListViewItemId < 0)
                    return;
 
-                string aa = 뼙뼃.SelectedItem.ToString();
+                string aa = dataGridViewComboBoxCell_DeviceType.SelectedItem.ToString();
 
-                뼥뼆 = 뼥뼀.CurrentCell;
+                m_CurCell = dataGridViewconfigure.CurrentCell;
 
                 // The chosen auth type always goes into row 0 of the options grid, whichever row
                 // of the other grid is current. The row index then picks which array stores it at
                 // position 0.
-                뼥뼭.Rows[0].Cells[1].Value = aa;
+                dataGridViewChannelSettings.Rows[0].Cells[1].Value = aa;
 
-                if (뼥뼆.RowIndex == 0)
+                if (m_CurCell.RowIndex == 0)
                 {
-                    뼥뻾[뼙뻱][0] = aa;
+                    incomingCallSettings[selectedListViewItemId][0] = aa;
                 }
-                else if (뼥뼆.RowIndex == 1)
+                else if (m_CurCell.RowIndex == 1)
                 {
-                    뼥뻧[뼙뻱][0] = aa;
+                    onCallSettings[selectedListViewItemId][0] = aa;
                 }
-                else if (뼥뼆.RowIndex == 2)
+                else if (m_CurCell.RowIndex == 2)
                 {
-                    뼥뻡[뼙뻱][0] = aa;
+                    availableSettings[selectedListViewItemId][0] = aa;
                 }
-                else if (뼥뼆.RowIndex == 3)
+                else if (m_CurCell.RowIndex == 3)
                 {
-                    뼥뼽[뼙뻱][0] = aa;
+                    awaySettings[selectedListViewItemId][0] = aa;
                 }
-                else if (뼥뼆.RowIndex == 4)
+                else if (m_CurCell.RowIndex == 4)
                 {
-                    뼥뼍[뼙뻱][0] = aa;
+                    inMeetingSettings[selectedListViewItemId][0] = aa;
                 }
-                else if (뼥뼆.RowIndex == 5)
+                else if (m_CurCell.RowIndex == 5)
                 {
-                    뼥뽘[뼙뻱][0] = aa;
+                    dndSettings[selectedListViewItemId][0] = aa;
                 }
 
                 // NTLM unlocks rows 1 to 7 so their options can be edited. Any other auth type
@@ -614,42 +614,42 @@ namespace TalveVo
                 // calls.
                 if (aa.Equals(Localization.GetLocalizedString(eg.NTLM())))
                 {
-                    뼥뼭.Rows[1].Cells[1].ReadOnly = false;
-                    뼥뼭.Rows[2].Cells[1].ReadOnly = false;
-                    뼥뼭.Rows[3].Cells[1].ReadOnly = false;
-                    뼥뼭.Rows[4].Cells[1].ReadOnly = false;
-                    뼥뼭.Rows[5].Cells[1].ReadOnly = false;
-                    뼥뼭.Rows[6].Cells[1].ReadOnly = false;
-                    뼥뼭.Rows[7].Cells[1].ReadOnly = false;
+                    dataGridViewChannelSettings.Rows[1].Cells[1].ReadOnly = false;
+                    dataGridViewChannelSettings.Rows[2].Cells[1].ReadOnly = false;
+                    dataGridViewChannelSettings.Rows[3].Cells[1].ReadOnly = false;
+                    dataGridViewChannelSettings.Rows[4].Cells[1].ReadOnly = false;
+                    dataGridViewChannelSettings.Rows[5].Cells[1].ReadOnly = false;
+                    dataGridViewChannelSettings.Rows[6].Cells[1].ReadOnly = false;
+                    dataGridViewChannelSettings.Rows[7].Cells[1].ReadOnly = false;
 
-                    // The current row of the entry grid selects which entry is compared with 뼥뼬
+                    // The current row of the entry grid selects which entry is compared with jabberStatus
                     // before the device is touched.
-                    int AppIdx = 뼥뼀.CurrentRow.Index;
-                    if (뼥뼬.Equals(뼥뽄[AppIdx]))
+                    int AppIdx = dataGridViewconfigure.CurrentRow.Index;
+                    if (jabberStatus.Equals(PresenceStates[AppIdx]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].뼙(뼥뼬);
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetFeatherLightFromPresence(jabberStatus);
                     }
                 }
                 else
                 {
-                    뼥뼭.Rows[1].Cells[1].ReadOnly = true;
-                    뼥뼭.Rows[2].Cells[1].ReadOnly = true;
-                    뼥뼭.Rows[3].Cells[1].ReadOnly = true;
-                    뼥뼭.Rows[4].Cells[1].ReadOnly = true;
-                    뼥뼭.Rows[5].Cells[1].ReadOnly = true;
-                    뼥뼭.Rows[6].Cells[1].ReadOnly = true;
-                    뼥뼭.Rows[7].Cells[1].ReadOnly = true;
+                    dataGridViewChannelSettings.Rows[1].Cells[1].ReadOnly = true;
+                    dataGridViewChannelSettings.Rows[2].Cells[1].ReadOnly = true;
+                    dataGridViewChannelSettings.Rows[3].Cells[1].ReadOnly = true;
+                    dataGridViewChannelSettings.Rows[4].Cells[1].ReadOnly = true;
+                    dataGridViewChannelSettings.Rows[5].Cells[1].ReadOnly = true;
+                    dataGridViewChannelSettings.Rows[6].Cells[1].ReadOnly = true;
+                    dataGridViewChannelSettings.Rows[7].Cells[1].ReadOnly = true;
 
-                    int AppIdx = 뼥뼀.CurrentRow.Index;
-                    if (뼥뼬.Equals(뼥뽄[AppIdx]))
+                    int AppIdx = dataGridViewconfigure.CurrentRow.Index;
+                    if (jabberStatus.Equals(PresenceStates[AppIdx]))
                     {
                         // The flag is set before the four calls, in the order the device is
                         // refreshed.
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].뻽();
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].뼳();
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].뼬();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].UpdateLight();
                     }
                 }
 
@@ -657,7 +657,7 @@ namespace TalveVo
                 // explicit save.
                 if (mainConfigureForm.CheckIfSaveAll == true)
                 {
-                    뻶();
+                    SaveLightSettings();
                 }
 
             }
@@ -675,20 +675,20 @@ namespace TalveVo
         {
             try
             {
-                if (뼙뻱 < 0)
+                if (selectedListViewItemId < 0)
                     return;
 
-                string aa = 뼙뼯.SelectedItem.ToString();
+                string aa = dataGridViewComboBoxCell_LineType1.SelectedItem.ToString();
 
-                뼥뼆 = 뼥뼀.CurrentCell;
+                m_CurCell = dataGridViewconfigure.CurrentCell;
 
-                뼥뼭.Rows[1].Cells[1].Value = aa;
+                dataGridViewChannelSettings.Rows[1].Cells[1].Value = aa;
 
 
                 // Only these device types take part in the password-row handling. For any other
                 // type, row 3 is left untouched, and the copy stored at the end of this method
                 // still takes whatever row 3 already holds.
-                byte deviceType = mainConfigureForm.wrapper.aoDevInfo[뼙뻱].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType;
                 if (deviceType == 3 ||
                     deviceType == 15 ||
                     deviceType == 23 ||
@@ -711,9 +711,9 @@ namespace TalveVo
                     // Remember the current password choice before the row is overwritten, so it
                     // can be restored when the user moves away from bind. The forced sign-in value
                     // is never stored here, so it cannot replace a real choice.
-                    if (!뼥뼭.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
+                    if (!dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
                     {
-                        뼥뽓[뼙뻱][뼥뼀.CurrentRow.Index] = 뼥뼭.Rows[3].Cells[1].Value.ToString();
+                        뼥뽓[selectedListViewItemId][dataGridViewconfigure.CurrentRow.Index] = dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString();
                     }
 
                     // Bind forces the password row to the sign-in choice. For any other login, a
@@ -721,15 +721,15 @@ namespace TalveVo
                     // is put back unchanged.
                     if (aa.Equals(Localization.GetLocalizedString(eg.bind())))
                     {
-                        뼥뼭.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in());
+                        dataGridViewChannelSettings.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in());
                     }
-                    else if (뼥뽓[뼙뻱][뼥뼀.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
+                    else if (뼥뽓[selectedListViewItemId][dataGridViewconfigure.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
                     {
-                        뼥뼭.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.change_password_encrypted());
+                        dataGridViewChannelSettings.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.change_password_encrypted());
                     }
                     else
                     {
-                        뼥뼭.Rows[3].Cells[1].Value = 뼥뽓[뼙뻱][뼥뼀.CurrentRow.Index];
+                        dataGridViewChannelSettings.Rows[3].Cells[1].Value = 뼥뽓[selectedListViewItemId][dataGridViewconfigure.CurrentRow.Index];
                     }
                 }
 
@@ -737,68 +737,68 @@ namespace TalveVo
                 // this device and row.
                 if (aa.Equals(Localization.GetLocalizedString(eg.bind())))
                 {
-                    뼥뼭.Rows[2].Cells[1].Value = Localization.GetLocalizedString(eg.empty_A());
+                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = Localization.GetLocalizedString(eg.empty_A());
                 }
                 else
                 {
-                    뼥뼭.Rows[2].Cells[1].Value = 뼥뻶[뼙뻱][뼥뼀.CurrentRow.Index];
+                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = 뼥뻶[selectedListViewItemId][dataGridViewconfigure.CurrentRow.Index];
                 }
 
-                int AppIdx = 뼥뼀.CurrentRow.Index;
+                int AppIdx = dataGridViewconfigure.CurrentRow.Index;
                 // Changes reach the live device object only when the current row's entry matches
-                // the one held in 뼥뼬. Otherwise they stay in the grid and the stored arrays.
-                if (뼥뼬.Equals(뼥뽄[AppIdx]))
+                // the one held in jabberStatus. Otherwise they stay in the grid and the stored arrays.
+                if (jabberStatus.Equals(PresenceStates[AppIdx]))
                 {
                     // The login is taken from the grid cell set above, so the device gets the same
                     // text that is shown.
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].뼓뽐 = 뼥뼭.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].뼬();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].lightColor = dataGridViewChannelSettings.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].UpdateLight();
                 }
 
                 // Rows 2 and 3 are read after they were rewritten above, so the stored copy
                 // matches what the grid shows, including the forced bind values. Moving this block
                 // higher would store the old values.
-                if (뼥뼆.RowIndex == 0)
+                if (m_CurCell.RowIndex == 0)
                 {
-                    뼥뻾[뼙뻱][1] = aa;
-                    뼥뻾[뼙뻱][3] = 뼥뼭.Rows[3].Cells[1].Value.ToString();
-                    뼥뻾[뼙뻱][2] = 뼥뼭.Rows[2].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedListViewItemId][1] = aa;
+                    incomingCallSettings[selectedListViewItemId][3] = dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedListViewItemId][2] = dataGridViewChannelSettings.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 1)
+                else if (m_CurCell.RowIndex == 1)
                 {
-                    뼥뻧[뼙뻱][1] = aa;
-                    뼥뻧[뼙뻱][3] = 뼥뼭.Rows[3].Cells[1].Value.ToString();
-                    뼥뻧[뼙뻱][2] = 뼥뼭.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[selectedListViewItemId][1] = aa;
+                    onCallSettings[selectedListViewItemId][3] = dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[selectedListViewItemId][2] = dataGridViewChannelSettings.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 2)
+                else if (m_CurCell.RowIndex == 2)
                 {
-                    뼥뻡[뼙뻱][1] = aa;
-                    뼥뻡[뼙뻱][3] = 뼥뼭.Rows[3].Cells[1].Value.ToString();
-                    뼥뻡[뼙뻱][2] = 뼥뼭.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[selectedListViewItemId][1] = aa;
+                    availableSettings[selectedListViewItemId][3] = dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[selectedListViewItemId][2] = dataGridViewChannelSettings.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 3)
+                else if (m_CurCell.RowIndex == 3)
                 {
-                    뼥뼽[뼙뻱][1] = aa;
-                    뼥뼽[뼙뻱][3] = 뼥뼭.Rows[3].Cells[1].Value.ToString();
-                    뼥뼽[뼙뻱][2] = 뼥뼭.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[selectedListViewItemId][1] = aa;
+                    awaySettings[selectedListViewItemId][3] = dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[selectedListViewItemId][2] = dataGridViewChannelSettings.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 4)
+                else if (m_CurCell.RowIndex == 4)
                 {
-                    뼥뼍[뼙뻱][1] = aa;
-                    뼥뼍[뼙뻱][3] = 뼥뼭.Rows[3].Cells[1].Value.ToString();
-                    뼥뼍[뼙뻱][2] = 뼥뼭.Rows[2].Cells[1].Value.ToString();
+                    inMeetingSettings[selectedListViewItemId][1] = aa;
+                    inMeetingSettings[selectedListViewItemId][3] = dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString();
+                    inMeetingSettings[selectedListViewItemId][2] = dataGridViewChannelSettings.Rows[2].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 5)
+                else if (m_CurCell.RowIndex == 5)
                 {
-                    뼥뽘[뼙뻱][1] = aa;
-                    뼥뽘[뼙뻱][3] = 뼥뼭.Rows[3].Cells[1].Value.ToString();
-                    뼥뽘[뼙뻱][2] = 뼥뼭.Rows[2].Cells[1].Value.ToString();
+                    dndSettings[selectedListViewItemId][1] = aa;
+                    dndSettings[selectedListViewItemId][3] = dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString();
+                    dndSettings[selectedListViewItemId][2] = dataGridViewChannelSettings.Rows[2].Cells[1].Value.ToString();
                 }
 
                 // In save-all mode, each change is saved straight away.
                 if (mainConfigureForm.CheckIfSaveAll == true)
                 {
-                    뻶();
+                    SaveLightSettings();
                 }
             }
             catch (Exception exmess)

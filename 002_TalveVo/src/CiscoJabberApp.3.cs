@@ -31,114 +31,114 @@ namespace TalveVo
                 뼥뽁 = true;
 
                 // The six state rows are addressed by index throughout this class, and row i maps
-                // to the per-state arrays 뼥뻾, 뼥뻧, 뼥뻡, 뼥뼽, 뼥뼍 and 뼥뽘 in that order.
-                뼥뼀.RowCount = 6;
+                // to the per-state arrays incomingCallSettings, onCallSettings, availableSettings, awaySettings, inMeetingSettings and dndSettings in that order.
+                dataGridViewconfigure.RowCount = 6;
 
-                뼥뼀.Rows[0].Height = 58;
-                ((TextAndImageCell)뼥뼀.Rows[0].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("Incoming Call");
-                ((TextAndImageCell)뼥뼀.Rows[0].Cells[0]).Image = Properties.Resources.IncomingCall;
+                dataGridViewconfigure.Rows[0].Height = 58;
+                ((TextAndImageCell)dataGridViewconfigure.Rows[0].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("Incoming Call");
+                ((TextAndImageCell)dataGridViewconfigure.Rows[0].Cells[0]).Image = Properties.Resources.IncomingCall;
 
-                뼥뼀.Rows[1].Height = 58;
-                ((TextAndImageCell)뼥뼀.Rows[1].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("On Call");
-                ((TextAndImageCell)뼥뼀.Rows[1].Cells[0]).Image = Properties.Resources.OnCall;
+                dataGridViewconfigure.Rows[1].Height = 58;
+                ((TextAndImageCell)dataGridViewconfigure.Rows[1].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("On Call");
+                ((TextAndImageCell)dataGridViewconfigure.Rows[1].Cells[0]).Image = Properties.Resources.OnCall;
 
-                뼥뼀.Rows[2].Height = 58;
-                ((TextAndImageCell)뼥뼀.Rows[2].Cells[0]).Value = "Jabber/LYNC " + Localization.GetLocalizedString("Available");
-                ((TextAndImageCell)뼥뼀.Rows[2].Cells[0]).Image = Properties.Resources.Available;
+                dataGridViewconfigure.Rows[2].Height = 58;
+                ((TextAndImageCell)dataGridViewconfigure.Rows[2].Cells[0]).Value = "Jabber/LYNC " + Localization.GetLocalizedString("Available");
+                ((TextAndImageCell)dataGridViewconfigure.Rows[2].Cells[0]).Image = Properties.Resources.Available;
 
-                뼥뼀.Rows[3].Height = 58;
-                ((TextAndImageCell)뼥뼀.Rows[3].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("Away");
-                ((TextAndImageCell)뼥뼀.Rows[3].Cells[0]).Image = Properties.Resources.Away;
+                dataGridViewconfigure.Rows[3].Height = 58;
+                ((TextAndImageCell)dataGridViewconfigure.Rows[3].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("Away");
+                ((TextAndImageCell)dataGridViewconfigure.Rows[3].Cells[0]).Image = Properties.Resources.Away;
 
-                뼥뼀.Rows[4].Height = 58;
-                ((TextAndImageCell)뼥뼀.Rows[4].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("Meeting");
-                ((TextAndImageCell)뼥뼀.Rows[4].Cells[0]).Image = Properties.Resources.Meeting;
+                dataGridViewconfigure.Rows[4].Height = 58;
+                ((TextAndImageCell)dataGridViewconfigure.Rows[4].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("Meeting");
+                ((TextAndImageCell)dataGridViewconfigure.Rows[4].Cells[0]).Image = Properties.Resources.Meeting;
 
-                뼥뼀.Rows[5].Height = 59;
-                ((TextAndImageCell)뼥뼀.Rows[5].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("Do Not Disturb");
-                ((TextAndImageCell)뼥뼀.Rows[5].Cells[0]).Image = Properties.Resources.DoNoDisturb;
+                dataGridViewconfigure.Rows[5].Height = 59;
+                ((TextAndImageCell)dataGridViewconfigure.Rows[5].Cells[0]).Value = "Jabber/CUCM: " + Localization.GetLocalizedString("Do Not Disturb");
+                ((TextAndImageCell)dataGridViewconfigure.Rows[5].Cells[0]).Image = Properties.Resources.DoNoDisturb;
 
                 // The settings grid row order is fixed. Handlers write by index: 0 colour, 1 sound
                 // file, 2 pattern, 3 speed, 4 repeats, 5 audio, 6 ring type, 7 volume. Reordering
                 // these rows breaks every handler below.
-                뼥뼭.RowCount = 8;
+                dataGridViewChannelSettings.RowCount = 8;
 
-                뼥뼭.Rows[0].Height = 29;
-                뼥뼭.Rows[0].Cells[0].Value = Localization.GetLocalizedString("Color");
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[0].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[0].Cells[1]).Items.AddRange(뼥뼋);
+                dataGridViewChannelSettings.Rows[0].Height = 29;
+                dataGridViewChannelSettings.Rows[0].Cells[0].Value = Localization.GetLocalizedString("Color");
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[0].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[0].Cells[1]).Items.AddRange(FontAvailableOptions);
 
-                뼥뼭.Rows[1].Height = 29;
-                뼥뼭.Rows[1].Cells[0].Value = Localization.GetLocalizedString("SoundFile");
+                dataGridViewChannelSettings.Rows[1].Height = 29;
+                dataGridViewChannelSettings.Rows[1].Cells[0].Value = Localization.GetLocalizedString("SoundFile");
 
-                뼥뼭.Rows[2].Height = 29;
-                뼥뼭.Rows[2].Cells[0].Value = Localization.GetLocalizedString("Pattern");
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[2].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[2].Cells[1]).Items.AddRange(뼥뽐);
+                dataGridViewChannelSettings.Rows[2].Height = 29;
+                dataGridViewChannelSettings.Rows[2].Cells[0].Value = Localization.GetLocalizedString("Pattern");
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[2].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[2].Cells[1]).Items.AddRange(FlashSpeedAvailableOptions);
 
-                뼥뼭.Rows[3].Height = 29;
-                뼥뼭.Rows[3].Cells[0].Value = Localization.GetLocalizedString("Speed");
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[3].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[3].Cells[1]).Items.AddRange(뼥뼤);
+                dataGridViewChannelSettings.Rows[3].Height = 29;
+                dataGridViewChannelSettings.Rows[3].Cells[0].Value = Localization.GetLocalizedString("Speed");
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[3].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[3].Cells[1]).Items.AddRange(BrightnessAvailableOptions);
 
-                뼥뼭.Rows[4].Height = 29;
-                뼥뼭.Rows[4].Cells[0].Value = Localization.GetLocalizedString("Repeats");
+                dataGridViewChannelSettings.Rows[4].Height = 29;
+                dataGridViewChannelSettings.Rows[4].Cells[0].Value = Localization.GetLocalizedString("Repeats");
 
-                뼥뼭.Rows[5].Height = 29;
-                뼥뼭.Rows[5].Cells[0].Value = Localization.GetLocalizedString("Audio");
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[5].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[5].Cells[1]).Items.AddRange(뼥뻵);
+                dataGridViewChannelSettings.Rows[5].Height = 29;
+                dataGridViewChannelSettings.Rows[5].Cells[0].Value = Localization.GetLocalizedString("Audio");
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[5].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[5].Cells[1]).Items.AddRange(VolumeAvailableOptions);
 
-                뼥뼭.Rows[6].Height = 29;
-                뼥뼭.Rows[6].Cells[0].Value = Localization.GetLocalizedString("RingType");
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[6].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[6].Cells[1]).Items.AddRange(뼥뻿);
+                dataGridViewChannelSettings.Rows[6].Height = 29;
+                dataGridViewChannelSettings.Rows[6].Cells[0].Value = Localization.GetLocalizedString("RingType");
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[6].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[6].Cells[1]).Items.AddRange(RingModeAvailableOptions);
 
-                뼥뼭.Rows[7].Height = 29;
-                뼥뼭.Rows[7].Cells[0].Value = Localization.GetLocalizedString("Volume(%)");
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[7].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뼥뼭.Rows[7].Cells[1]).Items.AddRange(뼥뼜);
+                dataGridViewChannelSettings.Rows[7].Height = 29;
+                dataGridViewChannelSettings.Rows[7].Cells[0].Value = Localization.GetLocalizedString("Volume(%)");
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[7].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)dataGridViewChannelSettings.Rows[7].Cells[1]).Items.AddRange(NameDisplayAvailableOptions);
 
-                if (mainConfigureForm.lbCiscoJabberDevices.Items.Count > 0)
+                if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
                 {
                     // Setting the index to -1 before 0 makes SelectedIndexChanged fire even when
                     // item 0 was already selected, so the device-dependent settings are reloaded
                     // for the first device.
-                    mainConfigureForm.lbCiscoJabberDevices.SelectedIndex = -1;
-                    mainConfigureForm.lbCiscoJabberDevices.SelectedIndex = 0;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
                 }
 
-                RefreshSettingsGrid();
+                OnLink();
 
                 // AllCells is set first and then switched back to None so that the explicit width
                 // below sticks and is not recomputed from content later.
-                뼥뼀.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뼥뼀.Columns[0].Width = 뼥뼀.Width - 1;
-                뼥뼀.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                dataGridViewconfigure.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                dataGridViewconfigure.Columns[0].Width = dataGridViewconfigure.Width - 1;
+                dataGridViewconfigure.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 
                 // The six state rows share the grid height evenly. For a height of 350, each row
                 // gets 58 and the last gets 60, and the grid is then set to 351 so no scroll bar
                 // appears.
-                int RowHeights = 뼥뼀.Height / 6;
+                int RowHeights = dataGridViewconfigure.Height / 6;
                 for (int i = 0; i < 6; i++)
-                    뼥뼀.Rows[i].Height = RowHeights;
+                    dataGridViewconfigure.Rows[i].Height = RowHeights;
                 // The last row takes the 2 pixels that integer division drops, as the fixed height
                 // of 59 against 58 did above.
-                뼥뼀.Rows[5].Height = RowHeights + 2;
+                dataGridViewconfigure.Rows[5].Height = RowHeights + 2;
 
-                뼥뼀.Height = (RowHeights * 6) + 3;
+                dataGridViewconfigure.Height = (RowHeights * 6) + 3;
 
-                뼥뼭.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뼥뼭.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                dataGridViewChannelSettings.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                dataGridViewChannelSettings.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                 // The label column takes 2/5 of the width and the value column 3/5 plus 1. For a
                 // width of 300 that gives 120 and 181, and the grid becomes 302 wide.
-                뼥뼭.Columns[0].Width = (뼥뼭.Width / 5) * 2;
-                뼥뼭.Columns[1].Width = (뼥뼭.Width / 5) * 3 + 1/*slightly bigger so settings aligned*/;
-                뼥뼭.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                뼥뼭.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                dataGridViewChannelSettings.Columns[0].Width = (dataGridViewChannelSettings.Width / 5) * 2;
+                dataGridViewChannelSettings.Columns[1].Width = (dataGridViewChannelSettings.Width / 5) * 3 + 1/*slightly bigger so settings aligned*/;
+                dataGridViewChannelSettings.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                dataGridViewChannelSettings.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 // The grid width is rebuilt from the column widths so that integer rounding in the
                 // two fifths cannot leave a gap or force horizontal scrolling.
-                뼥뼭.Width = 뼥뼭.Columns[0].Width + 뼥뼭.Columns[1].Width+1;
+                dataGridViewChannelSettings.Width = dataGridViewChannelSettings.Columns[0].Width + dataGridViewChannelSettings.Columns[1].Width+1;
             }
             catch (Exception e)
             {
@@ -147,28 +147,28 @@ namespace TalveVo
 
         public void EnableDeviceFunctionsForActivities()
         {
-            for (int i = 0; i < mainConfigureForm.iCiscoJabberDevices; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                // Devices whose madecon contains "source" get slot 0 of every state reset to
+                // Devices whose activeClients contains "source" get slot 0 of every state reset to
                 // "None", so their colour follows the source.
-                if (mainConfigureForm.aoLorrenexDevices[i].madecon.Contains("source"))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains("source"))
                 {
-                    뼥뻾[i][0] = Localization.GetLocalizedString("None");
-                    뼥뻧[i][0] = Localization.GetLocalizedString("None");
-                    뼥뻡[i][0] = Localization.GetLocalizedString("None");
-                    뼥뼽[i][0] = Localization.GetLocalizedString("None");
-                    뼥뼍[i][0] = Localization.GetLocalizedString("None");
-                    뼥뽘[i][0] = Localization.GetLocalizedString("None");
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString("None");
+                    onCallSettings[i][0] = Localization.GetLocalizedString("None");
+                    availableSettings[i][0] = Localization.GetLocalizedString("None");
+                    awaySettings[i][0] = Localization.GetLocalizedString("None");
+                    inMeetingSettings[i][0] = Localization.GetLocalizedString("None");
+                    dndSettings[i][0] = Localization.GetLocalizedString("None");
                 }
             }
             // The grid may still be empty if initializeTypes has not run. Writing to row 0 then
             // would throw.
-            if (뼥뼭.RowCount != 0)
+            if (dataGridViewChannelSettings.RowCount != 0)
             {
                 // Grid row 0 holds the colour, so this keeps the visible colour in line with the
                 // reset slots before sending.
-                뼥뼭.Rows[0].Cells[1].Value = Localization.GetLocalizedString("None");
-                SendDeviceFunctions();
+                dataGridViewChannelSettings.Rows[0].Cells[1].Value = Localization.GetLocalizedString("None");
+                EnableAvailabilityFromDesiredPresence();
             }
         }
 
@@ -181,50 +181,50 @@ namespace TalveVo
             // their new values, and those after it do not.
             try
             {
-                // 뼙뻱 below zero means no device is selected. Every array below is indexed by it,
+                // selectedListViewItemId below zero means no device is selected. Every array below is indexed by it,
                 // so the handler must stop here.
-                if (뼙뻱 < 0)
+                if (selectedListViewItemId < 0)
                     return;
 
-                string strColor = 뼙뽝.SelectedItem.ToString();
-                뼥뼆 = 뼥뼀.CurrentCell;
-                뼥뼭.Rows[2].Cells[1].Value = strColor;
-                // 뼥뻶 is indexed by the selected state row, while the per-state arrays 뼥뻾…뽘 hold
+                string strColor = dataGridViewComboBoxCell_LineType2.SelectedItem.ToString();
+                m_CurCell = dataGridViewconfigure.CurrentCell;
+                dataGridViewChannelSettings.Rows[2].Cells[1].Value = strColor;
+                // 뼥뻶 is indexed by the selected state row, while the per-state arrays incomingCallSettings…뽘 hold
                 // this value in slot 2. Rows 0 to 5 pick the array in the order the states were
                 // laid out in initializeTypes.
-                뼥뻶[뼙뻱][뼥뼀.CurrentRow.Index] = strColor;
+                뼥뻶[selectedListViewItemId][dataGridViewconfigure.CurrentRow.Index] = strColor;
 
-                if (뼥뼆.RowIndex == 0)
-                    뼥뻾[뼙뻱][2] = strColor;
-                else if (뼥뼆.RowIndex == 1)
-                    뼥뻧[뼙뻱][2] = strColor;
-                else if (뼥뼆.RowIndex == 2)
-                    뼥뻡[뼙뻱][2] = strColor;
-                else if (뼥뼆.RowIndex == 3)
-                    뼥뼽[뼙뻱][2] = strColor;
-                else if (뼥뼆.RowIndex == 4)
-                    뼥뼍[뼙뻱][2] = strColor;
-                else if (뼥뼆.RowIndex == 5)
-                    뼥뽘[뼙뻱][2] = strColor;
+                if (m_CurCell.RowIndex == 0)
+                    incomingCallSettings[selectedListViewItemId][2] = strColor;
+                else if (m_CurCell.RowIndex == 1)
+                    onCallSettings[selectedListViewItemId][2] = strColor;
+                else if (m_CurCell.RowIndex == 2)
+                    availableSettings[selectedListViewItemId][2] = strColor;
+                else if (m_CurCell.RowIndex == 3)
+                    awaySettings[selectedListViewItemId][2] = strColor;
+                else if (m_CurCell.RowIndex == 4)
+                    inMeetingSettings[selectedListViewItemId][2] = strColor;
+                else if (m_CurCell.RowIndex == 5)
+                    dndSettings[selectedListViewItemId][2] = strColor;
 
-                if (mainConfigureForm.m_bAutoUpdate)
-                    UpdateDeviceFunctions();
+                if (mainConfigureForm.CheckIfSaveAll)
+                    SaveLightSettings();
 
-                // The current row is read again after UpdateDeviceFunctions has run, and the
+                // The current row is read again after SaveLightSettings has run, and the
                 // colour is taken back from grid row 2 rather than from strColor.
-                int iSelectedRow = 뼥뼀.CurrentRow.Index;
-                string strColorOnTheDevice = 뼥뼭.Rows[2].Cells[1].Value.ToString();
-                mainConfigureForm.aoLorrenexDevices[뼙뻱].colour = strColorOnTheDevice;
+                int iSelectedRow = dataGridViewconfigure.CurrentRow.Index;
+                string strColorOnTheDevice = dataGridViewChannelSettings.Rows[2].Cells[1].Value.ToString();
+                mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].flashSetting = strColorOnTheDevice;
 
-                // The device is changed at once only when the edited row is the state 뼥뼬 currently
+                // The device is changed at once only when the edited row is the state jabberStatus currently
                 // holds. Edits to other states are stored and sent later through
-                // UpdateDeviceFunctions.
-                if (뼥뼬.Equals(뼥뽄[iSelectedRow]))
+                // SaveLightSettings.
+                if (jabberStatus.Equals(PresenceStates[iSelectedRow]))
                 {
-                    byte bDeviceType = mainConfigureForm.m_cPreferencesUtils.aoDevInfo[뼙뻱].byDeviceType;
+                    byte bDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType;
 
                     // These device types take the standard or custom colour path. Types 1 and 2
-                    // use the ODC calls below, and any other type gets no immediate device
+                    // use the blink calls below, and any other type gets no immediate device
                     // command.
                     if ((bDeviceType == 3) || (bDeviceType == 15) || (bDeviceType == 23) || (bDeviceType == 17) || (bDeviceType == 12) ||
                         (bDeviceType == 4) || (bDeviceType == 16) || (bDeviceType == 24) || (bDeviceType == 21) || (bDeviceType == 7) ||
@@ -233,43 +233,43 @@ namespace TalveVo
                     {
                         if (strColorOnTheDevice.Equals(Localization.GetLocalizedString("Standard")))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].DoStandardColors();
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].SendCall();
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StopLightFlash();
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].UpdateLight();
                         }
-                        else if (뼥뼬.Equals("source"))
+                        else if (jabberStatus.Equals("source"))
                         {
                         }
                         else
                         {
-                            // SendCall is issued before DoCustomColors and the intensity level, so
-                            // the custom colour settings follow the call command.
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].SendCall();
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].DoCustomColors();
+                            // UpdateLight is issued before StartLightFlash and the flash speed, so
+                            // the flash settings follow the light command.
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].UpdateLight();
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StartLightFlash();
 
-                            // "Bright", "Half" and "Low" map to intensity levels 1, 2 and 3. Any
-                            // other colour text leaves the intensity unchanged.
+                            // "Bright", "Half" and "Low" map to flash speeds 1, 2 and 3. Any
+                            // other text leaves the speed unchanged.
                             if (strColorOnTheDevice.Equals(Localization.GetLocalizedString("Bright")))
-                                mainConfigureForm.aoLorrenexDevices[뼙뻱].SetIntensityLevel(1);
+                                mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SelectLightFlashSpeed(1);
                             else if (strColorOnTheDevice.Equals(Localization.GetLocalizedString("Half")))
-                                mainConfigureForm.aoLorrenexDevices[뼙뻱].SetIntensityLevel(2);
+                                mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SelectLightFlashSpeed(2);
                             else if (strColorOnTheDevice.Equals(Localization.GetLocalizedString("Low")))
-                                mainConfigureForm.aoLorrenexDevices[뼙뻱].SetIntensityLevel(3);
+                                mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SelectLightFlashSpeed(3);
                         }
                     }
                     else if ((bDeviceType == 1) || (bDeviceType == 2))
                     {
                         if (strColorOnTheDevice.Equals(Localization.GetLocalizedString("Standard")))
                         {
-                            // The standard-colour flag is set before the ODC calls, so those calls
+                            // The standard-colour flag is set before the blink calls, so those calls
                             // see the new mode.
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].bIsStandardColor = true;
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].ODCSetDoNotLight();
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].SendCall();
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].UpdateLight();
                         }
-                        else if (!뼥뼬.Equals("source"))
+                        else if (!jabberStatus.Equals("source"))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].bIsStandardColor = false;
-                            mainConfigureForm.aoLorrenexDevices[뼙뻱].SetODCBehavior(false, "source");
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].lightOff = false;
+                            mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].Blink(false, "source");
                         }
                     }
                 }
@@ -282,45 +282,45 @@ namespace TalveVo
         {
             try
             {
-                if (뼙뻱 < 0)
+                if (selectedListViewItemId < 0)
                     return;
 
-                string strSound = 뼙뽉.SelectedItem.ToString();
-                뼥뼆 = 뼥뼀.CurrentCell;
-                뼥뼭.Rows[3].Cells[1].Value = strSound;
-                뼥뽓[뼙뻱][뼥뼀.CurrentRow.Index] = strSound;
+                string strSound = dataGridViewComboBoxCell_LineType3.SelectedItem.ToString();
+                m_CurCell = dataGridViewconfigure.CurrentCell;
+                dataGridViewChannelSettings.Rows[3].Cells[1].Value = strSound;
+                뼥뽓[selectedListViewItemId][dataGridViewconfigure.CurrentRow.Index] = strSound;
 
-                if (뼥뼆.RowIndex == 0)
-                    뼥뻾[뼙뻱][3] = strSound;
-                else if (뼥뼆.RowIndex == 1)
-                    뼥뻧[뼙뻱][3] = strSound;
-                else if (뼥뼆.RowIndex == 2)
-                    뼥뻡[뼙뻱][3] = strSound;
-                else if (뼥뼆.RowIndex == 3)
-                    뼥뼽[뼙뻱][3] = strSound;
-                else if (뼥뼆.RowIndex == 4)
-                    뼥뼍[뼙뻱][3] = strSound;
-                else if (뼥뼆.RowIndex == 5)
-                    뼥뽘[뼙뻱][3] = strSound;
+                if (m_CurCell.RowIndex == 0)
+                    incomingCallSettings[selectedListViewItemId][3] = strSound;
+                else if (m_CurCell.RowIndex == 1)
+                    onCallSettings[selectedListViewItemId][3] = strSound;
+                else if (m_CurCell.RowIndex == 2)
+                    availableSettings[selectedListViewItemId][3] = strSound;
+                else if (m_CurCell.RowIndex == 3)
+                    awaySettings[selectedListViewItemId][3] = strSound;
+                else if (m_CurCell.RowIndex == 4)
+                    inMeetingSettings[selectedListViewItemId][3] = strSound;
+                else if (m_CurCell.RowIndex == 5)
+                    dndSettings[selectedListViewItemId][3] = strSound;
 
-                if (mainConfigureForm.m_bAutoUpdate)
-                    UpdateDeviceFunctions();
+                if (mainConfigureForm.CheckIfSaveAll)
+                    SaveLightSettings();
 
-                int iSelectedRow = 뼥뼀.CurrentRow.Index;
-                if (뼥뼬.Equals(뼥뽄[iSelectedRow]))
+                int iSelectedRow = dataGridViewconfigure.CurrentRow.Index;
+                if (jabberStatus.Equals(PresenceStates[iSelectedRow]))
                 {
-                    string strAudio = 뼥뼭.Rows[3].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].tones = strAudio;
+                    string strAudio = dataGridViewChannelSettings.Rows[3].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].soundSetting = strAudio;
 
                     // Only "Off" and "2" trigger a device call. Other audio values are stored in
-                    // tones without being sent.
+                    // soundSetting without being sent.
                     if (strAudio.Equals(Localization.GetLocalizedString("Off")))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].TurnOffAudio();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetLightDim();
                     }
                     else if (strAudio.Equals(Localization.GetLocalizedString("2")))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].SetAudio();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].ClearLightDim();
                     }
                 }
             }
@@ -332,107 +332,107 @@ namespace TalveVo
         {
             try
             {
-                if (뼙뻱 < 0)
+                if (selectedListViewItemId < 0)
                     return;
 
-                byte bDeviceType = mainConfigureForm.m_cPreferencesUtils.aoDevInfo[뼙뻱].byDeviceType;
-                string strCalled = 뼙뼄.SelectedItem.ToString();
-                뼥뼆 = 뼥뼀.CurrentCell;
-                뼥뼭.Rows[4].Cells[1].Value = strCalled;
+                byte bDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType;
+                string strCalled = dataGridViewComboBoxCell_LineType4.SelectedItem.ToString();
+                m_CurCell = dataGridViewconfigure.CurrentCell;
+                dataGridViewChannelSettings.Rows[4].Cells[1].Value = strCalled;
 
                 // Rows 4, 5 and 6 are kept consistent with each other. "Off" forces the pattern to
                 // "None" and the ring type to "2", and leaving "Off" replaces those placeholders
                 // with "Pulse" and "Solid".
                 if (strCalled.Equals(Localization.GetLocalizedString("Off")))
                 {
-                    뼥뼭.Rows[5].Cells[1].Value = Localization.GetLocalizedString("None");
-                    뼥뼭.Rows[6].Cells[1].Value = Localization.GetLocalizedString("2");
+                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString("None");
+                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString("2");
                 }
                 else
                 {
-                    if (뼥뼭.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("None")))
-                        뼥뼭.Rows[5].Cells[1].Value = Localization.GetLocalizedString("Pulse");
+                    if (dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("None")))
+                        dataGridViewChannelSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString("Pulse");
 
-                    if (뼥뼭.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("2")))
-                        뼥뼭.Rows[6].Cells[1].Value = Localization.GetLocalizedString("Solid");
+                    if (dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("2")))
+                        dataGridViewChannelSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString("Solid");
                 }
 
                 // Pattern commands are sent only when both the called state and the pattern are
                 // active. Otherwise the settings and sound are resent as they stand.
-                if ((!strCalled.Equals(Localization.GetLocalizedString("Off"))) && (!뼥뼭.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("None"))))
+                if ((!strCalled.Equals(Localization.GetLocalizedString("Off"))) && (!dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("None"))))
                 {
                     // The lookup tables compare English names, so localized grid text must be
                     // turned back to en-US first. Otherwise every lookup falls to its default.
                     byte bStatusIndex = getColourNumberForStatus(bDeviceType, Localization.GetEnUsStringFromLocalizedString(strCalled));
-                    byte bPattern = GetFlashNumber(Localization.GetEnUsStringFromLocalizedString(뼥뼭.Rows[5].Cells[1].Value.ToString()));
+                    byte bPattern = GetFlashNumber(Localization.GetEnUsStringFromLocalizedString(dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString()));
 
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SetColourNumberForStatus(bStatusIndex);
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SetPattern();
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SetFreqPattern();
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SetSpeedPattern(bPattern);
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SelectMusicToPlay(bStatusIndex);
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetMusicVolume(bPattern);
                     // This pauses 300 ms on the UI thread between the pattern commands and
-                    // SendSettings. The form does not respond during the pause, and removing it
+                    // StopMusicPlay. The form does not respond during the pause, and removing it
                     // changes the timing of what the device receives.
                     System.Threading.Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SendSettings();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StopMusicPlay();
 
-                    int iSelectedRow = 뼥뼀.CurrentRow.Index;
+                    int iSelectedRow = dataGridViewconfigure.CurrentRow.Index;
                     // The repeat is sent again only for the live state, and only when the ring
                     // type is "SlowingWhite", because the pattern setup above resets the
                     // frequency.
-                    if (뼥뼬.Equals(뼥뽄[iSelectedRow]) && (뼥뼭.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("SlowingWhite"))))
+                    if (jabberStatus.Equals(PresenceStates[iSelectedRow]) && (dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("SlowingWhite"))))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].SetFreqPattern();
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].SendRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetMusicRepeat();
                     }
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SendSettings();
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SendSound();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetVolumeMute();
                 }
 
                 // All three coupled slots, 4, 5 and 6, are stored together, so that the per-state
                 // record matches the adjusted grid.
-                if (뼥뼆.RowIndex == 0)
+                if (m_CurCell.RowIndex == 0)
                 {
-                    뼥뻾[뼙뻱][4] = strCalled;
-                    뼥뻾[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뻾[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedListViewItemId][4] = strCalled;
+                    incomingCallSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 1)
+                else if (m_CurCell.RowIndex == 1)
                 {
-                    뼥뻧[뼙뻱][4] = strCalled;
-                    뼥뻧[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뻧[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[selectedListViewItemId][4] = strCalled;
+                    onCallSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 2)
+                else if (m_CurCell.RowIndex == 2)
                 {
-                    뼥뻡[뼙뻱][4] = strCalled;
-                    뼥뻡[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뻡[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    availableSettings[selectedListViewItemId][4] = strCalled;
+                    availableSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    availableSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 3)
+                else if (m_CurCell.RowIndex == 3)
                 {
-                    뼥뼽[뼙뻱][4] = strCalled;
-                    뼥뼽[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뼽[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    awaySettings[selectedListViewItemId][4] = strCalled;
+                    awaySettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    awaySettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 4)
+                else if (m_CurCell.RowIndex == 4)
                 {
-                    뼥뼍[뼙뻱][4] = strCalled;
-                    뼥뼍[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뼍[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    inMeetingSettings[selectedListViewItemId][4] = strCalled;
+                    inMeetingSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    inMeetingSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 5)
+                else if (m_CurCell.RowIndex == 5)
                 {
-                    뼥뽘[뼙뻱][4] = strCalled;
-                    뼥뽘[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뽘[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    dndSettings[selectedListViewItemId][4] = strCalled;
+                    dndSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    dndSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.m_bAutoUpdate)
-                    UpdateDeviceFunctions();
+                if (mainConfigureForm.CheckIfSaveAll)
+                    SaveLightSettings();
             }
             catch (Exception ex)
             {
@@ -442,33 +442,33 @@ namespace TalveVo
         {
             try
             {
-                if (뼙뻱 < 0)
+                if (selectedListViewItemId < 0)
                     return;
 
-                byte bDeviceType = mainConfigureForm.m_cPreferencesUtils.aoDevInfo[뼙뻱].byDeviceType;
-                string strBackground = 뼙뼎.SelectedItem.ToString();
-                뼥뼆 = 뼥뼀.CurrentCell;
-                뼥뼭.Rows[5].Cells[1].Value = strBackground;
+                byte bDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType;
+                string strBackground = dataGridViewComboBoxCell_LineType5.SelectedItem.ToString();
+                m_CurCell = dataGridViewconfigure.CurrentCell;
+                dataGridViewChannelSettings.Rows[5].Cells[1].Value = strBackground;
 
                 // This mirrors the rule in cbCalledState_Change, but it reads the called state
                 // from grid row 4 instead of from the event's combo box.
-                if ((!뼥뼭.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("Off"))) && (!strBackground.Equals(Localization.GetLocalizedString("None"))))
+                if ((!dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("Off"))) && (!strBackground.Equals(Localization.GetLocalizedString("None"))))
                 {
-                    byte bStatusIndex = getColourNumberForStatus(bDeviceType, Localization.GetEnUsStringFromLocalizedString(뼥뼭.Rows[4].Cells[1].Value.ToString()));
+                    byte bStatusIndex = getColourNumberForStatus(bDeviceType, Localization.GetEnUsStringFromLocalizedString(dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString()));
                     byte bPattern = GetFlashNumber(Localization.GetEnUsStringFromLocalizedString(strBackground));
 
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SetColourNumberForStatus(bStatusIndex);
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SetPattern();
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SetFreqPattern();
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SetSpeedPattern(bPattern);
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SelectMusicToPlay(bStatusIndex);
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetMusicVolume(bPattern);
                     System.Threading.Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SendSettings();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StopMusicPlay();
 
-                    int iSelectedRow = 뼥뼀.CurrentRow.Index;
-                    if (뼥뼬.Equals(뼥뽄[iSelectedRow]) && (뼥뼭.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("SlowingWhite"))))
+                    int iSelectedRow = dataGridViewconfigure.CurrentRow.Index;
+                    if (jabberStatus.Equals(PresenceStates[iSelectedRow]) && (dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString("SlowingWhite"))))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].SetFreqPattern();
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].SendRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetMusicRepeat();
                     }
                 }
                 else
@@ -477,52 +477,52 @@ namespace TalveVo
                     // rows agree before they are stored.
                     if (strBackground.Equals(Localization.GetLocalizedString("None")))
                     {
-                        뼥뼭.Rows[4].Cells[1].Value = Localization.GetLocalizedString("Off");
-                        뼥뼭.Rows[6].Cells[1].Value = Localization.GetLocalizedString("2");
+                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString("Off");
+                        dataGridViewChannelSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString("2");
                     }
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SendSettings();
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].SendSound();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetVolumeMute();
                 }
 
-                if (뼥뼆.RowIndex == 0)
+                if (m_CurCell.RowIndex == 0)
                 {
-                    뼥뻾[뼙뻱][5] = strBackground;
-                    뼥뻾[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뻾[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedListViewItemId][5] = strBackground;
+                    incomingCallSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 1)
+                else if (m_CurCell.RowIndex == 1)
                 {
-                    뼥뻧[뼙뻱][5] = strBackground;
-                    뼥뻧[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뻧[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[selectedListViewItemId][5] = strBackground;
+                    onCallSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 2)
+                else if (m_CurCell.RowIndex == 2)
                 {
-                    뼥뻡[뼙뻱][5] = strBackground;
-                    뼥뻡[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뻡[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    availableSettings[selectedListViewItemId][5] = strBackground;
+                    availableSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    availableSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 3)
+                else if (m_CurCell.RowIndex == 3)
                 {
-                    뼥뼽[뼙뻱][5] = strBackground;
-                    뼥뼽[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뼽[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    awaySettings[selectedListViewItemId][5] = strBackground;
+                    awaySettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    awaySettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 4)
+                else if (m_CurCell.RowIndex == 4)
                 {
-                    뼥뼍[뼙뻱][5] = strBackground;
-                    뼥뼍[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뼍[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    inMeetingSettings[selectedListViewItemId][5] = strBackground;
+                    inMeetingSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    inMeetingSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
-                else if (뼥뼆.RowIndex == 5)
+                else if (m_CurCell.RowIndex == 5)
                 {
-                    뼥뽘[뼙뻱][5] = strBackground;
-                    뼥뽘[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뽘[뼙뻱][6] = 뼥뼭.Rows[6].Cells[1].Value.ToString();
+                    dndSettings[selectedListViewItemId][5] = strBackground;
+                    dndSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    dndSettings[selectedListViewItemId][6] = dataGridViewChannelSettings.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.m_bAutoUpdate)
-                    UpdateDeviceFunctions();
+                if (mainConfigureForm.CheckIfSaveAll)
+                    SaveLightSettings();
             }
             catch (Exception ex)
             {
@@ -532,88 +532,88 @@ namespace TalveVo
         {
             try
             {
-                if (뼙뻱 < 0)
+                if (selectedListViewItemId < 0)
                     return;
 
-                string strStatus = 뼥뼾.SelectedItem.ToString();
-                뼥뼆 = 뼥뼀.CurrentCell;
-                뼥뼭.Rows[6].Cells[1].Value = strStatus;
+                string strStatus = dataGridViewComboBoxCell_LineType6.SelectedItem.ToString();
+                m_CurCell = dataGridViewconfigure.CurrentCell;
+                dataGridViewChannelSettings.Rows[6].Cells[1].Value = strStatus;
 
                 // Ring type "2" clears the called state and the pattern, keeping the same
                 // three-row rule as the other handlers.
                 if (strStatus.Equals(Localization.GetLocalizedString("2")))
                 {
-                    뼥뼭.Rows[4].Cells[1].Value = Localization.GetLocalizedString("Off");
-                    뼥뼭.Rows[5].Cells[1].Value = Localization.GetLocalizedString("None");
+                    dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString("Off");
+                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString("None");
                 }
 
                 // The called and pattern slots are stored even when unchanged, because the "2"
                 // rule above may have rewritten them.
-                if (뼥뼆.RowIndex == 0)
+                if (m_CurCell.RowIndex == 0)
                 {
-                    뼥뻾[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뻾[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뻾[뼙뻱][6] = strStatus;
+                    incomingCallSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedListViewItemId][6] = strStatus;
                 }
-                else if (뼥뼆.RowIndex == 1)
+                else if (m_CurCell.RowIndex == 1)
                 {
-                    뼥뻧[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뻧[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뻧[뼙뻱][6] = strStatus;
+                    onCallSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[selectedListViewItemId][6] = strStatus;
                 }
-                else if (뼥뼆.RowIndex == 2)
+                else if (m_CurCell.RowIndex == 2)
                 {
-                    뼥뻡[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뻡[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뻡[뼙뻱][6] = strStatus;
+                    availableSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    availableSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    availableSettings[selectedListViewItemId][6] = strStatus;
                 }
-                else if (뼥뼆.RowIndex == 3)
+                else if (m_CurCell.RowIndex == 3)
                 {
-                    뼥뼽[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뼽[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뼽[뼙뻱][6] = strStatus;
+                    awaySettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    awaySettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    awaySettings[selectedListViewItemId][6] = strStatus;
                 }
-                else if (뼥뼆.RowIndex == 4)
+                else if (m_CurCell.RowIndex == 4)
                 {
-                    뼥뼍[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뼍[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뼍[뼙뻱][6] = strStatus;
+                    inMeetingSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    inMeetingSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    inMeetingSettings[selectedListViewItemId][6] = strStatus;
                 }
-                else if (뼥뼆.RowIndex == 5)
+                else if (m_CurCell.RowIndex == 5)
                 {
-                    뼥뽘[뼙뻱][4] = 뼥뼭.Rows[4].Cells[1].Value.ToString();
-                    뼥뽘[뼙뻱][5] = 뼥뼭.Rows[5].Cells[1].Value.ToString();
-                    뼥뽘[뼙뻱][6] = strStatus;
+                    dndSettings[selectedListViewItemId][4] = dataGridViewChannelSettings.Rows[4].Cells[1].Value.ToString();
+                    dndSettings[selectedListViewItemId][5] = dataGridViewChannelSettings.Rows[5].Cells[1].Value.ToString();
+                    dndSettings[selectedListViewItemId][6] = strStatus;
                 }
 
-                int iSelectedRow = 뼥뼀.CurrentRow.Index;
-                if (뼥뼬.Equals(뼥뽄[iSelectedRow]))
+                int iSelectedRow = dataGridViewconfigure.CurrentRow.Index;
+                if (jabberStatus.Equals(PresenceStates[iSelectedRow]))
                 {
                     if (strStatus.Equals(Localization.GetLocalizedString("Solid")))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].DoSolid();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].ClearMusicRepeat();
                     }
                     else if (strStatus.Equals(Localization.GetLocalizedString("SlowingWhite")))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].SendRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetMusicRepeat();
                     }
                     else if (strStatus.Equals(Localization.GetLocalizedString("2")))
                     {
-                        뼥뼭.Rows[4].Cells[1].Value = Localization.GetLocalizedString("Off");
-                        뼥뼭.Rows[5].Cells[1].Value = Localization.GetLocalizedString("None");
+                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString("Off");
+                        dataGridViewChannelSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString("None");
 
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].DoSolid();
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].SendSettings();
-                        mainConfigureForm.aoLorrenexDevices[뼙뻱].SendSound();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetVolumeMute();
                     }
 
                     // This runs after any ring type change on the live state, so the device can
-                    // re-evaluate its call state against 뼥뼬.
-                    mainConfigureForm.aoLorrenexDevices[뼙뻱].CheckAndChangeCallStates(뼥뼬);
+                    // re-evaluate its call state against jabberStatus.
+                    mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].SetFeatherLightFromPresence(jabberStatus);
                 }
 
-                if (mainConfigureForm.m_bAutoUpdate)
-                    UpdateDeviceFunctions();
+                if (mainConfigureForm.CheckIfSaveAll)
+                    SaveLightSettings();
             }
             catch (Exception ex)
             {
@@ -623,20 +623,20 @@ namespace TalveVo
         {
             try
             {
-                if (뼙뻱 < 0)
+                if (selectedListViewItemId < 0)
                     return;
 
-                string strBackground = 뼥뻽.SelectedItem.ToString();
-                뼥뼆 = 뼥뼀.CurrentCell;
-                뼥뼭.Rows[7].Cells[1].Value = strBackground;
+                string strBackground = dataGridViewComboBoxCell_LineType7.SelectedItem.ToString();
+                m_CurCell = dataGridViewconfigure.CurrentCell;
+                dataGridViewChannelSettings.Rows[7].Cells[1].Value = strBackground;
 
                 // Only state row 0 stores the volume, in slot 7. For other rows, the grid shows
                 // the value but it is not kept per state.
-                if (뼥뼆.RowIndex == 0)
-                    뼥뻾[뼙뻱][7] = strBackground;
+                if (m_CurCell.RowIndex == 0)
+                    incomingCallSettings[selectedListViewItemId][7] = strBackground;
 
-                if (mainConfigureForm.m_bAutoUpdate)
-                    UpdateDeviceFunctions();
+                if (mainConfigureForm.CheckIfSaveAll)
+                    SaveLightSettings();
             }
             catch (Exception ex)
             {

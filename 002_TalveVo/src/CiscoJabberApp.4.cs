@@ -2,16 +2,8 @@ using System;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
-using Applications.LorrenexAssistedUSB.Common.Devices;
 using System.Net.NetworkInformation;
-using Jabber_DLL;
-using Hid;
-using JabApp;
-using Jabber_DLL.Enum;
-using Applications.LorrenexAssistedUSB.Common.Devices.KEYBOARD;
-using Device.Net;
 using System.Net.WebSockets;
-using Applications.LorrenexAssistedUSB.Common.CallControl;
 
 namespace TalveVo
 {
@@ -23,33 +15,33 @@ namespace TalveVo
         /// </summary>
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {
-            for (int i = 0; i < MainConfigureForm.Count_JabberDevices; i++)
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].mMatchPattern.Contains(DeviceManager.NAME_OF_LORRENEX_PC_USB_DEVICE))
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(DeviceManager.NAME_OF_LORRENEX_PC_USB_DEVICE))
                 {
-                    뼥뻾[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
-                    뼥뻧[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
-                    뼥뻡[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
-                    뼥뼽[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
-                    뼥뼍[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
-                    뼥뽘[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
+                    onCallSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
+                    availableSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
+                    awaySettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
+                    inMeetingSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
+                    dndSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
                 }
             }
-            if (뼥뼭.RowCount != 0)
+            if (dataGridViewChannelSettings.RowCount != 0)
             {
-                뼥뼭.Rows[0].Cells[1].Value = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
+                dataGridViewChannelSettings.Rows[0].Cells[1].Value = Localization.GetLocalizedString(LocalizeString.STRING_ID_13);
 
                 EnableAvailabilityFromDesiredPresence();
 
-                if (mainConfigureForm.Available_Activity)
+                if (mainConfigureForm.ShowSecondGrid)
                 {
-                    ApplyAvailableActivity();
+                    UpdateDeviceStatus();
                 }
             }
         }
         public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
         {
-            if (뼥뼭.RowCount != 0)
+            if (dataGridViewChannelSettings.RowCount != 0)
             {
                 EnableAvailabilityFromDesiredPresence();
             }
@@ -58,21 +50,21 @@ namespace TalveVo
         {
             // Only devices that do not match the USB device name are marked unavailable; matching
             // devices keep their slot text.
-            for (int i = 0; i < mainConfigureForm.JabberDevicesCount; i++)
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                if (!mainConfigureForm.aoLorrenexDevices[i].mMatchPattern.Contains(DeviceManager.NAME_OF_LORRENEX_PC_USB_DEVICE))
+                if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(DeviceManager.NAME_OF_LORRENEX_PC_USB_DEVICE))
                 {
-                    뼥뻾[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
-                    뼥뻧[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
-                    뼥뻡[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
-                    뼥뼽[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
-                    뼥뼍[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
-                    뼥뽘[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
+                    onCallSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
+                    availableSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
+                    awaySettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
+                    inMeetingSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
+                    dndSettings[i][0] = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
                 }
             }
-            if (뼥뼭.RowCount != 0)
+            if (dataGridViewChannelSettings.RowCount != 0)
             {
-                뼥뼭.Rows[0].Cells[1].Value = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
+                dataGridViewChannelSettings.Rows[0].Cells[1].Value = Localization.GetLocalizedString(LocalizeString.STRING_ID_14);
 
                 DisableAvailabilityFromDesiredPresence();
             }
@@ -81,14 +73,14 @@ namespace TalveVo
         {
             // The grid is never enabled while the activity option is off, but this method never
             // disables it either.
-            if (mainConfigureForm.Available_Activity)
+            if (mainConfigureForm.ShowSecondGrid)
             {
-                뼥뼭.Enabled = true;
+                dataGridViewChannelSettings.Enabled = true;
             }
         }
         internal void DisableAvailabilityFromDesiredPresence()
         {
-            뼥뼭.Enabled = false;
+            dataGridViewChannelSettings.Enabled = false;
         }
         /// <summary>
         /// Re-selects the grid so selection-dependent state refreshes once the link is up; any
@@ -99,35 +91,35 @@ namespace TalveVo
         {
             try
             {
-                DataGridViewCell oldSelected = 뼥뼀.CurrentCell;
+                DataGridViewCell oldSelected = dataGridViewconfigure.CurrentCell;
                 if (oldSelected == null)
                 {
-                    뼥뼀.CurrentCell = 뼥뼀.Rows[1].Cells[0];
-                    뼥뼀.CurrentCell = 뼥뼀.Rows[0].Cells[0];
+                    dataGridViewconfigure.CurrentCell = dataGridViewconfigure.Rows[1].Cells[0];
+                    dataGridViewconfigure.CurrentCell = dataGridViewconfigure.Rows[0].Cells[0];
                 }
                 else
                 {
                     // Moving the current cell through rows 1 and 0 before restoring the old cell
                     // forces selection-change handling even when the old cell equals row 0, cell
                     // 0.
-                    뼥뼀.CurrentCell = 뼥뼀.Rows[1].Cells[0];
-                    뼥뼀.CurrentCell = 뼥뼀.Rows[0].Cells[0];
-                    뼥뼀.CurrentCell = oldSelected;
+                    dataGridViewconfigure.CurrentCell = dataGridViewconfigure.Rows[1].Cells[0];
+                    dataGridViewconfigure.CurrentCell = dataGridViewconfigure.Rows[0].Cells[0];
+                    dataGridViewconfigure.CurrentCell = oldSelected;
                 }
 
                 // A negative index means no device is selected, so the grid keeps its current
                 // enabled state.
-                if (뼙뻱 >= 0)
+                if (selectedListViewItemId >= 0)
                 {
                     // The grid is enabled only when the activity option is on, the flag holds, and
                     // the selected device matches the USB device name.
-                    if (mainConfigureForm.Available_Activity == true && 뼙뽈 == true && mainConfigureForm.aoLorrenexDevices[뼙뻱].mMatchPattern.Contains(DeviceManager.NAME_OF_LORRENEX_PC_USB_DEVICE))
+                    if (mainConfigureForm.ShowSecondGrid == true && 뼙뽈 == true && mainConfigureForm.aoLorrenexDevices[selectedListViewItemId].activeClients.Contains(DeviceManager.NAME_OF_LORRENEX_PC_USB_DEVICE))
                     {
-                        뼥뼭.Enabled = true;
+                        dataGridViewChannelSettings.Enabled = true;
                     }
                     else
                     {
-                        뼥뼭.Enabled = false;
+                        dataGridViewChannelSettings.Enabled = false;
                     }
                 }
             }

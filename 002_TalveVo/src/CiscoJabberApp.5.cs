@@ -17,12 +17,12 @@ namespace TalveVo
                 // Blocks until whoever holds the shared settings event sets it. The whole
                 // read-translate-save sequence runs while other users of the same event are held
                 // back.
-                mainConfigureForm.settingsSyncEvent.WaitOne();
+                mainConfigureForm.mutexObject.WaitOne();
                 // Closes the gate again so that other code waiting on this event blocks until the
                 // Set after Save. Nothing in this method sets it on any path except the normal
                 // end. If an index is out of range and throws before then, the event stays reset
                 // and nothing is saved.
-                mainConfigureForm.settingsSyncEvent.Reset();
+                mainConfigureForm.mutexObject.Reset();
                 // Each value is translated from the current UI language back to English before it
                 // is stored, so the settings hold the same text whatever language the form shows.
                 // A value that translates to null or empty is skipped. The stored setting then
@@ -572,7 +572,7 @@ namespace TalveVo
                 ConfigSettingsCjab.Default.Save();
                 // Reopens the gate that was closed at the start. This happens only after Save
                 // returns, so code waiting on the event sees the saved values.
-                mainConfigureForm.settingsSyncEvent.Set();
+                mainConfigureForm.mutexObject.Set();
             }
     }
 }

@@ -83,72 +83,72 @@ namespace TalveVo
             // Each entry is replaced in place by its localized text. A second call would look up
             // already localized strings, and the later Equals checks compare against localized
             // text, so this must run exactly once, before any grid is filled.
-            for (int i = 0; i < 뼥뼙.Length; i++)
+            for (int i = 0; i < LightAvailableOptions.Length; i++)
             {
-                뼥뼙[i] = Localization.GetLocalizedString(뼥뼙[i]);
+                LightAvailableOptions[i] = Localization.GetLocalizedString(LightAvailableOptions[i]);
             }
 
-            for (int j = 0; j < 뼥뼥.Length; j++)
+            for (int j = 0; j < LightAvailableOptions1.Length; j++)
             {
-                뼥뼥[j] = Localization.GetLocalizedString(뼥뼥[j]);
+                LightAvailableOptions1[j] = Localization.GetLocalizedString(LightAvailableOptions1[j]);
             }
 
-            for (int k = 0; k < 뼥뼤.Length; k++)
+            for (int k = 0; k < BrightnessAvailableOptions.Length; k++)
             {
-                뼥뼤[k] = Localization.GetLocalizedString(뼥뼤[k]);
+                BrightnessAvailableOptions[k] = Localization.GetLocalizedString(BrightnessAvailableOptions[k]);
             }
 
-            for (int l = 0; l < 뼥뽐.Length; l++)
+            for (int l = 0; l < FlashSpeedAvailableOptions.Length; l++)
             {
-                뼥뽐[l] = Localization.GetLocalizedString(뼥뽐[l]);
+                FlashSpeedAvailableOptions[l] = Localization.GetLocalizedString(FlashSpeedAvailableOptions[l]);
             }
 
-            for (int m = 0; m < 뼥뼓.Length; m++)
+            for (int m = 0; m < SoundAvailableOptions.Length; m++)
             {
-                뼥뼓[m] = Localization.GetLocalizedString(뼥뼓[m]);
+                SoundAvailableOptions[m] = Localization.GetLocalizedString(SoundAvailableOptions[m]);
             }
 
-            for (int n = 0; n < 뼥뼳.Length; n++)
+            for (int n = 0; n < SoundAvailableOptions1.Length; n++)
             {
-                뼥뼳[n] = Localization.GetLocalizedString(뼥뼳[n]);
+                SoundAvailableOptions1[n] = Localization.GetLocalizedString(SoundAvailableOptions1[n]);
             }
 
-            for (int num = 0; num < 뼥뻰.Length; num++)
+            for (int num = 0; num < SoundAvailableOptions2.Length; num++)
             {
-                뼥뻰[num] = Localization.GetLocalizedString(뼥뻰[num]);
+                SoundAvailableOptions2[num] = Localization.GetLocalizedString(SoundAvailableOptions2[num]);
             }
 
-            for (int num3 = 0; num3 < 뼥뻵.Length; num3++)
+            for (int num3 = 0; num3 < VolumeAvailableOptions.Length; num3++)
             {
-                뼥뻵[num3] = Localization.GetLocalizedString(뼥뻵[num3]);
+                VolumeAvailableOptions[num3] = Localization.GetLocalizedString(VolumeAvailableOptions[num3]);
             }
 
-            for (int num4 = 0; num4 < 뼥뻿.Length; num4++)
+            for (int num4 = 0; num4 < RingModeAvailableOptions.Length; num4++)
             {
-                뼥뻿[num4] = Localization.GetLocalizedString(뼥뻿[num4]);
+                RingModeAvailableOptions[num4] = Localization.GetLocalizedString(RingModeAvailableOptions[num4]);
             }
 
-            for (int num5 = 0; num5 < 뼥뼋.Length; num5++)
+            for (int num5 = 0; num5 < FontAvailableOptions.Length; num5++)
             {
-                뼥뼋[num5] = Localization.GetLocalizedString(뼥뼋[num5]);
+                FontAvailableOptions[num5] = Localization.GetLocalizedString(FontAvailableOptions[num5]);
             }
 
-            for (int num6 = 0; num6 < 뼥뼜.Length; num6++)
+            for (int num6 = 0; num6 < NameDisplayAvailableOptions.Length; num6++)
             {
-                뼥뼜[num6] = Localization.GetLocalizedString(뼥뼜[num6]);
+                NameDisplayAvailableOptions[num6] = Localization.GetLocalizedString(NameDisplayAvailableOptions[num6]);
             }
 
             // Every device slot gets fresh arrays, so this assumes the outer arrays already hold
-            // at least MainConfigureForm.MaxDevicesNumber entries. The first six hold eight
+            // at least MainConfigureForm.MAX_NUM_RADIO_BUTTONS entries. The first six hold eight
             // entries each, matching channel-settings rows 0 to 7. The last two hold only six.
-            for (int num2 = 0; num2 < MainConfigureForm.MaxDevicesNumber; num2++)
+            for (int num2 = 0; num2 < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; num2++)
             {
-                뼥뻾[num2] = new string[8];
-                뼥뻧[num2] = new string[8];
-                뼥뻡[num2] = new string[8];
-                뼥뼽[num2] = new string[8];
-                뼥뼍[num2] = new string[8];
-                뼥뽘[num2] = new string[8];
+                incomingCallSettings[num2] = new string[8];
+                onCallSettings[num2] = new string[8];
+                availableSettings[num2] = new string[8];
+                awaySettings[num2] = new string[8];
+                inMeetingSettings[num2] = new string[8];
+                dndSettings[num2] = new string[8];
                 뼥뽓[num2] = new string[6];
                 뼥뻶[num2] = new string[6];
             }
@@ -160,10 +160,10 @@ namespace TalveVo
             // Handlers are added, never removed, so calling Initialize again would make each
             // handler run twice per event.
             dataGridViewconfigure.CellEnter += DataGridViewconfigure_CellEnter;
-            dataGridViewChannelSettings.CellEnter += DataGridViewChannelSettings_CellEnter;
-            dataGridViewChannelSettings.CellEndEdit += DataGridViewChannelSettings_CellEndEdit;
-            dataGridViewChannelSettings.DataError += DataGridViewChannelSettings_DataError;
-            dataGridViewChannelSettings.EditingControlShowing += DataGridViewChannelSettings_EditingControlShowing;
+            dataGridViewChannelSettings.CellEnter += ShowOptionHelp;
+            dataGridViewChannelSettings.CellEndEdit += DetachComboBoxHandlers;
+            dataGridViewChannelSettings.DataError += ConfigGridDataError;
+            dataGridViewChannelSettings.EditingControlShowing += ConfigGridEditingControlShowing;
             dataGridViewconfigure.CellPainting += DataGridViewconfigure_CellPainting;
             dataGridViewChannelSettings.CellPainting += DataGridViewChannelSettings_CellPainting;
         }
@@ -201,7 +201,7 @@ namespace TalveVo
 
         /// <summary>
         /// Rebuilds the channel-settings grid from the configuration row just entered and the
-        /// device at index 뼙뻱. This covers row visibility, the drop-down lists, cell values,
+        /// device at index selectedListViewItemId. This covers row visibility, the drop-down lists, cell values,
         /// read-only state and grid height.
         /// </summary>
         private void DataGridViewconfigure_CellEnter(object sender, DataGridViewCellEventArgs e)
@@ -246,14 +246,14 @@ namespace TalveVo
 
             try
             {
-                // A negative 뼙뻱 means no device, and an empty grid has no rows to fill. Either
+                // A negative selectedListViewItemId means no device, and an empty grid has no rows to fill. Either
                 // case leaves the grid exactly as it was.
-                if (dataGridViewChannelSettings.Rows.Count <= 0 || 뼙뻱 < 0)
+                if (dataGridViewChannelSettings.Rows.Count <= 0 || selectedListViewItemId < 0)
                 {
                     return;
                 }
 
-                byte byDeviceType = mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType;
+                byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType;
                 // Rows 0 to 2 are always left visible. The outer list shows rows 3 to 6. The inner
                 // list shows only row 3. Every other type hides rows 3 to 6.
                 switch (byDeviceType)
@@ -304,26 +304,26 @@ namespace TalveVo
                 // is not among its items raises DataError, so this order matters.
                 if (byDeviceType == 1 || byDeviceType == 2)
                 {
-                    (dataGridViewChannelSettings.Rows[1].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(뼥뼙);
+                    (dataGridViewChannelSettings.Rows[1].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(LightAvailableOptions);
                 }
                 else
                 {
-                    (dataGridViewChannelSettings.Rows[1].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(뼥뼥);
+                    (dataGridViewChannelSettings.Rows[1].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(LightAvailableOptions1);
                 }
 
                 (dataGridViewChannelSettings.Rows[4].Cells[1] as DataGridViewComboBoxCell).Items.Clear();
                 // Types outside these three groups leave row 4 with an empty item list.
-                if (mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 4 || mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 16 || mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 24 || mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 21)
+                if (mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 21)
                 {
-                    (dataGridViewChannelSettings.Rows[4].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(뼥뼓);
+                    (dataGridViewChannelSettings.Rows[4].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(SoundAvailableOptions);
                 }
-                else if (mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 7 || mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 13 || mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 22)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 22)
                 {
-                    (dataGridViewChannelSettings.Rows[4].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(뼥뼳);
+                    (dataGridViewChannelSettings.Rows[4].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(SoundAvailableOptions1);
                 }
-                else if (mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 6 || mainConfigureForm.ftdi.aoDevInfo[뼙뻱].byDeviceType == 14)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedListViewItemId].byDeviceType == 14)
                 {
-                    (dataGridViewChannelSettings.Rows[4].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(뼥뻰);
+                    (dataGridViewChannelSettings.Rows[4].Cells[1] as DataGridViewComboBoxCell).Items.AddRange(SoundAvailableOptions2);
                 }
 
                 // Row 7 is hidden for every configuration row. Only configuration row 0 with
@@ -331,7 +331,7 @@ namespace TalveVo
                 dataGridViewChannelSettings.Rows[7].Visible = false;
                 m_CurCell = dataGridViewconfigure.CurrentCell;
                 // Each branch reads the array for the selected configuration row, indexed by
-                // device 뼙뻱. Configuration rows above 5 have no branch, so the cell values and
+                // device selectedListViewItemId. Configuration rows above 5 have no branch, so the cell values and
                 // read-only flags from the previous selection stay in place.
                 if (m_CurCell.RowIndex == 0)
                 {
@@ -339,48 +339,48 @@ namespace TalveVo
                     {
                         // Entry 7 is read only here, so the six-entry arrays are never indexed at
                         // 7.
-                        dataGridViewChannelSettings.Rows[7].Cells[1].Value = 뼥뻾[뼙뻱][7];
+                        dataGridViewChannelSettings.Rows[7].Cells[1].Value = incomingCallSettings[selectedListViewItemId][7];
                         dataGridViewChannelSettings.Rows[7].Visible = true;
                     }
 
-                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = 뼥뻾[뼙뻱][0];
+                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = incomingCallSettings[selectedListViewItemId][0];
                     if (byDeviceType == 1 || byDeviceType == 2)
                     {
                         // For types 1 and 2, a stored BLFDIAL is rewritten to GENERIC in the array
                         // itself, not only in the grid. The change therefore persists for later
                         // reads.
-                        if (뼥뻾[뼙뻱][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
+                        if (incomingCallSettings[selectedListViewItemId][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
                         {
-                            뼥뻾[뼙뻱][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
+                            incomingCallSettings[selectedListViewItemId][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
                         }
                     }
 
-                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = 뼥뻾[뼙뻱][1];
-                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = 뼥뻾[뼙뻱][2];
-                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = 뼥뻾[뼙뻱][3];
-                    // For types 6 and 14 without bMinus, the grid shows NONE while the stored
+                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = incomingCallSettings[selectedListViewItemId][1];
+                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = incomingCallSettings[selectedListViewItemId][2];
+                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = incomingCallSettings[selectedListViewItemId][3];
+                    // For types 6 and 14 without ShowSecondGrid, the grid shows NONE while the stored
                     // entry 4 is left unchanged.
                     if (byDeviceType == 6 || byDeviceType == 14)
                     {
-                        if (!mainConfigureForm.bMinus)
+                        if (!mainConfigureForm.ShowSecondGrid)
                         {
                             dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(LINE5_TYPE_INDEX.LINE5_TYPE_NONE);
                         }
                         else
                         {
-                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뻾[뼙뻱][4];
+                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = incomingCallSettings[selectedListViewItemId][4];
                         }
                     }
                     else
                     {
-                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뻾[뼙뻱][4];
+                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = incomingCallSettings[selectedListViewItemId][4];
                     }
 
-                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = 뼥뻾[뼙뻱][5];
-                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = 뼥뻾[뼙뻱][6];
+                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = incomingCallSettings[selectedListViewItemId][5];
+                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = incomingCallSettings[selectedListViewItemId][6];
                     // The NO_R39 type, compared as localized text, makes rows 1 to 7 editable. Any
                     // other type locks them. Row 0 keeps whatever read-only state it already had.
-                    if (뼥뻾[뼙뻱][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
+                    if (incomingCallSettings[selectedListViewItemId][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
                     {
                         dataGridViewChannelSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewChannelSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -406,39 +406,39 @@ namespace TalveVo
                 }
                 else if (m_CurCell.RowIndex == 1)
                 {
-                    // Same steps as configuration row 0, using 뼥뻧, but without row 7.
-                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = 뼥뻧[뼙뻱][0];
+                    // Same steps as configuration row 0, using onCallSettings, but without row 7.
+                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = onCallSettings[selectedListViewItemId][0];
                     if (byDeviceType == 1 || byDeviceType == 2)
                     {
-                        if (뼥뻧[뼙뻱][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
+                        if (onCallSettings[selectedListViewItemId][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
                         {
-                            뼥뻧[뼙뻱][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
+                            onCallSettings[selectedListViewItemId][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
                         }
                     }
 
-                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = 뼥뻧[뼙뻱][1];
-                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = 뼥뻧[뼙뻱][2];
-                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = 뼥뻧[뼙뻱][3];
+                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = onCallSettings[selectedListViewItemId][1];
+                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = onCallSettings[selectedListViewItemId][2];
+                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = onCallSettings[selectedListViewItemId][3];
                     if (byDeviceType == 6 || byDeviceType == 14)
                     {
-                        if (!mainConfigureForm.bMinus)
+                        if (!mainConfigureForm.ShowSecondGrid)
                         {
                             dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(LINE5_TYPE_INDEX.LINE5_TYPE_NONE);
                         }
                         else
                         {
-                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뻧[뼙뻱][4];
+                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = onCallSettings[selectedListViewItemId][4];
                         }
                     }
                     else
                     {
-                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뻧[뼙뻱][4];
+                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = onCallSettings[selectedListViewItemId][4];
                     }
 
-                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = 뼥뻧[뼙뻱][5];
-                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = 뼥뻧[뼙뻱][6];
+                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = onCallSettings[selectedListViewItemId][5];
+                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = onCallSettings[selectedListViewItemId][6];
                     // Rows 1 to 6 only. Row 7 is left as it was.
-                    if (뼥뻧[뼙뻱][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
+                    if (onCallSettings[selectedListViewItemId][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
                     {
                         dataGridViewChannelSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewChannelSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -459,38 +459,38 @@ namespace TalveVo
                 }
                 else if (m_CurCell.RowIndex == 2)
                 {
-                    // Same steps using 뼥뻡.
-                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = 뼥뻡[뼙뻱][0];
+                    // Same steps using availableSettings.
+                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = availableSettings[selectedListViewItemId][0];
                     if (byDeviceType == 1 || byDeviceType == 2)
                     {
-                        if (뼥뻡[뼙뻱][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
+                        if (availableSettings[selectedListViewItemId][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
                         {
-                            뼥뻡[뼙뻱][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
+                            availableSettings[selectedListViewItemId][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
                         }
                     }
 
-                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = 뼥뻡[뼙뻱][1];
-                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = 뼥뻡[뼙뻱][2];
-                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = 뼥뻡[뼙뻱][3];
+                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = availableSettings[selectedListViewItemId][1];
+                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = availableSettings[selectedListViewItemId][2];
+                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = availableSettings[selectedListViewItemId][3];
                     if (byDeviceType == 6 || byDeviceType == 14)
                     {
-                        if (!mainConfigureForm.bMinus)
+                        if (!mainConfigureForm.ShowSecondGrid)
                         {
                             dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(LINE5_TYPE_INDEX.LINE5_TYPE_NONE);
                         }
                         else
                         {
-                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뻡[뼙뻱][4];
+                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = availableSettings[selectedListViewItemId][4];
                         }
                     }
                     else
                     {
-                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뻡[뼙뻱][4];
+                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = availableSettings[selectedListViewItemId][4];
                     }
 
-                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = 뼥뻡[뼙뻱][5];
-                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = 뼥뻡[뼙뻱][6];
-                    if (뼥뻡[뼙뻱][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
+                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = availableSettings[selectedListViewItemId][5];
+                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = availableSettings[selectedListViewItemId][6];
+                    if (availableSettings[selectedListViewItemId][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
                     {
                         dataGridViewChannelSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewChannelSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -511,38 +511,38 @@ namespace TalveVo
                 }
                 else if (m_CurCell.RowIndex == 3)
                 {
-                    // Same steps using 뼥뼽.
-                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = 뼥뼽[뼙뻱][0];
+                    // Same steps using awaySettings.
+                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = awaySettings[selectedListViewItemId][0];
                     if (byDeviceType == 1 || byDeviceType == 2)
                     {
-                        if (뼥뼽[뼙뻱][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
+                        if (awaySettings[selectedListViewItemId][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
                         {
-                            뼥뼽[뼙뻱][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
+                            awaySettings[selectedListViewItemId][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
                         }
                     }
 
-                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = 뼥뼽[뼙뻱][1];
-                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = 뼥뼽[뼙뻱][2];
-                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = 뼥뼽[뼙뻱][3];
+                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = awaySettings[selectedListViewItemId][1];
+                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = awaySettings[selectedListViewItemId][2];
+                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = awaySettings[selectedListViewItemId][3];
                     if (byDeviceType == 6 || byDeviceType == 14)
                     {
-                        if (!mainConfigureForm.bMinus)
+                        if (!mainConfigureForm.ShowSecondGrid)
                         {
                             dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(LINE5_TYPE_INDEX.LINE5_TYPE_NONE);
                         }
                         else
                         {
-                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뼽[뼙뻱][4];
+                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = awaySettings[selectedListViewItemId][4];
                         }
                     }
                     else
                     {
-                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뼽[뼙뻱][4];
+                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = awaySettings[selectedListViewItemId][4];
                     }
 
-                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = 뼥뼽[뼙뻱][5];
-                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = 뼥뼽[뼙뻱][6];
-                    if (뼥뼽[뼙뻱][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
+                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = awaySettings[selectedListViewItemId][5];
+                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = awaySettings[selectedListViewItemId][6];
+                    if (awaySettings[selectedListViewItemId][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
                     {
                         dataGridViewChannelSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewChannelSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -563,38 +563,38 @@ namespace TalveVo
                 }
                 else if (m_CurCell.RowIndex == 4)
                 {
-                    // Same steps using 뼥뼍.
-                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = 뼥뼍[뼙뻱][0];
+                    // Same steps using inMeetingSettings.
+                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = inMeetingSettings[selectedListViewItemId][0];
                     if (byDeviceType == 1 || byDeviceType == 2)
                     {
-                        if (뼥뼍[뼙뻱][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
+                        if (inMeetingSettings[selectedListViewItemId][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
                         {
-                            뼥뼍[뼙뻱][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
+                            inMeetingSettings[selectedListViewItemId][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
                         }
                     }
 
-                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = 뼥뼍[뼙뻱][1];
-                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = 뼥뼍[뼙뻱][2];
-                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = 뼥뼍[뼙뻱][3];
+                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = inMeetingSettings[selectedListViewItemId][1];
+                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = inMeetingSettings[selectedListViewItemId][2];
+                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = inMeetingSettings[selectedListViewItemId][3];
                     if (byDeviceType == 6 || byDeviceType == 14)
                     {
-                        if (!mainConfigureForm.bMinus)
+                        if (!mainConfigureForm.ShowSecondGrid)
                         {
                             dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(LINE5_TYPE_INDEX.LINE5_TYPE_NONE);
                         }
                         else
                         {
-                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뼍[뼙뻱][4];
+                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = inMeetingSettings[selectedListViewItemId][4];
                         }
                     }
                     else
                     {
-                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뼍[뼙뻱][4];
+                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = inMeetingSettings[selectedListViewItemId][4];
                     }
 
-                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = 뼥뼍[뼙뻱][5];
-                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = 뼥뼍[뼙뻱][6];
-                    if (뼥뼍[뼙뻱][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
+                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = inMeetingSettings[selectedListViewItemId][5];
+                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = inMeetingSettings[selectedListViewItemId][6];
+                    if (inMeetingSettings[selectedListViewItemId][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
                     {
                         dataGridViewChannelSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewChannelSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -615,38 +615,38 @@ namespace TalveVo
                 }
                 else if (m_CurCell.RowIndex == 5)
                 {
-                    // Same steps using 뼥뽘, the last of the six eight-entry arrays.
-                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = 뼥뽘[뼙뻱][0];
+                    // Same steps using dndSettings, the last of the six eight-entry arrays.
+                    dataGridViewChannelSettings.Rows[0].Cells[1].Value = dndSettings[selectedListViewItemId][0];
                     if (byDeviceType == 1 || byDeviceType == 2)
                     {
-                        if (뼥뽘[뼙뻱][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
+                        if (dndSettings[selectedListViewItemId][1].Equals(Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_BLFDIAL)))
                         {
-                            뼥뽘[뼙뻱][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
+                            dndSettings[selectedListViewItemId][1] = Localization.GetLocalizedString(LINE2_TYPE_INDEX.LINE2_TYPE_GENERIC);
                         }
                     }
 
-                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = 뼥뽘[뼙뻱][1];
-                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = 뼥뽘[뼙뻱][2];
-                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = 뼥뽘[뼙뻱][3];
+                    dataGridViewChannelSettings.Rows[1].Cells[1].Value = dndSettings[selectedListViewItemId][1];
+                    dataGridViewChannelSettings.Rows[2].Cells[1].Value = dndSettings[selectedListViewItemId][2];
+                    dataGridViewChannelSettings.Rows[3].Cells[1].Value = dndSettings[selectedListViewItemId][3];
                     if (byDeviceType == 6 || byDeviceType == 14)
                     {
-                        if (!mainConfigureForm.bMinus)
+                        if (!mainConfigureForm.ShowSecondGrid)
                         {
                             dataGridViewChannelSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(LINE5_TYPE_INDEX.LINE5_TYPE_NONE);
                         }
                         else
                         {
-                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뽘[뼙뻱][4];
+                            dataGridViewChannelSettings.Rows[4].Cells[1].Value = dndSettings[selectedListViewItemId][4];
                         }
                     }
                     else
                     {
-                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = 뼥뽘[뼙뻱][4];
+                        dataGridViewChannelSettings.Rows[4].Cells[1].Value = dndSettings[selectedListViewItemId][4];
                     }
 
-                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = 뼥뽘[뼙뻱][5];
-                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = 뼥뽘[뼙뻱][6];
-                    if (뼥뽘[뼙뻱][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
+                    dataGridViewChannelSettings.Rows[5].Cells[1].Value = dndSettings[selectedListViewItemId][5];
+                    dataGridViewChannelSettings.Rows[6].Cells[1].Value = dndSettings[selectedListViewItemId][6];
+                    if (dndSettings[selectedListViewItemId][0].Equals(Localization.GetLocalizedString(MainConfigureForm.TYPES.NO_R39)))
                     {
                         dataGridViewChannelSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewChannelSettings.Rows[2].Cells[1].ReadOnly = false;

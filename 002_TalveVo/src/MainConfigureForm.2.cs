@@ -79,6 +79,7 @@ namespace TalveVo
             skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
             broadsoftApp = new BroadsoftApp();
+            ciscoJabberCommApp = new CiscoJabberApp();
             zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
@@ -137,6 +138,7 @@ namespace TalveVo
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
             InitializeRingCentralComponent();
+            InitializeCiscoJabberComponent();
             InitializeFlowComponent();
             InitializePairingComponent();
 
@@ -583,6 +585,8 @@ namespace TalveVo
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
+            ciscoJabberCommApp.mainConfigureForm = this;
+            ciscoJabberCommApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
             zoomApp.mainConfigureForm = this;
@@ -871,6 +875,8 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Cisco Jabber starts once the lights are listed: its grids take the first light listed.
+            CiscoJabberPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
         }

@@ -83,6 +83,7 @@ namespace TalveVo
         internal SkypeForBusinessApp skypeApp;
         internal RingCentralApp ringCentralApp;
         internal BroadsoftApp broadsoftApp;
+        internal CiscoJabberApp ciscoJabberCommApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;
         internal CiscoFinesseApp ciscoFinesseApp;

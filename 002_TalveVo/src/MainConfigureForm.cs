@@ -1711,6 +1711,7 @@ namespace TalveVo
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
+            CiscoJabberPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
         }
 

@@ -3,9 +3,9 @@ using System.Configuration;
 namespace TalveVo.Properties
 {
     /// <summary>
-    /// Cisco Jabber's stored settings (user.config). The built code reads only the upgrade flag
-    /// (MainConfigureForm.UpgradeSettings); the per-state light settings (*_Device0..2) belong to
-    /// CiscoJabberApp pieces that are not in the build (README, "Left out of the build").
+    /// Cisco Jabber's stored settings (user.config): the light settings of each state for lights 0, 1 and 2
+    /// (CiscoJabberApp.LoadStatusSettings reads them, CiscoJabberApp.SaveLightSettings writes them) and the
+    /// upgrade flag (MainConfigureForm.UpgradeSettings). The code gives no defaults: texts start empty.
     /// </summary>
     internal sealed partial class ConfigSettingsCjab : ApplicationSettingsBase
     {
@@ -23,5 +23,392 @@ namespace TalveVo.Properties
             get { return (bool)this["UpgradeRequired"]; }
             set { this["UpgradeRequired"] = value; }
         }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableBrightness_Device0 { get { return (string)this["AvailableBrightness_Device0"]; } set { this["AvailableBrightness_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableBrightness_Device1 { get { return (string)this["AvailableBrightness_Device1"]; } set { this["AvailableBrightness_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableBrightness_Device2 { get { return (string)this["AvailableBrightness_Device2"]; } set { this["AvailableBrightness_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableEnabled_Device0 { get { return (string)this["AvailableEnabled_Device0"]; } set { this["AvailableEnabled_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableEnabled_Device1 { get { return (string)this["AvailableEnabled_Device1"]; } set { this["AvailableEnabled_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableEnabled_Device2 { get { return (string)this["AvailableEnabled_Device2"]; } set { this["AvailableEnabled_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableFlashSpeed_Device0 { get { return (string)this["AvailableFlashSpeed_Device0"]; } set { this["AvailableFlashSpeed_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableFlashSpeed_Device1 { get { return (string)this["AvailableFlashSpeed_Device1"]; } set { this["AvailableFlashSpeed_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableFlashSpeed_Device2 { get { return (string)this["AvailableFlashSpeed_Device2"]; } set { this["AvailableFlashSpeed_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableLight_Device0 { get { return (string)this["AvailableLight_Device0"]; } set { this["AvailableLight_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableLight_Device1 { get { return (string)this["AvailableLight_Device1"]; } set { this["AvailableLight_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableLight_Device2 { get { return (string)this["AvailableLight_Device2"]; } set { this["AvailableLight_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableRingMode_Device0 { get { return (string)this["AvailableRingMode_Device0"]; } set { this["AvailableRingMode_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableRingMode_Device1 { get { return (string)this["AvailableRingMode_Device1"]; } set { this["AvailableRingMode_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableRingMode_Device2 { get { return (string)this["AvailableRingMode_Device2"]; } set { this["AvailableRingMode_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableSound_Device0 { get { return (string)this["AvailableSound_Device0"]; } set { this["AvailableSound_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableSound_Device1 { get { return (string)this["AvailableSound_Device1"]; } set { this["AvailableSound_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableSound_Device2 { get { return (string)this["AvailableSound_Device2"]; } set { this["AvailableSound_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableVolume_Device0 { get { return (string)this["AvailableVolume_Device0"]; } set { this["AvailableVolume_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableVolume_Device1 { get { return (string)this["AvailableVolume_Device1"]; } set { this["AvailableVolume_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AvailableVolume_Device2 { get { return (string)this["AvailableVolume_Device2"]; } set { this["AvailableVolume_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayBrightness_Device0 { get { return (string)this["AwayBrightness_Device0"]; } set { this["AwayBrightness_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayBrightness_Device1 { get { return (string)this["AwayBrightness_Device1"]; } set { this["AwayBrightness_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayBrightness_Device2 { get { return (string)this["AwayBrightness_Device2"]; } set { this["AwayBrightness_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayEnabled_Device0 { get { return (string)this["AwayEnabled_Device0"]; } set { this["AwayEnabled_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayEnabled_Device1 { get { return (string)this["AwayEnabled_Device1"]; } set { this["AwayEnabled_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayEnabled_Device2 { get { return (string)this["AwayEnabled_Device2"]; } set { this["AwayEnabled_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayFlashSpeed_Device0 { get { return (string)this["AwayFlashSpeed_Device0"]; } set { this["AwayFlashSpeed_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayFlashSpeed_Device1 { get { return (string)this["AwayFlashSpeed_Device1"]; } set { this["AwayFlashSpeed_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayFlashSpeed_Device2 { get { return (string)this["AwayFlashSpeed_Device2"]; } set { this["AwayFlashSpeed_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayLight_Device0 { get { return (string)this["AwayLight_Device0"]; } set { this["AwayLight_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayLight_Device1 { get { return (string)this["AwayLight_Device1"]; } set { this["AwayLight_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayLight_Device2 { get { return (string)this["AwayLight_Device2"]; } set { this["AwayLight_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayRingMode_Device0 { get { return (string)this["AwayRingMode_Device0"]; } set { this["AwayRingMode_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayRingMode_Device1 { get { return (string)this["AwayRingMode_Device1"]; } set { this["AwayRingMode_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayRingMode_Device2 { get { return (string)this["AwayRingMode_Device2"]; } set { this["AwayRingMode_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwaySound_Device0 { get { return (string)this["AwaySound_Device0"]; } set { this["AwaySound_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwaySound_Device1 { get { return (string)this["AwaySound_Device1"]; } set { this["AwaySound_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwaySound_Device2 { get { return (string)this["AwaySound_Device2"]; } set { this["AwaySound_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayVolume_Device0 { get { return (string)this["AwayVolume_Device0"]; } set { this["AwayVolume_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayVolume_Device1 { get { return (string)this["AwayVolume_Device1"]; } set { this["AwayVolume_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string AwayVolume_Device2 { get { return (string)this["AwayVolume_Device2"]; } set { this["AwayVolume_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDBrightness_Device0 { get { return (string)this["DNDBrightness_Device0"]; } set { this["DNDBrightness_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDBrightness_Device1 { get { return (string)this["DNDBrightness_Device1"]; } set { this["DNDBrightness_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDBrightness_Device2 { get { return (string)this["DNDBrightness_Device2"]; } set { this["DNDBrightness_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDEnabled_Device0 { get { return (string)this["DNDEnabled_Device0"]; } set { this["DNDEnabled_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDEnabled_Device1 { get { return (string)this["DNDEnabled_Device1"]; } set { this["DNDEnabled_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDEnabled_Device2 { get { return (string)this["DNDEnabled_Device2"]; } set { this["DNDEnabled_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDFlashSpeed_Device0 { get { return (string)this["DNDFlashSpeed_Device0"]; } set { this["DNDFlashSpeed_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDFlashSpeed_Device1 { get { return (string)this["DNDFlashSpeed_Device1"]; } set { this["DNDFlashSpeed_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDFlashSpeed_Device2 { get { return (string)this["DNDFlashSpeed_Device2"]; } set { this["DNDFlashSpeed_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDLight_Device0 { get { return (string)this["DNDLight_Device0"]; } set { this["DNDLight_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDLight_Device1 { get { return (string)this["DNDLight_Device1"]; } set { this["DNDLight_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDLight_Device2 { get { return (string)this["DNDLight_Device2"]; } set { this["DNDLight_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDRingMode_Device0 { get { return (string)this["DNDRingMode_Device0"]; } set { this["DNDRingMode_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDRingMode_Device1 { get { return (string)this["DNDRingMode_Device1"]; } set { this["DNDRingMode_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDRingMode_Device2 { get { return (string)this["DNDRingMode_Device2"]; } set { this["DNDRingMode_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDSound_Device0 { get { return (string)this["DNDSound_Device0"]; } set { this["DNDSound_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDSound_Device1 { get { return (string)this["DNDSound_Device1"]; } set { this["DNDSound_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDSound_Device2 { get { return (string)this["DNDSound_Device2"]; } set { this["DNDSound_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDVolume_Device0 { get { return (string)this["DNDVolume_Device0"]; } set { this["DNDVolume_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDVolume_Device1 { get { return (string)this["DNDVolume_Device1"]; } set { this["DNDVolume_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string DNDVolume_Device2 { get { return (string)this["DNDVolume_Device2"]; } set { this["DNDVolume_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallBrightness_Device0 { get { return (string)this["InComingCallBrightness_Device0"]; } set { this["InComingCallBrightness_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallBrightness_Device1 { get { return (string)this["InComingCallBrightness_Device1"]; } set { this["InComingCallBrightness_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallBrightness_Device2 { get { return (string)this["InComingCallBrightness_Device2"]; } set { this["InComingCallBrightness_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallEnabled_Device0 { get { return (string)this["InComingCallEnabled_Device0"]; } set { this["InComingCallEnabled_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallEnabled_Device1 { get { return (string)this["InComingCallEnabled_Device1"]; } set { this["InComingCallEnabled_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallEnabled_Device2 { get { return (string)this["InComingCallEnabled_Device2"]; } set { this["InComingCallEnabled_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallFlashSpeed_Device0 { get { return (string)this["InComingCallFlashSpeed_Device0"]; } set { this["InComingCallFlashSpeed_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallFlashSpeed_Device1 { get { return (string)this["InComingCallFlashSpeed_Device1"]; } set { this["InComingCallFlashSpeed_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallFlashSpeed_Device2 { get { return (string)this["InComingCallFlashSpeed_Device2"]; } set { this["InComingCallFlashSpeed_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallLight_Device0 { get { return (string)this["InComingCallLight_Device0"]; } set { this["InComingCallLight_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallLight_Device1 { get { return (string)this["InComingCallLight_Device1"]; } set { this["InComingCallLight_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallLight_Device2 { get { return (string)this["InComingCallLight_Device2"]; } set { this["InComingCallLight_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallSound_Device0 { get { return (string)this["InComingCallSound_Device0"]; } set { this["InComingCallSound_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallSound_Device1 { get { return (string)this["InComingCallSound_Device1"]; } set { this["InComingCallSound_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallSound_Device2 { get { return (string)this["InComingCallSound_Device2"]; } set { this["InComingCallSound_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallVolume_Device0 { get { return (string)this["InComingCallVolume_Device0"]; } set { this["InComingCallVolume_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallVolume_Device1 { get { return (string)this["InComingCallVolume_Device1"]; } set { this["InComingCallVolume_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InComingCallVolume_Device2 { get { return (string)this["InComingCallVolume_Device2"]; } set { this["InComingCallVolume_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingBrightness_Device0 { get { return (string)this["InMeetingBrightness_Device0"]; } set { this["InMeetingBrightness_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingBrightness_Device1 { get { return (string)this["InMeetingBrightness_Device1"]; } set { this["InMeetingBrightness_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingBrightness_Device2 { get { return (string)this["InMeetingBrightness_Device2"]; } set { this["InMeetingBrightness_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingEnabled_Device0 { get { return (string)this["InMeetingEnabled_Device0"]; } set { this["InMeetingEnabled_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingEnabled_Device1 { get { return (string)this["InMeetingEnabled_Device1"]; } set { this["InMeetingEnabled_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingEnabled_Device2 { get { return (string)this["InMeetingEnabled_Device2"]; } set { this["InMeetingEnabled_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingFlashSpeed_Device0 { get { return (string)this["InMeetingFlashSpeed_Device0"]; } set { this["InMeetingFlashSpeed_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingFlashSpeed_Device1 { get { return (string)this["InMeetingFlashSpeed_Device1"]; } set { this["InMeetingFlashSpeed_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingFlashSpeed_Device2 { get { return (string)this["InMeetingFlashSpeed_Device2"]; } set { this["InMeetingFlashSpeed_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingLight_Device0 { get { return (string)this["InMeetingLight_Device0"]; } set { this["InMeetingLight_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingLight_Device1 { get { return (string)this["InMeetingLight_Device1"]; } set { this["InMeetingLight_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingLight_Device2 { get { return (string)this["InMeetingLight_Device2"]; } set { this["InMeetingLight_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingRingMode_Device0 { get { return (string)this["InMeetingRingMode_Device0"]; } set { this["InMeetingRingMode_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingRingMode_Device1 { get { return (string)this["InMeetingRingMode_Device1"]; } set { this["InMeetingRingMode_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingRingMode_Device2 { get { return (string)this["InMeetingRingMode_Device2"]; } set { this["InMeetingRingMode_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingSound_Device0 { get { return (string)this["InMeetingSound_Device0"]; } set { this["InMeetingSound_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingSound_Device1 { get { return (string)this["InMeetingSound_Device1"]; } set { this["InMeetingSound_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingSound_Device2 { get { return (string)this["InMeetingSound_Device2"]; } set { this["InMeetingSound_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingVolume_Device0 { get { return (string)this["InMeetingVolume_Device0"]; } set { this["InMeetingVolume_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingVolume_Device1 { get { return (string)this["InMeetingVolume_Device1"]; } set { this["InMeetingVolume_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string InMeetingVolume_Device2 { get { return (string)this["InMeetingVolume_Device2"]; } set { this["InMeetingVolume_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string IncomingCallDisplayCallerIdOption_Device0 { get { return (string)this["IncomingCallDisplayCallerIdOption_Device0"]; } set { this["IncomingCallDisplayCallerIdOption_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string IncomingCallDisplayCallerIdOption_Device1 { get { return (string)this["IncomingCallDisplayCallerIdOption_Device1"]; } set { this["IncomingCallDisplayCallerIdOption_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string IncomingCallDisplayCallerIdOption_Device2 { get { return (string)this["IncomingCallDisplayCallerIdOption_Device2"]; } set { this["IncomingCallDisplayCallerIdOption_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string IncomingCallRingMode_Device0 { get { return (string)this["IncomingCallRingMode_Device0"]; } set { this["IncomingCallRingMode_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string IncomingCallRingMode_Device1 { get { return (string)this["IncomingCallRingMode_Device1"]; } set { this["IncomingCallRingMode_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string IncomingCallRingMode_Device2 { get { return (string)this["IncomingCallRingMode_Device2"]; } set { this["IncomingCallRingMode_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallBrightness_Device0 { get { return (string)this["OnCallBrightness_Device0"]; } set { this["OnCallBrightness_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallBrightness_Device1 { get { return (string)this["OnCallBrightness_Device1"]; } set { this["OnCallBrightness_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallBrightness_Device2 { get { return (string)this["OnCallBrightness_Device2"]; } set { this["OnCallBrightness_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallEnabled_Device0 { get { return (string)this["OnCallEnabled_Device0"]; } set { this["OnCallEnabled_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallEnabled_Device1 { get { return (string)this["OnCallEnabled_Device1"]; } set { this["OnCallEnabled_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallEnabled_Device2 { get { return (string)this["OnCallEnabled_Device2"]; } set { this["OnCallEnabled_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallFlashSpeed_Device0 { get { return (string)this["OnCallFlashSpeed_Device0"]; } set { this["OnCallFlashSpeed_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallFlashSpeed_Device1 { get { return (string)this["OnCallFlashSpeed_Device1"]; } set { this["OnCallFlashSpeed_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallFlashSpeed_Device2 { get { return (string)this["OnCallFlashSpeed_Device2"]; } set { this["OnCallFlashSpeed_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallLight_Device0 { get { return (string)this["OnCallLight_Device0"]; } set { this["OnCallLight_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallLight_Device1 { get { return (string)this["OnCallLight_Device1"]; } set { this["OnCallLight_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallLight_Device2 { get { return (string)this["OnCallLight_Device2"]; } set { this["OnCallLight_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallRingMode_Device0 { get { return (string)this["OnCallRingMode_Device0"]; } set { this["OnCallRingMode_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallRingMode_Device1 { get { return (string)this["OnCallRingMode_Device1"]; } set { this["OnCallRingMode_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallRingMode_Device2 { get { return (string)this["OnCallRingMode_Device2"]; } set { this["OnCallRingMode_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallSound_Device0 { get { return (string)this["OnCallSound_Device0"]; } set { this["OnCallSound_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallSound_Device1 { get { return (string)this["OnCallSound_Device1"]; } set { this["OnCallSound_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallSound_Device2 { get { return (string)this["OnCallSound_Device2"]; } set { this["OnCallSound_Device2"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallVolume_Device0 { get { return (string)this["OnCallVolume_Device0"]; } set { this["OnCallVolume_Device0"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallVolume_Device1 { get { return (string)this["OnCallVolume_Device1"]; } set { this["OnCallVolume_Device1"] = value; } }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string OnCallVolume_Device2 { get { return (string)this["OnCallVolume_Device2"]; } set { this["OnCallVolume_Device2"] = value; } }
     }
 }
