@@ -529,6 +529,7 @@ namespace TalveVo
                     // Blocks other name updates so the caller ID stays on display until the call
                     // ends.
                     mainConfigureForm.dontUpdateNameDisplayText = true;
+                    mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread(incomingCallCallerId);
                 }
             }
 
@@ -575,8 +576,10 @@ namespace TalveVo
             string presenceStatusString = Constants.kJabberNameEmpty;
             presenceStatusString = getCurrentPresence.presenceAvailabilityColor;
             SetCiscoJabberLight(presenceStatusString, availabilityString);
-            // The block set in SetActiveCall is lifted.
+            // The block set in SetActiveCall is lifted before the display thread is told to
+            // refresh.
             mainConfigureForm.dontUpdateNameDisplayText = false;
+            mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread();
         }
 
         internal void SetActiveCallOutOfOffice()

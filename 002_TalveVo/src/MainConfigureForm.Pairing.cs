@@ -99,6 +99,10 @@ namespace TalveVo
         {
             switch (platformName)
             {
+                case CISCO_JABBER:
+                    ApplyCiscoJabberToAllDevices();
+                    ApplyCiscoJabberToAllDevicesIfNoneConnected();
+                    break;
                 case TEAMS_APP:
                     ApplyTeamsToAllDevices();
                     ApplyTeamsToAllDevicesIfNoneConnected();
@@ -353,6 +357,10 @@ namespace TalveVo
                     {
                         webexteamsApp.syncPresenceStateUpdate();
                     }
+                    if (ciscoJabberCommApp.뼙뽈)
+                    {
+                        ciscoJabberCommApp.UpdateDeviceStatus();
+                    }
                     if (teamsApp.Enabled)
                     {
                         teamsApp.fnDisplayAvailableTabsInGUI();
@@ -463,6 +471,10 @@ namespace TalveVo
                     {
                         skypeApp.UpdateDeviceStatus();
                     }
+                    if (ciscoJabberCommApp.뼙뽈)
+                    {
+                        ciscoJabberCommApp.UpdateDeviceStatus();
+                    }
                     if (teamsApp.Enabled)
                     {
                         teamsApp.fnDisplayAvailableTabsInGUI();
@@ -549,6 +561,10 @@ namespace TalveVo
                     {
                         skypeApp.UpdateDeviceStatus();
                     }
+                    if (ciscoJabberCommApp.뼙뽈)
+                    {
+                        ciscoJabberCommApp.UpdateDeviceStatus();
+                    }
                     if (teamsApp.Enabled)
                     {
                         teamsApp.fnDisplayAvailableTabsInGUI();
@@ -634,6 +650,10 @@ namespace TalveVo
                     {
                         skypeApp.UpdateDeviceStatus();
                     }
+                    if (ciscoJabberCommApp.뼙뽈)
+                    {
+                        ciscoJabberCommApp.UpdateDeviceStatus();
+                    }
                     if (teamsApp.Enabled)
                     {
                         teamsApp.fnDisplayAvailableTabsInGUI();
@@ -658,6 +678,97 @@ namespace TalveVo
                 }
                 catch (Exception) { }
                 buttonConnectGenesysPremium.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+            }
+        }
+
+        /// <summary>
+        /// Puts the Cisco Jabber tag on every connected light (first commit: MainConfigureForm.13.cs 뼏()). A light without a
+        /// tag, or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix form
+        /// appended, unless it already holds the tag. With no light connected nothing runs here.
+        /// </summary>
+        internal void ApplyCiscoJabberToAllDevices()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices <= 0)
+                {
+                    return;
+                }
+
+                for (int i = 0; i < iNumberOfLorrenexDevices; ++i)
+                {
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                    {
+                        // An entry equal to 뻰뼯() is replaced by this app's token, not appended to.
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼅();
+                        }
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()))
+                        {
+                            // Appends a separator-prefixed token, so the list grows as "other"
+                            // plus this app's suffix.
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼎();
+                        }
+                    }
+                    else
+                    {
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뼅();
+                    }
+                }
+
+                ciscoJabberCommApp.EnableDeviceFunctionsForActivities();
+                ciscoJabberCommApp.OnLink();
+                DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                // The extra step runs only while CheckIfSaveAll is set. The final UpdateDeviceStatus() then runs in
+                // every case.
+                if (CheckIfSaveAll)
+                {
+                    ciscoJabberCommApp.SaveLightSettings();
+                }
+                ciscoJabberCommApp.UpdateDeviceStatus();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Only acts when no light is connected (first commit: MainConfigureForm.13.cs 뼱()). It then tags every slot up
+        /// to MAX_NUM_RADIO_BUTTONS, so the settings are ready when a light appears.
+        /// </summary>
+        internal void ApplyCiscoJabberToAllDevicesIfNoneConnected()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices == 0)
+                {
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; ++i)
+                    {
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                        {
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()))
+                            {
+                                aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼎();
+                            }
+                        }
+                        else
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼅();
+                        }
+                    }
+
+                    ciscoJabberCommApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    ciscoJabberCommApp.OnLink();
+                    DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (CheckIfSaveAll)
+                    {
+                        ciscoJabberCommApp.SaveLightSettings();
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
             }
         }
 

@@ -294,6 +294,11 @@ namespace TalveVo
 					name = this.mainConfigureForm.skypeApp.GetUserDisplayName();
 					break;
 				}
+				if (this.mainConfigureForm.connectionsForm.cjabIndex == i && this.mainConfigureForm.connectionsForm.isCiscoJabberSelected() && this.mainConfigureForm.connectionsForm.isCjabExchgEnabled() && !this.mainConfigureForm.ciscoJabberCommApp.jabberStatus.Equals(a.eg.뼆뼆()))
+				{
+					name = this.mainConfigureForm.ciscoJabberCommApp.GetUserDisplayName();
+					break;
+				}
 				if (this.mainConfigureForm.connectionsForm.genesysIndex == i && this.mainConfigureForm.connectionsForm.isGenesysSelected() && this.mainConfigureForm.connectionsForm.isGenesysExchgEnabled() && !this.mainConfigureForm.genesysApp.sGenesysMainStatus.Equals(a.eg.뼆뼆()))
 				{
 					name = this.mainConfigureForm.genesysApp.GetUserDisplayName();
