@@ -78,6 +78,7 @@ namespace TalveVo
 
             skypeApp = new SkypeForBusinessApp();
             ringCentralApp = new RingCentralApp();
+            exchangeApp = new ExchangeApp();
             broadsoftApp = new BroadsoftApp();
             ciscoJabberCommApp = new CiscoJabberApp();
             zoomApp = new ZoomApp();
@@ -140,7 +141,9 @@ namespace TalveVo
             InitializeRingCentralComponent();
             InitializeCiscoJabberComponent();
             InitializeFlowComponent();
+            InitializeExchangeComponent();
             InitializePairingComponent();
+            InitializeSlackComponent();
 
             try
             {
@@ -578,10 +581,14 @@ namespace TalveVo
             flowWhiteListedApps = new FlowWhiteListedApps(this);
             reasonCodesForm = new ReasonCodesForm(this);
             addReasonCodeForm = new AddReasonCodeForm(this);
+            slackCustomStatusForm = new SlackCustomStatusForm(this);
+            addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
             connectionsForm = new ConnectionsForm(this);
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
+            exchangeApp.mainConfigureForm = this;
+            exchangeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
@@ -646,13 +653,17 @@ namespace TalveVo
             WebExTeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             pureConnectApp.mainConfigureForm = this;
             pureConnectApp.Initialize();
+            LoadClientConfiguration();
             pureConnectAddIn.m_objPureConnectApp = pureConnectApp;
+            cbxLorrenexDevicesList.SelectedIndexChanged += PureConnectLightSelected;
             PureConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForBusinessLightSelected;
             cbxLorrenexDevicesList.SelectedIndexChanged += ZoomLightSelected;
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
+            SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -879,6 +890,11 @@ namespace TalveVo
             CiscoJabberPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+
+            // The Exchange tab handler is called directly with an empty string as its argument, to
+            // set that tab's initial state. It runs on the UI thread while the background worker
+            // may already be running.
+            tabSettingsExchange_Selecting("");
         }
     }
 }

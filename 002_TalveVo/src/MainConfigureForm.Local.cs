@@ -82,6 +82,7 @@ namespace TalveVo
 
         internal SkypeForBusinessApp skypeApp;
         internal RingCentralApp ringCentralApp;
+        internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
         internal CiscoJabberApp ciscoJabberCommApp;
         internal BroadViewApp broadviewApp;

@@ -99,6 +99,9 @@ namespace TalveVo
 
 
 
+        internal SlackCustomStatusForm slackCustomStatusForm = null;
+
+        internal AddSlackCustomStatusForm addSlackCustomStatusForm = null;
 
         #region 3rd Party Plugin Variables
 
@@ -1711,8 +1714,10 @@ namespace TalveVo
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
+            tabSettingsExchange_Selecting(e.TabPage.Name);
             CiscoJabberPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
+            SlackPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
