@@ -3,6 +3,7 @@ using System.Management;
 using System.Net.WebSockets;
 using System.Threading;
 using System.Windows.Forms;
+using CiscoJabberClientLib;
 using Newtonsoft.Json;
 using WebSocketSharp;
 using WebExTeamsClientLib;

@@ -1798,7 +1798,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                     }
                 }
+                broadsoftApp.EnableDeviceFunctionsForActivities();
+                broadsoftApp.UpdateSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadsoftApp.SaveColorSettings();
+                }
+                broadsoftApp.ResetRow2Option();
             }
             catch
             {
@@ -1830,7 +1837,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
                         }
                     }
+                    broadsoftApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadsoftApp.UpdateSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadsoftApp.SaveColorSettings();
+                    }
                 }
             }
             catch

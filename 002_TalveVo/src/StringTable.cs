@@ -2,10 +2,12 @@ namespace TalveVo
 {
     /// <summary>
     /// Hidden strings that SlackCustomStatusForm.cs reads through StringTable: the form's control names, captions
-    /// and fonts, the separator of the stored list of custom statuses and the texts of its messages; and, in Values,
-    /// those of Cisco Jabber's light reset (CiscoJabberApp.6.cs): the status text it shows and the key of the lights
-    /// it turns off. Their data is not in the code; each member gives its own name as a token. (005's
-    /// Localization.StringTable is another class, the library's own.)
+    /// and fonts, the separator of the stored list of custom statuses and the texts of its messages. Their data is
+    /// not in the code; each member gives its own name as a token. (005's Localization.StringTable is another
+    /// class, the library's own.)
+    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.29.cs); Cisco
+    /// Jabber's light reset (CiscoJabberApp.6.cs) reads Values: the status text it shows and the key of the lights
+    /// it turns off.
     /// </summary>
     internal static class StringTable
     {
@@ -33,6 +35,13 @@ namespace TalveVo
         internal static string DeleteConfirmJoiner() { return nameof(DeleteConfirmJoiner); }
         internal static string DeleteConfirmQuestion() { return nameof(DeleteConfirmQuestion); }
         internal static string DeleteConfirmTitle() { return nameof(DeleteConfirmTitle); }
+        // MainConfigureForm.29.cs (issue 38)
+        internal static string ClearedHotkeyChar() { return nameof(ClearedHotkeyChar); }
+        internal static string IdentifyColor() { return nameof(IdentifyColor); }
+        internal static string InvalidHotkeyCharMessage() { return nameof(InvalidHotkeyCharMessage); }
+        internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
+        internal static string PingHost() { return nameof(PingHost); }
+        internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
 
         // CiscoJabberApp.6.cs (Cisco Jabber, issue 48)
         internal static class Values
