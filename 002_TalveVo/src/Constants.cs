@@ -1,8 +1,8 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings (PLAN rule 5): the Constants members that LorrenexDevices.8.cs calls and the
-    /// Win32 Constants class (Flows.cs) lacks. Their text is not in the commit; each gives its own
+    /// Hidden strings (PLAN rule 5): the Constants members that LorrenexDevices.8.cs and
+    /// TeamsServerApp.13.cs call and the Win32 Constants class (Flows.cs) lacks. Their text is not in the commit; each gives its own
     /// name, a token.
     /// </summary>
     public partial class Constants
@@ -21,6 +21,12 @@ namespace TalveVo
         internal static string STR시황스위치오프() { return nameof(STR시황스위치오프); }
         internal static string STR시황인디케이라이트셋() { return nameof(STR시황인디케이라이트셋); }
 
+        // TeamsServerApp.13.cs (Teams server, issue 40)
+        internal const string L_EMPTY_STRING = nameof(L_EMPTY_STRING);
+        internal const string L_MSAPIRESP_NONE = nameof(L_MSAPIRESP_NONE);
+        internal const string L_OnQuitThread_MESSAGE = nameof(L_OnQuitThread_MESSAGE);
+        internal const string L_OnStartThreadWebexTeams_MESSAGE = nameof(L_OnStartThreadWebexTeams_MESSAGE);
+        internal const string L_OnStartThread_MESSAGE = nameof(L_OnStartThread_MESSAGE);
         // LorrenexDevices.8.cs SetGenesysPremiumStatus (Genesys premium, issue 50)
         internal static string STR상황문자열초기화() { return nameof(STR상황문자열초기화); }
         internal static string STR시황데스드릭스위치셋() { return nameof(STR시황데스드릭스위치셋); }

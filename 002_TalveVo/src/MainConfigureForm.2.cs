@@ -93,8 +93,10 @@ namespace TalveVo
 
             configurationSettingsTeams = new ConfigurationSettingsTeams();
             configurationSettingsWebExTeams = new ConfigurationSettingsWebExTeams();
+            configurationSettingsTeamsServer = new ConfigurationSettingsTeamsServer();
             ivesApp = new IvesApp();
             teamsApp = new TeamsApp();
+            teamsServerApp = new TeamsServerApp();
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
@@ -138,10 +140,12 @@ namespace TalveVo
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
             InitializeFinesseComponent();
+            InitializeTeamsServerComponent();
             InitializeBroadsoftComponent();
             InitializeRingCentralComponent();
             InitializeCiscoJabberComponent();
             InitializeFlowComponent();
+            InitializeBroadViewComponent();
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeDevicesComponent();
@@ -592,6 +596,8 @@ namespace TalveVo
             slackCustomStatusForm = new SlackCustomStatusForm(this);
             addSlackCustomStatusForm = new AddSlackCustomStatusForm(this);
             connectionsForm = new ConnectionsForm(this);
+            broadViewHotKeysForm = new BroadViewHotKeysForm();
+            broadViewHotKeysForm.mainConfigureForm = this;
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
@@ -654,6 +660,8 @@ namespace TalveVo
 
             teamsApp.mainConfigureForm = this;
             teamsApp.Initialize();
+            teamsServerApp.mainConfigureForm = this;
+            teamsServerApp.Initialize();
             TeamsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FlowPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
@@ -672,6 +680,7 @@ namespace TalveVo
             BriaPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             GenesysPremiumPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             FinessePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            TeamsServerPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += BroadsoftLightSelected;
             BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
@@ -896,6 +905,9 @@ namespace TalveVo
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // BroadView starts once the lights are listed: its page shows the first light's settings.
+            cbxLorrenexDevicesList.SelectedIndexChanged += BroadViewLightSelected;
+            BroadViewPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;

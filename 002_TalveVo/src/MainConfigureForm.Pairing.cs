@@ -377,6 +377,10 @@ namespace TalveVo
                     {
                         exchangeApp.뽐();
                     }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
+                    }
                     if (genesysApp.bGenesysLoggedIn)
                     {
                         genesysApp.뻾();
@@ -499,6 +503,10 @@ namespace TalveVo
                     {
                         webexteamsApp.syncPresenceStateUpdate();
                     }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
+                    }
                     if (flowApp.isEnabled)
                     {
                         flowApp.UpdateDeviceStatus();
@@ -584,6 +592,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (flowApp.isEnabled)
                     {
@@ -685,6 +697,10 @@ namespace TalveVo
                     if (webexteamsApp.뽕뼢)
                     {
                         webexteamsApp.syncPresenceStateUpdate();
+                    }
+                    if (broadviewApp.bIsConnectedToBroadView)
+                    {
+                        broadviewApp.UpdateDeviceStatus();
                     }
                     if (genesysApp.bGenesysLoggedIn)
                     {
@@ -1574,7 +1590,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                     }
                 }
+                broadviewApp.EnableDeviceFunctionsForActivities();
+                broadviewApp.RefreshStatusSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (ShowSecondGrid)
+                {
+                    broadviewApp.BroadViewApp_FormClosed();
+                }
+                broadviewApp.UpdateDeviceStatus();
             }
             catch
             {
@@ -1606,7 +1629,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                         }
                     }
+                    broadviewApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadviewApp.RefreshStatusSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (ShowSecondGrid)
+                    {
+                        broadviewApp.BroadViewApp_FormClosed();
+                    }
                 }
             }
             catch
