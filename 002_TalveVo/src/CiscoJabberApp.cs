@@ -155,7 +155,7 @@ namespace TalveVo
 
             // The grids must already be created on mainConfigureForm, so mainConfigureForm has to
             // be set before Initialize is called.
-            dataGridViewconfigure = mainConfigureForm.dataGridViewConfigure;
+            dataGridViewconfigure = mainConfigureForm.dataGridViewJabberConfigure;
             dataGridViewChannelSettings = mainConfigureForm.dataGridViewChannelSettings;
             // Handlers are added, never removed, so calling Initialize again would make each
             // handler run twice per event.

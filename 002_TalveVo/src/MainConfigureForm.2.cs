@@ -150,6 +150,8 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializeCxcloudComponent();
+            InitializePhubComponent();
 
             try
             {
@@ -616,6 +618,9 @@ namespace TalveVo
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
             phubApp.Initialize();
+            뻽뼤();
+            뻽뽐();
+            cbxLorrenexDevicesList.SelectedIndexChanged += PhubLightSelected;
             broadviewApp.mainConfigureForm = this;
             broadviewApp.Initialize();
             ivesApp.mainConfigureForm = this;
@@ -914,6 +919,13 @@ namespace TalveVo
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Cisco Jabber starts once the lights are listed: its grids take the first light listed.
             CiscoJabberPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;
+            CxcloudPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

@@ -11,8 +11,9 @@ namespace TalveVo
     public partial class MainConfigureForm
     {
         // The Cisco Jabber page's grids (CiscoJabberApp.Initialize): the states, and the light settings of the state
-        // chosen in the first.
-        internal DataGridView dataGridViewConfigure;
+        // chosen in the first. The first is dataGridViewConfigure in CiscoJabberApp.cs, the name of CX cloud's
+        // settings grid: the two pages need a grid each.
+        internal DataGridView dataGridViewJabberConfigure;
         internal DataGridView dataGridViewChannelSettings;
 
         // The device type and its help that the states grid's CellEnter handler shows for the chosen state, and the
@@ -73,8 +74,8 @@ namespace TalveVo
         /// </summary>
         private void InitializeCiscoJabberComponent()
         {
-            this.dataGridViewConfigure = new DataGridView { Name = "dataGridViewConfigure", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Enabled = false };
-            this.dataGridViewConfigure.Columns.Add(new TextAndImageColumn { Name = "State", ReadOnly = true });
+            this.dataGridViewJabberConfigure = new DataGridView { Name = "dataGridViewJabberConfigure", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Enabled = false };
+            this.dataGridViewJabberConfigure.Columns.Add(new TextAndImageColumn { Name = "State", ReadOnly = true });
             this.dataGridViewChannelSettings = new DataGridView { Name = "dataGridViewChannelSettings", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Enabled = false };
             this.dataGridViewChannelSettings.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
             this.dataGridViewChannelSettings.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
@@ -87,7 +88,7 @@ namespace TalveVo
             this.tbDeviceName = new TextBox { Name = "tbDeviceName", Width = 150, Enabled = false };
             this.ckbUseBackgroundColor = new CheckBox { Name = "ckbUseBackgroundColor", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[CISCO_JABBER].Controls[0];
-            foreach (Control control in new Control[] { this.dataGridViewConfigure, this.dataGridViewChannelSettings, this.dataGridViewComboBoxCell_DeviceType, this.textBoxExtenstionNumber, this.textBox_config_text, this.textBoxHelpType, this.ckbDeviceEnabled, this.cbViewType, this.tbDeviceName, this.ckbUseBackgroundColor })
+            foreach (Control control in new Control[] { this.dataGridViewJabberConfigure, this.dataGridViewChannelSettings, this.dataGridViewComboBoxCell_DeviceType, this.textBoxExtenstionNumber, this.textBox_config_text, this.textBoxHelpType, this.ckbDeviceEnabled, this.cbViewType, this.tbDeviceName, this.ckbUseBackgroundColor })
             {
                 if (control is CheckBox)
                     control.Text = Localization.GetLocalizedString(control.Name);
@@ -152,7 +153,7 @@ namespace TalveVo
                 ciscoJabberCommApp.initializeTypes();
                 ckbDeviceEnabled.Enabled = true;
                 cbViewType.Enabled = true;
-                dataGridViewConfigure.Enabled = true;
+                dataGridViewJabberConfigure.Enabled = true;
                 tbDeviceName.Enabled = true;
                 ckbUseBackgroundColor.Enabled = true;
                 ciscoJabberCommApp.InitializePresence();

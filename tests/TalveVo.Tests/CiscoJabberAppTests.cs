@@ -99,7 +99,7 @@ namespace TalveVo.Tests
             // Started: it runs, its grids are laid out for the first light listed, it is connected to the client and
             // took its user's name, the state timer checks the connection; the lights carry Jabber's tag.
             Assert.True(jabber.뼙뽈);
-            Assert.Equal(6, form.dataGridViewConfigure.RowCount);
+            Assert.Equal(6, form.dataGridViewJabberConfigure.RowCount);
             Assert.Equal(8, form.dataGridViewChannelSettings.RowCount);
             Assert.Equal(0, jabber.selectedListViewItemId);
             Assert.True(jabber.뼥뽕);
