@@ -81,6 +81,7 @@ namespace TalveVo
             ringCentralApp = new RingCentralApp();
             exchangeApp = new ExchangeApp();
             broadsoftApp = new BroadsoftApp();
+            ciscoJabberCommApp = new CiscoJabberApp();
             zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
@@ -146,6 +147,7 @@ namespace TalveVo
             InitializeTeamsServerComponent();
             InitializeBroadsoftComponent();
             InitializeRingCentralComponent();
+            InitializeCiscoJabberComponent();
             InitializeFlowComponent();
             InitializeBroadViewComponent();
             InitializeExchangeComponent();
@@ -615,6 +617,8 @@ namespace TalveVo
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
+            ciscoJabberCommApp.mainConfigureForm = this;
+            ciscoJabberCommApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
             zoomApp.mainConfigureForm = this;
@@ -930,6 +934,8 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Cisco Jabber starts once the lights are listed: its grids take the first light listed.
+            CiscoJabberPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;

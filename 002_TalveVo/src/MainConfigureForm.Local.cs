@@ -88,6 +88,7 @@ namespace TalveVo
         internal RingCentralApp ringCentralApp;
         internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
+        internal CiscoJabberApp ciscoJabberCommApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;
         internal CiscoFinesseApp ciscoFinesseApp;

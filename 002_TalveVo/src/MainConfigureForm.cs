@@ -1733,6 +1733,7 @@ namespace TalveVo
             RingCentralPlatformChosen(e.TabPage.Name);
             CxcloudPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
+            CiscoJabberPlatformChosen(e.TabPage.Name);
             PhubPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
