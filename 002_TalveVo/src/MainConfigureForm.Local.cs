@@ -84,9 +84,11 @@ namespace TalveVo
         public LorrenexDevices[] aoLorrenexDevices = null;
 
         internal SkypeForBusinessApp skypeApp;
+        internal SkypeForHomeApp skypeApphome;
         internal RingCentralApp ringCentralApp;
         internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
+        internal CiscoJabberApp ciscoJabberCommApp;
         internal BroadViewApp broadviewApp;
         internal ManualApp manualApp;
         internal ZoomApp zoomApp;
@@ -99,6 +101,7 @@ namespace TalveVo
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;
+        public SkypeAddIn skypeAddIn;
         internal PureConnectAddIn pureConnectAddIn;
 
         private string sClipCallNumber;
