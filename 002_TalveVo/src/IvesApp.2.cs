@@ -20,134 +20,134 @@ namespace TalveVo
 			ComboBox combo;
 			try
 			{
-				if (뽓뼋 < 0)
+				if (ivesDeviceIndex < 0)
 				{
 					return;
 				}
-				뽓뽂 = 뽓뼼.CurrentCell;
-				if (뽓뽂.RowIndex == 0)
+				currentCell = settingsGrid.CurrentCell;
+				if (currentCell.RowIndex == 0)
 				{
 					if (f.Control is ComboBox modeCombo)
 					{
-						뽓뽄 = modeCombo;
-						combo = 뽓뽄;
+						connectWithCombo = modeCombo;
+						combo = connectWithCombo;
 						if (combo != null)
 						{
-							뽓뽄.DrawMode = DrawMode.OwnerDrawFixed;
-							뽓뽄.DrawItem += OnModeComboDrawItem;
-							뽓뽄.SelectedIndexChanged += OnModeSelectedIndexChanged;
+							connectWithCombo.DrawMode = DrawMode.OwnerDrawFixed;
+							connectWithCombo.DrawItem += OnModeComboDrawItem;
+							connectWithCombo.SelectedIndexChanged += OnModeSelectedIndexChanged;
 						}
 					}
 				}
-				else if (뽓뽂.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
 					if (f.Control is ComboBox settingCombo)
 					{
-						뽓뼞 = settingCombo;
-						combo = 뽓뼞;
+						typeCombo = settingCombo;
+						combo = typeCombo;
 						if (combo != null)
 						{
-							뽓뼞.DrawMode = DrawMode.OwnerDrawFixed;
-							뽓뼞.DrawItem += OnSettingComboDrawItem;
-							뽓뼞.SelectedIndexChanged += OnSettingSelectedIndexChanged;
+							typeCombo.DrawMode = DrawMode.OwnerDrawFixed;
+							typeCombo.DrawItem += OnSettingComboDrawItem;
+							typeCombo.SelectedIndexChanged += OnSettingSelectedIndexChanged;
 						}
 					}
 				}
-				else if (뽓뽂.RowIndex == 3)
+				else if (currentCell.RowIndex == 3)
 				{
 					if (f.Control is ComboBox occupancyCombo)
 					{
-						뽓뼬 = occupancyCombo;
-						combo = 뽓뼬;
+						futureButtonCombo = occupancyCombo;
+						combo = futureButtonCombo;
 						if (combo != null)
 						{
 							// Occupancy is only offered when the cell does not hold the "no
 							// result" entry. In that case Idle and Occupied are dropped, so the
 							// list cannot move away from it.
-							if (뽓뼬.SelectedItem.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
+							if (futureButtonCombo.SelectedItem.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
 							{
-								뽓뼬.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Idle));
-								뽓뼬.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Occupied));
+								futureButtonCombo.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Idle));
+								futureButtonCombo.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Occupied));
 							}
 							else
 							{
 								// The three entries are removed before Idle and Occupied are added
 								// back. This keeps the list free of duplicates however many times
 								// the editor opens, and drops the "no result" entry.
-								뽓뼬.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음));
-								뽓뼬.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Idle));
-								뽓뼬.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Occupied));
-								뽓뼬.Items.Add(Localization.GetLocalizedString(빩뻋뽁뻬.Idle));
-								뽓뼬.Items.Add(Localization.GetLocalizedString(빩뻋뽁뻬.Occupied));
+								futureButtonCombo.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음));
+								futureButtonCombo.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Idle));
+								futureButtonCombo.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Occupied));
+								futureButtonCombo.Items.Add(Localization.GetLocalizedString(빩뻋뽁뻬.Idle));
+								futureButtonCombo.Items.Add(Localization.GetLocalizedString(빩뻋뽁뻬.Occupied));
 								// The value stored for this device and profile row is restored. A
 								// stored "no result" falls back to Idle, because that entry is no
 								// longer in the list.
-								if (뽓뼦[뽓뼋][뽓뼪.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
+								if (brightnessSettings[ivesDeviceIndex][stationsGrid.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
 								{
-									뽓뼬.SelectedItem = Localization.GetLocalizedString(빩뻋뽁뻬.Idle);
+									futureButtonCombo.SelectedItem = Localization.GetLocalizedString(빩뻋뽁뻬.Idle);
 								}
 								else
 								{
-									뽓뼬.SelectedItem = 뽓뼦[뽓뼋][뽓뼪.CurrentRow.Index];
+									futureButtonCombo.SelectedItem = brightnessSettings[ivesDeviceIndex][stationsGrid.CurrentRow.Index];
 								}
 							}
-							뽓뼬.DrawMode = DrawMode.OwnerDrawFixed;
-							뽓뼬.DrawItem += OnStatusComboDrawItem;
-							뽓뼬.SelectedIndexChanged += OnOccupancySelectedIndexChanged;
+							futureButtonCombo.DrawMode = DrawMode.OwnerDrawFixed;
+							futureButtonCombo.DrawItem += OnStatusComboDrawItem;
+							futureButtonCombo.SelectedIndexChanged += OnOccupancySelectedIndexChanged;
 						}
 					}
 				}
-				else if (뽓뽂.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
 					if (f.Control is ComboBox statusCombo)
 					{
-						뽓뽒 = statusCombo;
-						combo = 뽓뽒;
+						buttonModeCombo = statusCombo;
+						combo = buttonModeCombo;
 						if (combo != null)
 						{
-							뽓뽒.DrawMode = DrawMode.OwnerDrawFixed;
-							뽓뽒.DrawItem += OnOccupancyComboDrawItem;
-							뽓뽒.SelectedIndexChanged += OnStatusSelectedIndexChanged;
+							buttonModeCombo.DrawMode = DrawMode.OwnerDrawFixed;
+							buttonModeCombo.DrawItem += OnOccupancyComboDrawItem;
+							buttonModeCombo.SelectedIndexChanged += OnStatusSelectedIndexChanged;
 						}
 					}
 				}
-				else if (뽓뽂.RowIndex == 4)
+				else if (currentCell.RowIndex == 4)
 				{
 					if (f.Control is ComboBox colorCombo)
 					{
-						뽓뼀 = colorCombo;
-						combo = 뽓뼀;
+						pcExtensionCombo = colorCombo;
+						combo = pcExtensionCombo;
 						if (combo != null)
 						{
-							뽓뼀.DrawMode = DrawMode.OwnerDrawFixed;
-							뽓뼀.DrawItem += OnColorComboDrawItem;
-							뽓뼀.SelectedIndexChanged += OnColorSelectedIndexChanged;
+							pcExtensionCombo.DrawMode = DrawMode.OwnerDrawFixed;
+							pcExtensionCombo.DrawItem += OnColorComboDrawItem;
+							pcExtensionCombo.SelectedIndexChanged += OnColorSelectedIndexChanged;
 						}
 					}
 				}
-				else if (뽓뽂.RowIndex == 5)
+				else if (currentCell.RowIndex == 5)
 				{
 					if (f.Control is ComboBox brightnessCombo)
 					{
-						뽓뼭 = brightnessCombo;
-						combo = 뽓뼭;
+						passwordCombo = brightnessCombo;
+						combo = passwordCombo;
 						if (combo != null)
 						{
-							뽓뼭.DrawMode = DrawMode.OwnerDrawFixed;
-							뽓뼭.DrawItem += OnBrightnessComboDrawItem;
-							뽓뼭.SelectedIndexChanged += OnBrightnessSelectedIndexChanged;
+							passwordCombo.DrawMode = DrawMode.OwnerDrawFixed;
+							passwordCombo.DrawItem += OnBrightnessComboDrawItem;
+							passwordCombo.SelectedIndexChanged += OnBrightnessSelectedIndexChanged;
 						}
 					}
 				}
-				else if (뽓뽂.RowIndex == 6 && f.Control is ComboBox patternCombo)
+				else if (currentCell.RowIndex == 6 && f.Control is ComboBox patternCombo)
 				{
-					뽓뽕 = patternCombo;
-					combo = 뽓뽕;
+					tabletDeviceCombo = patternCombo;
+					combo = tabletDeviceCombo;
 					if (combo != null)
 					{
-						뽓뽕.DrawMode = DrawMode.OwnerDrawFixed;
-						뽓뽕.DrawItem += OnPatternComboDrawItem;
-						뽓뽕.SelectedIndexChanged += OnPatternSelectedIndexChanged;
+						tabletDeviceCombo.DrawMode = DrawMode.OwnerDrawFixed;
+						tabletDeviceCombo.DrawItem += OnPatternComboDrawItem;
+						tabletDeviceCombo.SelectedIndexChanged += OnPatternSelectedIndexChanged;
 					}
 				}
 			}
@@ -247,66 +247,66 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뽓뼋 < 0)
+				if (ivesDeviceIndex < 0)
 				{
 					return;
 				}
-				string selectedMode = 뽓뽄.SelectedItem.ToString();
-				뽓뽂 = 뽓뼪.CurrentCell;
+				string selectedMode = connectWithCombo.SelectedItem.ToString();
+				currentCell = stationsGrid.CurrentCell;
 				// The grid cell is written before the custom check, so the display follows the
 				// choice even when nothing is sent to the device.
-				뽓뼼.Rows[0].Cells[1].Value = selectedMode;
-				if (뽓뽂.RowIndex == 0)
+				settingsGrid.Rows[0].Cells[1].Value = selectedMode;
+				if (currentCell.RowIndex == 0)
 				{
-					뽓뽗[뽓뼋][0] = selectedMode;
+					incomingCallSettings[ivesDeviceIndex][0] = selectedMode;
 				}
-				else if (뽓뽂.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뽓뽁[뽓뼋][0] = selectedMode;
+					onCallSettings[ivesDeviceIndex][0] = selectedMode;
 				}
-				else if (뽓뽂.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뽓뻻[뽓뼋][0] = selectedMode;
+					availableSettings[ivesDeviceIndex][0] = selectedMode;
 				}
 				if (selectedMode.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.사용자_정의)))
 				{
-					뽓뼼.Rows[1].Cells[1].ReadOnly = false;
-					뽓뼼.Rows[2].Cells[1].ReadOnly = false;
-					뽓뼼.Rows[3].Cells[1].ReadOnly = false;
-					뽓뼼.Rows[4].Cells[1].ReadOnly = false;
-					뽓뼼.Rows[5].Cells[1].ReadOnly = false;
-					뽓뼼.Rows[6].Cells[1].ReadOnly = false;
-					var rowIndex = 뽓뼪.CurrentRow.Index;
+					settingsGrid.Rows[1].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[2].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[3].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[4].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[5].Cells[1].ReadOnly = false;
+					settingsGrid.Rows[6].Cells[1].ReadOnly = false;
+					var rowIndex = stationsGrid.CurrentRow.Index;
 					if (뽓뼉.Equals(뽓뼸[rowIndex]))
 					{
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뽐(뽓뼉);
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetRequestGreen(뽓뼉);
 					}
 				}
 				else
 				{
-					뽓뼼.Rows[1].Cells[1].ReadOnly = true;
-					뽓뼼.Rows[2].Cells[1].ReadOnly = true;
-					뽓뼼.Rows[3].Cells[1].ReadOnly = true;
-					뽓뼼.Rows[4].Cells[1].ReadOnly = true;
-					뽓뼼.Rows[5].Cells[1].ReadOnly = true;
-					뽓뼼.Rows[6].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[1].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[2].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[3].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[4].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[5].Cells[1].ReadOnly = true;
+					settingsGrid.Rows[6].Cells[1].ReadOnly = true;
 					// Leaving custom mode on the profile in use sets both flags and runs the
 					// device reset steps in this order before its own logic takes over again.
-					var rowIndex = 뽓뼪.CurrentRow.Index;
+					var rowIndex = stationsGrid.CurrentRow.Index;
 					if (뽓뼉.Equals(뽓뼸[rowIndex]))
 					{
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓뼍 = true;
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뻽();
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓뼙 = true;
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뽓();
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼥();
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼳();
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼬();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].lightOff = true;
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].WaitForBlinkThread();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].pulseStopped = true;
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].WaitForPulsateThread();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StopMusicPlay();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetVolumeMute();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].UpdateLight();
 					}
 				}
-				if (mainConfigureForm.뼓뻴)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					Update_Custom_Call_Settings();
 				}
 			}
 			catch (Exception)
@@ -324,14 +324,14 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뽓뼋 < 0)
+				if (ivesDeviceIndex < 0)
 				{
 					return;
 				}
-				string selectedSetting = 뽓뼞.SelectedItem.ToString();
-				뽓뽂 = 뽓뼪.CurrentCell;
-				뽓뼼.Rows[1].Cells[1].Value = selectedSetting;
-				byte bytDeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType;
+				string selectedSetting = typeCombo.SelectedItem.ToString();
+				currentCell = stationsGrid.CurrentCell;
+				settingsGrid.Rows[1].Cells[1].Value = selectedSetting;
+				byte bytDeviceType = mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType;
 				// Only the device types listed here carry an occupancy value. Other types skip the
 				// whole occupancy block.
 				switch (bytDeviceType)
@@ -357,21 +357,21 @@ namespace TalveVo
 							// A real occupancy value is saved per device and profile row before it
 							// may be replaced by "no result". Switching back to a non-custom
 							// setting can then restore it.
-							if (!뽓뼼.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
+							if (!settingsGrid.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
 							{
-								뽓뼦[뽓뼋][뽓뼪.CurrentRow.Index] = 뽓뼼.Rows[3].Cells[1].Value.ToString();
+								brightnessSettings[ivesDeviceIndex][stationsGrid.CurrentRow.Index] = settingsGrid.Rows[3].Cells[1].Value.ToString();
 							}
 							if (selectedSetting.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.사용자_정의)))
 							{
-								뽓뼼.Rows[3].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음);
+								settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음);
 							}
-							else if (뽓뼦[뽓뼋][뽓뼪.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
+							else if (brightnessSettings[ivesDeviceIndex][stationsGrid.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
 							{
-								뽓뼼.Rows[3].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Idle);
+								settingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Idle);
 							}
 							else
 							{
-								뽓뼼.Rows[3].Cells[1].Value = 뽓뼦[뽓뼋][뽓뼪.CurrentRow.Index];
+								settingsGrid.Rows[3].Cells[1].Value = brightnessSettings[ivesDeviceIndex][stationsGrid.CurrentRow.Index];
 							}
 							break;
 						}
@@ -382,39 +382,39 @@ namespace TalveVo
 				// this profile row is restored.
 				if (selectedSetting.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.사용자_정의)))
 				{
-					뽓뼼.Rows[2].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Offline);
+					settingsGrid.Rows[2].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Offline);
 				}
 				else
 				{
-					뽓뼼.Rows[2].Cells[1].Value = 뽓뼻[뽓뼋][뽓뼪.CurrentRow.Index];
+					settingsGrid.Rows[2].Cells[1].Value = flashSpeedSettings[ivesDeviceIndex][stationsGrid.CurrentRow.Index];
 				}
-				var bInUse = 뽓뼪.CurrentRow.Index;
-				if (뽓뽂.RowIndex == 0)
+				var bInUse = stationsGrid.CurrentRow.Index;
+				if (currentCell.RowIndex == 0)
 				{
-					뽓뽗[뽓뼋][1] = selectedSetting;
-					뽓뽗[뽓뼋][3] = 뽓뼼.Rows[3].Cells[1].Value.ToString();
-					뽓뽗[뽓뼋][2] = 뽓뼼.Rows[2].Cells[1].Value.ToString();
+					incomingCallSettings[ivesDeviceIndex][1] = selectedSetting;
+					incomingCallSettings[ivesDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					incomingCallSettings[ivesDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
 				}
-				else if (뽓뽂.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뽓뽁[뽓뼋][1] = selectedSetting;
-					뽓뽁[뽓뼋][3] = 뽓뼼.Rows[3].Cells[1].Value.ToString();
-					뽓뽁[뽓뼋][2] = 뽓뼼.Rows[2].Cells[1].Value.ToString();
+					onCallSettings[ivesDeviceIndex][1] = selectedSetting;
+					onCallSettings[ivesDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					onCallSettings[ivesDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
 				}
-				else if (뽓뽂.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뽓뻻[뽓뼋][1] = selectedSetting;
-					뽓뻻[뽓뼋][3] = 뽓뼼.Rows[3].Cells[1].Value.ToString();
-					뽓뻻[뽓뼋][2] = 뽓뼼.Rows[2].Cells[1].Value.ToString();
+					availableSettings[ivesDeviceIndex][1] = selectedSetting;
+					availableSettings[ivesDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					availableSettings[ivesDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
 				}
 				if (뽓뼉.Equals(뽓뼸[bInUse]))
 				{
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓뽐 = 뽓뼼.Rows[1].Cells[1].Value.ToString();
-					뻡();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].lightColor = settingsGrid.Rows[1].Cells[1].Value.ToString();
+					DeviceStatusChanged();
 				}
-				if (mainConfigureForm.뼓뻴)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					Update_Custom_Call_Settings();
 				}
 			}
 			catch (Exception ex)
@@ -433,36 +433,36 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뽓뼋 < 0)
+				if (ivesDeviceIndex < 0)
 				{
 					return;
 				}
-				string selectedStatus = 뽓뽒.SelectedItem.ToString();
-				뽓뽂 = 뽓뼪.CurrentCell;
-				뽓뼼.Rows[2].Cells[1].Value = selectedStatus;
-				뽓뼻[뽓뼋][뽓뼪.CurrentRow.Index] = selectedStatus;
-				if (뽓뽂.RowIndex == 0)
+				string selectedStatus = buttonModeCombo.SelectedItem.ToString();
+				currentCell = stationsGrid.CurrentCell;
+				settingsGrid.Rows[2].Cells[1].Value = selectedStatus;
+				flashSpeedSettings[ivesDeviceIndex][stationsGrid.CurrentRow.Index] = selectedStatus;
+				if (currentCell.RowIndex == 0)
 				{
-					뽓뽗[뽓뼋][2] = selectedStatus;
+					incomingCallSettings[ivesDeviceIndex][2] = selectedStatus;
 				}
-				else if (뽓뽂.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뽓뽁[뽓뼋][2] = selectedStatus;
+					onCallSettings[ivesDeviceIndex][2] = selectedStatus;
 				}
-				else if (뽓뽂.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뽓뻻[뽓뼋][2] = selectedStatus;
+					availableSettings[ivesDeviceIndex][2] = selectedStatus;
 				}
-				if (mainConfigureForm.뼓뻴)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					Update_Custom_Call_Settings();
 				}
-				var rowIndex = 뽓뼪.CurrentRow.Index;
-				var status = 뽓뼼.Rows[2].Cells[1].Value.ToString();
-				mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓뼓 = status;
+				var rowIndex = stationsGrid.CurrentRow.Index;
+				var status = settingsGrid.Rows[2].Cells[1].Value.ToString();
+				mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].flashSetting = status;
 				if (뽓뼉.Equals(뽓뼸[rowIndex]))
 				{
-					byte bytDeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType;
+					byte bytDeviceType = mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType;
 					switch (bytDeviceType)
 					{
 						case 3:
@@ -486,10 +486,10 @@ namespace TalveVo
 							// not localized strings, and the Offline test comes first.
 							if (status.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Offline)))
 							{
-                                mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓뼙 = true;
-                                mainConfigureForm.aoLorrenexDevices[뽓뼋].뽓();
-								mainConfigureForm.aoLorrenexDevices[뽓뼋].뽘();
-								mainConfigureForm.aoLorrenexDevices[뽓뼋].뼬();
+                                mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].pulseStopped = true;
+                                mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].WaitForPulsateThread();
+								mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StopLightFlash();
+								mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].UpdateLight();
 							}
 							else if (뽓뼉.Equals(빩뻋뽁뻬.사용자_정의))
 							{
@@ -497,11 +497,11 @@ namespace TalveVo
 							}
 							else if (status.Equals(빩뻋뽁뻬.TightSync_시작))
 							{
-								뻡();
+								DeviceStatusChanged();
 							}
 							else
 							{
-								뻡();
+								DeviceStatusChanged();
 							}
 							break;
 
@@ -511,9 +511,9 @@ namespace TalveVo
 						case 2:
 							if (status.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Offline)))
 							{
-								mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓뼍 = true;
-								mainConfigureForm.aoLorrenexDevices[뽓뼋].뻽();
-								mainConfigureForm.aoLorrenexDevices[뽓뼋].뼬();
+								mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].lightOff = true;
+								mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].WaitForBlinkThread();
+								mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].UpdateLight();
 							}
 							else if (뽓뼉.Equals(빩뻋뽁뻬.사용자_정의))
 							{
@@ -521,8 +521,8 @@ namespace TalveVo
 							}
 							else
 							{
-								mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓뼍 = false;
-								mainConfigureForm.aoLorrenexDevices[뽓뼋].뼾(false, 빩뻋뽁뻬.Idle);
+								mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].lightOff = false;
+								mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].Blink(false, 빩뻋뽁뻬.Idle);
 							}
 							break;
 
@@ -542,42 +542,42 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뽓뼋 < 0)
+				if (ivesDeviceIndex < 0)
 				{
 					return;
 				}
-				string selectedOccupancy = 뽓뼬.SelectedItem.ToString();
-				뽓뽂 = 뽓뼪.CurrentCell;
-				뽓뼼.Rows[3].Cells[1].Value = selectedOccupancy;
-				뽓뼦[뽓뼋][뽓뼪.CurrentRow.Index] = selectedOccupancy;
-				if (뽓뽂.RowIndex == 0)
+				string selectedOccupancy = futureButtonCombo.SelectedItem.ToString();
+				currentCell = stationsGrid.CurrentCell;
+				settingsGrid.Rows[3].Cells[1].Value = selectedOccupancy;
+				brightnessSettings[ivesDeviceIndex][stationsGrid.CurrentRow.Index] = selectedOccupancy;
+				if (currentCell.RowIndex == 0)
 				{
-					뽓뽗[뽓뼋][3] = selectedOccupancy;
+					incomingCallSettings[ivesDeviceIndex][3] = selectedOccupancy;
 				}
-				else if (뽓뽂.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뽓뽁[뽓뼋][3] = selectedOccupancy;
+					onCallSettings[ivesDeviceIndex][3] = selectedOccupancy;
 				}
-				else if (뽓뽂.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뽓뻻[뽓뼋][3] = selectedOccupancy;
+					availableSettings[ivesDeviceIndex][3] = selectedOccupancy;
 				}
-				if (mainConfigureForm.뼓뻴)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					Update_Custom_Call_Settings();
 				}
-				var rowIndex = 뽓뼪.CurrentRow.Index;
+				var rowIndex = stationsGrid.CurrentRow.Index;
 				if (뽓뼉.Equals(뽓뼸[rowIndex]))
 				{
-					var occupancy = 뽓뼼.Rows[3].Cells[1].Value.ToString();
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓뼳 = occupancy;
+					var occupancy = settingsGrid.Rows[3].Cells[1].Value.ToString();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].soundSetting = occupancy;
 					if (occupancy.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Idle)))
 					{
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼽();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetLightDim();
 					}
 					else if (occupancy.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Occupied)))
 					{
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뻡();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].ClearLightDim();
 					}
 				}
 			}
@@ -596,83 +596,83 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뽓뼋 < 0)
+				if (ivesDeviceIndex < 0)
 				{
 					return;
 				}
-				byte DeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType;
-				string selectedColor = 뽓뼀.SelectedItem.ToString();
-				뽓뽂 = 뽓뼪.CurrentCell;
-				뽓뼼.Rows[4].Cells[1].Value = selectedColor;
+				byte DeviceType = mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType;
+				string selectedColor = pcExtensionCombo.SelectedItem.ToString();
+				currentCell = stationsGrid.CurrentCell;
+				settingsGrid.Rows[4].Cells[1].Value = selectedColor;
 				if (selectedColor.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음)))
 				{
-					뽓뼼.Rows[5].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Off);
-					뽓뼼.Rows[6].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Steady);
+					settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Off);
+					settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Steady);
 				}
 				else
 				{
-					if (뽓뼼.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Off)))
+					if (settingsGrid.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Off)))
 					{
-						뽓뼼.Rows[5].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Half_Brightness);
+						settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Half_Brightness);
 					}
-					if (뽓뼼.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Steady)))
+					if (settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Steady)))
 					{
-						뽓뼼.Rows[6].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Pulse);
+						settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Pulse);
 					}
 				}
-				if (!selectedColor.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음)) && !뽓뼼.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Off)))
+				if (!selectedColor.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음)) && !settingsGrid.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Off)))
 				{
 					// Colour and brightness are converted through their en-US strings, so the
 					// lookup works under any UI language.
-					byte bytLED = 뼾(DeviceType, Localization.GetEnUsStringFromLocalizedString(selectedColor));
-					byte bytBrightness = 뻽(Localization.GetEnUsStringFromLocalizedString(뽓뼼.Rows[5].Cells[1].Value.ToString()));
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뻽(bytLED);
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓();
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼙();
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼆(bytBrightness);
+					byte bytLED = ConvertIvesActivityReadinessStatus(DeviceType, Localization.GetEnUsStringFromLocalizedString(selectedColor));
+					byte bytBrightness = ConvertApplicationActivityReadinessStatus(Localization.GetEnUsStringFromLocalizedString(settingsGrid.Rows[5].Cells[1].Value.ToString()));
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SelectMusicToPlay(bytLED);
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].ClearVolumeMute();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StartMusicPlay();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetMusicVolume(bytBrightness);
 					// The 300 ms pause sits between setting brightness and the next device call.
 					// It blocks the UI thread while it waits.
 					Thread.Sleep(300);
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼥();
-					var bInUse = 뽓뼪.CurrentRow.Index;
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StopMusicPlay();
+					var bInUse = stationsGrid.CurrentRow.Index;
 					if (뽓뼉.Equals(뽓뼸[bInUse]))
 					{
 						// Flash is re-applied after the colour changes, but only on the profile in
 						// use.
-						if (뽓뼼.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Flash)))
+						if (settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Flash)))
 						{
-							mainConfigureForm.aoLorrenexDevices[뽓뼋].뼙();
-							mainConfigureForm.aoLorrenexDevices[뽓뼋].뼤();
+							mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StartMusicPlay();
+							mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetMusicRepeat();
 						}
 					}
 				}
 				else
 				{
 					// Either no colour or Off brightness means the light is switched off.
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼥();
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼳();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StopMusicPlay();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetVolumeMute();
 				}
-				if (뽓뽂.RowIndex == 0)
+				if (currentCell.RowIndex == 0)
 				{
-					뽓뽗[뽓뼋][4] = selectedColor;
-					뽓뽗[뽓뼋][5] = 뽓뼼.Rows[5].Cells[1].Value.ToString();
-					뽓뽗[뽓뼋][6] = 뽓뼼.Rows[6].Cells[1].Value.ToString();
+					incomingCallSettings[ivesDeviceIndex][4] = selectedColor;
+					incomingCallSettings[ivesDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					incomingCallSettings[ivesDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뽓뽂.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뽓뽁[뽓뼋][4] = selectedColor;
-					뽓뽁[뽓뼋][5] = 뽓뼼.Rows[5].Cells[1].Value.ToString();
-					뽓뽁[뽓뼋][6] = 뽓뼼.Rows[6].Cells[1].Value.ToString();
+					onCallSettings[ivesDeviceIndex][4] = selectedColor;
+					onCallSettings[ivesDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					onCallSettings[ivesDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뽓뽂.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뽓뻻[뽓뼋][4] = selectedColor;
-					뽓뻻[뽓뼋][5] = 뽓뼼.Rows[5].Cells[1].Value.ToString();
-					뽓뻻[뽓뼋][6] = 뽓뼼.Rows[6].Cells[1].Value.ToString();
+					availableSettings[ivesDeviceIndex][4] = selectedColor;
+					availableSettings[ivesDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					availableSettings[ivesDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				if (mainConfigureForm.뼓뻴)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					Update_Custom_Call_Settings();
 				}
 			}
 			catch (Exception)
@@ -685,33 +685,33 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뽓뼋 < 0)
+				if (ivesDeviceIndex < 0)
 				{
 					return;
 				}
-				byte DeviceType = mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType;
-				string selectedBrightness = 뽓뼭.SelectedItem.ToString();
-				뽓뽂 = 뽓뼪.CurrentCell;
-				뽓뼼.Rows[5].Cells[1].Value = selectedBrightness;
+				byte DeviceType = mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType;
+				string selectedBrightness = passwordCombo.SelectedItem.ToString();
+				currentCell = stationsGrid.CurrentCell;
+				settingsGrid.Rows[5].Cells[1].Value = selectedBrightness;
 				// The light is only driven when there is both a colour and a brightness other than
 				// Off. Off brightness clears the colour and sets the pattern to Steady.
-				if (!뽓뼼.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음)) && !selectedBrightness.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Off)))
+				if (!settingsGrid.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음)) && !selectedBrightness.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Off)))
 				{
-					byte bytLED = 뼾(DeviceType, Localization.GetEnUsStringFromLocalizedString(뽓뼼.Rows[4].Cells[1].Value.ToString()));
-					byte bytBrightness = 뻽(Localization.GetEnUsStringFromLocalizedString(selectedBrightness));
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뻽(bytLED);
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼓();
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼙();
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼆(bytBrightness);
+					byte bytLED = ConvertIvesActivityReadinessStatus(DeviceType, Localization.GetEnUsStringFromLocalizedString(settingsGrid.Rows[4].Cells[1].Value.ToString()));
+					byte bytBrightness = ConvertApplicationActivityReadinessStatus(Localization.GetEnUsStringFromLocalizedString(selectedBrightness));
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SelectMusicToPlay(bytLED);
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].ClearVolumeMute();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StartMusicPlay();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetMusicVolume(bytBrightness);
 					Thread.Sleep(300);
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼥();
-					var bInUse = 뽓뼪.CurrentRow.Index;
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StopMusicPlay();
+					var bInUse = stationsGrid.CurrentRow.Index;
 					if (뽓뼉.Equals(뽓뼸[bInUse]))
 					{
-						if (뽓뼼.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Flash)))
+						if (settingsGrid.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Flash)))
 						{
-							mainConfigureForm.aoLorrenexDevices[뽓뼋].뼙();
-							mainConfigureForm.aoLorrenexDevices[뽓뼋].뼤();
+							mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StartMusicPlay();
+							mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetMusicRepeat();
 						}
 					}
 				}
@@ -719,33 +719,33 @@ namespace TalveVo
 				{
 					if (selectedBrightness.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Off)))
 					{
-						뽓뼼.Rows[4].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음);
-						뽓뼼.Rows[6].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Steady);
+						settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음);
+						settingsGrid.Rows[6].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Steady);
 					}
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼥();
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뼳();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StopMusicPlay();
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetVolumeMute();
 				}
-				if (뽓뽂.RowIndex == 0)
+				if (currentCell.RowIndex == 0)
 				{
-					뽓뽗[뽓뼋][5] = selectedBrightness;
-					뽓뽗[뽓뼋][4] = 뽓뼼.Rows[4].Cells[1].Value.ToString();
-					뽓뽗[뽓뼋][6] = 뽓뼼.Rows[6].Cells[1].Value.ToString();
+					incomingCallSettings[ivesDeviceIndex][5] = selectedBrightness;
+					incomingCallSettings[ivesDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					incomingCallSettings[ivesDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뽓뽂.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뽓뽁[뽓뼋][5] = selectedBrightness;
-					뽓뽁[뽓뼋][4] = 뽓뼼.Rows[4].Cells[1].Value.ToString();
-					뽓뽁[뽓뼋][6] = 뽓뼼.Rows[6].Cells[1].Value.ToString();
+					onCallSettings[ivesDeviceIndex][5] = selectedBrightness;
+					onCallSettings[ivesDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					onCallSettings[ivesDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				else if (뽓뽂.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뽓뻻[뽓뼋][5] = selectedBrightness;
-					뽓뻻[뽓뼋][4] = 뽓뼼.Rows[4].Cells[1].Value.ToString();
-					뽓뻻[뽓뼋][6] = 뽓뼼.Rows[6].Cells[1].Value.ToString();
+					availableSettings[ivesDeviceIndex][5] = selectedBrightness;
+					availableSettings[ivesDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					availableSettings[ivesDeviceIndex][6] = settingsGrid.Rows[6].Cells[1].Value.ToString();
 				}
-				if (mainConfigureForm.뼓뻴)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					Update_Custom_Call_Settings();
 				}
 			}
 			catch (Exception)
@@ -763,60 +763,60 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뽓뼋 < 0)
+				if (ivesDeviceIndex < 0)
 				{
 					return;
 				}
-				string selectedPattern = 뽓뽕.SelectedItem.ToString();
-				뽓뽂 = 뽓뼪.CurrentCell;
-				뽓뼼.Rows[6].Cells[1].Value = selectedPattern;
+				string selectedPattern = tabletDeviceCombo.SelectedItem.ToString();
+				currentCell = stationsGrid.CurrentCell;
+				settingsGrid.Rows[6].Cells[1].Value = selectedPattern;
 				if (selectedPattern.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Steady)))
 				{
-					뽓뼼.Rows[4].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음);
-					뽓뼼.Rows[5].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Off);
+					settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음);
+					settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Off);
 				}
-				if (뽓뽂.RowIndex == 0)
+				if (currentCell.RowIndex == 0)
 				{
-					뽓뽗[뽓뼋][4] = 뽓뼼.Rows[4].Cells[1].Value.ToString();
-					뽓뽗[뽓뼋][5] = 뽓뼼.Rows[5].Cells[1].Value.ToString();
-					뽓뽗[뽓뼋][6] = selectedPattern;
+					incomingCallSettings[ivesDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					incomingCallSettings[ivesDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					incomingCallSettings[ivesDeviceIndex][6] = selectedPattern;
 				}
-				else if (뽓뽂.RowIndex == 1)
+				else if (currentCell.RowIndex == 1)
 				{
-					뽓뽁[뽓뼋][4] = 뽓뼼.Rows[4].Cells[1].Value.ToString();
-					뽓뽁[뽓뼋][5] = 뽓뼼.Rows[5].Cells[1].Value.ToString();
-					뽓뽁[뽓뼋][6] = selectedPattern;
+					onCallSettings[ivesDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					onCallSettings[ivesDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					onCallSettings[ivesDeviceIndex][6] = selectedPattern;
 				}
-				else if (뽓뽂.RowIndex == 2)
+				else if (currentCell.RowIndex == 2)
 				{
-					뽓뻻[뽓뼋][4] = 뽓뼼.Rows[4].Cells[1].Value.ToString();
-					뽓뻻[뽓뼋][5] = 뽓뼼.Rows[5].Cells[1].Value.ToString();
-					뽓뻻[뽓뼋][6] = selectedPattern;
+					availableSettings[ivesDeviceIndex][4] = settingsGrid.Rows[4].Cells[1].Value.ToString();
+					availableSettings[ivesDeviceIndex][5] = settingsGrid.Rows[5].Cells[1].Value.ToString();
+					availableSettings[ivesDeviceIndex][6] = selectedPattern;
 				}
-				var bInUse = 뽓뼪.CurrentRow.Index;
+				var bInUse = stationsGrid.CurrentRow.Index;
 				if (뽓뼉.Equals(뽓뼸[bInUse]))
 				{
 					if (selectedPattern.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Pulse)))
 					{
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뽐();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].ClearMusicRepeat();
 					}
 					else if (selectedPattern.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(빩뻋뽁뻬.Flash))))
 					{
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼤();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetMusicRepeat();
 					}
 					else if (selectedPattern.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Steady)))
 					{
-						뽓뼼.Rows[4].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음);
-						뽓뼼.Rows[5].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Off);
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뽐();
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼥();
-						mainConfigureForm.aoLorrenexDevices[뽓뼋].뼳();
+						settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.결과_없음);
+						settingsGrid.Rows[5].Cells[1].Value = Localization.GetLocalizedString(빩뻋뽁뻬.Off);
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].ClearMusicRepeat();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].StopMusicPlay();
+						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetVolumeMute();
 					}
-					mainConfigureForm.aoLorrenexDevices[뽓뼋].뽐(뽓뼉);
+					mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetRequestGreen(뽓뼉);
 				}
-				if (mainConfigureForm.뼓뻴)
+				if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 				{
-					뼜();
+					Update_Custom_Call_Settings();
 				}
 			}
 			catch (Exception)

@@ -186,95 +186,95 @@ namespace TalveVo
         {
             try
             {
-                뽓뽞 = true;
+                isLoaded = true;
 
                 #region Initialize datagridview Activity Status
 
-                뽓뼪.RowCount = 3;
+                stationsGrid.RowCount = 3;
 
-                뽓뼪.Rows[0].Height = 87;
-                ((TextAndImageCell)뽓뼪.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
-                ((TextAndImageCell)뽓뼪.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.IncomingCall;
+                stationsGrid.Rows[0].Height = 87;
+                ((TextAndImageCell)stationsGrid.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
+                ((TextAndImageCell)stationsGrid.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.IncomingCall;
 
-                뽓뼪.Rows[1].Height = 87;
-                ((TextAndImageCell)뽓뼪.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽊());
-                ((TextAndImageCell)뽓뼪.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.OnCall;
+                stationsGrid.Rows[1].Height = 87;
+                ((TextAndImageCell)stationsGrid.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽊());
+                ((TextAndImageCell)stationsGrid.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.OnCall;
 
-                뽓뼪.Rows[2].Height = 87;
-                ((TextAndImageCell)뽓뼪.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
-                ((TextAndImageCell)뽓뼪.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.Available;
+                stationsGrid.Rows[2].Height = 87;
+                ((TextAndImageCell)stationsGrid.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
+                ((TextAndImageCell)stationsGrid.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.Available;
                 #endregion Initialize datagridview Activity Status
 
                 #region Initialize datagridview Configuration
 
-                뽓뼼.RowCount = 7;
+                settingsGrid.RowCount = 7;
 
-                뽓뼼.Rows[0].Height = 29;
-                뽓뼼.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[0].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[0].Cells[1]).Items.AddRange(뽓뽏);
+                settingsGrid.Rows[0].Height = 29;
+                settingsGrid.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[0].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[0].Cells[1]).Items.AddRange(뽓뽏);
 
-                뽓뼼.Rows[1].Height = 29;
-                뽓뼼.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
+                settingsGrid.Rows[1].Height = 29;
+                settingsGrid.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
 
-                뽓뼼.Rows[2].Height = 29;
-                뽓뼼.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[2].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[2].Cells[1]).Items.AddRange(뽓뼒);
+                settingsGrid.Rows[2].Height = 29;
+                settingsGrid.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[2].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[2].Cells[1]).Items.AddRange(뽓뼒);
 
-                뽓뼼.Rows[3].Height = 29;
-                뽓뼼.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[3].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[3].Cells[1]).Items.AddRange(뽓뼌);
+                settingsGrid.Rows[3].Height = 29;
+                settingsGrid.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[3].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[3].Cells[1]).Items.AddRange(뽓뼌);
 
-                뽓뼼.Rows[4].Height = 29;
-                뽓뼼.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
+                settingsGrid.Rows[4].Height = 29;
+                settingsGrid.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
 
-                뽓뼼.Rows[5].Height = 29;
-                뽓뼼.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[5].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[5].Cells[1]).Items.AddRange(뽓뽔);
+                settingsGrid.Rows[5].Height = 29;
+                settingsGrid.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[5].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[5].Cells[1]).Items.AddRange(뽓뽔);
 
-                뽓뼼.Rows[6].Height = 29;
-                뽓뼼.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[6].Cells[1]).Items.Clear();
-                ((DataGridViewComboBoxCell)뽓뼼.Rows[6].Cells[1]).Items.AddRange(뽓뼩);
+                settingsGrid.Rows[6].Height = 29;
+                settingsGrid.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[6].Cells[1]).Items.Clear();
+                ((DataGridViewComboBoxCell)settingsGrid.Rows[6].Cells[1]).Items.AddRange(뽓뼩);
 
                 #endregion Initialize datagridview Configuration
 
-                if (mainConfigureForm.deviceComboBox.Items.Count > 0)
+                if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
                 {
-                    mainConfigureForm.deviceComboBox.SelectedIndex = -1;
-                    mainConfigureForm.deviceComboBox.SelectedIndex = 0;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+                    mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
                 }
 
-                SetActivitiesRules();
+                RefreshGrid();
 
                 int intIdsActivityHeight;
-                뽓뼪.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뽓뼪.Columns[0].Width = 뽓뼪.Width - 1;
-                뽓뼪.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                stationsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                stationsGrid.Columns[0].Width = stationsGrid.Width - 1;
+                stationsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 
-                intIdsActivityHeight = 뽓뼪.Height / 3;
+                intIdsActivityHeight = stationsGrid.Height / 3;
                 for (int intRow = 0; intRow < 3; intRow++)
                 {
-                    뽓뼪.Rows[intRow].Height = intIdsActivityHeight;
+                    stationsGrid.Rows[intRow].Height = intIdsActivityHeight;
                 }
 
                 int intIdsActivityHeightTmp;
                 
                 intIdsActivityHeightTmp = intIdsActivityHeight * 3 + 1;
-                뽓뼪.Height = intIdsActivityHeightTmp;
+                stationsGrid.Height = intIdsActivityHeightTmp;
 
-                뽓뼼.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뽓뼼.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                settingsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                settingsGrid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
 
-                뽓뼼.Columns[0].Width = 뽓뼼.Width / 5 * 2;
-                뽓뼼.Columns[1].Width = 뽓뼼.Width / 5 * 3 + 1;
+                settingsGrid.Columns[0].Width = settingsGrid.Width / 5 * 2;
+                settingsGrid.Columns[1].Width = settingsGrid.Width / 5 * 3 + 1;
 
-                뽓뼼.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                뽓뼼.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                뽓뼼.Width = 뽓뼼.Columns[0].Width + 뽓뼼.Columns[1].Width + 1;
+                settingsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                settingsGrid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                settingsGrid.Width = settingsGrid.Columns[0].Width + settingsGrid.Columns[1].Width + 1;
             }
             catch (Exception)
             { }
@@ -286,20 +286,20 @@ namespace TalveVo
         /// </summary>
         public void EnableDeviceFunctionsForActivities()
         {
-            for (int intConfiguration = 0; intConfiguration < mainConfigureForm.deviceCount; intConfiguration++)
+            for (int intConfiguration = 0; intConfiguration < mainConfigureForm.iNumberOfLorrenexDevices; intConfiguration++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[intConfiguration].applications.Contains(a.eg.뻽뽛()))
+                if (mainConfigureForm.aoLorrenexDevices[intConfiguration].activeClients.Contains(a.eg.뻽뽛()))
                 {
-                    뽓뽗[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽓뽁[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽓뻻[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    incomingCallSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    onCallSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    availableSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
 
                 }
             }
 
-            if (뽓뼼.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
-                뽓뼼.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
 
                 EnableConfigurationForms();
             }
@@ -307,26 +307,26 @@ namespace TalveVo
 
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {
-            for (int intConfiguration = 0; intConfiguration < MainConfigureForm.configCount; intConfiguration++)
+            for (int intConfiguration = 0; intConfiguration < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; intConfiguration++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[intConfiguration].applications.Contains(a.eg.뻽뽛()))
+                if (mainConfigureForm.aoLorrenexDevices[intConfiguration].activeClients.Contains(a.eg.뻽뽛()))
                 {
-                    뽓뽗[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽓뽁[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
-                    뽓뻻[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    incomingCallSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    onCallSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
+                    availableSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뼯());
 
                 }
             }
 
-            if (뽓뼼.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
-                뽓뼼.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
 
                 EnableConfigurationForms();
 
-                if (mainConfigureForm.blnConnected == true)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
                 {
-                    EnableActivitiesOnPaging();
+                    Update_Custom_Call_Settings();
                 }
             }
         }
@@ -336,7 +336,7 @@ namespace TalveVo
         /// </summary>
         public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
         {
-            if (뽓뼼.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
                 EnableConfigurationForms();
             }
@@ -348,20 +348,20 @@ namespace TalveVo
         /// </summary>
         public void DisableDeviceFunctionsForActivities()
         {
-            for (int intConfiguration = 0; intConfiguration < mainConfigureForm.deviceCount; intConfiguration++)
+            for (int intConfiguration = 0; intConfiguration < mainConfigureForm.iNumberOfLorrenexDevices; intConfiguration++)
             {
-                if (!mainConfigureForm.aoLorrenexDevices[intConfiguration].applications.Contains(a.eg.뻽뽛()))
+                if (!mainConfigureForm.aoLorrenexDevices[intConfiguration].activeClients.Contains(a.eg.뻽뽛()))
                 {
-                    뽓뽗[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뽓뽁[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-                    뽓뻻[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    incomingCallSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    onCallSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+                    availableSettings[intConfiguration][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
 
                 }
             }
 
-            if (뽓뼼.RowCount != 0)
+            if (settingsGrid.RowCount != 0)
             {
-                뽓뼼.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
+                settingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
 
                 DisableConfigurationForms();
             }
@@ -453,11 +453,10 @@ namespace TalveVo
         /// </summary>
         private void DeviceStatusCancelled()
         {
-            for (int intConfiguration = 0; intConfiguration < mainConfigureForm.deviceCount; intConfiguration++)
+            for (int intConfiguration = 0; intConfiguration < mainConfigureForm.iNumberOfLorrenexDevices; intConfiguration++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[intConfiguration].applications.Contains(a.eg.뻽뽛()))
+                if (mainConfigureForm.aoLorrenexDevices[intConfiguration].activeClients.Contains(a.eg.뻽뽛()))
                 {
-                    mainConfigureForm.aoLorrenexDevices[intConfiguration].DisableOffice();
                 }
             }
         }

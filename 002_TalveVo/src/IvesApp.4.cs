@@ -1,6 +1,8 @@
+using Clifton.Core.Pipes;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using a;
 
 
 namespace TalveVo
@@ -176,6 +178,370 @@ namespace TalveVo
         /// </summary>
         internal void Reset()
         {
+        }
+
+
+        /// <summary>
+        /// Walks the first iNumberOfLorrenexDevices entries of aoLorrenexDevices. A device whose activeClients equals eg.뻽뽛() gets
+        /// TurnOffLight() called. The other devices only run a Contains check whose result is discarded, so
+        /// nothing changes for them.
+        /// </summary>
+        private void UpdateDevices()
+        {
+            for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
+            {
+                if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(eg.뻽뽛())) { mainConfigureForm.aoLorrenexDevices[i].TurnOffLight(); }
+                else
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뽛());
+                }
+            }
+        }
+
+
+
+        /// <summary>
+        /// Re-selects cells so the grid redraws with freshly loaded values. Any exception is
+        /// swallowed, so a grid with fewer than two rows, or one with no columns, simply leaves the
+        /// grid and settingsGrid unchanged.
+        /// </summary>
+        internal void RefreshGrid()
+        {
+            try
+            {
+                DataGridViewCell currentcell = stationsGrid.CurrentCell;
+                // With no current cell, the selection moves to row 1 and then row 0. This leaves
+                // row 0, column 0 selected after forcing a current-cell change. It needs at least
+                // two rows.
+                if (currentcell == null)
+                {
+                    stationsGrid.CurrentCell = stationsGrid.Rows[1].Cells[0];
+                    stationsGrid.CurrentCell = stationsGrid.Rows[0].Cells[0];
+                }
+                else
+                {
+                    // Moves away to row 1 and then row 0 before restoring the user's cell. This
+                    // makes the grid leave and re-enter the selection instead of keeping the old
+                    // one unchanged. The earlier cell is then put back so the user's position is
+                    // kept.
+                    stationsGrid.CurrentCell = stationsGrid.Rows[1].Cells[0];
+                    stationsGrid.CurrentCell = stationsGrid.Rows[0].Cells[0];
+                    stationsGrid.CurrentCell = currentcell;
+                }
+                // ivesDeviceIndex is used as an index into aoLorrenexDevices and is skipped when negative. settingsGrid
+                // is enabled only when three things hold: per-device mode is on (bManageDeviceIndependentlyInPhonesForm), isEnabled is set,
+                // and the selected device's activeClients contains eg.뻽뽛(). In all other cases it is
+                // disabled. The && order means the device lookup runs only after the first two
+                // checks pass.
+                if (ivesDeviceIndex >= 0) { if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isEnabled && mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].activeClients.Contains(eg.뻽뽛())) { settingsGrid.Enabled = true; } else { settingsGrid.Enabled = false; } }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+
+        internal void Update_Custom_Call_Settings()
+        {
+            // The gate is claimed by Reset right after WaitOne, so other writers that wait on
+            // mutexObject block until Set at the end; the wait and the reset are two steps,
+            // so two callers can both pass the wait before either resets.
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
+
+            // All three devices and all three states are written into this one settings object and
+            // saved once at the end, so nothing is stored until the whole method has run.
+            var settings = TalveVo.Properties.ConfigSettingsIves.Default;
+
+            // Each value is converted to its en-US form before it is checked and stored, so saved
+            // settings do not depend on the display language; a value that converts to null or
+            // empty leaves the saved setting as it was.
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][1])))
+            {
+                // Column order in every settings row is 0 enabled, 1 light, 2 flash speed, 3
+                // brightness, 4 sound, 5 volume, 6 ring mode; the assignments are not written in
+                // column order, so match each property to its index rather than to its position in
+                // the list.
+                settings.IncomingCallLight_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][1]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][3])))
+            {
+                settings.IncomingCallBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][3]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][2])))
+            {
+                settings.IncomingCallFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][2]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][4])))
+            {
+                settings.IncomingCallSound_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][5])))
+            {
+                settings.IncomingCallVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][0])))
+            {
+                settings.IncomingCallEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][0]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][6])))
+            {
+                settings.IncomingCallRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[0][6]);
+            }
+
+            // Same seven columns for the on-call state of device 0.
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][1])))
+            {
+                settings.OnCallLight_Device0 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][1]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][3])))
+            {
+                settings.OnCallBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][3]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][2])))
+            {
+                settings.OnCallFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][2]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][4])))
+            {
+                settings.OnCallSound_Device0 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][5])))
+            {
+                settings.OnCallVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][0])))
+            {
+                settings.OnCallEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][0]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][6])))
+            {
+                settings.OnCallRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[0][6]);
+            }
+
+            // Same seven columns for the available state of device 0.
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[0][1])))
+            {
+                settings.AvailableLight_Device0 = Localization.GetEnUsStringFromLocalizedString(availableSettings[0][1]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[0][3])))
+            {
+                settings.AvailableBrightness_Device0 = Localization.GetEnUsStringFromLocalizedString(availableSettings[0][3]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[0][2])))
+            {
+                settings.AvailableFlashSpeed_Device0 = Localization.GetEnUsStringFromLocalizedString(availableSettings[0][2]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[0][4])))
+            {
+                settings.AvailableSound_Device0 = Localization.GetEnUsStringFromLocalizedString(availableSettings[0][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[0][5])))
+            {
+                settings.AvailableVolume_Device0 = Localization.GetEnUsStringFromLocalizedString(availableSettings[0][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[0][0])))
+            {
+                settings.AvailableEnabled_Device0 = Localization.GetEnUsStringFromLocalizedString(availableSettings[0][0]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[0][6])))
+            {
+                settings.AvailableRingMode_Device0 = Localization.GetEnUsStringFromLocalizedString(availableSettings[0][6]);
+            }
+
+            // Device 1 uses row 1 of each settings array; every row read here must already be
+            // filled, or indexing a null row throws.
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][1])))
+            {
+                settings.IncomingCallLight_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][1]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][3])))
+            {
+                settings.IncomingCallBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][3]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][2])))
+            {
+                settings.IncomingCallFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][2]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][4])))
+            {
+                settings.IncomingCallSound_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][5])))
+            {
+                settings.IncomingCallVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][0])))
+            {
+                settings.IncomingCallEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][0]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][6])))
+            {
+                settings.IncomingCallRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[1][6]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][1])))
+            {
+                settings.OnCallLight_Device1 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][1]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][3])))
+            {
+                settings.OnCallBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][3]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][2])))
+            {
+                settings.OnCallFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][2]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][4])))
+            {
+                settings.OnCallSound_Device1 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][5])))
+            {
+                settings.OnCallVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][0])))
+            {
+                settings.OnCallEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][0]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][6])))
+            {
+                settings.OnCallRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[1][6]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[1][1])))
+            {
+                settings.AvailableLight_Device1 = Localization.GetEnUsStringFromLocalizedString(availableSettings[1][1]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[1][3])))
+            {
+                settings.AvailableBrightness_Device1 = Localization.GetEnUsStringFromLocalizedString(availableSettings[1][3]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[1][2])))
+            {
+                settings.AvailableFlashSpeed_Device1 = Localization.GetEnUsStringFromLocalizedString(availableSettings[1][2]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[1][4])))
+            {
+                settings.AvailableSound_Device1 = Localization.GetEnUsStringFromLocalizedString(availableSettings[1][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[1][5])))
+            {
+                settings.AvailableVolume_Device1 = Localization.GetEnUsStringFromLocalizedString(availableSettings[1][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[1][0])))
+            {
+                settings.AvailableEnabled_Device1 = Localization.GetEnUsStringFromLocalizedString(availableSettings[1][0]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[1][6])))
+            {
+                settings.AvailableRingMode_Device1 = Localization.GetEnUsStringFromLocalizedString(availableSettings[1][6]);
+            }
+
+            // Device 2 uses row 2, so each settings array needs at least three filled rows; the
+            // saved properties exist only for devices 0 to 2.
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][1])))
+            {
+                settings.IncomingCallLight_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][1]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][3])))
+            {
+                settings.IncomingCallBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][3]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][2])))
+            {
+                settings.IncomingCallFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][2]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][4])))
+            {
+                settings.IncomingCallSound_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][5])))
+            {
+                settings.IncomingCallVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][0])))
+            {
+                settings.IncomingCallEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][0]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][6])))
+            {
+                settings.IncomingCallRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(incomingCallSettings[2][6]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][1])))
+            {
+                settings.OnCallLight_Device2 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][1]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][3])))
+            {
+                settings.OnCallBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][3]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][2])))
+            {
+                settings.OnCallFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][2]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][4])))
+            {
+                settings.OnCallSound_Device2 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][5])))
+            {
+                settings.OnCallVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][0])))
+            {
+                settings.OnCallEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][0]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][6])))
+            {
+                settings.OnCallRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(onCallSettings[2][6]);
+            }
+
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[2][1])))
+            {
+                settings.AvailableLight_Device2 = Localization.GetEnUsStringFromLocalizedString(availableSettings[2][1]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[2][3])))
+            {
+                settings.AvailableBrightness_Device2 = Localization.GetEnUsStringFromLocalizedString(availableSettings[2][3]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[2][2])))
+            {
+                settings.AvailableFlashSpeed_Device2 = Localization.GetEnUsStringFromLocalizedString(availableSettings[2][2]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[2][4])))
+            {
+                settings.AvailableSound_Device2 = Localization.GetEnUsStringFromLocalizedString(availableSettings[2][4]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[2][5])))
+            {
+                settings.AvailableVolume_Device2 = Localization.GetEnUsStringFromLocalizedString(availableSettings[2][5]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[2][0])))
+            {
+                settings.AvailableEnabled_Device2 = Localization.GetEnUsStringFromLocalizedString(availableSettings[2][0]);
+            }
+            if (!string.IsNullOrEmpty(Localization.GetEnUsStringFromLocalizedString(availableSettings[2][6])))
+            {
+                settings.AvailableRingMode_Device2 = Localization.GetEnUsStringFromLocalizedString(availableSettings[2][6]);
+            }
+            // Save writes the changed values to the user settings store at once; skipped empty
+            // values keep whatever was stored before.
+            settings.Save();
+
+            // Set is reached only when every step above succeeds; if a conversion or Save throws,
+            // the gate stays reset and the next caller that waits on it blocks.
+            mainConfigureForm.mutexObject.Set();
         }
     }
 }

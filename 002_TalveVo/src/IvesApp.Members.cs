@@ -1,20 +1,14 @@
-using System.Windows.Forms;
-
 namespace TalveVo
 {
     /// <summary>
-    /// IVES' light settings for each light: LoadSettings (IvesApp.4.cs) loads them from ConfigSettingsIves (lights set
-    /// one by one) or from the main window's shared ConfigurationSettingsIves. The members below are the ones that
-    /// piece and the main window use; the first commit declares them only in IvesApp.cs, which is left out of the
-    /// build (its Initialize localizes ten option lists declared nowhere, and its grid handlers fill their lists
-    /// from them).
+    /// IvesApp's members that its built pieces use and the first commit declares nowhere (PLAN rule 8): the light
+    /// settings tables, the chosen light, the option lists of the settings grid's rows, IVES' status with its
+    /// flags, and the settings grid's enable and disable steps.
     /// </summary>
     public partial class IvesApp
     {
-        public MainConfigureForm mainConfigureForm;
-
         // One row per light. Columns: 0 enabled, 1 light, 2 flash speed, 3 brightness, 4 sound,
-        // 5 volume, 6 ring mode.
+        // 5 volume, 6 ring mode (Initialize makes the rows, LoadSettings fills them).
         internal string[][] incomingCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] onCallSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] availableSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
@@ -23,27 +17,59 @@ namespace TalveVo
         internal string[][] brightnessSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] flashSpeedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
-        /// <summary>
-        /// The IVES page's settings grid (IvesApp.cs takes it from a main-window grid that no layout in the first
-        /// commit creates), so it stays null and LoadSettings' own try passes over it.
-        /// </summary>
-        private DataGridView settingsGrid;
+        // The light chosen in the main window's lights list (IvesLightSelected); none at first.
+        internal int ivesDeviceIndex = -1;
 
         /// <summary>
-        /// Makes each light's rows (seven entries for each state table, three for brightness and flash speed, as
-        /// IvesApp.cs's Initialize does), then loads the settings. mainConfigureForm must be set first.
+        /// The option lists of the settings grid's rows (Initialize localizes them, MainTalveVoInterfaceForm and
+        /// OnStationsCellEnter put them in the rows): the same option texts as the other platforms' pages
+        /// (ManualApp.8.cs, UniteApp.8.cs), hidden strings. Row 1 colours of basic lights (types 1 and 2) and of
+        /// the others, row 2 flash, row 3 brightness, row 4 sounds of types 4, 16, 21, 24, of types 7, 13, 22 and
+        /// of types 6, 14, row 5 volume, row 6 repeat, row 0 on or off.
         /// </summary>
-        public void Initialize()
+        internal string[] 뽓뼨 = { a.eg.뼆뼜(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
+        internal string[] 뽓뽚 = { a.eg.뼆뼜(), a.eg.뻷(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
+        internal string[] 뽓뼒 = { a.eg.뻽뼡(), a.eg.뻽뽞(), a.eg.뻽뻥() };
+        internal string[] 뽓뼌 = { a.eg.뻽뼶(), a.eg.뻽뽍(), a.eg.뻽뽙(), a.eg.뻽뼏() };
+        internal string[] 뽓뼈 = { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뽠() };
+        internal string[] 뽓뼘 = { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뻪(), a.eg.뻽뽑(), a.eg.뻽뻨(), a.eg.뻽뻫(), a.eg.뻽뽠() };
+        internal string[] 뽓뼖 = { a.eg.뼃(), a.eg.뻽뻩(), a.eg.뻽뼺(), a.eg.뻽뼐(), a.eg.뻽뽋(), a.eg.뻽뽀(), a.eg.뻽뼿(), a.eg.뻽뼲(), a.eg.뻽뼵(), a.eg.뻽뼟(), a.eg.뻽뻦(), a.eg.뻽뻤(), a.eg.뻽뼛(), a.eg.뻽뼣(), a.eg.뻽뽠() };
+        internal string[] 뽓뽔 = { a.eg.뻽뻯(), a.eg.뻽뻣(), a.eg.뻽뼫(), a.eg.뻽뻼(), a.eg.뻽뼝() };
+        internal string[] 뽓뼩 = { a.eg.뻽뻳(), a.eg.뻽뽜(), a.eg.뻽뻺() };
+        internal string[] 뽓뽏 = { a.eg.뼯(), a.eg.뻽뼂() };
+
+        // IVES' status (the lights' SetRequestGreen gets it; ActivateAppRun sets it from the status IVES reports,
+        // 뽓뻹, keeping the one before in 뽓뼚), whether it wins over the other apps on a shared light (뽓뻢), and the
+        // other platforms' chains' second flag (뽓뻥; nothing built sets it).
+        internal string 뽓뼉 = a.eg.뼆뼆();
+        internal string 뽓뼚 = a.eg.뼆뼆();
+        internal string 뽓뻹;
+        internal bool 뽓뻢;
+        internal bool 뽓뻥;
+
+        /// <summary>
+        /// The status each row of the stations grid stands for (incoming call, on call, available), as the lights'
+        /// SetRequestGreen shows those rows (LorrenexDevices.6.cs): a choice on the settings grid drives the chosen
+        /// light only for the row of the status IVES shows now.
+        /// </summary>
+        internal string[] 뽓뼸 = { AppModernLangCodeHolderClass.appIsWeb, AppModernLangCodeHolderClass.appIsZoom, AppModernLangCodeHolderClass.appIsSkype };
+
+        /// <summary>
+        /// The settings grid can be edited for the chosen light while the lights are set one by one
+        /// (EnableDeviceFunctionsForActivities and the other enable steps, IvesApp.3.cs), as the other platforms'
+        /// grids (RingCentralApp.3.cs EnableActivityGrid).
+        /// </summary>
+        internal void EnableConfigurationForms()
         {
-            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
             {
-                incomingCallSettings[i] = new string[7];
-                onCallSettings[i] = new string[7];
-                availableSettings[i] = new string[7];
-                brightnessSettings[i] = new string[3];
-                flashSpeedSettings[i] = new string[3];
+                settingsGrid.Enabled = true;
             }
-            LoadSettings();
+        }
+
+        internal void DisableConfigurationForms()
+        {
+            settingsGrid.Enabled = false;
         }
     }
 }

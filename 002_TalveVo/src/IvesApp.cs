@@ -105,14 +105,14 @@ StateAll = 7;
             }
 
             // Each device slot gets three arrays of 7 strings, one per station, matching option
-            // rows 0 to 6, plus two arrays of 3 strings. The slot count is MainConfigureForm.뼳뽃.
-            for (i = 0; i < MainConfigureForm.뼳뽃; i++)
+            // rows 0 to 6, plus two arrays of 3 strings. The slot count is MainConfigureForm.MAX_NUM_RADIO_BUTTONS.
+            for (i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                뽓뽗[i] = new string[7];
-                뽓뽁[i] = new string[7];
-                뽓뻻[i] = new string[7];
-                뽓뼦[i] = new string[3];
-                뽓뼻[i] = new string[3];
+                incomingCallSettings[i] = new string[7];
+                onCallSettings[i] = new string[7];
+                availableSettings[i] = new string[7];
+                brightnessSettings[i] = new string[3];
+                flashSpeedSettings[i] = new string[3];
             }
 
             // Both grids must already exist on mainConfigureForm before Initialize runs, because
@@ -126,7 +126,7 @@ StateAll = 7;
             settingsGrid.CellEnter += new DataGridViewCellEventHandler(this.OnSettingsCellEnter);
             settingsGrid.CellEndEdit += new DataGridViewCellEventHandler(OnSettingsCellEndEdit);
             settingsGrid.DataError += new DataGridViewDataErrorEventHandler(this.OnSettingsDataError);
-            settingsGrid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.뼾);
+            settingsGrid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.OnDetailGridEditingControlShowing);
             stationsGrid.CellPainting += new DataGridViewCellPaintingEventHandler(this.OnStationsCellPainting);
             settingsGrid.CellPainting += new DataGridViewCellPaintingEventHandler(this.OnSettingsCellPainting);
         }
@@ -193,16 +193,16 @@ StateAll = 7;
             switch (iRow)
             {
                 case 0:
-                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.FirstVirtualStation);
-                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.FirstVirtualStationSelection);
+                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.FirstVirtualStation);
+                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.FirstVirtualStationSelection);
                     break;
                 case 1:
-                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SecondVirtualStation);
-                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SecondVirtualStationSelection);
+                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SecondVirtualStation);
+                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SecondVirtualStationSelection);
                     break;
                 case 2:
-                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.ThirdVirtualStation);
-                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.ThirdVirtualStationSelection);
+                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ThirdVirtualStation);
+                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ThirdVirtualStationSelection);
                     break;
             }
 
@@ -211,7 +211,7 @@ StateAll = 7;
                 // Both guards come before any grid access, so an empty settings grid or a negative
                 // device index leaves the option grid untouched. Only the help labels above have
                 // been updated at that point.
-                if (settingsGrid.Rows.Count <= 0 || 뽓뼋 < 0)
+                if (settingsGrid.Rows.Count <= 0 || ivesDeviceIndex < 0)
                     return;
 
                 // Row 1 of the settings grid holds the Type option. Its item list is rebuilt on
@@ -221,8 +221,8 @@ StateAll = 7;
                 cbCell.Items.Clear();
                 // Device types 1 and 2 get one item list for the Type row, and every other type
                 // gets the other list.
-                if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 1 ||
-                    mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 2)
+                if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 1 ||
+                    mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 2)
                 {
                     cbCell.Items.AddRange(뽓뼨);
                 }
@@ -234,7 +234,7 @@ StateAll = 7;
                 // to 2 are never hidden here. Types in the first group show rows 3 to 6, types in
                 // the second group show only row 3, and any other type hides rows 3 to 6. A new
                 // device type added to neither group falls to the default and loses those rows.
-                switch (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType)
+                switch (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType)
                 {
                     case 4:
                     case 16:
@@ -279,81 +279,81 @@ StateAll = 7;
                 cbCell = (DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1];
                 cbCell.Items.Clear();
 
-                if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 4 ||
-                    mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 16 ||
-                    mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 24 ||
-                    mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 21)
+                if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 4 ||
+                    mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 16 ||
+                    mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 24 ||
+                    mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 21)
                 {
                     cbCell.Items.AddRange(뽓뼈);
                 }
-                else if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 7 ||
-                    mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 13 ||
-                    mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 22)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 7 ||
+                    mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 13 ||
+                    mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 22)
                 {
                     cbCell.Items.AddRange(뽓뼘);
                 }
-                else if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 6)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 6)
                 {
                     cbCell.Items.AddRange(뽓뼖);
                 }
-                else if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 14)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 14)
                 {
                     cbCell.Items.AddRange(뽓뼖);
                 }
 
                 // The selected row of the stations grid picks which of the three per-station
                 // arrays feeds the option grid. Row 0 uses the first array, row 1 the second and
-                // row 2 the third. Each array is indexed first by 뽓뼋 and then by option row 0 to
+                // row 2 the third. Each array is indexed first by ivesDeviceIndex and then by option row 0 to
                 // 6.
                 currentCell = stationsGrid.CurrentCell;
                 if (currentCell.RowIndex == 0)
                 {
-                    settingsGrid.Rows[0].Cells[1].Value = 뽓뽗[뽓뼋][0];
+                    settingsGrid.Rows[0].Cells[1].Value = incomingCallSettings[ivesDeviceIndex][0];
 
                     // For device types 1 and 2, a stored AudioOnly type is rewritten in the stored
                     // array itself to AudioAndVideo. The change therefore outlives this display,
                     // and the old value cannot be recovered from the array afterwards.
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 1 ||
-                        mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 1 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 2)
                     {
                         // Equals is called on the stored string, so a null entry throws here. The
                         // exception is swallowed by the catch at the end, which leaves the option
                         // grid partly filled.
-                        if (뽓뽗[뽓뼋][1].Equals(Localization.GetLocalizedString(Resources.AudioOnly)))
+                        if (incomingCallSettings[ivesDeviceIndex][1].Equals(Localization.GetLocalizedString(Properties.Resources.AudioOnly)))
                         {
-                            뽓뽗[뽓뼋][1] = Localization.GetLocalizedString(Resources.AudioAndVideo);
+                            incomingCallSettings[ivesDeviceIndex][1] = Localization.GetLocalizedString(Properties.Resources.AudioAndVideo);
                         }
                     }
-                    settingsGrid.Rows[1].Cells[1].Value = 뽓뽗[뽓뼋][1];
-                    settingsGrid.Rows[2].Cells[1].Value = 뽓뽗[뽓뼋][2];
-                    settingsGrid.Rows[3].Cells[1].Value = 뽓뽗[뽓뼋][3];
+                    settingsGrid.Rows[1].Cells[1].Value = incomingCallSettings[ivesDeviceIndex][1];
+                    settingsGrid.Rows[2].Cells[1].Value = incomingCallSettings[ivesDeviceIndex][2];
+                    settingsGrid.Rows[3].Cells[1].Value = incomingCallSettings[ivesDeviceIndex][3];
 
-                    // For types 6 and 14, the stored row 4 value is shown only while 뼓뻴 is set.
+                    // For types 6 and 14, the stored row 4 value is shown only while bManageDeviceIndependentlyInPhonesForm is set.
                     // Otherwise the cell shows TwoButtonsType, but the stored value is left
                     // unchanged.
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 6 ||
-                        mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 6 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 14)
                     {
-                        if (mainConfigureForm.뼓뻴)
+                        if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                         {
-                            settingsGrid.Rows[4].Cells[1].Value = 뽓뽗[뽓뼋][4];
+                            settingsGrid.Rows[4].Cells[1].Value = incomingCallSettings[ivesDeviceIndex][4];
                         }
                         else
                         {
-                            settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Resources.TwoButtonsType);
+                            settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Properties.Resources.TwoButtonsType);
                         }
                     }
                     else
                     {
-                        settingsGrid.Rows[4].Cells[1].Value = 뽓뽗[뽓뼋][4];
+                        settingsGrid.Rows[4].Cells[1].Value = incomingCallSettings[ivesDeviceIndex][4];
                     }
-                    settingsGrid.Rows[5].Cells[1].Value = 뽓뽗[뽓뼋][5];
-                    settingsGrid.Rows[6].Cells[1].Value = 뽓뽗[뽓뼋][6];
+                    settingsGrid.Rows[5].Cells[1].Value = incomingCallSettings[ivesDeviceIndex][5];
+                    settingsGrid.Rows[6].Cells[1].Value = incomingCallSettings[ivesDeviceIndex][6];
 
                     // A station whose Connect With value still reads AddStation has not been added
                     // yet, so rows 1 to 6 stay editable. Once it holds anything else those rows
                     // are locked. Row 0 itself is never locked here.
-                    if (뽓뽗[뽓뼋][0].Equals(Localization.GetLocalizedString(Resources.AddStation)))
+                    if (incomingCallSettings[ivesDeviceIndex][0].Equals(Localization.GetLocalizedString(Properties.Resources.AddStation)))
                     {
                         settingsGrid.Rows[1].Cells[1].ReadOnly = false;
                         settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -374,40 +374,40 @@ StateAll = 7;
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    settingsGrid.Rows[0].Cells[1].Value = 뽓뽁[뽓뼋][0];
+                    settingsGrid.Rows[0].Cells[1].Value = onCallSettings[ivesDeviceIndex][0];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 1 ||
-                        mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 1 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 2)
                     {
-                        if (뽓뽁[뽓뼋][1].Equals(Localization.GetLocalizedString(Resources.AudioOnly)))
+                        if (onCallSettings[ivesDeviceIndex][1].Equals(Localization.GetLocalizedString(Properties.Resources.AudioOnly)))
                         {
-                            뽓뽁[뽓뼋][1] = Localization.GetLocalizedString(Resources.AudioAndVideo);
+                            onCallSettings[ivesDeviceIndex][1] = Localization.GetLocalizedString(Properties.Resources.AudioAndVideo);
                         }
                     }
-                    settingsGrid.Rows[1].Cells[1].Value = 뽓뽁[뽓뼋][1];
-                    settingsGrid.Rows[2].Cells[1].Value = 뽓뽁[뽓뼋][2];
-                    settingsGrid.Rows[3].Cells[1].Value = 뽓뽁[뽓뼋][3];
+                    settingsGrid.Rows[1].Cells[1].Value = onCallSettings[ivesDeviceIndex][1];
+                    settingsGrid.Rows[2].Cells[1].Value = onCallSettings[ivesDeviceIndex][2];
+                    settingsGrid.Rows[3].Cells[1].Value = onCallSettings[ivesDeviceIndex][3];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 6 ||
-                        mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 6 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 14)
                     {
-                        if (mainConfigureForm.뼓뻴)
+                        if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                         {
-                            settingsGrid.Rows[4].Cells[1].Value = 뽓뽁[뽓뼋][4];
+                            settingsGrid.Rows[4].Cells[1].Value = onCallSettings[ivesDeviceIndex][4];
                         }
                         else
                         {
-                            settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Resources.TwoButtonsType);
+                            settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Properties.Resources.TwoButtonsType);
                         }
                     }
                     else
                     {
-                        settingsGrid.Rows[4].Cells[1].Value = 뽓뽁[뽓뼋][4];
+                        settingsGrid.Rows[4].Cells[1].Value = onCallSettings[ivesDeviceIndex][4];
                     }
-                    settingsGrid.Rows[5].Cells[1].Value = 뽓뽁[뽓뼋][5];
-                    settingsGrid.Rows[6].Cells[1].Value = 뽓뽁[뽓뼋][6];
+                    settingsGrid.Rows[5].Cells[1].Value = onCallSettings[ivesDeviceIndex][5];
+                    settingsGrid.Rows[6].Cells[1].Value = onCallSettings[ivesDeviceIndex][6];
 
-                    if (뽓뽁[뽓뼋][0].Equals(Localization.GetLocalizedString(Resources.AddStation)))
+                    if (onCallSettings[ivesDeviceIndex][0].Equals(Localization.GetLocalizedString(Properties.Resources.AddStation)))
                     {
                         settingsGrid.Rows[1].Cells[1].ReadOnly = false;
                         settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -428,40 +428,40 @@ StateAll = 7;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    settingsGrid.Rows[0].Cells[1].Value = 뽓뻻[뽓뼋][0];
+                    settingsGrid.Rows[0].Cells[1].Value = availableSettings[ivesDeviceIndex][0];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 1 ||
-                        mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 1 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 2)
                     {
-                        if (뽓뻻[뽓뼋][1].Equals(Localization.GetLocalizedString(Resources.AudioOnly)))
+                        if (availableSettings[ivesDeviceIndex][1].Equals(Localization.GetLocalizedString(Properties.Resources.AudioOnly)))
                         {
-                            뽓뻻[뽓뼋][1] = Localization.GetLocalizedString(Resources.AudioAndVideo);
+                            availableSettings[ivesDeviceIndex][1] = Localization.GetLocalizedString(Properties.Resources.AudioAndVideo);
                         }
                     }
-                    settingsGrid.Rows[1].Cells[1].Value = 뽓뻻[뽓뼋][1];
-                    settingsGrid.Rows[2].Cells[1].Value = 뽓뻻[뽓뼋][2];
-                    settingsGrid.Rows[3].Cells[1].Value = 뽓뻻[뽓뼋][3];
+                    settingsGrid.Rows[1].Cells[1].Value = availableSettings[ivesDeviceIndex][1];
+                    settingsGrid.Rows[2].Cells[1].Value = availableSettings[ivesDeviceIndex][2];
+                    settingsGrid.Rows[3].Cells[1].Value = availableSettings[ivesDeviceIndex][3];
 
-                    if (mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 6 ||
-                        mainConfigureForm.뼓뼫.aoDevInfo[뽓뼋].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 6 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[ivesDeviceIndex].byDeviceType == 14)
                     {
-                        if (mainConfigureForm.뼓뻴)
+                        if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                         {
-                            settingsGrid.Rows[4].Cells[1].Value = 뽓뻻[뽓뼋][4];
+                            settingsGrid.Rows[4].Cells[1].Value = availableSettings[ivesDeviceIndex][4];
                         }
                         else
                         {
-                            settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Resources.TwoButtonsType);
+                            settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(Properties.Resources.TwoButtonsType);
                         }
                     }
                     else
                     {
-                        settingsGrid.Rows[4].Cells[1].Value = 뽓뻻[뽓뼋][4];
+                        settingsGrid.Rows[4].Cells[1].Value = availableSettings[ivesDeviceIndex][4];
                     }
-                    settingsGrid.Rows[5].Cells[1].Value = 뽓뻻[뽓뼋][5];
-                    settingsGrid.Rows[6].Cells[1].Value = 뽓뻻[뽓뼋][6];
+                    settingsGrid.Rows[5].Cells[1].Value = availableSettings[ivesDeviceIndex][5];
+                    settingsGrid.Rows[6].Cells[1].Value = availableSettings[ivesDeviceIndex][6];
 
-                    if (뽓뻻[뽓뼋][0].Equals(Localization.GetLocalizedString(Resources.AddStation)))
+                    if (availableSettings[ivesDeviceIndex][0].Equals(Localization.GetLocalizedString(Properties.Resources.AddStation)))
                     {
                         settingsGrid.Rows[1].Cells[1].ReadOnly = false;
                         settingsGrid.Rows[2].Cells[1].ReadOnly = false;
@@ -542,32 +542,32 @@ StateAll = 7;
                         switch (iCurRow)
                         {
                             case 0:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.ConnectWith);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.ConnectWithHelp);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp);
                                 break;
                             case 1:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.Type);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.TypeHelp);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.Type);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp);
                                 break;
                             case 2:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SX10ButtonMode);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SX10ButtonModeHelp);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp);
                                 break;
                             case 3:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectFromFutureButton);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectFromFutureButtonHelp);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp);
                                 break;
                             case 4:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectPCExtension);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectPCExtensionHelp);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp);
                                 break;
                             case 5:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectPassword);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectPasswordHelp);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp);
                                 break;
                             case 6:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.ModTabletDevice);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.ModTabletDeviceHelp);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp);
                                 break;
                         }
                     }
@@ -577,32 +577,32 @@ StateAll = 7;
                         switch (iCurRow)
                         {
                             case 0:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.ConnectWith);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.ConnectWithHelp2);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp2);
                                 break;
                             case 1:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.Type);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.TypeHelp2);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.Type);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp2);
                                 break;
                             case 2:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SX10ButtonMode);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SX10ButtonModeHelp2);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp2);
                                 break;
                             case 3:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectFromFutureButton);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectFromFutureButtonHelp2);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp2);
                                 break;
                             case 4:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectPCExtension);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectPCExtensionHelp2);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp2);
                                 break;
                             case 5:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectPassword);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectPasswordHelp2);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp2);
                                 break;
                             case 6:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.ModTabletDevice);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.ModTabletDeviceHelp2);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp2);
                                 break;
                         }
                     }
@@ -612,32 +612,32 @@ StateAll = 7;
                         switch (iCurRow)
                         {
                             case 0:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.ConnectWith);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.ConnectWithHelp3);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp3);
                                 break;
                             case 1:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.Type);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.TypeHelp3);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.Type);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp3);
                                 break;
                             case 2:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SX10ButtonMode);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SX10ButtonModeHelp3);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp3);
                                 break;
                             case 3:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectFromFutureButton);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectFromFutureButtonHelp3);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp3);
                                 break;
                             case 4:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectPCExtension);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectPCExtensionHelp3);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp3);
                                 break;
                             case 5:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.SelectPassword);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.SelectPasswordHelp3);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp3);
                                 break;
                             case 6:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Resources.ModTabletDevice);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Resources.ModTabletDeviceHelp3);
+                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
+                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp3);
                                 break;
                         }
                     }
@@ -666,8 +666,8 @@ StateAll = 7;
                 {
                     if (connectWithCombo != null)
                     {
-                        connectWithCombo.SelectedIndexChanged -= new EventHandler(this.뼾);
-                        connectWithCombo.DrawItem -= new DrawItemEventHandler(this.뼾);
+                        connectWithCombo.SelectedIndexChanged -= new EventHandler(this.OnModeSelectedIndexChanged);
+                        connectWithCombo.DrawItem -= new DrawItemEventHandler(this.OnModeComboDrawItem);
                         // Resetting DrawMode to Normal returns the shared editing control to
                         // default drawing after owner drawing for this row.
                         connectWithCombo.DrawMode = DrawMode.Normal;
@@ -677,8 +677,8 @@ StateAll = 7;
                 {
                     if (typeCombo != null)
                     {
-                        typeCombo.SelectedIndexChanged -= new EventHandler(뻽);
-                        typeCombo.DrawItem -= new DrawItemEventHandler(뻽);
+                        typeCombo.SelectedIndexChanged -= new EventHandler(OnSettingSelectedIndexChanged);
+                        typeCombo.DrawItem -= new DrawItemEventHandler(OnSettingComboDrawItem);
                         typeCombo.DrawMode = DrawMode.Normal;
                     }
                 }
@@ -689,8 +689,8 @@ StateAll = 7;
                         // Here the SelectedIndexChanged and DrawItem handlers use different
                         // methods, and row 2 below uses the same two methods in the opposite
                         // roles.
-                        futureButtonCombo.SelectedIndexChanged -= new EventHandler(뽓);
-                        futureButtonCombo.DrawItem -= new DrawItemEventHandler(뼆);
+                        futureButtonCombo.SelectedIndexChanged -= new EventHandler(OnOccupancySelectedIndexChanged);
+                        futureButtonCombo.DrawItem -= new DrawItemEventHandler(OnStatusComboDrawItem);
                         futureButtonCombo.DrawMode = DrawMode.Normal;
                     }
                 }
@@ -698,8 +698,8 @@ StateAll = 7;
                 {
                     if (buttonModeCombo != null)
                     {
-                        buttonModeCombo.SelectedIndexChanged -= new EventHandler(뼆);
-                        buttonModeCombo.DrawItem -= new DrawItemEventHandler(뽓);
+                        buttonModeCombo.SelectedIndexChanged -= new EventHandler(OnStatusSelectedIndexChanged);
+                        buttonModeCombo.DrawItem -= new DrawItemEventHandler(OnOccupancyComboDrawItem);
                         buttonModeCombo.DrawMode = DrawMode.Normal;
                     }
                 }
@@ -707,8 +707,8 @@ StateAll = 7;
                 {
                     if (pcExtensionCombo != null)
                     {
-                        pcExtensionCombo.SelectedIndexChanged -= new EventHandler(뻶);
-                        pcExtensionCombo.DrawItem -= new DrawItemEventHandler(뻶);
+                        pcExtensionCombo.SelectedIndexChanged -= new EventHandler(OnColorSelectedIndexChanged);
+                        pcExtensionCombo.DrawItem -= new DrawItemEventHandler(OnColorComboDrawItem);
                         pcExtensionCombo.DrawMode = DrawMode.Normal;
                     }
                 }
@@ -716,8 +716,8 @@ StateAll = 7;
                 {
                     if (passwordCombo != null)
                     {
-                        passwordCombo.SelectedIndexChanged -= new EventHandler(뻾);
-                        passwordCombo.DrawItem -= new DrawItemEventHandler(뻾);
+                        passwordCombo.SelectedIndexChanged -= new EventHandler(OnBrightnessSelectedIndexChanged);
+                        passwordCombo.DrawItem -= new DrawItemEventHandler(OnBrightnessComboDrawItem);
                         passwordCombo.DrawMode = DrawMode.Normal;
                     }
                 }
@@ -725,8 +725,8 @@ StateAll = 7;
                 {
                     if (tabletDeviceCombo != null)
                     {
-                        tabletDeviceCombo.SelectedIndexChanged -= new EventHandler(뻧);
-                        tabletDeviceCombo.DrawItem -= new DrawItemEventHandler(뻧);
+                        tabletDeviceCombo.SelectedIndexChanged -= new EventHandler(OnPatternSelectedIndexChanged);
+                        tabletDeviceCombo.DrawItem -= new DrawItemEventHandler(OnPatternComboDrawItem);
                         tabletDeviceCombo.DrawMode = DrawMode.Normal;
                     }
                 }

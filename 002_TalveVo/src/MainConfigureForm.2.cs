@@ -97,6 +97,7 @@ namespace TalveVo
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
+            talveVoIvesInterface = new TalveVoIvesInterface();
             pureConnectAddIn = new PureConnectAddIn();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
@@ -142,6 +143,7 @@ namespace TalveVo
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeSlackComponent();
+            InitializeIvesComponent();
 
             try
             {
@@ -585,6 +587,7 @@ namespace TalveVo
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
+            talveVoIvesInterface.mainForm = this;
             exchangeApp.mainConfigureForm = this;
             exchangeApp.Initialize();
 
@@ -882,6 +885,9 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // IVES starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            IvesPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

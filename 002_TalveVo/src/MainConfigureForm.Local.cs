@@ -94,6 +94,7 @@ namespace TalveVo
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;
+        public TalveVoIvesInterface talveVoIvesInterface;
         internal PureConnectAddIn pureConnectAddIn;
 
         private string sClipCallNumber;

@@ -1588,7 +1588,9 @@ namespace TalveVo
         /// <summary>
         /// Puts the IVES tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppCToAllDevices()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
-        /// form appended, unless it already holds the tag. With no light connected nothing runs here.
+        /// form appended, unless it already holds the tag. IvesApp then switches its settings on for the tagged lights,
+        /// refreshes its grid, the tags (and, with lights set one by one, IVES' settings) are stored, and IVES' light
+        /// step runs. With no light connected nothing runs here.
         /// </summary>
         internal void ApplyIvesToAllDevices()
         {
@@ -1616,7 +1618,14 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뽛();
                     }
                 }
+                ivesApp.EnableDeviceFunctionsForActivities();
+                ivesApp.RefreshGrid();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    ivesApp.Update_Custom_Call_Settings();
+                }
+                ivesApp.DeviceStatusChanged();
             }
             catch
             {
@@ -1648,7 +1657,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뽛();
                         }
                     }
+                    ivesApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    ivesApp.RefreshGrid();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        ivesApp.Update_Custom_Call_Settings();
+                    }
                 }
             }
             catch

@@ -1715,6 +1715,7 @@ namespace TalveVo
             FinessePlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
+            IvesPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
         }

@@ -4,8 +4,9 @@ namespace TalveVo.Properties
 {
     /// <summary>
     /// IVES' stored settings (user.config): the light settings of each state for lights 0, 1 and 2
-    /// (IvesApp.LoadSettings reads them) and the upgrade flag (MainConfigureForm.UpgradeSettings). The code gives
-    /// no defaults: texts start empty.
+    /// (IvesApp.LoadSettings reads them, Update_Custom_Call_Settings stores them) and the upgrade flag
+    /// (MainConfigureForm.UpgradeSettings). The code gives no defaults: texts start empty. The name of the pipe
+    /// to the IVES program is an application setting.
     /// </summary>
     internal sealed partial class ConfigSettingsIves : ApplicationSettingsBase
     {
@@ -15,6 +16,10 @@ namespace TalveVo.Properties
         {
             get { return defaultInstance; }
         }
+
+        // The pipe TalveVoIvesInterface opens for the IVES program (application setting, TalveVo.exe.config).
+        [ApplicationScopedSetting, DefaultSettingValue("LorrenexIvesClient")]
+        public string PIPECLIENTNAME { get { return (string)this["PIPECLIENTNAME"]; } }
 
         [UserScopedSetting, DefaultSettingValue("True")]
         public bool UpgradeRequired { get { return (bool)this["UpgradeRequired"]; } set { this["UpgradeRequired"] = value; } }
