@@ -100,6 +100,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) &&
+                             mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) &&
                              mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
                     {
@@ -199,6 +205,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) &&
+                             mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼎()) &&
                              mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
                     {
@@ -276,6 +288,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) &&
+                             mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼎()) &&
                              mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy)

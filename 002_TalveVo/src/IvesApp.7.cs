@@ -106,6 +106,12 @@ namespace TalveVo
                                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                 mainConfigureForm.aoLorrenexDevices[index].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                             }
+                            else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼴())
+                                && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
+                            {
+                                mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                mainConfigureForm.aoLorrenexDevices[index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                            }
                             else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼎())
                                 && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
                             {
@@ -208,6 +214,12 @@ namespace TalveVo
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                                 }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼴())
+                                    && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                                }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼎())
                                     && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
                                 {
@@ -285,6 +297,12 @@ namespace TalveVo
                                 {
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                                }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼴())
+                                    && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                                 }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼎())
                                     && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy)
