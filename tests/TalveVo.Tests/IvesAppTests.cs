@@ -27,6 +27,8 @@ namespace TalveVo.Tests
             TalveVo.Properties.Settings.Default.Reset();
             DeviceAppConfiguration.Default.Reset();
             ConfigSettingsIves.Default.Reset();
+            // A pipe of this run's own (a window of another test class that chose the IVES page keeps the default one).
+            ConfigSettingsIves.Default["PIPECLIENTNAME"] = "LorrenexIvesClient" + Guid.NewGuid().ToString("N");
             form = new MainConfigureForm();
             form.Show();
         }
