@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using BroadViewClient;
 using System.Diagnostics;
 using Microsoft.Lync.Model;
 using EmsPlatformServicesApi;
@@ -54,6 +55,8 @@ namespace TalveVo
         internal ConfigurationSettingsWebExTeams configurationSettingsWebExTeams = null;
         internal WebExTeamsApp webexteamsApp;
         internal bool bTeamsServerActive = false;
+        internal ConfigurationSettingsTeamsServer configurationSettingsTeamsServer = null;
+        internal TeamsServerApp teamsServerApp;
         internal bool bPureConnectActive = false;
         internal bool bUniteActive = false;
         internal bool bSlackActive = false;
