@@ -58,6 +58,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) &&
+                             mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) &&
                              mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
                     {
@@ -117,6 +123,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) &&
+                             mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) &&
                              mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
@@ -163,6 +175,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) &&
+                             mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) &&
                              mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
                     {
@@ -223,6 +241,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) &&
+                             mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) &&
                              mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
                     {
@@ -246,6 +270,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) &&
+                             mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) &&
                              mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸)
@@ -300,6 +330,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) &&
+                             mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) &&
                              mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged)

@@ -64,6 +64,12 @@ namespace TalveVo
                                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                 mainConfigureForm.aoLorrenexDevices[index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                             }
+                            else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻱())
+                                && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
+                            {
+                                mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                mainConfigureForm.aoLorrenexDevices[index].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                            }
                             else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼃())
                                 && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
                             {
@@ -124,6 +130,12 @@ namespace TalveVo
                                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                 mainConfigureForm.aoLorrenexDevices[index].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                             }
+                            else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼢())
+                                && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
+                            {
+                                mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                mainConfigureForm.aoLorrenexDevices[index].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                            }
                             else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뼾())
                                 && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
                             {
@@ -171,6 +183,12 @@ namespace TalveVo
                                 {
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                                }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻱())
+                                    && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                                 }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼃())
                                     && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
@@ -232,6 +250,12 @@ namespace TalveVo
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                                 }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼢())
+                                    && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                                }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뼾())
                                     && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
                                 {
@@ -255,6 +279,12 @@ namespace TalveVo
                                 {
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                                }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻱())
+                                    && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                                 }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼃())
                                     && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸)
@@ -309,6 +339,12 @@ namespace TalveVo
                                 {
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                                }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼢())
+                                    && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                                 }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뼾())
                                     && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged)
