@@ -56,9 +56,10 @@ namespace TalveVo.Tests
             program.Flush();
         }
 
+        // Up to 20 s: the pipe's connect callback runs on the thread pool, which a full test run keeps busy.
         private static void WaitFor(Func<bool> condition)
         {
-            for (int i = 0; i < 100 && !condition(); i++)
+            for (int i = 0; i < 400 && !condition(); i++)
             {
                 Thread.Sleep(50);
             }
