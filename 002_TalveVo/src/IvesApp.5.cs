@@ -52,6 +52,12 @@ namespace TalveVo
                         // fails on the key, so this light gets 뼜(zoomApp.currentStatus).
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
+                             mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) &&
                              mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                     {
@@ -169,6 +175,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
+                             mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) &&
                              mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                     {
@@ -264,6 +276,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
+                             mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) &&
                              mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)

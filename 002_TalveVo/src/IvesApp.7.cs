@@ -58,6 +58,12 @@ namespace TalveVo
                                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                 mainConfigureForm.aoLorrenexDevices[index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                             }
+                            else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼠())
+                                && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
+                            {
+                                mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                mainConfigureForm.aoLorrenexDevices[index].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                            }
                             else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻷())
                                 && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                             {
@@ -178,6 +184,12 @@ namespace TalveVo
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                                 }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼠())
+                                    && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                                }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻷())
                                     && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                                 {
@@ -273,6 +285,12 @@ namespace TalveVo
                                 {
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                                }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼠())
+                                    && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
                                 }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻷())
                                     && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)

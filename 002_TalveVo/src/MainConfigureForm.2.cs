@@ -150,6 +150,7 @@ namespace TalveVo
             InitializeDevicesComponent();
             InitializeSlackComponent();
             InitializeIvesComponent();
+            InitializePhubComponent();
 
             try
             {
@@ -615,6 +616,9 @@ namespace TalveVo
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
             phubApp.Initialize();
+            뻽뼤();
+            뻽뽐();
+            cbxLorrenexDevicesList.SelectedIndexChanged += PhubLightSelected;
             broadviewApp.mainConfigureForm = this;
             broadviewApp.Initialize();
             ivesApp.mainConfigureForm = this;
@@ -914,6 +918,9 @@ namespace TalveVo
             // IVES starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             IvesPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

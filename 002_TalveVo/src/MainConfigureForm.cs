@@ -1732,6 +1732,7 @@ namespace TalveVo
             RingCentralPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
             IvesPlatformChosen(e.TabPage.Name);
+            PhubPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
         }

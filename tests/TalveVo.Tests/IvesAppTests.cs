@@ -29,6 +29,8 @@ namespace TalveVo.Tests
             ConfigSettingsIves.Default.Reset();
             // A pipe of this run's own (a window of another test class that chose the IVES page keeps the default one).
             ConfigSettingsIves.Default["PIPECLIENTNAME"] = "LorrenexIvesClient" + Guid.NewGuid().ToString("N");
+            // The pipe's connect callback runs on the thread pool, which the windows of a full test run keep busy.
+            ThreadPool.SetMinThreads(64, 64);
             form = new MainConfigureForm();
             form.Show();
         }
@@ -56,14 +58,15 @@ namespace TalveVo.Tests
             program.Flush();
         }
 
-        // Up to 20 s: the pipe's connect callback runs on the thread pool, which a full test run keeps busy.
         private static void WaitFor(Func<bool> condition)
         {
             for (int i = 0; i < 400 && !condition(); i++)
             {
                 Thread.Sleep(50);
             }
-            Assert.True(condition());
+            int workers, ports;
+            ThreadPool.GetAvailableThreads(out workers, out ports);
+            Assert.True(condition(), "free pool threads: " + workers + ", " + ports);
         }
 
         [Fact]
