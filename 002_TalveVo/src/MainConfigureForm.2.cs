@@ -150,6 +150,7 @@ namespace TalveVo
             InitializeDevicesComponent();
             InitializeSlackComponent();
             InitializeIvesComponent();
+            InitializeCxcloudComponent();
             InitializePhubComponent();
 
             try
@@ -918,6 +919,10 @@ namespace TalveVo
             // IVES starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             IvesPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;
+            CxcloudPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);

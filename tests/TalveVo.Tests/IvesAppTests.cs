@@ -29,8 +29,6 @@ namespace TalveVo.Tests
             ConfigSettingsIves.Default.Reset();
             // A pipe of this run's own (a window of another test class that chose the IVES page keeps the default one).
             ConfigSettingsIves.Default["PIPECLIENTNAME"] = "LorrenexIvesClient" + Guid.NewGuid().ToString("N");
-            // The pipe's connect callback runs on the thread pool, which the windows of a full test run keep busy.
-            ThreadPool.SetMinThreads(64, 64);
             form = new MainConfigureForm();
             form.Show();
         }
@@ -64,9 +62,7 @@ namespace TalveVo.Tests
             {
                 Thread.Sleep(50);
             }
-            int workers, ports;
-            ThreadPool.GetAvailableThreads(out workers, out ports);
-            Assert.True(condition(), "free pool threads: " + workers + ", " + ports);
+            Assert.True(condition());
         }
 
         [Fact]
