@@ -77,9 +77,11 @@ namespace TalveVo
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
             skypeApp = new SkypeForBusinessApp();
+            skypeApphome = new SkypeForHomeApp();
             ringCentralApp = new RingCentralApp();
             exchangeApp = new ExchangeApp();
             broadsoftApp = new BroadsoftApp();
+            ciscoJabberCommApp = new CiscoJabberApp();
             zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
@@ -87,6 +89,7 @@ namespace TalveVo
             broadviewApp = new BroadViewApp();
             ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
+            spaceConnectApp = new SpaceConnectApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
 
@@ -100,6 +103,7 @@ namespace TalveVo
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
             talveVoIvesInterface = new TalveVoIvesInterface();
+            skypeAddIn = new SkypeAddIn();
             pureConnectAddIn = new PureConnectAddIn();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
@@ -136,6 +140,7 @@ namespace TalveVo
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
             InitializeSkypeForBusinessComponent();
+            InitializeSkypeForHomeComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
@@ -143,6 +148,7 @@ namespace TalveVo
             InitializeTeamsServerComponent();
             InitializeBroadsoftComponent();
             InitializeRingCentralComponent();
+            InitializeCiscoJabberComponent();
             InitializeFlowComponent();
             InitializeBroadViewComponent();
             InitializeExchangeComponent();
@@ -152,6 +158,7 @@ namespace TalveVo
             InitializeIvesComponent();
             InitializeCxcloudComponent();
             InitializePhubComponent();
+            InitializeSpaceConnectComponent();
 
             try
             {
@@ -604,11 +611,17 @@ namespace TalveVo
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
             talveVoIvesInterface.mainForm = this;
+            // The add-ins only receive the app they forward to. They get no Initialize call here.
+            skypeAddIn.skypeForHomeApp = skypeApphome;
+            skypeApphome.mainConfigureForm = this;
+            skypeApphome.Initialize();
             exchangeApp.mainConfigureForm = this;
             exchangeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
+            ciscoJabberCommApp.mainConfigureForm = this;
+            ciscoJabberCommApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
             zoomApp.mainConfigureForm = this;
@@ -632,6 +645,9 @@ namespace TalveVo
             flowAppWrapper.m_pFlowApp = flowApp;
             ciscoFinesseApp.mainConfigureForm = this;
             ciscoFinesseApp.Initialize();
+            spaceConnectApp.mainConfigureForm = this;
+            // This integration uses Init rather than Initialize.
+            spaceConnectApp.Init();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
@@ -689,6 +705,7 @@ namespace TalveVo
             BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
             SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            SpaceConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
@@ -906,6 +923,10 @@ namespace TalveVo
             // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
             // settings only when lights are present.
             SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Skype home starts once the lights are listed too: it enables its page's controls and shows its status
+            // on the lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForHomeLightSelected;
+            SkypeForHomePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
@@ -919,6 +940,8 @@ namespace TalveVo
             // IVES starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             IvesPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Cisco Jabber starts once the lights are listed: its grids take the first light listed.
+            CiscoJabberPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;

@@ -84,9 +84,11 @@ namespace TalveVo
         public LorrenexDevices[] aoLorrenexDevices = null;
 
         internal SkypeForBusinessApp skypeApp;
+        internal SkypeForHomeApp skypeApphome;
         internal RingCentralApp ringCentralApp;
         internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
+        internal CiscoJabberApp ciscoJabberCommApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;
         internal CiscoFinesseApp ciscoFinesseApp;
@@ -94,10 +96,12 @@ namespace TalveVo
         internal PhubApp phubApp;
         internal BriaApp briaApp;
         internal FlowApp flowApp;
+        internal SpaceConnectApp spaceConnectApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;
         public TalveVoIvesInterface talveVoIvesInterface;
+        public SkypeAddIn skypeAddIn;
         internal PureConnectAddIn pureConnectAddIn;
 
         private string sClipCallNumber;

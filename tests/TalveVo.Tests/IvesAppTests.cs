@@ -27,9 +27,10 @@ namespace TalveVo.Tests
             TalveVo.Properties.Settings.Default.Reset();
             DeviceAppConfiguration.Default.Reset();
             ConfigSettingsIves.Default.Reset();
-            // A pipe of this run's own (a window of another test class that chose the IVES page keeps the default one).
-            ConfigSettingsIves.Default["PIPECLIENTNAME"] = "LorrenexIvesClient" + Guid.NewGuid().ToString("N");
             form = new MainConfigureForm();
+            // A pipe of this run's own (a window of another test class that chose the IVES page keeps the default one);
+            // set after the window's start, whose settings upgrade reloads the stored name.
+            ConfigSettingsIves.Default["PIPECLIENTNAME"] = "LorrenexIvesClient" + Guid.NewGuid().ToString("N");
             form.Show();
         }
 
