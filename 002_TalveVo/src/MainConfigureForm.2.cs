@@ -103,6 +103,7 @@ namespace TalveVo
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
+            talveVoIvesInterface = new TalveVoIvesInterface();
             skypeAddIn = new SkypeAddIn();
             pureConnectAddIn = new PureConnectAddIn();
             bitmapPath = string.Empty;
@@ -155,6 +156,7 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializeIvesComponent();
             InitializeCxcloudComponent();
             InitializePhubComponent();
             InitializeManualComponent();
@@ -610,6 +612,7 @@ namespace TalveVo
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
+            talveVoIvesInterface.mainForm = this;
             // The add-ins only receive the app they forward to. They get no Initialize call here.
             skypeAddIn.skypeForHomeApp = skypeApphome;
             skypeApphome.mainConfigureForm = this;
@@ -938,6 +941,9 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // IVES starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            IvesPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Cisco Jabber starts once the lights are listed: its grids take the first light listed.
             CiscoJabberPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights

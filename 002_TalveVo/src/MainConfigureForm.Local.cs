@@ -101,6 +101,7 @@ namespace TalveVo
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;
+        public TalveVoIvesInterface talveVoIvesInterface;
         public SkypeAddIn skypeAddIn;
         internal PureConnectAddIn pureConnectAddIn;
 
