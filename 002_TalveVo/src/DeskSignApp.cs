@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using CommonUtility;
 
 namespace TalveVo
 {
@@ -1351,7 +1352,7 @@ namespace TalveVo
                             LogToFile(TraceConstants.RunConnectToDeskSignCloudForMonitorConnect_MonitorBookingSuccessCaption + strTypeOfScreen + TextConstants.DELIMITER_BETWEEN_SCREEN_TYPE_AND_MESSAGE + bookingFromECResponse.Message);
                             _mainConfigureForm.BeginInvoke(new System.Action(() =>
                             {
-                                _mainConfigureForm._notifyIconTrayApplication.ShowBalloonTip(
+                                _mainConfigureForm.notifyIcon.ShowBalloonTip(
                                     3000,
                                     TextConstants.DeskSignToastTitle,
                                     strTypeOfScreen,
@@ -1515,8 +1516,8 @@ namespace TalveVo
         /// </summary>
         internal void SetApplicationSettingsForDeskSign()
         {
-            _mainConfigureForm._readerWriterForApplicationSettingsGet.WaitOne();
-            _mainConfigureForm._readerWriterForApplicationSettingsGet.Reset();
+            _mainConfigureForm.mutexObject.WaitOne();
+            _mainConfigureForm.mutexObject.Reset();
             if (!String.IsNullOrEmpty(strPresentDeskSignId))
             {
                 global::TalveVo.Properties.ConfigSettingsDeskSign.Default.DesksignID = strPresentDeskSignId;
@@ -1534,7 +1535,7 @@ namespace TalveVo
                 global::TalveVo.Properties.ConfigSettingsDeskSign.Default.DesksignConnectionTriedLastTime = strDesksignConnectionTriedLastTime;
             }
             global::TalveVo.Properties.ConfigSettingsDeskSign.Default.Save();
-            _mainConfigureForm._readerWriterForApplicationSettingsGet.Set();
+            _mainConfigureForm.mutexObject.Set();
         }
         /// <summary>
         /// Returns one serial or an empty string. A serial is chosen only when there is more than
@@ -1839,19 +1840,19 @@ namespace TalveVo
         }
         void UnableToConnectDeskSignServerToastShow()
         {
-            _mainConfigureForm._notifyIconTrayApplication.ShowBalloonTip(3000, TextConstants.DeskSignToastTitle, TextConstants.UnableToConnectDeskSignServerToast, ToolTipIcon.Info);
+            _mainConfigureForm.notifyIcon.ShowBalloonTip(3000, TextConstants.DeskSignToastTitle, TextConstants.UnableToConnectDeskSignServerToast, ToolTipIcon.Info);
         }
         void MonitorBookingReleasedToastShow()
         {
-            _mainConfigureForm._notifyIconTrayApplication.ShowBalloonTip(3000, TextConstants.DeskSignToastTitle, TextConstants.MonitorBookingReleasedToast, ToolTipIcon.Info);
+            _mainConfigureForm.notifyIcon.ShowBalloonTip(3000, TextConstants.DeskSignToastTitle, TextConstants.MonitorBookingReleasedToast, ToolTipIcon.Info);
         }
         void MonitorBookingFailedToastShow(String message)
         {
-            _mainConfigureForm._notifyIconTrayApplication.ShowBalloonTip(3000, TextConstants.DeskSignToastTitle, TextConstants.MonitorBookingFailedToastCaption + message, ToolTipIcon.Warning);
+            _mainConfigureForm.notifyIcon.ShowBalloonTip(3000, TextConstants.DeskSignToastTitle, TextConstants.MonitorBookingFailedToastCaption + message, ToolTipIcon.Warning);
         }
         void MonitorReleaseFailedToastShow(String message)
         {
-            _mainConfigureForm._notifyIconTrayApplication.ShowBalloonTip(3000, TextConstants.DeskSignToastTitle, TextConstants.MonitorReleaseFailedToastCaption + message, ToolTipIcon.Warning);
+            _mainConfigureForm.notifyIcon.ShowBalloonTip(3000, TextConstants.DeskSignToastTitle, TextConstants.MonitorReleaseFailedToastCaption + message, ToolTipIcon.Warning);
         }
         #endregion
     }

@@ -14,6 +14,7 @@ using System.Net.Sockets;
 using System.Security.AccessControl;
 
 using Blynclight;
+using DeskSign;
 
 namespace TalveVo
 {
@@ -27,6 +28,7 @@ namespace TalveVo
         public MainConfigureForm()
         {
             blynclightController = new BlynclightController();
+            deskSignController = new DeskSignController();
 
             autoCallRejectReadyStatus = true;
             computerLock = true;
@@ -148,6 +150,7 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializeDeskSignComponent();
 
             try
             {
@@ -566,6 +569,12 @@ namespace TalveVo
             }
             catch (Exception) { }
 
+            try
+            {
+                SystemEvents.SessionSwitch += SystemEvents_SessionSwitch;
+            }
+            catch (Exception) { }
+
             contextMenuStripMain.Renderer = new MenuTextRenderer();
 
             // Any exception from UpgradeSettings is swallowed, so construction goes on with
@@ -640,6 +649,7 @@ namespace TalveVo
             genesysPremiumApp.Initialize();
             LoadGenesysPremiumRegistrySettings();
             LoadGenesysPremiumConfigurationSettings();
+            deskSignApp = new DeskSignApp(this);
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
 
@@ -681,6 +691,7 @@ namespace TalveVo
             BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
             SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            DeskSignPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BroadViewClient;
 using System.Diagnostics;
+using DeskSign;
 using Microsoft.Lync.Model;
 using EmsPlatformServicesApi;
 using BriaClientConnect;
@@ -26,6 +27,7 @@ namespace TalveVo
         #region Properties and Variables
 
         internal Blynclight.BlynclightController blynclightController;
+        internal DeskSignController deskSignController;
 
         internal bool bSfbActive = false;
         internal bool bSfhActive = false;
@@ -134,6 +136,39 @@ namespace TalveVo
         {
         }
 
+        #region Session Lock Support
+        /// <summary>
+        /// Only lock and unlock reach the desk sign. Every other session switch reason is just
+        /// logged.
+        /// </summary>
+        private void SystemEvents_SessionSwitch(object sender, Microsoft.Win32.SessionSwitchEventArgs e)
+        {
+            WriteToLog("");
+            if (e.Reason == Microsoft.Win32.SessionSwitchReason.SessionLock)
+            {
+                Console.WriteLine("");
+                WriteToLog("");
+                DeskSignSessionLocked();
+            }
+            else if (e.Reason == Microsoft.Win32.SessionSwitchReason.SessionUnlock)
+            {
+                Console.WriteLine("");
+                WriteToLog("");
+                DeskSignSessionUnlocked();
+            }
+            WriteToLog("");
+        }
+
+        private void DeskSignSessionLocked()
+        {
+            deskSignApp.OnUsbArrivalEventConnectDesktopToCloudDetected();
+        }
+
+        private void DeskSignSessionUnlocked()
+        {
+            deskSignApp.OnUnlockConnectDesktopToCloudDetected();
+        }
+        #endregion Session Lock Support
 
         #region Config Backup
         /// <summary>

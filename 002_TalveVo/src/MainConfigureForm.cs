@@ -116,7 +116,7 @@ namespace TalveVo
 
         internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
 
-
+        internal DeskSignApp deskSignApp = null; // DeskSign Plugin
 
         #endregion
 
@@ -1733,6 +1733,7 @@ namespace TalveVo
             tabSettingsExchange_Selecting(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
+            DeskSignPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using System.Resources;
 using System.Threading;
 using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
+using DeskSign;
 
 
 namespace TalveVo
@@ -80,9 +81,11 @@ namespace TalveVo
 								{
 									System.Console.WriteLine("istm:" + is_device_connected.ToString());
 									System.Console.WriteLine("device arrival call ststus" );
+									is_device_connected = mcForm.GetBlyncStatus();
 									if (tempDeviceConnect != is_device_connected)
 									{
 										System.Console.WriteLine("device arrival call ststus changed" );
+										mcForm.SetMyStatus();
 									}
 								}
 							}
@@ -99,6 +102,16 @@ namespace TalveVo
 								Thread.Sleep(1000);
 								tempDeviceConnect = is_device_connected;
 								ulong sipid = 0;
+								bool blyncret = mcForm.BlyncGetMySelfSipURI(ref sipid);
+								// A zero SIP id or a failed lookup is treated as a lost link: the
+								// flags are cleared and the client reconnects.
+								if (sipid == 0 || blyncret == false)
+								{
+									System.Console.WriteLine("device removed call status" );
+									is_device_connected = 0;
+									mcForm.is_device_connectedtmp = 0;
+									mcForm.BlyncClientConnect();
+								}
 							}
 							break;
 					}

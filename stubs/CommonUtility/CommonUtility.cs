@@ -1,14 +1,20 @@
 // Stands in for CommonUtility, the shared library of constants, log texts and helpers that TeamsApp
 // (TeamsApp.11.cs), ZoomApp (MainConfigureForm.Zoom.cs), the connections window (ConnectionsForm1.cs, .2, .6:
 // the stored credentials' AES, the clients' installed versions), PureConnectApp (its stored password's AES) and
-// ExchangeApp (ExchangeApp.11.cs: an instance field, the stored credentials' AES) use and that no registry serves.
-// Only the members they call are here.
+// ExchangeApp (ExchangeApp.11.cs: an instance field, the stored credentials' AES), DeskSignApp (the account's names,
+// the monitors, the main window's instance with the desk sign's organisation credentials) and HuddleConnect's
+// ProfileMgmtAlteration (the Jabber thin client's window and element names, the window calls) use and that no
+// registry serves. Only the members they call are here.
 // Where TeamsApp compares a constant with what the Teams client reports (TeamsClient's
 // presenceAvailability), the constant is the TeamsClient library's own text (Localization.StringTable),
 // taken by reference, so the comparison holds; the other values are this stand-in's own.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Management;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 
@@ -39,6 +45,24 @@ namespace CommonUtility
         public const string sQualifiedAppNameIMTeams = "Teams";
 
         public const string sDeskphoneTypeEStation = "EStation";
+
+        // The Jabber thin client's windows and elements (ProfileMgmtAlteration.GetActiveCallWindowCompleteList): the
+        // window classes walked, the title parts, the automation id of the contact list, the element classes and the
+        // names of a desk phone's call states, and the two entries the list returns. This stand-in's own values.
+        public const string sPwaNativeWindowName = "Chrome_WidgetWin_1";
+        public const string sJabberThinClientWindowName = "Cisco Jabber";
+        public const string sJabberThinClientContactName = "Contacts";
+        public const string sWidgetWin1 = "Chrome_WidgetWin_1";
+        public const string sChrome_WidgetWin = "Chrome_RenderWidgetHostHWND";
+        public const string sContactListScrollView = "ContactListScrollView";
+        public const string sControlTypeGroupClassName = "Group";
+        public const string sJabberThinClientActiveCallSectionControlType = "ActiveCallSection";
+        public const string sJabberThinClientExpanderControlType = "Expander";
+        public const string sDeskphoneRingingElement = "ringing";
+        public const string sDeskphoneOnHoldElement = "on hold";
+        public const string sDeskphoneOnActiveCallElement = "active call";
+        public const string sActiveCallsWindowActive = "ActiveCallsWindowActive";
+        public const string sActiveCallsWindowOnCall = "ActiveCallsWindowOnCall";
     }
 
     public static class LogMessages
@@ -63,10 +87,137 @@ namespace CommonUtility
         public const string MsgStartTeamsAppEventHandlersNotSetAsDefaultIMApp = "Teams: not connected, connecting";
         public const string MsgStartTeamsAppEventHandlersAlreadySetAsDefaultIMApp = "Teams: connected";
         public const string MsgStartTeamsAppEventHandlersAvailabilityChanged = "Teams: the client is no longer running";
+        public const string MsgActiveCallElement = "Jabber: element {0}";
+        public const string MsgActiveCallElementClassName = "Jabber: element class {0}";
+    }
+
+    /// <summary>
+    /// The window calls of Windows (user32) that ProfileMgmtAlteration makes.
+    /// </summary>
+    public static class NativeMethods
+    {
+        [DllImport("user32.dll", CharSet = CharSet.Unicode)]
+        public static extern IntPtr FindWindowEx(IntPtr hwndParent, IntPtr hwndChildAfter, string lpszClass, string lpszWindow);
+
+        [DllImport("user32.dll")]
+        public static extern bool IsWindowVisible(IntPtr hWnd);
+
+        [DllImport("user32.dll", CharSet = CharSet.Unicode)]
+        private static extern int GetWindowText(IntPtr hWnd, StringBuilder lpString, int nMaxCount);
+
+        [DllImport("user32.dll")]
+        private static extern int GetWindowTextLength(IntPtr hWnd);
+
+        /// <summary>The title of a window; empty when it has none.</summary>
+        public static string GetWindowText(IntPtr hWnd)
+        {
+            StringBuilder text = new StringBuilder(GetWindowTextLength(hWnd) + 1);
+            GetWindowText(hWnd, text, text.Capacity);
+            return text.ToString();
+        }
     }
 
     public class Utils
     {
+        /// <summary>A person's first and last name (GetNameFromWindowsUserAccount).</summary>
+        public class UserName
+        {
+            public string firstName;
+            public string lastName;
+        }
+
+        /// <summary>One monitor of the machine (GetMonitorsHardware): its serial number, empty when it reports none.</summary>
+        public class MYPROPERTYOBJECT
+        {
+            public string SerialNumberID;
+        }
+
+        // The desk sign's organisation credentials and auto-connect choice, kept on the main window's instance
+        // (MainConfigureForm.currentInstanceOfUtils) for DeskSignApp.
+        public string organisationID;
+        public string secretKey;
+        public bool isDeskSignAutoConnectEnabled;
+
+        /// <summary>The signed-in account's user name.</summary>
+        public static string GetUserNameFromWindowsUserAccount()
+        {
+            return Environment.UserName;
+        }
+
+        /// <summary>
+        /// The first and last name of the signed-in account, from the full name the system keeps for it (Windows: the
+        /// account's FullName; elsewhere the name field of its passwd entry): the first word and the rest. Null when
+        /// the account has no full name or it can't be read.
+        /// </summary>
+        public static UserName GetNameFromWindowsUserAccount()
+        {
+            string fullName = null;
+            try
+            {
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT FullName FROM Win32_UserAccount WHERE Name = '" + Environment.UserName.Replace("'", "''") + "'"))
+                {
+                    foreach (ManagementObject account in searcher.Get())
+                    {
+                        fullName = account["FullName"] as string;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                try
+                {
+                    foreach (string line in File.ReadAllLines("/etc/passwd"))
+                    {
+                        string[] fields = line.Split(':');
+                        if (fields.Length > 4 && fields[0] == Environment.UserName)
+                        {
+                            fullName = fields[4].Split(',')[0];
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+            if (string.IsNullOrWhiteSpace(fullName))
+            {
+                return null;
+            }
+            string[] parts = fullName.Trim().Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
+            return new UserName { firstName = parts[0], lastName = parts.Length > 1 ? parts[1] : string.Empty };
+        }
+
+        /// <summary>
+        /// The monitors Windows lists (WMI WmiMonitorID), each with its serial number; null when they can't be read.
+        /// </summary>
+        public static List<MYPROPERTYOBJECT> GetMonitorsHardware()
+        {
+            try
+            {
+                List<MYPROPERTYOBJECT> monitors = new List<MYPROPERTYOBJECT>();
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\WMI", "SELECT SerialNumberID FROM WmiMonitorID"))
+                {
+                    foreach (ManagementObject monitor in searcher.Get())
+                    {
+                        StringBuilder serial = new StringBuilder();
+                        foreach (ushort c in (ushort[])monitor["SerialNumberID"] ?? new ushort[0])
+                        {
+                            if (c != 0)
+                            {
+                                serial.Append((char)c);
+                            }
+                        }
+                        monitors.Add(new MYPROPERTYOBJECT { SerialNumberID = serial.ToString() });
+                    }
+                }
+                return monitors;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
         /// <summary>
         /// The application registered as the default IM provider of the signed-in user
         /// (HKEY_CURRENT_USER\Software\IM Providers, value DefaultIMApp); null when none is.
