@@ -1731,6 +1731,7 @@ namespace TalveVo
             BroadsoftPlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
+            PhubPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
             DeskSignPlatformChosen(e.TabPage.Name);
