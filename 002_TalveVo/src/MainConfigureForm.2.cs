@@ -151,6 +151,7 @@ namespace TalveVo
             InitializeDevicesComponent();
             InitializeSlackComponent();
             InitializeDeskSignComponent();
+            InitializeCxcloudComponent();
             InitializePhubComponent();
 
             try
@@ -923,6 +924,10 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;
+            CxcloudPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
