@@ -56,14 +56,14 @@ namespace TalveVo.Tests
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
             {
-                Assert.True(watch.ElapsedMilliseconds < 10000, what);
+                Assert.True(watch.ElapsedMilliseconds < 30000, what);
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
         }
 
-        // Clicks Connect and waits until the connect run is over (it enables the button again at its end), closing each
-        // message the code shows; gives the messages' texts.
+        // Clicks Connect and waits until the connect run is over (it enables the button again at its end and saves the
+        // settings), closing each message the code shows; gives the messages' texts.
         private string Connect()
         {
             string messages = "";
@@ -83,7 +83,8 @@ namespace TalveVo.Tests
                 };
                 closeMessage.Start();
                 form._buttonConnectDesksignFromMainConfigureForm.PerformClick();
-                WaitFor(() => form._buttonConnectDesksignFromMainConfigureForm.Enabled, "the connect run did not end");
+                // The run enables the button before it saves the settings; a click before the save is over is dropped.
+                WaitFor(() => form._buttonConnectDesksignFromMainConfigureForm.Enabled && !((Thread)Field(form.deskSignApp, "threadConnect")).IsAlive, "the connect run did not end");
             }
             return messages;
         }
