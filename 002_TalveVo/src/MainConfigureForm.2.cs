@@ -89,6 +89,7 @@ namespace TalveVo
             broadviewApp = new BroadViewApp();
             ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
+            spaceConnectApp = new SpaceConnectApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
 
@@ -153,6 +154,7 @@ namespace TalveVo
             InitializeDeskSignComponent();
             InitializeCxcloudComponent();
             InitializePhubComponent();
+            InitializeSpaceConnectComponent();
 
             try
             {
@@ -638,6 +640,9 @@ namespace TalveVo
             flowAppWrapper.m_pFlowApp = flowApp;
             ciscoFinesseApp.mainConfigureForm = this;
             ciscoFinesseApp.Initialize();
+            spaceConnectApp.mainConfigureForm = this;
+            // This integration uses Init rather than Initialize.
+            spaceConnectApp.Init();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
@@ -697,6 +702,7 @@ namespace TalveVo
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
             SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             DeskSignPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            SpaceConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
             // changes the selected tab, so the handler may run for the new selection at this
