@@ -469,13 +469,15 @@ namespace TalveVo
 			}
 			// This runs after the try block even when a step threw, so the device flag is cleared
 			// and every platform's light step below runs for the captured index (Teams', Genesys' and
-			// Genesys premium's, which take no index, over all lights).
+			// Genesys premium's, which take no index, over all lights; Cisco Jabber's over its chosen light).
 			this.isUpdating = false;
 			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].sleep = false;
 			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOffLight();
 			this.mainForm.skypeApp.UpdateDeviceStatus(this.selectedDeviceIndex);
+			this.mainForm.skypeApphome.UpdateDeviceStatus(this.selectedDeviceIndex);
 			this.mainForm.ringCentralApp.뼾(this.selectedDeviceIndex);
 			this.mainForm.exchangeApp.ApplyStatusToDevice(this.selectedDeviceIndex);
+			this.mainForm.ciscoJabberCommApp.UpdateDeviceStatus();
 			this.mainForm.zoomApp.UpdateDeviceLight(this.selectedDeviceIndex);
 			this.mainForm.teamsApp.fnDisplayAvailableTabsInGUI();
 			this.mainForm.pureConnectApp.ApplyStatusToDevice(this.selectedDeviceIndex);

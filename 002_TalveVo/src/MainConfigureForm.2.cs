@@ -79,9 +79,11 @@ namespace TalveVo
             aoLorrenexDevices = LorrenexDevices.GetAll((ulong)MAX_NUM_RADIO_BUTTONS);
 
             skypeApp = new SkypeForBusinessApp();
+            skypeApphome = new SkypeForHomeApp();
             ringCentralApp = new RingCentralApp();
             exchangeApp = new ExchangeApp();
             broadsoftApp = new BroadsoftApp();
+            ciscoJabberCommApp = new CiscoJabberApp();
             zoomApp = new ZoomApp();
             cxcloudApp = new CxcloudApp();
             phubApp = new PhubApp();
@@ -102,6 +104,7 @@ namespace TalveVo
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
+            skypeAddIn = new SkypeAddIn();
             pureConnectAddIn = new PureConnectAddIn();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
@@ -138,6 +141,7 @@ namespace TalveVo
             InitializeWebExTeamsComponent();
             InitializePureConnectComponent();
             InitializeSkypeForBusinessComponent();
+            InitializeSkypeForHomeComponent();
             InitializeZoomComponent();
             InitializeBriaComponent();
             InitializeGenesysPremiumComponent();
@@ -145,6 +149,7 @@ namespace TalveVo
             InitializeTeamsServerComponent();
             InitializeBroadsoftComponent();
             InitializeRingCentralComponent();
+            InitializeCiscoJabberComponent();
             InitializeFlowComponent();
             InitializeBroadViewComponent();
             InitializeExchangeComponent();
@@ -612,11 +617,17 @@ namespace TalveVo
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
+            // The add-ins only receive the app they forward to. They get no Initialize call here.
+            skypeAddIn.skypeForHomeApp = skypeApphome;
+            skypeApphome.mainConfigureForm = this;
+            skypeApphome.Initialize();
             exchangeApp.mainConfigureForm = this;
             exchangeApp.Initialize();
 
             broadsoftApp.mainConfigureForm = this;
             broadsoftApp.Initialize();
+            ciscoJabberCommApp.mainConfigureForm = this;
+            ciscoJabberCommApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
             zoomApp.mainConfigureForm = this;
@@ -920,6 +931,10 @@ namespace TalveVo
             // Skype for Business starts once the lights are listed: it enables its page and loads the lights'
             // settings only when lights are present.
             SkypeForBusinessPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Skype home starts once the lights are listed too: it enables its page's controls and shows its status
+            // on the lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += SkypeForHomeLightSelected;
+            SkypeForHomePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Zoom starts once the lights are listed: it enables its page and shows its status on the lights only
             // when lights are present.
             ZoomPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
@@ -930,6 +945,8 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Cisco Jabber starts once the lights are listed: its grids take the first light listed.
+            CiscoJabberPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;
