@@ -116,7 +116,7 @@ namespace TalveVo
 
         internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
 
-
+        internal DeskSignApp deskSignApp = null; // DeskSign Plugin
 
         #endregion
 
@@ -1739,6 +1739,7 @@ namespace TalveVo
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
             ManualPlatformChosen(e.TabPage.Name);
+            DeskSignPlatformChosen(e.TabPage.Name);
             SpaceConnectPlatformChosen(e.TabPage.Name);
         }
 
