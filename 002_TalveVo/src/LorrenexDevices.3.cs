@@ -115,6 +115,39 @@ namespace TalveVo
         }
 
         /// <summary>
+        /// Applies the light behaviour configured in the tertiary settings for the given presence status
+        /// </summary>
+        internal void UpdateTertiaryPresence(string status)
+        {
+            if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive)
+            {
+                return;
+            }
+
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
+
+            if (status == a.eg.뼆뼍())
+            {
+                ApplyBehaviour(mainConfigureForm.uniteApp.availableSettings[deviceIndex], a.eg.뻽뽝(), status);
+            }
+            else if (status == a.eg.뻰뼅())
+            {
+                ApplyBehaviour(mainConfigureForm.uniteApp.userConnectedSettings[deviceIndex], a.eg.뻽뽝(), status);
+            }
+            else if (status == a.eg.뻶뽛())
+            {
+                ApplyBehaviour(mainConfigureForm.uniteApp.userPresentingSettings[deviceIndex], a.eg.뻽뽝(), status);
+            }
+            else if (status == a.eg.뼆뼆())
+            {
+                SwitchOff();
+            }
+
+            statusUpdateHandle.Set();
+        }
+
+        /// <summary>
         /// Applies a primary settings row and remembers the handled presence
         /// </summary>
         private void ApplyTrackedBehaviour(IList<string> row, string status)

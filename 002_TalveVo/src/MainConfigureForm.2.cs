@@ -98,8 +98,11 @@ namespace TalveVo
             teamsServerApp = new TeamsServerApp();
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
+            configurationSettingsUnite = new ConfigurationSettingsUnite();
             pureConnectApp = new PureConnectApp();
+            uniteApp = new UniteApp();
             pureConnectAddIn = new PureConnectAddIn();
+            uniteAddIn = new UniteInterfaceAddIn();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
             bitmapFilenameExtension = string.Empty;
@@ -144,6 +147,7 @@ namespace TalveVo
             InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializeBroadViewComponent();
+            InitializeUniteComponent();
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeDevicesComponent();
@@ -606,6 +610,9 @@ namespace TalveVo
             broadsoftApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            uniteApp.mainConfigureForm = this;
+            uniteApp.Initialize();
+            uniteAddIn.uniteApp = uniteApp;
             zoomApp.mainConfigureForm = this;
             zoomApp.Initialize();
             cxcloudApp.mainConfigureForm = this;
@@ -904,6 +911,9 @@ namespace TalveVo
             // BroadView starts once the lights are listed: its page shows the first light's settings.
             cbxLorrenexDevicesList.SelectedIndexChanged += BroadViewLightSelected;
             BroadViewPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Unite starts once the lights are listed too: its light step runs over the lights present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += UniteLightSelected;
+            UnitePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;

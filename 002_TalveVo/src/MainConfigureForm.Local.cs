@@ -96,8 +96,12 @@ namespace TalveVo
         internal FlowApp flowApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
+        internal ConfigurationSettingsUnite configurationSettingsUnite = null;
         internal PureConnectApp pureConnectApp;
+        internal UniteApp uniteApp;
         internal PureConnectAddIn pureConnectAddIn;
+
+        public UniteInterfaceAddIn uniteAddIn;
 
         private string sClipCallNumber;
         private string sClipCallName;

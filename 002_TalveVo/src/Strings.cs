@@ -106,6 +106,46 @@ namespace TalveVo
         public static string Validate_Subscription_Id_ { get { return nameof(Validate_Subscription_Id_); } }
         public static string url_ { get { return nameof(url_); } }
 
+        // Unite (issue 58): UniteApp.cs, the page grids' captions, help texts and choices
+        public static string CURRENT_ACCESS_IP_1 { get { return nameof(CURRENT_ACCESS_IP_1); } }
+        public static string CURRENT_ACCESS_IP_2 { get { return nameof(CURRENT_ACCESS_IP_2); } }
+        public static string CURRENT_ACCESS_IP_3 { get { return nameof(CURRENT_ACCESS_IP_3); } }
+        public static string CURRENT_ACCESS_IP_4 { get { return nameof(CURRENT_ACCESS_IP_4); } }
+        public static string CURRENT_ACCESS_IP_5 { get { return nameof(CURRENT_ACCESS_IP_5); } }
+        public static string CURRENT_ACCESS_IP_6 { get { return nameof(CURRENT_ACCESS_IP_6); } }
+        public static string CURRENT_ACCESS_IP_7 { get { return nameof(CURRENT_ACCESS_IP_7); } }
+        public static string CURRENT_ACCESS_IP_8 { get { return nameof(CURRENT_ACCESS_IP_8); } }
+        public static string CURRENT_PORT_0 { get { return nameof(CURRENT_PORT_0); } }
+        public static string CURRENT_PORT_1 { get { return nameof(CURRENT_PORT_1); } }
+        public static string CURRENT_SUBNET_MASK_0 { get { return nameof(CURRENT_SUBNET_MASK_0); } }
+        public static string CURRENT_SUBNET_MASK_1 { get { return nameof(CURRENT_SUBNET_MASK_1); } }
+        public static string CURRENT_SUBNET_MASK_2 { get { return nameof(CURRENT_SUBNET_MASK_2); } }
+        public static string DEVICEUNIT_CLIENTNAME { get { return nameof(DEVICEUNIT_CLIENTNAME); } }
+        public static string DEVICEUNIT_CLIENTTYPE { get { return nameof(DEVICEUNIT_CLIENTTYPE); } }
+        public static string DEVICEUNIT_FIXED_BACKUP_IP { get { return nameof(DEVICEUNIT_FIXED_BACKUP_IP); } }
+        public static string DEVICEUNIT_FIXED_CURRENT_SETTINGS_IP { get { return nameof(DEVICEUNIT_FIXED_CURRENT_SETTINGS_IP); } }
+        public static string DEVICEUNIT_FIXED_INTRANET_IP { get { return nameof(DEVICEUNIT_FIXED_INTRANET_IP); } }
+        public static string DEVICEUNIT_FIXED_IP { get { return nameof(DEVICEUNIT_FIXED_IP); } }
+        public static string DEVICEUNIT_FIXED_SUBNETMASK { get { return nameof(DEVICEUNIT_FIXED_SUBNETMASK); } }
+        public static string DEVICEUNIT_FIXED_TCPPORT { get { return nameof(DEVICEUNIT_FIXED_TCPPORT); } }
+        public static string DEVICEUNIT_GROUPNAME { get { return nameof(DEVICEUNIT_GROUPNAME); } }
+        public static string NEXPECT_CLIENTNAME_0 { get { return nameof(NEXPECT_CLIENTNAME_0); } }
+        public static string NEXPECT_CURRENT_SETTINGS_IP { get { return nameof(NEXPECT_CURRENT_SETTINGS_IP); } }
+        public static string NEXPECT_FIXED_IP_0 { get { return nameof(NEXPECT_FIXED_IP_0); } }
+        public static string NEXPECT_GROUP_NAME_0 { get { return nameof(NEXPECT_GROUP_NAME_0); } }
+        public static string SERVER_VERSION { get { return nameof(SERVER_VERSION); } }
+        public static string SERVER_VERSION_BAK { get { return nameof(SERVER_VERSION_BAK); } }
+        public static string SEVER_VERSION_PUBLIC { get { return nameof(SEVER_VERSION_PUBLIC); } }
+        public static string TCP_PORT { get { return nameof(TCP_PORT); } }
+        public static string TIP_BACKUP { get { return nameof(TIP_BACKUP); } }
+        public static string UNIT_INEFFICACY_TIME { get { return nameof(UNIT_INEFFICACY_TIME); } }
+        public static string UNIT_INEFFICACY_TIME_4 { get { return nameof(UNIT_INEFFICACY_TIME_4); } }
+        public static string UNIT_INEFFICACY_TIME_5 { get { return nameof(UNIT_INEFFICACY_TIME_5); } }
+        public static string UNIT_INEFFICACY_TIME_6 { get { return nameof(UNIT_INEFFICACY_TIME_6); } }
+        public static string UNKNOWN { get { return nameof(UNKNOWN); } }
+        public static string VT_LAN { get { return nameof(VT_LAN); } }
+        public static string VT_NETSERV { get { return nameof(VT_NETSERV); } }
+
         // Genesys premium (issue 50): GenesysPremiumApp.10.cs
         internal static class Text
         {

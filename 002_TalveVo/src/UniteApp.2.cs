@@ -22,135 +22,135 @@ namespace TalveVo
             // set up stays as it is.
             try
             {
-                // 뽕뼸 indexes every per-device table below. A negative value means there is no
+                // selectedProfileIndex indexes every per-device table below. A negative value means there is no
                 // device entry, so no editor is wired and nothing is stored.
-                if (뽕뼸 < 0)
+                if (selectedProfileIndex < 0)
                 {
                     return;
                 }
 
-                뽕뼡 = 뽕뼟.CurrentCell;
-                // The row of the current cell in 뽕뼟 decides which setting this editor edits. Rows
+                cellSelect = DataGridRight.CurrentCell;
+                // The row of the current cell in DataGridRight decides which setting this editor edits. Rows
                 // 0 to 6 are mode, line, volume, speaker side, signal control, online blink and
                 // offline blink.
-                if(뽕뼡.RowIndex == 0)
+                if(cellSelect.RowIndex == 0)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽕뼚 = (ComboBox)f.Control;
-                        if (뽕뼚 != null)
+                        comboRow0Col1 = (ComboBox)f.Control;
+                        if (comboRow0Col1 != null)
                         {
-                            뽕뼚.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽕뼚.DrawItem += new DrawItemEventHandler(OnModeCombo);
-                            뽕뼚.SelectedIndexChanged += new EventHandler(OnModeCombo);
+                            comboRow0Col1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboRow0Col1.DrawItem += new DrawItemEventHandler(OnModeCombo);
+                            comboRow0Col1.SelectedIndexChanged += new EventHandler(OnModeCombo);
                         }
                     }
                 } 
-                else if(뽕뼡.RowIndex == 1)
+                else if(cellSelect.RowIndex == 1)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽕뼉 = (ComboBox)f.Control;
-                        if (뽕뼉 != null)
+                        comboRow1Col1 = (ComboBox)f.Control;
+                        if (comboRow1Col1 != null)
                         {
-                            뽕뼉.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽕뼉.DrawItem += new DrawItemEventHandler(OnLineCombo);
-                            뽕뼉.SelectedIndexChanged += new EventHandler(OnLineCombo);
+                            comboRow1Col1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboRow1Col1.DrawItem += new DrawItemEventHandler(OnLineCombo);
+                            comboRow1Col1.SelectedIndexChanged += new EventHandler(OnLineCombo);
                         }
                     }
                 } 
-                else if(뽕뼡.RowIndex == 3)
+                else if(cellSelect.RowIndex == 3)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽕뻹 = (ComboBox)f.Control;
-                        if (뽕뻹 != null)
+                        comboRow3Col1 = (ComboBox)f.Control;
+                        if (comboRow3Col1 != null)
                         {
                             // When the row 3 value is the 뻽뻥 text, the other two choices are
                             // removed, so that text is the only item offered.
-                            if (뽕뻹.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            if (comboRow3Col1.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
-                                뽕뻹.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                뽕뻹.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                comboRow3Col1.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                comboRow3Col1.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
                             }
                             else
                             {
                                 // Items.Remove does nothing for an absent item. Removing all three
                                 // texts and then adding two leaves exactly 뻽뼡 and 뻽뽞 in that
                                 // order, with no duplicates however often the editor is shown.
-                                뽕뻹.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
-                                뽕뻹.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                뽕뻹.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
-                                뽕뻹.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                                뽕뻹.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                comboRow3Col1.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                comboRow3Col1.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                comboRow3Col1.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
+                                comboRow3Col1.Items.Add(Localization.GetLocalizedString(a.eg.뻽뼡()));
+                                comboRow3Col1.Items.Add(Localization.GetLocalizedString(a.eg.뻽뽞()));
 
                                 // The 뻽뻥 text is no longer in the list. A stored 뻽뻥 therefore
                                 // falls back to 뻽뼡, and any other stored value is reselected as it
                                 // was.
-                                if (뽕뽞[뽕뼸][뽕뼵.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                                if (뽕뽞[selectedProfileIndex][DataGridLeft.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                                 {
-                                    뽕뻹.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
+                                    comboRow3Col1.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                 }
                                 else
                                 {
-                                    뽕뻹.SelectedItem = 뽕뽞[뽕뼸][뽕뼵.CurrentRow.Index];
+                                    comboRow3Col1.SelectedItem = 뽕뽞[selectedProfileIndex][DataGridLeft.CurrentRow.Index];
                                 }
                             }
-                            뽕뻹.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽕뻹.DrawItem += new DrawItemEventHandler(OnVolumeCombo);
-                            뽕뻹.SelectedIndexChanged += new EventHandler(OnSpeakerCombo);
+                            comboRow3Col1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboRow3Col1.DrawItem += new DrawItemEventHandler(OnVolumeCombo);
+                            comboRow3Col1.SelectedIndexChanged += new EventHandler(OnSpeakerCombo);
                         }
                     }
                 }
-                else if(뽕뼡.RowIndex == 2)
+                else if(cellSelect.RowIndex == 2)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽕뻢 = (ComboBox)f.Control;
-                        if (뽕뻢 != null)
+                        comboRow2Col1 = (ComboBox)f.Control;
+                        if (comboRow2Col1 != null)
                         {
-                            뽕뻢.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽕뻢.DrawItem += new DrawItemEventHandler(OnSpeakerCombo);
-                            뽕뻢.SelectedIndexChanged += new EventHandler(OnVolumeCombo);
+                            comboRow2Col1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboRow2Col1.DrawItem += new DrawItemEventHandler(OnSpeakerCombo);
+                            comboRow2Col1.SelectedIndexChanged += new EventHandler(OnVolumeCombo);
                         }
                     }
                 }
-                else if(뽕뼡.RowIndex == 4)
+                else if(cellSelect.RowIndex == 4)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽕뼪 = (ComboBox)f.Control;
-                        if (뽕뼪 != null)
+                        comboRow4Col1 = (ComboBox)f.Control;
+                        if (comboRow4Col1 != null)
                         {
-                            뽕뼪.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽕뼪.DrawItem += new DrawItemEventHandler(OnSignalCombo);
-                            뽕뼪.SelectedIndexChanged += new EventHandler(OnSignalCombo);
+                            comboRow4Col1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboRow4Col1.DrawItem += new DrawItemEventHandler(OnSignalCombo);
+                            comboRow4Col1.SelectedIndexChanged += new EventHandler(OnSignalCombo);
                         }
                     }
                 }
-                else if(뽕뼡.RowIndex == 5)
+                else if(cellSelect.RowIndex == 5)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽕뼼 = (ComboBox)f.Control;
-                        if (뽕뼼 != null)
+                        comboRow5Col1 = (ComboBox)f.Control;
+                        if (comboRow5Col1 != null)
                         {
-                            뽕뼼.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽕뼼.DrawItem += new DrawItemEventHandler(OnOnlineBlinkCombo);
-                            뽕뼼.SelectedIndexChanged += new EventHandler(OnOnlineBlinkCombo);
+                            comboRow5Col1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboRow5Col1.DrawItem += new DrawItemEventHandler(OnOnlineBlinkCombo);
+                            comboRow5Col1.SelectedIndexChanged += new EventHandler(OnOnlineBlinkCombo);
                         }
                     }
                 }
-                else if(뽕뼡.RowIndex == 6)
+                else if(cellSelect.RowIndex == 6)
                 {
                     if (f.Control is ComboBox)
                     {
-                        뽕뻥 = (ComboBox)f.Control;
-                        if (뽕뻥 != null)
+                        comboRow6Col1 = (ComboBox)f.Control;
+                        if (comboRow6Col1 != null)
                         {
-                            뽕뻥.DrawMode = DrawMode.OwnerDrawFixed;
-                            뽕뻥.DrawItem += new DrawItemEventHandler(OnOfflineBlinkCombo);
-                            뽕뻥.SelectedIndexChanged += new EventHandler(OnOfflineBlinkCombo);
+                            comboRow6Col1.DrawMode = DrawMode.OwnerDrawFixed;
+                            comboRow6Col1.DrawItem += new DrawItemEventHandler(OnOfflineBlinkCombo);
+                            comboRow6Col1.SelectedIndexChanged += new EventHandler(OnOfflineBlinkCombo);
                         }
                     }
                 }
@@ -286,7 +286,7 @@ namespace TalveVo
             // device are kept.
             try
             {
-                if(뽕뼸 < 0)
+                if(selectedProfileIndex < 0)
                 {
                     return;
                 }
@@ -294,68 +294,68 @@ namespace TalveVo
                 int i;
                 int n;
 
-                string strValue = 뽕뼚.SelectedItem.ToString();
-                뽕뼡 = 뽕뼵.CurrentCell;
-                뽕뼟.Rows[0].Cells[1].Value = strValue;
+                string strValue = comboRow0Col1.SelectedItem.ToString();
+                cellSelect = DataGridLeft.CurrentCell;
+                DataGridRight.Rows[0].Cells[1].Value = strValue;
 
-                // The current row of 뽕뼵 picks the table: row 1 uses 뽕뼏, row 0 uses 뽕뼱 and row 2
-                // uses 뽕뽙. Any other row stores nothing. The second index is the 뽕뼟 row of the
+                // The current row of DataGridLeft picks the table: row 1 uses userConnectedSettings, row 0 uses availableSettings and row 2
+                // uses userPresentingSettings. Any other row stores nothing. The second index is the DataGridRight row of the
                 // setting, so slot 0 is the mode, slot 1 the line, and so on.
-                if(뽕뼡.RowIndex == 1)
+                if(cellSelect.RowIndex == 1)
                 {
-                    뽕뼏[뽕뼸][0] = strValue;
-                } else if (뽕뼡.RowIndex == 0)
+                    userConnectedSettings[selectedProfileIndex][0] = strValue;
+                } else if (cellSelect.RowIndex == 0)
                 {
-                    뽕뼱[뽕뼸][0] = strValue;
-                } else if (뽕뼡.RowIndex == 2)
+                    availableSettings[selectedProfileIndex][0] = strValue;
+                } else if (cellSelect.RowIndex == 2)
                 {
-                    뽕뽙[뽕뼸][0] = strValue;
+                    userPresentingSettings[selectedProfileIndex][0] = strValue;
                 }
 
                 // Only the 뼯 mode makes rows 1 to 6 editable. Every other mode locks them
                 // read-only.
                 if (strValue.Equals(Localization.GetLocalizedString(a.eg.뼯())))
                 {
-                    뽕뼟.Rows[1].Cells[1].ReadOnly = false; // 회선선택
-                    뽕뼟.Rows[2].Cells[1].ReadOnly = false; // 음량패턴
-                    뽕뼟.Rows[3].Cells[1].ReadOnly = false; // 음향호 좌우
-                    뽕뼟.Rows[4].Cells[1].ReadOnly = false; // 시그런프
-                    뽕뼟.Rows[5].Cells[1].ReadOnly = false; // 점멸타입(온라인)
-                    뽕뼟.Rows[6].Cells[1].ReadOnly = false; // 점멸타입(오프라인)
+                    DataGridRight.Rows[1].Cells[1].ReadOnly = false; // 회선선택
+                    DataGridRight.Rows[2].Cells[1].ReadOnly = false; // 음량패턴
+                    DataGridRight.Rows[3].Cells[1].ReadOnly = false; // 음향호 좌우
+                    DataGridRight.Rows[4].Cells[1].ReadOnly = false; // 시그런프
+                    DataGridRight.Rows[5].Cells[1].ReadOnly = false; // 점멸타입(온라인)
+                    DataGridRight.Rows[6].Cells[1].ReadOnly = false; // 점멸타입(오프라인)
 
-                    i = 뽕뼵.CurrentRow.Index;
-                    // The choice reaches the device only when 뽕뽋 equals the 뽕뼺 entry for the
-                    // current row of 뽕뼵. Otherwise only the stored value changes.
-                    if (뽕뽋.Equals(뽕뼺[i]))
+                    i = DataGridLeft.CurrentRow.Index;
+                    // The choice reaches the device only when currentStatus equals the statusItems entry for the
+                    // current row of DataGridLeft. Otherwise only the stored value changes.
+                    if (currentStatus.Equals(statusItems[i]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뻶(뽕뽋);
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].UpdateTertiaryPresence(currentStatus);
                     }
                 }
                 else
                 {
-                    뽕뼟.Rows[1].Cells[1].ReadOnly = true; // 회선선택
-                    뽕뼟.Rows[2].Cells[1].ReadOnly = true; // 음량패턴
-                    뽕뼟.Rows[3].Cells[1].ReadOnly = true; // 음향호 좌우
-                    뽕뼟.Rows[4].Cells[1].ReadOnly = true; // 시그런프
-                    뽕뼟.Rows[5].Cells[1].ReadOnly = true; // 점멸타입(온라인)
-                    뽕뼟.Rows[6].Cells[1].ReadOnly = true; // 점멸타입(오프라인)
-                    n = 뽕뼵.CurrentRow.Index;
-                    if (뽕뽋.Equals(뽕뼺[n]))
+                    DataGridRight.Rows[1].Cells[1].ReadOnly = true; // 회선선택
+                    DataGridRight.Rows[2].Cells[1].ReadOnly = true; // 음량패턴
+                    DataGridRight.Rows[3].Cells[1].ReadOnly = true; // 음향호 좌우
+                    DataGridRight.Rows[4].Cells[1].ReadOnly = true; // 시그런프
+                    DataGridRight.Rows[5].Cells[1].ReadOnly = true; // 점멸타입(온라인)
+                    DataGridRight.Rows[6].Cells[1].ReadOnly = true; // 점멸타입(오프라인)
+                    n = DataGridLeft.CurrentRow.Index;
+                    if (currentStatus.Equals(statusItems[n]))
                     {
                         // 뼓뼍 is set before the four calls that follow, and those calls run in this
                         // order.
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뻽();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼳();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼬();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].UpdateLight();
                     }
                 }
                 // 뻰 runs only when 뼓뻪 is set. Without that flag the tables hold the change but 뻰
                 // is not called.
-                if(mainConfigureForm.뼓뻪)
+                if(mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveUniteSettings();
                 }
             }
             catch (Exception)
@@ -375,18 +375,18 @@ namespace TalveVo
 
             try
             {
-                if(뽕뼸 < 0)
+                if(selectedProfileIndex < 0)
                 {
                     return;
                 }
 
-                String stValue = 뽕뼉.SelectedItem.ToString();
-                뽕뼡 = 뽕뼵.CurrentCell;
-                뽕뼟.Rows[1].Cells[1].Value = stValue;
+                String stValue = comboRow1Col1.SelectedItem.ToString();
+                cellSelect = DataGridLeft.CurrentCell;
+                DataGridRight.Rows[1].Cells[1].Value = stValue;
 
                 // Only the listed device types take part in the row 3 handling. Any other type
                 // leaves row 3 and 뽕뽞 untouched.
-                byte byMode = mainConfigureForm.뼓뼫.aoDevInfo[뽕뼸].byDeviceType;
+                byte byMode = mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType;
                 switch(byMode)
                 {
                     case 3:
@@ -409,25 +409,25 @@ namespace TalveVo
                         // The current row 3 value is saved to 뽕뽞 before it can be overwritten,
                         // unless it is the 뻽뻥 text. This keeps the last real choice available to
                         // restore.
-                        if(!뽕뼟.Rows[3].Cells[1].Value.ToString()
+                        if(!DataGridRight.Rows[3].Cells[1].Value.ToString()
                             .Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                         {
-                            뽕뽞[뽕뼸][뽕뼵.CurrentRow.Index] = 뽕뼟.Rows[3].Cells[1].Value.ToString();
+                            뽕뽞[selectedProfileIndex][DataGridLeft.CurrentRow.Index] = DataGridRight.Rows[3].Cells[1].Value.ToString();
                         }
 
                         // Line 뻽뽃 forces row 3 to 뻽뻥. Any other line restores the saved value, and
                         // a saved 뻽뻥 is replaced by 뻽뼡.
                         if(stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                         {
-                            뽕뼟.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
-                        } else if(뽕뽞[뽕뼸][뽕뼵.CurrentRow.Index].ToString()
+                            DataGridRight.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
+                        } else if(뽕뽞[selectedProfileIndex][DataGridLeft.CurrentRow.Index].ToString()
                             .Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                         {
-                            뽕뼟.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+                            DataGridRight.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                         }
                         else
                         {
-                            뽕뼟.Rows[3].Cells[1].Value = 뽕뽞[뽕뼸][뽕뼵.CurrentRow.Index];
+                            DataGridRight.Rows[3].Cells[1].Value = 뽕뽞[selectedProfileIndex][DataGridLeft.CurrentRow.Index];
                         }
 
                         break;
@@ -437,41 +437,41 @@ namespace TalveVo
                 // 뽕뽃 by OnVolumeCombo for this device and row.
                 if (stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                 {
-                    뽕뼟.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+                    DataGridRight.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                 } else
                 {
-                    뽕뼟.Rows[2].Cells[1].Value = 뽕뽃[뽕뼸][뽕뼵.CurrentRow.Index];
+                    DataGridRight.Rows[2].Cells[1].Value = 뽕뽃[selectedProfileIndex][DataGridLeft.CurrentRow.Index];
                 }
 
-                i = 뽕뼵.CurrentRow.Index;
-                if(뽕뽋.Equals(뽕뼺[i]))
+                i = DataGridLeft.CurrentRow.Index;
+                if(currentStatus.Equals(statusItems[i]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓뽐 = 뽕뼟.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼬();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].lightColor = DataGridRight.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].UpdateLight();
                 }
 
                 // Slots 1, 2 and 3 are written together because this handler may have changed rows
                 // 2 and 3 as well as the line.
-                if(뽕뼡.RowIndex == 1)
+                if(cellSelect.RowIndex == 1)
                 {
-                    뽕뼏[뽕뼸][1] = stValue;
-                    뽕뼏[뽕뼸][3] = 뽕뼟.Rows[3].Cells[1].Value.ToString();
-                    뽕뼏[뽕뼸][2] = 뽕뼟.Rows[2].Cells[1].Value.ToString();
-                } else if (뽕뼡.RowIndex == 0)
+                    userConnectedSettings[selectedProfileIndex][1] = stValue;
+                    userConnectedSettings[selectedProfileIndex][3] = DataGridRight.Rows[3].Cells[1].Value.ToString();
+                    userConnectedSettings[selectedProfileIndex][2] = DataGridRight.Rows[2].Cells[1].Value.ToString();
+                } else if (cellSelect.RowIndex == 0)
                 {
-                    뽕뼱[뽕뼸][1] = stValue;
-                    뽕뼱[뽕뼸][3] = 뽕뼟.Rows[3].Cells[1].Value.ToString();
-                    뽕뼱[뽕뼸][2] = 뽕뼟.Rows[2].Cells[1].Value.ToString();
-                } else if (뽕뼡.RowIndex == 2)
+                    availableSettings[selectedProfileIndex][1] = stValue;
+                    availableSettings[selectedProfileIndex][3] = DataGridRight.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[selectedProfileIndex][2] = DataGridRight.Rows[2].Cells[1].Value.ToString();
+                } else if (cellSelect.RowIndex == 2)
                 {
-                    뽕뽙[뽕뼸][1] = stValue;
-                    뽕뽙[뽕뼸][3] = 뽕뼟.Rows[3].Cells[1].Value.ToString();
-                    뽕뽙[뽕뼸][2] = 뽕뼟.Rows[2].Cells[1].Value.ToString();
+                    userPresentingSettings[selectedProfileIndex][1] = stValue;
+                    userPresentingSettings[selectedProfileIndex][3] = DataGridRight.Rows[3].Cells[1].Value.ToString();
+                    userPresentingSettings[selectedProfileIndex][2] = DataGridRight.Rows[2].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뻪)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveUniteSettings();
                 }
             }
             catch(Exception h)
@@ -490,45 +490,45 @@ namespace TalveVo
         {
             try
             {
-                if (뽕뼸 < 0)
+                if (selectedProfileIndex < 0)
                 {
                     return;
                 }
 
-                String stValue = 뽕뻢.SelectedItem.ToString();
-                뽕뼡 = 뽕뼵.CurrentCell;
-                뽕뼟.Rows[2].Cells[1].Value = stValue;
+                String stValue = comboRow2Col1.SelectedItem.ToString();
+                cellSelect = DataGridLeft.CurrentCell;
+                DataGridRight.Rows[2].Cells[1].Value = stValue;
                 // This per-device, per-row volume is what OnLineCombo restores into row 2 when the
                 // line is not 뻽뽃.
-                뽕뽃[뽕뼸][뽕뼵.CurrentRow.Index] = stValue;
-                if (뽕뼡.RowIndex == 1)
+                뽕뽃[selectedProfileIndex][DataGridLeft.CurrentRow.Index] = stValue;
+                if (cellSelect.RowIndex == 1)
                 {
-                    뽕뼏[뽕뼸][2] = stValue;
-                } else if (뽕뼡.RowIndex == 0)
+                    userConnectedSettings[selectedProfileIndex][2] = stValue;
+                } else if (cellSelect.RowIndex == 0)
                 {
-                    뽕뼱[뽕뼸][2] = stValue;
+                    availableSettings[selectedProfileIndex][2] = stValue;
                 }
-                else if (뽕뼡.RowIndex == 2)
+                else if (cellSelect.RowIndex == 2)
                 {
-                    뽕뽙[뽕뼸][2] = stValue;
+                    userPresentingSettings[selectedProfileIndex][2] = stValue;
                 }
 
-                if (mainConfigureForm.뼓뻪)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveUniteSettings();
                 }
                 
-                int i = 뽕뼵.CurrentRow.Index;
+                int i = DataGridLeft.CurrentRow.Index;
 
-                String stvolumeValue = 뽕뼟.Rows[2].Cells[1].Value.ToString();
-                // The volume text is handed to the device even when the 뽕뽋 check below fails.
-                mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓뼓 = stvolumeValue;
-                if (뽕뽋.Equals(뽕뼺[i]))
+                String stvolumeValue = DataGridRight.Rows[2].Cells[1].Value.ToString();
+                // The volume text is handed to the device even when the currentStatus check below fails.
+                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].flashSetting = stvolumeValue;
+                if (currentStatus.Equals(statusItems[i]))
                 {
                     // The volume is applied in two ways. The long type list uses 뽘 and 뼍 plus a
                     // level, types 1 and 2 use the 뼓뼍 flag, and any other type gets nothing beyond
                     // the text set above.
-                    byte byMode = mainConfigureForm.뼓뼫.aoDevInfo[뽕뼸].byDeviceType;
+                    byte byMode = mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType;
                     switch (byMode)
                     {
                         case 3:
@@ -550,27 +550,27 @@ namespace TalveVo
                         case 9:
                             if (stvolumeValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뽘();
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뼬();
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StopLightFlash();
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].UpdateLight();
                             }
-                            else if (!뽕뽋.Equals(a.eg.뻽뼱()))
+                            else if (!currentStatus.Equals(a.eg.뻽뼱()))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뼬();
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뼍();
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].UpdateLight();
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StartLightFlash();
 
                                 // Each volume text maps to a level: 뻽뽙 gives 1, 뻽뽍 gives 2 and 뻽뼶
                                 // gives 3. Any other text sends no level after 뼬 and 뼍.
                                 if (stvolumeValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽙())))
                                 {
-                                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼾(1);
+                                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SelectLightFlashSpeed(1);
                                 }
                                 else if (stvolumeValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽍())))
                                 {
-                                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼾(2);
+                                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SelectLightFlashSpeed(2);
                                 }
                                 else if (stvolumeValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼶())))
                                 {
-                                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼾(3);
+                                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SelectLightFlashSpeed(3);
                                 }
                             }
                             break;
@@ -578,14 +578,14 @@ namespace TalveVo
                         case 2:
                             if (stvolumeValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓뼍 = true;
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뻽();
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뼬();
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].lightOff = true;
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].WaitForBlinkThread();
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].UpdateLight();
                             }
-                            else if (!뽕뽋.Equals(a.eg.뻽뼱()))
+                            else if (!currentStatus.Equals(a.eg.뻽뼱()))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓뼍 = false;
-                                mainConfigureForm.aoLorrenexDevices[뽕뼸].뼾(false, a.eg.뻽뽝());
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].lightOff = false;
+                                mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].Blink(false, a.eg.뻽뽝());
                             }
                             break;
                     }
@@ -606,48 +606,48 @@ namespace TalveVo
         {
             try
             {
-                if (뽕뼸 < 0)
+                if (selectedProfileIndex < 0)
                 {
                     return;
                 }
 
-                String stValue = 뽕뻹.SelectedItem.ToString();
-                뽕뼡 = 뽕뼵.CurrentCell;
-                뽕뼟.Rows[3].Cells[1].Value = stValue;
+                String stValue = comboRow3Col1.SelectedItem.ToString();
+                cellSelect = DataGridLeft.CurrentCell;
+                DataGridRight.Rows[3].Cells[1].Value = stValue;
                 // This side choice is kept per device and row so that OnLineCombo can restore it
                 // after the line leaves 뻽뽃.
-                뽕뽞[뽕뼸][뽕뼵.CurrentRow.Index] = stValue;
-                if (뽕뼡.RowIndex == 1)
+                뽕뽞[selectedProfileIndex][DataGridLeft.CurrentRow.Index] = stValue;
+                if (cellSelect.RowIndex == 1)
                 {
-                    뽕뼏[뽕뼸][3] = stValue;
-                } else if (뽕뼡.RowIndex == 0)
+                    userConnectedSettings[selectedProfileIndex][3] = stValue;
+                } else if (cellSelect.RowIndex == 0)
                 {
-                    뽕뼱[뽕뼸][3] = stValue;
-                } else if (뽕뼡.RowIndex == 2)
+                    availableSettings[selectedProfileIndex][3] = stValue;
+                } else if (cellSelect.RowIndex == 2)
                 {
-                    뽕뽙[뽕뼸][3] = stValue;
+                    userPresentingSettings[selectedProfileIndex][3] = stValue;
                 }
 
-                if (mainConfigureForm.뼓뻪)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveUniteSettings();
                 }
 
-                int i = 뽕뼵.CurrentRow.Index;
+                int i = DataGridLeft.CurrentRow.Index;
 
-                if (뽕뽋.Equals(뽕뼺[i]))
+                if (currentStatus.Equals(statusItems[i]))
                 {
-                    String st1Value = 뽕뼟.Rows[3].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓뼳 = st1Value;
+                    String st1Value = DataGridRight.Rows[3].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].soundSetting = st1Value;
                     // Only the 뻽뼡 and 뻽뽞 texts send a command. The device still receives the text
                     // in 뼓뼳 for any other value.
                     if (st1Value.Equals(Localization.GetLocalizedString(a.eg.뻽뼡())))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼽();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetLightDim();
                     }
                     else if (st1Value.Equals(Localization.GetLocalizedString(a.eg.뻽뽞())))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뻡();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].ClearLightDim();
                     }
                 }
                 
@@ -667,90 +667,90 @@ namespace TalveVo
         {
             try
             {
-                if (뽕뼸 < 0)
+                if (selectedProfileIndex < 0)
                 {
                     return;
                 }
 
-                byte byMode = this.mainConfigureForm.뼓뼫.aoDevInfo[뽕뼸].byDeviceType;
-                String stValue = 뽕뼪.SelectedItem.ToString();
-                뽕뼡 = 뽕뼵.CurrentCell;
-                뽕뼟.Rows[4].Cells[1].Value =stValue;
+                byte byMode = this.mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType;
+                String stValue = comboRow4Col1.SelectedItem.ToString();
+                cellSelect = DataGridLeft.CurrentCell;
+                DataGridRight.Rows[4].Cells[1].Value =stValue;
 
                 // Signal control 뻽뽠 pairs with online 뻽뻯 and offline 뻽뻺. Leaving 뻽뽠 swaps those
                 // paired values for 뻽뼫 and 뻽뻳, so a row never keeps a pairing that belongs to
                 // another signal setting.
                 if(stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())))
                 {
-                    뽕뼟.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                    뽕뼟.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                    DataGridRight.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                    DataGridRight.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                 } else
                 {
-                    if (뽕뼟.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                    if (DataGridRight.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
-                        뽕뼟.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
+                        DataGridRight.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
                     }
-                    if (뽕뼟.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
+                    if (DataGridRight.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
-                        뽕뼟.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
+                        DataGridRight.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
                     }
                 }
 
                 // The command sequence runs only when neither the 뻽뽠 signal nor the 뻽뻯 online
                 // blink is chosen. Otherwise the device gets 뼥 and then 뼳 instead.
-                if(!stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !뽕뼟.Rows[5].Cells[1].Value.ToString().Equals(
+                if(!stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !DataGridRight.Rows[5].Cells[1].Value.ToString().Equals(
                     Localization.GetLocalizedString(a.eg.뻽뻯())))
                 {
                     // The localized texts are turned back into en-US before they are mapped to
                     // bytes, so the mapping does not depend on the display language.
                     byte byFg_event = this.뼾(byMode, Localization.GetEnUsStringFromLocalizedString(stValue));
-                    byte bySet = 뻽(Localization.GetEnUsStringFromLocalizedString(뽕뼟.Rows[5].Cells[1].Value.ToString()));
+                    byte bySet = 뻽(Localization.GetEnUsStringFromLocalizedString(DataGridRight.Rows[5].Cells[1].Value.ToString()));
 
                     // 뻽(byFg_event), 뼓, 뼙 and 뼆(bySet) are sent in this order.
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뻽(byFg_event);
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓();
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼙();
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼆(bySet);
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SelectMusicToPlay(byFg_event);
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetMusicVolume(bySet);
 
                     // The UI thread blocks for 300 ms between the sequence above and 뼥.
                     System.Threading.Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼥();
-                    int i = 뽕뼵.CurrentRow.Index;
-                    // The 뻽뽜 offline blink is sent again only for the matching 뽕뽋 entry. The 뼆
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StopMusicPlay();
+                    int i = DataGridLeft.CurrentRow.Index;
+                    // The 뻽뽜 offline blink is sent again only for the matching currentStatus entry. The 뼆
                     // call has already been made at this point.
-                    if (뽕뽋.Equals(뽕뼺[i]) && 뽕뼟.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+                    if (currentStatus.Equals(statusItems[i]) && DataGridRight.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼙();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼤();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetMusicRepeat();
                     }
                 } else
                 {
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼥();
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼳();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetVolumeMute();
                 }
                 
                 // Slots 4, 5 and 6 are written together because rows 5 and 6 may have been changed
                 // along with the signal.
-                if(뽕뼡.RowIndex == 1)
+                if(cellSelect.RowIndex == 1)
                 {
-                    뽕뼏[뽕뼸][4] = stValue;
-                    뽕뼏[뽕뼸][5] = 뽕뼟.Rows[5].Cells[1].Value.ToString();
-                    뽕뼏[뽕뼸][6] = 뽕뼟.Rows[6].Cells[1].Value.ToString();
-                } else if (뽕뼡.RowIndex == 0)
+                    userConnectedSettings[selectedProfileIndex][4] = stValue;
+                    userConnectedSettings[selectedProfileIndex][5] = DataGridRight.Rows[5].Cells[1].Value.ToString();
+                    userConnectedSettings[selectedProfileIndex][6] = DataGridRight.Rows[6].Cells[1].Value.ToString();
+                } else if (cellSelect.RowIndex == 0)
                 {
-                    뽕뼱[뽕뼸][4] = stValue;
-                    뽕뼱[뽕뼸][5] = 뽕뼟.Rows[5].Cells[1].Value.ToString();
-                    뽕뼱[뽕뼸][6] = 뽕뼟.Rows[6].Cells[1].Value.ToString();
-                } else if (뽕뼡.RowIndex == 2)
+                    availableSettings[selectedProfileIndex][4] = stValue;
+                    availableSettings[selectedProfileIndex][5] = DataGridRight.Rows[5].Cells[1].Value.ToString();
+                    availableSettings[selectedProfileIndex][6] = DataGridRight.Rows[6].Cells[1].Value.ToString();
+                } else if (cellSelect.RowIndex == 2)
                 {
-                    뽕뽙[뽕뼸][4] = stValue;
-                    뽕뽙[뽕뼸][5] = 뽕뼟.Rows[5].Cells[1].Value.ToString();
-                    뽕뽙[뽕뼸][6] = 뽕뼟.Rows[6].Cells[1].Value.ToString();
+                    userPresentingSettings[selectedProfileIndex][4] = stValue;
+                    userPresentingSettings[selectedProfileIndex][5] = DataGridRight.Rows[5].Cells[1].Value.ToString();
+                    userPresentingSettings[selectedProfileIndex][6] = DataGridRight.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뻪)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveUniteSettings();
                 }
             }
             catch (Exception)
@@ -768,37 +768,37 @@ namespace TalveVo
         {
             try
             {
-                if (뽕뼸 < 0)
+                if (selectedProfileIndex < 0)
                 {
                     return;
                 }
 
-                byte byMode = this.mainConfigureForm.뼓뼫.aoDevInfo[뽕뼸].byDeviceType;
+                byte byMode = this.mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType;
 
-                String stValue = 뽕뼼.SelectedItem.ToString();
-                뽕뼡 = 뽕뼵.CurrentCell;
-                뽕뼟.Rows[5].Cells[1].Value = stValue;
+                String stValue = comboRow5Col1.SelectedItem.ToString();
+                cellSelect = DataGridLeft.CurrentCell;
+                DataGridRight.Rows[5].Cells[1].Value = stValue;
                 // This mirrors OnSignalCombo, but the signal is taken from row 4 and the blink set
                 // from the new online choice.
-                if (!뽕뼟.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) &&
+                if (!DataGridRight.Rows[4].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) &&
                     !stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                 {
-                    byte byFg_event = this.뼾(byMode, Localization.GetEnUsStringFromLocalizedString(뽕뼟.Rows[4].Cells[1].Value.ToString()));
+                    byte byFg_event = this.뼾(byMode, Localization.GetEnUsStringFromLocalizedString(DataGridRight.Rows[4].Cells[1].Value.ToString()));
                     byte bySet = 뻽(Localization.GetEnUsStringFromLocalizedString(stValue));
 
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뻽(byFg_event);
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓();
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼙();
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼆(bySet);
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SelectMusicToPlay(byFg_event);
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetMusicVolume(bySet);
                     System.Threading.Thread.Sleep(300);
 
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼥();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StopMusicPlay();
 
-                    int i = 뽕뼵.CurrentRow.Index;
-                    if (뽕뽋.Equals(뽕뼺[i]) && 뽕뼟.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+                    int i = DataGridLeft.CurrentRow.Index;
+                    if (currentStatus.Equals(statusItems[i]) && DataGridRight.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼙();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼤();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetMusicRepeat();
                     }
                 } else
                 {
@@ -806,32 +806,32 @@ namespace TalveVo
                     // OnSignalCombo enforces, seen from the other side.
                     if (stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
-                        뽕뼟.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                        뽕뼟.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                        DataGridRight.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                        DataGridRight.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼥();
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뼳();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetVolumeMute();
                 }
-                if(뽕뼡.RowIndex == 1)
+                if(cellSelect.RowIndex == 1)
                 {
-                    뽕뼏[뽕뼸][5] = stValue;
-                    뽕뼏[뽕뼸][4] = 뽕뼟.Rows[4].Cells[1].Value.ToString();
-                    뽕뼏[뽕뼸][6] = 뽕뼟.Rows[6].Cells[1].Value.ToString();
-                } else if (뽕뼡.RowIndex == 0)
+                    userConnectedSettings[selectedProfileIndex][5] = stValue;
+                    userConnectedSettings[selectedProfileIndex][4] = DataGridRight.Rows[4].Cells[1].Value.ToString();
+                    userConnectedSettings[selectedProfileIndex][6] = DataGridRight.Rows[6].Cells[1].Value.ToString();
+                } else if (cellSelect.RowIndex == 0)
                 {
-                    뽕뼱[뽕뼸][5] = stValue;
-                    뽕뼱[뽕뼸][4] = 뽕뼟.Rows[4].Cells[1].Value.ToString();
-                    뽕뼱[뽕뼸][6] = 뽕뼟.Rows[6].Cells[1].Value.ToString();
-                } else if (뽕뼡.RowIndex == 2)
+                    availableSettings[selectedProfileIndex][5] = stValue;
+                    availableSettings[selectedProfileIndex][4] = DataGridRight.Rows[4].Cells[1].Value.ToString();
+                    availableSettings[selectedProfileIndex][6] = DataGridRight.Rows[6].Cells[1].Value.ToString();
+                } else if (cellSelect.RowIndex == 2)
                 {
-                    뽕뽙[뽕뼸][5] = stValue;
-                    뽕뽙[뽕뼸][4] = 뽕뼟.Rows[4].Cells[1].Value.ToString();
-                    뽕뽙[뽕뼸][6] = 뽕뼟.Rows[6].Cells[1].Value.ToString();
+                    userPresentingSettings[selectedProfileIndex][5] = stValue;
+                    userPresentingSettings[selectedProfileIndex][4] = DataGridRight.Rows[4].Cells[1].Value.ToString();
+                    userPresentingSettings[selectedProfileIndex][6] = DataGridRight.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뻪)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveUniteSettings();
                 }
             }
             catch (Exception)
@@ -849,65 +849,65 @@ namespace TalveVo
         {
             try
             {
-                if (뽕뼸 < 0)
+                if (selectedProfileIndex < 0)
                 {
                     return;
                 }
 
-                String stValue = 뽕뻥.SelectedItem.ToString();
-                뽕뼡 = 뽕뼵.CurrentCell;
-                뽕뼟.Rows[6].Cells[1].Value = stValue;
+                String stValue = comboRow6Col1.SelectedItem.ToString();
+                cellSelect = DataGridLeft.CurrentCell;
+                DataGridRight.Rows[6].Cells[1].Value = stValue;
                 // Choosing 뻽뻺 forces the 뻽뽠 signal and the 뻽뻯 online blink, so rows 4 and 5 stay
                 // paired with it.
                 if (stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                 {
-                    뽕뼟.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                    뽕뼟.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                    DataGridRight.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                    DataGridRight.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
                 }
                 // Rows 4 and 5 are read after the forcing above, so the stored slots match what
                 // the grid shows.
-                if(뽕뼡.RowIndex == 1)
+                if(cellSelect.RowIndex == 1)
                 {
-                    뽕뼏[뽕뼸][4] = 뽕뼟.Rows[4].Cells[1].Value.ToString();
-                    뽕뼏[뽕뼸][5] = 뽕뼟.Rows[5].Cells[1].Value.ToString();
-                    뽕뼏[뽕뼸][6] = stValue;
-                } else if (뽕뼡.RowIndex == 0)
+                    userConnectedSettings[selectedProfileIndex][4] = DataGridRight.Rows[4].Cells[1].Value.ToString();
+                    userConnectedSettings[selectedProfileIndex][5] = DataGridRight.Rows[5].Cells[1].Value.ToString();
+                    userConnectedSettings[selectedProfileIndex][6] = stValue;
+                } else if (cellSelect.RowIndex == 0)
                 {
-                    뽕뼱[뽕뼸][4] = 뽕뼟.Rows[4].Cells[1].Value.ToString();
-                    뽕뼱[뽕뼸][5] = 뽕뼟.Rows[5].Cells[1].Value.ToString();
-                    뽕뼱[뽕뼸][6] = stValue;
-                } else if (뽕뼡.RowIndex == 2)
+                    availableSettings[selectedProfileIndex][4] = DataGridRight.Rows[4].Cells[1].Value.ToString();
+                    availableSettings[selectedProfileIndex][5] = DataGridRight.Rows[5].Cells[1].Value.ToString();
+                    availableSettings[selectedProfileIndex][6] = stValue;
+                } else if (cellSelect.RowIndex == 2)
                 {
-                    뽕뽙[뽕뼸][4] = 뽕뼟.Rows[4].Cells[1].Value.ToString();
-                    뽕뽙[뽕뼸][5] = 뽕뼟.Rows[5].Cells[1].Value.ToString();
-                    뽕뽙[뽕뼸][6] = stValue;
+                    userPresentingSettings[selectedProfileIndex][4] = DataGridRight.Rows[4].Cells[1].Value.ToString();
+                    userPresentingSettings[selectedProfileIndex][5] = DataGridRight.Rows[5].Cells[1].Value.ToString();
+                    userPresentingSettings[selectedProfileIndex][6] = stValue;
                 }
 
-                int i = 뽕뼵.CurrentRow.Index;
-                if(뽕뽋.Equals(뽕뼺[i]))
+                int i = DataGridLeft.CurrentRow.Index;
+                if(currentStatus.Equals(statusItems[i]))
                 {
-                    // Each offline choice sends its own command. All of them end with 뻶(뽕뽋),
+                    // Each offline choice sends its own command. All of them end with 뻶(currentStatus),
                     // including values that match no branch.
                     if(stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뽐();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].ClearMusicRepeat();
                     } else if(stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼤();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetMusicRepeat();
                     } else if (stValue.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
-                        뽕뼟.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                        뽕뼟.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뽐();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼥();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼸].뼳();
+                        DataGridRight.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                        DataGridRight.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].SetVolumeMute();
                     }
-                    mainConfigureForm.aoLorrenexDevices[뽕뼸].뻶(뽕뽋);
+                    mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].UpdateTertiaryPresence(currentStatus);
                 }
 
-                if (mainConfigureForm.뼓뻪)
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뻰();
+                    SaveUniteSettings();
                 }
             }
             catch (Exception)

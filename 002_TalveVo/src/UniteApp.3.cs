@@ -179,94 +179,94 @@ public partial class UniteApp
 		try
 		{
 			// This flag is set here and never cleared in this method.
-			뽕뼗 = true;
+			bInit = true;
 			// RowCount must be set before any Rows[n] access below, or indexing fails.
-			뽕뼵.RowCount = 3;
+			DataGridLeft.RowCount = 3;
 			// These heights are only provisional. They are overwritten later from the grid's
 			// actual height.
-			뽕뼵.Rows[0].Height = 58;
-			((TextAndImageCell)뽕뼵.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
-			((TextAndImageCell)뽕뼵.Rows[0].Cells[0]).Image = Resources.Available;
-			뽕뼵.Rows[1].Height = 58;
-			((TextAndImageCell)뽕뼵.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽁뼂());
-			((TextAndImageCell)뽕뼵.Rows[1].Cells[0]).Image = Resources.UserConnected;
-			뽕뼵.Rows[2].Height = 59;
-			((TextAndImageCell)뽕뼵.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽁뼇());
-			((TextAndImageCell)뽕뼵.Rows[2].Cells[0]).Image = Resources.UserPresenting;
-			뽕뼟.RowCount = 7;
-			뽕뼟.Rows[0].Height = 29;
+			DataGridLeft.Rows[0].Height = 58;
+			((TextAndImageCell)DataGridLeft.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
+			((TextAndImageCell)DataGridLeft.Rows[0].Cells[0]).Image = TalveVo.Properties.Resources.Available;
+			DataGridLeft.Rows[1].Height = 58;
+			((TextAndImageCell)DataGridLeft.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽁뼂());
+			((TextAndImageCell)DataGridLeft.Rows[1].Cells[0]).Image = TalveVo.Properties.Resources.UserConnected;
+			DataGridLeft.Rows[2].Height = 59;
+			((TextAndImageCell)DataGridLeft.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뽁뼇());
+			((TextAndImageCell)DataGridLeft.Rows[2].Cells[0]).Image = TalveVo.Properties.Resources.UserPresenting;
+			DataGridRight.RowCount = 7;
+			DataGridRight.Rows[0].Height = 29;
 			// Each combo cell's item list is cleared before AddRange. Without the clear, repeated
 			// calls would duplicate the options.
-			뽕뼟.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
-			((DataGridViewComboBoxCell)뽕뼟.Rows[0].Cells[1]).Items.Clear();
-			DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)뽕뼟.Rows[0].Cells[1]).Items;
-			object[] range = 뽕뻩;
+			DataGridRight.Rows[0].Cells[0].Value = Localization.GetLocalizedString(a.eg.뽉());
+			((DataGridViewComboBoxCell)DataGridRight.Rows[0].Cells[1]).Items.Clear();
+			DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)DataGridRight.Rows[0].Cells[1]).Items;
+			object[] range = ringModeItems;
 			items.AddRange(range);
-			뽕뼟.Rows[1].Height = 29;
+			DataGridRight.Rows[1].Height = 29;
 			// Rows 1 and 4 get a label only, with no option list.
-			뽕뼟.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
-			뽕뼟.Rows[2].Height = 29;
-			뽕뼟.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
-			((DataGridViewComboBoxCell)뽕뼟.Rows[2].Cells[1]).Items.Clear();
-			DataGridViewComboBoxCell.ObjectCollection items2 = ((DataGridViewComboBoxCell)뽕뼟.Rows[2].Cells[1]).Items;
-			range = 뽕뽠;
+			DataGridRight.Rows[1].Cells[0].Value = Localization.GetLocalizedString(a.eg.뼄());
+			DataGridRight.Rows[2].Height = 29;
+			DataGridRight.Rows[2].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
+			((DataGridViewComboBoxCell)DataGridRight.Rows[2].Cells[1]).Items.Clear();
+			DataGridViewComboBoxCell.ObjectCollection items2 = ((DataGridViewComboBoxCell)DataGridRight.Rows[2].Cells[1]).Items;
+			range = deviceItems;
 			items2.AddRange(range);
-			뽕뼟.Rows[3].Height = 29;
-			뽕뼟.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
-			((DataGridViewComboBoxCell)뽕뼟.Rows[3].Cells[1]).Items.Clear();
-			DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)뽕뼟.Rows[3].Cells[1]).Items;
-			range = 뽕뻲;
+			DataGridRight.Rows[3].Height = 29;
+			DataGridRight.Rows[3].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
+			((DataGridViewComboBoxCell)DataGridRight.Rows[3].Cells[1]).Items.Clear();
+			DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)DataGridRight.Rows[3].Cells[1]).Items;
+			range = integrationItems;
 			items3.AddRange(range);
-			뽕뼟.Rows[4].Height = 29;
-			뽕뼟.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
-			뽕뼟.Rows[5].Height = 29;
-			뽕뼟.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
-			((DataGridViewComboBoxCell)뽕뼟.Rows[5].Cells[1]).Items.Clear();
-			DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)뽕뼟.Rows[5].Cells[1]).Items;
-			range = 뽕뻳;
+			DataGridRight.Rows[4].Height = 29;
+			DataGridRight.Rows[4].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
+			DataGridRight.Rows[5].Height = 29;
+			DataGridRight.Rows[5].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
+			((DataGridViewComboBoxCell)DataGridRight.Rows[5].Cells[1]).Items.Clear();
+			DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)DataGridRight.Rows[5].Cells[1]).Items;
+			range = levelItems;
 			items4.AddRange(range);
-			뽕뼟.Rows[6].Height = 29;
-			뽕뼟.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
-			((DataGridViewComboBoxCell)뽕뼟.Rows[6].Cells[1]).Items.Clear();
-			DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)뽕뼟.Rows[6].Cells[1]).Items;
-			range = 뽕뽜;
+			DataGridRight.Rows[6].Height = 29;
+			DataGridRight.Rows[6].Cells[0].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
+			((DataGridViewComboBoxCell)DataGridRight.Rows[6].Cells[1]).Items.Clear();
+			DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)DataGridRight.Rows[6].Cells[1]).Items;
+			range = soundItems;
 			items5.AddRange(range);
 			// Setting SelectedIndex to -1 and then to 0 makes sure a selection change is raised
 			// even when index 0 was already selected. The count check avoids selecting into an
 			// empty list.
-			if (mainConfigureForm.뽄뽃.Items.Count > 0)
+			if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
 			{
-				mainConfigureForm.뽄뽃.SelectedIndex = -1;
-				mainConfigureForm.뽄뽃.SelectedIndex = 0;
+				mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = -1;
+				mainConfigureForm.cbxLorrenexDevicesList.SelectedIndex = 0;
 			}
-			뽓();
+			RefreshDeviceGridSelection();
 			// Switching to AllCells and back to None lets the width set below stick rather than be
 			// recomputed by auto-sizing.
-			뽕뼵.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-			뽕뼵.Columns[0].Width = 뽕뼵.Width - 1;
-			뽕뼵.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+			DataGridLeft.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+			DataGridLeft.Columns[0].Width = DataGridLeft.Width - 1;
+			DataGridLeft.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 			// Splits the grid height evenly over the three rows using integer division. The last
 			// row gets 2 extra pixels and the grid height is reset to fit the rows. For example, a
 			// height of 177 gives rows of 59, 59 and 61, and a new grid height of 59 * 3 + 3 =
 			// 180.
-			int height = 뽕뼵.Height / 3;
+			int height = DataGridLeft.Height / 3;
 			for (int i = 0; i < 3; i++)
 			{
-				뽕뼵.Rows[i].Height = height;
+				DataGridLeft.Rows[i].Height = height;
 			}
-			뽕뼵.Rows[2].Height = height + 2;
+			DataGridLeft.Rows[2].Height = height + 2;
 			int val = height * 3 + 3;
-			뽕뼵.Height = val;
-			뽕뼟.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-			뽕뼟.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+			DataGridLeft.Height = val;
+			DataGridRight.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+			DataGridRight.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
 			// Splits the width two fifths to the label column and three fifths plus one to the
 			// option column. For example, a width of 500 gives 200 and 301, and the grid is then
 			// resized to 200 + 301 + 1 = 502.
-			뽕뼟.Columns[0].Width = 뽕뼟.Width / 5 * 2;
-			뽕뼟.Columns[1].Width = 뽕뼟.Width / 5 * 3 + 1;
-			뽕뼟.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-			뽕뼟.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-			뽕뼟.Width = 뽕뼟.Columns[0].Width + 뽕뼟.Columns[1].Width + 1;
+			DataGridRight.Columns[0].Width = DataGridRight.Width / 5 * 2;
+			DataGridRight.Columns[1].Width = DataGridRight.Width / 5 * 3 + 1;
+			DataGridRight.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+			DataGridRight.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+			DataGridRight.Width = DataGridRight.Columns[0].Width + DataGridRight.Columns[1].Width + 1;
 		}
 		catch (Exception)
 		{
@@ -279,24 +279,24 @@ public partial class UniteApp
 	/// </summary>
 	public void EnableDeviceFunctionsForActivities()
 	{
-		for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+		for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 		{
-			if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽝()))
+			if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝()))
 			{
-				뽕뼏[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-				뽕뼱[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-				뽕뽙[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+				userConnectedSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+				availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+				userPresentingSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 			}
 		}
 		// The RowCount check keeps the Rows[0] access from failing before the option grid has been
 		// built.
-		if (뽕뼟.RowCount != 0)
+		if (DataGridRight.RowCount != 0)
 		{
-			뽕뼟.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
-			뻵();
-			if (mainConfigureForm.뼓뻪)
+			DataGridRight.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+			EnableProfileGrid();
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
-				뻰();
+				SaveUniteSettings();
 			}
 		}
 	}
@@ -306,22 +306,22 @@ public partial class UniteApp
 	/// </summary>
 	public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
 	{
-		for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+		for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 		{
-			if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽝()))
+			if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝()))
 			{
-				뽕뼏[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-				뽕뼱[i][0] = Localization.GetLocalizedString(a.eg.뼯());
-				뽕뽙[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+				userConnectedSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+				availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
+				userPresentingSettings[i][0] = Localization.GetLocalizedString(a.eg.뼯());
 			}
 		}
-		if (뽕뼟.RowCount != 0)
+		if (DataGridRight.RowCount != 0)
 		{
-			뽕뼟.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
-			뻵();
-			if (mainConfigureForm.뼓뻪)
+			DataGridRight.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼯());
+			EnableProfileGrid();
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
-				뻰();
+				SaveUniteSettings();
 			}
 		}
 	}
@@ -332,9 +332,9 @@ public partial class UniteApp
 	/// </summary>
 	public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
 	{
-		if (뽕뼟.RowCount != 0)
+		if (DataGridRight.RowCount != 0)
 		{
-			뻵();
+			EnableProfileGrid();
 		}
 	}
 
@@ -344,22 +344,22 @@ public partial class UniteApp
 	/// </summary>
 	public void DisableDeviceFunctionsForActivities()
 	{
-		for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+		for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 		{
-			if (!mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽝()))
+			if (!mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝()))
 			{
-				뽕뼏[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-				뽕뼱[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
-				뽕뽙[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+				userConnectedSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+				availableSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
+				userPresentingSettings[i][0] = Localization.GetLocalizedString(a.eg.뻽뼂());
 			}
 		}
-		if (뽕뼟.RowCount != 0)
+		if (DataGridRight.RowCount != 0)
 		{
-			뽕뼟.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
-			뻿();
-			if (mainConfigureForm.뼓뻪)
+			DataGridRight.Rows[0].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼂());
+			DisableProfileGrid();
+			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
-				뻰();
+				SaveUniteSettings();
 			}
 		}
 	}
@@ -369,144 +369,144 @@ public partial class UniteApp
 	/// </summary>
 	private void 뻽()
 	{
-		뼾(a.eg.뽁뼔());
-		for (int i = 0; i < mainConfigureForm.뼳뼳; i++)
+		WriteLog(a.eg.뽁뼔());
+		for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 		{
-			if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽝()))
+			if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝()))
 			{
-				mainConfigureForm.aoLorrenexDevices[i].뻶();
+				mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
 			}
 		}
 	}
 
 	/// <summary>
 	/// Loads light, flash, brightness, sound, volume and ring settings into the three status tables
-	/// 뽕뼏 (connected), 뽕뼱 (available) and 뽕뽙 (presenting). Slot 0 of each table holds the enabled
+	/// userConnectedSettings (connected), availableSettings (available) and userPresentingSettings (presenting). Slot 0 of each table holds the enabled
 	/// value, and slots 1 to 6 hold light, flash speed, brightness, sound, volume and ring mode.
 	/// </summary>
 	internal void 뼆()
 	{
 		// When 뼓뻪 is set, exactly three devices, 0 to 2, are read from their own stored settings.
 		// Any device above index 2 is not loaded on this path.
-		if (mainConfigureForm.뼓뻪)
+		if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 		{
-			뽕뼏[0][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedEnabled_Device0);
-			뽕뼏[0][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedLight_Device0);
-			뽕뼏[0][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedFlashSpeed_Device0);
-			뽕뼏[0][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedBrightness_Device0);
-			뽕뼏[0][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedSound_Device0);
-			뽕뼏[0][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedVolume_Device0);
-			뽕뼏[0][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedRingMode_Device0);
+			userConnectedSettings[0][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedEnabled_Device0);
+			userConnectedSettings[0][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedLight_Device0);
+			userConnectedSettings[0][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedFlashSpeed_Device0);
+			userConnectedSettings[0][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedBrightness_Device0);
+			userConnectedSettings[0][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedSound_Device0);
+			userConnectedSettings[0][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedVolume_Device0);
+			userConnectedSettings[0][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedRingMode_Device0);
 			// 뽕뽞 and 뽕뽃 hold copies of brightness (slot 3) and flash speed (slot 2). Their second
 			// index means 0 for available, 1 for connected and 2 for presenting. Each copy must
 			// come after the table row it reads is filled, or it takes the old value.
-			뽕뽞[0][1] = 뽕뼏[0][3];
-			뽕뽃[0][1] = 뽕뼏[0][2];
-			뽕뼱[0][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableEnabled_Device0);
-			뽕뼱[0][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableLight_Device0);
-			뽕뼱[0][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableFlashSpeed_Device0);
-			뽕뼱[0][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableBrightness_Device0);
-			뽕뼱[0][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableSound_Device0);
-			뽕뼱[0][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableVolume_Device0);
-			뽕뼱[0][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableRingMode_Device0);
-			뽕뽞[0][0] = 뽕뼱[0][3];
-			뽕뽃[0][0] = 뽕뼱[0][2];
-			뽕뽙[0][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingEnabled_Device0);
-			뽕뽙[0][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingLight_Device0);
-			뽕뽙[0][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingFlashSpeed_Device0);
-			뽕뽙[0][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingBrightness_Device0);
-			뽕뽙[0][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingSound_Device0);
-			뽕뽙[0][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingVolume_Device0);
-			뽕뽙[0][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingRingMode_Device0);
-			뽕뽞[0][2] = 뽕뽙[0][3];
-			뽕뽃[0][2] = 뽕뽙[0][2];
-			뽕뼏[1][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedEnabled_Device1);
-			뽕뼏[1][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedLight_Device1);
-			뽕뼏[1][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedFlashSpeed_Device1);
-			뽕뼏[1][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedBrightness_Device1);
-			뽕뼏[1][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedSound_Device1);
-			뽕뼏[1][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedVolume_Device1);
-			뽕뼏[1][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedRingMode_Device1);
-			뽕뽞[1][1] = 뽕뼏[1][3];
-			뽕뽃[1][1] = 뽕뼏[1][2];
-			뽕뼱[1][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableEnabled_Device1);
-			뽕뼱[1][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableLight_Device1);
-			뽕뼱[1][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableFlashSpeed_Device1);
-			뽕뼱[1][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableBrightness_Device1);
-			뽕뼱[1][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableSound_Device1);
-			뽕뼱[1][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableVolume_Device1);
-			뽕뼱[1][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableRingMode_Device1);
-			뽕뽞[1][0] = 뽕뼱[1][3];
-			뽕뽃[1][0] = 뽕뼱[1][2];
-			뽕뽙[1][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingEnabled_Device1);
-			뽕뽙[1][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingLight_Device1);
-			뽕뽙[1][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingFlashSpeed_Device1);
-			뽕뽙[1][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingBrightness_Device1);
-			뽕뽙[1][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingSound_Device1);
-			뽕뽙[1][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingVolume_Device1);
-			뽕뽙[1][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingRingMode_Device1);
-			뽕뽞[1][2] = 뽕뽙[1][3];
-			뽕뽃[1][2] = 뽕뽙[1][2];
-			뽕뼏[2][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedEnabled_Device2);
-			뽕뼏[2][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedLight_Device2);
-			뽕뼏[2][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedFlashSpeed_Device2);
-			뽕뼏[2][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedBrightness_Device2);
-			뽕뼏[2][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedSound_Device2);
-			뽕뼏[2][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedVolume_Device2);
-			뽕뼏[2][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedRingMode_Device2);
-			뽕뽞[2][1] = 뽕뼏[2][3];
-			뽕뽃[2][1] = 뽕뼏[2][2];
-			뽕뼱[2][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableEnabled_Device2);
-			뽕뼱[2][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableLight_Device2);
-			뽕뼱[2][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableFlashSpeed_Device2);
-			뽕뼱[2][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableBrightness_Device2);
-			뽕뼱[2][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableSound_Device2);
-			뽕뼱[2][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableVolume_Device2);
-			뽕뼱[2][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableRingMode_Device2);
-			뽕뽞[2][0] = 뽕뼱[2][3];
-			뽕뽃[2][0] = 뽕뼱[2][2];
-			뽕뽙[2][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingEnabled_Device2);
-			뽕뽙[2][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingLight_Device2);
-			뽕뽙[2][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingFlashSpeed_Device2);
-			뽕뽙[2][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingBrightness_Device2);
-			뽕뽙[2][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingSound_Device2);
-			뽕뽙[2][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingVolume_Device2);
-			뽕뽙[2][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingRingMode_Device2);
-			뽕뽞[2][2] = 뽕뽙[2][3];
-			뽕뽃[2][2] = 뽕뽙[2][2];
+			뽕뽞[0][1] = userConnectedSettings[0][3];
+			뽕뽃[0][1] = userConnectedSettings[0][2];
+			availableSettings[0][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableEnabled_Device0);
+			availableSettings[0][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableLight_Device0);
+			availableSettings[0][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableFlashSpeed_Device0);
+			availableSettings[0][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableBrightness_Device0);
+			availableSettings[0][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableSound_Device0);
+			availableSettings[0][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableVolume_Device0);
+			availableSettings[0][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableRingMode_Device0);
+			뽕뽞[0][0] = availableSettings[0][3];
+			뽕뽃[0][0] = availableSettings[0][2];
+			userPresentingSettings[0][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingEnabled_Device0);
+			userPresentingSettings[0][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingLight_Device0);
+			userPresentingSettings[0][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingFlashSpeed_Device0);
+			userPresentingSettings[0][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingBrightness_Device0);
+			userPresentingSettings[0][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingSound_Device0);
+			userPresentingSettings[0][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingVolume_Device0);
+			userPresentingSettings[0][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingRingMode_Device0);
+			뽕뽞[0][2] = userPresentingSettings[0][3];
+			뽕뽃[0][2] = userPresentingSettings[0][2];
+			userConnectedSettings[1][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedEnabled_Device1);
+			userConnectedSettings[1][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedLight_Device1);
+			userConnectedSettings[1][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedFlashSpeed_Device1);
+			userConnectedSettings[1][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedBrightness_Device1);
+			userConnectedSettings[1][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedSound_Device1);
+			userConnectedSettings[1][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedVolume_Device1);
+			userConnectedSettings[1][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedRingMode_Device1);
+			뽕뽞[1][1] = userConnectedSettings[1][3];
+			뽕뽃[1][1] = userConnectedSettings[1][2];
+			availableSettings[1][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableEnabled_Device1);
+			availableSettings[1][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableLight_Device1);
+			availableSettings[1][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableFlashSpeed_Device1);
+			availableSettings[1][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableBrightness_Device1);
+			availableSettings[1][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableSound_Device1);
+			availableSettings[1][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableVolume_Device1);
+			availableSettings[1][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableRingMode_Device1);
+			뽕뽞[1][0] = availableSettings[1][3];
+			뽕뽃[1][0] = availableSettings[1][2];
+			userPresentingSettings[1][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingEnabled_Device1);
+			userPresentingSettings[1][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingLight_Device1);
+			userPresentingSettings[1][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingFlashSpeed_Device1);
+			userPresentingSettings[1][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingBrightness_Device1);
+			userPresentingSettings[1][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingSound_Device1);
+			userPresentingSettings[1][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingVolume_Device1);
+			userPresentingSettings[1][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingRingMode_Device1);
+			뽕뽞[1][2] = userPresentingSettings[1][3];
+			뽕뽃[1][2] = userPresentingSettings[1][2];
+			userConnectedSettings[2][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedEnabled_Device2);
+			userConnectedSettings[2][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedLight_Device2);
+			userConnectedSettings[2][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedFlashSpeed_Device2);
+			userConnectedSettings[2][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedBrightness_Device2);
+			userConnectedSettings[2][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedSound_Device2);
+			userConnectedSettings[2][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedVolume_Device2);
+			userConnectedSettings[2][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserConnectedRingMode_Device2);
+			뽕뽞[2][1] = userConnectedSettings[2][3];
+			뽕뽃[2][1] = userConnectedSettings[2][2];
+			availableSettings[2][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableEnabled_Device2);
+			availableSettings[2][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableLight_Device2);
+			availableSettings[2][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableFlashSpeed_Device2);
+			availableSettings[2][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableBrightness_Device2);
+			availableSettings[2][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableSound_Device2);
+			availableSettings[2][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableVolume_Device2);
+			availableSettings[2][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.AvailableRingMode_Device2);
+			뽕뽞[2][0] = availableSettings[2][3];
+			뽕뽃[2][0] = availableSettings[2][2];
+			userPresentingSettings[2][0] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingEnabled_Device2);
+			userPresentingSettings[2][1] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingLight_Device2);
+			userPresentingSettings[2][2] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingFlashSpeed_Device2);
+			userPresentingSettings[2][3] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingBrightness_Device2);
+			userPresentingSettings[2][4] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingSound_Device2);
+			userPresentingSettings[2][5] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingVolume_Device2);
+			userPresentingSettings[2][6] = Localization.GetLocalizedString(ConfigSettingsUnite.Default.UserPresentingRingMode_Device2);
+			뽕뽞[2][2] = userPresentingSettings[2][3];
+			뽕뽃[2][2] = userPresentingSettings[2][2];
 			return;
 		}
 		// Otherwise every device up to 뼳뽃 gets the same shared settings from 뼓뼅, so all devices
 		// start out identical.
-		for (int i = 0; i < MainConfigureForm.뼳뽃; i++)
+		for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 		{
-			뽕뼏[i][0] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserConnectedEnabled);
-			뽕뼏[i][1] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserConnectedLight);
-			뽕뼏[i][2] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserConnectedFlashSpeed);
-			뽕뼏[i][3] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserConnectedBrightness);
-			뽕뼏[i][4] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserConnectedSound);
-			뽕뼏[i][5] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserConnectedVolume);
-			뽕뼏[i][6] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserConnectedRingMode);
-			뽕뽞[i][1] = 뽕뼏[i][3];
-			뽕뽃[i][1] = 뽕뼏[i][2];
-			뽕뼱[i][0] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.AvailableEnabled);
-			뽕뼱[i][1] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.AvailableLight);
-			뽕뼱[i][2] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.AvailableFlashSpeed);
-			뽕뼱[i][3] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.AvailableBrightness);
-			뽕뼱[i][4] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.AvailableSound);
-			뽕뼱[i][5] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.AvailableVolume);
-			뽕뼱[i][6] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.AvailableRingMode);
-			뽕뽞[i][0] = 뽕뼱[i][3];
-			뽕뽃[i][0] = 뽕뼱[i][2];
-			뽕뽙[i][0] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserPresentingEnabled);
-			뽕뽙[i][1] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserPresentingLight);
-			뽕뽙[i][2] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserPresentingFlashSpeed);
-			뽕뽙[i][3] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserPresentingBrightness);
-			뽕뽙[i][4] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserPresentingSound);
-			뽕뽙[i][5] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserPresentingVolume);
-			뽕뽙[i][6] = Localization.GetLocalizedString(mainConfigureForm.뼓뼅.UserPresentingRingMode);
-			뽕뽞[i][2] = 뽕뽙[i][3];
-			뽕뽃[i][2] = 뽕뽙[i][2];
+			userConnectedSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserConnectedEnabled);
+			userConnectedSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserConnectedLight);
+			userConnectedSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserConnectedFlashSpeed);
+			userConnectedSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserConnectedBrightness);
+			userConnectedSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserConnectedSound);
+			userConnectedSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserConnectedVolume);
+			userConnectedSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserConnectedRingMode);
+			뽕뽞[i][1] = userConnectedSettings[i][3];
+			뽕뽃[i][1] = userConnectedSettings[i][2];
+			availableSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.AvailableEnabled);
+			availableSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.AvailableLight);
+			availableSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.AvailableFlashSpeed);
+			availableSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.AvailableBrightness);
+			availableSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.AvailableSound);
+			availableSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.AvailableVolume);
+			availableSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.AvailableRingMode);
+			뽕뽞[i][0] = availableSettings[i][3];
+			뽕뽃[i][0] = availableSettings[i][2];
+			userPresentingSettings[i][0] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserPresentingEnabled);
+			userPresentingSettings[i][1] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserPresentingLight);
+			userPresentingSettings[i][2] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserPresentingFlashSpeed);
+			userPresentingSettings[i][3] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserPresentingBrightness);
+			userPresentingSettings[i][4] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserPresentingSound);
+			userPresentingSettings[i][5] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserPresentingVolume);
+			userPresentingSettings[i][6] = Localization.GetLocalizedString(mainConfigureForm.configurationSettingsUnite.UserPresentingRingMode);
+			뽕뽞[i][2] = userPresentingSettings[i][3];
+			뽕뽃[i][2] = userPresentingSettings[i][2];
 		}
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using MetroFramework;
 using Newtonsoft.Json;
 using System.Media;
 using System.ServiceModel;
@@ -15,33 +14,33 @@ public partial class UniteApp
     {
         try
         {
-            DataGridViewCell currentCell = 뽕뼵.CurrentCell;
+            DataGridViewCell currentCell = DataGridLeft.CurrentCell;
 
             if (currentCell == null)
             {
                 // Moving the current cell to row 1 and then back to row 0 forces the grid to raise
                 // its selection change, so the view refreshes. This needs at least two rows; with
                 // fewer, the exception is swallowed below.
-                뽕뼵.CurrentCell = 뽕뼵.Rows[1].Cells[0];
-                뽕뼵.CurrentCell = 뽕뼵.Rows[0].Cells[0];
+                DataGridLeft.CurrentCell = DataGridLeft.Rows[1].Cells[0];
+                DataGridLeft.CurrentCell = DataGridLeft.Rows[0].Cells[0];
             }
             else
             {
-                뽕뼵.CurrentCell = 뽕뼵.Rows[1].Cells[0];
-                뽕뼵.CurrentCell = 뽕뼵.Rows[0].Cells[0];
+                DataGridLeft.CurrentCell = DataGridLeft.Rows[1].Cells[0];
+                DataGridLeft.CurrentCell = DataGridLeft.Rows[0].Cells[0];
                 // Put back the cell that was current before the refresh.
-                뽕뼵.CurrentCell = currentCell;
+                DataGridLeft.CurrentCell = currentCell;
             }
 
-            // Enable only when the flag is set, 뽕뼻 holds, and the current user is listed for the
-            // device at index 뽕뼸.
-            if (mainConfigureForm.뼓뻪 && 뽕뼻 && mainConfigureForm.aoLorrenexDevices[뽕뼸].뼓뻡.Contains(EnvironmentVariables.뻽뽝()))
+            // Enable only when the flag is set, isEnabled holds, and the current user is listed for the
+            // device at index selectedProfileIndex.
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isEnabled && mainConfigureForm.aoLorrenexDevices[selectedProfileIndex].activeClients.Contains(EnvironmentVariables.뻽뽝()))
             {
-                뽕뼟.Enabled = true;
+                DataGridRight.Enabled = true;
             }
             else
             {
-                뽕뼟.Enabled = false;
+                DataGridRight.Enabled = false;
             }
         }
         catch (Exception)

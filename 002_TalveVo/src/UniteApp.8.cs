@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using MetroFramework.Controls;
 using System.Runtime.CompilerServices;
 using System.Threading;
 
@@ -39,15 +38,15 @@ namespace TalveVo
             // Stopping 뽄뼶 before disabling the controls means it cannot fire while they are being
             // turned off.
             mainConfigureForm.뽄뼶.Stop();
-            mainConfigureForm.뽄뽃.Enabled = false;
+            mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
             mainConfigureForm.뽄뽍.Enabled = false;
-            뽕뼵.Enabled = false;
-            뽕뼟.Enabled = false;
+            DataGridLeft.Enabled = false;
+            DataGridRight.Enabled = false;
             mainConfigureForm.뽄뼼.Enabled = false;
             mainConfigureForm.뽄뽞.Enabled = false;
-            뽕뼻 = false;
+            isEnabled = false;
 
-            // 뻽 runs last, after every control is disabled and 뽕뼻 is cleared.
+            // 뻽 runs last, after every control is disabled and isEnabled is cleared.
             뻽();
         }
 
@@ -76,7 +75,7 @@ namespace TalveVo
             // ApplyUniteStatus with this same value sees no change and does not call 뻶.
             uniteStatus = a.eg.뼆뼆();
             currentStatus = a.eg.뼆뼆();
-            뽕뼲 = false;
+            hasPriority = false;
             previousStatus = currentStatus;
             ResetUniteDevices();
             뻽();
@@ -90,7 +89,7 @@ namespace TalveVo
             // other listed status.
             currentStatus = a.eg.뼆뼆();
             previousStatus = a.eg.뼆뼆();
-            뽕뼲 = false;
+            hasPriority = false;
             UpdateStatusSelection(false);
             ApplyUniteStatus();
         }
@@ -101,7 +100,7 @@ namespace TalveVo
             // Unlike a call start, uniteStatus is left as it was. The later ResumeStatus or
             // ApplyUniteStatus still sees the status that came before the hold.
             currentStatus = a.eg.뼆뼆();
-            뽕뼲 = false;
+            hasPriority = false;
             previousStatus = currentStatus;
             ResetUniteDevices();
             뻽();
@@ -114,7 +113,7 @@ namespace TalveVo
             // and previous status.
             currentStatus = a.eg.뼆뼆();
             previousStatus = a.eg.뼆뼆();
-            뽕뼲 = false;
+            hasPriority = false;
             UpdateStatusSelection(false);
             ApplyUniteStatus();
         }
@@ -136,15 +135,15 @@ namespace TalveVo
         {
             // Only devices whose 뼓뻡 contains the shared marker string are touched. A null or empty
             // 뼓뻡 is skipped, since Contains would throw on null.
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++) {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡)) {
-                    if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽝())) {
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients)) {
+                    if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝())) {
                         // Each flag is set just before its matching call. Keep each pair in this
                         // order.
-                        mainConfigureForm.aoLorrenexDevices[i].뼓뼍 = true;
-                        mainConfigureForm.aoLorrenexDevices[i].뻽();
-                        mainConfigureForm.aoLorrenexDevices[i].뼓뼙 = true;
-                        mainConfigureForm.aoLorrenexDevices[i].뽓();
+                        mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[i].pulseStopped = true;
+                        mainConfigureForm.aoLorrenexDevices[i].WaitForPulsateThread();
                     }
                 }
             }
@@ -155,12 +154,12 @@ namespace TalveVo
         // event objects to force-wake all threads.
         internal void WakeUniteDeviceThreads()
         {
-            for (int i = 0; i < MainConfigureForm.뼳뽃; i++) {
-                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].뼓뻡)) {
-                    if (mainConfigureForm.aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽝())) {
+            for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients)) {
+                    if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝())) {
                         // Set releases every thread waiting on that device's event, whatever its
                         // current wait timeout is.
-                        mainConfigureForm.aoLorrenexDevices[i].뼓뼭.Set();
+                        mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
                     }
                 }
             }
@@ -170,8 +169,8 @@ namespace TalveVo
         {
             // 뻰뼌 is waited on and then reset, so other code that waits on it blocks until the Set
             // at the end of this method. Any new early return has to set it again first.
-            mainConfigureForm.뻰뼌.WaitOne();
-            mainConfigureForm.뻰뼌.Reset();
+            mainConfigureForm.mutexObject.WaitOne();
+            mainConfigureForm.mutexObject.Reset();
 
             // Each row is read at indexes 0 to 6, as the property names show: 0 enabled, 1 light,
             // 2 flash speed, 3 brightness, 4 sound, 5 volume, 6 ring mode. Rows 0, 1 and 2 must be
@@ -436,21 +435,21 @@ namespace TalveVo
 
             // Save is called once after all assignments, so settings are written in a single pass.
             ConfigSettingsUnite.Default.Save();
-            mainConfigureForm.뻰뼌.Set();
+            mainConfigureForm.mutexObject.Set();
             return;
         }
 
         internal void EnableProfileGrid()
         {
             // The grid is only enabled when 뼓뻪 is true. Disabling below has no such condition.
-            if (mainConfigureForm.뼓뻪) {
-                뽕뼟.Enabled = true;
+            if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) {
+                DataGridRight.Enabled = true;
             }
         }
 
         internal void DisableProfileGrid()
         {
-            뽕뼟.Enabled = false;
+            DataGridRight.Enabled = false;
         }
 
         /// <summary>
@@ -461,11 +460,11 @@ namespace TalveVo
         /// All per-device arrays have 뼳뽃 rows. The rows themselves start as null and are filled
         /// elsewhere.
         /// </summary>
-        private string[][] profileSettings = new string[MainConfigureForm.뼳뽃][];
-        private string[][] savedProfileSettings = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] userConnectedSettings = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] availableSettings = new string[MainConfigureForm.뼳뽃][];
-        internal string[][] userPresentingSettings = new string[MainConfigureForm.뼳뽃][];
+        private string[][] profileSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        private string[][] savedProfileSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] userConnectedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] availableSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+        internal string[][] userPresentingSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         private string[] cloudColumnNames = { a.eg.뼆뼜(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
 
@@ -529,44 +528,44 @@ namespace TalveVo
                     // below depends on that order.
                     previousStatus = currentStatus;
                     currentStatus = a.eg.뼆뼍();
-                    뽕뼲 = false;
+                    hasPriority = false;
                     // 뻶 runs only when the status actually changes, so repeated identical updates
                     // cause no extra work.
                     if (!previousStatus.Equals(currentStatus)) {
-                        뻶();
+                        UpdateDeviceStatus();
                     }
                     break;
                 case var value when value == a.eg.뻰뼅():
                     previousStatus = currentStatus;
                     currentStatus = a.eg.뻰뼅();
-                    뽕뼲 = false;
+                    hasPriority = false;
                     if (!previousStatus.Equals(currentStatus)) {
-                        뻶();
+                        UpdateDeviceStatus();
                     }
                     break;
                 case var value when value == a.eg.뽁뻮():
                     previousStatus = currentStatus;
                     currentStatus = a.eg.뽁뻮();
-                    뽕뼲 = false;
+                    hasPriority = false;
                     if (!previousStatus.Equals(currentStatus)) {
-                        뻶();
+                        UpdateDeviceStatus();
                     }
                     break;
                 case var value when value == a.eg.뻶뽛():
                     previousStatus = currentStatus;
                     currentStatus = a.eg.뻶뽛();
-                    // This is the only branch that sets 뽕뼲 to true. Every other status clears it.
-                    뽕뼲 = true;
+                    // This is the only branch that sets hasPriority to true. Every other status clears it.
+                    hasPriority = true;
                     if (!previousStatus.Equals(currentStatus)) {
-                        뻶();
+                        UpdateDeviceStatus();
                     }
                     break;
                 case var value when value == a.eg.뼆뼆():
                     previousStatus = currentStatus;
                     currentStatus = a.eg.뼆뼆();
-                    뽕뼲 = false;
+                    hasPriority = false;
                     if (!previousStatus.Equals(currentStatus)) {
-                        뻶();
+                        UpdateDeviceStatus();
                     }
                     break;
             }
@@ -580,7 +579,7 @@ namespace TalveVo
             // After a restore, previousStatus holds the same value savedStatus starts with, so a
             // second restore in a row does not return to the status just left.
             previousStatus = a.eg.뼾();
-            뻶();
+            UpdateDeviceStatus();
         }
 
         internal void ResumeStatus()
@@ -606,8 +605,8 @@ namespace TalveVo
 
         internal void OnUniteStatusMessage(string statusMessage)
         {
-            뼾(a.eg.뽁뼢());
-            뼾(a.eg.뽁뼑() + statusMessage);
+            WriteLog(a.eg.뽁뼢());
+            WriteLog(a.eg.뽁뼑() + statusMessage);
 
             try
             {
@@ -645,12 +644,12 @@ namespace TalveVo
             {
                 // Malformed JSON lands here and is only logged. Status fields keep whatever was
                 // set before the exception.
-                뼾(a.eg.뽁뽛() + e.Message);
+                WriteLog(a.eg.뽁뽛() + e.Message);
             }
 
             // The closing log line is written on both the success and the failure path, so each
             // message is bracketed in the log.
-            뼾(a.eg.뽁뼅());
+            WriteLog(a.eg.뽁뼅());
             return;
         }
     }

@@ -54,67 +54,94 @@ namespace TalveVo
 	    private bool logEnabled = false;
 	    internal bool TimeAuto;
 
+	    // Declared nowhere in the first commit (PLAN rule 8); named after their readable twins in UniteApp.5.cs.
+	    // isEnabled: Unite runs (뻧 sets it, OnUniteUserSignedOut clears it); isBusy: the light step's first flag
+	    // (nothing built sets it); hasPriority: Unite's status wins over the other apps (ApplyUniteStatus).
+	    internal bool isEnabled;
+	    internal bool isBusy;
+	    internal bool hasPriority;
+
+	    // Brightness (뽕뽞) and flash speed (뽕뽃) of each light, per status: 0 available, 1 connected, 2 presenting
+	    // (뼆 fills them, Initialize makes the rows).
+	    internal string[][] 뽕뽞 = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+	    internal string[][] 뽕뽃 = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
+
+	    // The add-in's active signals (UniteStatusPipeInterface resets it to zero at each one).
+	    internal int 뽕뻦;
+
+	    /// <summary>
+	    /// Unite's light step over every connected light (first-commit callers: UpdateDeviceStatus, Hangul 뻶(); its only
+	    /// body is UniteApp.5.cs's readable copy, another version's names): each light gets ApplyStatusToDevice.
+	    /// </summary>
+	    internal void UpdateDeviceStatus()
+	    {
+		    for (int index = 0; index < mainConfigureForm.iNumberOfLorrenexDevices; ++index)
+		    {
+			    ApplyStatusToDevice(index);
+		    }
+	    }
+
 	    public void Initialize()
 	    {
 		    // Each list is replaced in place by its localized text. A second call would pass
 		    // already localized text back in as keys.
-		    for (int i = 0; i < 뽕뽍.Length; i++)
+		    for (int i = 0; i < cloudColumnNames.Length; i++)
 		    {
-			    뽕뽍[i] = Localization.GetLocalizedString(뽕뽍[i]);
+			    cloudColumnNames[i] = Localization.GetLocalizedString(cloudColumnNames[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뼶.Length; i++)
+		    for (int i = 0; i < itemColumnNames.Length; i++)
 		    {
-			    뽕뼶[i] = Localization.GetLocalizedString(뽕뼶[i]);
+			    itemColumnNames[i] = Localization.GetLocalizedString(itemColumnNames[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뻲.Length; i++)
+		    for (int i = 0; i < integrationItems.Length; i++)
 		    {
-			    뽕뻲[i] = Localization.GetLocalizedString(뽕뻲[i]);
+			    integrationItems[i] = Localization.GetLocalizedString(integrationItems[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뽠.Length; i++)
+		    for (int i = 0; i < deviceItems.Length; i++)
 		    {
-			    뽕뽠[i] = Localization.GetLocalizedString(뽕뽠[i]);
+			    deviceItems[i] = Localization.GetLocalizedString(deviceItems[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뻯.Length; i++)
+		    for (int i = 0; i < colorItems.Length; i++)
 		    {
-			    뽕뻯[i] = Localization.GetLocalizedString(뽕뻯[i]);
+			    colorItems[i] = Localization.GetLocalizedString(colorItems[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뻺.Length; i++)
+		    for (int i = 0; i < extendedColorItems.Length; i++)
 		    {
-			    뽕뻺[i] = Localization.GetLocalizedString(뽕뻺[i]);
+			    extendedColorItems[i] = Localization.GetLocalizedString(extendedColorItems[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뼫.Length; i++)
+		    for (int i = 0; i < flashItems.Length; i++)
 		    {
-			    뽕뼫[i] = Localization.GetLocalizedString(뽕뼫[i]);
+			    flashItems[i] = Localization.GetLocalizedString(flashItems[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뻳.Length; i++)
+		    for (int i = 0; i < levelItems.Length; i++)
 		    {
-			    뽕뻳[i] = Localization.GetLocalizedString(뽕뻳[i]);
+			    levelItems[i] = Localization.GetLocalizedString(levelItems[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뽜.Length; i++)
+		    for (int i = 0; i < soundItems.Length; i++)
 		    {
-			    뽕뽜[i] = Localization.GetLocalizedString(뽕뽜[i]);
+			    soundItems[i] = Localization.GetLocalizedString(soundItems[i]);
 		    }
 
-		    for (int i = 0; i < 뽕뻩.Length; i++)
+		    for (int i = 0; i < ringModeItems.Length; i++)
 		    {
-			    뽕뻩[i] = Localization.GetLocalizedString(뽕뻩[i]);
+			    ringModeItems[i] = Localization.GetLocalizedString(ringModeItems[i]);
 		    }
 
 		    // For every device slot, three arrays get seven entries, one per right-grid row, and
 		    // two get three entries. The outer arrays must be at least MaxDeviceCount long.
-		    for (int i = 0; i < MainConfigureForm.MaxDeviceCount; i++)
+		    for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 		    {
-			    뽕뼱[i] = new string[7];
-			    뽕뼏[i] = new string[7];
-			    뽕뽙[i] = new string[7];
+			    availableSettings[i] = new string[7];
+			    userConnectedSettings[i] = new string[7];
+			    userPresentingSettings[i] = new string[7];
 			    뽕뽞[i] = new string[3];
 			    뽕뽃[i] = new string[3];
 		    }
@@ -127,7 +154,7 @@ namespace TalveVo
 		    DataGridRight.CellEnter += DataGridRight_CellEnter;
 		    DataGridRight.CellEndEdit += DataGridRight_CellEndEdit;
 		    DataGridRight.DataError += DataGridRight_DataError;
-		    DataGridRight.EditingControlShowing += DataGridRight_EditingControlShowing;
+		    DataGridRight.EditingControlShowing += OnSettingEditingControlShowing;
 		    DataGridRight.CellPainting += DataGridRight_CellPainting;
 		    DataGridLeft.CellPainting += DataGridLeft_CellPainting;
 	    }
@@ -193,15 +220,15 @@ namespace TalveVo
 
 		    try
 		    {
-			    // Returns before any row or list is touched when the right grid has no rows or 뽕뼸
+			    // Returns before any row or list is touched when the right grid has no rows or selectedProfileIndex
 			    // is negative. Rows 1 to 6 are indexed directly below, so the right grid is
 			    // expected to hold at least seven rows.
-			    if ((DataGridRight.Rows.Count <= 0) || (뽕뼸 < 0))
+			    if ((DataGridRight.Rows.Count <= 0) || (selectedProfileIndex < 0))
 			    {
 				    return;
 			    }
 
-			    var type = mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType;
+			    var type = mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType;
 			    // Device types fall into three groups. The first group shows all seven right rows,
 			    // the second keeps row 3 and hides rows 4 to 6, and any other type shows only rows
 			    // 0 to 2. The visible count later sets the grid height.
@@ -244,61 +271,61 @@ namespace TalveVo
 
 			    ((DataGridViewComboBoxCell) DataGridRight.Rows[1].Cells[1]).Items.Clear();
 			    // Row 1's choice list is cleared and refilled on every entry so it never keeps the
-			    // previous device's items. Types 1 and 2 get 뽕뽍 and every other type gets 뽕뼶.
+			    // previous device's items. Types 1 and 2 get cloudColumnNames and every other type gets itemColumnNames.
 			    if ((type == 1) || (type == 2))
 			    {
-				    ((DataGridViewComboBoxCell) DataGridRight.Rows[1].Cells[1]).Items.AddRange(뽕뽍);
+				    ((DataGridViewComboBoxCell) DataGridRight.Rows[1].Cells[1]).Items.AddRange(cloudColumnNames);
 			    }
 			    else
 			    {
-				    ((DataGridViewComboBoxCell) DataGridRight.Rows[1].Cells[1]).Items.AddRange(뽕뼶);
+				    ((DataGridViewComboBoxCell) DataGridRight.Rows[1].Cells[1]).Items.AddRange(itemColumnNames);
 			    }
 
 			    ((DataGridViewComboBoxCell) DataGridRight.Rows[4].Cells[1]).Items.Clear();
 			    // These three groups are the same types that make row 4 visible above. Any other
 			    // type leaves row 4 with an empty list, since the list was cleared just before.
-			    if ((mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 4) ||
-			        (mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 16) ||
-			        (mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 24) ||
-			        (mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 21))
+			    if ((mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 4) ||
+			        (mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 16) ||
+			        (mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 24) ||
+			        (mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 21))
 			    {
-				    ((DataGridViewComboBoxCell) DataGridRight.Rows[4].Cells[1]).Items.AddRange(this.뽕뻯);
+				    ((DataGridViewComboBoxCell) DataGridRight.Rows[4].Cells[1]).Items.AddRange(this.colorItems);
 			    }
-			    else if ((mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 7) ||
-			             (mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 13) ||
-			             (mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 22))
+			    else if ((mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 7) ||
+			             (mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 13) ||
+			             (mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 22))
 			    {
-				    ((DataGridViewComboBoxCell) DataGridRight.Rows[4].Cells[1]).Items.AddRange(this.뽕뻺);
+				    ((DataGridViewComboBoxCell) DataGridRight.Rows[4].Cells[1]).Items.AddRange(this.extendedColorItems);
 			    }
-			    else if ((mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 6) ||
-			             (mainConfigureForm.listDevice.aoDevInfo[뽕뼸].byDeviceType == 14))
+			    else if ((mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 6) ||
+			             (mainConfigureForm.blynclightController.aoDevInfo[selectedProfileIndex].byDeviceType == 14))
 			    {
-				    ((DataGridViewComboBoxCell) DataGridRight.Rows[4].Cells[1]).Items.AddRange(this.뽕뼫);
+				    ((DataGridViewComboBoxCell) DataGridRight.Rows[4].Cells[1]).Items.AddRange(this.flashItems);
 			    }
 
-			    // The left row picks which per-device array feeds the right grid: row 0 uses 뽕뼱,
-			    // row 1 uses 뽕뼏 and row 2 uses 뽕뽙. Each holds seven entries, one for each right
+			    // The left row picks which per-device array feeds the right grid: row 0 uses availableSettings,
+			    // row 1 uses userConnectedSettings and row 2 uses userPresentingSettings. Each holds seven entries, one for each right
 			    // row in the same order.
 			    cellSelect = DataGridLeft.CurrentCell;
 			    if (cellSelect.RowIndex == 1)
 			    {
-				    DataGridRight.Rows[0].Cells[1].Value = 뽕뼏[뽕뼸][0];
+				    DataGridRight.Rows[0].Cells[1].Value = userConnectedSettings[selectedProfileIndex][0];
 
 				    if ((type == 1) || (type == 2))
 				    {
 					    // For types 1 and 2 a stored VT_NETSERV value is rewritten to VT_LAN in
 					    // the array itself, not only on screen. Row 1's list for these types is
-					    // 뽕뽍, and a combo cell whose value is not among its items raises
+					    // cloudColumnNames, and a combo cell whose value is not among its items raises
 					    // DataError.
-					    if (뽕뼏[뽕뼸][1].Equals(Localization.GetLocalizedString(Strings.VT_NETSERV)))
+					    if (userConnectedSettings[selectedProfileIndex][1].Equals(Localization.GetLocalizedString(Strings.VT_NETSERV)))
 					    {
-						    뽕뼏[뽕뼸][1] = Localization.GetLocalizedString(Strings.VT_LAN);
+						    userConnectedSettings[selectedProfileIndex][1] = Localization.GetLocalizedString(Strings.VT_LAN);
 					    }
 				    }
 
-				    DataGridRight.Rows[1].Cells[1].Value = 뽕뼏[뽕뼸][1];
-				    DataGridRight.Rows[2].Cells[1].Value = 뽕뼏[뽕뼸][2];
-				    DataGridRight.Rows[3].Cells[1].Value = 뽕뼏[뽕뼸][3];
+				    DataGridRight.Rows[1].Cells[1].Value = userConnectedSettings[selectedProfileIndex][1];
+				    DataGridRight.Rows[2].Cells[1].Value = userConnectedSettings[selectedProfileIndex][2];
+				    DataGridRight.Rows[3].Cells[1].Value = userConnectedSettings[selectedProfileIndex][3];
 
 				    if ((type == 6) || (type == 14))
 				    {
@@ -310,21 +337,21 @@ namespace TalveVo
 					    }
 					    else
 					    {
-						    DataGridRight.Rows[4].Cells[1].Value = 뽕뼏[뽕뼸][4];
+						    DataGridRight.Rows[4].Cells[1].Value = userConnectedSettings[selectedProfileIndex][4];
 					    }
 				    }
 				    else
 				    {
-					    DataGridRight.Rows[4].Cells[1].Value = 뽕뼏[뽕뼸][4];
+					    DataGridRight.Rows[4].Cells[1].Value = userConnectedSettings[selectedProfileIndex][4];
 				    }
 
-				    DataGridRight.Rows[5].Cells[1].Value = 뽕뼏[뽕뼸][5];
-				    DataGridRight.Rows[6].Cells[1].Value = 뽕뼏[뽕뼸][6];
+				    DataGridRight.Rows[5].Cells[1].Value = userConnectedSettings[selectedProfileIndex][5];
+				    DataGridRight.Rows[6].Cells[1].Value = userConnectedSettings[selectedProfileIndex][6];
 
 				    // Rows 1 to 6 become editable only when row 0 holds the localized TIP_BACKUP
 				    // text, otherwise they are read-only. The match is against localized text, so
 				    // it depends on the language the values were stored in.
-				    if (뽕뼏[뽕뼸][0].Equals(Localization.GetLocalizedString(Strings.TIP_BACKUP)))
+				    if (userConnectedSettings[selectedProfileIndex][0].Equals(Localization.GetLocalizedString(Strings.TIP_BACKUP)))
 				    {
 					    DataGridRight.Rows[1].Cells[1].ReadOnly = false;
 					    DataGridRight.Rows[2].Cells[1].ReadOnly = false;
@@ -345,19 +372,19 @@ namespace TalveVo
 			    }
 			    else if (cellSelect.RowIndex == 0)
 			    {
-				    DataGridRight.Rows[0].Cells[1].Value = 뽕뼱[뽕뼸][0];
+				    DataGridRight.Rows[0].Cells[1].Value = availableSettings[selectedProfileIndex][0];
 
 				    if ((type == 1) || (type == 2))
 				    {
-					    if (뽕뼱[뽕뼸][1].Equals(Localization.GetLocalizedString(Strings.VT_NETSERV)))
+					    if (availableSettings[selectedProfileIndex][1].Equals(Localization.GetLocalizedString(Strings.VT_NETSERV)))
 					    {
-						    뽕뼱[뽕뼸][1] = Localization.GetLocalizedString(Strings.VT_LAN);
+						    availableSettings[selectedProfileIndex][1] = Localization.GetLocalizedString(Strings.VT_LAN);
 					    }
 				    }
 
-				    DataGridRight.Rows[1].Cells[1].Value = 뽕뼱[뽕뼸][1];
-				    DataGridRight.Rows[2].Cells[1].Value = 뽕뼱[뽕뼸][2];
-				    DataGridRight.Rows[3].Cells[1].Value = 뽕뼱[뽕뼸][3];
+				    DataGridRight.Rows[1].Cells[1].Value = availableSettings[selectedProfileIndex][1];
+				    DataGridRight.Rows[2].Cells[1].Value = availableSettings[selectedProfileIndex][2];
+				    DataGridRight.Rows[3].Cells[1].Value = availableSettings[selectedProfileIndex][3];
 
 				    if ((type == 6) || (type == 14))
 				    {
@@ -367,18 +394,18 @@ namespace TalveVo
 					    }
 					    else
 					    {
-						    DataGridRight.Rows[4].Cells[1].Value = 뽕뼱[뽕뼸][4];
+						    DataGridRight.Rows[4].Cells[1].Value = availableSettings[selectedProfileIndex][4];
 					    }
 				    }
 				    else
 				    {
-					    DataGridRight.Rows[4].Cells[1].Value = 뽕뼱[뽕뼸][4];
+					    DataGridRight.Rows[4].Cells[1].Value = availableSettings[selectedProfileIndex][4];
 				    }
 
-				    DataGridRight.Rows[5].Cells[1].Value = 뽕뼱[뽕뼸][5];
-				    DataGridRight.Rows[6].Cells[1].Value = 뽕뼱[뽕뼸][6];
+				    DataGridRight.Rows[5].Cells[1].Value = availableSettings[selectedProfileIndex][5];
+				    DataGridRight.Rows[6].Cells[1].Value = availableSettings[selectedProfileIndex][6];
 
-				    if (뽕뼱[뽕뼸][0].Equals(Localization.GetLocalizedString(Strings.TIP_BACKUP)))
+				    if (availableSettings[selectedProfileIndex][0].Equals(Localization.GetLocalizedString(Strings.TIP_BACKUP)))
 				    {
 					    DataGridRight.Rows[1].Cells[1].ReadOnly = false;
 					    DataGridRight.Rows[2].Cells[1].ReadOnly = false;
@@ -399,19 +426,19 @@ namespace TalveVo
 			    }
 			    else if (cellSelect.RowIndex == 2)
 			    {
-				    DataGridRight.Rows[0].Cells[1].Value = 뽕뽙[뽕뼸][0];
+				    DataGridRight.Rows[0].Cells[1].Value = userPresentingSettings[selectedProfileIndex][0];
 
 				    if ((type == 1) || (type == 2))
 				    {
-					    if (뽕뽙[뽕뼸][1].Equals(Localization.GetLocalizedString(Strings.VT_NETSERV)))
+					    if (userPresentingSettings[selectedProfileIndex][1].Equals(Localization.GetLocalizedString(Strings.VT_NETSERV)))
 					    {
-						    뽕뽙[뽕뼸][1] = Localization.GetLocalizedString(Strings.VT_LAN);
+						    userPresentingSettings[selectedProfileIndex][1] = Localization.GetLocalizedString(Strings.VT_LAN);
 					    }
 				    }
 
-				    DataGridRight.Rows[1].Cells[1].Value = 뽕뽙[뽕뼸][1];
-				    DataGridRight.Rows[2].Cells[1].Value = 뽕뽙[뽕뼸][2];
-				    DataGridRight.Rows[3].Cells[1].Value = 뽕뽙[뽕뼸][3];
+				    DataGridRight.Rows[1].Cells[1].Value = userPresentingSettings[selectedProfileIndex][1];
+				    DataGridRight.Rows[2].Cells[1].Value = userPresentingSettings[selectedProfileIndex][2];
+				    DataGridRight.Rows[3].Cells[1].Value = userPresentingSettings[selectedProfileIndex][3];
 
 				    if ((type == 6) || (type == 14))
 				    {
@@ -421,18 +448,18 @@ namespace TalveVo
 					    }
 					    else
 					    {
-						    DataGridRight.Rows[4].Cells[1].Value = 뽕뽙[뽕뼸][4];
+						    DataGridRight.Rows[4].Cells[1].Value = userPresentingSettings[selectedProfileIndex][4];
 					    }
 				    }
 				    else
 				    {
-					    DataGridRight.Rows[4].Cells[1].Value = 뽕뽙[뽕뼸][4];
+					    DataGridRight.Rows[4].Cells[1].Value = userPresentingSettings[selectedProfileIndex][4];
 				    }
 
-				    DataGridRight.Rows[5].Cells[1].Value = 뽕뽙[뽕뼸][5];
-				    DataGridRight.Rows[6].Cells[1].Value = 뽕뽙[뽕뼸][6];
+				    DataGridRight.Rows[5].Cells[1].Value = userPresentingSettings[selectedProfileIndex][5];
+				    DataGridRight.Rows[6].Cells[1].Value = userPresentingSettings[selectedProfileIndex][6];
 
-				    if (뽕뽙[뽕뼸][0].Equals(Localization.GetLocalizedString(Strings.TIP_BACKUP)))
+				    if (userPresentingSettings[selectedProfileIndex][0].Equals(Localization.GetLocalizedString(Strings.TIP_BACKUP)))
 				    {
 					    DataGridRight.Rows[1].Cells[1].ReadOnly = false;
 					    DataGridRight.Rows[2].Cells[1].ReadOnly = false;
@@ -629,8 +656,8 @@ namespace TalveVo
 			    {
 				    if (comboRow0Col1 != null)
 				    {
-					    comboRow0Col1.SelectedIndexChanged -= ComboRow0Col1_SelectedIndexChanged;
-					    comboRow0Col1.DrawItem -= ComboRow0Col1_DrawItem;
+					    comboRow0Col1.SelectedIndexChanged -= OnModeCombo;
+					    comboRow0Col1.DrawItem -= OnModeCombo;
 					    comboRow0Col1.DrawMode = DrawMode.Normal;
 				    }
 			    }
@@ -638,8 +665,8 @@ namespace TalveVo
 			    {
 				    if (comboRow1Col1 != null)
 				    {
-					    comboRow1Col1.SelectedIndexChanged -= ComboRow1Col1_SelectedIndexChanged;
-					    comboRow1Col1.DrawItem -= ComboRow1Col1_DrawItem;
+					    comboRow1Col1.SelectedIndexChanged -= OnLineCombo;
+					    comboRow1Col1.DrawItem -= OnLineCombo;
 					    comboRow1Col1.DrawMode = DrawMode.Normal;
 				    }
 			    }
@@ -647,8 +674,8 @@ namespace TalveVo
 			    {
 				    if (comboRow3Col1 != null)
 				    {
-					    comboRow3Col1.SelectedIndexChanged -= ComboRow3Col1_SelectedIndexChanged;
-					    comboRow3Col1.DrawItem -= ComboRow3Col1_DrawItem;
+					    comboRow3Col1.SelectedIndexChanged -= OnSpeakerCombo;
+					    comboRow3Col1.DrawItem -= OnSpeakerCombo;
 					    comboRow3Col1.DrawMode = DrawMode.Normal;
 				    }
 			    }
@@ -656,8 +683,8 @@ namespace TalveVo
 			    {
 				    if (comboRow2Col1 != null)
 				    {
-					    comboRow2Col1.SelectedIndexChanged -= ComboRow2Col1_SelectedIndexChanged;
-					    comboRow2Col1.DrawItem -= ComboRow2Col1_DrawItem;
+					    comboRow2Col1.SelectedIndexChanged -= OnVolumeCombo;
+					    comboRow2Col1.DrawItem -= OnVolumeCombo;
 					    comboRow2Col1.DrawMode = DrawMode.Normal;
 				    }
 			    }
@@ -665,8 +692,8 @@ namespace TalveVo
 			    {
 				    if (comboRow4Col1 != null)
 				    {
-					    comboRow4Col1.SelectedIndexChanged -= ComboRow4Col1_SelectedIndexChanged;
-					    comboRow4Col1.DrawItem -= ComboRow4Col1_DrawItem;
+					    comboRow4Col1.SelectedIndexChanged -= OnSignalCombo;
+					    comboRow4Col1.DrawItem -= OnSignalCombo;
 					    comboRow4Col1.DrawMode = DrawMode.Normal;
 				    }
 			    }
@@ -674,8 +701,8 @@ namespace TalveVo
 			    {
 				    if (comboRow5Col1 != null)
 				    {
-					    comboRow5Col1.SelectedIndexChanged -= ComboRow5Col1_SelectedIndexChanged;
-					    comboRow5Col1.DrawItem -= ComboRow5Col1_DrawItem;
+					    comboRow5Col1.SelectedIndexChanged -= OnOnlineBlinkCombo;
+					    comboRow5Col1.DrawItem -= OnOnlineBlinkCombo;
 					    comboRow5Col1.DrawMode = DrawMode.Normal;
 				    }
 			    }
@@ -683,8 +710,8 @@ namespace TalveVo
 			    {
 				    if (comboRow6Col1 != null)
 				    {
-					    comboRow6Col1.SelectedIndexChanged -= ComboRow6Col1_SelectedIndexChanged;
-					    comboRow6Col1.DrawItem -= ComboRow6Col1_DrawItem;
+					    comboRow6Col1.SelectedIndexChanged -= OnOfflineBlinkCombo;
+					    comboRow6Col1.DrawItem -= OnOfflineBlinkCombo;
 					    comboRow6Col1.DrawMode = DrawMode.Normal;
 				    }
 			    }
