@@ -159,6 +159,10 @@ namespace TalveVo
                     ApplyExchangeToAllDevices();
                     ApplyExchangeToAllDevicesIfNoneConnected();
                     break;
+                case UNITE_APP:
+                    ApplyUniteToAllDevices();
+                    ApplyUniteToAllDevicesIfNoneConnected();
+                    break;
             }
         }
 
@@ -361,6 +365,10 @@ namespace TalveVo
                     {
                         teamsApp.fnDisplayAvailableTabsInGUI();
                     }
+                    if (uniteApp.isEnabled)
+                    {
+                        uniteApp.UpdateDeviceStatus();
+                    }
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
@@ -479,6 +487,10 @@ namespace TalveVo
                     {
                         teamsApp.fnDisplayAvailableTabsInGUI();
                     }
+                    if (uniteApp.isEnabled)
+                    {
+                        uniteApp.UpdateDeviceStatus();
+                    }
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
@@ -573,6 +585,10 @@ namespace TalveVo
                     {
                         teamsApp.fnDisplayAvailableTabsInGUI();
                     }
+                    if (uniteApp.isEnabled)
+                    {
+                        uniteApp.UpdateDeviceStatus();
+                    }
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
@@ -665,6 +681,10 @@ namespace TalveVo
                     if (teamsApp.Enabled)
                     {
                         teamsApp.fnDisplayAvailableTabsInGUI();
+                    }
+                    if (uniteApp.isEnabled)
+                    {
+                        uniteApp.UpdateDeviceStatus();
                     }
                     if (zoomApp.isMonitoring)
                     {
@@ -1847,6 +1867,91 @@ namespace TalveVo
                 }
             }
             catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Puts the Unite tag on every connected light (first commit: MainConfigureForm.13.cs 뻩()). A light without a tag,
+        /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
+        /// form appended, unless it already holds the tag. With no light connected nothing runs here.
+        /// </summary>
+        internal void ApplyUniteToAllDevices()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices <= 0)
+                {
+                    return;
+                }
+
+                for (int i = 0; i < iNumberOfLorrenexDevices; ++i)
+                {
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                    {
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽝();
+                        }
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝()))
+                        {
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뼆();
+                        }
+                    }
+                    else
+                    {
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뽝();
+                    }
+                }
+                uniteApp.EnableDeviceFunctionsForActivities();
+                uniteApp.RefreshDeviceGridSelection();
+                DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    uniteApp.SaveUniteSettings();
+                }
+                uniteApp.UpdateDeviceStatus();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Acts only when no light is connected (first commit: MainConfigureForm.13.cs 뼺()) and covers every slot up to
+        /// MAX_NUM_RADIO_BUTTONS.
+        /// </summary>
+        internal void ApplyUniteToAllDevicesIfNoneConnected()
+        {
+            try
+            {
+                if (iNumberOfLorrenexDevices == 0)
+                {
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; ++i)
+                    {
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
+                        {
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝()))
+                            {
+                                aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뼆();
+                            }
+                        }
+                        else
+                        {
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽝();
+                        }
+                    }
+
+                    uniteApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    uniteApp.RefreshDeviceGridSelection();
+                    DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        uniteApp.SaveUniteSettings();
+                    }
+                }
+            }
+            catch (System.Exception)
             {
             }
         }
