@@ -373,6 +373,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
@@ -495,6 +499,10 @@ namespace TalveVo
                     {
                         zoomApp.Resume();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (exchangeApp.뼥뼑)
                     {
                         exchangeApp.뽐();
@@ -597,6 +605,10 @@ namespace TalveVo
                     {
                         broadviewApp.UpdateDeviceStatus();
                     }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
+                    }
                     if (flowApp.isEnabled)
                     {
                         flowApp.UpdateDeviceStatus();
@@ -689,6 +701,10 @@ namespace TalveVo
                     if (zoomApp.isMonitoring)
                     {
                         zoomApp.Resume();
+                    }
+                    if (phubApp.isEnabled)
+                    {
+                        phubApp.UpdateDevices();
                     }
                     if (exchangeApp.뼥뼑)
                     {
@@ -987,7 +1003,15 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뽅();
                     }
                 }
+                cxcloudApp.EnableDeviceFunctionsForActivities();
+                cxcloudApp.RefreshActivityGrid();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                {
+                    cxcloudApp.SaveCustomLightSettings();
+                }
+                // The light step runs whether or not the settings were saved.
+                cxcloudApp.UpdateVendorPresence();
             }
             catch
             {
@@ -1019,7 +1043,13 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뽅();
                         }
                     }
+                    cxcloudApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    cxcloudApp.RefreshActivityGrid();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                    {
+                        cxcloudApp.SaveCustomLightSettings();
+                    }
                 }
             }
             catch
@@ -1058,7 +1088,12 @@ namespace TalveVo
                         aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                     }
                 }
+                phubApp.EnableDeviceFunctionsForActivities();
+                phubApp.RefreshGridSelection();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                if (bManageDeviceIndependentlyInPhonesForm)
+                    phubApp.SaveConfigSettings();
+                phubApp.UpdateDevices();
             }
             catch
             {
@@ -1090,7 +1125,11 @@ namespace TalveVo
                             aoLorrenexDevices[i].activeClients = a.eg.뻽뼠();
                         }
                     }
+                    phubApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    phubApp.RefreshGridSelection();
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
+                    if (bManageDeviceIndependentlyInPhonesForm)
+                        phubApp.SaveConfigSettings();
                 }
             }
             catch
