@@ -1736,6 +1736,7 @@ namespace TalveVo
             PhubPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
+            SpaceConnectPlatformChosen(e.TabPage.Name);
         }
 
         /// <summary>
