@@ -84,9 +84,11 @@ namespace TalveVo
         public LorrenexDevices[] aoLorrenexDevices = null;
 
         internal SkypeForBusinessApp skypeApp;
+        internal SkypeForHomeApp skypeApphome;
         internal RingCentralApp ringCentralApp;
         internal ExchangeApp exchangeApp;
         internal BroadsoftApp broadsoftApp;
+        internal CiscoJabberApp ciscoJabberCommApp;
         internal BroadViewApp broadviewApp;
         internal ZoomApp zoomApp;
         internal CiscoFinesseApp ciscoFinesseApp;
@@ -100,6 +102,7 @@ namespace TalveVo
         internal ConfigurationSettingsUnite configurationSettingsUnite = null;
         internal PureConnectApp pureConnectApp;
         internal UniteApp uniteApp;
+        public SkypeAddIn skypeAddIn;
         internal PureConnectAddIn pureConnectAddIn;
 
         public UniteInterfaceAddIn uniteAddIn;

@@ -5,7 +5,9 @@ namespace TalveVo
     /// and fonts, the separator of the stored list of custom statuses and the texts of its messages. Their data is
     /// not in the code; each member gives its own name as a token. (005's Localization.StringTable is another
     /// class, the library's own.)
-    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.29.cs).
+    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.29.cs); Cisco
+    /// Jabber's light reset (CiscoJabberApp.6.cs) reads Values: the status text it shows and the key of the lights
+    /// it turns off.
     /// </summary>
     internal static class StringTable
     {
@@ -40,5 +42,12 @@ namespace TalveVo
         internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
         internal static string PingHost() { return nameof(PingHost); }
         internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
+
+        // CiscoJabberApp.6.cs (Cisco Jabber, issue 48)
+        internal static class Values
+        {
+            internal static string StatusText() { return nameof(StatusText); }
+            internal static string DeviceFilter() { return nameof(DeviceFilter); }
+        }
     }
 }
