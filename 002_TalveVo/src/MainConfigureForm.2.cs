@@ -104,10 +104,13 @@ namespace TalveVo
             teamsServerApp = new TeamsServerApp();
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
+            configurationSettingsUnite = new ConfigurationSettingsUnite();
             pureConnectApp = new PureConnectApp();
             talveVoIvesInterface = new TalveVoIvesInterface();
+            uniteApp = new UniteApp();
             skypeAddIn = new SkypeAddIn();
             pureConnectAddIn = new PureConnectAddIn();
+            uniteAddIn = new UniteInterfaceAddIn();
             bitmapPath = string.Empty;
             bitmapFilenameBase = string.Empty;
             bitmapFilenameExtension = string.Empty;
@@ -154,6 +157,7 @@ namespace TalveVo
             InitializeCiscoJabberComponent();
             InitializeFlowComponent();
             InitializeBroadViewComponent();
+            InitializeUniteComponent();
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeDevicesComponent();
@@ -635,6 +639,9 @@ namespace TalveVo
             ciscoJabberCommApp.Initialize();
             slackApp.mainConfigureForm = this;
             slackApp.Initialize();
+            uniteApp.mainConfigureForm = this;
+            uniteApp.Initialize();
+            uniteAddIn.uniteApp = uniteApp;
             zoomApp.mainConfigureForm = this;
             zoomApp.Initialize();
             cxcloudApp.mainConfigureForm = this;
@@ -948,6 +955,9 @@ namespace TalveVo
             // BroadView starts once the lights are listed: its page shows the first light's settings.
             cbxLorrenexDevicesList.SelectedIndexChanged += BroadViewLightSelected;
             BroadViewPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Unite starts once the lights are listed too: its light step runs over the lights present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += UniteLightSelected;
+            UnitePlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // RingCentral starts once the lights are listed: it enables its page's controls and shows its status on the
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;

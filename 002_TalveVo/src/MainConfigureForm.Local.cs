@@ -102,10 +102,14 @@ namespace TalveVo
         internal SpaceConnectApp spaceConnectApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
+        internal ConfigurationSettingsUnite configurationSettingsUnite = null;
         internal PureConnectApp pureConnectApp;
         public TalveVoIvesInterface talveVoIvesInterface;
+        internal UniteApp uniteApp;
         public SkypeAddIn skypeAddIn;
         internal PureConnectAddIn pureConnectAddIn;
+
+        public UniteInterfaceAddIn uniteAddIn;
 
         private string sClipCallNumber;
         private string sClipCallName;

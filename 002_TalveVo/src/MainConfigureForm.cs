@@ -1729,6 +1729,7 @@ namespace TalveVo
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
             BroadViewPlatformChosen(e.TabPage.Name);
+            UnitePlatformChosen(e.TabPage.Name);
             BroadsoftPlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
             CxcloudPlatformChosen(e.TabPage.Name);
