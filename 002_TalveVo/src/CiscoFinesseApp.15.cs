@@ -220,6 +220,11 @@ namespace TalveVo
             if (currentAgentDisplayName != agentDisplayName)
             {
                 currentAgentDisplayName = agentDisplayName;
+
+                if (showAgentNameOnNameplate)
+                {
+                    mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread(currentAgentDisplayName);
+                }
             }
         }
 
@@ -239,6 +244,7 @@ namespace TalveVo
                     statisticsValuePrevious.AvgTalk = statisticsValue.AvgTalk;
                     statisticsValuePrevious.NotReady = statisticsValue.NotReady;
                     statisticsValuePrevious.ServiceLevel = statisticsValue.ServiceLevel;
+                    mainConfigureForm.npConfigurationForm.UpdateNameDisplayWithWallboardDataInThread(statisticsValue);
                 }
             }
         }

@@ -279,10 +279,11 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Unlike the other disconnects, no timer is stopped here. Only mainConfigureForm.pureConnectApp.뼬() is called.
+        /// Unlike the other disconnects, no timer is stopped here. Only mainConfigureForm.pureConnectApp.DisconnectCicPure() is called.
         /// </summary>
         public void DisconnectFromPureConnect()
         {
+            mainConfigureForm.pureConnectApp.DisconnectCicPure();
             if (pureConnectSelected.Equals(eg.뼯()))
             {
                 cancelButton.Enabled = false;

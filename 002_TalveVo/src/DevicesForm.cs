@@ -477,6 +477,7 @@ namespace TalveVo
 			this.mainForm.skypeApphome.UpdateDeviceStatus(this.selectedDeviceIndex);
 			this.mainForm.ringCentralApp.뼾(this.selectedDeviceIndex);
 			this.mainForm.exchangeApp.ApplyStatusToDevice(this.selectedDeviceIndex);
+			this.mainForm.broadsoftApp.ApplyDeviceStatus(this.selectedDeviceIndex);
 			this.mainForm.ivesApp.UpdateDeviceState(this.selectedDeviceIndex);
 			this.mainForm.ciscoJabberCommApp.UpdateDeviceStatus();
 			this.mainForm.zoomApp.UpdateDeviceLight(this.selectedDeviceIndex);

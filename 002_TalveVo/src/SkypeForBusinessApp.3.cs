@@ -365,6 +365,7 @@ namespace TalveVo
 							// display.
 							if (initialText == a.eg.뼆뻧() && currentText == a.eg.뻽뼕()) {
 								mainConfigureForm.dontUpdateNameDisplayText = false;
+								mainConfigureForm.npConfigurationForm.UpdateNameDisplayText();
 							}
 						}
 
@@ -486,6 +487,7 @@ namespace TalveVo
 							if (initialText.Equals(currentText) == false) {
 								UpdateDeviceStatus();
 								mainConfigureForm.dontUpdateNameDisplayText = false;
+								mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread();
 
 								if (mainConfigureForm.HasSpaceConnect() && onCallSettings[selectedIndex][9] == Localization.GetLocalizedString(a.eg.뼯()) && 뼬뼎 == false) {
 									mainConfigureForm.spaceConnectApp.userStatus = BritevioUserStatus.OnCall;

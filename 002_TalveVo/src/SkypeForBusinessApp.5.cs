@@ -211,6 +211,11 @@ public partial class SkypeForBusinessApp {
 											}
 
 											string participantText = (string)participantId;
+											if (!string.IsNullOrEmpty(displayName)) {
+												this.mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread(displayName);
+											} else if (!string.IsNullOrEmpty(participantText)) {
+												this.mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread(participantText);
+											}
 										}
 									}
 								}
@@ -244,6 +249,7 @@ public partial class SkypeForBusinessApp {
 				this.login_ok = false;
 				this.UpdatePresenceStatus();
 				this.mainConfigureForm.dontUpdateNameDisplayText = false;
+				this.mainConfigureForm.npConfigurationForm.UpdateNameDisplayTextInThread();
 			}
 		} catch (System.Exception) {
 		}

@@ -221,5 +221,24 @@ namespace TalveVo.Tests
             Assert.Equal(0, MessagesWhile(() => form.reasonCodesForm.AddReasonCode("Meeting")));
             Assert.Equal("Lunch,Break,Meeting", finesse.allReasonCodes);
         }
+
+        // The name plate (as the listener hands on the agent's name and the wallboard figures): the name reaches the
+        // name display of a type-17 light, not of another type; changed figures follow as the display's effect text.
+        [Fact]
+        public void AgentNameAndWallboardFiguresReachTheNameDisplay()
+        {
+            form.aoLorrenexDevices[0].deviceType = 17;
+            finesse.UpdateAgentDisplayNameToNamePlate("Pat Agent");
+            WaitFor(() => BlynclightStandIn.Light(0).NameDisplay == "Pat Agent", "the agent's name not on the name display");
+            Assert.Equal("", BlynclightStandIn.Light(1).NameDisplay);
+
+            finesse.statisticsValue.Answered = "12";
+            finesse.statisticsValue.NotReady = "3";
+            finesse.statisticsValue.AvgTalk = "45";
+            finesse.statisticsValue.ServiceLevel = "678";
+            finesse.UpdateWallboardDataToNameplate();
+            BlynclightLightState light = BlynclightStandIn.Light(0);
+            WaitFor(() => { lock (light) return light.History.Exists(h => h.Contains("12") && h.Contains("678")); }, "the wallboard figures not on the name display");
+        }
     }
 }
