@@ -70,10 +70,25 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && (mainConfigureForm.cxcloudApp.inMeeting == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && (mainConfigureForm.phubApp.hasPriority == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && (mainConfigureForm.teamsApp.OnCall == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && (mainConfigureForm.teamsServerApp.teamsOverride == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뽏 == true))
 					{
@@ -161,10 +176,25 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && (mainConfigureForm.cxcloudApp.inMeeting == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && (mainConfigureForm.phubApp.hasPriority == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && (mainConfigureForm.teamsApp.OnCall == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && (mainConfigureForm.teamsServerApp.teamsOverride == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뽏 == true))
 					{
@@ -231,10 +261,25 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && (mainConfigureForm.cxcloudApp.confluenceSetup == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && (mainConfigureForm.phubApp.isOnCall == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && (mainConfigureForm.teamsApp.뼀뽇 == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && (mainConfigureForm.teamsServerApp.teamsPrimary == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뼸 == true))
 					{

@@ -58,6 +58,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅())) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration) && (mainConfigureForm.cxcloudApp.inMeeting))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎())) && (mainConfigureForm.flowApp.isEnabled) && (mainConfigureForm.flowApp.hasPriority))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -88,10 +94,22 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠())) && (mainConfigureForm.phubApp.isEnabled) && (mainConfigureForm.phubApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.OnCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱())) && (mainConfigureForm.teamsServerApp.teamsConnected) && (mainConfigureForm.teamsServerApp.teamsOverride))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃())) && (mainConfigureForm.pureConnectApp.bPureConnectConnected) && (mainConfigureForm.pureConnectApp.뻡뽏))
@@ -116,6 +134,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢())) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView) && (mainConfigureForm.broadviewApp.뻽뻼))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾())) && (mainConfigureForm.genesysApp.bGenesysLoggedIn) && (mainConfigureForm.genesysApp.bAutomatedPresence))
@@ -160,6 +184,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅())) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration) && (mainConfigureForm.cxcloudApp.inMeeting))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎())) && (mainConfigureForm.flowApp.isEnabled) && (mainConfigureForm.flowApp.hasPriority))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -190,10 +220,22 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠())) && (mainConfigureForm.phubApp.isEnabled) && (mainConfigureForm.phubApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.OnCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱())) && (mainConfigureForm.teamsServerApp.teamsConnected) && (mainConfigureForm.teamsServerApp.teamsOverride))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃())) && (mainConfigureForm.pureConnectApp.bPureConnectConnected) && (mainConfigureForm.pureConnectApp.뻡뽏))
@@ -220,6 +262,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢())) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView) && (mainConfigureForm.broadviewApp.뻽뻼))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾())) && (mainConfigureForm.genesysApp.bGenesysLoggedIn) && (mainConfigureForm.genesysApp.bAutomatedPresence))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -240,6 +288,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅())) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration) && (mainConfigureForm.cxcloudApp.confluenceSetup))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎())) && (mainConfigureForm.flowApp.isEnabled) && (mainConfigureForm.flowApp.isBusy))
@@ -272,10 +326,22 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠())) && (mainConfigureForm.phubApp.isEnabled) && (mainConfigureForm.phubApp.isOnCall))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.뼀뽇))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱())) && (mainConfigureForm.teamsServerApp.teamsConnected) && (mainConfigureForm.teamsServerApp.teamsPrimary))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃())) && (mainConfigureForm.pureConnectApp.bPureConnectConnected) && (mainConfigureForm.pureConnectApp.뻡뼸))
@@ -294,6 +360,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢())) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView) && (mainConfigureForm.broadviewApp.뻽뽟))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾())) && (mainConfigureForm.genesysApp.bGenesysLoggedIn) && (mainConfigureForm.genesysApp.bGenesysSettingsChanged))

@@ -43,10 +43,106 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
                     return;
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive == true && mainConfigureForm.skypeApp.AlarmOn == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && mainConfigureForm.zoomApp.IsPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && mainConfigureForm.cxcloudApp.inMeeting == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && mainConfigureForm.phubApp.hasPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                    return;
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && mainConfigureForm.teamsApp.OnCall == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[Index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && mainConfigureForm.teamsServerApp.teamsOverride == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && mainConfigureForm.pureConnectApp.뻡뽏 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn == true && mainConfigureForm.slackApp.hasPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 == true && mainConfigureForm.webexteamsApp.뽂뽕 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled == true && mainConfigureForm.flowApp.hasPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 == true && mainConfigureForm.ringCentralApp.뼬뽂 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 == true && mainConfigureForm.exchangeApp.뼤뽗 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected == true && mainConfigureForm.broadsoftApp.broadsoftPBX == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.IsBusy == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView == true && mainConfigureForm.broadviewApp.뻽뻼 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bAutomatedPresence == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled == true && mainConfigureForm.genesysPremiumApp.hasActiveCall == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                     return;
                 }
 
@@ -64,10 +160,207 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
                     return;
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive == true && mainConfigureForm.skypeApp.AlarmOn == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && mainConfigureForm.zoomApp.IsPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && mainConfigureForm.cxcloudApp.inMeeting == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && mainConfigureForm.phubApp.hasPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                    return;
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && mainConfigureForm.teamsApp.OnCall == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[Index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && mainConfigureForm.teamsServerApp.teamsOverride == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && mainConfigureForm.pureConnectApp.뻡뽏 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn == true && mainConfigureForm.slackApp.hasPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 == true && mainConfigureForm.webexteamsApp.뽂뽕 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled == true && mainConfigureForm.flowApp.hasPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 == true && mainConfigureForm.ringCentralApp.뼬뽂 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 == true && mainConfigureForm.exchangeApp.뼤뽗 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected == true && mainConfigureForm.broadsoftApp.broadsoftPBX == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.IsBusy == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView == true && mainConfigureForm.broadviewApp.뻽뻼 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bAutomatedPresence == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled == true && mainConfigureForm.genesysPremiumApp.hasActiveCall == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive == true && mainConfigureForm.skypeApp.platformStatusState == true)
+                {
+                    // The value passed is the same one as in the first round for this app. Only
+                    // the flag that lets it through is different.
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && mainConfigureForm.zoomApp.zoomActive == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && mainConfigureForm.cxcloudApp.confluenceSetup == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && mainConfigureForm.phubApp.isOnCall == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && mainConfigureForm.teamsApp.뼀뽇 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && mainConfigureForm.teamsServerApp.teamsPrimary == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && mainConfigureForm.pureConnectApp.뻡뼸 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn == true && mainConfigureForm.slackApp.isPrimary == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽂뻻 == true && mainConfigureForm.webexteamsApp.뽂뽕 == true)
+                {
+                    // Unlike the other apps in this round, this branch swaps the first flag (뽂뻻 in
+                    // place of 뽕뼢) and keeps 뽂뽕 as the second. This mirrors the code as written,
+                    // so keep the pairing as it stands when editing.
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled == true && mainConfigureForm.flowApp.isBusy == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 == true && mainConfigureForm.ringCentralApp.뼬뼦 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 == true && mainConfigureForm.exchangeApp.뼤뽠 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected == true && mainConfigureForm.broadsoftApp.cloudConnet == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView == true && mainConfigureForm.broadviewApp.뻽뽟 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn == true && mainConfigureForm.genesysApp.bGenesysSettingsChanged == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled == true && mainConfigureForm.genesysPremiumApp.callOnlyMode == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                     return;
                 }
 

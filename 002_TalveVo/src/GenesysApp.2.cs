@@ -42,10 +42,95 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && (mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn))
+                    {
+                        // From here on, the first entry wins if its key is in this light's activeClients and
+                        // both of its flags on mainConfigureForm are set. The order of the else-if
+                        // entries is the precedence. Each source's value goes out through its own
+                        // device method, not 뻰. Example: a light whose activeClients holds the keys of both
+                        // 뼳뽂 and 뼳뼦, with all four flags set, receives only 뻧(뼳뽂.뼬뽛).
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뻽()) && (mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && (mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && (mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && (mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && (mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && (mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼯()) && (mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()) && (mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()) && (mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎()) && (mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && (mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()) && (mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && (mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()) && (mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                     }
                     else
                     {
@@ -64,10 +149,174 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && (mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn))
+                    {
+                        // The first pass here is identical to the one used when bGenesysSettingsChanged is set.
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뻽()) && (mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && (mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && (mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && (mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && (mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && (mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼯()) && (mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()) && (mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()) && (mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎()) && (mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && (mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()) && (mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && (mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()) && (mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && (mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState))
+                    {
+                        // This is a second pass over the sources, reached only when every entry
+                        // above failed. Each source keeps the same first flag, but the second flag
+                        // is an alternative one, for example 뼬뼃 in place of 뼬뽖 for 뼳뽂. So with bGenesysSettingsChanged
+                        // clear a source qualifies through either second flag. A source passing
+                        // with its first second flag beats one passing only with the alternative,
+                        // wherever they stand in the order. Example: 뼳뽂 with 뼬뽙 and 뼬뼃 set but 뼬뽖
+                        // clear is skipped while bGenesysSettingsChanged is set. With bGenesysSettingsChanged clear, it is sent only if no
+                        // entry of the first pass matched.
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뻽()) && (mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && (mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && (mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && (mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && (mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && (mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼯()) && (mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.isPrimary))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()) && (mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뻻))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼄()) && (mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎()) && (mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && (mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()) && (mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                     }
                     else
                     {

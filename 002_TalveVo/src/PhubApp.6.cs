@@ -42,6 +42,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -77,6 +82,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -96,6 +106,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
                 {
@@ -131,6 +146,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -166,6 +186,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -186,6 +211,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -200,6 +230,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy)
                 {
@@ -236,6 +271,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -250,6 +290,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged)
                 {

@@ -37,6 +37,74 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus( sCurrentActivityStatus ) ;
 					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼔(  ) ) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus( mainConfigureForm.skypeApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽖(  ) ) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus( mainConfigureForm.zoomApp.currentStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽅(  ) ) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus( mainConfigureForm.cxcloudApp.currentStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼯(  ) ) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus( mainConfigureForm.slackApp.presenceStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽉(  ) ) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateSecondaryPresence( mainConfigureForm.webexteamsApp.onCallStateText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻱(  ) ) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence( mainConfigureForm.teamsServerApp.teamsStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼃(  ) ) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus( mainConfigureForm.pureConnectApp.PureConnectUserStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼠(  ) ) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus( mainConfigureForm.phubApp.lightColor ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼄(  ) ) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus( mainConfigureForm.ciscoFinesseApp.currentAgentState ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼎(  ) ) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus( mainConfigureForm.flowApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼑(  ) ) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus( mainConfigureForm.ringCentralApp.뼬뼭 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽇(  ) ) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus( mainConfigureForm.exchangeApp.뼤뼦 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼴(  ) ) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight( mainConfigureForm.broadsoftApp.lastStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻲(  ) ) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed( mainConfigureForm.briaApp.PresenceStatusAndString ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼢(  ) ) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue( mainConfigureForm.broadviewApp.뻽뻣 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뼆뼾(  ) ) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus( mainConfigureForm.genesysApp.sGenesysMainStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뼆뻽(  ) ) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus( mainConfigureForm.genesysPremiumApp.currentLightStatus ) ;
+					}
 					else {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus( sCurrentActivityStatus ) ;
@@ -46,6 +114,138 @@ namespace TalveVo
 					if ( OnCall ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus( sCurrentActivityStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼔(  ) ) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus( mainConfigureForm.skypeApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽖(  ) ) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus( mainConfigureForm.zoomApp.currentStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽅(  ) ) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus( mainConfigureForm.cxcloudApp.currentStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼯(  ) ) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus( mainConfigureForm.slackApp.presenceStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽉(  ) ) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateSecondaryPresence( mainConfigureForm.webexteamsApp.onCallStateText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻱(  ) ) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence( mainConfigureForm.teamsServerApp.teamsStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼃(  ) ) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus( mainConfigureForm.pureConnectApp.PureConnectUserStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼠(  ) ) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus( mainConfigureForm.phubApp.lightColor ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼄(  ) ) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus( mainConfigureForm.ciscoFinesseApp.currentAgentState ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼎(  ) ) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus( mainConfigureForm.flowApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼑(  ) ) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus( mainConfigureForm.ringCentralApp.뼬뼭 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽇(  ) ) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus( mainConfigureForm.exchangeApp.뼤뼦 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼴(  ) ) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight( mainConfigureForm.broadsoftApp.lastStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻲(  ) ) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed( mainConfigureForm.briaApp.PresenceStatusAndString ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼢(  ) ) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue( mainConfigureForm.broadviewApp.뻽뻣 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뼆뼾(  ) ) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus( mainConfigureForm.genesysApp.sGenesysMainStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뼆뻽(  ) ) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus( mainConfigureForm.genesysPremiumApp.currentLightStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼔(  ) ) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus( mainConfigureForm.skypeApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽖(  ) ) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus( mainConfigureForm.zoomApp.currentStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽅(  ) ) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus( mainConfigureForm.cxcloudApp.currentStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼯(  ) ) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.isPrimary ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].HandlePrimaryClientStatus( mainConfigureForm.slackApp.presenceStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽉(  ) ) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뻻 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateSecondaryPresence( mainConfigureForm.webexteamsApp.onCallStateText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻱(  ) ) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence( mainConfigureForm.teamsServerApp.teamsStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼃(  ) ) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPureConnectStatus( mainConfigureForm.pureConnectApp.PureConnectUserStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼠(  ) ) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus( mainConfigureForm.phubApp.lightColor ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼄(  ) ) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus( mainConfigureForm.ciscoFinesseApp.currentAgentState ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼎(  ) ) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus( mainConfigureForm.flowApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼑(  ) ) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus( mainConfigureForm.ringCentralApp.뼬뼭 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽇(  ) ) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus( mainConfigureForm.exchangeApp.뼤뼦 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼴(  ) ) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight( mainConfigureForm.broadsoftApp.lastStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼢(  ) ) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue( mainConfigureForm.broadviewApp.뻽뻣 ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뼆뼾(  ) ) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus( mainConfigureForm.genesysApp.sGenesysMainStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뼆뻽(  ) ) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus( mainConfigureForm.genesysPremiumApp.currentLightStatus ) ;
 					}
 					else {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;

@@ -51,10 +51,92 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].UpdateSecondaryPresence(onCallStateText);
                         }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
+                        {
+                            // 뼓뽘 is set to true before each apply call in every branch, so it is
+                            // already true while the call runs.
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                        }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                         }
                         else
                         {
@@ -70,10 +152,172 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].UpdateSecondaryPresence(onCallStateText);
                         }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                        }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState)
+                        {
+                            // The value applied is the same one the first pass applies for this
+                            // entry. Only the condition that lets it through differs.
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.isPrimary)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                         }
                         else
                         {

@@ -41,11 +41,117 @@ namespace TalveVo
                 // from being shown. The zoomActive half never tests currentStatus against 뼆뼆().
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
             }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn))
+            {
+                // From here on, each service branch needs the device's activeClients to also contain that
+                // service's a.eg value, plus two flags on the matching mainConfigureForm object.
+                // Its call then passes that object's own value instead of currentStatus, and each service has
+                // its own device method. Branch order is the priority. If a device lists both 뻽뼔()
+                // and 뻽뼅() and 뼳뽂 (뼬뽙, 뼬뽖) and 뼳뻻 (뼙뽈, 뼥뽒) are all set, it gets 뻧(뼬뽛), and 뼙(뼥뼬)
+                // is never reached. Inserting a service changes which one wins for such devices.
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                // The value passed comes from the same object whose flags were tested. Keep the
+                // flags and the value paired when adding a service.
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+            }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall))
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive)
             {
@@ -70,10 +176,277 @@ namespace TalveVo
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
                 (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn))
+            {
+                // The first pass of this half repeats the zoomActive service list in the same order with
+                // the same flag pairs.
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall))
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState))
+            {
+                // A second pass starts here over the same services in the same order. It keeps the
+                // first flag of each pair but tests a different second flag, for example 뼬뼃
+                // instead of 뼬뽖. It is reached only when no first-pass branch matched, so ordering
+                // across the two passes matters. Take a device listing 뻽뼔() and 뻽뼅(), with 뼳뽂
+                // having 뼬뽙 and 뼬뼃 set but not 뼬뽖, and 뼳뻻 having 뼙뽈 and 뼥뽒 set. It gets 뼙(뼥뼬) from
+                // the first pass, although 뻽뼔() is listed earlier. The zoomActive half has no such pass,
+                // so there the second flags checked here never select a service.
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                // Both passes for a service pass the same value, so the colour shown does not
+                // depend on which flag pair matched.
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.isPrimary))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뻻))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
