@@ -84,6 +84,13 @@ namespace TalveVo
 		/// </summary>
 		internal bool IsBusy;
 
+		/// <summary>
+		/// The light step's other flag (PresenceStatusChangedHandler): while set, a light Bria shares takes the
+		/// first pass over the other apps, while clear the second (the other platforms' light steps test it the same
+		/// way). No Bria file sets it.
+		/// </summary>
+		internal bool 뽇;
+
 		/// <summary>Log writes to the log file only while this is set.</summary>
 		private bool 뽛;
 

@@ -241,6 +241,11 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.뽇 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 == true && mainConfigureForm.ringCentralApp.뼬뼦 == true)
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;

@@ -33,6 +33,7 @@ namespace TalveVo
                 // On every path that makes a call, StatusChanged is set to true just before it. Paths that
                 // make no call leave StatusChanged unchanged.
                 mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
             else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼄()) && isFinesseEnabled == true && isFinesseActive == true)
             {
@@ -41,6 +42,7 @@ namespace TalveVo
                 if (hasPriority == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
                     return;
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive == true && mainConfigureForm.skypeApp.AlarmOn == true)
@@ -150,6 +152,7 @@ namespace TalveVo
                 // of its flags set. The entry then falls back to SetFeatherLightFromStatus(currentAgentState), the same call the hasPriority
                 // override uses.
                 mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
             else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼄()) && isFinesseEnabled == true && isFinesseActive == false && currentAgentState.Equals(a.eg.뼆뼆()) == false)
             {
@@ -158,6 +161,7 @@ namespace TalveVo
                 if (hasPriority == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
                     return;
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive == true && mainConfigureForm.skypeApp.AlarmOn == true)
@@ -345,6 +349,12 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[Index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     return;
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.뽇 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                    return;
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView == true && mainConfigureForm.broadviewApp.뻽뽟 == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
@@ -367,6 +377,7 @@ namespace TalveVo
                 // This fallback is the same as the one in the isFinesseActive branch. If no app matched in
                 // either round, SetFeatherLightFromStatus(currentAgentState) is used. Here currentAgentState is known not to be the cleared value.
                 mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromStatus(currentAgentState);
             }
         }
 

@@ -468,8 +468,8 @@ namespace TalveVo
 			{
 			}
 			// This runs after the try block even when a step threw, so the device flag is cleared
-			// and every platform's light step below runs for the captured index (Teams', Genesys' and
-			// Genesys premium's, which take no index, over all lights).
+			// and every platform's light step below runs for the captured index (Teams', Genesys',
+			// Genesys premium's, Slack's and Bria's, which take no index, over all lights).
 			this.isUpdating = false;
 			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].sleep = false;
 			this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOffLight();
@@ -487,6 +487,8 @@ namespace TalveVo
 			this.mainForm.cxcloudApp.SendToDevice(this.selectedDeviceIndex);
 			this.mainForm.teamsServerApp.UpdateLorrenexDevices(this.selectedDeviceIndex);
 			this.mainForm.phubApp.LorrenexPhubSetting(this.selectedDeviceIndex);
+			this.mainForm.slackApp.UpdateDevices();
+			this.mainForm.briaApp.PresenceStatusChangedHandler();
 		}
 
 		internal void StopUpdate()

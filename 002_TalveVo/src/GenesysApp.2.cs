@@ -33,6 +33,7 @@ namespace TalveVo
                     // Every path that sends sets StatusChanged first. A light that matches none of the three
                     // outer tests is sent nothing and keeps its previous StatusChanged.
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                 }
                 else if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn) && bGenesysSettingsChanged)
                 {
@@ -41,6 +42,7 @@ namespace TalveVo
                     if (bAutomatedPresence)
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && (mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn))
                     {
@@ -137,6 +139,7 @@ namespace TalveVo
                         // No source qualified, so the agent's own status goes out. Once a source's
                         // flags drop, the next pass puts this light back on sGenesysMainStatus.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                 }
                 else if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾()) && bGenesysLoggedIn) && (!bGenesysSettingsChanged && !sGenesysMainStatus.Equals(a.eg.뼆뼆())))
@@ -148,6 +151,7 @@ namespace TalveVo
                     if (bAutomatedPresence)
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && (mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn))
                     {
@@ -313,6 +317,11 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && (mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -323,6 +332,7 @@ namespace TalveVo
                         // Same fallback for the case where bGenesysSettingsChanged is clear, reached only when both
                         // passes above found nothing.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetGenesysStatus(sGenesysMainStatus);
                     }
                 }
             }

@@ -110,6 +110,9 @@ namespace TalveVo
 						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].StopMusicPlay();
 						this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].SetVolumeMute();
 					}
+					// This runs after any colour-specific call above, including when the text
+					// matched none of them.
+					this.mainConfigureForm.aoLorrenexDevices[this.iSelectedRow].SetGenesysStatus(this.sGenesysMainStatus);
 				}
 				if (this.mainConfigureForm.bConfigurationEnabled)
 				{

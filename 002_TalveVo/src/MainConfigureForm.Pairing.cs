@@ -831,6 +831,7 @@ namespace TalveVo
                 {
                     slackApp.SaveSettings();
                 }
+                slackApp.UpdateDevices();
             }
             catch
             {

@@ -291,6 +291,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;

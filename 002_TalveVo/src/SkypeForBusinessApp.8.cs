@@ -32,6 +32,7 @@ namespace TalveVo
             if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(a.eg.뻽뼔()) && sfbActive)
             {
                 mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
             }
             else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && sfbActive && platformStatusState)
             {
@@ -40,6 +41,7 @@ namespace TalveVo
                 if (AlarmOn)
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                 {
@@ -129,6 +131,7 @@ namespace TalveVo
                 else
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
 
             }
@@ -139,6 +142,7 @@ namespace TalveVo
                 if (AlarmOn)
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                 {
@@ -290,6 +294,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -308,6 +317,7 @@ namespace TalveVo
                 else
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
             }
         }

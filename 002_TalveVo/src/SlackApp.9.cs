@@ -35,6 +35,7 @@ namespace TalveVo
                         presenceStatus = a.eg.뼆뼆();
                         뽒뽖 = a.eg.뼆뼆();
                         hasPriority = false;
+                        UpdateDevices();
                     }
 
         internal void ClearStatusCopyAndRefresh()
@@ -53,6 +54,7 @@ namespace TalveVo
                     presenceStatus = a.eg.뼆뼆();
                     뽒뽖 = a.eg.뼆뼆();
                     hasPriority = false;
+                    UpdateDevices();
                 }
 
         internal void UpdateBlynclightButton() => PrepareDevices();

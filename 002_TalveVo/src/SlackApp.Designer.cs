@@ -6,419 +6,347 @@ namespace TalveVo
 	{
 		internal void UpdateDeviceStatus()
 		{
-			if (뽒뼗 < 0)
+			if (selectedDeviceIndex < 0)
 			{
 				return;
 			}
-			int num = 뽒뼗;
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Equals(a.eg.뻽뼯()) && 뽒뼱)
+			int num = selectedDeviceIndex;
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Equals(a.eg.뻽뼯()) && isLoggedIn)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻾(뽒뽅);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].HandlePrimaryClientStatus(presenceStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼯()) && 뽒뼱 && 뽒뽉)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼯()) && isLoggedIn && isPrimary)
 			{
-				if (뽒뻷)
+				if (hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뻾(뽒뽅);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].HandlePrimaryClientStatus(presenceStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뽒)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뼹)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽒)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻶)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뽖)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽌)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽠)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뽏)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뻶(mainConfigureForm.뼳뼡.뽕뽋);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetFlowStatus(mainConfigureForm.flowApp.currentText);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뻤)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼛)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뽂)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뻢)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽗)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼒)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻢)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻲()) && mainConfigureForm.뼳뼒.뼶 && mainConfigureForm.뼳뼒.뻮)
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall)
 				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼤(mainConfigureForm.뼳뼒.뼔);
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
 					return;
 				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뽕)
-				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뽓(mainConfigureForm.뼳뼼.뽂뼭);
-					return;
-				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뻼)
-				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뼓(mainConfigureForm.뼳뼈.뻽뻣);
-					return;
-				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뽄)
-				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뻰(mainConfigureForm.뼳뼸.뼙뼜);
-					return;
-				}
-				if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뼨)
-				{
-					mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[num].뻵(mainConfigureForm.뼳뼚.뻶뽁);
-					return;
-				}
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻾(뽒뽅);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].HandlePrimaryClientStatus(presenceStatus);
 				return;
 			}
-			if (!mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼯()) || !뽒뼱 || 뽒뽉 || 뽒뽅.Equals(a.eg.뼆뼆()))
+			if (!mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼯()) || !isLoggedIn || isPrimary || presenceStatus.Equals(a.eg.뼆뼆()))
 			{
 				return;
 			}
-			if (뽒뻷)
+			if (hasPriority)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻾(뽒뽅);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].HandlePrimaryClientStatus(presenceStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뽒)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뼹)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽒)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻶)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뽖)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽌)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽠)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뽏)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻶(mainConfigureForm.뼳뼡.뽕뽋);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetFlowStatus(mainConfigureForm.flowApp.currentText);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뻤)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼛)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뽂)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뻢)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽗)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼒)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻢)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻲()) && mainConfigureForm.뼳뼒.뼶 && mainConfigureForm.뼳뼒.뻮)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼤(mainConfigureForm.뼳뼒.뼔);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뽕)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뻼)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뽄)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뼨)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뼻)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뻪)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽕)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻡)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뼃)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetFlowStatus(mainConfigureForm.flowApp.currentText);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽇)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽜)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뼸)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뻤)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻶(mainConfigureForm.뼳뼡.뽕뽋);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뽎)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뻻)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼊)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뼦)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뼡)
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode)
 			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
 				return;
 			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽠)
-			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뽘(mainConfigureForm.뼳뽗.뼤뼦);
-				return;
-			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼖)
-			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼞(mainConfigureForm.뼳뽁.뻽뽚);
-				return;
-			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻥)
-			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뽐(mainConfigureForm.뼳뻹.뽓뼉);
-				return;
-			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뻲()) && mainConfigureForm.뼳뼒.뼶 && mainConfigureForm.뼳뼒.뽇)
-			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼤(mainConfigureForm.뼳뼒.뼔);
-				return;
-			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뻻)
-			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뽓(mainConfigureForm.뼳뼼.뽂뼭);
-				return;
-			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뽟)
-			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뼓(mainConfigureForm.뼳뼈.뻽뻣);
-				return;
-			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뼞)
-			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻰(mainConfigureForm.뼳뼸.뼙뼜);
-				return;
-			}
-			if (mainConfigureForm.aoLorrenexDevices[num].뼓뻡.Contains(a.eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뽚)
-			{
-				mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-				mainConfigureForm.aoLorrenexDevices[num].뻵(mainConfigureForm.뼳뼚.뻶뽁);
-				return;
-			}
-			mainConfigureForm.aoLorrenexDevices[num].뼓뽘 = true;
-			mainConfigureForm.aoLorrenexDevices[num].뻾(뽒뽅);
+			mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+			mainConfigureForm.aoLorrenexDevices[num].HandlePrimaryClientStatus(presenceStatus);
 		}
 	}
 }

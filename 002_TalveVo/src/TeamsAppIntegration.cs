@@ -235,6 +235,10 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight( mainConfigureForm.broadsoftApp.lastStatus ) ;
 					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻲(  ) ) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed( mainConfigureForm.briaApp.PresenceStatusAndString ) ;
+					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼢(  ) ) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟 ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue( mainConfigureForm.broadviewApp.뻽뻣 ) ;

@@ -335,6 +335,11 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[index].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
                     {
                         mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;

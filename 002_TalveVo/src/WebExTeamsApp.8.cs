@@ -304,6 +304,11 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                         }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                        }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;

@@ -30,6 +30,7 @@ namespace TalveVo
                 // Every branch sets StatusChanged to true before the device call, and nothing in this method
                 // ever sets it back to false.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && zoomActive &&
@@ -40,6 +41,7 @@ namespace TalveVo
                 // fallback at the end of that half, so its only effect is to stop a service value
                 // from being shown. The zoomActive half never tests currentStatus against 뼆뼆().
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && zoomActive &&
@@ -159,6 +161,7 @@ namespace TalveVo
                 // has both flags set. The device then gets SetZoomStatus(currentStatus) even though other service values
                 // are in activeClients.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
@@ -172,6 +175,7 @@ namespace TalveVo
                 // device whose activeClients equals 뻽뽖() exactly, which the first branch already handled. As
                 // in the other half, IsPriority here shadows all service branches.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
@@ -427,6 +431,14 @@ namespace TalveVo
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
                 (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟))
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
@@ -455,6 +467,7 @@ namespace TalveVo
                 // Fallback of the zoomActive-false half. It still needs currentStatus to differ from 뼆뼆(), and when
                 // it does not, the method ends without any change to the device.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(currentStatus);
             }
         }
 

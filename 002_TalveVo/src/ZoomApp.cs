@@ -805,6 +805,7 @@ namespace TalveVo
                     // light.
                     if (currentStatus.Equals(statusOptions[row_idx]))
                     {
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetZoomStatus(currentStatus);
                     }
                 }
                 else
