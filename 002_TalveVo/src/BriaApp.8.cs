@@ -58,6 +58,11 @@ namespace TalveVo
                         // four places in step, or devices and the wired indicator will disagree.
                         mainConfigureForm.aoLorrenexDevices[e].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority) // QQR-1239 Add Trio C 
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼) // QQR-1240 Add Linx B
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -77,6 +82,11 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅())  && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒) // QQR-1245 Add Linx O
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽖())  && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority) // QQR-1246 Add Linx U
                     {
@@ -168,6 +178,11 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[e].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority) // QQR-1239 Add Trio C 
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼) // QQR-1240 Add Linx B
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -187,6 +202,11 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒) // QQR-1245 Add Linx O
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority) // QQR-1246 Add Linx U
                     {
@@ -257,6 +277,11 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[e].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference) // QQR-1239 Add Trio C 
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟) // QQR-1240 Add Linx B
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -276,6 +301,11 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻) // QQR-1245 Add Linx O
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive) // QQR-1246 Add Linx U
                     {

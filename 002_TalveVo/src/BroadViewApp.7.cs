@@ -45,6 +45,11 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.hasPriority == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.IsBusy == true)
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -64,6 +69,11 @@ namespace TalveVo
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && (mainConfigureForm.ciscoJabberCommApp.뼥뽒 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.IsPriority == true))
 					{
@@ -151,6 +161,11 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.hasPriority == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.IsBusy == true)
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -170,6 +185,11 @@ namespace TalveVo
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && (mainConfigureForm.ciscoJabberCommApp.뼥뽒 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.IsPriority == true))
 					{
@@ -241,6 +261,11 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.inConference == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.뽇 == true)
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -260,6 +285,11 @@ namespace TalveVo
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && (mainConfigureForm.ciscoJabberCommApp.뼥뼻 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.zoomActive == true))
 					{

@@ -46,6 +46,16 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(lastStatus);
                     return;
                 }
+                    // Each test needs three things: the device's activeClients contains that app's token, and
+                    // both flags on that app's settings group are set. The group's own value is
+                    // then passed to the matching apply method. Moving a test up or down changes
+                    // which colour wins when a device lists several apps.
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅())) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈) && (mainConfigureForm.ciscoJabberCommApp.뼥뽒))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        return;
+                    }
                 else
                 {
                     // Each test needs three things: the device's activeClients contains that app's token, and
@@ -86,6 +96,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮())) && (mainConfigureForm.skypeApphome.m_bEnabled) && (mainConfigureForm.skypeApphome.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽗))
@@ -174,6 +190,14 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(lastStatus);
                     return;
                 }
+                    // This list runs the same app order twice. This first pass tests each group's
+                    // first flag together with one second flag, for example 뼥뽒 for 뼳뻻.
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅())) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈) && (mainConfigureForm.ciscoJabberCommApp.뼥뽒))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        return;
+                    }
                 else
                 {
                     // This list runs the same app order twice. This first pass tests each group's
@@ -212,6 +236,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮())) && (mainConfigureForm.skypeApphome.m_bEnabled) && (mainConfigureForm.skypeApphome.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽗))
@@ -284,6 +314,16 @@ namespace TalveVo
                     // with a different second flag per group, for example 뼥뼻 instead of 뼥뽒.
                     // Because the first pass runs before it, a device whose apps qualify under
                     // both passes always takes its colour from the first pass.
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅())) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈) && (mainConfigureForm.ciscoJabberCommApp.뼥뼻))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        return;
+                    }
+                    // The second pass starts here. It tests the same tokens and first flags, but
+                    // with a different second flag per group, for example 뼥뼻 instead of 뼥뽒.
+                    // Because the first pass runs before it, a device whose apps qualify under
+                    // both passes always takes its colour from the first pass.
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖())) && (mainConfigureForm.zoomApp.isMonitoring) && (mainConfigureForm.zoomApp.zoomActive))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -318,6 +358,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮())) && (mainConfigureForm.skypeApphome.m_bEnabled) && (mainConfigureForm.skypeApphome.inConference))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽠))

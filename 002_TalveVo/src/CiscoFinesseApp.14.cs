@@ -51,6 +51,18 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[Index].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     return;
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.hasPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && mainConfigureForm.ciscoJabberCommApp.뼥뽒 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                    return;
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && mainConfigureForm.zoomApp.IsPriority == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
@@ -170,6 +182,18 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[Index].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     return;
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.hasPriority == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && mainConfigureForm.ciscoJabberCommApp.뼥뽒 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                    return;
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && mainConfigureForm.zoomApp.IsPriority == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
@@ -272,6 +296,18 @@ namespace TalveVo
                     // the flag that lets it through is different.
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[Index].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.inConference == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && mainConfigureForm.ciscoJabberCommApp.뼥뼻 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                     return;
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && mainConfigureForm.zoomApp.zoomActive == true)

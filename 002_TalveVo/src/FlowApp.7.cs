@@ -68,117 +68,10 @@ namespace TalveVo
                         // check that passes wins, so the order of the checks is the priority. For
                         // example, if activeClients holds both a.eg.뻽뼅() and a.eg.뻽뽖() and both flag pairs
                         // are true, only 뼙 runs and 뼜 is never called.
-                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority) {
+                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒) {
                             mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                         } else {
-                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting) {
-                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
-                            } else {
-                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority) {
-                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
-                                } else {
-                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall) {
-                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
-                                    } else {
-                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride) {
-                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                            mainConfigureForm.aoLorrenexDevices[indexDevice].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
-                                        } else {
-                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏) {
-                                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
-                                            } else {
-                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority) {
-                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
-                                                } else {
-                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕) {
-                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
-                                                    } else {
-                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority) {
-                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
-                                                        } else {
-                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn) {
-                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
-                                                            } else {
-                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂) {
-                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
-                                                                } else {
-                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗) {
-                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
-                                                                    } else {
-                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX) {
-                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
-                                                                        } else {
-                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy) {
-                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
-                                                                            } else {
-                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼) {
-                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
-                                                                                } else {
-                                                                                    // The checks keyed on a.eg.뼆뼾() and a.eg.뼆뻽() come
-                                                                                    // last, so they lose to every earlier key that also
-                                                                                    // matches.
-                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence) {
-                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
-                                                                                    } else {
-                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall) {
-                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
-                                                                                        } else {
-                                                                                            // Reached when no check above passes, including when
-                                                                                            // activeClients contains none of the listed keys. The device
-                                                                                            // still gets the same SetFlowStatus(currentText) call as in the
-                                                                                            // exact-match branch. Once this branch is entered,
-                                                                                            // it always ends in exactly one call.
-                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetFlowStatus(currentText);
-                                                                                        }
-                                                                                    }
-                                                                                }
-                                                                            }
-                                                                        }
-                                                                    }
-                                                                }
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
-                } else {
-                    // Same entry test as the branch above, but with isBusy false and one more
-                    // condition. When currentText equals a.eg.뼆뼆(), this branch is skipped and the method
-                    // returns with no call and StatusChanged unchanged. Even the fallback at the end is not
-                    // reached.
-                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼎()) && isEnabled && !isBusy && !currentText.Equals(a.eg.뼆뼆())) {
-                        // As in the branch above, hasPriority being true bypasses both rounds of per-key
-                        // checks.
-                        if (hasPriority) {
-                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetFlowStatus(currentText);
-                        } else {
-                            // First round. These are the same twenty-one checks in the same order
-                            // as in the branch above, with the same flag pairs and the same values
-                            // passed.
                             if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority) {
                                 mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
                                 mainConfigureForm.aoLorrenexDevices[indexDevice].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
@@ -223,112 +116,249 @@ namespace TalveVo
                                                                         mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
                                                                         mainConfigureForm.aoLorrenexDevices[indexDevice].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                                                                     } else {
-                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗) {
+                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority) {
                                                                             mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                                                                         } else {
-                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX) {
+                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗) {
                                                                                 mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                                                                             } else {
-                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy) {
+                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX) {
                                                                                     mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                                                                                 } else {
-                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼) {
+                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy) {
                                                                                         mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                                                                                     } else {
-                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence) {
+                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼) {
                                                                                             mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                                                                                         } else {
-                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall) {
+                                                                                            // The checks keyed on a.eg.뼆뼾() and a.eg.뼆뻽() come
+                                                                                            // last, so they lose to every earlier key that also
+                                                                                            // matches.
+                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence) {
                                                                                                 mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
                                                                                             } else {
-                                                                                                // Second round, run only when every first-round
-                                                                                                // check failed. Each check reuses the member's first
-                                                                                                // flag and the same value, but tests a different
-                                                                                                // second flag, here 뼳뻻.뼥뼻 instead of 뼳뻻.뼥뽒. Example:
-                                                                                                // 뼙뽈 is true, 뼥뽒 is false and 뼥뼻 is true. The first
-                                                                                                // round skips this key and 뼙(뼳뻻.뼥뼬) runs here, but
-                                                                                                // only if none of the other twenty first-round
-                                                                                                // checks passed. Any passing first-round check
-                                                                                                // outranks every second-round check.
-                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive) {
+                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall) {
                                                                                                     mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                                                                                                 } else {
-                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup) {
+                                                                                                    // Reached when no check above passes, including when
+                                                                                                    // activeClients contains none of the listed keys. The device
+                                                                                                    // still gets the same SetFlowStatus(currentText) call as in the
+                                                                                                    // exact-match branch. Once this branch is entered,
+                                                                                                    // it always ends in exactly one call.
+                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetFlowStatus(currentText);
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                } else {
+                    // Same entry test as the branch above, but with isBusy false and one more
+                    // condition. When currentText equals a.eg.뼆뼆(), this branch is skipped and the method
+                    // returns with no call and StatusChanged unchanged. Even the fallback at the end is not
+                    // reached.
+                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼎()) && isEnabled && !isBusy && !currentText.Equals(a.eg.뼆뼆())) {
+                        // As in the branch above, hasPriority being true bypasses both rounds of per-key
+                        // checks.
+                        if (hasPriority) {
+                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetFlowStatus(currentText);
+                        } else {
+                            // First round. These are the same twenty-one checks in the same order
+                            // as in the branch above, with the same flag pairs and the same values
+                            // passed.
+                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒) {
+                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                            } else {
+                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority) {
+                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                                } else {
+                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting) {
+                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                                    } else {
+                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority) {
+                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                                        } else {
+                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall) {
+                                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                                            } else {
+                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride) {
+                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                                                } else {
+                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏) {
+                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                                                    } else {
+                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority) {
+                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                                                        } else {
+                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕) {
+                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                                                            } else {
+                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority) {
+                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+                                                                } else {
+                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn) {
+                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                                                                    } else {
+                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂) {
+                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                                                                        } else {
+                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority) {
+                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                                                                            } else {
+                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗) {
+                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                                                                                } else {
+                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.broadsoftPBX) {
+                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                                                                                    } else {
+                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy) {
+                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                                                                                        } else {
+                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼) {
+                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                                                                                            } else {
+                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence) {
+                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                                                                                                } else {
+                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall) {
                                                                                                         mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                                                                                                     } else {
-                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall) {
+                                                                                                        // Second round, run only when every first-round
+                                                                                                        // check failed. Each check reuses the member's first
+                                                                                                        // flag and the same value, but tests a different
+                                                                                                        // second flag, here 뼳뻻.뼥뼻 instead of 뼳뻻.뼥뽒. Example:
+                                                                                                        // 뼙뽈 is true, 뼥뽒 is false and 뼥뼻 is true. The first
+                                                                                                        // round skips this key and 뼙(뼳뻻.뼥뼬) runs here, but
+                                                                                                        // only if none of the other twenty first-round
+                                                                                                        // checks passed. Any passing first-round check
+                                                                                                        // outranks every second-round check.
+                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻) {
                                                                                                             mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                                                                                                         } else {
-                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇) {
+                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive) {
                                                                                                                 mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                                                                                                             } else {
-                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary) {
+                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup) {
                                                                                                                     mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
+                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                                                                                                                 } else {
-                                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸) {
+                                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall) {
                                                                                                                         mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
+                                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
                                                                                                                     } else {
-                                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.isPrimary) {
+                                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇) {
                                                                                                                             mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
+                                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
                                                                                                                         } else {
-                                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뻻) {
+                                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary) {
                                                                                                                                 mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                                                                                                                             } else {
-                                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive) {
+                                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸) {
                                                                                                                                     mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
+                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetPureConnectStatus(mainConfigureForm.pureConnectApp.PureConnectUserStatus);
                                                                                                                                 } else {
-                                                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState) {
+                                                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.isPrimary) {
                                                                                                                                         mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
+                                                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].HandlePrimaryClientStatus(mainConfigureForm.slackApp.presenceStatus);
                                                                                                                                     } else {
-                                                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦) {
+                                                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뻻) {
                                                                                                                                             mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                                                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
                                                                                                                                         } else {
-                                                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠) {
+                                                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive) {
                                                                                                                                                 mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
+                                                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetFeatherLightFromStatus(mainConfigureForm.ciscoFinesseApp.currentAgentState);
                                                                                                                                             } else {
-                                                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet) {
+                                                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState) {
                                                                                                                                                     mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                                                                                                                                                 } else {
-                                                                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇) {
+                                                                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦) {
                                                                                                                                                         mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                                                                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                                                                                                                                                     } else {
-                                                                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟) {
+                                                                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference) {
                                                                                                                                                             mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                                                                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                                                                                                                                                         } else {
-                                                                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged) {
+                                                                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠) {
                                                                                                                                                                 mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                                                                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                                                                                                                                                             } else {
-                                                                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode) {
+                                                                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼴()) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet) {
                                                                                                                                                                     mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                                                                                                                                                                 } else {
-                                                                                                                                                                    // Both rounds failed. This is the same call as for
-                                                                                                                                                                    // an exact match or for hasPriority being true, so this
-                                                                                                                                                                    // branch also always ends in exactly one call.
-                                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
-                                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetFlowStatus(currentText);
+                                                                                                                                                                    if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇) {
+                                                                                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                                                                                                        mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                                                                                                                                                                    } else {
+                                                                                                                                                                        if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟) {
+                                                                                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                                                                                                            mainConfigureForm.aoLorrenexDevices[indexDevice].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                                                                                                                                                                        } else {
+                                                                                                                                                                            if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged) {
+                                                                                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                                                                                                                mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysStatus(mainConfigureForm.genesysApp.sGenesysMainStatus);
+                                                                                                                                                                            } else {
+                                                                                                                                                                                if (mainConfigureForm.aoLorrenexDevices[indexDevice].activeClients.Contains(a.eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode) {
+                                                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                                                                                                                                                                                } else {
+                                                                                                                                                                                    // Both rounds failed. This is the same call as for
+                                                                                                                                                                                    // an exact match or for hasPriority being true, so this
+                                                                                                                                                                                    // branch also always ends in exactly one call.
+                                                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].StatusChanged = true;
+                                                                                                                                                                                    mainConfigureForm.aoLorrenexDevices[indexDevice].SetFlowStatus(currentText);
+                                                                                                                                                                                }
+                                                                                                                                                                            }
+                                                                                                                                                                        }
+                                                                                                                                                                    }
                                                                                                                                                                 }
                                                                                                                                                             }
                                                                                                                                                         }

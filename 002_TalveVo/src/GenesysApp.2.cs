@@ -54,10 +54,24 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && (mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority))
+                    {
+                        // Sources are judged per light. This entry is tried when skypeApp failed for
+                        // this light, either because 뻽뼔() is not in its activeClients or because a skypeApp flag is
+                        // clear. Two lights with different keys can therefore show different
+                        // sources on the same pass.
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뻽()) && (mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && (mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority))
                     {
@@ -159,10 +173,20 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && (mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뻽()) && (mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && (mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority))
                     {
@@ -252,10 +276,20 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && (mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뻽()) && (mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && (mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive))
                     {

@@ -37,6 +37,19 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetPhubStatus(lightColor);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                {
+                    // Each test in this chain needs three things: activeClients must contain that app's
+                    // token, and both of that app's flags on mainConfigureForm must be true. Only
+                    // the first match in this fixed order is used. So when a light lists several
+                    // apps that are all ready, the one tested earlier wins. Reordering these
+                    // blocks changes which app a light shows.
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    // The app's current value is sent through that app's own method on the light,
+                    // not through 뽄. Each app block pairs its token, its two flags, its value
+                    // field and its method, and those four must stay matched.
+                    mainConfigureForm.aoLorrenexDevices[idx].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -66,6 +79,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
                 {
@@ -141,6 +159,13 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetPhubStatus(lightColor);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                {
+                    // The first pass over the apps uses the same pairs of flags as the branch
+                    // above, so a light lists apps in the same order in both branches.
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -170,6 +195,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
                 {
@@ -226,6 +256,20 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻)
+                {
+                    // This second pass is only reached when no app matched in the first pass. Each
+                    // app is tested again with the same first flag but a different second flag, so
+                    // the second flag alone decides between the two passes. It sends the same
+                    // value field through the same method as the first pass. For example, if an
+                    // app's first flag is true, its first-pass flag is false and this flag is
+                    // true, then the app is shown here, but only if no earlier app in either pass
+                    // matched.
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    // The order of this pass matches the order of the first pass. Keep both lists
+                    // in step when an app is added or removed.
+                    mainConfigureForm.aoLorrenexDevices[idx].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -255,6 +299,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)
                 {

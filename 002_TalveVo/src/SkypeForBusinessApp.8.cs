@@ -43,6 +43,13 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    // Each case passes the value stored on its own group, not currentText. Each also calls
+                    // its own device method.
+                    mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -97,6 +104,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
                 {
@@ -144,6 +156,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(currentText);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -199,6 +216,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -228,6 +250,13 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[i].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    // The value sent is the same group value used in the first pass. Only the
+                    // gating flag differs between the two passes.
+                    mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
                 {
@@ -283,6 +312,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference)
+                {
+                    mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)
                 {

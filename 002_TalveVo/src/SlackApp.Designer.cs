@@ -25,6 +25,12 @@ namespace TalveVo
 					mainConfigureForm.aoLorrenexDevices[num].HandlePrimaryClientStatus(presenceStatus);
 					return;
 				}
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+				{
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+					return;
+				}
 				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
 				{
 					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
@@ -85,6 +91,12 @@ namespace TalveVo
 					mainConfigureForm.aoLorrenexDevices[num].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
 					return;
 				}
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+				{
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+					return;
+				}
 				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
 				{
 					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
@@ -139,6 +151,12 @@ namespace TalveVo
 			{
 				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
 				mainConfigureForm.aoLorrenexDevices[num].HandlePrimaryClientStatus(presenceStatus);
+				return;
+			}
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+			{
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
 				return;
 			}
 			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
@@ -201,6 +219,12 @@ namespace TalveVo
 				mainConfigureForm.aoLorrenexDevices[num].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
 				return;
 			}
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+			{
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+				return;
+			}
 			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
 			{
 				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
@@ -241,6 +265,12 @@ namespace TalveVo
 			{
 				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
 				mainConfigureForm.aoLorrenexDevices[num].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
+				return;
+			}
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻)
+			{
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
 				return;
 			}
 			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
@@ -301,6 +331,12 @@ namespace TalveVo
 			{
 				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
 				mainConfigureForm.aoLorrenexDevices[num].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+				return;
+			}
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference)
+			{
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
 				return;
 			}
 			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)

@@ -69,6 +69,10 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus( mainConfigureForm.phubApp.lightColor ) ;
 					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼅(  ) ) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence( mainConfigureForm.ciscoJabberCommApp.jabberStatus ) ;
+					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼄(  ) ) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus( mainConfigureForm.ciscoFinesseApp.currentAgentState ) ;
@@ -76,6 +80,10 @@ namespace TalveVo
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼎(  ) ) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus( mainConfigureForm.flowApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻮(  ) ) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus( mainConfigureForm.skypeApphome.currentStatus ) ;
 					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼑(  ) ) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂 ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
@@ -147,6 +155,10 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus( mainConfigureForm.phubApp.lightColor ) ;
 					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼅(  ) ) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence( mainConfigureForm.ciscoJabberCommApp.jabberStatus ) ;
+					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼄(  ) ) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus( mainConfigureForm.ciscoFinesseApp.currentAgentState ) ;
@@ -154,6 +166,10 @@ namespace TalveVo
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼎(  ) ) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus( mainConfigureForm.flowApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻮(  ) ) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus( mainConfigureForm.skypeApphome.currentStatus ) ;
 					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼑(  ) ) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂 ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
@@ -215,6 +231,10 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus( mainConfigureForm.phubApp.lightColor ) ;
 					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼅(  ) ) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence( mainConfigureForm.ciscoJabberCommApp.jabberStatus ) ;
+					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼄(  ) ) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromStatus( mainConfigureForm.ciscoFinesseApp.currentAgentState ) ;
@@ -222,6 +242,10 @@ namespace TalveVo
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼎(  ) ) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetFlowStatus( mainConfigureForm.flowApp.currentText ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻮(  ) ) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus( mainConfigureForm.skypeApphome.currentStatus ) ;
 					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼑(  ) ) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦 ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;

@@ -93,6 +93,11 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
                         }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -102,6 +107,11 @@ namespace TalveVo
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                         }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
                         {
@@ -192,6 +202,11 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
                         }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -201,6 +216,11 @@ namespace TalveVo
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                         }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
                         {
@@ -279,6 +299,11 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
                         }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive)
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -288,6 +313,11 @@ namespace TalveVo
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                         }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦)
                         {

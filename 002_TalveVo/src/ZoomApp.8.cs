@@ -60,6 +60,13 @@ namespace TalveVo
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && zoomActive &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority))
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
@@ -112,6 +119,12 @@ namespace TalveVo
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂))
@@ -190,6 +203,14 @@ namespace TalveVo
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
                 (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority))
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
@@ -258,6 +279,14 @@ namespace TalveVo
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
@@ -335,6 +364,14 @@ namespace TalveVo
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
                 (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive))
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
@@ -403,6 +440,14 @@ namespace TalveVo
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
