@@ -478,6 +478,7 @@ namespace TalveVo
 			this.mainForm.skypeApphome.UpdateDeviceStatus(this.selectedDeviceIndex);
 			this.mainForm.ringCentralApp.뼾(this.selectedDeviceIndex);
 			this.mainForm.exchangeApp.ApplyStatusToDevice(this.selectedDeviceIndex);
+			this.mainForm.ivesApp.UpdateDeviceState(this.selectedDeviceIndex);
 			this.mainForm.ciscoJabberCommApp.UpdateDeviceStatus();
 			this.mainForm.zoomApp.UpdateDeviceLight(this.selectedDeviceIndex);
 			this.mainForm.teamsApp.fnDisplayAvailableTabsInGUI();
@@ -492,6 +493,7 @@ namespace TalveVo
 			this.mainForm.phubApp.LorrenexPhubSetting(this.selectedDeviceIndex);
 			this.mainForm.slackApp.UpdateDevices();
 			this.mainForm.briaApp.PresenceStatusChangedHandler();
+			this.mainForm.manualApp.뼾(this.selectedDeviceIndex);
 		}
 
 		internal void StopUpdate()

@@ -14,6 +14,7 @@ using System.Net.Sockets;
 using System.Security.AccessControl;
 
 using Blynclight;
+using DeskSign;
 
 namespace TalveVo
 {
@@ -27,6 +28,7 @@ namespace TalveVo
         public MainConfigureForm()
         {
             blynclightController = new BlynclightController();
+            deskSignController = new DeskSignController();
 
             autoCallRejectReadyStatus = true;
             computerLock = true;
@@ -87,6 +89,7 @@ namespace TalveVo
             phubApp = new PhubApp();
             briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
+            manualApp = new ManualApp();
             ciscoFinesseApp = new CiscoFinesseApp();
             flowApp = new FlowApp();
             spaceConnectApp = new SpaceConnectApp();
@@ -102,6 +105,7 @@ namespace TalveVo
             webexteamsApp = new WebExTeamsApp();
             configurationSettingsPureConnect = new ConfigurationSettingsPureConnect();
             pureConnectApp = new PureConnectApp();
+            talveVoIvesInterface = new TalveVoIvesInterface();
             skypeAddIn = new SkypeAddIn();
             pureConnectAddIn = new PureConnectAddIn();
             bitmapPath = string.Empty;
@@ -154,8 +158,11 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializeIvesComponent();
+            InitializeDeskSignComponent();
             InitializeCxcloudComponent();
             InitializePhubComponent();
+            InitializeManualComponent();
             InitializeSpaceConnectComponent();
 
             try
@@ -575,6 +582,12 @@ namespace TalveVo
             }
             catch (Exception) { }
 
+            try
+            {
+                SystemEvents.SessionSwitch += SystemEvents_SessionSwitch;
+            }
+            catch (Exception) { }
+
             contextMenuStripMain.Renderer = new MenuTextRenderer();
 
             // Any exception from UpgradeSettings is swallowed, so construction goes on with
@@ -608,6 +621,7 @@ namespace TalveVo
 
             skypeApp.mainConfigureForm = this;
             skypeApp.Initialize();
+            talveVoIvesInterface.mainForm = this;
             // The add-ins only receive the app they forward to. They get no Initialize call here.
             skypeAddIn.skypeForHomeApp = skypeApphome;
             skypeApphome.mainConfigureForm = this;
@@ -661,8 +675,11 @@ namespace TalveVo
             genesysPremiumApp.Initialize();
             LoadGenesysPremiumRegistrySettings();
             LoadGenesysPremiumConfigurationSettings();
+            deskSignApp = new DeskSignApp(this);
             lumenaHeadsetButtonInterface = new LumenaHeadsetButtonInterface(this);
             lumenaHeadsetButtonInterface.mainConfigureForm = this;
+            manualApp.mainConfigureForm = this;
+            manualApp.Initialize();
 
             // The loop runs MAX_NUM_RADIO_BUTTONS times over the array that GetAll returned for
             // that same count. It assumes GetAll fills every slot. A shorter array, or a null
@@ -702,6 +719,7 @@ namespace TalveVo
             BroadsoftPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             cbxLorrenexDevicesList.SelectedIndexChanged += SlackLightSelected;
             SlackPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            DeskSignPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             SpaceConnectPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
             // The Selected handler is attached before the first tab page is removed. The removal
@@ -934,6 +952,9 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // IVES starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            IvesPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // Cisco Jabber starts once the lights are listed: its grids take the first light listed.
             CiscoJabberPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
@@ -943,6 +964,10 @@ namespace TalveVo
             // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // The manual status starts once the lights are listed: it enables its page's controls and shows its status
+            // on the lights only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += ManualLightSelected;
+            ManualPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 
