@@ -83,6 +83,11 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽛())  && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢) // QQR-1244 Add Linx W
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅())  && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒) // QQR-1245 Add Linx O
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -203,6 +208,11 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢) // QQR-1244 Add Linx W
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒) // QQR-1245 Add Linx O
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -301,6 +311,11 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥) // QQR-1244 Add Linx W
+                    {
+                        mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[e].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻) // QQR-1245 Add Linx O
                     {

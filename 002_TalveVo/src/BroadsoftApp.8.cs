@@ -56,6 +56,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛())) && (mainConfigureForm.ivesApp.isEnabled) && (mainConfigureForm.ivesApp.뽓뻢))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                        return;
+                    }
                 else
                 {
                     // Each test needs three things: the device's activeClients contains that app's token, and
@@ -198,6 +204,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛())) && (mainConfigureForm.ivesApp.isEnabled) && (mainConfigureForm.ivesApp.뽓뻢))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                        return;
+                    }
                 else
                 {
                     // This list runs the same app order twice. This first pass tests each group's
@@ -318,6 +330,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛())) && (mainConfigureForm.ivesApp.isEnabled) && (mainConfigureForm.ivesApp.뽓뻥))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
                         return;
                     }
                     // The second pass starts here. It tests the same tokens and first flags, but

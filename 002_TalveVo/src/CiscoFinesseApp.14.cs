@@ -135,6 +135,12 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[Index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     return;
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled == true && mainConfigureForm.ivesApp.뽓뻢 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                    return;
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.IsBusy == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
@@ -266,6 +272,12 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[Index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     return;
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled == true && mainConfigureForm.ivesApp.뽓뻢 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                    return;
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.IsBusy == true)
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
@@ -383,6 +395,12 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[Index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    return;
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled == true && mainConfigureForm.ivesApp.뽓뻥 == true)
+                {
+                    mainConfigureForm.aoLorrenexDevices[Index].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[Index].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
                     return;
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[Index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.뽇 == true)

@@ -127,6 +127,12 @@ public partial class CxcloudApp
 				mainConfigureForm.aoLorrenexDevices[index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 				return;
 			}
+			if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
+			{
+				mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[index].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+				return;
+			}
 			if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
 			{
 				mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
@@ -264,6 +270,12 @@ public partial class CxcloudApp
 				mainConfigureForm.aoLorrenexDevices[index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 				return;
 			}
+			if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
+			{
+				mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[index].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+				return;
+			}
 			if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
 			{
 				mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
@@ -376,6 +388,12 @@ public partial class CxcloudApp
 			{
 				mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
 				mainConfigureForm.aoLorrenexDevices[index].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+				return;
+			}
+			if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥)
+			{
+				mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[index].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
 				return;
 			}
 			if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)

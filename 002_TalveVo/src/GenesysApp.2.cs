@@ -133,6 +133,11 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛()) && (mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && (mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -248,6 +253,11 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛()) && (mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && (mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -350,6 +360,11 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛()) && (mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && (mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇))
                     {

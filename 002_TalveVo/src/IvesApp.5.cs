@@ -43,6 +43,16 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestGreen(뽓뼉);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) &&
+                             mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                    {
+                        // Each app entry needs three things: activeClients holds that app's key from a.eg,
+                        // and both flags on the matching 뼳 object are true. The light then gets
+                        // that object's own value through its own write method. If a flag is
+                        // false, the entry is passed over and the next one is tried.
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) &&
                              mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                     {
@@ -51,6 +61,12 @@ namespace TalveVo
                         // a.eg.뻽뽖() but not a.eg.뻽뼅(). zoomApp.isMonitoring and zoomApp.IsPriority are both true. The 뼳뻻 entry
                         // fails on the key, so this light gets 뼜(zoomApp.currentStatus).
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) &&
+                             mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
                              mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
@@ -105,6 +121,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) &&
+                             mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) &&
                              mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
@@ -169,11 +191,26 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestGreen(뽓뼉);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) &&
+                             mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                    {
+                        // First pass. Each app entry is tested with the same second flag as in the
+                        // 뽓뻥 branch above. An app only reaches the second pass further down if
+                        // none of these entries matched.
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) &&
                              mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) &&
+                             mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
                              mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
@@ -229,6 +266,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) &&
+                             mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) &&
                              mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
                     {
@@ -271,11 +314,27 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) &&
+                             mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻)
+                    {
+                        // Second pass. The same apps are tested again with a different second flag
+                        // on each 뼳 object, for example 뼥뼻 instead of 뼥뽒. Any app that passes in
+                        // the first pass wins over every app in this pass, wherever it sits in the
+                        // list.
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) &&
                              mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) &&
+                             mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
                              mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall)
@@ -331,6 +390,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                     }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) &&
+                             mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                    }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) &&
                              mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)
                     {
@@ -348,6 +413,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                    }
+                    else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) &&
+                             mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)
+                    {
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                     }
                     else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) &&
                              mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)

@@ -45,6 +45,22 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[index].SetRequestGreen(뽓뼉);
                         }
+                            // Each test in this chain needs two things: the device's activeClients holds that
+                            // entry's a.eg token, and both flags on the matching mainConfigureForm
+                            // object are true. The first entry that passes decides the display, so
+                            // the order of the entries is their priority. For example, a device
+                            // linked to both 뻽뼅() and 뻽뽖() takes 뼙 from 뼳뻻 whenever 뼳뻻's two flags
+                            // hold. It reaches zoomApp only when they do not.
+                            if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼅())
+                                && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                            {
+                                mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                // Each entry passes its own object's value to a display method of
+                                // its own, here 뼳뻻.뼥뼬 to 뼙. When an entry is added or moved, its
+                                // token, its two flags, its method and its value must stay
+                                // together.
+                                mainConfigureForm.aoLorrenexDevices[index].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                            }
                         else {
                             // Each test in this chain needs two things: the device's activeClients holds that
                             // entry's a.eg token, and both flags on the matching mainConfigureForm
@@ -57,6 +73,12 @@ namespace TalveVo
                             {
                                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                 mainConfigureForm.aoLorrenexDevices[index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                            }
+                            else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽅())
+                                && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
+                            {
+                                mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                mainConfigureForm.aoLorrenexDevices[index].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                             }
                             else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼠())
                                 && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
@@ -111,6 +133,12 @@ namespace TalveVo
                             {
                                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                 mainConfigureForm.aoLorrenexDevices[index].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
+                            }
+                            else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻮())
+                                && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                            {
+                                mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                mainConfigureForm.aoLorrenexDevices[index].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
                             }
                             else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽇())
                                 && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
@@ -174,6 +202,15 @@ namespace TalveVo
                                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                 mainConfigureForm.aoLorrenexDevices[index].SetRequestGreen(뽓뼉);
                             }
+                                // This first run of entries uses the same tokens, flags and
+                                // display calls as the chain in the 뽓뻥 block. It keeps the same
+                                // priority order.
+                                if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼅())
+                                    && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                                }
                             else {
                                 // This first run of entries uses the same tokens, flags and
                                 // display calls as the chain in the 뽓뻥 block. It keeps the same
@@ -183,6 +220,12 @@ namespace TalveVo
                                 {
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                                }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽅())
+                                    && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                                 }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼠())
                                     && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
@@ -238,6 +281,12 @@ namespace TalveVo
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                                 }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻮())
+                                    && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                                }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽇())
                                     && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
                                 {
@@ -280,11 +329,23 @@ namespace TalveVo
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetGenesysPremiumStatus(mainConfigureForm.genesysPremiumApp.currentLightStatus);
                                 }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼅())
+                                    && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                                }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽖())
                                     && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
                                 {
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                                }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽅())
+                                    && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                                 }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼠())
                                     && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall)
@@ -340,6 +401,12 @@ namespace TalveVo
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                                 }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻮())
+                                    && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                                }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽇())
                                     && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)
                                 {
@@ -357,6 +424,12 @@ namespace TalveVo
                                 {
                                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                     mainConfigureForm.aoLorrenexDevices[index].SetFlowStatus(mainConfigureForm.flowApp.currentText);
+                                }
+                                else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻲())
+                                    && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)
+                                {
+                                    mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
+                                    mainConfigureForm.aoLorrenexDevices[index].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                                 }
                                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼢())
                                     && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)

@@ -95,6 +95,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -211,6 +216,11 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                 }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
@@ -314,6 +324,11 @@ namespace TalveVo
                 {
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                }
+                else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥)
+                {
+                    mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[idx].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
                 }
                 else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
                 {

@@ -109,6 +109,12 @@ namespace TalveVo
 					mainConfigureForm.aoLorrenexDevices[num].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 					return;
 				}
+				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
+				{
+					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[num].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+					return;
+				}
 				if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
 				{
 					mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
@@ -237,6 +243,12 @@ namespace TalveVo
 				mainConfigureForm.aoLorrenexDevices[num].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 				return;
 			}
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
+			{
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+				return;
+			}
 			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
 			{
 				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
@@ -349,6 +361,12 @@ namespace TalveVo
 			{
 				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
 				mainConfigureForm.aoLorrenexDevices[num].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+				return;
+			}
+			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥)
+			{
+				mainConfigureForm.aoLorrenexDevices[num].StatusChanged = true;
+				mainConfigureForm.aoLorrenexDevices[num].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
 				return;
 			}
 			if (mainConfigureForm.aoLorrenexDevices[num].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)

@@ -97,6 +97,10 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight( mainConfigureForm.broadsoftApp.lastStatus ) ;
 					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽛(  ) ) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen( mainConfigureForm.ivesApp.뽓뼉 ) ;
+					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻲(  ) ) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed( mainConfigureForm.briaApp.PresenceStatusAndString ) ;
@@ -183,6 +187,10 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight( mainConfigureForm.broadsoftApp.lastStatus ) ;
 					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽛(  ) ) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen( mainConfigureForm.ivesApp.뽓뼉 ) ;
+					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻲(  ) ) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed( mainConfigureForm.briaApp.PresenceStatusAndString ) ;
@@ -258,6 +266,10 @@ namespace TalveVo
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뼴(  ) ) && mainConfigureForm.broadsoftApp.broadsoftConnected && mainConfigureForm.broadsoftApp.cloudConnet ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight( mainConfigureForm.broadsoftApp.lastStatus ) ;
+					}
+					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뽛(  ) ) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥 ) {
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen( mainConfigureForm.ivesApp.뽓뼉 ) ;
 					}
 					else if ( mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains( a.eg.뻽뻲(  ) ) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇 ) {
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true ;

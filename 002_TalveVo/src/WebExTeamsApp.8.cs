@@ -128,6 +128,11 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                         }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                        }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -237,6 +242,11 @@ namespace TalveVo
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
                         }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                        }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy)
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
@@ -333,6 +343,11 @@ namespace TalveVo
                         {
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+                        }
+                        else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥)
+                        {
+                            mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
+                            mainConfigureForm.aoLorrenexDevices[e].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
                         }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.뽇)
                         {

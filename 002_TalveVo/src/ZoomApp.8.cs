@@ -145,6 +145,12 @@ namespace TalveVo
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring && zoomActive &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy))
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
@@ -315,6 +321,14 @@ namespace TalveVo
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
                 (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria && mainConfigureForm.briaApp.IsBusy))
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
@@ -472,6 +486,14 @@ namespace TalveVo
             {
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
+            }
+            else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
+                && !zoomActive &&
+                (!currentStatus.Equals(a.eg.뼆뼆())) &&
+                (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥))
+            {
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+                mainConfigureForm.aoLorrenexDevices[deviceIndex].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
             }
             else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) && isMonitoring
                 && !zoomActive &&
