@@ -170,7 +170,6 @@ namespace TalveVo
             // Old and current are both set to the off state, so the next presence that arrives
             // counts as a change and is sent to the devices.
             PresenceStatusAndStringOld = PresenceStatusAndString;
-            PresenceStatusChangedHandler();
             Console.WriteLine(MainConfigureForm.LOG_BRIA_CONNECTION_CLOSED);
         }
         private void connectionClosedHandler(object sender, EventArgs e)
@@ -188,7 +187,6 @@ namespace TalveVo
             PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
             IsBusy = false;
             PresenceStatusAndStringOld = PresenceStatusAndString;
-            PresenceStatusChangedHandler();
             Console.WriteLine(MainConfigureForm.LOG_BRIA_CONNECTION_CLOSED);
         }
 
@@ -423,7 +421,6 @@ namespace TalveVo
                         IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(AVAILABLE_GREEN_COMMAND))
@@ -433,7 +430,6 @@ namespace TalveVo
                         IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(BUSY_RED_COMMAND))
@@ -443,7 +439,6 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(INCALL_1_BINK_COMMAND))
@@ -453,7 +448,6 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(DND_BLUE_COMMAND))
@@ -463,7 +457,6 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(RINGING_COMMAND))
@@ -473,7 +466,6 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(ON_HOLD_COMMAND))
@@ -483,7 +475,6 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(ONLINE_VISUAL_OFF_COMMAND))
@@ -493,7 +484,6 @@ namespace TalveVo
                         IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
-                            PresenceStatusChangedHandler();
                         }
                     }
                 }
