@@ -45,6 +45,11 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.hasPriority == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.IsBusy == true)
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -65,15 +70,40 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled == true && mainConfigureForm.ivesApp.뽓뻢 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && (mainConfigureForm.ciscoJabberCommApp.뼥뽒 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.IsPriority == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && (mainConfigureForm.cxcloudApp.inMeeting == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && (mainConfigureForm.phubApp.hasPriority == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && (mainConfigureForm.teamsApp.OnCall == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && (mainConfigureForm.teamsServerApp.teamsOverride == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뽏 == true))
 					{
@@ -136,6 +166,11 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.hasPriority == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.IsBusy == true)
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -156,15 +191,40 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled == true && mainConfigureForm.ivesApp.뽓뻢 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && (mainConfigureForm.ciscoJabberCommApp.뼥뽒 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.IsPriority == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && (mainConfigureForm.cxcloudApp.inMeeting == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && (mainConfigureForm.phubApp.hasPriority == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && (mainConfigureForm.teamsApp.OnCall == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && (mainConfigureForm.teamsServerApp.teamsOverride == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뽏 == true))
 					{
@@ -211,6 +271,16 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled == true && mainConfigureForm.skypeApphome.inConference == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()) && mainConfigureForm.briaApp.bIsConnectedToBria == true && mainConfigureForm.briaApp.뽇 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 == true && mainConfigureForm.ringCentralApp.뼬뼦 == true)
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -226,15 +296,40 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(mainConfigureForm.broadsoftApp.lastStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled == true && mainConfigureForm.ivesApp.뽓뻥 == true)
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 == true && (mainConfigureForm.ciscoJabberCommApp.뼥뼻 == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring == true && (mainConfigureForm.zoomApp.zoomActive == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
 					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration == true && (mainConfigureForm.cxcloudApp.confluenceSetup == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled == true && (mainConfigureForm.phubApp.isOnCall == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled == true && (mainConfigureForm.teamsApp.뼀뽇 == true))
 					{
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+					}
+					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected == true && (mainConfigureForm.teamsServerApp.teamsPrimary == true))
+					{
+						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+						mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected == true && (mainConfigureForm.pureConnectApp.뻡뼸 == true))
 					{

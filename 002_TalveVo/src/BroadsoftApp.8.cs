@@ -46,6 +46,22 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(lastStatus);
                     return;
                 }
+                    // Each test needs three things: the device's activeClients contains that app's token, and
+                    // both flags on that app's settings group are set. The group's own value is
+                    // then passed to the matching apply method. Moving a test up or down changes
+                    // which colour wins when a device lists several apps.
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅())) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈) && (mainConfigureForm.ciscoJabberCommApp.뼥뽒))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛())) && (mainConfigureForm.ivesApp.isEnabled) && (mainConfigureForm.ivesApp.뽓뻢))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                        return;
+                    }
                 else
                 {
                     // Each test needs three things: the device's activeClients contains that app's token, and
@@ -56,6 +72,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅())) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration) && (mainConfigureForm.cxcloudApp.inMeeting))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎())) && (mainConfigureForm.flowApp.isEnabled) && (mainConfigureForm.flowApp.hasPriority))
@@ -82,16 +104,34 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮())) && (mainConfigureForm.skypeApphome.m_bEnabled) && (mainConfigureForm.skypeApphome.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽗))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠())) && (mainConfigureForm.phubApp.isEnabled) && (mainConfigureForm.phubApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.OnCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱())) && (mainConfigureForm.teamsServerApp.teamsConnected) && (mainConfigureForm.teamsServerApp.teamsOverride))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃())) && (mainConfigureForm.pureConnectApp.bPureConnectConnected) && (mainConfigureForm.pureConnectApp.뻡뽏))
@@ -116,6 +156,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢())) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView) && (mainConfigureForm.broadviewApp.뻽뻼))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾())) && (mainConfigureForm.genesysApp.bGenesysLoggedIn) && (mainConfigureForm.genesysApp.bAutomatedPresence))
@@ -150,6 +196,20 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[i].UpdateStatusLight(lastStatus);
                     return;
                 }
+                    // This list runs the same app order twice. This first pass tests each group's
+                    // first flag together with one second flag, for example 뼥뽒 for 뼳뻻.
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅())) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈) && (mainConfigureForm.ciscoJabberCommApp.뼥뽒))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛())) && (mainConfigureForm.ivesApp.isEnabled) && (mainConfigureForm.ivesApp.뽓뻢))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                        return;
+                    }
                 else
                 {
                     // This list runs the same app order twice. This first pass tests each group's
@@ -158,6 +218,12 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅())) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration) && (mainConfigureForm.cxcloudApp.inMeeting))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎())) && (mainConfigureForm.flowApp.isEnabled) && (mainConfigureForm.flowApp.hasPriority))
@@ -184,16 +250,34 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮())) && (mainConfigureForm.skypeApphome.m_bEnabled) && (mainConfigureForm.skypeApphome.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽗))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠())) && (mainConfigureForm.phubApp.isEnabled) && (mainConfigureForm.phubApp.hasPriority))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.OnCall))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱())) && (mainConfigureForm.teamsServerApp.teamsConnected) && (mainConfigureForm.teamsServerApp.teamsOverride))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃())) && (mainConfigureForm.pureConnectApp.bPureConnectConnected) && (mainConfigureForm.pureConnectApp.뻡뽏))
@@ -220,6 +304,12 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢())) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView) && (mainConfigureForm.broadviewApp.뻽뻼))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾())) && (mainConfigureForm.genesysApp.bGenesysLoggedIn) && (mainConfigureForm.genesysApp.bAutomatedPresence))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -236,10 +326,32 @@ namespace TalveVo
                     // with a different second flag per group, for example 뼥뼻 instead of 뼥뽒.
                     // Because the first pass runs before it, a device whose apps qualify under
                     // both passes always takes its colour from the first pass.
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅())) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈) && (mainConfigureForm.ciscoJabberCommApp.뼥뼻))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛())) && (mainConfigureForm.ivesApp.isEnabled) && (mainConfigureForm.ivesApp.뽓뻥))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestGreen(mainConfigureForm.ivesApp.뽓뼉);
+                        return;
+                    }
+                    // The second pass starts here. It tests the same tokens and first flags, but
+                    // with a different second flag per group, for example 뼥뼻 instead of 뼥뽒.
+                    // Because the first pass runs before it, a device whose apps qualify under
+                    // both passes always takes its colour from the first pass.
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖())) && (mainConfigureForm.zoomApp.isMonitoring) && (mainConfigureForm.zoomApp.zoomActive))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽅())) && (mainConfigureForm.cxcloudApp.bsPresenceIntegration) && (mainConfigureForm.cxcloudApp.confluenceSetup))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPresenceStatus(mainConfigureForm.cxcloudApp.currentStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎())) && (mainConfigureForm.flowApp.isEnabled) && (mainConfigureForm.flowApp.isBusy))
@@ -266,16 +378,34 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].SetRingCentralStatus(mainConfigureForm.ringCentralApp.뼬뼭);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮())) && (mainConfigureForm.skypeApphome.m_bEnabled) && (mainConfigureForm.skypeApphome.inConference))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetSkypeForHomeStatus(mainConfigureForm.skypeApphome.currentStatus);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇())) && (mainConfigureForm.exchangeApp.뼥뼑) && (mainConfigureForm.exchangeApp.뼤뽠))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetExchangeStatus(mainConfigureForm.exchangeApp.뼤뼦);
                         return;
                     }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼠())) && (mainConfigureForm.phubApp.isEnabled) && (mainConfigureForm.phubApp.isOnCall))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetPhubStatus(mainConfigureForm.phubApp.lightColor);
+                        return;
+                    }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷())) && (mainConfigureForm.teamsApp.Enabled) && (mainConfigureForm.teamsApp.뼀뽇))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetTeamsStatus(mainConfigureForm.teamsApp.sCurrentActivityStatus);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱())) && (mainConfigureForm.teamsServerApp.teamsConnected) && (mainConfigureForm.teamsServerApp.teamsPrimary))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].UpdatePresence(mainConfigureForm.teamsServerApp.teamsStatus);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃())) && (mainConfigureForm.pureConnectApp.bPureConnectConnected) && (mainConfigureForm.pureConnectApp.뻡뼸))
@@ -294,6 +424,18 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].UpdateSecondaryPresence(mainConfigureForm.webexteamsApp.onCallStateText);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲())) && (mainConfigureForm.briaApp.bIsConnectedToBria) && (mainConfigureForm.briaApp.뽇))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestRed(mainConfigureForm.briaApp.PresenceStatusAndString);
+                        return;
+                    }
+                    if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢())) && (mainConfigureForm.broadviewApp.bIsConnectedToBroadView) && (mainConfigureForm.broadviewApp.뻽뽟))
+                    {
+                        mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
+                        mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(mainConfigureForm.broadviewApp.뻽뻣);
                         return;
                     }
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼆뼾())) && (mainConfigureForm.genesysApp.bGenesysLoggedIn) && (mainConfigureForm.genesysApp.bGenesysSettingsChanged))

@@ -982,6 +982,7 @@ namespace TalveVo
                 {
                     slackApp.SaveSettings();
                 }
+                slackApp.UpdateDevices();
             }
             catch
             {
