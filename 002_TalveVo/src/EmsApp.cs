@@ -173,7 +173,7 @@ namespace TalveVo
 				if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 				{
 
-					bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+					bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 				}
 
 				if (!bEmsConnectionOk)
@@ -233,7 +233,7 @@ namespace TalveVo
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
 
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -263,7 +263,7 @@ namespace TalveVo
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
 
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -282,7 +282,7 @@ namespace TalveVo
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
 
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -343,7 +343,7 @@ namespace TalveVo
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
 
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -444,7 +444,7 @@ namespace TalveVo
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
 
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -475,7 +475,7 @@ namespace TalveVo
 			{
 				if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 				{
-					bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+					bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 				}
 
 				if (!bEmsConnectionOk)
@@ -489,12 +489,12 @@ namespace TalveVo
 				m_RoomId = Strings.empty();
 
 				// With no device chosen yet, the first of the connected devices is used.
-				if (nSelectedDeviceIndex == -1 && mainConfigureForm!.m_nTotalDevice > 0)
+				if (nSelectedDeviceIndex == -1 && mainConfigureForm!.iNumberOfLorrenexDevices > 0)
 				{
 					nSelectedDeviceIndex = 0;
 				}
 
-				ulong usageId = mainConfigureForm!.m_DeviceManager.GetDeviceUniqueId(nSelectedDeviceIndex);
+				ulong usageId = mainConfigureForm!.blynclightController.GetDeviceUniqueId(nSelectedDeviceIndex);
 
 				// A unique id of 0 is treated as no device: the room labels are hidden and the
 				// connection hint is shown.
@@ -547,7 +547,7 @@ namespace TalveVo
 			LogFunctionInformation(Strings.getBookingInformations());
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -603,7 +603,7 @@ namespace TalveVo
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
 
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -623,7 +623,7 @@ namespace TalveVo
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
 
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -642,11 +642,11 @@ namespace TalveVo
 
 			try
 			{
-				if (nSelectedDeviceIndex == -1 && mainConfigureForm!.m_nTotalDevice > 0)
+				if (nSelectedDeviceIndex == -1 && mainConfigureForm!.iNumberOfLorrenexDevices > 0)
 				{
 					nSelectedDeviceIndex = 0;
 				}
-				ulong usageId = mainConfigureForm!.m_DeviceManager.GetDeviceUniqueId(nSelectedDeviceIndex);
+				ulong usageId = mainConfigureForm!.blynclightController.GetDeviceUniqueId(nSelectedDeviceIndex);
 				// The room id is looked up from the device only if GetDeviceInformationAll has not
 				// already set it. Without a room there is nothing to book, so the method stops.
 				if (string.IsNullOrEmpty(m_RoomId))
@@ -805,7 +805,7 @@ namespace TalveVo
 				if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 				{
 
-					bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+					bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 				}
 
 				if (!bEmsConnectionOk)
@@ -859,7 +859,7 @@ namespace TalveVo
 			if (!m_EmsPlatformServicesApi.CheckEmsPlatformServicesStatus())
 			{
 
-				bEmsConnectionOk = mainConfigureForm!.m_BaseConnectorConfigureForm.ConnectToEmsPlatformServices();
+				bEmsConnectionOk = mainConfigureForm!.connectionsForm.ConnectToEmsPlatformServices();
 			}
 
 			if (!bEmsConnectionOk)
@@ -868,11 +868,11 @@ namespace TalveVo
 			}
 
 			mainConfigureForm!.StatusText.Text = Localization.GetLocalizedString(Strings.lastEmsCall()) + Strings.doublePoint() + webPageData;
-			mainConfigureForm.NotifyIcon_lorrenex.BalloonTipText = webPageData;
+			mainConfigureForm.notifyIcon.BalloonTipText = webPageData;
 			// The balloon shows for 5000 ms. The text is set before the call and cleared right
 			// after it, because ShowBalloonTip needs non-empty text at the moment it is called.
-			mainConfigureForm.NotifyIcon_lorrenex.ShowBalloonTip(5000);
-			mainConfigureForm.NotifyIcon_lorrenex.BalloonTipText = Strings.empty();
+			mainConfigureForm.notifyIcon.ShowBalloonTip(5000);
+			mainConfigureForm.notifyIcon.BalloonTipText = Strings.empty();
 		}
 
 		private void ShowCreateBookingFormVisible()

@@ -86,6 +86,7 @@ namespace TalveVo
             briaApp = new BriaApp();
             broadviewApp = new BroadViewApp();
             ciscoFinesseApp = new CiscoFinesseApp();
+            emsApp = new EmsApp();
             flowApp = new FlowApp();
             flowAppWrapper = new FlowAppWrapper();
             slackApp = new SlackApp();
@@ -144,6 +145,7 @@ namespace TalveVo
             InitializeRingCentralComponent();
             InitializeFlowComponent();
             InitializeBroadViewComponent();
+            InitializeEmsComponent();
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeDevicesComponent();
@@ -624,6 +626,8 @@ namespace TalveVo
             flowAppWrapper.m_pFlowApp = flowApp;
             ciscoFinesseApp.mainConfigureForm = this;
             ciscoFinesseApp.Initialize();
+            emsApp.mainConfigureForm = this;
+            emsApp.Initialize();
 
             // Genesys, Genesys Premium, the desk sign and the headset interface take the form in
             // their constructors. Because of that they are created here, after the other
@@ -908,6 +912,9 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // EMS starts once the lights are listed: its page shows the chosen light's room and booking.
+            cbxLorrenexDevicesList.SelectedIndexChanged += EmsLightSelected;
+            EmsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The platform chosen last is applied to the lights once they are listed (as its page choice does).
             PairingPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
 

@@ -139,6 +139,80 @@ namespace TalveVo
 			this.broadViewHotKeysForm.BringToFront();
 		}
 
+		/// <summary>
+		/// Only checks that the hours text parses as an int. Zero and negative values pass.
+		/// </summary>
+		void SaveBookingSettingsButtonClick(object sender, EventArgs args)
+		{
+			try
+			{
+				int.Parse(this.TextBoxDefaultBookingHours.Text);
+			}
+			catch (Exception)
+			{
+				MessageBox.Show(Localization.GetLocalizedString(StringTable.InvalidBookingHoursMessage()), Localization.GetLocalizedString(StringTable.MessageBoxTitle()), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+				return;
+			}
+			this.SaveBookingSettings();
+		}
+
+		/// <summary>
+		/// Callable without the UI check. If the text does not parse, 0 is saved as the default
+		/// booking hours.
+		/// </summary>
+		internal void SaveBookingSettings()
+		{
+			// Same WaitOne, Reset and Set gate as in SaveHotkeysButtonClick, shared so that two
+			// saves do not overlap.
+			this.mutexObject.WaitOne();
+			this.mutexObject.Reset();
+			int defaultBookingHours = 0;
+			try
+			{
+				defaultBookingHours = int.Parse(this.TextBoxDefaultBookingHours.Text);
+			}
+			catch (Exception)
+			{
+			}
+			EmsSettings.Default.DefaultBookingHours = defaultBookingHours;
+			EmsSettings.Default.DisplayBookingFormOnCheckIn = this.CheckBoxDisplayBookingFormOnCheckIn.Checked;
+			EmsSettings.Default.EndBookingOnDeviceDisconnect = this.CheckBoxEndBookingOnDeviceDisconnect.Checked;
+			EmsSettings.Default.Save();
+			this.mutexObject.Set();
+		}
+
+		void DeviceComboSelectedIndexChanged(object sender, EventArgs args)
+		{
+			// Items at or beyond iNumberOfLorrenexDevices are extra entries, and the no-device entry hides the
+			// identify button. A negative SelectedIndex shows the button but leaves the selected
+			// device unchanged.
+			if (this.cbxLorrenexDevicesList.SelectedIndex >= this.iNumberOfLorrenexDevices && this.cbxLorrenexDevicesList.SelectedItem.ToString() == StringTable.NoDeviceItemText())
+			{
+				this.identifyDeviceButton.Visible = false;
+				return;
+			}
+			this.identifyDeviceButton.Visible = true;
+			int selectedIndex = this.cbxLorrenexDevicesList.SelectedIndex;
+			if (selectedIndex >= 0)
+			{
+				this.emsApp.nSelectedDeviceIndex = selectedIndex;
+			}
+		}
+
+		/// <summary>
+		/// Does nothing when no device is attached. The combo index is used directly as the index
+		/// into aoLorrenexDevices.
+		/// </summary>
+		void IdentifyDeviceButtonClick(object sender, EventArgs args)
+		{
+			if (this.iNumberOfLorrenexDevices <= 0)
+			{
+				return;
+			}
+			int selectedIndex = this.cbxLorrenexDevicesList.SelectedIndex;
+			this.IdentifyDevice(selectedIndex);
+		}
+
         /// <summary>
         /// identifyDeviceIndex is a single field shared with the worker thread, so a second
         /// identify that starts before the first ends redirects both to the new device.

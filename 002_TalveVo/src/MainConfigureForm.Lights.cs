@@ -91,6 +91,8 @@ namespace TalveVo
                 aoLorrenexDevices[s].activeClients = GetApplicationDevice(s);
             }
             FillDeviceLists();
+            // EMS books the room of a light plugged in and ends the booking of one pulled out (issue 63).
+            EmsLightsScanned();
         }
 
         internal void BlyncDeviceDisconnect()

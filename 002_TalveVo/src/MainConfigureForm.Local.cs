@@ -93,6 +93,7 @@ namespace TalveVo
         internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
         internal BriaApp briaApp;
+        internal EmsApp emsApp;
         internal FlowApp flowApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;

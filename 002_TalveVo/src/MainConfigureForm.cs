@@ -1728,6 +1728,7 @@ namespace TalveVo
             GenesysPremiumPlatformChosen(e.TabPage.Name);
             FinessePlatformChosen(e.TabPage.Name);
             BroadViewPlatformChosen(e.TabPage.Name);
+            EmsPlatformChosen(e.TabPage.Name);
             BroadsoftPlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);

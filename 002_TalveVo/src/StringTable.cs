@@ -40,5 +40,8 @@ namespace TalveVo
         internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
         internal static string PingHost() { return nameof(PingHost); }
         internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
+        // MainConfigureForm.29.cs, the EMS page (issue 63)
+        internal static string InvalidBookingHoursMessage() { return nameof(InvalidBookingHoursMessage); }
+        internal static string NoDeviceItemText() { return nameof(NoDeviceItemText); }
     }
 }
