@@ -150,6 +150,8 @@ namespace TalveVo
             InitializePairingComponent();
             InitializeDevicesComponent();
             InitializeSlackComponent();
+            InitializeCxcloudComponent();
+            InitializePhubComponent();
 
             try
             {
@@ -614,6 +616,9 @@ namespace TalveVo
             cxcloudApp.Initialize();
             phubApp.mainConfigureForm = this;
             phubApp.Initialize();
+            뻽뼤();
+            뻽뽐();
+            cbxLorrenexDevicesList.SelectedIndexChanged += PhubLightSelected;
             broadviewApp.mainConfigureForm = this;
             broadviewApp.Initialize();
             ivesApp.mainConfigureForm = this;
@@ -912,6 +917,13 @@ namespace TalveVo
             // lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += RingCentralLightSelected;
             RingCentralPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // CX cloud starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            cbxLorrenexDevicesList.SelectedIndexChanged += CxcloudLightSelected;
+            CxcloudPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
+            // only when lights are present.
+            PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // EMS starts once the lights are listed: its page shows the chosen light's room and booking.
             cbxLorrenexDevicesList.SelectedIndexChanged += EmsLightSelected;
             EmsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);

@@ -1731,7 +1731,9 @@ namespace TalveVo
             EmsPlatformChosen(e.TabPage.Name);
             BroadsoftPlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
+            CxcloudPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
+            PhubPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
         }
