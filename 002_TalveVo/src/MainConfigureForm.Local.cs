@@ -95,6 +95,7 @@ namespace TalveVo
         internal BriaApp briaApp;
         internal EmsApp emsApp;
         internal FlowApp flowApp;
+        internal SpaceConnectApp spaceConnectApp;
         internal SlackApp slackApp;
         internal ConfigurationSettingsPureConnect configurationSettingsPureConnect = null;
         internal PureConnectApp pureConnectApp;
