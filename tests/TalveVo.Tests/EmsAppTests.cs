@@ -40,6 +40,8 @@ namespace TalveVo.Tests
 
         public void Dispose()
         {
+            // The booking window a test opened is closed with the main window.
+            form?.emsApp.emsBookingForm.Dispose();
             form?.Dispose();
             server.Dispose();
             TalveVo.Properties.Settings.Default.Reset();
