@@ -1723,6 +1723,7 @@ namespace TalveVo
             WebExTeamsPlatformChosen(e.TabPage.Name);
             PureConnectPlatformChosen(e.TabPage.Name);
             SkypeForBusinessPlatformChosen(e.TabPage.Name);
+            SkypeForHomePlatformChosen(e.TabPage.Name);
             ZoomPlatformChosen(e.TabPage.Name);
             BriaPlatformChosen(e.TabPage.Name);
             GenesysPremiumPlatformChosen(e.TabPage.Name);
@@ -1733,6 +1734,7 @@ namespace TalveVo
             RingCentralPlatformChosen(e.TabPage.Name);
             CxcloudPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
+            CiscoJabberPlatformChosen(e.TabPage.Name);
             PhubPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);

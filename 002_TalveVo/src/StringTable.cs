@@ -5,7 +5,9 @@ namespace TalveVo
     /// and fonts, the separator of the stored list of custom statuses and the texts of its messages. Their data is
     /// not in the code; each member gives its own name as a token. (005's Localization.StringTable is another
     /// class, the library's own.)
-    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.29.cs).
+    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.29.cs); Cisco
+    /// Jabber's light reset (CiscoJabberApp.6.cs) reads Values: the status text it shows and the key of the lights
+    /// it turns off.
     /// </summary>
     internal static class StringTable
     {
@@ -43,5 +45,12 @@ namespace TalveVo
         // MainConfigureForm.29.cs, the EMS page (issue 63)
         internal static string InvalidBookingHoursMessage() { return nameof(InvalidBookingHoursMessage); }
         internal static string NoDeviceItemText() { return nameof(NoDeviceItemText); }
+
+        // CiscoJabberApp.6.cs (Cisco Jabber, issue 48)
+        internal static class Values
+        {
+            internal static string StatusText() { return nameof(StatusText); }
+            internal static string DeviceFilter() { return nameof(DeviceFilter); }
+        }
     }
 }
