@@ -477,6 +477,7 @@ namespace TalveVo
 			this.mainForm.skypeApphome.UpdateDeviceStatus(this.selectedDeviceIndex);
 			this.mainForm.ringCentralApp.뼾(this.selectedDeviceIndex);
 			this.mainForm.exchangeApp.ApplyStatusToDevice(this.selectedDeviceIndex);
+			this.mainForm.ivesApp.UpdateDeviceState(this.selectedDeviceIndex);
 			this.mainForm.ciscoJabberCommApp.UpdateDeviceStatus();
 			this.mainForm.zoomApp.UpdateDeviceLight(this.selectedDeviceIndex);
 			this.mainForm.teamsApp.fnDisplayAvailableTabsInGUI();
@@ -489,6 +490,7 @@ namespace TalveVo
 			this.mainForm.cxcloudApp.SendToDevice(this.selectedDeviceIndex);
 			this.mainForm.teamsServerApp.UpdateLorrenexDevices(this.selectedDeviceIndex);
 			this.mainForm.phubApp.LorrenexPhubSetting(this.selectedDeviceIndex);
+			this.mainForm.manualApp.뼾(this.selectedDeviceIndex);
 		}
 
 		internal void StopUpdate()

@@ -116,7 +116,7 @@ namespace TalveVo
 
         internal GenesysPremiumApp genesysPremiumApp = null; // Genesys PureCloud Premium Plugin
 
-
+        internal DeskSignApp deskSignApp = null; // DeskSign Plugin
 
         #endregion
 
@@ -1734,10 +1734,13 @@ namespace TalveVo
             RingCentralPlatformChosen(e.TabPage.Name);
             CxcloudPlatformChosen(e.TabPage.Name);
             tabSettingsExchange_Selecting(e.TabPage.Name);
+            IvesPlatformChosen(e.TabPage.Name);
             CiscoJabberPlatformChosen(e.TabPage.Name);
             PhubPlatformChosen(e.TabPage.Name);
             PairingPlatformChosen(e.TabPage.Name);
             SlackPlatformChosen(e.TabPage.Name);
+            ManualPlatformChosen(e.TabPage.Name);
+            DeskSignPlatformChosen(e.TabPage.Name);
             SpaceConnectPlatformChosen(e.TabPage.Name);
         }
 
