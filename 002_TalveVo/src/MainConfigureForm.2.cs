@@ -91,6 +91,7 @@ namespace TalveVo
             broadviewApp = new BroadViewApp();
             manualApp = new ManualApp();
             ciscoFinesseApp = new CiscoFinesseApp();
+            emsApp = new EmsApp();
             flowApp = new FlowApp();
             spaceConnectApp = new SpaceConnectApp();
             flowAppWrapper = new FlowAppWrapper();
@@ -158,6 +159,7 @@ namespace TalveVo
             InitializeFlowComponent();
             InitializeBroadViewComponent();
             InitializeUniteComponent();
+            InitializeEmsComponent();
             InitializeExchangeComponent();
             InitializePairingComponent();
             InitializeDevicesComponent();
@@ -663,6 +665,8 @@ namespace TalveVo
             flowAppWrapper.m_pFlowApp = flowApp;
             ciscoFinesseApp.mainConfigureForm = this;
             ciscoFinesseApp.Initialize();
+            emsApp.mainConfigureForm = this;
+            emsApp.Initialize();
             spaceConnectApp.mainConfigureForm = this;
             // This integration uses Init rather than Initialize.
             spaceConnectApp.Init();
@@ -974,6 +978,9 @@ namespace TalveVo
             // Phub starts once the lights are listed: it enables its page's controls and shows its status on the lights
             // only when lights are present.
             PhubPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
+            // EMS starts once the lights are listed: its page shows the chosen light's room and booking.
+            cbxLorrenexDevicesList.SelectedIndexChanged += EmsLightSelected;
+            EmsPlatformChosen(TalveVo.Properties.Settings.Default.SelectedPlatform);
             // The manual status starts once the lights are listed: it enables its page's controls and shows its status
             // on the lights only when lights are present.
             cbxLorrenexDevicesList.SelectedIndexChanged += ManualLightSelected;

@@ -98,6 +98,7 @@ namespace TalveVo
         internal CxcloudApp cxcloudApp;
         internal PhubApp phubApp;
         internal BriaApp briaApp;
+        internal EmsApp emsApp;
         internal FlowApp flowApp;
         internal SpaceConnectApp spaceConnectApp;
         internal SlackApp slackApp;

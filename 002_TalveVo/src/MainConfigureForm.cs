@@ -1730,6 +1730,7 @@ namespace TalveVo
             FinessePlatformChosen(e.TabPage.Name);
             BroadViewPlatformChosen(e.TabPage.Name);
             UnitePlatformChosen(e.TabPage.Name);
+            EmsPlatformChosen(e.TabPage.Name);
             BroadsoftPlatformChosen(e.TabPage.Name);
             RingCentralPlatformChosen(e.TabPage.Name);
             CxcloudPlatformChosen(e.TabPage.Name);

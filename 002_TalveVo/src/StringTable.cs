@@ -42,6 +42,9 @@ namespace TalveVo
         internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
         internal static string PingHost() { return nameof(PingHost); }
         internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
+        // MainConfigureForm.29.cs, the EMS page (issue 63)
+        internal static string InvalidBookingHoursMessage() { return nameof(InvalidBookingHoursMessage); }
+        internal static string NoDeviceItemText() { return nameof(NoDeviceItemText); }
         // MainConfigureForm.29.cs, the manual status's hot keys (issue 60)
         internal static string DuplicateHotkeyCharMessage() { return nameof(DuplicateHotkeyCharMessage); }
         internal static string DuplicateHotkeyNameMessage() { return nameof(DuplicateHotkeyNameMessage); }
