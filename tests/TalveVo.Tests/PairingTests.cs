@@ -44,6 +44,11 @@ namespace TalveVo.Tests
             {
                 form.teamsApp.fnSTOPPED();
             }
+            // Leaving Bria's page disconnects BriaApp, so its failed connect reaches no window that is gone.
+            if (!form.IsDisposed && form.bBriaActive)
+            {
+                form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
+            }
             form.Dispose();
             TalveVo.Properties.Settings.Default.Reset();
             DeviceAppConfiguration.Default.Reset();
