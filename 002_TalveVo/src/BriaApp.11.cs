@@ -170,6 +170,7 @@ namespace TalveVo
             // Old and current are both set to the off state, so the next presence that arrives
             // counts as a change and is sent to the devices.
             PresenceStatusAndStringOld = PresenceStatusAndString;
+            PresenceStatusChangedHandler();
             Console.WriteLine(MainConfigureForm.LOG_BRIA_CONNECTION_CLOSED);
         }
         private void connectionClosedHandler(object sender, EventArgs e)
@@ -187,6 +188,7 @@ namespace TalveVo
             PresenceStatusAndString = ONLINE_VISUAL_OFF_COMMAND;
             IsBusy = false;
             PresenceStatusAndStringOld = PresenceStatusAndString;
+            PresenceStatusChangedHandler();
             Console.WriteLine(MainConfigureForm.LOG_BRIA_CONNECTION_CLOSED);
         }
 
@@ -421,6 +423,7 @@ namespace TalveVo
                         IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
+                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(AVAILABLE_GREEN_COMMAND))
@@ -430,6 +433,7 @@ namespace TalveVo
                         IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
+                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(BUSY_RED_COMMAND))
@@ -439,6 +443,7 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
+                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(INCALL_1_BINK_COMMAND))
@@ -448,6 +453,7 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
+                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(DND_BLUE_COMMAND))
@@ -457,6 +463,7 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
+                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(RINGING_COMMAND))
@@ -466,6 +473,7 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
+                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(ON_HOLD_COMMAND))
@@ -475,6 +483,7 @@ namespace TalveVo
                         IsBusy = true;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
+                            PresenceStatusChangedHandler();
                         }
                     }
                     else if (CurrentActionTxt.Equals(ONLINE_VISUAL_OFF_COMMAND))
@@ -484,6 +493,7 @@ namespace TalveVo
                         IsBusy = false;
                         if (!PresenceStatusAndStringOld.Equals(PresenceStatusAndString))
                         {
+                            PresenceStatusChangedHandler();
                         }
                     }
                 }
