@@ -29,6 +29,8 @@ namespace TalveVo.Tests
 
         public void Dispose()
         {
+            // The Zoom client stand-in is one for the whole process: the next window's Zoom starts from offline.
+            뼾.뽓.SetPresence("Offline", "Offline");
             form.Dispose();
             TalveVo.Properties.Settings.Default.Reset();
             Environment.SetEnvironmentVariable("LORRENEX_STUB_LIGHTS", null);
