@@ -532,7 +532,7 @@ namespace TalveVo
             this.TB_A_KEY.ForeColor = System.Drawing.Color.FromArgb(66, 67, 68);
             this.TB_A_KEY.Location = new System.Drawing.Point(488, 51);
             this.TB_A_KEY.Margin = new System.Windows.Forms.Padding(2);
-            this.TB_A_KEY.MaxLength = 2;
+            this.TB_A_KEY.MaxLength = 1;
             this.TB_A_KEY.Name = a.eg.뼙뼍();
             this.TB_A_KEY.Size = new System.Drawing.Size(26, 24);
             this.TB_A_KEY.TabIndex = 102;
