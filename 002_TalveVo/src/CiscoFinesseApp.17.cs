@@ -359,8 +359,7 @@ namespace TalveVo
                         if (nextByte.Equals(13)) continue;
                         if (nextByte.Equals(-1))
                         {
-                            Thread.Sleep(1);
-                            continue;
+                            break;
                         }
                         line += Convert.ToChar(nextByte);
                     }

@@ -180,6 +180,27 @@ namespace TalveVo.Tests
             Assert.Equal("뻶뽊", finesse.currentAgentState);
         }
 
+        // A client that closes before it ends its request line: the request is read as far as it came and the
+        // request's thread goes on instead of waiting for more.
+        [Fact]
+        public void RequestFromAClientThatClosedEarlyIsReadAsFarAsItCame()
+        {
+            CiscoFinesseApp.HttpProcessor request = new CiscoFinesseApp.HttpProcessor(null, null, new CiscoFinesseApp.MyHttpServer(0, finesse), finesse);
+            request.sslStream = new ClosedClient("GET /state HTTP/1.1\r\nHost: finesse");
+            Assert.True(System.Threading.Tasks.Task.Run(() => { request.parseRequest(); request.readHeaders(); }).Wait(5000), "still waiting on a closed client");
+            Assert.Equal("/state", request.http_url);
+            Assert.True(request.httpHeaders.ContainsValue("finesse"));
+        }
+
+        // What the listener reads from a client that sent some text and closed: the text, then the end of the stream.
+        private sealed class ClosedClient : System.Net.Security.SslStream
+        {
+            private readonly MemoryStream sent;
+            public ClosedClient(string text) : this(new MemoryStream(System.Text.Encoding.ASCII.GetBytes(text))) { }
+            private ClosedClient(MemoryStream sent) : base(sent) { this.sent = sent; }
+            public override int ReadByte() { return sent.ReadByte(); }
+        }
+
         private int MessagesWhile(Action action)
         {
             int messages = 0;
