@@ -170,7 +170,7 @@ namespace TalveVo
                             // While the option is dafault_com, the list holds only that entry,
                             // because logo and strike are removed. Otherwise com is dropped and
                             // logo and strike are added back once each.
-                            if (devOptionsCBox.SelectedItem.ToString().Equals(Localization.GetLocalizedString(ed.dafault_com)))
+                            if (Convert.ToString(devOptionsCBox.SelectedItem).Equals(Localization.GetLocalizedString(ed.dafault_com)))
                             {
                                 devOptionsCBox.Items.Remove(Localization.GetLocalizedString(ed.dafault_logo));
                                 devOptionsCBox.Items.Remove(Localization.GetLocalizedString(ed.dafault_strike));
