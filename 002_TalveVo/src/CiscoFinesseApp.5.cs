@@ -27,6 +27,7 @@ namespace TalveVo
                 byte devType = mainConfigureForm.embConfigureDevice.aoDevInfo[뼽뼽].byDeviceType;
                 string seltext = 뼽뼤.SelectedItem.ToString();
                 뼽뼳 = 뼽뼛.CurrentCell;
+                string prevtext = Convert.ToString(뼽뼣.Rows[4].Cells[1].Value);
                 뼽뼣.Rows[4].Cells[1].Value = seltext;
 
                 // Choosing lorrenex24 forces the availability row to anytime and the signal row to
@@ -53,7 +54,7 @@ namespace TalveVo
                     // Both lookups take the en-US form of the grid text, because
                     // Get_DEVICE_INFO_TAG_DEV_TYPE and Getuint8Apptype compare against the
                     // untranslated names.
-                    byte departtemp = Get_DEVICE_INFO_TAG_DEV_TYPE(devType, Localization.GetEnUsStringFromLocalizedString(seltext));
+                    byte departtemp = Get_DEVICE_INFO_TAG_DEV_TYPE(devType, Localization.GetEnUsStringFromLocalizedString(prevtext));
                     byte apptemp = Getuint8Apptype(Localization.GetEnUsStringFromLocalizedString(뼽뼣.Rows[5].Cells[1].Value.ToString()));
                     // Order matters: the old light is switched off by its own code first, then the
                     // new state and app type are sent, and only after the wait is the call made.
