@@ -85,10 +85,8 @@ namespace TalveVo {
             this.dataGridView_ingram.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.ruleEnabledA_CheckedChanged);
             this.dataGridView_cisco.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.ruleSet1Selector_SelectedIndexChanged);
             this.dataGridView_cisco.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.ruleSet1Selector_SelectedIndexChanged);
-            this.dataGridView_cisco.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.ruleSet1Selector_SelectedIndexChanged);
             this.dataGridView_cisco.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.ruleSet1Selector_SelectedIndexChanged);
             this.dataGridView1.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.ruleEnabledA_CheckedChanged);
-            this.dataGridView_ingram.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.ruleSet1Selector_SelectedIndexChanged);
 
             this.checkBoxUseCustomCode = this.mainConfigureForm.checkBoxUseCustomCode;
             this.enableGoodbyeCheckBox = this.mainConfigureForm.enableGoodbyeCheckBox;
