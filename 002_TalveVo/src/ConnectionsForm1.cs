@@ -1241,6 +1241,7 @@ namespace TalveVo
                 {
                     String passwordDecrypted = Utils.AesDecryptStringFromBytes(Convert.FromBase64String(emsWebUserPasswordEncrypted), aesAlgorithm.Key, aesAlgorithm.IV);
                     emsWebUserPassword = passwordDecrypted;
+                    emsConfigGrid.Rows[7].Cells[1].Value = emsWebUserPassword;
                 }
                 emsConfigGrid.Rows[10].Cells[1].Value = spaceConnectUserId;
                 emsConfigGrid.Rows[11].Cells[1].Value = desksignUserIdentity;
