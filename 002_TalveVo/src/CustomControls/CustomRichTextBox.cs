@@ -66,7 +66,7 @@ namespace TalveVo.CustomControls
 
         private int oldEventMask;
 
-        private const int EM_SETEVENTMASK = 1073;
+        private const int EM_SETEVENTMASK = 1093;
 
         private const int EM_GETPARAFORMAT = 1085;
 
