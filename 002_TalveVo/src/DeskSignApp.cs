@@ -721,7 +721,7 @@ namespace TalveVo
                 string objJsonRequest = JsonConvert.SerializeObject(objUserConnectionRequest);
                 LogToFile(TraceConstants.SendUserConnectionRequest_JsonUserConnectionRequest + objJsonRequest);
 
-                byte[] byteArray = Encoding.ASCII.GetBytes(objJsonRequest);
+                byte[] byteArray = Encoding.UTF8.GetBytes(objJsonRequest);
                 if (byteArray == null)
                 {
                     goto skipOver;
@@ -959,12 +959,12 @@ namespace TalveVo
             StartReportUserStatus();
         }
         /// <summary>
-        /// Handles USB removal. It only acts when bookingConnectivityDetected is set, the reverse
-        /// of the arrival guard.
+        /// Handles USB removal. It only acts when bookingConnectivityDetected is clear, matching
+        /// the arrival guard.
         /// </summary>
         internal void OnDeskSignRemovalUsbDetected()
         {
-            if (!bookingConnectivityDetected)
+            if (bookingConnectivityDetected)
             {
                 return;
             }

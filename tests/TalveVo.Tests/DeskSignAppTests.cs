@@ -143,13 +143,15 @@ namespace TalveVo.Tests
             WaitFor(() => !((Thread)Field(deskSign, "threadReportUserStatus")).IsAlive, "the status report did not end");
             Assert.Equal("", Field(deskSign, "strUserStatus"));
 
-            // The sign leaves USB: the hot-plug window clears its state; the page goes back only after a booking
-            // (OnDeskSignRemovalUsbDetected), so with none it stays in USB mode.
+            // The sign leaves USB: the hot-plug window clears its state and, with no booking, the page leaves USB mode
+            // (OnDeskSignRemovalUsbDetected): not connected, Connect shown and usable.
             DeskSignController.Unplug();
             form.is_device_connectedtmp = 1;
             DeviceChange(DeviceNotification.DBT_DEVICEREMOVECOMPLETE);
             Assert.Equal(0, form.is_device_connectedtmp);
-            Assert.True(deskSign.ConnectionStatus);
+            Assert.False(deskSign.ConnectionStatus);
+            Assert.Equal(TextConstants.Connect, form._buttonConnectDesksignFromMainConfigureForm.Text);
+            Assert.True(form._buttonConnectDesksignFromMainConfigureForm.Enabled);
         }
 
         // The connect button's other checks (the empty ID is the job's): the first and the last name must be filled and
