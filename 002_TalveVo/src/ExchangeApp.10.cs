@@ -730,6 +730,7 @@ namespace TalveVo
 					뼤뽍 = eventChannelReceived._links.next.href;
 					if (!string.IsNullOrEmpty(뼤뽍))
 					{
+						currWebRequest = a.eg.뼳뻰() + 뼤뼪 + 뼤뽍;
 						foreach (Sender sender in eventChannelReceived.sender)
 						{
 							foreach (Events @event in sender.events)
