@@ -493,7 +493,7 @@ namespace TalveVo
                     }
                     뽘뻷.Rows[5].Cells[1].Value = 뼙뻽[뽘뻱][5];
                     뽘뻷.Rows[6].Cells[1].Value = 뼙뻽[뽘뻱][6];
-                    if (뽘뼎[뽘뻱][0].Equals(TalveVo.Localization.GetLocalizedString(TalveVo.Localization.DropBoxEntry.SignIn)))
+                    if (뼙뻽[뽘뻱][0].Equals(TalveVo.Localization.GetLocalizedString(TalveVo.Localization.DropBoxEntry.SignIn)))
                     {
                         뽘뻷.Rows[1].Cells[1].ReadOnly = false;
                         뽘뻷.Rows[2].Cells[1].ReadOnly = false;
