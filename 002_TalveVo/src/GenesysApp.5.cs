@@ -613,7 +613,7 @@ namespace TalveVo
                                 // selectedRow2 and then by the popup grid's current row; if that
                                 // value is Disabled, which was just removed from the list, the
                                 // editor preselects the configurable mode instead.
-                                if (arrayPopups[selectedRow2][dgvPopups.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.Disabled)))
+                                if (arrayPopups[selectedRow2][dgv_NotifyPopups.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.Disabled)))
                                 {
                                     comboBox3.SelectedItem = Localization.GetLocalizedString(eg.NotificationsConfigie);
                                 }
@@ -622,7 +622,7 @@ namespace TalveVo
                                     // Assigning an item that is not in Items leaves the selection
                                     // unchanged, so a stored value outside the two modes shows
                                     // whatever the control held before.
-                                    comboBox3.SelectedItem = arrayPopups[selectedRow2][dgvPopups.CurrentRow.Index];
+                                    comboBox3.SelectedItem = arrayPopups[selectedRow2][dgv_NotifyPopups.CurrentRow.Index];
                                 }
                             }
 
