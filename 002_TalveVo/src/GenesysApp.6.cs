@@ -327,6 +327,12 @@ public partial class GenesysApp
             szMeetingOption[2][0] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.MeetingEnabled_Device2);
             szMeetingOption[2][1] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.MeetingLight_Device2);
             szMeetingOption[2][2] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.MeetingFlashSpeed_Device2);
+            szMeetingOption[2][3] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.MeetingBrightness_Device2);
+            szMeetingOption[2][4] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.MeetingSound_Device2);
+            szMeetingOption[2][5] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.MeetingVolume_Device2);
+            szMeetingOption[2][6] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.MeetingRingMode_Device2);
+            szBrightness[2][8] = szMeetingOption[2][3];
+            szSpeed[2][8] = szMeetingOption[2][2];
 
             szTrainingOption[2][0] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.TrainingEnabled_Device2);
             szTrainingOption[2][1] = Localization.GetLocalizedString(Properties.ConfigSettingsGenesys.Default.TrainingLight_Device2);

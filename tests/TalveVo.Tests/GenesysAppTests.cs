@@ -295,5 +295,17 @@ namespace TalveVo.Tests
                 Assert.Equal(12, next.genesysApp.nCallDuration1);
             }
         }
+
+        // With each light's own settings on, the third light's meeting settings are loaded like its other states.
+        [Fact]
+        public void ThirdLightsMeetingSettingsAreLoaded()
+        {
+            ConfigSettingsGenesys.Default["MeetingBrightness_Device2"] = "Dim";
+            ConfigSettingsGenesys.Default["MeetingRingMode_Device2"] = "Twice";
+            form.bConfigurationEnabled = true;
+            form.genesysApp.GetGenesysConfigurationSettings();
+            Assert.Equal("Dim", form.genesysApp.szMeetingOption[2][3]);
+            Assert.Equal("Twice", form.genesysApp.szMeetingOption[2][6]);
+        }
     }
 }
