@@ -50,9 +50,9 @@ namespace HuddleConnect
             {
                 while (true)
                 {
-                    // Passing the last handle found as the parent with a zero child handle moves
+                    // Passing a zero parent with the last handle found as the child handle moves
                     // on to the next match. A zero result means no windows are left.
-                    topWindowHandle = NativeMethods.FindWindowEx(topWindowHandle, IntPtr.Zero, CommonUtility.StaticVariables.sPwaNativeWindowName, null);
+                    topWindowHandle = NativeMethods.FindWindowEx(IntPtr.Zero, topWindowHandle, CommonUtility.StaticVariables.sPwaNativeWindowName, null);
                     if (topWindowHandle == IntPtr.Zero) //Ends the loop, after checking all windows
                     {
                         break;
