@@ -409,6 +409,8 @@ namespace TalveVo
             // run MakePresenceChange. Set below releases the next caller.
             뼓뼭.WaitOne();
             뼓뼭.Reset();
+            try
+            {
 
             if (x != null)
             {
@@ -587,9 +589,13 @@ namespace TalveVo
                 }
             }
 
-            // The handle is released before SetBeepStatus runs, so that call does not run while
-            // the handle is held.
-            뼓뼭.Set();
+            }
+            finally
+            {
+                // The handle is released before SetBeepStatus runs, so that call does not run while
+                // the handle is held.
+                뼓뼭.Set();
+            }
             if (LorrenexDeviceEnumIsNotDefined)
             {
                 LorrenexDeviceEnumIsNotDefined = false;
