@@ -64,10 +64,12 @@ namespace TalveVo
                 return;
 
             // WaitOne then Reset lets only one status update run at a time, and it is paired with
-            // Set at the end. An exception between them leaves the handle reset, and every later
-            // call then waits forever at WaitOne.
+            // Set at the end. Set runs in a finally block, so an exception between them still
+            // releases the handle.
             Event_WaitHandle.WaitOne();
             Event_WaitHandle.Reset();
+            try
+            {
 
             // Statuses are matched with ordinal string equality, so the caller must pass the exact
             // string from Globals.eg and not a localized or differently cased one.
@@ -200,16 +202,19 @@ namespace TalveVo
                 ReleaseDevice();
             }
 
+            }
+            finally
+            {
             // Releases the gate taken at the top on every path through the method, including
             // statuses that matched no branch.
             Event_WaitHandle.Set();
+            }
         }
 
         /// <summary>
         /// Sends the light command for a presence status. It picks the settings table for the
-        /// status and then applies one shared row-loading step. Unlike Generic_SetStatus, it never
-        /// loads the serial string at [7], so mygenericserialstring keeps whatever an earlier call
-        /// left in it.
+        /// status and then applies one shared row-loading step, which also loads the serial string
+        /// at [7] as Generic_SetStatus does.
         /// </summary>
         internal void Presence_SetStatus(string statusString)
         {
@@ -263,6 +268,7 @@ namespace TalveVo
                     mygenericcardname = statusList[cardnum][1];
                     mygenericusbplatform = statusList[cardnum][2];
                     mygenericusbserialnum = statusList[cardnum][3];
+                    mygenericserialstring = statusList[cardnum][7];
                     // Same board-type set as in Generic_SetStatus. The two lists must be kept in
                     // step, or the same board would read different fields on each path.
                     if ((eightbyteBoards == 4) || (eightbyteBoards == 16) || (eightbyteBoards == 24) ||
