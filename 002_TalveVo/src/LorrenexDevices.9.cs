@@ -57,13 +57,15 @@ namespace TalveVo
 
             // The handle starts signalled and is manual-reset, so WaitOne followed by Reset
             // serialises callers: a second caller blocks until the Set at the end of this method.
-            // Every path between here and the final Set must reach it, because an exception that
-            // skips Set leaves all later calls blocked for good.
+            // Set runs in a finally block, so an exception on the way still releases the handle
+            // for later calls.
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
 
             // A null status falls straight through to Set, so it changes nothing and releases the
             // handle.
+            try
+            {
             if (status != null)
             {
                 // The length and a single character only pick a branch cheaply; each branch still
@@ -89,7 +91,7 @@ namespace TalveVo
                                         // Columns are read as 1 colour, 2 flash, 3 sound and 4 to
                                         // 6 the extra settings. With the extra settings in use a
                                         // row needs at least seven entries, otherwise indexing
-                                        // throws and Set is skipped.
+                                        // throws.
                                         lightColor = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][1];
                                         soundSetting = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][3];
                                         flashSetting = mainConfigureForm.broadsoftApp.onCallSettings[deviceIndex][2];
@@ -239,9 +241,13 @@ namespace TalveVo
                         break;
                 }
             }
+            }
+            finally
+            {
             // Releases the next waiting caller. A status that matched no branch still reaches this
             // line.
             statusUpdateHandle.Set();
+            }
         }
         #endregion
     }
