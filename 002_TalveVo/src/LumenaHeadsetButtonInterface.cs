@@ -42,6 +42,9 @@ namespace TalveVo
         internal const uint ANSWER_BUTTON_MASK = 0x04;
         internal const uint MUTE_BUTTON_MASK = 0x08;
 
+        [DllImport("kernel32.dll", SetLastError = true)]
+        private static extern bool CancelIoEx(IntPtr hFile, IntPtr lpOverlapped);
+
         public int nNumberOfDevices;
         private IntPtr nativeLlumenaHeadsetButtonEvent = IntPtr.Zero;
 
@@ -167,6 +170,7 @@ namespace TalveVo
                 return false;
             }
 
+            GCHandle hMethodBuffer = GCHandle.Alloc(methodBuffer, GCHandleType.Pinned);
             try
             {
                 bRetVal = Win32WinAPI.win32_ReadFile(
@@ -225,6 +229,10 @@ namespace TalveVo
                 }
             }
             catch { }
+            finally
+            {
+                hMethodBuffer.Free();
+            }
 
             return bRetVal;
         }
@@ -264,7 +272,12 @@ namespace TalveVo
 
                 if (blynclightController.aoDevInfo_LumenaHeadsetButtonControlInterface[0].pHandle != IntPtr.Zero)
                 {
-                    Win32WinAPI.win32_CancelIo(blynclightController.aoDevInfo_LumenaHeadsetButtonControlInterface[0].pHandle);
+                    CancelIoEx(blynclightController.aoDevInfo_LumenaHeadsetButtonControlInterface[0].pHandle, IntPtr.Zero);
+                }
+
+                if (threadHeadsetButtonEvents != null && threadHeadsetButtonEvents != Thread.CurrentThread)
+                {
+                    threadHeadsetButtonEvents.Join(1000);
                 }
 
                 if (blynclightController.aoDevInfo_LumenaHeadsetButtonControlInterface[0].oNativeOverlapped.hEvent != IntPtr.Zero)
