@@ -286,6 +286,10 @@ namespace TalveVo
                 return;
             }
             int index = 뻿뼞.SelectedIndex;
+            if (index < 0)
+            {
+                return;
+            }
             뻧(index);
         }
 
