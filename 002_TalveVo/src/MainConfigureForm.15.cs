@@ -120,12 +120,11 @@ namespace TalveVo
 
         /// <summary>
         /// The click does nothing while no light is connected. Otherwise the selected row index
-        /// picks the light to identify. A selection of -1 would throw when indexing inside the
-        /// start method.
+        /// picks the light to identify. A selection of -1 is ignored.
         /// </summary>
         private void 뽝(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0)
+            if (뼳뼳 > 0 && 뻵뼛.SelectedIndex >= 0)
             {
                 int apply_device_function = 뻵뼛.SelectedIndex;
                 StartApplyDeviceFunction1(apply_device_function);
