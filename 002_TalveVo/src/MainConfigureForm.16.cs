@@ -178,6 +178,10 @@ namespace TalveVo
 
             // --------------- Connect before applying update
             int iSelectedComboIndex = 뻵뼏.SelectedIndex;
+            if (iSelectedComboIndex < 0)
+            {
+                return;
+            }
             ConnectDeviceAndApply(iSelectedComboIndex);
         }
 
@@ -1050,22 +1054,27 @@ namespace TalveVo
             // This value is stored as a Properties.Settings value because it needs to persist
             configAccessSemaphore.WaitOne(); // Single thread access to file
             // The semaphore is an event used as a lock: WaitOne blocks until it is set, Reset
-            // closes it, and Set reopens it after Save. If Save throws, Set is never reached and
-            // every later writer waits forever.
+            // closes it, and Set reopens it after Save, also when Save throws.
             configAccessSemaphore.Reset();
-            // Device0
-            TalveVo.Properties.DeviceAppConfiguration.Default.Application_Device0    = aoLorrenexDevices[0].currentlyAppliedApplication;
+            try
+            {
+                // Device0
+                TalveVo.Properties.DeviceAppConfiguration.Default.Application_Device0    = aoLorrenexDevices[0].currentlyAppliedApplication;
 
-            // Device1
-            TalveVo.Properties.DeviceAppConfiguration.Default.Application_Device1   = aoLorrenexDevices[1].currentlyAppliedApplication;
+                // Device1
+                TalveVo.Properties.DeviceAppConfiguration.Default.Application_Device1   = aoLorrenexDevices[1].currentlyAppliedApplication;
 
-            // Device2
-            TalveVo.Properties.DeviceAppConfiguration.Default.Application_Device2   = aoLorrenexDevices[2].currentlyAppliedApplication;
+                // Device2
+                TalveVo.Properties.DeviceAppConfiguration.Default.Application_Device2   = aoLorrenexDevices[2].currentlyAppliedApplication;
 
-            TalveVo.Properties.DeviceAppConfiguration.Default.DevicesMuted   = 뻰뼻;
+                TalveVo.Properties.DeviceAppConfiguration.Default.DevicesMuted   = 뻰뼻;
 
-            TalveVo.Properties.DeviceAppConfiguration.Default.Save();
-            configAccessSemaphore.Set();
+                TalveVo.Properties.DeviceAppConfiguration.Default.Save();
+            }
+            finally
+            {
+                configAccessSemaphore.Set();
+            }
         }
 
         /// <summary>
