@@ -303,6 +303,7 @@ namespace TalveVo
                 }
                 catch
                 {
+                    return;
                 }
                 
                 매핑_호출기1_텍스트.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -494,6 +495,7 @@ namespace TalveVo
                 }
                 catch
                 {
+                    return;
                 }
                 
                 매핑_호출기2_텍스트.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -704,8 +706,8 @@ namespace TalveVo
 
                     activity_Device2_v4.UpdateMapping();
 
-                    // This refresh sequence skips activity_Device3, so that monitor does not
-                    // refresh when the third app's mapping is removed.
+                    // Every running monitor from 0 to 21 refreshes when the third app's mapping
+                    // is removed.
                     if (activity_Device0.IsMonitoring)
                     {
                         activity_Device0.RefreshStatus();
@@ -717,6 +719,10 @@ namespace TalveVo
                     if (activity_Device2_v4.IsMonitoring)
                     {
                         activity_Device2_v4.RefreshStatus();
+                    }
+                    if (activity_Device3.IsMonitoring)
+                    {
+                        activity_Device3.RefreshStatus();
                     }
                     if (activity_Device4.IsMonitoring)
                     {
@@ -852,6 +858,7 @@ namespace TalveVo
                 }
                 catch
                 {
+                    return;
                 }
 
                 매핑_호출기4_텍스트.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
