@@ -378,6 +378,10 @@ namespace TalveVo
                     뼳뼚.뻶();
                 }
 
+                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    뼳뻹.뻡();
+                }
+
                 if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
                     뼳뼦.뻶();
                 }
