@@ -15,7 +15,7 @@ namespace TalveVo
             string text = Localization.GetLocalizedString(Strings.FirstButtonKey());
             if (!string.IsNullOrEmpty(text))
             {
-                e.Graphics.DrawString(text, button.Font, brush, e.ClipRectangle, format);
+                e.Graphics.DrawString(text, button.Font, brush, button.ClientRectangle, format);
             }
             brush.Dispose();
             format.Dispose();
@@ -40,7 +40,7 @@ namespace TalveVo
             string text = Localization.GetLocalizedString(Strings.SecondButtonKey());
             if (!string.IsNullOrEmpty(text))
             {
-                e.Graphics.DrawString(text, button.Font, brush, e.ClipRectangle, format);
+                e.Graphics.DrawString(text, button.Font, brush, button.ClientRectangle, format);
             }
             brush.Dispose();
             format.Dispose();
@@ -68,7 +68,7 @@ namespace TalveVo
                 LineAlignment = System.Drawing.StringAlignment.Center
             };
             button.Text = Strings.ButtonText();
-            e.Graphics.DrawString(Localization.GetLocalizedString(Strings.ThirdButtonKey()), button.Font, brush, e.ClipRectangle, format);
+            e.Graphics.DrawString(Localization.GetLocalizedString(Strings.ThirdButtonKey()), button.Font, brush, button.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
