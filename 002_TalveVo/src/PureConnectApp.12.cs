@@ -94,7 +94,7 @@ namespace TalveVo
         {
             for (int i = 0; i < MainConfigureForm.NumberOfLorrenexDevices; i++)
             {
-                if (mainConfigureForm.aoLorrenexDevices[i].ConnectionStatus.Contains(Constants.LorrenexDeviceIsConnected))
+                if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].ConnectionStatus) && mainConfigureForm.aoLorrenexDevices[i].ConnectionStatus.Contains(Constants.LorrenexDeviceIsConnected))
                 {
                     deviceButtonsStates[i][0] = Localization.GetLocalizedString(Constants.EnabledSetState);
                     deviceSetColumnNumbers[i][0] = Localization.GetLocalizedString(Constants.EnabledSetState);
@@ -396,6 +396,8 @@ namespace TalveVo
             // settings at a time. Set must run at the end or the next save waits forever.
             mainConfigureForm.SettingsLock.WaitOne();
             mainConfigureForm.SettingsLock.Reset();
+            try
+            {
 
             TalveVo.Properties.PureConnectLoginConfiguration.Default.PureConnectServerName = PureConnectServerName;
             TalveVo.Properties.PureConnectLoginConfiguration.Default.PureConnectServerPort = PureConnectServerPort;
@@ -417,8 +419,11 @@ namespace TalveVo
 
             TalveVo.Properties.PureConnectLoginConfiguration.Default.PureConnectPassword = encryptedPartOfPassword;
             TalveVo.Properties.PureConnectLoginConfiguration.Default.Save();
-
-            mainConfigureForm.SettingsLock.Set();
+            }
+            finally
+            {
+                mainConfigureForm.SettingsLock.Set();
+            }
         }
 
         internal void ConnectToPureConnectCic(bool useV2)
@@ -505,6 +510,8 @@ namespace TalveVo
 
         private void _backgroundWorker_RunWorkerCompletedForConnectingToCic(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                HandlePureConnectLoginForm(false, e.Error.Message);
         
         }
 
