@@ -200,7 +200,7 @@ namespace TalveVo
 
         void HandleSelectedIndexChanged(object o, EventArgs e)
         {
-            if (lbReasonCodes.SelectedItem.ToString() == LocalizationVariables.eAvailable)
+            if (lbReasonCodes.SelectedItem == null || lbReasonCodes.SelectedItem.ToString() == LocalizationVariables.eAvailable)
             {
                 btnEdit.Enabled = false;
                 return;
