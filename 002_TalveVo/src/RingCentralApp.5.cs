@@ -365,7 +365,7 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[cur]._isGetColor = true;
 						mainConfigureForm.aoLorrenexDevices[cur].BriaChimeIn(mainConfigureForm.Bria.chimeColor);
 					}
-					else if (mainConfigureForm.aoLorrenexDevices[cur]._app.Contains(DeskPhoneSetting._genesysApp) && mainConfigureForm.Genesys.connect && mainConfigureForm.Genesys.isCall)
+					else if (mainConfigureForm.aoLorrenexDevices[cur]._app.Contains(DeskPhoneSetting._genesysApp) && mainConfigureForm.Genesys.connect && mainConfigureForm.Genesys.isRinging)
 					{
 						mainConfigureForm.aoLorrenexDevices[cur]._isGetColor = true;
 						mainConfigureForm.aoLorrenexDevices[cur].GenesysChimeIn(mainConfigureForm.Genesys.chimeColor);
