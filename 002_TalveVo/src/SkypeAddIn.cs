@@ -105,7 +105,7 @@ namespace TalveVo
                 
                 // CodeBase is a URI form of the assembly location; the path is built from its
                 // directory.
-                filePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase);
+                filePath = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
                 filePath = filePath + Defs.AddinExecutablePath;
 
                 // Any start failure is swallowed and process stays at its earlier value.
