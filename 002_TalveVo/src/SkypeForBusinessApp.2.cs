@@ -804,8 +804,8 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Handler for the combo whose choice goes into device grid row 8. Slot 8 is stored only
-        /// when the computer cell is in row 0. For other rows only the grid and the save change.
+        /// Handler for the combo whose choice goes into device grid row 8. It stores slot 8 in the
+        /// array for the current computer row and sends nothing to the device.
         /// </summary>
         private void uiMWIPersistenceCmd_SelectedIndexChanged(object o, EventArgs e)
         {
@@ -820,6 +820,30 @@ namespace TalveVo
                 if (uiDataGridCurrentCell.RowIndex == 0)
                 {
                     _sbardTopHookMode[uiConfiguredIndex][8] = selected;
+                }
+                else if (uiDataGridCurrentCell.RowIndex == 1)
+                {
+                    _sbardBottomHookMode[uiConfiguredIndex][8] = selected;
+                }
+                else if ((uiDataGridCurrentCell.RowIndex == 2))
+                {
+                    _sbardTopHookLightEco[uiConfiguredIndex][8] = selected;
+                }
+                else if ((uiDataGridCurrentCell.RowIndex == 3))
+                {
+                    _sbardMidHookLightEco[uiConfiguredIndex][8] = selected;
+                }
+                else if ((uiDataGridCurrentCell.RowIndex == 4))
+                {
+                    _sbardBottomHookLightEco[uiConfiguredIndex][8] = selected;
+                }
+                else if (uiDataGridCurrentCell.RowIndex == 5)
+                {
+                    _sbardSlaPriority[uiConfiguredIndex][8] = selected;
+                }
+                else if (uiDataGridCurrentCell.RowIndex == 6)
+                {
+                    _sbardMWIPersistence[uiConfiguredIndex][8] = selected;
                 }
                 if (this.mainConfigureForm.guiLoaded)
                 {
