@@ -15,9 +15,13 @@ public partial class SkypeForBusinessApp {
 				// subscribed then and the connected flag stays false, so RefreshConnection will
 				// try again on its next call.
 				if (this._LyncClient.Capabilities != Microsoft.Lync.Model.LyncClientCapabilityTypes.None && (int)this._LyncClient.Capabilities != -1) {
+					this._LyncClient.StateChanged -= new EventHandler<Microsoft.Lync.Model.ClientStateChangedEventArgs>(this.OnClientStateChanged);
 					this._LyncClient.StateChanged += new EventHandler<Microsoft.Lync.Model.ClientStateChangedEventArgs>(this.OnClientStateChanged);
+					this._LyncClient.ConversationManager.ConversationAdded -= new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationAdded);
 					this._LyncClient.ConversationManager.ConversationAdded += new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationAdded);
+					this._LyncClient.ConversationManager.ConversationRemoved -= new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationRemoved);
 					this._LyncClient.ConversationManager.ConversationRemoved += new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationRemoved);
+					this._LyncClient.DelegatorClientAdded -= new EventHandler<Microsoft.Lync.Model.DelegatorClientCollectionEventArgs>(this.OnDelegatorClientAdded);
 					this._LyncClient.DelegatorClientAdded += new EventHandler<Microsoft.Lync.Model.DelegatorClientCollectionEventArgs>(this.OnDelegatorClientAdded);
 					try {
 						// ConversationAdded is raised only for conversations that start after
@@ -25,7 +29,9 @@ public partial class SkypeForBusinessApp {
 						// throws, the rest of the loop is skipped, but the connection setup still
 						// goes on.
 						for (int conversationIndex = 0; conversationIndex < this._LyncClient.ConversationManager.Conversations.Count; conversationIndex++) {
+							this._LyncClient.ConversationManager.Conversations[conversationIndex].Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.InstantMessage].ModalityStateChanged -= new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnInstantMessageModalityStateChanged);
 							this._LyncClient.ConversationManager.Conversations[conversationIndex].Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.InstantMessage].ModalityStateChanged += new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnInstantMessageModalityStateChanged);
+							this._LyncClient.ConversationManager.Conversations[conversationIndex].Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].ModalityStateChanged -= new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnAudioVideoModalityStateChanged);
 							this._LyncClient.ConversationManager.Conversations[conversationIndex].Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].ModalityStateChanged += new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnAudioVideoModalityStateChanged);
 						}
 					} catch {

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Reflection;
 using System.Windows.Forms;
 using Blynclight;
 using Microsoft.Lync.Model;
@@ -168,6 +169,21 @@ namespace TalveVo.Tests
             LyncClient.ExitClient();
             WaitFor(() => skype.currentText == a.eg.뼆뼆(), "the client's shut-down not followed");
             Assert.False(skype.AlarmOn);
+        }
+
+        // A failed availability read (or a sign-out) clears the connected flag and RefreshConnection connects again to
+        // the same client: each of its events then still runs SfB's handler once.
+        [Fact]
+        public void AReconnectToTheSameClientHooksItsEventsOnce()
+        {
+            SkypeForBusinessApp skype = ChooseSkypeForBusiness();
+            WaitFor(() => skype.currentText == a.eg.뼆뼍(), "not connected to the client");
+            typeof(SkypeForBusinessApp).GetField("hookedSfb", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(skype, false);
+            skype.RefreshConnection();
+            Assert.Equal(a.eg.뼆뼍(), skype.currentText);
+
+            var added = (Delegate)typeof(Microsoft.Lync.Model.Conversation.ConversationManager).GetField("ConversationAdded", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client.ConversationManager);
+            Assert.Single(added.GetInvocationList());
         }
 
         // SaveDeviceSettings stores each light's choices; a blank choice (an empty field) never replaces the stored
