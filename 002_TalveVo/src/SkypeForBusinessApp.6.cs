@@ -363,7 +363,7 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[i].statusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetApp13Status(mainConfigureForm.app13.status);
                     }
-                    else if (mainConfigureForm.aoLorrenexDevices[i].assignedApps.Contains(AppConstants.Names.App14()) && mainConfigureForm.app14.isEnabled && mainConfigureForm.app14.isInCall)
+                    else if (mainConfigureForm.aoLorrenexDevices[i].assignedApps.Contains(AppConstants.Names.App14()) && mainConfigureForm.app14.isEnabled && mainConfigureForm.app14.isActive)
                     {
                         mainConfigureForm.aoLorrenexDevices[i].statusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].SetApp14Status(mainConfigureForm.app14.status);
@@ -696,7 +696,7 @@ namespace TalveVo
                 {
                     mainConfigureForm.ipDevice.status = mainConfigureForm.app13.status;
                 }
-                else if (mainConfigureForm.app14.isEnabled && mainConfigureForm.app14.isInCall)
+                else if (mainConfigureForm.app14.isEnabled && mainConfigureForm.app14.isActive)
                 {
                     mainConfigureForm.ipDevice.status = mainConfigureForm.app14.status;
                 }
