@@ -691,7 +691,8 @@ namespace TalveVo
 					slackKeyConfigurationGridView.Rows[4].Cells[1].ReadOnly = false;
 					slackKeyConfigurationGridView.Rows[5].Cells[1].ReadOnly = false;
 					slackKeyConfigurationGridView.Rows[6].Cells[1].ReadOnly = false;
-					slackKeyConfigurationGridView.Rows[7].Cells[1].ReadOnly = false;
+					if (slackKeyConfigurationGridView.Rows.Count > 7)
+						slackKeyConfigurationGridView.Rows[7].Cells[1].ReadOnly = false;
 					int i = overviewGridView.CurrentRow.Index;
 					// This applies only to the row whose name matches slackNotDetectedText; other
 					// rows do not refresh any device here.
@@ -709,7 +710,8 @@ namespace TalveVo
 					slackKeyConfigurationGridView.Rows[4].Cells[1].ReadOnly = true;
 					slackKeyConfigurationGridView.Rows[5].Cells[1].ReadOnly = true;
 					slackKeyConfigurationGridView.Rows[6].Cells[1].ReadOnly = true;
-					slackKeyConfigurationGridView.Rows[7].Cells[1].ReadOnly = true;
+					if (slackKeyConfigurationGridView.Rows.Count > 7)
+						slackKeyConfigurationGridView.Rows[7].Cells[1].ReadOnly = true;
 					int i = overviewGridView.CurrentRow.Index;
 					if (slackNotDetectedText.Equals(rowNames[i]))
 					{
