@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.Remoting.Lifetime;
@@ -209,20 +210,15 @@ namespace TalveVo
             {
                 string oldData = slackApp.customStatusList;
                 string itemCntent = listBoxStatus.SelectedItem.ToString();
-                // Try the separator-prefixed form first so a later entry takes its own leading
-                // separator with it. "A|B|C" minus "B" gives "A|C", and minus "C" gives "A|B".
-                // This uses the separator from StringTable, not a literal '|'.
-                if (oldData.Contains(StringTable.StatusSeparator() + itemCntent))
+                // The stored string is split into entries, the entry at the selected position is
+                // removed, and the rest are joined again. "A|B|C" minus "B" gives "A|C", and minus
+                // "C" gives "A|B". This uses the separator from StringTable, not a literal '|'.
+                List<string> entries = new List<string>(oldData.Split(new string[] { StringTable.StatusSeparator() }, StringSplitOptions.None));
+                int selectedIndex = listBoxStatus.SelectedIndex;
+                if (selectedIndex >= 0 && selectedIndex < entries.Count)
                 {
-                    oldData = oldData.Replace(StringTable.StatusSeparator() + itemCntent, StringTable.EmptyText());
-                }
-                else if (oldData.Contains(itemCntent + StringTable.StatusSeparator()))
-                {
-                    oldData = oldData.Replace(itemCntent + StringTable.StatusSeparator(), StringTable.EmptyText());
-                }
-                else if (oldData.Contains(itemCntent))
-                {
-                    oldData = oldData.Replace(itemCntent, StringTable.EmptyText());
+                    entries.RemoveAt(selectedIndex);
+                    oldData = string.Join(StringTable.StatusSeparator(), entries.ToArray());
                 }
 
                 slackApp.customStatusList = oldData;

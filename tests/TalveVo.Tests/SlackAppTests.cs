@@ -301,5 +301,47 @@ namespace TalveVo.Tests
                 }
             }
         }
+
+        // Deleting a status whose text begins another one removes only the status chosen in the list.
+        [Fact]
+        public void DeletingAStatusLeavesTheOthersWhole()
+        {
+            MainConfigureForm form = StartWithSlackChosen("4");
+            string separator = StringTable.StatusSeparator();
+            ConfigSettingsSlack.Default.CustomStatusList = StringTable.DefaultStatusName() + separator + "Focus" + separator + "Focus time";
+            form.slackApp.UpdateSlackAppParams();
+            bool answered = false;
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                // Answers the first delete question with Yes, any later one with No.
+                answer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open.Modal && !(open is SlackCustomStatusForm))
+                        {
+                            open.DialogResult = answered ? DialogResult.No : DialogResult.Yes;
+                            answered = true;
+                            return;
+                        }
+                    }
+                };
+                try
+                {
+                    SlackCustomStatusForm statuses = form.slackCustomStatusForm;
+                    statuses.Show();
+                    statuses.listBoxStatus.SelectedIndex = 1;
+                    answer.Start();
+                    statuses.button_Save.PerformClick();
+                    Assert.True(answered);
+                    Assert.Equal(StringTable.DefaultStatusName() + separator + "Focus time", ConfigSettingsSlack.Default.CustomStatusList);
+                }
+                finally
+                {
+                    answer.Stop();
+                    Stop(form);
+                }
+            }
+        }
     }
 }
