@@ -245,7 +245,13 @@ namespace TalveVo
 			}
 			// Runs after the catch, so the form is always sent its closing action, whether the
 			// blink finished or threw.
-			BeginInvoke(new Action(뻽뼪));
+			try
+			{
+				BeginInvoke(new Action(뻽뼪));
+			}
+			catch (Exception)
+			{
+			}
 			// Clears the flag set in IdentifyAppADevice before the thread started. Every light and
 			// every program is then refreshed, so the light goes back to its normal state.
 			aoLorrenexDevices[뼳뼊].뼓뽂 = false;
