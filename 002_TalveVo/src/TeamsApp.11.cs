@@ -63,10 +63,10 @@ namespace TalveVo
         public string userDisplayName = string.Empty;
 
         /// <summary>
-        /// Created set so that the first processing pass does not block. Created manual-reset so
-        /// that one Reset call holds back every waiting thread.
+        /// Created set so that the first processing pass does not block. Created auto-reset so
+        /// that each Set releases only one waiting thread.
         /// </summary>
-        internal System.Threading.EventWaitHandle TeamsAppThreadWaiterEventWaitHandle = new System.Threading.EventWaitHandle(true, System.Threading.EventResetMode.ManualReset);
+        internal System.Threading.EventWaitHandle TeamsAppThreadWaiterEventWaitHandle = new System.Threading.EventWaitHandle(true, System.Threading.EventResetMode.AutoReset);
         /// <summary>
         /// Created unset. A presence event sets it to end a timed wait in
         /// fnTeamsAppThreadProcessing early.
@@ -436,9 +436,9 @@ namespace TalveVo
 
 
         /// <summary>
-        /// Runs on its own thread for each presence or call event. The manual-reset waiter handle
-        /// lets only one pass run at a time: a pass waits until the handle is set, resets it at
-        /// once so later passes block, and the finally block sets it again even if this pass
+        /// Runs on its own thread for each presence or call event. The auto-reset waiter handle
+        /// lets only one pass run at a time: a pass waits until the handle is set, which resets it
+        /// at once so later passes block, and the finally block sets it again even if this pass
         /// throws. A thread started while another is running queues behind it rather than running
         /// alongside it.
         /// </summary>
