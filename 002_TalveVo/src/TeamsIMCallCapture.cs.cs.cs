@@ -170,6 +170,10 @@ namespace TalveVo
                             }
                         }
                     }
+                    else
+                    {
+                        sLastCheck = Strings.EmptyString();
+                    }
                 }
             }
             catch (Exception e)
