@@ -268,7 +268,7 @@ namespace TalveVo
                                 mainConfigureForm.aoLorrenexDevices[deviceRow].setDefaultPattern();
                                 mainConfigureForm.aoLorrenexDevices[deviceRow].stopAlert();
                             }
-                            else if (prevEvent.Equals(Localization.LocalizationIdentifier.CHIME))
+                            else if (prevEvent.Equals(Localization.GetLocalizedString(Localization.LocalizationIdentifier.CHIME)))
                             {
                             }
                             else
@@ -308,7 +308,7 @@ namespace TalveVo
                                 mainConfigureForm.aoLorrenexDevices[deviceRow].wallEvent();
                                 mainConfigureForm.aoLorrenexDevices[deviceRow].stopAlert();
                             }
-                            else if (!prevEvent.Equals(Localization.LocalizationIdentifier.CHIME))
+                            else if (!prevEvent.Equals(Localization.GetLocalizedString(Localization.LocalizationIdentifier.CHIME)))
                             {
                                 mainConfigureForm.aoLorrenexDevices[deviceRow].buttonMode = false;
                                 mainConfigureForm.aoLorrenexDevices[deviceRow].showPattern(false, Localization.LocalizationIdentifier.SLOW);
