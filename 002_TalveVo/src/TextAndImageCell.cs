@@ -79,7 +79,7 @@ namespace TalveVo
                 imageTop = cellBounds.Y +
                     (cellBounds.Height - this.Image.Height) / 2;
 
-                Rectangle imageBounds = new Rectangle(cellBounds.X + 12,
+                Rectangle imageBounds = new Rectangle(cellBounds.X,
                     imageTop, this.Image.Width, this.Image.Height);
 
                 graphics.DrawImage(this.Image, imageBounds);
