@@ -503,7 +503,7 @@ namespace TalveVo
                         }
                         if (next_char == -1)
                         {
-                            Thread.Sleep(1);
+                            break;
                         }
                         else
                         {

@@ -230,6 +230,27 @@ namespace TalveVo.Tests
             Assert.Equal(a.eg.뽚뻰(), refused.Message);
         }
 
+        // A client that closes before it ends its request line: the request is read as far as it came and the
+        // request's thread goes on instead of spinning on the end of the stream.
+        [Fact]
+        public void RequestFromAClientThatClosedEarlyIsReadAsFarAsItCame()
+        {
+            CxcloudApp.HttpProcessor request = new CxcloudApp.HttpProcessor(null, null, new CxcloudApp.MyHttpServer(0, cxcloud), cxcloud);
+            request.sslStream = new ClosedClient("GET /presence HTTP/1.1\r\nHost: cxcloud");
+            Assert.True(System.Threading.Tasks.Task.Run(() => { request.parseRequest(); request.readHeaders(); }).Wait(5000), "still waiting on a closed client");
+            Assert.Equal("/presence", request.http_url);
+            Assert.True(request.httpHeaders.ContainsValue("cxcloud"));
+        }
+
+        // What the listener reads from a client that sent some text and closed: the text, then the end of the stream.
+        private sealed class ClosedClient : System.Net.Security.SslStream
+        {
+            private readonly MemoryStream sent;
+            public ClosedClient(string text) : this(new MemoryStream(System.Text.Encoding.ASCII.GetBytes(text))) { }
+            private ClosedClient(MemoryStream sent) : base(sent) { this.sent = sent; }
+            public override int ReadByte() { return sent.ReadByte(); }
+        }
+
         [Fact]
         public void LightSettingsSavedForALightAreLoadedForThatLightAtTheNextStart()
         {
