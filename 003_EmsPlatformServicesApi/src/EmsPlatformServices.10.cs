@@ -54,7 +54,9 @@ namespace EmsPlatformServicesApi
                 // Report error and return empty string if the call to the EmsPlatform Api fails!
                 if ((int)responseStatusCode == 0 ||
                         responseStatusCode == HttpStatusCode.Forbidden ||
-                        responseStatusCode == HttpStatusCode.BadRequest)
+                        responseStatusCode == HttpStatusCode.BadRequest ||
+                        responseStatusCode == HttpStatusCode.NotFound ||
+                        responseStatusCode == HttpStatusCode.InternalServerError)
                 {
                     // errorResponse is replaced only on failure paths; a successful call leaves
                     // the previous error in place, so callers must not read it as the result of
@@ -149,7 +151,10 @@ namespace EmsPlatformServicesApi
                 WriteToLog($"EmsPlatform CheckInBooking responseStatusCode = {responseStatusCode}");
 
                 // Report error and return empty string if the call to the EmsPlatform Api fails!
-                if ((int)responseStatusCode == 0 || responseStatusCode == HttpStatusCode.Forbidden)
+                if ((int)responseStatusCode == 0 || responseStatusCode == HttpStatusCode.Forbidden ||
+                        responseStatusCode == HttpStatusCode.BadRequest ||
+                        responseStatusCode == HttpStatusCode.NotFound ||
+                        responseStatusCode == HttpStatusCode.InternalServerError)
                 {
                     errorResponse = new ErrorResponse();
                     errorResponse.message = response.ErrorMessage;
@@ -207,7 +212,10 @@ namespace EmsPlatformServicesApi
                 WriteToLog($"EmsPlatform EndNowBooking responseStatusCode = {responseStatusCode}");
 
                 // Report error and return empty string if the call to the EmsPlatform Api fails!
-                if ((int)responseStatusCode == 0 || responseStatusCode == HttpStatusCode.Forbidden )
+                if ((int)responseStatusCode == 0 || responseStatusCode == HttpStatusCode.Forbidden ||
+                        responseStatusCode == HttpStatusCode.BadRequest ||
+                        responseStatusCode == HttpStatusCode.NotFound ||
+                        responseStatusCode == HttpStatusCode.InternalServerError)
                 {
                     errorResponse = new ErrorResponse();
                     errorResponse.message = response.ErrorMessage;

@@ -94,6 +94,20 @@ namespace TalveVo.Tests
             Assert.Equal(found ? added.Id.ToString() : null, booking?.bookingId);
         }
 
+        // A check-in the server refuses (the booking is checked in already) gives no result and sets the error.
+        [Fact]
+        public void RefusedCheckInGivesNoResult()
+        {
+            DateTime now = DateTime.UtcNow;
+            var added = server.AddBooking(1, 10, now.AddMinutes(-10), now.AddMinutes(20));
+            EmsPlatformServices ems = Client();
+            string token = ems.AuthenticateTalveVoClient();
+
+            Assert.Equal("OK", ems.CheckInBooking(token, added.Id.ToString()));
+            Assert.Equal("", ems.CheckInBooking(token, added.Id.ToString()));
+            Assert.NotNull(ems.errorResponse);
+        }
+
         // A failed call returns no token, "" or false and leaves the reason in errorResponse.message: the
         // server's own message for a refused sign-in, a fixed text for a 403, the transport error
         // when no server answers.
