@@ -43,10 +43,10 @@ namespace EmsPlatformServicesApi
                             // "hh:mm tt" gives 12-hour time, e.g. 14:05 becomes "02:05 PM".
                             string reserveStartTime = dtReserveStartTime.ToLocalTime().ToString("hh:mm tt");
                             string reserveEndTime = dtReserveEndTime.ToLocalTime().ToString("hh:mm tt");
-                            // The dates are taken before ToLocalTime, so near midnight a date can
-                            // differ from the day of the local time shown beside it.
-                            string reservationStartDate = dtReserveStartTime.Date.ToLongDateString();
-                            string reservationEndDate = dtReserveEndTime.Date.ToLongDateString();
+                            // The dates are taken after ToLocalTime, so each date matches the day
+                            // of the local time shown beside it.
+                            string reservationStartDate = dtReserveStartTime.ToLocalTime().Date.ToLongDateString();
+                            string reservationEndDate = dtReserveEndTime.ToLocalTime().Date.ToLongDateString();
                             var status = subResult["status"];
                             string statusType = (string)status["statusType"];
                             var room = subResult["room"];
