@@ -42,10 +42,10 @@ namespace EmsPlatformServicesApi
                             string startTime = reserveStartTime.ToLocalTime().ToString("hh:mm tt");
                             string endTime = reserveEndTime.ToLocalTime().ToString("hh:mm tt");
 
-                            // The dates come from the parsed value as it stands. Unlike the times
-                            // above, they are not converted with ToLocalTime.
-                            string startDate = reserveStartTime.Date.ToLongDateString();
-                            string endDate = reserveEndTime.Date.ToLongDateString();
+                            // The dates come from the parsed value. Like the times
+                            // above, they are converted with ToLocalTime.
+                            string startDate = reserveStartTime.ToLocalTime().Date.ToLongDateString();
+                            string endDate = reserveEndTime.ToLocalTime().Date.ToLongDateString();
 
                             dynamic resStatus = bookingResult["status"];
                             string resStatusType = resStatus["statusType"];
