@@ -68,8 +68,8 @@ namespace EmsPlatformServicesApi
                         string startTimeStr = startDateTime.ToLocalTime().ToString("hh:mm tt");
                         string endTimeStr = endDateTime.ToLocalTime().ToString("hh:mm tt");
 
-                        string startDateStr = startDateTime.Date.ToLongDateString();
-                        string endDateStr = endDateTime.Date.ToLongDateString();
+                        string startDateStr = startDateTime.ToLocalTime().Date.ToLongDateString();
+                        string endDateStr = endDateTime.ToLocalTime().Date.ToLongDateString();
 
 
                         var statusJson = result["status"];
