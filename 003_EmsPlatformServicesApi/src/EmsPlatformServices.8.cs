@@ -44,10 +44,10 @@ namespace EmsPlatformServicesApi
                             // DateTime values are kept as parsed.
                             String startTimeValue = reserveStartTime.ToLocalTime().ToString("hh:mm tt");
                             String endTimeValue = reserveEndTime.ToLocalTime().ToString("hh:mm tt");
-                            // The dates come from the unconverted value, so near midnight the long
-                            // date can name a different day than the local time shown beside it.
-                            String startTimeValueDate = reserveStartTime.Date.ToLongDateString();
-                            String endTimeValueDate = reserveEndTime.Date.ToLongDateString();
+                            // The dates come from the local value, so the long date names the same
+                            // day as the local time shown beside it.
+                            String startTimeValueDate = reserveStartTime.ToLocalTime().Date.ToLongDateString();
+                            String endTimeValueDate = reserveEndTime.ToLocalTime().Date.ToLongDateString();
                             dynamic statusObject = bookingJsonObject["status"];
                             // A missing "status", "room" or "reservation" object makes the
                             // indexing throw, which discards every booking, not just this one.
