@@ -314,14 +314,14 @@ namespace EmsPlatformServicesApi
 
                 WriteToLog("EmsPlatform CreateBooking responseStatusCode = " + responseStatusCode);
 
-                // Only 0, 403 and 400 are treated as errors; other failure statuses are parsed as
-                // success and usually give an empty or null id.
-                if (responseStatusCode == 0 || responseStatusCode == System.Net.HttpStatusCode.Forbidden || responseStatusCode == System.Net.HttpStatusCode.BadRequest)
+                // A missing response and any 4xx or 5xx status are treated as errors; 403 and 400
+                // additionally read the server's message field.
+                if (responseStatusCode == 0 || responseStatusCode == System.Net.HttpStatusCode.Forbidden || responseStatusCode == System.Net.HttpStatusCode.BadRequest || (int)responseStatusCode >= 400)
                 {
                     errorResponse = new ErrorResponse();
-                    // The transport message is the fallback; for 403 and 400 it is replaced by the
-                    // server's message field when the body holds one.
-                    errorResponse.message = restResponse.ErrorMessage;
+                    // The transport message (or the status description) is the fallback; for 403
+                    // and 400 it is replaced by the server's message field when the body holds one.
+                    errorResponse.message = restResponse.ErrorMessage ?? restResponse.StatusDescription;
 
                     WriteToLog("EmsPlatform CreateBooking errorResponse.message (1) = " + errorResponse.message);
 
