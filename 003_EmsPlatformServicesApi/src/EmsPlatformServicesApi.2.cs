@@ -57,8 +57,8 @@ namespace EmsPlatformServicesApi
                         var reservationStartTime = reservationStartTimeInDateTimeFormat.ToLocalTime().ToString("hh:mm tt");
                         var reservationEndTime = reservationEndTimeInDateTimeFormat.ToLocalTime().ToString("hh:mm tt");
 
-                        var reservationStartDate = reservationStartTimeInDateTimeFormat.Date.ToLongDateString();
-                        var reservationEndDate = reservationEndTimeInDateTimeFormat.Date.ToLongDateString();
+                        var reservationStartDate = reservationStartTimeInDateTimeFormat.ToLocalTime().Date.ToLongDateString();
+                        var reservationEndDate = reservationEndTimeInDateTimeFormat.ToLocalTime().Date.ToLongDateString();
 
                         var statusType = (string)firstBookingObject["status"]["statusType"];
                         var roomName = (string)firstBookingObject["room"]["description"];
