@@ -87,7 +87,7 @@ namespace EmsPlatformServicesApi
                             // requested start, or starts exactly at the requested end, is not
                             // counted. This must match the test in the second loop, or the array
                             // is under-filled (trailing nulls) or overflows.
-                            if ((dateTimeRSTimeTest < reserveEndTimeTest) && (reserveStartTimeTest < dateTimeRETimeTest))
+                            if ((dateTimeRSTimeTest < reserveEndTimeTest.ToLocalTime()) && (reserveStartTimeTest.ToLocalTime() < dateTimeRETimeTest))
                             {
                                 resultsReturned = resultsReturned + 1;
                             }
@@ -112,17 +112,15 @@ namespace EmsPlatformServicesApi
                             dateTimeRETimeTest = new DateTime();
                             DateTime.TryParseExact(reservationEndTime, "MM/dd/yyyy hh:mm tt",
                                             CultureInfo.InvariantCulture, DateTimeStyles.None, out dateTimeRETimeTest);
-                            if ((dateTimeRSTimeTest < reserveEndTime) && (reserveStartTime < dateTimeRETimeTest))
+                            if ((dateTimeRSTimeTest < reserveEndTime.ToLocalTime()) && (reserveStartTime.ToLocalTime() < dateTimeRETimeTest))
                             {
 
-                                // Times are shown in local time, but the dates below use
-                                // reserveStartTime.Date without ToLocalTime, so near midnight the
-                                // shown date and time can disagree.
+                                // Times and dates are both shown in local time.
                                 string reservationStartTimeString = reserveStartTime.ToLocalTime().ToString("hh:mm tt");
                                 string reservationEndTimeString = reserveEndTime.ToLocalTime().ToString("hh:mm tt");
 
-                                string reservationStartDateString = reserveStartTime.Date.ToLongDateString();
-                                string reservationEndDateString = reserveEndTime.Date.ToLongDateString();
+                                string reservationStartDateString = reserveStartTime.ToLocalTime().Date.ToLongDateString();
+                                string reservationEndDateString = reserveEndTime.ToLocalTime().Date.ToLongDateString();
 
                                 string statusType = (string)obj.status.statusType;
                                 string roomName = obj.room.description;
