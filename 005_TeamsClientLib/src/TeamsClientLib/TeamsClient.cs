@@ -167,6 +167,8 @@ namespace TeamsClientLib
                 }
                 catch (COMException)
                 {
+                    ucomLib = null;
+                    throw;
                 }
             }
         }
