@@ -115,10 +115,10 @@ namespace EmsPlatformServicesApi
                     // becomes "02:30 PM" on a UTC host.
                     string reservationStartTimeFormatted = reservationStartTime.ToLocalTime().ToString("hh:mm tt");
                     string reservationEndTimeFormatted = reservationEndTime.ToLocalTime().ToString("hh:mm tt");
-                    // The dates are taken before ToLocalTime, so near midnight the shown date can
-                    // differ from the local date of the shown time.
-                    string reservationStartDateFormatted = reservationStartTime.Date.ToLongDateString();
-                    string reservationEndDateFormatted = reservationEndTime.Date.ToLongDateString();
+                    // The dates are taken after ToLocalTime, so the shown date is the local date
+                    // of the shown time.
+                    string reservationStartDateFormatted = reservationStartTime.ToLocalTime().Date.ToLongDateString();
+                    string reservationEndDateFormatted = reservationEndTime.ToLocalTime().Date.ToLongDateString();
 
                     dynamic statusParent = o["status"];
                     string statusType = (string)(statusParent["statusType"]);
