@@ -261,7 +261,7 @@ namespace EmsPlatformServicesApi
                         // booking of 10:30 to 11:30. It does not clash with one of 11:00 to 12:00,
                         // because a booking that ends exactly when the request starts, or starts
                         // exactly when it ends, is not counted.
-                        if ((dtStart < bookingEndTime) && (bookingStartTime < dtEnd))
+                        if ((dtStart < bookingEndTime.ToLocalTime()) && (bookingStartTime.ToLocalTime() < dtEnd))
                         {
                             // The user check is a plain case-sensitive string comparison against
                             // the booking's webuserId. Any non-matching id, including a missing
@@ -288,7 +288,7 @@ namespace EmsPlatformServicesApi
                     {
                         bookingStartTime = bookingResults[i].reservationStartTimeInDateTimeFormat;
                         bookingEndTime = bookingResults[i].reservationEndTimeInDateTimeFormat;
-                        if ((dtStart < bookingEndTime) && (bookingStartTime < dtEnd))
+                        if ((dtStart < bookingEndTime.ToLocalTime()) && (bookingStartTime.ToLocalTime() < dtEnd))
                         {
                             if (webUserId.Equals(bookingResults[i].webuserId))
                             {
