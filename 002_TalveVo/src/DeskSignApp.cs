@@ -1077,7 +1077,7 @@ namespace TalveVo
                 string objJsonRequest = JsonConvert.SerializeObject(objBookingFromECRequest);
                 LogToFile(TraceConstants.SendBookingFromECRequest_JsonbookingFromECRequest + objJsonRequest);
                 Console.WriteLine(ConsoleTextConstants.ConsoleBookingFromECRequest + objJsonRequest);
-                byte[] byteArray = Encoding.ASCII.GetBytes(objJsonRequest);
+                byte[] byteArray = Encoding.UTF8.GetBytes(objJsonRequest);
                 if (byteArray == null)
                 {
                     goto skipOver;
@@ -1222,7 +1222,7 @@ namespace TalveVo
                 }
                 string objJsonRequest = JsonConvert.SerializeObject(objBookingEventOnMonitorConnectionRequest);
                 LogToFile(TraceConstants.SendBookingEventOnMonitorConnection_JsonbookingFromECRequest + objJsonRequest);
-                byte[] byteArray = Encoding.ASCII.GetBytes(objJsonRequest);
+                byte[] byteArray = Encoding.UTF8.GetBytes(objJsonRequest);
                 if (byteArray == null)
                 {
                     goto skipOver;
