@@ -42,12 +42,17 @@ public partial class SkypeForBusinessApp {
 					// from being hooked.
 					foreach (Microsoft.Lync.Model.DelegatorClient delegatorClient in this._LyncClient.DelegatorClients) {
 						try {
+							delegatorClient.ConversationManager.ConversationAdded -= new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationAdded);
 							delegatorClient.ConversationManager.ConversationAdded += new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationAdded);
+							delegatorClient.ConversationManager.ConversationRemoved -= new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationRemoved);
 							delegatorClient.ConversationManager.ConversationRemoved += new EventHandler<Microsoft.Lync.Model.Conversation.ConversationManagerEventArgs>(this.OnConversationRemoved);
+							delegatorClient.StateChanged -= new EventHandler<Microsoft.Lync.Model.ClientStateChangedEventArgs>(this.OnClientStateChanged);
 							delegatorClient.StateChanged += new EventHandler<Microsoft.Lync.Model.ClientStateChangedEventArgs>(this.OnClientStateChanged);
 							try {
 								for (int conversationIndex = 0; conversationIndex < delegatorClient.ConversationManager.Conversations.Count; conversationIndex++) {
+									delegatorClient.ConversationManager.Conversations[conversationIndex].Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.InstantMessage].ModalityStateChanged -= new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnInstantMessageModalityStateChanged);
 									delegatorClient.ConversationManager.Conversations[conversationIndex].Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.InstantMessage].ModalityStateChanged += new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnInstantMessageModalityStateChanged);
+									delegatorClient.ConversationManager.Conversations[conversationIndex].Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].ModalityStateChanged -= new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnAudioVideoModalityStateChanged);
 									delegatorClient.ConversationManager.Conversations[conversationIndex].Modalities[Microsoft.Lync.Model.Conversation.ModalityTypes.AudioVideo].ModalityStateChanged += new EventHandler<Microsoft.Lync.Model.Conversation.ModalityStateChangedEventArgs>(this.OnAudioVideoModalityStateChanged);
 								}
 							} catch {
