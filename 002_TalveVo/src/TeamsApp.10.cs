@@ -198,7 +198,7 @@ namespace TalveVo {
 				} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("Garmin Tempo") && mainConfigureForm.theGarminTempo.bGarminTempo && mainConfigureForm.theGarminTempo.bGarminTempoAltOk) {
 					mainConfigureForm.aoLorrenexDevices[onturn].MyOptics = true;
 					mainConfigureForm.aoLorrenexDevices[onturn].MyGarminTempo(mainConfigureForm.theGarminTempo.myGarminTempo);
-				} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("ThingM Blink(1)") && mainConfigureForm.theDeskSignDSS.bDeskSignDSS && mainConfigureForm.theDeskSignDSS.bDeskSignDSSAltOk) {
+				} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("DeskSign") && mainConfigureForm.theDeskSignDSS.bDeskSignDSS && mainConfigureForm.theDeskSignDSS.bDeskSignDSSAltOk) {
 					mainConfigureForm.aoLorrenexDevices[onturn].MyOptics = true;
 					mainConfigureForm.aoLorrenexDevices[onturn].MyDeskSignDSS(mainConfigureForm.theDeskSignDSS.myDeskSignDSS);
 				} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("Delcom Visual Signal Indicator") && mainConfigureForm.theDelcomVisualSignalIndicator.bDelcomVisualSignalIndicator && mainConfigureForm.theDelcomVisualSignalIndicator.bDelcomVisualSignalIndicatorAltOk) {
