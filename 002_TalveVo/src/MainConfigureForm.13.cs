@@ -553,6 +553,10 @@ namespace TalveVo
                 return;
             }
             int index = 뽄뻾.SelectedIndex;
+            if (index < 0)
+            {
+                return;
+            }
             뻡(index);
         }
 
@@ -810,6 +814,10 @@ namespace TalveVo
                 return;
             }
             int index = 뽄뻮.SelectedIndex;
+            if (index < 0)
+            {
+                return;
+            }
             뼽(index);
         }
 
@@ -1059,6 +1067,10 @@ namespace TalveVo
                 return;
             }
             int index = 뽄뽃.SelectedIndex;
+            if (index < 0)
+            {
+                return;
+            }
             뼍(index);
         }
 
