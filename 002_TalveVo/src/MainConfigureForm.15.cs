@@ -412,7 +412,7 @@ namespace TalveVo
         /// </summary>
         private void 뼎(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0)
+            if (뼳뼳 > 0 && 뼞뽎.SelectedIndex >= 0)
             {
                 int apply_device_function = 뼞뽎.SelectedIndex;
                 StartApplyDeviceFunction2(apply_device_function);
@@ -680,7 +680,7 @@ namespace TalveVo
         /// </summary>
         private void 뻽뻽(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0)
+            if (뼳뼳 > 0 && 뼞뼻.SelectedIndex >= 0)
             {
                 int apply_device_function = 뼞뼻.SelectedIndex;
                 StartApplyDeviceFunction3(apply_device_function);
@@ -946,7 +946,7 @@ namespace TalveVo
         /// </summary>
         private void 뻽뽓(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0)
+            if (뼳뼳 > 0 && 뼞뼺.SelectedIndex >= 0)
             {
                 int apply_device_function = 뼞뼺.SelectedIndex;
                 StartApplyDeviceFunction4(apply_device_function);
@@ -1230,7 +1230,7 @@ namespace TalveVo
         /// </summary>
         private void 뻽뻾(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0)
+            if (뼳뼳 > 0 && 뻿뽞.SelectedIndex >= 0)
             {
                 int apply_device_function = 뻿뽞.SelectedIndex;
                 StartApplyDeviceFunction5(apply_device_function);
