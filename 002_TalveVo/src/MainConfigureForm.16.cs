@@ -433,6 +433,10 @@ namespace TalveVo
 
             // --------------- Connect before applying update
             int iSelectedComboIndex = 뼜뼇.SelectedIndex;
+            if (iSelectedComboIndex < 0)
+            {
+                return;
+            }
             ConnectDeviceAndApplyPremium(iSelectedComboIndex);
 
         }
@@ -695,6 +699,10 @@ namespace TalveVo
 
             // --------------- Connect before applying update
             int iSelectedComboIndex = 뻵뼩.SelectedIndex;
+            if (iSelectedComboIndex < 0)
+            {
+                return;
+            }
             ConnectDeviceAndApplyPureCloudChanges(iSelectedComboIndex);
         }
 
