@@ -676,6 +676,7 @@ namespace TalveVo
                 }
                 catch
                 {
+                    return;
                 }
 
                 매핑_호출기3_텍스트.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
