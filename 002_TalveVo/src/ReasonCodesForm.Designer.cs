@@ -224,7 +224,7 @@ namespace TalveVo
             format.LineAlignment = StringAlignment.Center;
 
             b.Text = "";
-            e.Graphics.DrawString(Localization.GetLocalizedString(LocalizationVariables.eEdit), b.Font, brush, e.ClipRectangle, format);
+            e.Graphics.DrawString(Localization.GetLocalizedString(LocalizationVariables.eEdit), b.Font, brush, b.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
@@ -244,7 +244,7 @@ namespace TalveVo
             format.LineAlignment = StringAlignment.Center;
 
             b.Text = "";
-            e.Graphics.DrawString(Localization.GetLocalizedString(LocalizationVariables.eDelete), b.Font, brush, e.ClipRectangle, format);
+            e.Graphics.DrawString(Localization.GetLocalizedString(LocalizationVariables.eDelete), b.Font, brush, b.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
