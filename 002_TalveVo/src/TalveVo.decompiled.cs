@@ -484,7 +484,13 @@ namespace TalveVo
 			catch (Exception)
 			{
 			}
-			BeginInvoke(new Action(뻽뻥));
+			try
+			{
+				BeginInvoke(new Action(뻽뻥));
+			}
+			catch (Exception)
+			{
+			}
 			aoLorrenexDevices[뼳뽈].뼓뽂 = false;
 			aoLorrenexDevices[뼳뽈].뻶();
 			뼳뽂.뼙();
@@ -711,7 +717,13 @@ namespace TalveVo
 			catch (Exception)
 			{
 			}
-			BeginInvoke(new Action(뻽뽞));
+			try
+			{
+				BeginInvoke(new Action(뻽뽞));
+			}
+			catch (Exception)
+			{
+			}
 			aoLorrenexDevices[뼳뼁].뼓뽂 = false;
 			aoLorrenexDevices[뼳뼁].뻶();
 			뼳뽂.뼙();
@@ -934,7 +946,13 @@ namespace TalveVo
 			catch (Exception)
 			{
 			}
-			BeginInvoke(new Action(뻽뼏));
+			try
+			{
+				BeginInvoke(new Action(뻽뼏));
+			}
+			catch (Exception)
+			{
+			}
 			aoLorrenexDevices[뼳뽆].뼓뽂 = false;
 			aoLorrenexDevices[뼳뽆].뻶();
 			뼳뽂.뼙();
