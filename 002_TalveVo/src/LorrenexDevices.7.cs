@@ -223,6 +223,8 @@ namespace TalveVo
 
             Event_WaitHandle.WaitOne();
             Event_WaitHandle.Reset();
+            try
+            {
 
             // A null status skips all work but still reaches Set, so the gate is released.
             if (statusString != null)
@@ -260,8 +262,8 @@ namespace TalveVo
                     ReleaseDevice();
                 }
 
-                // statusList[cardnum] throws if the table has no row for this slot. That exception
-                // would skip Set and leave the gate reset.
+                // statusList[cardnum] throws if the table has no row for this slot. Set still
+                // runs in the finally block, so the gate is released.
                 if (statusList != null &&
                     statusList[cardnum][0].Equals(Localization.GetLocalizedString(Globals.eg.mStringOnline())))
                 {
@@ -285,7 +287,11 @@ namespace TalveVo
                 }
             }
 
+            }
+            finally
+            {
             Event_WaitHandle.Set();
+            }
         }
     }
 }
