@@ -578,6 +578,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             TeamsApp teams = mainConfigureForm.teamsApp;
             if (status == a.eg.뼆뻧()) ApplyBehaviour(teams.incomingCallSettings[deviceIndex], a.eg.뻽뻷(), status);
@@ -591,7 +593,11 @@ namespace TalveVo
             else if (status == a.eg.뼆뻵()) ApplyBehaviour(teams.dndSettings[deviceIndex], a.eg.뻽뻷(), status);
             else if (status == a.eg.뼆뼆()) SwitchOff();
 
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
         /// <summary>
         /// Phub's status handler (tag a.eg.뻽뼠()), written like SetTeamsStatus: Phub's states in the
@@ -607,6 +613,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             PhubApp phub = mainConfigureForm.phubApp;
             if (status == a.eg.뻶뻸()) ApplyBehaviour(phub.headsetAttachedSettings[deviceIndex], a.eg.뻽뼠(), status);
@@ -615,7 +623,11 @@ namespace TalveVo
             else if (status == a.eg.뻶뽟()) ApplyBehaviour(phub.headsetDetachedSettings[deviceIndex], a.eg.뻽뼠(), status);
             else if (status == a.eg.뼆뼆()) SwitchOff();
 
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
         /// <summary>
         /// Genesys' status handler (tag a.eg.뼆뼾()), written like SetTeamsStatus: the states that
@@ -632,6 +644,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             GenesysApp genesys = mainConfigureForm.genesysApp;
             if (status == a.eg.뼆뻧()) ApplyBehaviour(genesys.szInComingCallOption[deviceIndex], a.eg.뼆뼾(), status);
@@ -646,7 +660,11 @@ namespace TalveVo
             else if (status == a.eg.뻶뼷()) ApplyBehaviour(genesys.szTrainingOption[deviceIndex], a.eg.뼆뼾(), status);
             else if (status == a.eg.뼆뼆()) SwitchOff();
 
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
         /// <summary>
         /// Zoom's status handler (tag a.eg.뻽뽖()), written like SetTeamsStatus: Zoom's states in the order
@@ -662,6 +680,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             ZoomApp zoom = mainConfigureForm.zoomApp;
             if (status == a.eg.뼆뻧()) ApplyBehaviour(zoom.savedDeviceOptions[deviceIndex], a.eg.뻽뽖(), status);
@@ -672,7 +692,11 @@ namespace TalveVo
             else if (status == a.eg.뼆뻵()) ApplyBehaviour(zoom.deviceVolumeOptions[deviceIndex], a.eg.뻽뽖(), status);
             else if (status == a.eg.뼆뼆()) SwitchOff();
 
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
         /// <summary>
         /// CX cloud's status handler (tag a.eg.뻽뽅()), written like SetTeamsStatus: CX cloud's states in the order
@@ -688,6 +712,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             CxcloudApp cxcloud = mainConfigureForm.cxcloudApp;
             if (status == a.eg.뼆뻧()) ApplyBehaviour(cxcloud.incomingCallSettings[deviceIndex], a.eg.뻽뽅(), status);
@@ -699,7 +725,11 @@ namespace TalveVo
             else if (status == a.eg.뻽뽈()) ApplyBehaviour(cxcloud.busySettings[deviceIndex], a.eg.뻽뽅(), status);
             else if (status == a.eg.뼆뼆()) SwitchOff();
 
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
         /// <summary>
         /// The manual status's handler (tag a.eg.뼓뼉()), written like SetTeamsStatus: the manual states in the
@@ -715,6 +745,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             ManualApp manual = mainConfigureForm.manualApp;
             if (status == a.eg.뼆뽐()) ApplyBehaviour(manual.onCallSettings[deviceIndex], a.eg.뼓뼉(), status);
@@ -724,7 +756,11 @@ namespace TalveVo
             else if (status == a.eg.뼆뻵()) ApplyBehaviour(manual.dndSettings[deviceIndex], a.eg.뼓뼉(), status);
             else if (status == a.eg.뼆뼆()) SwitchOff();
 
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
         /// <summary>
         /// Shows on this light the row a status handler has just loaded: lightColor, flashSetting,
