@@ -27,6 +27,8 @@ namespace TalveVo
             // signal, then marks the light busy until the Set at the end.
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             if (status == a.eg.뼆뻧())
             {
@@ -72,9 +74,13 @@ namespace TalveVo
                 SwitchOff();
             }
 
+            }
+            finally
+            {
             // Reached for every status, including unmatched ones, so the next update is never left
             // waiting.
             statusUpdateHandle.Set();
+            }
         }
 
         /// <summary>
@@ -89,6 +95,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             if (status == a.eg.뼆뼍())
             {
@@ -111,7 +119,11 @@ namespace TalveVo
                 SwitchOff();
             }
 
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
 
         /// <summary>
@@ -126,6 +138,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             if (status == a.eg.뼆뼍())
             {
@@ -144,7 +158,11 @@ namespace TalveVo
                 SwitchOff();
             }
 
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
 
         /// <summary>
