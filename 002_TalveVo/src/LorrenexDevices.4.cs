@@ -20,6 +20,8 @@ namespace TalveVo
             // anything between Reset and Set throws, the handle stays unsignalled and every later
             // call to any of these handlers blocks.
             statusUpdateHandle.Reset();
+            try
+            {
             if (status == a.eg.뼆뼍())
             {
                 // Column 0 of the row is compared with the localized text of a.eg.뼯(). If it does
@@ -127,9 +129,13 @@ namespace TalveVo
                 WaitForPulsateThread();
                 TurnOffLight();
             }
+            }
+            finally
+            {
             // This is the only Set for this method, and every branch, including a status that
             // matches nothing, reaches it. An early return added below line 17 would skip it.
             statusUpdateHandle.Set();
+            }
         }
 
         internal void SetSkypeForHomeStatus(string status)
@@ -141,6 +147,8 @@ namespace TalveVo
             if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive) return;
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
             // A null status skips the switch but still reaches the Set on line 268, so the handle
             // is released.
             if (status != null)
@@ -297,8 +305,12 @@ namespace TalveVo
                         break;
                 }
             }
+            }
+            finally
+            {
             // This is reached whether or not any case matched.
             statusUpdateHandle.Set();
+            }
         }
         internal void SetRingCentralStatus(string status)
         {
@@ -309,6 +321,8 @@ namespace TalveVo
             if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive) return;
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
             if (status == a.eg.뼆뻧())
             {
                 // The ringCentralApp rows follow the same layout as the other tables: column 0 is the switch
@@ -422,8 +436,12 @@ namespace TalveVo
                 WaitForBlinkThread();
                 TurnOffLight();
             }
+            }
+            finally
+            {
             // Every path after line 276 ends here, including a status that matches no branch.
             statusUpdateHandle.Set();
+            }
         }
 
         internal void SetExchangeStatus(string status)
@@ -434,6 +452,8 @@ namespace TalveVo
             if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive) return;
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
             if (status == a.eg.뼆뽐())
             {
                 // Unlike the other three handlers, this one turns the stored column-0 text back
@@ -552,8 +572,12 @@ namespace TalveVo
                 WaitForBlinkThread();
                 TurnOffLight();
             }
+            }
+            finally
+            {
             // This is the single release point for the handle taken on line 396.
             statusUpdateHandle.Set();
+            }
         }
     }
 }
