@@ -29,6 +29,8 @@ namespace TalveVo
             // waiting forever.
             statusUpdateHandle.WaitOne(); // wait for COM port to send
             statusUpdateHandle.Reset(); // reset COM port to false again
+            try
+            {
 
             // The match is exact and case-sensitive. A name with no case, or different casing,
             // lights nothing, but the gate is still released below.
@@ -185,9 +187,13 @@ namespace TalveVo
                     TurnOffLight();
                     break;
             }
+            }
+            finally
+            {
             // This reopens the gate that was taken above, on every path through the switch,
             // including names that matched no case.
             statusUpdateHandle.Set();
+            }
             return;
         }
 
@@ -211,6 +217,8 @@ namespace TalveVo
             // after the Reset must reach the Set at the end of the method.
             statusUpdateHandle.WaitOne(); // wait for COM port to send
             statusUpdateHandle.Reset(); // reset COM port to false again
+            try
+            {
 
             switch (e)
             {
@@ -485,8 +493,12 @@ namespace TalveVo
                     TurnOffLight();
                     break;
             }
+            }
+            finally
+            {
             // This releases the gate for the next update, whichever case ran or if none did.
             statusUpdateHandle.Set();
+            }
             return;
         }
 
