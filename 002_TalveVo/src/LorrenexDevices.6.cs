@@ -21,6 +21,8 @@ namespace TalveVo
             // caller in.
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
             switch (text)
             {
                 case AppModernLangCodeHolderClass.appIsWeb:
@@ -173,9 +175,13 @@ namespace TalveVo
                     TurnOffLight();
                     break;
             }
+            }
+            finally
+            {
             // Reached from every case and from unmatched text, so the gate is always signalled
             // again when the switch completes normally.
             statusUpdateHandle.Set();
+            }
         }
 
         /// <summary>
@@ -191,6 +197,8 @@ namespace TalveVo
             if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive) return;
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
             switch (text)
             {
                 case AppModernLangCodeHolderClass.appIsWeb:
@@ -264,7 +272,11 @@ namespace TalveVo
                     TurnOffLight();
                     break;
             }
+            }
+            finally
+            {
             statusUpdateHandle.Set();
+            }
         }
 
         /// <summary>
@@ -279,6 +291,8 @@ namespace TalveVo
             if (sleep || bIdentifying || mainConfigureForm.pauseSync || mainConfigureForm.overrideActive) return;
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
             switch (text)
             {
                 case AppModernLangCodeHolderClass.appIsWeb:
@@ -426,8 +440,12 @@ namespace TalveVo
                     TurnOffLight();
                     break;
             }
+            }
+            finally
+            {
             // Releases the gate for the next waiting request.
             statusUpdateHandle.Set();
+            }
         }
     }
 }
