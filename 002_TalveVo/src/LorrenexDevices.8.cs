@@ -27,6 +27,8 @@ namespace TalveVo
             // call blocks at WaitOne.
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             // Each case compares the incoming status with one of the Constants strings using
             // ordinal Equals, so case and spelling must match exactly. A null status throws at the
@@ -223,9 +225,13 @@ namespace TalveVo
                     break;
             }
 
+            }
+            finally
+            {
             // Reopens the gate for the next status event, whether or not a case matched. It is
             // only reached when nothing above throws.
             statusUpdateHandle.Set();
+            }
         }
         /// <summary>
         /// Handles a status turning off. It mirrors SetGenesysPremiumStatus, but reads its settings from the tables under
@@ -238,6 +244,8 @@ namespace TalveVo
 
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
 
             // The set of statuses here is not the same as in SetGenesysPremiumStatus. Some cases match on-status names,
             // some match off-status names, and each case reads its own table. Renaming a constant
@@ -410,9 +418,13 @@ namespace TalveVo
 
             }
 
+            }
+            finally
+            {
             // Reopens the gate shared with SetGenesysPremiumStatus. An early return at the top of this method skips both
             // Reset and Set, so the gate stays as it was.
             statusUpdateHandle.Set();
+            }
         }
     }
 }
