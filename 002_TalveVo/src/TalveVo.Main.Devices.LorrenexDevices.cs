@@ -34,6 +34,8 @@ namespace TalveVo
             // closed, so later callers block until the Set at the end of this method.
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
             // Each branch reads a different table on slackApp, indexed by deviceIndex. Each row needs at least 4
             // entries, or 7 for the device kinds listed below, or indexing throws.
             if (status == a.eg.뻽뼱())
@@ -282,9 +284,13 @@ namespace TalveVo
                 WaitForBlinkThread();
                 TurnOffLight();
             }
+            }
+            finally
+            {
             // Reopens the gate for the next waiting handler. This is the only Set in the method,
             // and each path that passed the WaitOne reaches it.
             statusUpdateHandle.Set();
+            }
         }
 
         /// <summary>
@@ -304,6 +310,8 @@ namespace TalveVo
             // therefore never write the shared fields at the same time.
             statusUpdateHandle.WaitOne();
             statusUpdateHandle.Reset();
+            try
+            {
             // Each branch reads its own skypeApp table, indexed by deviceIndex, with the same column layout as
             // the primary tables.
             if (status == a.eg.뻽뼱())
@@ -467,8 +475,12 @@ namespace TalveVo
                 WaitForBlinkThread();
                 TurnOffLight();
             }
+            }
+            finally
+            {
             // Reopens the shared gate, so either handler can proceed next.
             statusUpdateHandle.Set();
+            }
         }
     }
 }

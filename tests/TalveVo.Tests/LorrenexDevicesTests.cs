@@ -266,6 +266,21 @@ namespace TalveVo.Tests
                 Assert.Equal("Blue", BlynclightStandIn.Light(1).Colour);
             }
         }
+        // Issue 67: a status that throws inside a handler (a row as the settings tables make it, not filled
+        // yet) leaves the lights' status gate open, so the next status is not kept waiting.
+        [Fact]
+        public void ThrowingStatusLeavesTheGateOpen()
+        {
+            using (MainConfigureForm form = StartWithLights(1, 4))
+            {
+                LorrenexDevices device = form.aoLorrenexDevices[0];
+                form.slackApp.awaySettings[0] = new string[7];
+                Assert.ThrowsAny<Exception>(() => device.HandlePrimaryClientStatus(a.eg.뻽뼕()));
+                form.slackApp.awaySettings[0] = Row(a.eg.뼆뼜());
+                Assert.True(System.Threading.Tasks.Task.Run(() => device.HandlePrimaryClientStatus(a.eg.뻽뼕())).Wait(5000));
+                Assert.Equal("Red", BlynclightStandIn.Light(0).Colour);
+            }
+        }
         // The handlers written for the platforms whose first commit holds none: each state takes its own
         // platform's row (Zoom in a meeting, Genesys at a meal, Phub's headset detached) and no other's.
         [Fact]
