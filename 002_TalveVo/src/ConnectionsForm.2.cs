@@ -82,10 +82,10 @@ namespace TalveVo
 
         /// <summary>
         /// Text is reset on every paint and the localized label is drawn by hand, centred in the
-        /// clip rectangle, using the current ForeColor. That is why EnabledChanged only has to
+        /// button, using the current ForeColor. That is why EnabledChanged only has to
         /// change ForeColor.
         /// </summary>
-        private void buttonJabberTesting_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뼠()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
+        private void buttonJabberTesting_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뼠()), btn.Font, fB, btn.ClientRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
 
         /// <summary>
         /// Disabled buttons are drawn in grey (180, 180, 180) and enabled ones in white. The Paint
@@ -93,11 +93,11 @@ namespace TalveVo
         /// </summary>
         private void buttonJabberTesting_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
 
-        private void buttonUniteRMAPITester_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻷()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
+        private void buttonUniteRMAPITester_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻷()), btn.Font, fB, btn.ClientRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
 
         private void buttonUniteRMAPITester_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
 
-        private void buttonEmsTelephonyAPITester_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻱()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
+        private void buttonEmsTelephonyAPITester_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻱()), btn.Font, fB, btn.ClientRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
 
         private void buttonEmsTelephonyAPITester_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
         private void refreshButton_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
@@ -106,11 +106,11 @@ namespace TalveVo
         /// When the button's Text already equals the 뼳뼠 label, it keeps that text and draws that
         /// label. Otherwise the text is reset and the 뼳뻷 label is drawn instead.
         /// </summary>
-        private void refreshButton_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; if (btn.Text != Localization.GetLocalizedString(a.eg.뼳뼠())) { btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻷()), btn.Font, fB, e.ClipRectangle, sfFormat); } else { e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뼠()), btn.Font, fB, e.ClipRectangle, sfFormat); } fB.Dispose(); sfFormat.Dispose(); }
+        private void refreshButton_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; if (btn.Text != Localization.GetLocalizedString(a.eg.뼳뼠())) { btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뻷()), btn.Font, fB, btn.ClientRectangle, sfFormat); } else { e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼳뼠()), btn.Font, fB, btn.ClientRectangle, sfFormat); } fB.Dispose(); sfFormat.Dispose(); }
 
         private void consultHoldButton_EnabledChanged(object sender, EventArgs e) { Button btn = (Button)sender; btn.ForeColor = (btn.Enabled == false) ? Color.FromArgb(0xb4, 0xb4, 0xb4) : Color.White; }
 
-        private void consultHoldButton_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뽆()), btn.Font, fB, e.ClipRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
+        private void consultHoldButton_Paint(object sender, PaintEventArgs e) { Button btn = (Button)sender; SolidBrush fB = new SolidBrush(btn.ForeColor); StringFormat sfFormat = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center }; btn.Text = a.eg.뼾(); e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뽆()), btn.Font, fB, btn.ClientRectangle, sfFormat); fB.Dispose(); sfFormat.Dispose(); }
 
         /// <summary>
         /// This detaches the handlers that EditingControlShowing attached. DataGridView reuses its
