@@ -88,9 +88,9 @@ namespace TalveVo
 			stringFormat.Alignment = StringAlignment.Center;
 			stringFormat.LineAlignment = StringAlignment.Center;
 			// The text is cleared so that the default painting draws no caption. The localized
-			// "OK" is drawn centred over the clip rectangle instead.
+			// "OK" is drawn centred over the button instead.
 			btn.Text = "";
-			e.Graphics.DrawString(Localization.GetLocalizedString("OK"), btn.Font, solidBrush, (RectangleF)e.ClipRectangle, stringFormat);
+			e.Graphics.DrawString(Localization.GetLocalizedString("OK"), btn.Font, solidBrush, btn.ClientRectangle, stringFormat);
 			solidBrush.Dispose();
 			stringFormat.Dispose();
 		}
