@@ -44,7 +44,7 @@ namespace TalveVo
 			bool flag3 = !string.IsNullOrEmpty(arg);
 			if (flag3)
 			{
-				dt.Graphics.DrawString(arg, button.Font, solidBrush, dt.ClipRectangle, stringFormat);
+				dt.Graphics.DrawString(arg, button.Font, solidBrush, button.ClientRectangle, stringFormat);
 			}
 			solidBrush.Dispose();
 			stringFormat.Dispose();
@@ -58,7 +58,7 @@ namespace TalveVo
 			stringFormat.Alignment = global::System.Drawing.StringAlignment.Center;
 			stringFormat.LineAlignment = global::System.Drawing.StringAlignment.Center;
 			button.Text = "Check Login status";
-			dt.Graphics.DrawString(Localization.GetLocalizedString("Check Login Status"), button.Font, solidBrush, dt.ClipRectangle, stringFormat);
+			dt.Graphics.DrawString(Localization.GetLocalizedString("Check Login Status"), button.Font, solidBrush, button.ClientRectangle, stringFormat);
 			solidBrush.Dispose();
 			stringFormat.Dispose();
 		}
@@ -105,7 +105,7 @@ namespace TalveVo
 			bool flag3 = !string.IsNullOrEmpty(arg);
 			if (flag3)
 			{
-				dt.Graphics.DrawString(arg, button.Font, solidBrush, dt.ClipRectangle, stringFormat);
+				dt.Graphics.DrawString(arg, button.Font, solidBrush, button.ClientRectangle, stringFormat);
 			}
 			solidBrush.Dispose();
 			stringFormat.Dispose();
@@ -119,7 +119,7 @@ namespace TalveVo
 			stringFormat.Alignment = global::System.Drawing.StringAlignment.Center;
 			stringFormat.LineAlignment = global::System.Drawing.StringAlignment.Center;
 			button.Text = "Check Login status";
-			dt.Graphics.DrawString(Localization.GetLocalizedString("Check Login Status"), button.Font, solidBrush, dt.ClipRectangle, stringFormat);
+			dt.Graphics.DrawString(Localization.GetLocalizedString("Check Login Status"), button.Font, solidBrush, button.ClientRectangle, stringFormat);
 			solidBrush.Dispose();
 			stringFormat.Dispose();
 		}
