@@ -29,7 +29,7 @@ namespace TalveVo
             text = Localization.GetLocalizedString(text);
             if (!string.IsNullOrEmpty(text))
             {
-                f.Graphics.DrawString(text, m.Font, p, f.ClipRectangle, s);
+                f.Graphics.DrawString(text, m.Font, p, m.ClientRectangle, s);
             }
             p.Dispose();
             s.Dispose();
@@ -45,7 +45,7 @@ namespace TalveVo
             var p = new System.Drawing.SolidBrush(m.ForeColor);
             var s = new System.Drawing.StringFormat() { Alignment = System.Drawing.StringAlignment.Center, LineAlignment = System.Drawing.StringAlignment.Center };
             m.Text = "개별 확인";
-            f.Graphics.DrawString(Localization.GetLocalizedString("button_caption"), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(Localization.GetLocalizedString("button_caption"), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
@@ -86,7 +86,7 @@ namespace TalveVo
             text = Localization.GetLocalizedString(text);
             if (!string.IsNullOrEmpty(text))
             {
-                f.Graphics.DrawString(text, m.Font, p, f.ClipRectangle, s);
+                f.Graphics.DrawString(text, m.Font, p, m.ClientRectangle, s);
             }
 
             p.Dispose();
@@ -103,7 +103,7 @@ namespace TalveVo
             var p = new System.Drawing.SolidBrush(m.ForeColor);
             var s = new System.Drawing.StringFormat() { Alignment = System.Drawing.StringAlignment.Center, LineAlignment = System.Drawing.StringAlignment.Center };
             m.Text = "개별 확인";
-            f.Graphics.DrawString(Localization.GetLocalizedString("button_caption"), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(Localization.GetLocalizedString("button_caption"), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
