@@ -38,7 +38,7 @@ namespace TalveVo
             caption = Localization.GetLocalizedString(caption);
             // An empty or null localized caption draws nothing rather than calling DrawString.
             if (!string.IsNullOrEmpty(caption))
-                args.Graphics.DrawString(caption, button.Font, brush, args.ClipRectangle, format);
+                args.Graphics.DrawString(caption, button.Font, brush, button.ClientRectangle, format);
 
             // The brush and format are created on every paint, so they are released here to avoid
             // leaking GDI objects.
@@ -59,7 +59,7 @@ namespace TalveVo
                 LineAlignment = StringAlignment.Center
             };
             button.Text = a.eg.뼾();
-            args.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, args.ClipRectangle, format);
+            args.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, button.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
@@ -92,7 +92,7 @@ namespace TalveVo
 
             button.Text = a.eg.뼾();
             if (!string.IsNullOrEmpty(caption))
-                args.Graphics.DrawString(caption, button.Font, brush, args.ClipRectangle, format);
+                args.Graphics.DrawString(caption, button.Font, brush, button.ClientRectangle, format);
 
             brush.Dispose();
             format.Dispose();
@@ -109,7 +109,7 @@ namespace TalveVo
                 LineAlignment = StringAlignment.Center
             };
             button.Text = a.eg.뼾();
-            args.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, args.ClipRectangle, format);
+            args.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, button.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
