@@ -7,7 +7,7 @@ namespace TalveVo
     public partial class MainConfigureForm : Form
     {
         /// <summary>
-        /// Draws the caption in place of the button's own text, centred in the clip rectangle; it
+        /// Draws the caption in place of the button's own text, centred in the button; it
         /// says whether the device picked in the first list supports the first feature.
         /// </summary>
         private void FirstDeviceFeatureButton_Paint(object e, PaintEventArgs f)
@@ -44,7 +44,7 @@ namespace TalveVo
             // An empty or null localised string draws nothing, leaving only the button background.
             if (!string.IsNullOrEmpty(text))
             {
-                f.Graphics.DrawString(text, m.Font, p, f.ClipRectangle, s);
+                f.Graphics.DrawString(text, m.Font, p, m.ClientRectangle, s);
             }
             // Brush and format are created per paint and disposed here, so a throw in DrawString
             // would skip these calls.
@@ -71,7 +71,7 @@ namespace TalveVo
             System.Drawing.SolidBrush p = new System.Drawing.SolidBrush(m.ForeColor);
             System.Drawing.StringFormat s = new System.Drawing.StringFormat { Alignment = System.Drawing.StringAlignment.Center, LineAlignment = System.Drawing.StringAlignment.Center };
             m.Text = UiText.ButtonText();
-            f.Graphics.DrawString(Localization.GetLocalizedString(UiText.CaptionText()), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(Localization.GetLocalizedString(UiText.CaptionText()), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
@@ -112,7 +112,7 @@ namespace TalveVo
             text = Localization.GetLocalizedString(text);
             if (!string.IsNullOrEmpty(text))
             {
-                f.Graphics.DrawString(text, m.Font, p, f.ClipRectangle, s);
+                f.Graphics.DrawString(text, m.Font, p, m.ClientRectangle, s);
             }
             p.Dispose();
             s.Dispose();
@@ -130,7 +130,7 @@ namespace TalveVo
             System.Drawing.SolidBrush p = new System.Drawing.SolidBrush(m.ForeColor);
             System.Drawing.StringFormat s = new System.Drawing.StringFormat { Alignment = System.Drawing.StringAlignment.Center, LineAlignment = System.Drawing.StringAlignment.Center };
             m.Text = UiText.ButtonText();
-            f.Graphics.DrawString(Localization.GetLocalizedString(UiText.CaptionText()), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(Localization.GetLocalizedString(UiText.CaptionText()), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
