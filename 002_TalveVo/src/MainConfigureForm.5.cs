@@ -43,9 +43,8 @@ namespace TalveVo
             // button face without a caption.
             if (!string.IsNullOrEmpty(text))
             {
-                // The rectangle is e.ClipRectangle, the invalidated region, so a partial repaint
-                // centres the caption within that region rather than the whole button.
-                e.Graphics.DrawString(text, button.Font, brush, e.ClipRectangle, format);
+                // The rectangle is the whole button's ClientRectangle, even on a partial repaint.
+                e.Graphics.DrawString(text, button.Font, brush, button.ClientRectangle, format);
             }
 
             // Brush and format are disposed by hand rather than with using, so an exception in
@@ -68,7 +67,7 @@ namespace TalveVo
             SolidBrush brush = new SolidBrush(button.ForeColor);
             StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
             button.Text = a.eg.뼾();
-            e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, e.ClipRectangle, format);
+            e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, button.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
@@ -110,7 +109,7 @@ namespace TalveVo
 
             if (!string.IsNullOrEmpty(text))
             {
-                e.Graphics.DrawString(text, button.Font, brush, e.ClipRectangle, format);
+                e.Graphics.DrawString(text, button.Font, brush, button.ClientRectangle, format);
             }
 
             brush.Dispose();
@@ -129,7 +128,7 @@ namespace TalveVo
             SolidBrush brush = new SolidBrush(button.ForeColor);
             StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
             button.Text = a.eg.뼾();
-            e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, e.ClipRectangle, format);
+            e.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, button.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
