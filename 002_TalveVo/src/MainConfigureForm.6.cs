@@ -7,7 +7,7 @@ namespace TalveVo
     public partial class MainConfigureForm : Form
     {
         /// <summary>
-        /// Paint handler that draws the caption centred in the clip rectangle, choosing between two
+        /// Paint handler that draws the caption centred in the button, choosing between two
         /// strings by whether the light selected in 뼞뼻 lists a.eg.뻽뱱() in 뼓뻡.
         /// </summary>
         private void _btnWsServiceClear_Api(object e, PaintEventArgs f)
@@ -39,7 +39,7 @@ namespace TalveVo
                 button.Text = a.eg.뼾();
                 // An empty localized string draws nothing rather than an empty run.
                 if (!string.IsNullOrEmpty(caption))
-                    f.Graphics.DrawString(caption, button.Font, bg, f.ClipRectangle, sf);
+                    f.Graphics.DrawString(caption, button.Font, bg, button.ClientRectangle, sf);
             }
         }
 
@@ -58,7 +58,7 @@ namespace TalveVo
             using (var sf = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 button.Text = a.eg.뼾();
-                f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, bg, f.ClipRectangle, sf);
+                f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, bg, button.ClientRectangle, sf);
             }
         }
 
@@ -91,7 +91,7 @@ namespace TalveVo
                     }
                 button.Text = a.eg.뼾();
                 if (!string.IsNullOrEmpty(caption))
-                    f.Graphics.DrawString(caption, button.Font, bg, f.ClipRectangle, sf);
+                    f.Graphics.DrawString(caption, button.Font, bg, button.ClientRectangle, sf);
             }
         }
 
@@ -108,7 +108,7 @@ namespace TalveVo
             using (var sf = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 button.Text = a.eg.뼾();
-                f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, bg, f.ClipRectangle, sf);
+                f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, bg, button.ClientRectangle, sf);
             }
         }
 
