@@ -48,7 +48,7 @@ namespace TalveVo
             // A null or empty translation draws nothing rather than passing an empty string to
             // DrawString.
             if (!string.IsNullOrEmpty(t))
-            f.Graphics.DrawString(t, m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(t, m.Font, p, m.ClientRectangle, s);
             // The brush and format are created on every paint and released here; returning early
             // or throwing before these lines leaves them to the finalizer.
             p.Dispose();
@@ -66,7 +66,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Draws the 뻵뽎 translation centred both ways in the clip rectangle, using the button's own
+        /// Draws the 뻵뽎 translation centred both ways in the button, using the button's own
         /// font and ForeColor.
         /// </summary>
         private void FirstCaptionButton_Paint(object e, System.Windows.Forms.PaintEventArgs f)
@@ -77,7 +77,7 @@ namespace TalveVo
             s.Alignment = System.Drawing.StringAlignment.Center;
             s.LineAlignment = System.Drawing.StringAlignment.Center;
             m.Text = a.eg.뼾();
-            f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
@@ -97,7 +97,7 @@ namespace TalveVo
             s.LineAlignment = System.Drawing.StringAlignment.Center;
             m.Text = a.eg.뼾();
             string caption = Localization.GetLocalizedString(a.eg.뻵뽎());
-            f.Graphics.DrawString(caption, m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(caption, m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
@@ -116,7 +116,7 @@ namespace TalveVo
             s.Alignment = System.Drawing.StringAlignment.Center;
             s.LineAlignment = System.Drawing.StringAlignment.Center;
             m.Text = a.eg.뼾();
-            f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
@@ -129,7 +129,7 @@ namespace TalveVo
             s.Alignment = System.Drawing.StringAlignment.Center;
             s.LineAlignment = System.Drawing.StringAlignment.Center;
             m.Text = a.eg.뼾();
-            f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
@@ -152,7 +152,7 @@ namespace TalveVo
             s.Alignment = System.Drawing.StringAlignment.Center;
             s.LineAlignment = System.Drawing.StringAlignment.Center;
             m.Text = a.eg.뼾();
-            f.Graphics.DrawString(a.eg.뼊(), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(a.eg.뼊(), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
@@ -180,7 +180,7 @@ namespace TalveVo
             s.Alignment = System.Drawing.StringAlignment.Center;
             s.LineAlignment = System.Drawing.StringAlignment.Center;
             m.Text = a.eg.뼾();
-            f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼙뼜()), m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뼙뼜()), m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
@@ -226,7 +226,7 @@ namespace TalveVo
             // translated before the empty check.
             t = Localization.GetLocalizedString(t);
             if (!string.IsNullOrEmpty(t))
-            f.Graphics.DrawString(t, m.Font, p, f.ClipRectangle, s);
+            f.Graphics.DrawString(t, m.Font, p, m.ClientRectangle, s);
             p.Dispose();
             s.Dispose();
         }
