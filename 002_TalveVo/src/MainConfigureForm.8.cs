@@ -39,7 +39,7 @@ namespace TalveVo
             // If localization gives back an empty string, nothing is drawn.
             if (!string.IsNullOrEmpty(caption))
             {
-                e.Graphics.DrawString(caption, button.Font, brush, e.ClipRectangle, format);
+                e.Graphics.DrawString(caption, button.Font, brush, button.ClientRectangle, format);
             }
             brush.Dispose();
             format.Dispose();
@@ -82,7 +82,7 @@ namespace TalveVo
             caption = Localization.GetLocalizedString(caption);
             if (!string.IsNullOrEmpty(caption))
             {
-                e.Graphics.DrawString(caption, button.Font, brush, e.ClipRectangle, format);
+                e.Graphics.DrawString(caption, button.Font, brush, button.ClientRectangle, format);
             }
             // These objects are created on every paint, so they are released here on every paint.
             brush.Dispose();
