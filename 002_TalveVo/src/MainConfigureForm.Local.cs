@@ -446,9 +446,8 @@ namespace TalveVo
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
             b.Text = "";
-            // Drawing into the clip rectangle centers the text in the invalidated area. That is
-            // the whole button only when the whole button is repainted.
-            e.Graphics.DrawString(Localization.GetLocalizedString("RES_393_MESSAGE_LABEL"), b.Font, drawBrush, e.ClipRectangle, sf);
+            // Drawing into the client rectangle centers the text in the whole button.
+            e.Graphics.DrawString(Localization.GetLocalizedString("RES_393_MESSAGE_LABEL"), b.Font, drawBrush, b.ClientRectangle, sf);
             drawBrush.Dispose();
             sf.Dispose();
         }
@@ -482,7 +481,7 @@ namespace TalveVo
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
             b.Text = "";
-            e.Graphics.DrawString(Localization.GetLocalizedString("RES_300_MESSAGE_LABEL"), b.Font, drawBrush, e.ClipRectangle, sf);
+            e.Graphics.DrawString(Localization.GetLocalizedString("RES_300_MESSAGE_LABEL"), b.Font, drawBrush, b.ClientRectangle, sf);
             drawBrush.Dispose();
             sf.Dispose();
         }
@@ -544,7 +543,7 @@ namespace TalveVo
             // instead of drawing an empty string.
             if (!string.IsNullOrEmpty(deviceProductNameToDisplay))
             {
-                e.Graphics.DrawString(deviceProductNameToDisplay, dynActivateButton.Font, drawBrush, e.ClipRectangle, sf);
+                e.Graphics.DrawString(deviceProductNameToDisplay, dynActivateButton.Font, drawBrush, dynActivateButton.ClientRectangle, sf);
             }
             drawBrush.Dispose();
             sf.Dispose();
@@ -574,7 +573,7 @@ namespace TalveVo
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
             b.Text = "";
-            e.Graphics.DrawString(Localization.GetLocalizedString("RES_322_MESSAGE_LABEL"), b.Font, drawBrush, e.ClipRectangle, sf);
+            e.Graphics.DrawString(Localization.GetLocalizedString("RES_322_MESSAGE_LABEL"), b.Font, drawBrush, b.ClientRectangle, sf);
             drawBrush.Dispose();
             sf.Dispose();
         }
