@@ -52,7 +52,7 @@ namespace TalveVo
                 callText = Localization.GetLocalizedString(callText);
                 // Skips drawing when the translation comes back empty.
                 if (!string.IsNullOrEmpty(callText))
-                    e.Graphics.DrawString(callText, b.Font, fBr, e.ClipRectangle, sf);
+                    e.Graphics.DrawString(callText, b.Font, fBr, b.ClientRectangle, sf);
             }
 
             // Brush and format are created per paint, so they are released each time to avoid
@@ -79,7 +79,7 @@ namespace TalveVo
             b.Text = StatusButtonText();
 
             // Draws a fixed localized caption rather than the account status.
-            e.Graphics.DrawString(Localization.GetLocalizedString(StatusCaption()), b.Font, fBr, e.ClipRectangle, sf);
+            e.Graphics.DrawString(Localization.GetLocalizedString(StatusCaption()), b.Font, fBr, b.ClientRectangle, sf);
             fBr.Dispose();
             sf.Dispose();
         }
@@ -118,7 +118,7 @@ namespace TalveVo
             callText = Localization.GetLocalizedString(callText);
 
             if (!string.IsNullOrEmpty(callText))
-                e.Graphics.DrawString(callText, b.Font, fBr, e.ClipRectangle, sf);
+                e.Graphics.DrawString(callText, b.Font, fBr, b.ClientRectangle, sf);
 
             fBr.Dispose();
             sf.Dispose();
