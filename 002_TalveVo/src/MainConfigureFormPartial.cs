@@ -96,9 +96,8 @@ namespace TalveVo
             // appears, not the control's stored text.
             SetMemberByName(button, a.eg.뻵뻴(), a.eg.뼾());
             text = Localization.GetLocalizedString(text);
-            // Nothing is drawn when the localized label is null or empty; drawing is clipped to
-            // the region being repainted.
-            if (!string.IsNullOrEmpty(text)) InvokeGraphicsByName(args.Graphics, a.eg.뻵뼹(), text, GetMemberByName(button, a.eg.뽘뼑()), brush, args.ClipRectangle, format);
+            // Nothing is drawn when the localized label is null or empty; it is centred in the button.
+            if (!string.IsNullOrEmpty(text)) InvokeGraphicsByName(args.Graphics, a.eg.뻵뼹(), text, GetMemberByName(button, a.eg.뽘뼑()), brush, ((Control)button).ClientRectangle, format);
             // The brush and format are created on every paint and released here; skipping this
             // leaks GDI handles on each repaint.
             InvokeByName(brush, a.eg.뻵뼮());
@@ -119,7 +118,7 @@ namespace TalveVo
             // Same as the device buttons: the stored text is replaced each paint while a fixed
             // localized label is drawn, independent of any device selection.
             button.Text = a.eg.뼾();
-            args.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, args.ClipRectangle, format);
+            args.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, button.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
@@ -139,7 +138,7 @@ namespace TalveVo
             if (뽄뻮.SelectedIndex >= 0) { try { if (aoLorrenexDevices[뽄뻮.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼯())) { text = a.eg.뼳뼠(); } else { text = a.eg.뼳뻷(); } } catch { } }
             SetMemberByName(button, a.eg.뻵뻴(), a.eg.뼾());
             text = Localization.GetLocalizedString(text);
-            if (!string.IsNullOrEmpty(text)) InvokeGraphicsByName(args.Graphics, a.eg.뻵뼹(), text, GetMemberByName(button, a.eg.뽘뼑()), brush, args.ClipRectangle, format);
+            if (!string.IsNullOrEmpty(text)) InvokeGraphicsByName(args.Graphics, a.eg.뻵뼹(), text, GetMemberByName(button, a.eg.뽘뼑()), brush, ((Control)button).ClientRectangle, format);
             InvokeByName(brush, a.eg.뻵뼮());
             InvokeByName(format, a.eg.뻵뼮());
         }
@@ -154,7 +153,7 @@ namespace TalveVo
             var brush = new SolidBrush(button.ForeColor);
             var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
             button.Text = a.eg.뼾();
-            args.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, args.ClipRectangle, format);
+            args.Graphics.DrawString(Localization.GetLocalizedString(a.eg.뻵뽎()), button.Font, brush, button.ClientRectangle, format);
             brush.Dispose();
             format.Dispose();
         }
