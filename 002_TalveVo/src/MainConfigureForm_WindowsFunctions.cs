@@ -73,7 +73,7 @@ namespace TalveVo
             sender_b.Text = string.Empty;
 
             if (!String.IsNullOrEmpty(sDeviceConnectState))
-                e.Graphics.DrawString(sDeviceConnectState, sender_b.Font, drawBrush, e.ClipRectangle, sf);
+                e.Graphics.DrawString(sDeviceConnectState, sender_b.Font, drawBrush, sender_b.ClientRectangle, sf);
             // Brush and format are created on every paint and freed here to avoid leaking GDI
             // handles across repaints.
             drawBrush.Dispose();
@@ -103,7 +103,7 @@ namespace TalveVo
 
             e.Graphics.DrawString(Localization.GetLocalizedString(LanguageConstants.SetASNR),
                 sender_b.Font, drawBrush,
-                e.ClipRectangle, sf);
+                sender_b.ClientRectangle, sf);
             drawBrush.Dispose();
             sf.Dispose();
         }
@@ -156,7 +156,7 @@ namespace TalveVo
             sDeviceConnectState = Localization.GetLocalizedString(sDeviceConnectState);
 
             if (!String.IsNullOrEmpty(sDeviceConnectState))
-                e.Graphics.DrawString(sDeviceConnectState, _sender_b.Font, drawBrush, e.ClipRectangle, sf);
+                e.Graphics.DrawString(sDeviceConnectState, _sender_b.Font, drawBrush, _sender_b.ClientRectangle, sf);
             drawBrush.Dispose();
             sf.Dispose();
         }
@@ -179,7 +179,7 @@ namespace TalveVo
             // This save button shows the same SetASNR caption as the headset setting button.
             e.Graphics.DrawString(Localization.GetLocalizedString(LanguageConstants.SetASNR),
                 _sender_b.Font, drawBrush,
-                e.ClipRectangle, sf);
+                _sender_b.ClientRectangle, sf);
             drawBrush.Dispose();
             sf.Dispose();
         }
