@@ -275,7 +275,7 @@ namespace TalveVo
             // Clearing Text and drawing the label by hand makes a disabled button show its grey
             // ForeColor. The standard disabled text rendering is not used.
             btn.Text = StringTable.EmptyText();
-            e.Graphics.DrawString(Localization.GetLocalizedString(StringTable.SaveButtonText()), btn.Font, forecolorBrush, e.ClipRectangle, sf);
+            e.Graphics.DrawString(Localization.GetLocalizedString(StringTable.SaveButtonText()), btn.Font, forecolorBrush, btn.ClientRectangle, sf);
             forecolorBrush.Dispose();
             sf.Dispose();
 
@@ -303,7 +303,7 @@ namespace TalveVo
             // This works the same as the delete button. The label is redrawn from the string table
             // on every paint, so assigning Text elsewhere has no visible effect.
             btn.Text = StringTable.EmptyText();
-            e.Graphics.DrawString(Localization.GetLocalizedString(StringTable.AddButtonText()), btn.Font, forecolorBrush, e.ClipRectangle, sf);
+            e.Graphics.DrawString(Localization.GetLocalizedString(StringTable.AddButtonText()), btn.Font, forecolorBrush, btn.ClientRectangle, sf);
             forecolorBrush.Dispose();
             sf.Dispose();
 
