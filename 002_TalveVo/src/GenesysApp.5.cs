@@ -583,10 +583,10 @@ namespace TalveVo
 
                         if (comboBox3 != null)
                         {
-                            // SelectedItem is dereferenced without a null check; when the editor
-                            // opens with no selection this throws and the catch below swallows it,
-                            // so no drawing or change handlers are attached for that edit.
-                            if (comboBox3.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.Disabled)))
+                            // When the editor opens with no selection, SelectedItem is null and
+                            // Convert.ToString gives an empty string, so the list is rebuilt below
+                            // and the drawing and change handlers are still attached.
+                            if (Convert.ToString(comboBox3.SelectedItem).Equals(Localization.GetLocalizedString(eg.Disabled)))
                             {
                                 // While the current value is Disabled, both display-mode choices
                                 // are removed, so Disabled remains the only value offered in the
