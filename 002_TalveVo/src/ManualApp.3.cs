@@ -363,7 +363,7 @@ namespace TalveVo
                             // Mars brightness text (set by choosing the strobe effect), the
                             // intensity and percent options are removed so that the fixed value is
                             // the only choice.
-                            if (comboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
+                            if (Convert.ToString(comboBox4.SelectedItem).Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
                             {
                                 comboBox4.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText));
                                 comboBox4.Items.Remove(Localization.GetLocalizedString(Localization.BarsButton_BrightnessPercentButtonText));
