@@ -146,7 +146,7 @@ namespace TalveVo
 							// Row 3's item list depends on its current value. When it shows the 뻽뻥
 							// text, the 뻽뼡 and 뻽뽞 choices are hidden. Otherwise 뻽뻥 is removed and
 							// the other two are re-added at the end.
-							if (comboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+							if (Convert.ToString(comboBox4.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
 							{
 								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
 								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
