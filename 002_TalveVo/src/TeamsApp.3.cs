@@ -516,7 +516,7 @@ namespace TalveVo
 						{
 							// When the current choice is the 뻽뻥 entry, the two alternative entries
 							// are removed, so the list cannot offer them together with it.
-							if (comboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+							if (Convert.ToString(comboBox4.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
 							{
 								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
 								comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
