@@ -422,7 +422,7 @@ namespace TalveVo
                             // removed so that only 뻽뻥 stays on offer. In the other case the three
                             // entries are removed and 뻽뼡 and 뻽뽞 are added back, so the list never
                             // holds duplicates or 뻽뻥, however often the editor opens.
-                            if (this.comboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            if (Convert.ToString(this.comboBox4.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
                                 this.comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
                                 this.comboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
