@@ -178,10 +178,9 @@ namespace TalveVo
             string firstItem = Localization.GetLocalizedString(a.eg.뻽뼡());
             string secondItem = Localization.GetLocalizedString(a.eg.뻽뽞());
 
-            // With no current selection, SelectedItem is null and this line throws; the exception
-            // escapes to the catch in SettingGrid_EditingControlShowing, which then skips
-            // attaching the handlers for this row.
-            if (comboBox.SelectedItem.ToString().Equals(noneItem))
+            // With no current selection, SelectedItem is null and Convert.ToString gives an empty
+            // string, so the handlers for this row are still attached.
+            if (Convert.ToString(comboBox.SelectedItem).Equals(noneItem))
             {
                 comboBox.Items.Remove(firstItem);
                 comboBox.Items.Remove(secondItem);
