@@ -441,8 +441,8 @@ namespace TalveVo
                         {
                             // The lamp-type list is rebuilt each time it opens. While the cell
                             // still shows the SelectLampType placeholder, None and Steady are
-                            // taken out. SelectedItem must not be null here, or ToString throws.
-                            if(뼗.SelectedItem.ToString().Equals(Localization.GetLocalizedString(LocString.SelectLampType)))
+                            // taken out. A null SelectedItem reads as an empty string.
+                            if(Convert.ToString(뼗.SelectedItem).Equals(Localization.GetLocalizedString(LocString.SelectLampType)))
                             {
                                 뼗.Items.Remove(Localization.GetLocalizedString(LocString.None));
                                 뼗.Items.Remove(Localization.GetLocalizedString(LocString.Steady));
