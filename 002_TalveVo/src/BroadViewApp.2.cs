@@ -477,7 +477,7 @@ namespace TalveVo
                     // because the DataGridView reuses one combo box and items removed on an
                     // earlier opening stay removed. ObjectCollection.Remove does nothing for an
                     // item that is absent, so every removal here is harmless on repeat openings.
-                    if (this.comboBoxLine4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                    if (Convert.ToString(this.comboBoxLine4.SelectedItem).Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                     {
                         this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
                         this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
