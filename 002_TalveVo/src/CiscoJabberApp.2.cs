@@ -410,7 +410,7 @@ namespace TalveVo
                             // selected. Otherwise all three are removed and the two alternatives
                             // are re-added, so the list always ends with exactly those two, in
                             // that order, with no duplicates left over from an earlier edit.
-                            if (dataGridViewComboBoxCell_LineType3.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
+                            if (Convert.ToString(dataGridViewComboBoxCell_LineType3.SelectedItem).Equals(Localization.GetLocalizedString(eg.change_password_at_the_next_sign_in())))
                             {
                                 dataGridViewComboBoxCell_LineType3.Items.Remove(Localization.GetLocalizedString(eg.change_password_encrypted()));
                                 dataGridViewComboBoxCell_LineType3.Items.Remove(Localization.GetLocalizedString(eg.change_password_encoded()));
