@@ -95,7 +95,7 @@ if(cbAlarmLink!=null){cbAlarmLink.DrawMode=System.Windows.Forms.DrawMode.OwnerDr
 cbAlarmLink.SelectedIndexChanged+=new System.EventHandler(ioSelectMinQuality);}}}else if(recentCell.RowIndex==3){if(f.Control is System.Windows.Forms.ComboBox){cbPresencesound=(System.Windows.Forms.ComboBox)f.Control;
 // Row 3 keeps a different item list depending on the current choice. If the 뻽뻥 entry is selected,
 // the 뻽뼡 and 뻽뽞 entries are taken out, so only the remaining items can be chosen.
-if(cbPresencesound!=null){if(cbPresencesound.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()))){cbPresencesound.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
+if(cbPresencesound!=null){if(Convert.ToString(cbPresencesound.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥()))){cbPresencesound.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
 // Otherwise all three entries are removed before two are added back. Removing a missing item does
 // nothing, so the list ends up with 뻽뼡 and 뻽뽞 exactly once each, however often the control is
 // reused.
