@@ -498,7 +498,7 @@ namespace TalveVo
 							// The entry matching the 뻽뻥 text stays in the list only when it is
 							// already the selected item. In that case just the 뻽뼡 and 뻽뽞 entries
 							// are taken out, so the user cannot switch to them from here.
-							if (gridComboBox4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()))) {
+							if (Convert.ToString(gridComboBox4.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥()))) {
 								gridComboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
 								gridComboBox4.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
 							} else {
