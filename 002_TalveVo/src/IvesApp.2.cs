@@ -64,7 +64,7 @@ namespace TalveVo
 							// Occupancy is only offered when the cell does not hold the "no
 							// result" entry. In that case Idle and Occupied are dropped, so the
 							// list cannot move away from it.
-							if (futureButtonCombo.SelectedItem.ToString().Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
+							if (Convert.ToString(futureButtonCombo.SelectedItem).Equals(Localization.GetLocalizedString(빩뻋뽁뻬.결과값_없음)))
 							{
 								futureButtonCombo.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Idle));
 								futureButtonCombo.Items.Remove(Localization.GetLocalizedString(빩뻋뽁뻬.Occupied));
