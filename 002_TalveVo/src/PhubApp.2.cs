@@ -160,7 +160,7 @@ namespace TalveVo
                             // offered. Otherwise enable is taken out and both page options are
                             // removed and then added again, so they always appear once and at the
                             // end, even if the control already held them.
-                            if (cboManualGuest.SelectedItem.ToString().Equals(
+                            if (Convert.ToString(cboManualGuest.SelectedItem).Equals(
                                 Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
                             {
                                 cboManualGuest.Items.Remove(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)); // page listen all
