@@ -575,7 +575,7 @@ namespace TalveVo
             {
               // When the editor shows OverrideDirectId, the two auto-delete entries are dropped.
               // The list then offers the override choice without them.
-              if (mainStatusBusyTimeComboBox.SelectedItem.ToString().Equals(Localization.GetLocalizedString(
+              if (Convert.ToString(mainStatusBusyTimeComboBox.SelectedItem).Equals(Localization.GetLocalizedString(
                   Localization.OverrideDirectId)))
               {
                 mainStatusBusyTimeComboBox.Items.Remove(Localization.GetLocalizedString(
