@@ -553,7 +553,7 @@ namespace TalveVo
 						this.CallMode = (ComboBox)f.Control;
 						if (this.CallMode != null)
 						{
-							if (this.CallMode.SelectedItem.ToString().Equals(Localization.GetLocalizedString("ComboboxAlways")))
+							if (Convert.ToString(this.CallMode.SelectedItem).Equals(Localization.GetLocalizedString("ComboboxAlways")))
 							{
 								this.CallMode.Items.Remove(Localization.GetLocalizedString("CLI_LastCallerNumber"));
 								this.CallMode.Items.Remove(Localization.GetLocalizedString("CLI_LastRDNoNumber"));
