@@ -402,10 +402,9 @@ namespace TalveVo
                         if (m_cbxEditor3 != null)
                         {
                             // If the editing list's current item is the 뻽뻥 string, the 뻽뼡 and 뻽뽞
-                            // entries are removed, leaving 뻽뻥 as the choice. If SelectedItem is
-                            // null, this throws, the catch swallows it, and no handlers are
-                            // attached for this edit.
-                            if (m_cbxEditor3.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            // entries are removed, leaving 뻽뻥 as the choice. A null SelectedItem
+                            // reads as an empty string, so the handlers are still attached.
+                            if (Convert.ToString(m_cbxEditor3.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
                                 m_cbxEditor3.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
                                 m_cbxEditor3.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
