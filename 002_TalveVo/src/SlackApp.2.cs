@@ -415,10 +415,9 @@ namespace TalveVo
 						{
 							// Only "none" or the colour/emoji pair is ever offered: when the saved
 							// value is "none" the colour and emoji entries are removed, otherwise
-							// "none" is removed. This throws if the combo has no selected item,
-							// and the surrounding catch then leaves the combo without owner
-							// drawing or handlers.
-							if (dndSetComboBox.SelectedItem.ToString().Equals(Localization.GetLocalizedString(LocalizedString.SUPPORTED_COLOURS_NONE)))
+							// "none" is removed. A combo with no selected item reads as an empty
+							// string, so it still gets its owner drawing and handlers.
+							if (Convert.ToString(dndSetComboBox.SelectedItem).Equals(Localization.GetLocalizedString(LocalizedString.SUPPORTED_COLOURS_NONE)))
 							{
 								dndSetComboBox.Items.Remove(Localization.GetLocalizedString(LocalizedString.SUPPORTED_COLOURS_COLOUR));
 								dndSetComboBox.Items.Remove(Localization.GetLocalizedString(LocalizedString.SUPPORTED_COLOURS_EMOJI));
