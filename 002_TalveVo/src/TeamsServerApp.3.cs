@@ -175,10 +175,9 @@ namespace TalveVo
                         {
                             // Row 3 rebuilds its item list to match its state. While the
                             // placeholder is selected, only the placeholder stays in the list, so
-                            // nothing is offered until a value exists. If SelectedItem is null,
-                            // the ToString call throws and the catch below skips all wiring for
-                            // this edit.
-                            if (comboBoxDevice4.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            // nothing is offered until a value exists. A null SelectedItem reads
+                            // as an empty string, so the wiring below still runs.
+                            if (Convert.ToString(comboBoxDevice4.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
                                 // Removing an item that is not in the list does nothing. These
                                 // removals are harmless when the list holds only the placeholder.
