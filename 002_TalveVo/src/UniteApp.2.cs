@@ -68,7 +68,7 @@ namespace TalveVo
                         {
                             // When the row 3 value is the 뻽뻥 text, the other two choices are
                             // removed, so that text is the only item offered.
-                            if (comboRow3Col1.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                            if (Convert.ToString(comboRow3Col1.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
                                 comboRow3Col1.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
                                 comboRow3Col1.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
