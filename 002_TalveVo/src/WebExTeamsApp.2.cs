@@ -204,7 +204,7 @@ namespace TalveVo
                                         // When that value is the 뻽뻥 entry, the other two entries
                                         // are removed and only 뻽뻥 is offered. Removing an item
                                         // that is not in the list does nothing.
-                                        bool flag11 = cmbxLEDOnOff.SelectedItem.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                        bool flag11 = Convert.ToString(cmbxLEDOnOff.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
                                         if (flag11)
                                         {
                                             cmbxLEDOnOff.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
