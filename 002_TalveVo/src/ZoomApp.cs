@@ -558,7 +558,7 @@ namespace TalveVo
                             // If row 3 currently shows the 뻽뻥 entry, the two 뻽뼡 and 뻽뽞 entries are
                             // removed. While that entry is set, the list then offers nothing else
                             // to pick from those three.
-                            if (flashComboBox.SelectedItem.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                            if (Convert.ToString(flashComboBox.SelectedItem).Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                             {
                                 flashComboBox.Items.Remove(Localization.GetLocalizedString(eg.뻽뼡()));
                                 flashComboBox.Items.Remove(Localization.GetLocalizedString(eg.뻽뽞()));
