@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// Members of CiscoFinesseApp that its built pieces use and no first-commit file declares (issue 47). Names
+    /// Members of CiscoFinesseApp that its built pieces use and no first-commit file declares. Names
     /// in Hangul letters have no readable twin anywhere and keep their names. The page controls are made here
     /// and placed on the Cisco Finesse page by the main window (MainConfigureForm.Finesse.cs); the option lists
     /// whose items no file holds start empty.

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings of Skype home's settings grids (PLAN rule 5): the localization keys that
+    /// Hidden strings of Skype home's settings grids: the localization keys that
     /// SkypeForHomeApp.cs's grid handler shows or compares. Their data is not in the commit; each member gives its
     /// own name, a token. Only the members that built files call.
     /// </summary>

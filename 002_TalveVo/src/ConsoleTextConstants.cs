@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings (PLAN rule 5), one of DeskSign's *Constants: the console lines of DeskSignApp.
+    /// Hidden strings, one of DeskSign's *Constants: the console lines of DeskSignApp.
     /// Declared in no first-commit file; only the members DeskSignApp.cs calls are here. Their text is not in the
     /// commit; each gives its own name, a token (README, "Hidden strings").
     /// </summary>

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings of the Skype add-in (PLAN rule 5): the pipe's base address and endpoint name, the prefix of
+    /// Hidden strings of the Skype add-in: the pipe's base address and endpoint name, the prefix of
     /// its error lines, the add-in's process name and its program's path (SkypeAddIn). Their data is not in the
     /// commit; each member gives its own name, a token. Only the members that built files call.
     /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The EMS booking window (issue 63), declared nowhere in the first commit: EmsApp shows it when a light's room is
+    /// The EMS booking window, declared nowhere in the first commit: EmsApp shows it when a light's room is
     /// booked or checked in with the form chosen (ShowCreateBookingFormVisible) and fills it through UpdateUi from its
     /// emsBookingForm* fields: the user, the room, and the check-in and check-out date and time. Plainest layout.
     /// </summary>

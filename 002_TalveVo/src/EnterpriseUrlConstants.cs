@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings (PLAN rule 5), one of DeskSign's *Constants: the addresses of the DeskSign service's enterprise endpoints.
+    /// Hidden strings, one of DeskSign's *Constants: the addresses of the DeskSign service's enterprise endpoints.
     /// Declared in no first-commit file; only the members DeskSignApp.cs calls are here. Their text is not in the
     /// commit; each gives its own name, a token (README, "Hidden strings").
     /// </summary>

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// IvesApp's members that its built pieces use and the first commit declares nowhere (PLAN rule 8): the light
+    /// IvesApp's members that its built pieces use and the first commit declares nowhere: the light
     /// settings tables, the chosen light, the option lists of the settings grid's rows, IVES' status with its
     /// flags, and the settings grid's enable and disable steps.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings of SpaceConnectApp (PLAN rule 5): the service's address, request fields and header, the error
+    /// Hidden strings of SpaceConnectApp: the service's address, request fields and header, the error
     /// words compared with a failed request's status, the culture names and the message texts. Their data is not in
     /// the commit; each member gives its own name, a token. Only the members that built files call (SpaceConnectApp.cs).
     /// </summary>

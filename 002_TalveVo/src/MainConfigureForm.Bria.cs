@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the Bria platform (issue 53): the controls BriaApp.Initialize takes from the
+    /// The main window's side of the Bria platform: the controls BriaApp.Initialize takes from the
     /// window that the first commit declares nowhere, their place on the Bria page, the start and stop of
     /// BriaApp when the platform is chosen, and the window's constants that only BriaApp reads.
     /// </summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the BroadSoft platform (issue 54): the controls BroadsoftApp takes from the window
+    /// The main window's side of the BroadSoft platform: the controls BroadsoftApp takes from the window
     /// that the first commit declares nowhere, their place on the BroadSoft page, the connection poll, and the start
     /// and stop of BroadsoftApp when the platform is chosen.
     /// </summary>

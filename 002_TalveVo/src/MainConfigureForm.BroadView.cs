@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the BroadView platform (issue 55): the controls BroadViewApp uses that the first
+    /// The main window's side of the BroadView platform: the controls BroadViewApp uses that the first
     /// commit declares nowhere, their place on the BroadView page, and the start and stop of BroadViewApp when the
     /// platform is chosen.
     /// </summary>

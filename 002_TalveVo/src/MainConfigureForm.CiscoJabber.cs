@@ -38,13 +38,13 @@ namespace TalveVo
         internal bool CheckIfSaveAll;
 
         /// <summary>
-        /// Hidden string (PLAN rule 5) the lights' Jabber handler hands to ApplyStatus (LorrenexDevices.5.cs
+        /// Hidden string the lights' Jabber handler hands to ApplyStatus (LorrenexDevices.5.cs
         /// SetFeatherLightFromPresence), as 착신중() is Finesse's: a token, its own name.
         /// </summary>
         internal static string 전화() { return nameof(전화); }
 
         /// <summary>
-        /// Hidden strings (PLAN rule 5) of the states grid's CellEnter handler (CiscoJabberApp.cs): the device type of
+        /// Hidden strings of the states grid's CellEnter handler (CiscoJabberApp.cs): the device type of
         /// each state row and its help. Each gives its own name, a token.
         /// </summary>
         internal static class TYPES

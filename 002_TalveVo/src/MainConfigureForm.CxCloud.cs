@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the CX cloud platform (issue 61): the controls CxcloudApp takes from the window
+    /// The main window's side of the CX cloud platform: the controls CxcloudApp takes from the window
     /// that the first commit declares nowhere, their place on the CX cloud page, and the start and stop of
     /// CxcloudApp when the platform is chosen.
     /// </summary>

@@ -5,7 +5,7 @@ using CommonUtility;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the desk sign (issue 62): the controls and members DeskSignApp uses that the first
+    /// The main window's side of the desk sign: the controls and members DeskSignApp uses that the first
     /// commit declares nowhere, their place on the Desk Sign page, the start of DeskSignApp when the platform is
     /// chosen, and the desk sign calls of the hot-plug window (Program.3.cs) on the desk sign's USB driver.
     /// </summary>

@@ -6,7 +6,7 @@ namespace TalveVo
 {
     /// <summary>
     /// The main window's side of the devices window, the hot keys, the pair buttons' hints and the docking
-    /// handler (issue 38): the controls' hookups a designer file would hold, and the members these pieces read
+    /// handler: the controls' hookups a designer file would hold, and the members these pieces read
     /// that no file declares.
     /// </summary>
     public partial class MainConfigureForm

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the EMS platform (issue 63): the EMS page's controls that EmsApp and
+    /// The main window's side of the EMS platform: the EMS page's controls that EmsApp and
     /// MainConfigureForm.29.cs use and the first commit declares nowhere, their place on the page, and the start of
     /// EmsApp when its page is chosen, its light choice and the lights' plugging in and pulling out.
     /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the Cisco Finesse platform (issue 47): the controls that CiscoFinesseApp.Initialize
+    /// The main window's side of the Cisco Finesse platform: the controls that CiscoFinesseApp.Initialize
     /// takes from the window and the other window members its pieces use, which the first commit declares
     /// nowhere, their place on the Cisco Finesse page, and the start and stop of CiscoFinesseApp when the platform
     /// is chosen. The page's first grid is the window's dataGridView1, which the Genesys page declares and shows:

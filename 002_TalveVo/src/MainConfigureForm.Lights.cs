@@ -4,7 +4,7 @@ using Microsoft.Win32;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the lights (issue 4): these members build with LorrenexDevices,
+    /// The main window's side of the lights: these members build with LorrenexDevices,
     /// LorrenexHotPlug and the Blynclight stand-in.
     /// </summary>
     public partial class MainConfigureForm
@@ -91,7 +91,7 @@ namespace TalveVo
                 aoLorrenexDevices[s].activeClients = GetApplicationDevice(s);
             }
             FillDeviceLists();
-            // EMS books the room of a light plugged in and ends the booking of one pulled out (issue 63).
+            // EMS books the room of a light plugged in and ends the booking of one pulled out.
             EmsLightsScanned();
         }
 

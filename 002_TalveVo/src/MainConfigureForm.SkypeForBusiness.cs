@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the Skype for Business platform (issue 44): the controls SkypeForBusinessApp
+    /// The main window's side of the Skype for Business platform: the controls SkypeForBusinessApp
     /// takes from the window that the first commit declares nowhere, their place on the Skype for Business page,
     /// the poll timer's handler, and the start and stop of SkypeForBusinessApp when the platform is chosen.
     /// </summary>

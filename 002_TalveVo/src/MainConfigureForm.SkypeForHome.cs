@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the Skype (home) platform (issue 45): the controls SkypeForHomeApp takes from the
+    /// The main window's side of the Skype (home) platform: the controls SkypeForHomeApp takes from the
     /// window that the first commit declares nowhere, their place on the Skype home page, the light chosen in the
     /// lights list, and the start and stop of SkypeForHomeApp when the platform is chosen.
     /// </summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the Slack platform (issue 42): the controls SlackApp uses on the window that the
+    /// The main window's side of the Slack platform: the controls SlackApp uses on the window that the
     /// first commit declares nowhere, the Slack page's grids and their place on the page, the light chosen in the
     /// lights list, and the start of SlackApp's page when the platform is chosen.
     /// </summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of SpaceConnect (issue 64): the Space Connect page's controls that SpaceConnectApp uses
+    /// The main window's side of SpaceConnect: the Space Connect page's controls that SpaceConnectApp uses
     /// and the first commit declares nowhere, their place on the page, the page's choice, the activation button, and
     /// whether SpaceConnect is on for the platforms that send it their status (Skype for Business).
     /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the Teams client platform (issue 6): the controls and timers TeamsApp
+    /// The main window's side of the Teams client platform: the controls and timers TeamsApp
     /// uses that the first commit declares nowhere, their place on the Teams page, and the start and stop
     /// of TeamsApp when the platform is chosen.
     /// </summary>

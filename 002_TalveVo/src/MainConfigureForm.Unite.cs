@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the Unite platform (issue 58): the controls UniteApp uses that the first commit declares
+    /// The main window's side of the Unite platform: the controls UniteApp uses that the first commit declares
     /// nowhere, their place on the Unite page, and the start and stop of UniteApp when the platform is chosen.
     /// </summary>
     public partial class MainConfigureForm

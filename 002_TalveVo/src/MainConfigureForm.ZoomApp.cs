@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The main window's side of the Zoom platform (issue 41): the controls ZoomApp takes from the window that the
+    /// The main window's side of the Zoom platform: the controls ZoomApp takes from the window that the
     /// first commit declares nowhere, their place on the Zoom page, the client check timer, and the start and stop
     /// of ZoomApp when the platform is chosen.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// PhubApp's members that its pieces use and the first commit declares nowhere (PLAN rule 8): the per-light
+    /// PhubApp's members that its pieces use and the first commit declares nowhere: the per-light
     /// tables Initialize (PhubApp.cs) sizes, the chosen light, Phub's status fields, the flags of its start
     /// (MainConfigureForm.Phone.cs), the light step over all lights and the step SDKInfoHandler and SDKErrorHandler
     /// (PhubApp.9.cs) end with. Hangul names have no readable twin and keep their names.

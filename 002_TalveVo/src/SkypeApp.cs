@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings (PLAN rule 5) that CiscoJabberApp.cs takes in with `using static TalveVo.SkypeApp;`: the line
+    /// Hidden strings that CiscoJabberApp.cs takes in with `using static TalveVo.SkypeApp;`: the line
     /// types its channel settings compare with. Their data is not in the commit; each member gives its own name, a
     /// token.
     /// </summary>

@@ -24,7 +24,7 @@ namespace TalveVo
         internal static string DefaultColorOption() { return nameof(DefaultColorOption); }
         internal static string ToneUnavailable() { return nameof(ToneUnavailable); }
         internal static string CustomOption() { return nameof(CustomOption); }
-        // CiscoJabberApp.8.cs (Cisco Jabber, issue 48)
+        // CiscoJabberApp.8.cs (Cisco Jabber)
         internal static string DeviceKey() { return nameof(DeviceKey); }
         internal static string IdleStatus() { return nameof(IdleStatus); }
     }

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings of the message box CustomMessageBox (PLAN rule 5): its button captions and the keystroke
+    /// Hidden strings of the message box CustomMessageBox: its button captions and the keystroke
     /// it sends are not in the commit. Each member gives its own name, a token; only the members it reads.
     /// </summary>
     internal static class StringResource

@@ -35,17 +35,17 @@ namespace TalveVo
         internal static string DeleteConfirmJoiner() { return nameof(DeleteConfirmJoiner); }
         internal static string DeleteConfirmQuestion() { return nameof(DeleteConfirmQuestion); }
         internal static string DeleteConfirmTitle() { return nameof(DeleteConfirmTitle); }
-        // MainConfigureForm.29.cs (issue 38)
+        // MainConfigureForm.29.cs
         internal static string ClearedHotkeyChar() { return nameof(ClearedHotkeyChar); }
         internal static string IdentifyColor() { return nameof(IdentifyColor); }
         internal static string InvalidHotkeyCharMessage() { return nameof(InvalidHotkeyCharMessage); }
         internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
         internal static string PingHost() { return nameof(PingHost); }
         internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
-        // MainConfigureForm.29.cs, the EMS page (issue 63)
+        // MainConfigureForm.29.cs, the EMS page
         internal static string InvalidBookingHoursMessage() { return nameof(InvalidBookingHoursMessage); }
         internal static string NoDeviceItemText() { return nameof(NoDeviceItemText); }
-        // MainConfigureForm.29.cs, the manual status's hot keys (issue 60)
+        // MainConfigureForm.29.cs, the manual status's hot keys
         internal static string DuplicateHotkeyCharMessage() { return nameof(DuplicateHotkeyCharMessage); }
         internal static string DuplicateHotkeyNameMessage() { return nameof(DuplicateHotkeyNameMessage); }
         internal static string HotkeyEvent1Name() { return nameof(HotkeyEvent1Name); }
@@ -54,7 +54,7 @@ namespace TalveVo
         internal static string HotkeyEvent4Name() { return nameof(HotkeyEvent4Name); }
         internal static string HotkeyFieldsMissingMessage() { return nameof(HotkeyFieldsMissingMessage); }
 
-        // CiscoJabberApp.6.cs (Cisco Jabber, issue 48)
+        // CiscoJabberApp.6.cs (Cisco Jabber)
         internal static class Values
         {
             internal static string StatusText() { return nameof(StatusText); }

@@ -7,7 +7,7 @@ namespace TalveVo
     /// </summary>
     internal static class Strings
     {
-        // TeamsIMCallCapture (Teams client, issue 39)
+        // TeamsIMCallCapture (Teams client)
         public static string EmptyString() { return nameof(EmptyString); }
         public static string TeamsIMCallCapture_DeInit_001() { return nameof(TeamsIMCallCapture_DeInit_001); }
         public static string TeamsIMCallCapture_DeInit_002() { return nameof(TeamsIMCallCapture_DeInit_002); }
@@ -29,7 +29,7 @@ namespace TalveVo
         public static string WebExTeamsClientLib_KeyParameterConstants_sTeams() { return nameof(WebExTeamsClientLib_KeyParameterConstants_sTeams); }
         public static string WebExTeamsClientLib_KeyParameterConstants_sTeamsLight() { return nameof(WebExTeamsClientLib_KeyParameterConstants_sTeamsLight); }
 
-        // Genesys premium (issue 50): GenesysPremiumApp.12.cs
+        // Genesys premium: GenesysPremiumApp.12.cs
         public static string AddNotificationSubscription_ended { get { return nameof(AddNotificationSubscription_ended); } }
         public static string AddNotificationSubscription_started { get { return nameof(AddNotificationSubscription_started); } }
         public static string Add_Subscription_Exception_during_response_ { get { return nameof(Add_Subscription_Exception_during_response_); } }
@@ -106,7 +106,7 @@ namespace TalveVo
         public static string Validate_Subscription_Id_ { get { return nameof(Validate_Subscription_Id_); } }
         public static string url_ { get { return nameof(url_); } }
 
-        // Unite (issue 58): UniteApp.cs, the page grids' captions, help texts and choices
+        // Unite: UniteApp.cs, the page grids' captions, help texts and choices
         public static string CURRENT_ACCESS_IP_1 { get { return nameof(CURRENT_ACCESS_IP_1); } }
         public static string CURRENT_ACCESS_IP_2 { get { return nameof(CURRENT_ACCESS_IP_2); } }
         public static string CURRENT_ACCESS_IP_3 { get { return nameof(CURRENT_ACCESS_IP_3); } }
@@ -146,7 +146,7 @@ namespace TalveVo
         public static string VT_LAN { get { return nameof(VT_LAN); } }
         public static string VT_NETSERV { get { return nameof(VT_NETSERV); } }
 
-        // EMS (issue 63): EmsApp.cs
+        // EMS: EmsApp.cs
         public static string alreadyCheckedIn() { return nameof(alreadyCheckedIn); }
         public static string bookingCanBeCheckedInAlreadyAllowedCreateBookingFormVisibleFunction() { return nameof(bookingCanBeCheckedInAlreadyAllowedCreateBookingFormVisibleFunction); }
         public static string bookingCanNotBeCheckedInAllowedCreateBookingFormVisibleFunction() { return nameof(bookingCanNotBeCheckedInAllowedCreateBookingFormVisibleFunction); }
@@ -240,7 +240,7 @@ namespace TalveVo
         public static string updateUiInformation() { return nameof(updateUiInformation); }
         public static string updateUiInformationDone() { return nameof(updateUiInformationDone); }
         public static string user() { return nameof(user); }
-        // Genesys premium (issue 50): GenesysPremiumApp.10.cs
+        // Genesys premium: GenesysPremiumApp.10.cs
         internal static class Text
         {
             public static string Blank() { return nameof(Blank); }

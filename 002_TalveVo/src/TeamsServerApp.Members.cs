@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// Members of TeamsServerApp that its pieces use and no first-commit file declares (PLAN rule 8): the settings
+    /// Members of TeamsServerApp that its pieces use and no first-commit file declares: the settings
     /// grid's option lists, the per-light tables, the light chosen on the page, the states it follows and shows, the
     /// sign-in's values, and the handlers of the settings grid's row editors (OnSettingEditingControlShowing
     /// attaches them, ReleaseSettingMenu detaches them). Names with a readable twin in the class's readable pieces

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings (PLAN rule 5), one of DeskSign's *Constants: the texts DeskSignApp compares, sends and shows (presence names, sign statuses, reply IDs, request flags,
+    /// Hidden strings, one of DeskSign's *Constants: the texts DeskSignApp compares, sends and shows (presence names, sign statuses, reply IDs, request flags,
     /// HTTP method, content type and header name, localization keys, toast texts).
     /// Declared in no first-commit file; only the members DeskSignApp.cs calls are here. Their text is not in the
     /// commit; each gives its own name, a token (README, "Hidden strings").

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings of Flow's option lists and status texts (Flows.cs; PLAN rule 5): their data is not in the
+    /// Hidden strings of Flow's option lists and status texts (Flows.cs): their data is not in the
     /// first commit. Each member gives its own name, a token that stays equal to itself; only the members that
     /// built files call are here.
     /// </summary>

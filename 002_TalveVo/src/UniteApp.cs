@@ -54,7 +54,7 @@ namespace TalveVo
 	    private bool logEnabled = false;
 	    internal bool TimeAuto;
 
-	    // Declared nowhere in the first commit (PLAN rule 8); named after their readable twins in UniteApp.5.cs.
+	    // Declared nowhere in the first commit; named after their readable twins in UniteApp.5.cs.
 	    // isEnabled: Unite runs (뻧 sets it, OnUniteUserSignedOut clears it); isBusy: the light step's first flag
 	    // (nothing built sets it); hasPriority: Unite's status wins over the other apps (ApplyUniteStatus).
 	    internal bool isEnabled;

@@ -1,8 +1,8 @@
 namespace TalveVo
 {
     /// <summary>
-    /// The hidden status for which CxcloudApp's flash-row handler (CxcloudApp.3.cs) gives the light no preview
-    /// (PLAN rule 5). Its text is not in the commit; it gives its own name.
+    /// The hidden status for which CxcloudApp's flash-row handler (CxcloudApp.3.cs) gives the light no preview.
+    /// Its text is not in the commit; it gives its own name.
     /// </summary>
     internal static class alredCallsAiwitem
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 53: the Bria platform as the main window runs it. The main window makes BriaApp (constructor: new
+    // The Bria platform as the main window runs it. The main window makes BriaApp (constructor: new
     // BriaApp, Initialize); choosing its page loads Bria's light settings and connects BriaApp's client library
     // (stubs/BriaClientConnect) to the softphone stand-in (stubs/BriaSoftphone, here in the test's process). Each
     // presence the softphone reports reaches BriaApp's mapping, which prints it; the mapping compares it with

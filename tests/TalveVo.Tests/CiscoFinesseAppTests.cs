@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 47: the Cisco Finesse platform as the main window runs it. Choosing its page enables CiscoFinesseApp:
+    // The Cisco Finesse platform as the main window runs it. Choosing its page enables CiscoFinesseApp:
     // its listener for the Finesse gadget (MyHttpServer) starts and the lights that follow Finesse are handed
     // the agent state; choosing another page disables it. The gadget's requests and the listener's certificate
     // are hidden strings, so no outside request reaches the state methods; the tests call them as the listener

@@ -15,7 +15,7 @@ namespace TalveVo.Tests
     [CollectionDefinition("Forms", DisableParallelization = true)]
     public class FormsCollection { }
 
-    // Issue 5: the update download (against stubs/UpdateServer) and the licence check. Issue 37: the About,
+    // The update download (against stubs/UpdateServer) and the licence check. The About,
     // licence entry, connections and name plate windows the main window makes.
     [Collection("Forms")]
     public class FormsTests

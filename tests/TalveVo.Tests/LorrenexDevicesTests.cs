@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 4: the lights, against the Blynclight stand-in (stubs/Blynclight). Each test plugs in its own
+    // The lights, against the Blynclight stand-in (stubs/Blynclight). Each test plugs in its own
     // stand-in lights and starts the main window, which scans them.
     [Collection("MainConfigureForm")]
     public class LorrenexDevicesTests
@@ -130,7 +130,7 @@ namespace TalveVo.Tests
                 Assert.Equal(shown, BlynclightStandIn.Light(0).NameDisplay);
             }
         }
-        // Issue 36: a platform's status handler shows the row of the matched status. The rows hold what the
+        // A platform's status handler shows the row of the matched status. The rows hold what the
         // settings pages store: tokens from the program's own lists (enabled, colour, flash, brightness,
         // sound, volume, repeat).
         static string[] Row(string colour, string flash = null, string brightness = null, string sound = null, string volume = null)
@@ -266,7 +266,7 @@ namespace TalveVo.Tests
                 Assert.Equal("Blue", BlynclightStandIn.Light(1).Colour);
             }
         }
-        // Issue 67: a status that throws inside a handler (a row as the settings tables make it, not filled
+        // A status that throws inside a handler (a row as the settings tables make it, not filled
         // yet) leaves the lights' status gate open, so the next status is not kept waiting.
         [Fact]
         public void ThrowingStatusLeavesTheGateOpen()

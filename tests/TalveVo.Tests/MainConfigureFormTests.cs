@@ -12,7 +12,7 @@ namespace TalveVo.Tests
     [CollectionDefinition("MainConfigureForm", DisableParallelization = true)]
     public class MainConfigureFormCollection { }
 
-    // Issue 3: the main window as Program.Main starts it. The platform picked in its platform list is
+    // The main window as Program.Main starts it. The platform picked in its platform list is
     // saved and is the selected platform again at the next start.
     [Collection("MainConfigureForm")]
     public class MainConfigureFormTests
@@ -44,7 +44,7 @@ namespace TalveVo.Tests
             }
         }
 
-        // Issue 38: the devices window the main window makes, opened from the tray menu's Devices item, against
+        // The devices window the main window makes, opened from the tray menu's Devices item, against
         // two stand-in lights. It lists both lights; OK on the second runs its reset on that light alone (the red first
         // step shows on it, the light is held from the platforms meanwhile), and closing the window stops the
         // reset, switches the light off and hands it back.
@@ -102,7 +102,7 @@ namespace TalveVo.Tests
             }
         }
 
-        // Issue 38: a hot-key letter box takes a capital letter; a digit is refused with the window's message
+        // A hot-key letter box takes a capital letter; a digit is refused with the window's message
         // and replaced (by a hidden string, a token).
         [Fact]
         public void HotKeyLetterBoxRefusesADigit()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 60: the manual status as the main window runs it. Choosing the Manual page loads its stored settings and
+    // The manual status as the main window runs it. Choosing the Manual page loads its stored settings and
     // starts ManualApp (뼜: its grids, its controls, its light step 뻰); a status chosen in the page's status grid goes
     // through its mapping (뽄) to the lights that carry the manual tag (a.eg.뼓뼉()) and the lights' manual handler
     // (SetManualStatus). The first commit has no tagging routine for Manual, so the tests tag the lights themselves.

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 44: the Skype for Business platform as the main window runs it. Choosing its page starts
+    // The Skype for Business platform as the main window runs it. Choosing its page starts
     // SkypeForBusinessApp, whose poll timer connects it to the Lync client (the stand-in, stubs/Microsoft.Lync.Model,
     // started here with one signed-in user); it maps the user's availability to its status (a.eg tokens) and
     // tells the lights that carry its tag (the light's app list, which the mapping button would set; that button's

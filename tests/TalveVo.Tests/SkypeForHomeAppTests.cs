@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 45: the Skype (home) platform as the main window runs it. Choosing its page starts SkypeForHomeApp (its
+    // The Skype (home) platform as the main window runs it. Choosing its page starts SkypeForHomeApp (its
     // grids, the Skype add-in's pipe and program, the page's controls) and tags the lights with it (the pairing).
     // The pipe's address is a hidden string (Defs.PipeBaseAddress), so the pipe never opens and no add-in calls in;
     // the tests call the pipe's service object as the add-in would, and choose on the page's grids as the user does.

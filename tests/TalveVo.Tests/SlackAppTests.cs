@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 9: SlackApp as the main window makes it (constructor: new SlackApp, Initialize). What the
+    // SlackApp as the main window makes it (constructor: new SlackApp, Initialize). What the
     // built pieces do is keep Slack's light settings per light: UpdateSlackAppParams loads them,
     // SaveSettings stores them.
     [Collection("MainConfigureForm")]
@@ -77,7 +77,7 @@ namespace TalveVo.Tests
             }
         }
 
-        // Issue 42: the Slack page as the program runs it. The window starts with two stand-in lights of the given
+        // The Slack page as the program runs it. The window starts with two stand-in lights of the given
         // type, each set one by one (the stored per-light settings: light 1 shows away, in the given colour), and
         // Slack's page chosen.
         private static MainConfigureForm StartWithSlackChosen(string lightType, string awayLight = "")

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 6: the Teams client platform as the main window runs it. Choosing its page starts TeamsApp,
+    // The Teams client platform as the main window runs it. Choosing its page starts TeamsApp,
     // which follows the Teams client through TeamsClientLib; the client here is the stand-in
     // (stubs/Microsoft.Office.Uc, UcClient), handed in through TeamsApp.teamsClientHost. The presence
     // texts are the client library's own (hidden), so they are compared, never spelled out.
@@ -126,7 +126,7 @@ namespace TalveVo.Tests
             return availability == ContactAvailability.DoNotDisturb ? StaticVariables.sVolatilePresenceStatusDND : StaticVariables.sVolatilePresenceStatusAvailable;
         }
 
-        // Issue 39: each presence the client reports goes through Teams' light step (TeamsAppIntegration.cs)
+        // Each presence the client reports goes through Teams' light step (TeamsAppIntegration.cs)
         // to the light assigned to Teams, and to no other. Choosing the page applies Teams to every light
         // (PairingTests), so the test gives the second light to another application afterwards.
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 40: the Teams server platform as the main window runs it. Choosing its page starts TeamsServerApp (Run:
+    // The Teams server platform as the main window runs it. Choosing its page starts TeamsServerApp (Run:
     // the page's grids, its light step UpdateDeviceStatuses) and its connect (Connect, on its own thread). Its
     // statuses are TalveVo18 tokens and the lights' Teams server handler (UpdatePresence) takes a.eg tokens, so the
     // tests that show a status on a light give the light step an a.eg status, as the handler's callers would.

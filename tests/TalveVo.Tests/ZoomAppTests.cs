@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TalveVo.Tests
 {
-    // Issue 41: the Zoom platform as the main window runs it. Choosing its page starts ZoomApp, which registers
+    // The Zoom platform as the main window runs it. Choosing its page starts ZoomApp, which registers
     // for the Zoom client's notifications through 뼾.뽓, here the client stand-in (stubs/ZoomClient, driven by
     // SetPresence). ZoomNotificationReceived maps the client's presence to Zoom's status (a.eg tokens, compared
     // through their accessors), and UpdateDeviceLight decides which lights show it (StatusChanged; the lights' Zoom

@@ -1,8 +1,8 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings that CxcloudApp's menu-grid handler (CxCloudApp.cs CellEnter) reads as <c>strings.X</c>
-    /// (PLAN rule 5): its help texts and the choices it compares the rows with. Their text is not in the commit;
+    /// Hidden strings that CxcloudApp's menu-grid handler (CxCloudApp.cs CellEnter) reads as <c>strings.X</c>:
+    /// its help texts and the choices it compares the rows with. Their text is not in the commit;
     /// each gives its own name. (In a folder of its own: Strings.cs, another class, stands in src/, and the two
     /// file names differ only by case.)
     /// </summary>

@@ -4,7 +4,7 @@ namespace TalveVo.Properties
 {
     /// <summary>
     /// EMS's stored settings (user.config): the upgrade flag (MainConfigureForm.UpgradeSettings) and the booking
-    /// settings EmsApp and the EMS page read (issue 63); defaults from the code: a one-hour booking, no booking
+    /// settings EmsApp and the EMS page read; defaults from the code: a one-hour booking, no booking
     /// form at check-in, a booking ended on a light's disconnect only when the user opts in.
     /// </summary>
     internal sealed partial class EmsSettings : ApplicationSettingsBase
