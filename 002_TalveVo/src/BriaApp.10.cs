@@ -11,7 +11,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Sets the light of the device at index e in mainConfigureForm.aoLorrenexDevices. Each
-        /// branch that acts sets 뼓뽘 to true before the device call that changes the light, and
+        /// branch that acts sets StatusChanged to true before the device call that changes the light, and
         /// always in that order. A negative index exits before the list is touched; an index at or
         /// past the end of the list is not checked here.
         /// </summary>
@@ -29,17 +29,17 @@ namespace TalveVo
             // device.
             int ei = e;
 
-            // An exact match of 뼓뻡 with eg.뻽뻲() while 뼶 is true takes precedence over every
+            // An exact match of activeClients with eg.뻽뻲() while 뼶 is true takes precedence over every
             // Contains test below, and always shows 뼔 with no per-device colour lookup.
-            if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Equals(eg.뻽뻲()) && 뼶)
+            if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Equals(eg.뻽뻲()) && 뼶)
             {
                 
 
-                // 뼓뽘 is set to true before the light call here, as in every branch below.
-                mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                // StatusChanged is set to true before the light call here, as in every branch below.
+                mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
             }
-            else if ((mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻲()) && 뼶 && 뽇)) {
+            else if ((mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻲()) && 뼶 && 뽇)) {
 
 
                 
@@ -51,155 +51,155 @@ namespace TalveVo
 
                     
 
-                    // Same two steps as the exact-match branch: 뼓뽘 first, then 뼤 with 뼔.
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    // Same two steps as the exact-match branch: StatusChanged first, then 뼤 with 뼔.
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뽖)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
                 {
 
-                    // Each branch below needs 뼓뻡 to contain its eg entry and both flags of the
+                    // Each branch below needs activeClients to contain its eg entry and both flags of the
                     // matching settings group to be true. The first match wins, so moving a branch
                     // changes which colour a device that matches several entries gets.
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
                     // The value passed comes from the same settings group whose two flags were
                     // tested in the condition above.
-                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.skypeApp.뼬뽛);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뻢)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.skypeApphome.뽒뼚);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뻼)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.broadviewApp.뻽뻣);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뽂)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.ringCentralApp.뼬뼭);
                 } 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽗)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.exchangeApp.뼤뼦);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼒)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼴()) && mainConfigureForm.broadsoftApp.뼅 && mainConfigureForm.broadsoftApp.broadsoftPBX)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.broadsoftApp.뻽뽚);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻢)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.ivesApp.뽓뼉);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뽒)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.ciscoJabberCommApp.뼥뼬);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뼹)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.뼳뼨.뽂뻬);
-                } 
-
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽒)
-                {
-
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.zoomApp.뽂뻬);
                 } 
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻶)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.cxcloudApp.뼆뼞);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.phubApp.뻾뼆);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽌)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.teamsApp.뼀뼷);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽠)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.teamsServerApp.뼭뻲);
                     
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뽏)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.pureConnectApp.뻡뽔);
                 } 
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼯()) && mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뻷)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.slackApp.뽒뽅);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뽕)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.webexteamsApp.뽂뼭);
                 } 
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[ei].뻶(mainConfigureForm.뼳뼡.뽕뽋);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뻤)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.ciscoFinesseApp.뼽뼟);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼛)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.flowApp.뻾뼟);
                 } 
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뽄)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.genesysApp.뼙뼜);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뼨)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.genesysPremiumApp.뻶뽁);
                 }
 
                 else
@@ -207,303 +207,303 @@ namespace TalveVo
                     
                     // No settings group matched, or its flags were off, so the light falls back to
                     // 뼔 rather than keeping its previous state.
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
                 }
             }
-            else if ((mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻲()) && 뼶 && !뽇 && !뼔.Equals(eg.뼆뼆())))
+            else if ((mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻲()) && 뼶 && !뽇 && !뼔.Equals(eg.뼆뼆())))
             {
 
                 // This branch runs only while 뽇 is false and 뼔 does not equal eg.뼆뼆(); when 뼔
-                // equals eg.뼆뼆() and 뽇 is false, no branch applies and neither 뼓뽘 nor the light
+                // equals eg.뼆뼆() and 뽇 is false, no branch applies and neither StatusChanged nor the light
                 // changes. As in the branch above, 뻮 being true shows 뼔 directly.
                 if (뻮)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뽖)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
                 {
 
                     // The first run of checks below uses the same pairs of flags as the branch
                     // above.
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.skypeApp.뼬뽛);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뻢)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.skypeApphome.뽒뼚);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뻼)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.broadviewApp.뻽뻣);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뽂)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.ringCentralApp.뼬뼭);
                 } 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽗)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.exchangeApp.뼤뼦);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼒)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼴()) && mainConfigureForm.broadsoftApp.뼅 && mainConfigureForm.broadsoftApp.broadsoftPBX)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.broadsoftApp.뻽뽚);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻢)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.ivesApp.뽓뼉);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뽒)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.ciscoJabberCommApp.뼥뼬);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뼹)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.뼳뼨.뽂뻬);
-                } 
-
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽒)
-                {
-
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-
-                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.zoomApp.뽂뻬);
                 } 
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻶)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.cxcloudApp.뼆뼞);
+                } 
+
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
+                {
+
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+
+                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.phubApp.뻾뼆);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽌)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.teamsApp.뼀뼷);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽠)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.teamsServerApp.뼭뻲);
                     
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뽏)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.pureConnectApp.뻡뽔);
                 } 
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼯()) && mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뻷)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.slackApp.뽒뽅);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뽕)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.webexteamsApp.뽂뼭);
                 } 
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
                     mainConfigureForm.aoLorrenexDevices[ei].뻶(mainConfigureForm.뼳뼡.뽕뽋);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뻤)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.ciscoFinesseApp.뼽뼟);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼛)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.flowApp.뻾뼟);
                 } 
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뽄)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.genesysApp.뼙뼜);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뼨)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall)
                 {
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
-                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.genesysPremiumApp.뻶뽁);
                 }
 
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼔()) && mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뼃)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState)
                 {
                     // From here on, the second flag of each group differs from the one tested
-                    // earlier (뼬뼃 here instead of 뼬뽖). Such a check is reached only when the
+                    // earlier (platformStatusState here instead of AlarmOn). Such a check is reached only when the
                     // earlier check for the same eg entry failed, for example when the first flag
                     // is true but its earlier partner is false.
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
                     // The colour source is the same value as in the earlier check for this eg
                     // entry; only the enabling flag differs.
-                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+                    mainConfigureForm.aoLorrenexDevices[ei].뻧(mainConfigureForm.skypeApp.뼬뽛);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻮()) && mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뼡)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻮()) && mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼽(mainConfigureForm.skypeApphome.뽒뼚);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼢()) && mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뽟)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼢()) && mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼓(mainConfigureForm.broadviewApp.뻽뻣);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼑()) && mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뼦)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼑()) && mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼍(mainConfigureForm.ringCentralApp.뼬뼭);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽇()) && mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽠)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽇()) && mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽘(mainConfigureForm.exchangeApp.뼤뼦);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼴()) && mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼖)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼴()) && mainConfigureForm.broadsoftApp.뼅 && mainConfigureForm.broadsoftApp.cloudConnet)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼞(mainConfigureForm.broadsoftApp.뻽뽚);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽛()) && mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻥)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽛()) && mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽐(mainConfigureForm.ivesApp.뽓뼉);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼅()) && mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뼻)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼅()) && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼙(mainConfigureForm.ciscoJabberCommApp.뼥뼬);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽖()) && mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뻪)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽖()) && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼜(mainConfigureForm.zoomApp.뽂뻬);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽅()) && mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽕)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽅()) && mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼋(mainConfigureForm.cxcloudApp.뼆뼞);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼠()) && mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻡)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼠()) && mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽄(mainConfigureForm.phubApp.뻾뼆);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻷()) && mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽇)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻷()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻽(mainConfigureForm.teamsApp.뼀뼷);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뻱()) && mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽜)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뻱()) && mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼆(mainConfigureForm.teamsServerApp.뼭뻲);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼃()) && mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뼸)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼃()) && mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻿(mainConfigureForm.pureConnectApp.뻡뽔);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼯()) && mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뽉)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼯()) && mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.isPrimary)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻾(mainConfigureForm.slackApp.뽒뽅);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽉()) && mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뻻)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽉()) && mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뻻)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뽓(mainConfigureForm.webexteamsApp.뽂뼭);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뻤)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뽝()) && mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뻤)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[ei].뻶(mainConfigureForm.뼳뼡.뽕뽋);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼄()) && mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뽎)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼄()) && mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뼥(mainConfigureForm.ciscoFinesseApp.뼽뼟);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뻽뼎()) && mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼊)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뻽뼎()) && mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻡(mainConfigureForm.flowApp.뻾뼟);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뼾()) && mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뼞)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뼆뼾()) && mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻰(mainConfigureForm.genesysApp.뼙뼜);
                 }
-                else if (mainConfigureForm.aoLorrenexDevices[ei].뼓뻡.Contains(eg.뼆뻽()) && mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뽚)
+                else if (mainConfigureForm.aoLorrenexDevices[ei].activeClients.Contains(eg.뼆뻽()) && mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode)
                 {
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
-                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
+                    mainConfigureForm.aoLorrenexDevices[ei].뻵(mainConfigureForm.genesysPremiumApp.뻶뽁);
                 }
 
                 else
                 {
                     
-                    // Fallback for this branch as well: 뼓뽘 is set to true and 뼔 is shown.
-                    mainConfigureForm.aoLorrenexDevices[ei].뼓뽘 = true;
+                    // Fallback for this branch as well: StatusChanged is set to true and 뼔 is shown.
+                    mainConfigureForm.aoLorrenexDevices[ei].StatusChanged = true;
 
                     mainConfigureForm.aoLorrenexDevices[ei].뼤(뼔);
                 }
@@ -524,9 +524,9 @@ namespace TalveVo
                 뼾();
             }
 
-            // Controls are enabled only when 뼳뼳 is above zero. With zero, or with a negative
+            // Controls are enabled only when iNumberOfLorrenexDevices is above zero. With zero, or with a negative
             // value, 뼶 is still true but every control stays as it was.
-            if (mainConfigureForm.뼳뼳 > 0)
+            if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
                 // 뻵뼐 is enabled here but is not disabled by OnDisconnected.
                 mainConfigureForm.뻵뼐.Enabled = true;
@@ -541,7 +541,7 @@ namespace TalveVo
                 mainConfigureForm.뻵뽀.Enabled = true;
                 mainConfigureForm.뻵뽋.Enabled = true;
 
-                // 뻧() and 뻡() run after the controls are enabled, and only when 뼳뼳 is above zero.
+                // 뻧() and 뻡() run after the controls are enabled, and only when iNumberOfLorrenexDevices is above zero.
                 뻧();
                 뻡();
                
@@ -549,7 +549,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Runs when the softphone disconnects. The controls are disabled with no 뼳뼳 check, so this
+        /// Runs when the softphone disconnects. The controls are disabled with no iNumberOfLorrenexDevices check, so this
         /// works whatever the device count is.
         /// </summary>
         internal void OnDisconnected()

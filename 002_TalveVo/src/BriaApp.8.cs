@@ -16,8 +16,8 @@ namespace TalveVo
         /// </summary>
         internal void PresenceStatusChangedHandler()
         {
-            // Indexes aoLorrenexDevices from 0 to 뼳뼳 - 1, so 뼳뼳 must not exceed the array length
-            // or the loop throws IndexOutOfRangeException. A 뼳뼳 of zero or less skips the loop,
+            // Indexes aoLorrenexDevices from 0 to iNumberOfLorrenexDevices - 1, so iNumberOfLorrenexDevices must not exceed the array length
+            // or the loop throws IndexOutOfRangeException. A iNumberOfLorrenexDevices of zero or less skips the loop,
             // and the indicator step below still runs. A null element or a null activeClients throws in the
             // first test and stops the loop before later devices are visited.
             for (int e = 0; e < mainConfigureForm.iNumberOfLorrenexDevices; e++)
@@ -175,7 +175,7 @@ namespace TalveVo
                     else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn) // QQR-1175 Add SAS LED to the Bria app selection
                     {
                         // This first pass tests the same flag pairs as the chain above, for
-                        // example 뼬뽙 with 뼬뽖. The alternate second flag (뼬뼃, 뽒뼡, 뻽뽟 and so on) is
+                        // example sfbActive with AlarmOn. The alternate second flag (platformStatusState, inConference, 뻽뽟 and so on) is
                         // tried only in the second pass further down, after every first-pass test
                         // has failed. Both passes feed the same colour property for a model. For a
                         // given device, the pass that matches decides only whether it gets the

@@ -10,423 +10,423 @@ namespace TalveVo
 			if (뻤 < 0) return;
 			// The index is copied once so that every branch below works on the same device entry.
 			var deviceIndex = 뻤;
-			// An exact match on a.eg.뻽뻲() comes first. Because of that, a device whose 뼓뻡 equals
+			// An exact match on a.eg.뻽뻲() comes first. Because of that, a device whose activeClients equals
 			// that value always shows 뼔 directly, and the per-app checks below never run for it.
-			// The two later branches use Contains and are reached only when 뼓뻡 holds more than
+			// The two later branches use Contains and are reached only when activeClients holds more than
 			// this one value.
-			if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Equals(a.eg.뻽뻲()) && 뼶)
+			if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Equals(a.eg.뻽뻲()) && 뼶)
 			{
-				// 뼓뽘 is set to true before every call that sends a state to the device. Any new
+				// StatusChanged is set to true before every call that sends a state to the device. Any new
 				// branch should keep this pairing and this order.
-				mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+				mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 				mainConfigureForm.aoLorrenexDevices[deviceIndex].뼤(뼔);
 			}
-			else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻲()) && 뼶 && 뽇)
+			else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) && 뼶 && 뽇)
 			{
 				// When 뻮 is set, 뼔 is shown as is and overrides every app-specific rule in this
 				// block.
 				if (뻮)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼤(뼔);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼔()) &&
-						mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뽖)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼔()) &&
+						mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					// The value passed comes from that app's own settings object, not from 뼔. The
 					// device may therefore show a state that the softphone did not report.
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻧(mainConfigureForm.skypeApp.뼬뽛);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻮()) &&
-						mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뻢)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) &&
+						mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼽(mainConfigureForm.skypeApphome.뽒뼚);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼢()) &&
-						mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뻼)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) &&
+						mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓(mainConfigureForm.broadviewApp.뻽뻣);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼑()) &&
-						mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뽂)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼑()) &&
+						mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼍(mainConfigureForm.ringCentralApp.뼬뼭);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽇()) &&
-						mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽗)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) &&
+						mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽘(mainConfigureForm.exchangeApp.뼤뼦);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼴()) &&
-						mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼒)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) &&
+						mainConfigureForm.broadsoftApp.뼅 && mainConfigureForm.broadsoftApp.broadsoftPBX)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼞(mainConfigureForm.broadsoftApp.뻽뽚);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽛()) &&
-						mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻢)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽛()) &&
+						mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽐(mainConfigureForm.ivesApp.뽓뼉);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼅()) &&
-						mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뽒)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) &&
+						mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼙(mainConfigureForm.ciscoJabberCommApp.뼥뼬);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽖()) &&
-						mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뼹)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) &&
+						mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼜(mainConfigureForm.zoomApp.뽂뻬);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽅()) &&
-						mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽒)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) &&
+						mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼋(mainConfigureForm.cxcloudApp.뼆뼞);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼠()) &&
-						mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻶)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
+						mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽄(mainConfigureForm.phubApp.뻾뼆);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻷()) &&
-						mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽌)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) &&
+						mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻽(mainConfigureForm.teamsApp.뼀뼷);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻱()) &&
-						mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽠)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) &&
+						mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼆(mainConfigureForm.teamsServerApp.뼭뻲);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼃()) &&
-						mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뽏)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) &&
+						mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻿(mainConfigureForm.pureConnectApp.뻡뽔);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼯()) &&
-						mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뻷)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼯()) &&
+						mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻾(mainConfigureForm.slackApp.뽒뽅);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽉()) &&
-						mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뽕)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽉()) &&
+						mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽓(mainConfigureForm.webexteamsApp.뽂뼭);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽝()) &&
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽝()) &&
 						mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻶(mainConfigureForm.뼳뼡.뽕뽋);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()) &&
-						mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뻤)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) &&
+						mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼥(mainConfigureForm.ciscoFinesseApp.뼽뼟);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼎()) &&
-						mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼛)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼎()) &&
+						mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻡(mainConfigureForm.flowApp.뻾뼟);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뼆뼾()) &&
-						mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뽄)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) &&
+						mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻰(mainConfigureForm.genesysApp.뼙뼜);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뼆뻽()) &&
-						mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뼨)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()) &&
+						mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻵(mainConfigureForm.genesysPremiumApp.뻶뽁);
 				}
 				else
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼤(뼔);
 				}
 			}
-			else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻲()) && 뼶 && !뽇 && !뼔.Equals(a.eg.뼆뼆()))
+			else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻲()) && 뼶 && !뽇 && !뼔.Equals(a.eg.뼆뼆()))
 			{
 				// As in the branch above, 뻮 being set makes 뼔 win before any app is consulted.
 				if (뻮)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼤(뼔);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼔()) &&
-						mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뽖)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼔()) &&
+						mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻧(mainConfigureForm.skypeApp.뼬뽛);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻮()) &&
-						mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뻢)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) &&
+						mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼽(mainConfigureForm.skypeApphome.뽒뼚);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼢()) &&
-						mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뻼)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) &&
+						mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뻼)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓(mainConfigureForm.broadviewApp.뻽뻣);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼑()) &&
-						mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뽂)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼑()) &&
+						mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뽂)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼍(mainConfigureForm.ringCentralApp.뼬뼭);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽇()) &&
-						mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽗)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) &&
+						mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽗)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽘(mainConfigureForm.exchangeApp.뼤뼦);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼴()) &&
-						mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼒)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) &&
+						mainConfigureForm.broadsoftApp.뼅 && mainConfigureForm.broadsoftApp.broadsoftPBX)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼞(mainConfigureForm.broadsoftApp.뻽뽚);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽛()) &&
-						mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻢)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽛()) &&
+						mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻢)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽐(mainConfigureForm.ivesApp.뽓뼉);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼅()) &&
-						mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뽒)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) &&
+						mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼙(mainConfigureForm.ciscoJabberCommApp.뼥뼬);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽖()) &&
-						mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뼹)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) &&
+						mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼜(mainConfigureForm.zoomApp.뽂뻬);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽅()) &&
-						mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽒)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) &&
+						mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.inMeeting)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼋(mainConfigureForm.cxcloudApp.뼆뼞);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼠()) &&
-						mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻶)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
+						mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽄(mainConfigureForm.phubApp.뻾뼆);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻷()) &&
-						mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽌)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) &&
+						mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.OnCall)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻽(mainConfigureForm.teamsApp.뼀뼷);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻱()) &&
-						mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽠)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) &&
+						mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsOverride)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼆(mainConfigureForm.teamsServerApp.뼭뻲);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼃()) &&
-						mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뽏)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) &&
+						mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뽏)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻿(mainConfigureForm.pureConnectApp.뻡뽔);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼯()) &&
-						mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뻷)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼯()) &&
+						mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻾(mainConfigureForm.slackApp.뽒뽅);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽉()) &&
-						mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뽕)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽉()) &&
+						mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뽕)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽓(mainConfigureForm.webexteamsApp.뽂뼭);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽝()) &&
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽝()) &&
 						mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뼲)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻶(mainConfigureForm.뼳뼡.뽕뽋);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()) &&
-						mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뻤)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) &&
+						mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼥(mainConfigureForm.ciscoFinesseApp.뼽뼟);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼎()) &&
-						mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼛)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼎()) &&
+						mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.hasPriority)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻡(mainConfigureForm.flowApp.뻾뼟);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뼆뼾()) &&
-						mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뽄)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) &&
+						mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bAutomatedPresence)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻰(mainConfigureForm.genesysApp.뼙뼜);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뼆뻽()) &&
-						mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뼨)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()) &&
+						mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.hasActiveCall)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻵(mainConfigureForm.genesysPremiumApp.뻶뽁);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼔()) &&
-						mainConfigureForm.뼳뽂.뼬뽙 && mainConfigureForm.뼳뽂.뼬뼃)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼔()) &&
+						mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻧(mainConfigureForm.뼳뽂.뼬뽛);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻧(mainConfigureForm.skypeApp.뼬뽛);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻮()) &&
-						mainConfigureForm.뼳뼦.뽒뼾 && mainConfigureForm.뼳뼦.뽒뼡)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻮()) &&
+						mainConfigureForm.skypeApphome.m_bEnabled && mainConfigureForm.skypeApphome.inConference)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼽(mainConfigureForm.뼳뼦.뽒뼚);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼽(mainConfigureForm.skypeApphome.뽒뼚);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼢()) &&
-						mainConfigureForm.뼳뼈.뻽뼚 && mainConfigureForm.뼳뼈.뻽뽟)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼢()) &&
+						mainConfigureForm.broadviewApp.bIsConnectedToBroadView && mainConfigureForm.broadviewApp.뻽뽟)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓(mainConfigureForm.뼳뼈.뻽뻣);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓(mainConfigureForm.broadviewApp.뻽뻣);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼑()) &&
-						mainConfigureForm.뼳뼻.뼞뼔 && mainConfigureForm.뼳뼻.뼬뼦)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼑()) &&
+						mainConfigureForm.ringCentralApp.뼞뼔 && mainConfigureForm.ringCentralApp.뼬뼦)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼍(mainConfigureForm.뼳뼻.뼬뼭);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼍(mainConfigureForm.ringCentralApp.뼬뼭);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽇()) &&
-						mainConfigureForm.뼳뽗.뼥뼑 && mainConfigureForm.뼳뽗.뼤뽠)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽇()) &&
+						mainConfigureForm.exchangeApp.뼥뼑 && mainConfigureForm.exchangeApp.뼤뽠)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽘(mainConfigureForm.뼳뽗.뼤뼦);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽘(mainConfigureForm.exchangeApp.뼤뼦);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼴()) &&
-						mainConfigureForm.뼳뽁.뼅 && mainConfigureForm.뼳뽁.뻽뼖)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼴()) &&
+						mainConfigureForm.broadsoftApp.뼅 && mainConfigureForm.broadsoftApp.cloudConnet)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼞(mainConfigureForm.뼳뽁.뻽뽚);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼞(mainConfigureForm.broadsoftApp.뻽뽚);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽛()) &&
-						mainConfigureForm.뼳뻹.뽓뻡 && mainConfigureForm.뼳뻹.뽓뻥)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽛()) &&
+						mainConfigureForm.ivesApp.isEnabled && mainConfigureForm.ivesApp.뽓뻥)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽐(mainConfigureForm.뼳뻹.뽓뼉);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽐(mainConfigureForm.ivesApp.뽓뼉);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼅()) &&
-						mainConfigureForm.뼳뻻.뼙뽈 && mainConfigureForm.뼳뻻.뼥뼻)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼅()) &&
+						mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뼻)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼙(mainConfigureForm.뼳뻻.뼥뼬);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼙(mainConfigureForm.ciscoJabberCommApp.뼥뼬);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽖()) &&
-						mainConfigureForm.뼳뼨.뽂뼒 && mainConfigureForm.뼳뼨.뽂뻪)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽖()) &&
+						mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.zoomActive)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼜(mainConfigureForm.뼳뼨.뽂뻬);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼜(mainConfigureForm.zoomApp.뽂뻬);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽅()) &&
-						mainConfigureForm.뼳뽚.뻽뼕 && mainConfigureForm.뼳뽚.뼆뽕)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽅()) &&
+						mainConfigureForm.cxcloudApp.bsPresenceIntegration && mainConfigureForm.cxcloudApp.confluenceSetup)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼋(mainConfigureForm.뼳뽚.뼆뼞);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼋(mainConfigureForm.cxcloudApp.뼆뼞);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼠()) &&
-						mainConfigureForm.뼳뼌.뻶뼮 && mainConfigureForm.뼳뼌.뻾뻡)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼠()) &&
+						mainConfigureForm.phubApp.isEnabled && mainConfigureForm.phubApp.isOnCall)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽄(mainConfigureForm.뼳뼌.뻾뼆);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽄(mainConfigureForm.phubApp.뻾뼆);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻷()) &&
-						mainConfigureForm.뼳뻢.뼀뻢 && mainConfigureForm.뼳뻢.뼀뽇)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻷()) &&
+						mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.뼀뽇)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻽(mainConfigureForm.뼳뻢.뼀뼷);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻽(mainConfigureForm.teamsApp.뼀뼷);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뻱()) &&
-						mainConfigureForm.뼳뼪.뼭뻾 && mainConfigureForm.뼳뼪.뼭뽜)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뻱()) &&
+						mainConfigureForm.teamsServerApp.teamsConnected && mainConfigureForm.teamsServerApp.teamsPrimary)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼆(mainConfigureForm.뼳뼪.뼭뻲);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼆(mainConfigureForm.teamsServerApp.뼭뻲);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼃()) &&
-						mainConfigureForm.뼳뻥.뻡뼘 && mainConfigureForm.뼳뻥.뻡뼸)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼃()) &&
+						mainConfigureForm.pureConnectApp.bPureConnectConnected && mainConfigureForm.pureConnectApp.뻡뼸)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻿(mainConfigureForm.뼳뻥.뻡뽔);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻿(mainConfigureForm.pureConnectApp.뻡뽔);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼯()) &&
-						mainConfigureForm.뼳뽞.뽒뼱 && mainConfigureForm.뼳뽞.뽒뽉)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼯()) &&
+						mainConfigureForm.slackApp.isLoggedIn && mainConfigureForm.slackApp.isPrimary)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻾(mainConfigureForm.뼳뽞.뽒뽅);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻾(mainConfigureForm.slackApp.뽒뽅);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽉()) &&
-						mainConfigureForm.뼳뼼.뽕뼢 && mainConfigureForm.뼳뼼.뽂뻻)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽉()) &&
+						mainConfigureForm.webexteamsApp.뽕뼢 && mainConfigureForm.webexteamsApp.뽂뻻)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽓(mainConfigureForm.뼳뼼.뽂뼭);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뽓(mainConfigureForm.webexteamsApp.뽂뼭);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뽝()) &&
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뽝()) &&
 						mainConfigureForm.뼳뼡.뽕뼻 && mainConfigureForm.뼳뼡.뽕뻤)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻶(mainConfigureForm.뼳뼡.뽕뽋);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼄()) &&
-						mainConfigureForm.뼳뼖.뻡뻴 && mainConfigureForm.뼳뼖.뼽뽎)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼄()) &&
+						mainConfigureForm.ciscoFinesseApp.isFinesseEnabled && mainConfigureForm.ciscoFinesseApp.isFinesseActive)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼥(mainConfigureForm.뼳뼖.뼽뼟);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼥(mainConfigureForm.ciscoFinesseApp.뼽뼟);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뻽뼎()) &&
-						mainConfigureForm.뼳뼩.뻾뼻 && mainConfigureForm.뼳뼩.뻾뼊)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼎()) &&
+						mainConfigureForm.flowApp.isEnabled && mainConfigureForm.flowApp.isBusy)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻡(mainConfigureForm.뼳뼩.뻾뼟);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻡(mainConfigureForm.flowApp.뻾뼟);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뼆뼾()) &&
-						mainConfigureForm.뼳뼸.뼙뻵 && mainConfigureForm.뼳뼸.뼙뼞)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뼾()) &&
+						mainConfigureForm.genesysApp.bGenesysLoggedIn && mainConfigureForm.genesysApp.bGenesysSettingsChanged)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻰(mainConfigureForm.뼳뼸.뼙뼜);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻰(mainConfigureForm.genesysApp.뼙뼜);
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뻡.Contains(a.eg.뼆뻽()) &&
-						mainConfigureForm.뼳뼚.뻶뼻 && mainConfigureForm.뼳뼚.뻶뽚)
+				else if (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼆뻽()) &&
+						mainConfigureForm.genesysPremiumApp.isEnabled && mainConfigureForm.genesysPremiumApp.callOnlyMode)
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻵(mainConfigureForm.뼳뼚.뻶뽁);
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].뻵(mainConfigureForm.genesysPremiumApp.뻶뽁);
 				}
 				else
 				{
-					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼓뽘 = true;
+					mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					mainConfigureForm.aoLorrenexDevices[deviceIndex].뼤(뼔);
 				}
 			}

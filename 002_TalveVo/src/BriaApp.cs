@@ -201,8 +201,8 @@ namespace TalveVo
 			}
 			// The grids must be taken from the form before handlers are attached, so
 			// mainConfigureForm has to be set before Initialize is called.
-			this.statusGrid = this.mainConfigureForm.뻵뻦;
-			this.settingsGrid = this.mainConfigureForm.뻿뻨;
+			this.statusGrid = this.mainConfigureForm.briaStatusGridView;
+			this.settingsGrid = this.mainConfigureForm.briaSettingsGridView;
 			this.statusGrid.CellEnter += new DataGridViewCellEventHandler(this.StatusGrid_CellEnter);
 			this.statusGrid.CellPainting += new DataGridViewCellPaintingEventHandler(this.StatusGrid_CellPainting);
 			this.settingsGrid.CellPainting += new DataGridViewCellPaintingEventHandler(this.SettingsGrid_CellPainting);

@@ -10,7 +10,7 @@ namespace TalveVo
     public partial class BroadViewApp
     {
         /// <summary>
-        /// Fills the help title (뻿뻢) and help body (뻿뻹) for the cell picked in the two grids. The
+        /// Fills the help title (broadViewHelpTitleLabel) and help body (broadViewHelpDescriptionLabel) for the cell picked in the two grids. The
         /// status row comes from 뼝 and the setting row from 뻭. Only rows 0 to 6 of each are
         /// handled, so any other index leaves the old text in place.
         /// </summary>
@@ -26,308 +26,308 @@ namespace TalveVo
                 case 0:
                     if (settingIndex == 0)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뻮());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뻮());
                         break;
                     }
                     if (settingIndex == 1)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼢());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼢());
                         break;
                     }
                     if (settingIndex == 2)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼑());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼑());
                         break;
                     }
                     if (settingIndex == 3)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽇());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뽇());
                         break;
                     }
                     if (settingIndex == 4)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼴());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼴());
                         break;
                     }
                     if (settingIndex == 5)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽛());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뽛());
                         break;
                     }
                     if (settingIndex == 6)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼅());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼅());
                         break;
                     }
                     break;
                 case 1:
                     if (settingIndex == 0)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽖());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뽖());
                         break;
                     }
                     if (settingIndex == 1)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽅());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뽅());
                         break;
                     }
                     if (settingIndex == 2)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼠());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼠());
                         break;
                     }
                     if (settingIndex == 3)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뻷());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뻷());
                         break;
                     }
                     if (settingIndex == 4)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뻱());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뻱());
                         break;
                     }
                     if (settingIndex == 5)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼃());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼃());
                         break;
                     }
                     if (settingIndex == 6)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼯());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼯());
                         break;
                     }
                     break;
                 case 2:
                     if (settingIndex == 0)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽉());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뽉());
                         break;
                     }
                     if (settingIndex == 1)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뽝());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뽝());
                         break;
                     }
                     if (settingIndex == 2)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼄());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼄());
                         break;
                     }
                     if (settingIndex == 3)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뼆뼎());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뼆뼎());
                         break;
                     }
                     if (settingIndex == 4)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼾());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼾());
                         break;
                     }
                     if (settingIndex == 5)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻽());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뻽());
                         break;
                     }
                     if (settingIndex == 6)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼆());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼆());
                         break;
                     }
                     break;
                 case 3:
                     if (settingIndex == 0)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽓());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뽓());
                         break;
                     }
                     if (settingIndex == 1)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻶());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뻶());
                         break;
                     }
                     if (settingIndex == 2)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻾());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뻾());
                         break;
                     }
                     if (settingIndex == 3)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻧());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뻧());
                         break;
                     }
                     if (settingIndex == 4)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻡());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뻡());
                         break;
                     }
                     if (settingIndex == 5)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼽());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼽());
                         break;
                     }
                     if (settingIndex == 6)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼍());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼍());
                         break;
                     }
                     break;
                 case 4:
                     if (settingIndex == 0)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽘());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뽘());
                         break;
                     }
                     if (settingIndex == 1)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼙());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼙());
                         break;
                     }
                     if (settingIndex == 2)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼥());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼥());
                         break;
                     }
                     if (settingIndex == 3)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼤());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼤());
                         break;
                     }
                     if (settingIndex == 4)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽐());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뽐());
                         break;
                     }
                     if (settingIndex == 5)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼓());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼓());
                         break;
                     }
                     if (settingIndex == 6)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼳());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼳());
                         break;
                     }
                     break;
                 case 5:
                     if (settingIndex == 0)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻰());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뻰());
                         break;
                     }
                     if (settingIndex == 1)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻵());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뻵());
                         break;
                     }
                     if (settingIndex == 2)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뻿());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뻿());
                         break;
                     }
                     if (settingIndex == 3)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼜());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼜());
                         break;
                     }
                     if (settingIndex == 4)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼋());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼋());
                         break;
                     }
                     if (settingIndex == 5)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽄());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뽄());
                         break;
                     }
                     if (settingIndex == 6)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼞());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼞());
                         break;
                     }
                     break;
                 case 6:
                     if (settingIndex == 0)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뽉());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼬());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뽉());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼬());
                         break;
                     }
                     if (settingIndex == 1)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뼄());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽒());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뼄());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뽒());
                         break;
                     }
                     if (settingIndex == 2)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼀());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼀());
                         break;
                     }
                     if (settingIndex == 3)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼭());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼭());
                         break;
                     }
                     if (settingIndex == 4)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽕());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뽕());
                         break;
                     }
                     if (settingIndex == 5)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뽂());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뽂());
                         break;
                     }
                     if (settingIndex == 6)
                     {
-                        this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(eg.뽓뼦());
+                        this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(eg.뽓뼦());
                         break;
                     }
                     break;
@@ -361,7 +361,7 @@ namespace TalveVo
                 {
                     if (this.comboBoxLine2 == null)
                         return;
-                    this.comboBoxLine2.SelectedIndexChanged -= new EventHandler(뻽);
+                    this.comboBoxLine2.SelectedIndexChanged -= new EventHandler(comboBoxLine2_SelectedIndexChanged);
                     this.comboBoxLine2.DrawItem -= new DrawItemEventHandler(DrawRow1ComboItem);
                     this.comboBoxLine2.DrawMode = DrawMode.Normal;
                 }
@@ -369,7 +369,7 @@ namespace TalveVo
                 {
                     if (this.comboBoxLine4 == null)
                         return;
-                    this.comboBoxLine4.SelectedIndexChanged -= new EventHandler(뽓);
+                    this.comboBoxLine4.SelectedIndexChanged -= new EventHandler(comboBoxLine4_SelectedIndexChanged);
                     this.comboBoxLine4.DrawItem -= new DrawItemEventHandler(DrawRow3ComboItem);
                     this.comboBoxLine4.DrawMode = DrawMode.Normal;
                 }
@@ -377,7 +377,7 @@ namespace TalveVo
                 {
                     if (this.comboBoxLine3 == null)
                         return;
-                    this.comboBoxLine3.SelectedIndexChanged -= new EventHandler(뼆);
+                    this.comboBoxLine3.SelectedIndexChanged -= new EventHandler(comboBoxLine3_SelectedIndexChanged);
                     this.comboBoxLine3.DrawItem -= new DrawItemEventHandler(DrawRow2ComboItem);
                     this.comboBoxLine3.DrawMode = DrawMode.Normal;
                 }
@@ -385,7 +385,7 @@ namespace TalveVo
                 {
                     if (this.comboBoxLine5 == null)
                         return;
-                    this.comboBoxLine5.SelectedIndexChanged -= new EventHandler(뻶);
+                    this.comboBoxLine5.SelectedIndexChanged -= new EventHandler(comboBoxLine5_SelectedIndexChanged);
                     this.comboBoxLine5.DrawItem -= new DrawItemEventHandler(DrawRow4ComboItem);
                     this.comboBoxLine5.DrawMode = DrawMode.Normal;
                 }
@@ -393,7 +393,7 @@ namespace TalveVo
                 {
                     if (this.comboBoxLine6 == null)
                         return;
-                    this.comboBoxLine6.SelectedIndexChanged -= new EventHandler(뻾);
+                    this.comboBoxLine6.SelectedIndexChanged -= new EventHandler(comboBoxLine6_SelectedIndexChanged);
                     this.comboBoxLine6.DrawItem -= new DrawItemEventHandler(DrawRow5ComboItem);
                     this.comboBoxLine6.DrawMode = DrawMode.Normal;
                 }
@@ -403,7 +403,7 @@ namespace TalveVo
                     // returns without touching a combo.
                     if (this.currentLineCell.RowIndex != 6 || this.comboBoxLine7 == null)
                         return;
-                    this.comboBoxLine7.SelectedIndexChanged -= new EventHandler(뻧);
+                    this.comboBoxLine7.SelectedIndexChanged -= new EventHandler(comboBoxLine7_SelectedIndexChanged);
                     this.comboBoxLine7.DrawItem -= new DrawItemEventHandler(DrawRow6ComboItem);
                     this.comboBoxLine7.DrawMode = DrawMode.Normal;
                 }
@@ -464,7 +464,7 @@ namespace TalveVo
                         return;
                     this.comboBoxLine2.DrawMode = DrawMode.OwnerDrawFixed;
                     this.comboBoxLine2.DrawItem += new DrawItemEventHandler(this.DrawRow1ComboItem);
-                    this.comboBoxLine2.SelectedIndexChanged += new EventHandler(this.뻽);
+                    this.comboBoxLine2.SelectedIndexChanged += new EventHandler(this.comboBoxLine2_SelectedIndexChanged);
                 }
                 else if (this.currentLineCell.RowIndex == 3)
                 {
@@ -502,7 +502,7 @@ namespace TalveVo
                     }
                     this.comboBoxLine4.DrawMode = DrawMode.OwnerDrawFixed;
                     this.comboBoxLine4.DrawItem += new DrawItemEventHandler(this.DrawRow3ComboItem);
-                    this.comboBoxLine4.SelectedIndexChanged += new EventHandler(this.뽓);
+                    this.comboBoxLine4.SelectedIndexChanged += new EventHandler(this.comboBoxLine4_SelectedIndexChanged);
                 }
                 else if (this.currentLineCell.RowIndex == 2)
                 {
@@ -513,7 +513,7 @@ namespace TalveVo
                         return;
                     this.comboBoxLine3.DrawMode = DrawMode.OwnerDrawFixed;
                     this.comboBoxLine3.DrawItem += new DrawItemEventHandler(this.DrawRow2ComboItem);
-                    this.comboBoxLine3.SelectedIndexChanged += new EventHandler(this.뼆);
+                    this.comboBoxLine3.SelectedIndexChanged += new EventHandler(this.comboBoxLine3_SelectedIndexChanged);
                 }
                 else if (this.currentLineCell.RowIndex == 4)
                 {
@@ -524,7 +524,7 @@ namespace TalveVo
                         return;
                     this.comboBoxLine5.DrawMode = DrawMode.OwnerDrawFixed;
                     this.comboBoxLine5.DrawItem += new DrawItemEventHandler(this.DrawRow4ComboItem);
-                    this.comboBoxLine5.SelectedIndexChanged += new EventHandler(this.뻶);
+                    this.comboBoxLine5.SelectedIndexChanged += new EventHandler(this.comboBoxLine5_SelectedIndexChanged);
                 }
                 else if (this.currentLineCell.RowIndex == 5)
                 {
@@ -535,7 +535,7 @@ namespace TalveVo
                         return;
                     this.comboBoxLine6.DrawMode = DrawMode.OwnerDrawFixed;
                     this.comboBoxLine6.DrawItem += new DrawItemEventHandler(this.DrawRow5ComboItem);
-                    this.comboBoxLine6.SelectedIndexChanged += new EventHandler(this.뻾);
+                    this.comboBoxLine6.SelectedIndexChanged += new EventHandler(this.comboBoxLine6_SelectedIndexChanged);
                 }
                 else
                 {
@@ -546,7 +546,7 @@ namespace TalveVo
                         return;
                     this.comboBoxLine7.DrawMode = DrawMode.OwnerDrawFixed;
                     this.comboBoxLine7.DrawItem += new DrawItemEventHandler(this.DrawRow6ComboItem);
-                    this.comboBoxLine7.SelectedIndexChanged += new EventHandler(this.뻧);
+                    this.comboBoxLine7.SelectedIndexChanged += new EventHandler(this.comboBoxLine7_SelectedIndexChanged);
                 }
             }
             catch

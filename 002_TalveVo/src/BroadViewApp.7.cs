@@ -11,17 +11,17 @@ namespace TalveVo
 		/// </summary>
 		internal void UpdateDeviceStatus()
 		{
-			// 뼳뼳 bounds the index into aoLorrenexDevices, so it must never exceed that array's
-			// length. A device at or past 뼳뼳 is never visited.
+			// iNumberOfLorrenexDevices bounds the index into aoLorrenexDevices, so it must never exceed that array's
+			// length. A device at or past iNumberOfLorrenexDevices is never visited.
 			for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				// The exact-equality test comes before the Contains tests, so a device whose 뼓뻡
+				// The exact-equality test comes before the Contains tests, so a device whose activeClients
 				// equals a.eg.뻽뼢() always gets 뻽뻣 directly. That happens even when 뻽뽟 is false and
 				// 뻽뻣 equals a.eg.뼆뼆(), where the Contains branches below would skip or reorder it.
-				// Every device in range needs a non-null 뼓뻡, because Equals is called on it here.
+				// Every device in range needs a non-null activeClients, because Equals is called on it here.
 				if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Equals(a.eg.뻽뼢())  && bIsConnectedToBroadView == true)
 				{
-					// Every path that updates a device sets 뼓뽘 to true just before its call. A new
+					// Every path that updates a device sets StatusChanged to true just before its call. A new
 					// branch should keep the same pair in the same order.
 					mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 					mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(뻽뻣);
@@ -37,10 +37,10 @@ namespace TalveVo
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive == true && mainConfigureForm.skypeApp.AlarmOn == true)
 					{
-						// Each test needs both the source key in 뼓뻡 and the two flags on that
-						// source's settings object. For example, take a device whose 뼓뻡 contains
-						// the keys from 뻽뼢(), 뻽뻮() and 뻽뼎(), with 뻽뼻 false and either 뼳뽂 flag
-						// false. If 뼳뼦.뽒뼾 and 뽒뻢 are both true, it gets 뼽(뼳뼦.뽒뼚), and 뼳뼩 is never
+						// Each test needs both the source key in activeClients and the two flags on that
+						// source's settings object. For example, take a device whose activeClients contains
+						// the keys from 뻽뼢(), 뻽뻮() and 뻽뼎(), with 뻽뼻 false and either skypeApp flag
+						// false. If skypeApphome.m_bEnabled and hasPriority are both true, it gets 뼽(skypeApphome.뽒뼚), and flowApp is never
 						// looked at.
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
@@ -142,7 +142,7 @@ namespace TalveVo
 					}
 					else
 					{
-						// This is reached when 뻽뻼 is false and no listed source both appears in 뼓뻡
+						// This is reached when 뻽뻼 is false and no listed source both appears in activeClients
 						// and has its two flags set. The device then falls back to 뻽뻣.
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].SetRequestBlue(뻽뻣);
@@ -151,7 +151,7 @@ namespace TalveVo
 				else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()) && bIsConnectedToBroadView == true && 뻽뽟 == false && !뻽뻣.Equals(a.eg.뼆뼆()))
 				{
 					// This path runs only when 뻽뽟 is false and 뻽뻣 differs from a.eg.뼆뼆(). A device
-					// that passes none of the three outer tests is left as it was, with 뼓뽘 not set
+					// that passes none of the three outer tests is left as it was, with StatusChanged not set
 					// and no call made. For example, when bIsConnectedToBroadView is false, no device in the loop
 					// changes.
 					if (뻽뻼)
@@ -263,11 +263,11 @@ namespace TalveVo
 					}
 					else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive == true && mainConfigureForm.skypeApp.platformStatusState == true)
 					{
-						// The second pass pairs each source with a different second flag (뼬뼃 here
-						// instead of 뼬뽖). It is reached only after every first-pass pair has
+						// The second pass pairs each source with a different second flag (platformStatusState here
+						// instead of AlarmOn). It is reached only after every first-pass pair has
 						// failed, so any first-pass match outranks all second-pass ones. For
-						// example, if 뼳뼩 passes its first-pass pair and 뼳뽂 passes only 뼬뽙 with 뼬뼃,
-						// the device gets 뻡(뼳뼩.뻾뼟), not 뻧.
+						// example, if flowApp passes its first-pass pair and skypeApp passes only sfbActive with platformStatusState,
+						// the device gets 뻡(flowApp.뻾뼟), not 뻧.
 						mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 						mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
 					}

@@ -31,7 +31,7 @@ namespace TalveVo
             // takes 뻽뻣 directly. It is tested before the 뻽뽟 and ExcludedStatus conditions below.
             // Such a device is therefore updated even when 뻽뽟 is false and 뻽뻣 equals
             // ExcludedStatus, a case the later branch would skip.
-            if (mainConfigureForm.aoLorrenexDevices[f].Applications.Equals(AppKeys.Own()) && 뻽뼚)
+            if (mainConfigureForm.aoLorrenexDevices[f].Applications.Equals(AppKeys.Own()) && bIsConnectedToBroadView)
             {
                 // StatusApplied is set before the status call on every path, so it is already true
                 // if that call throws.
@@ -39,10 +39,10 @@ namespace TalveVo
                 mainConfigureForm.aoLorrenexDevices[f].SetStatus(뻽뻣);
                 return;
             }
-            // Every branch below requires Own among the device's applications and 뻽뼚 to be true,
+            // Every branch below requires Own among the device's applications and bIsConnectedToBroadView to be true,
             // so this method never changes a device without Own. In this branch only LinkPrimary
             // links compete, and LinkSecondary is not consulted.
-            if (mainConfigureForm.aoLorrenexDevices[f].Applications.Contains(AppKeys.Own()) && 뻽뼚 && 뻽뽟)
+            if (mainConfigureForm.aoLorrenexDevices[f].Applications.Contains(AppKeys.Own()) && bIsConnectedToBroadView && 뻽뽟)
             {
 
                 // When 뻽뻼 is true, 뻽뻣 wins over every linked application. Otherwise the first
@@ -172,7 +172,7 @@ namespace TalveVo
             // Otherwise nothing is applied and the device keeps its previous status and
             // StatusApplied value, unless it is linked to Own alone and was handled by the first
             // branch.
-            if (mainConfigureForm.aoLorrenexDevices[f].Applications.Contains(AppKeys.Own()) && 뻽뼚 && !뻽뽟 && !뻽뻣.Equals(AppKeys.ExcludedStatus()))
+            if (mainConfigureForm.aoLorrenexDevices[f].Applications.Contains(AppKeys.Own()) && bIsConnectedToBroadView && !뻽뽟 && !뻽뻣.Equals(AppKeys.ExcludedStatus()))
             {
                 // The order here is 뻽뻼 first, then every application from App01 to App21 that is
                 // LinkPrimary, then every one that is LinkSecondary, then 뻽뻣. Any qualifying
@@ -410,14 +410,14 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Sets 뻽뼚, refreshes device status unless 뻽뽊 is true, and enables the configuration
+        /// Sets bIsConnectedToBroadView, refreshes device status unless 뻽뽊 is true, and enables the configuration
         /// controls once at least one device is present.
         /// </summary>
         internal void Activate()
         {
-            // UpdateDeviceStatus(int) changes no device while 뻽뼚 is false, so it is set before the
+            // UpdateDeviceStatus(int) changes no device while bIsConnectedToBroadView is false, so it is set before the
             // update below.
-            뻽뼚 = true;
+            bIsConnectedToBroadView = true;
             if (!뻽뽊)
             {
                 // This runs even when DeviceCount is zero; only the control enabling below depends

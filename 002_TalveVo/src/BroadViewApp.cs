@@ -230,8 +230,8 @@ namespace TalveVo
             }
             // The two grids belong to the main configure form and are only borrowed here, so that
             // form must be built before Initialize runs.
-            this.linesGridView = this.mainConfigureForm.뻿뻥;
-            this.settingsGridView = this.mainConfigureForm.뽄뼬;
+            this.linesGridView = this.mainConfigureForm.broadViewStatusGridView;
+            this.settingsGridView = this.mainConfigureForm.broadViewSettingsGridView;
             // Handlers are added with +=. Calling Initialize more than once would attach them
             // again and run each handler several times per event.
             this.linesGridView.CellEnter += new DataGridViewCellEventHandler(this.LinesGridView_CellEnter);
@@ -430,32 +430,32 @@ namespace TalveVo
 
         // The settings grid's rows 1 to 6 (OnSettingEditingControlShowing hooks their lists): each choice is stored as
         // OnModeComboSelectedIndexChanged stores row 0's.
-        private void 뻽(object sender, EventArgs e)
+        private void comboBoxLine2_SelectedIndexChanged(object sender, EventArgs e)
         {
             StoreSettingChoice(comboBoxLine2, 1);
         }
 
-        private void 뼆(object sender, EventArgs e)
+        private void comboBoxLine3_SelectedIndexChanged(object sender, EventArgs e)
         {
             StoreSettingChoice(comboBoxLine3, 2);
         }
 
-        private void 뽓(object sender, EventArgs e)
+        private void comboBoxLine4_SelectedIndexChanged(object sender, EventArgs e)
         {
             StoreSettingChoice(comboBoxLine4, 3);
         }
 
-        private void 뻶(object sender, EventArgs e)
+        private void comboBoxLine5_SelectedIndexChanged(object sender, EventArgs e)
         {
             StoreSettingChoice(comboBoxLine5, 4);
         }
 
-        private void 뻾(object sender, EventArgs e)
+        private void comboBoxLine6_SelectedIndexChanged(object sender, EventArgs e)
         {
             StoreSettingChoice(comboBoxLine6, 5);
         }
 
-        private void 뻧(object sender, EventArgs e)
+        private void comboBoxLine7_SelectedIndexChanged(object sender, EventArgs e)
         {
             StoreSettingChoice(comboBoxLine7, 6);
         }
@@ -531,32 +531,32 @@ namespace TalveVo
             switch (rowIndex)
             {
                 case 0:
-                    this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(a.eg.뽌());
-                    this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(a.eg.뼆뽈());
+                    this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽌());
+                    this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼆뽈());
                     break;
                 case 1:
-                    this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(a.eg.뼇());
-                    this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(a.eg.뼆뼁());
+                    this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼇());
+                    this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼆뼁());
                     break;
                 case 2:
-                    this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(a.eg.뻮());
-                    this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(a.eg.뼆뼷());
+                    this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻮());
+                    this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼆뼷());
                     break;
                 case 3:
-                    this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(a.eg.뼑());
-                    this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(a.eg.뼆뽌());
+                    this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼑());
+                    this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼆뽌());
                     break;
                 case 4:
-                    this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(a.eg.뼴());
-                    this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(a.eg.뼆뼂());
+                    this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼴());
+                    this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼆뼂());
                     break;
                 case 5:
-                    this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(a.eg.뼅());
-                    this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(a.eg.뼆뼇());
+                    this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼅());
+                    this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼆뼇());
                     break;
                 case 6:
-                    this.mainConfigureForm.뻿뻢.Text = Localization.GetLocalizedString(a.eg.뽅());
-                    this.mainConfigureForm.뻿뻹.Text = Localization.GetLocalizedString(a.eg.뼆뼔());
+                    this.mainConfigureForm.broadViewHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽅());
+                    this.mainConfigureForm.broadViewHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼆뼔());
                     break;
             }
             try

@@ -126,7 +126,7 @@ namespace TalveVo
         {
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
-                // Only devices whose 뼓뻡 contains the 뻽뼢 value get the first entry of each
+                // Only devices whose activeClients contains the 뻽뼢 value get the first entry of each
                 // per-device array set. Other devices keep their current entries.
                 if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()))
                 {
@@ -150,7 +150,7 @@ namespace TalveVo
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {
             // This loop is bounded by the static MainConfigureForm.MAX_NUM_RADIO_BUTTONS rather than by the instance
-            // count 뼳뼳 used in the other loops.
+            // count iNumberOfLorrenexDevices used in the other loops.
             for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
                 if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()))
@@ -253,7 +253,7 @@ namespace TalveVo
                 if (selectedDeviceIndex >= 0)
                 {
                     // The action grid is enabled only when 뼓뻦 and bIsConnectedToBroadView are both true and the
-                    // selected device's 뼓뻡 contains the 뻽뼢 value. Otherwise it is disabled.
+                    // selected device's activeClients contains the 뻽뼢 value. Otherwise it is disabled.
                     if (mainConfigureForm.ShowSecondGrid && bIsConnectedToBroadView && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뼢()))
                     {
                         settingsGridView.Enabled = true;

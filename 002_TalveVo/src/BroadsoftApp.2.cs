@@ -22,264 +22,264 @@ namespace TalveVo
                 case 0:
                     if (p == 0)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼻());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼻());
                         return;
                     }
                     if (p == 1)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽗());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽗());
                         return;
                     }
                     if (p == 2)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽁());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽁());
                         return;
                     }
                     if (p == 3)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻻());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻻());
                         return;
                     }
                     if (p == 4)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼨());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼨());
                         return;
                     }
                     if (p == 5)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽚());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽚());
                         return;
                     }
                     if (p == 6)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼌());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼌());
                         return;
                     }
                     break;
                 case 1:
                     if (p == 0)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼒());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼒());
                         return;
                     }
                     if (p == 1)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼈());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼈());
                         return;
                     }
                     if (p == 2)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼘());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼘());
                         return;
                     }
                     if (p == 3)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼖());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼖());
                         return;
                     }
                     if (p == 4)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽔());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽔());
                         return;
                     }
                     if (p == 5)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼩());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼩());
                         return;
                     }
                     if (p == 6)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽏());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽏());
                         return;
                     }
                     break;
                 case 3:
                     if (p == 0)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼸());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼸());
                         return;
                     }
                     if (p == 1)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼚());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼚());
                         return;
                     }
                     if (p == 2)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼉());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼉());
                         return;
                     }
                     if (p == 3)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻹());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻹());
                         return;
                     }
                     if (p == 4)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻢());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻢());
                         return;
                     }
                     if (p == 5)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼪());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼪());
                         return;
                     }
                     if (p == 6)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼼());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼼());
                         return;
                     }
                     break;
                 case 4:
                     if (p == 0)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻥());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻥());
                         return;
                     }
                     if (p == 1)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼡());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼡());
                         return;
                     }
                     if (p == 2)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽞());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽞());
                         return;
                     }
                     if (p == 3)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽃());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽃());
                         return;
                     }
                     if (p == 4)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼏());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼏());
                         return;
                     }
                     if (p == 5)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼱());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼱());
                         return;
                     }
                     if (p == 6)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽙());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽙());
                         return;
                     }
                     break;
                 case 5:
                     if (p == 0)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽍());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽍());
                         return;
                     }
                     if (p == 1)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼶());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼶());
                         return;
                     }
                     if (p == 2)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻲());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻲());
                         return;
                     }
                     if (p == 3)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽠());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽠());
                         return;
                     }
                     if (p == 4)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻯());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻯());
                         return;
                     }
                     if (p == 5)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻺());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻺());
                         return;
                     }
                     if (p == 6)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼫());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼫());
                         return;
                     }
                     break;
                 case 2:
                     if (p == 0)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻳());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻳());
                         return;
                     }
                     if (p == 1)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽜());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽜());
                         return;
                     }
                     if (p == 2)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뻩());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뻩());
                         return;
                     }
                     if (p == 3)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼺());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼺());
                         return;
                     }
                     if (p == 4)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼐());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼐());
                         return;
                     }
                     if (p == 5)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽋());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽋());
                         return;
                     }
                     if (p == 6)
                     {
-                        mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽀());
+                        mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽀());
                         return;
                     }
                     break;

@@ -29,7 +29,7 @@ namespace TalveVo {
 				int iConfigureFormIdx = 뻽뻾;	
 				// The exact-equality test must stay ahead of the Contains tests below. An exact
 				// match would also satisfy Contains, and this branch applies 뻽뽚 straight away,
-				// with no 뻽뼖 or 뻽뼒 condition and no fallback to the other apps. If sBaseStateName
+				// with no cloudConnet or broadsoftPBX condition and no fallback to the other apps. If sBaseStateName
 				// is null, this comparison is false, but the Contains calls below would throw.
 				if (mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].sBaseStateName == a.eg.GetSnomIPTio() && 뼅){
 					// Every path that applies a state sets bProcessedPresence to true before
@@ -38,9 +38,9 @@ namespace TalveVo {
 					mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].SetState(뻽뽚);
 					return;
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].sBaseStateName.Contains(a.eg.GetSnomIPTio()) && 뼅 && 뻽뼖) {
-					// When 뻽뼒 is true, 뻽뽚 wins outright and the linked apps are not consulted.
-					if (뻽뼒) {
+				else if (mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].sBaseStateName.Contains(a.eg.GetSnomIPTio()) && 뼅 && cloudConnet) {
+					// When broadsoftPBX is true, 뻽뽚 wins outright and the linked apps are not consulted.
+					if (broadsoftPBX) {
 						mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].bProcessedPresence = true;
 						mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].SetState(뻽뽚);
 						return;
@@ -145,12 +145,12 @@ namespace TalveVo {
 						return;
 					}
 				}
-				else if (mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].sBaseStateName.Contains(a.eg.GetSnomIPTio()) && 뼅 && !뻽뼖 && !뻽뽚.Equals(a.eg.GetDefaultState())) {
-					// This branch is reached only when 뻽뼖 is false and 뻽뽚 differs from
-					// a.eg.GetDefaultState(). If 뻽뼖 is false and 뻽뽚 equals the default state, no
-					// branch matches and the device is left as it was. As in the branch above, 뻽뼒
+				else if (mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].sBaseStateName.Contains(a.eg.GetSnomIPTio()) && 뼅 && !cloudConnet && !뻽뽚.Equals(a.eg.GetDefaultState())) {
+					// This branch is reached only when cloudConnet is false and 뻽뽚 differs from
+					// a.eg.GetDefaultState(). If cloudConnet is false and 뻽뽚 equals the default state, no
+					// branch matches and the device is left as it was. As in the branch above, broadsoftPBX
 					// being true makes 뻽뽚 win outright.
-					if (뻽뼒) {
+					if (broadsoftPBX) {
 						mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].bProcessedPresence = true;
 						mainConfigureForm.aoLorrenexDevices[iConfigureFormIdx].SetState(뻽뽚);
 						return;

@@ -197,7 +197,7 @@ namespace TalveVo
                     return;
                 }
                     // This list runs the same app order twice. This first pass tests each group's
-                    // first flag together with one second flag, for example 뼥뽒 for 뼳뻻.
+                    // first flag together with one second flag, for example 뼥뽒 for ciscoJabberCommApp.
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅())) && (mainConfigureForm.ciscoJabberCommApp.뼙뽈) && (mainConfigureForm.ciscoJabberCommApp.뼥뽒))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -213,7 +213,7 @@ namespace TalveVo
                 else
                 {
                     // This list runs the same app order twice. This first pass tests each group's
-                    // first flag together with one second flag, for example 뼥뽒 for 뼳뻻.
+                    // first flag together with one second flag, for example 뼥뽒 for ciscoJabberCommApp.
                     if ((mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖())) && (mainConfigureForm.zoomApp.isMonitoring) && (mainConfigureForm.zoomApp.IsPriority))
                     {
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
@@ -475,7 +475,7 @@ namespace TalveVo
             {
                 mainConfigureForm.IPAddressString.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뼋뽈.Enabled = true;
+                mainConfigureForm.bsoftButton2.Enabled = true;
                 stateGrid.Enabled = true;
                 // This control depends on a second setting. With ShowSecondGrid false it is left untouched,
                 // not disabled.

@@ -248,9 +248,9 @@ namespace TalveVo
             // The grids belong to mainConfigureForm, so mainConfigureForm must be assigned before
             // Initialize is called. Each call adds the handlers again, so calling Initialize twice
             // makes every event fire twice.
-            stateGrid = mainConfigureForm.뼋뻨;
+            stateGrid = mainConfigureForm.bsoftStateGridView;
 
-            settingsGrid = mainConfigureForm.뼋뼧;
+            settingsGrid = mainConfigureForm.bsoftSettingsGridView;
 
             stateGrid.CellEnter += new DataGridViewCellEventHandler(StateGrid_CellEnter);
 
@@ -352,49 +352,49 @@ namespace TalveVo
 
                 case 0:
 
-                    mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뽌());
+                    mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽌());
 
-                    mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼬());
+                    mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼬());
 
                     break;
 
                 case 1:
 
-                    mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼇());
+                    mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼇());
 
-                    mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽒());
+                    mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽒());
 
                     break;
 
                 case 3:
 
-                    mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뻮());
+                    mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻮());
 
-                    mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼀());
+                    mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼀());
 
                     break;
 
                 case 4:
 
-                    mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼑());
+                    mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼑());
 
-                    mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼭());
+                    mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼭());
 
                     break;
 
                 case 5:
 
-                    mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼴());
+                    mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼴());
 
-                    mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뽕());
+                    mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽕());
 
                     break;
 
                 case 2:
 
-                    mainConfigureForm.뼋뼝.Text = Localization.GetLocalizedString(a.eg.뼆뽂());
+                    mainConfigureForm.bsoftComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뽂());
 
-                    mainConfigureForm.뼋뻼.Text = Localization.GetLocalizedString(a.eg.뼆뼦());
+                    mainConfigureForm.bsoftTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼆뼦());
 
                     break;
 

@@ -7,7 +7,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Unlike the method below, this loop is bounded by the static MainConfigureForm.MAX_NUM_RADIO_BUTTONS, not
-        /// the instance count 뼳뼳.
+        /// the instance count iNumberOfLorrenexDevices.
         /// </summary>
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {
@@ -129,7 +129,7 @@ namespace TalveVo
             뻶();
             StartHttpServer();
 
-            // The controls stay disabled when 뼳뼳 is zero, so enabling the integration alone does
+            // The controls stay disabled when iNumberOfLorrenexDevices is zero, so enabling the integration alone does
             // not unlock the settings screen.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {

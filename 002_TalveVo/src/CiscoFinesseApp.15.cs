@@ -298,7 +298,7 @@ namespace TalveVo
         internal void ReleaseDevices()
         {
             {
-                // This loop covers every device slot up to 뼳뽃, not just the connected count, and
+                // This loop covers every device slot up to MAX_NUM_RADIO_BUTTONS, not just the connected count, and
                 // skips slots with an empty activeClients.
                 for (int deviceIndex = 0; deviceIndex < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; ++deviceIndex)
                 {
@@ -325,7 +325,7 @@ namespace TalveVo
         {
             try
             {
-                // 뼳뼳 holds the count of connected nameplates; with none there is nothing to light.
+                // iNumberOfLorrenexDevices holds the count of connected nameplates; with none there is nothing to light.
                 if (mainConfigureForm.iNumberOfLorrenexDevices == 0)
                 {
                     // 연결된 네임플레이트가 없으면 리턴
@@ -881,11 +881,11 @@ namespace TalveVo
                     // Gives the previous pulse thread a moment to clear its running flag before
                     // this one checks it again.
                     Thread.Sleep(100);
-                    뽘뼛 = new Thread(new ThreadStart(StartPulsating));
+                    pulsatingThread = new Thread(new ThreadStart(StartPulsating));
                     // Highest priority keeps the 10 ms frame timing steady while the UI thread is
                     // busy.
-                    뽘뼛.Priority = ThreadPriority.Highest;
-                    뽘뼛.Start();
+                    pulsatingThread.Priority = ThreadPriority.Highest;
+                    pulsatingThread.Start();
                 }
             }
             catch
@@ -957,9 +957,9 @@ namespace TalveVo
         internal void WaitForPulseThread()
         {
             int i = 0;
-            if (뽘뼛 != null)
+            if (pulsatingThread != null)
             {
-                while (뽘뼛.IsAlive)
+                while (pulsatingThread.IsAlive)
                 {
                     Thread.Sleep(100);
                     ++i;

@@ -36,7 +36,7 @@ namespace TalveVo
 
         // Pulse colour, pulse thread and alert flags (CiscoFinesseApp.15.cs, .17.cs).
         private int 뽘뼊, 뽘뽆, 뽘뽎;
-        private Thread 뽘뼛;
+        private Thread pulsatingThread;
         private bool 뽘뼣, 뽘뼦, 뽘뼗;
 
         // Option lists whose items no file holds.

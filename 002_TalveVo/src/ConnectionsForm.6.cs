@@ -31,7 +31,7 @@ namespace TalveVo
         /// Connect handler for the app selected in connectionsCheckedListBox. SelectedItem must be non-null here, or the
         /// ToString call throws before any branch runs.
         /// </summary>
-        private void 뼤(object sender, EventArgs e)
+        private void okButton_Click(object sender, EventArgs e)
         {
             string selectedApp = Localization.GetEnUsStringFromLocalizedString(connectionsCheckedListBox.SelectedItem.ToString());
 
@@ -179,7 +179,7 @@ namespace TalveVo
         /// <summary>
         /// Disconnect handler for the selected app. Apps with no branch here do nothing.
         /// </summary>
-        private void 뽐(object sender, EventArgs e)
+        private void cancelButton_Click(object sender, EventArgs e)
         {
             string selectedApp = Localization.GetEnUsStringFromLocalizedString(connectionsCheckedListBox.SelectedItem.ToString());
 

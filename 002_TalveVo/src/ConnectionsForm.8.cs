@@ -29,25 +29,25 @@ namespace TalveVo
             {
                 Priority = ThreadPriority.Normal
             }.Start();
-            뽐뻨.Reset();
+            userEmailReadHandle.Reset();
             // Waits at most timeout milliseconds. If the reader has not finished, the return value
-            // is whatever 뽐뽑 already held.
-            뽐뻨.WaitOne(timeout);
-            return 뽐뽑;
+            // is whatever userEmail already held.
+            userEmailReadHandle.WaitOne(timeout);
+            return userEmail;
         }
         private void ReadUserEmail()
         {
             try
             {
-                뽐뽑 = UserPrincipal.Current.EmailAddress;
+                userEmail = UserPrincipal.Current.EmailAddress;
             }
             catch (Exception)
             {
                 // If the directory lookup fails, a fallback value is stored so callers still
                 // receive something.
-                뽐뽑 = a.eg.뼾();
+                userEmail = a.eg.뼾();
             }
-            뽐뻨.Set();
+            userEmailReadHandle.Set();
         }
         protected override void Dispose(bool disposing)
         {

@@ -150,13 +150,13 @@ namespace TalveVo
             this.okButton.Location = new Point(348, 336);
             this.okButton.Size = new Size(90, 26);
             this.okButton.Visible = false;
-            this.okButton.Click += new System.EventHandler(this.뼤);
+            this.okButton.Click += new System.EventHandler(this.okButton_Click);
             this.cancelButton.Name = "cancelButton";
             this.cancelButton.Text = "cancelButton";
             this.cancelButton.Location = new Point(446, 336);
             this.cancelButton.Size = new Size(90, 26);
             this.cancelButton.Visible = false;
-            this.cancelButton.Click += new System.EventHandler(this.뽐);
+            this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
             this.applyButton.Name = "applyButton";
             this.applyButton.Text = "applyButton";
             this.applyButton.Location = new Point(250, 336);

@@ -64,8 +64,8 @@ namespace TalveVo
         internal bool 뽐뼈;
         private bool 뽐뼘;
         private bool 뽐뼒;
-        private string 뽐뽑;
-        private EventWaitHandle 뽐뻨 = new EventWaitHandle(false, EventResetMode.ManualReset);
+        private string userEmail;
+        private EventWaitHandle userEmailReadHandle = new EventWaitHandle(false, EventResetMode.ManualReset);
 
         private int connectionsPanelInitialX;
         private int connectionsPanelInitialY;

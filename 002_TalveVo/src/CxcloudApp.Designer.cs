@@ -436,16 +436,16 @@ public partial class CxcloudApp
 		StartHttpServer();
 		if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
 		{
-			mainConfigureForm.뼞뼩.Enabled = true;
+			mainConfigureForm.cxcloudButton1.Enabled = true;
 			mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-			mainConfigureForm.뼞뼏.Enabled = true;
+			mainConfigureForm.cxcloudButton2.Enabled = true;
 			dataGridMenu.Enabled = true;
 			if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
 			{
 				dataGridConfigure.Enabled = true;
 			}
-			mainConfigureForm.뼞뻢.Enabled = true;
-			mainConfigureForm.뼞뻥.Enabled = true;
+			mainConfigureForm.cxcloudButton3.Enabled = true;
+			mainConfigureForm.cxcloudPairButton.Enabled = true;
 			UpdateMatchingDevices();
 			UpdateVendorPresence();
 		}

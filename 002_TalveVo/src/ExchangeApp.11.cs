@@ -371,9 +371,9 @@ namespace TalveVo
             ConnectToExchange();
         }
 
-        internal int 뼤뼾 = -1;
+        internal int selectedDeviceIndex = -1;
         /// <summary>
-        /// Every table holds one row per entry of the form's 뼳뽃 value, cast to int, so it always
+        /// Every table holds one row per entry of the form's MAX_NUM_RADIO_BUTTONS value, cast to int, so it always
         /// has the same length as the others.
         /// </summary>
         private string[][] 뼤뼙 = new string[(int)MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];

@@ -339,15 +339,15 @@ namespace TalveVo
 
         /// <summary>
         /// Attaches owner-draw and selection handlers to the editing ComboBox of the current locDataView
-        /// row. It does nothing while 뼤뼾 is negative.
+        /// row. It does nothing while selectedDeviceIndex is negative.
         /// </summary>
         private void SettingsGrid_EditingControlShowing(object e, DataGridViewEditingControlShowingEventArgs f)
         {
             try
             {
-                // A negative 뼤뼾 means there is no device slot to write to. Every handler below
+                // A negative selectedDeviceIndex means there is no device slot to write to. Every handler below
                 // indexes arrays with it.
-                if (뼤뼾 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -412,14 +412,14 @@ namespace TalveVo
                                 // 뼤뼙 keeps the last real row-3 value per device slot and per devDataView
                                 // row. A stored 뻽뻥 is shown as 뻽뼡, because 뻽뻥 was just removed
                                 // from the list.
-                                string storedValue = 뼤뼙[this.뼤뼾][devDataView.CurrentRow.Index].ToString();
+                                string storedValue = 뼤뼙[this.selectedDeviceIndex][devDataView.CurrentRow.Index].ToString();
                                 if (storedValue.Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                                 {
                                     뼤뽓.SelectedItem = Localization.GetLocalizedString(eg.뻽뼡());
                                 }
                                 else
                                 {
-                                    뼤뽓.SelectedItem = 뼤뼙[this.뼤뼾][devDataView.CurrentRow.Index];
+                                    뼤뽓.SelectedItem = 뼤뼙[this.selectedDeviceIndex][devDataView.CurrentRow.Index];
                                 }
                             }
                             // OwnerDrawFixed is required for DrawItem to fire at all; without it
@@ -606,7 +606,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼤뼾 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -619,23 +619,23 @@ namespace TalveVo
                 // nothing is stored.
                 if (previouseCell.RowIndex == 0)
                 {
-                    onCallSettings[뼤뼾][0] = text;
+                    onCallSettings[selectedDeviceIndex][0] = text;
                 }
                 else if (previouseCell.RowIndex == 1)
                 {
-                    availableSettings[뼤뼾][0] = text;
+                    availableSettings[selectedDeviceIndex][0] = text;
                 }
                 else if (previouseCell.RowIndex == 2)
                 {
-                    awaySettings[뼤뼾][0] = text;
+                    awaySettings[selectedDeviceIndex][0] = text;
                 }
                 else if (previouseCell.RowIndex == 3)
                 {
-                    busySettings[뼤뼾][0] = text;
+                    busySettings[selectedDeviceIndex][0] = text;
                 }
                 else if (previouseCell.RowIndex == 4)
                 {
-                    dndSettings[뼤뼾][0] = text;
+                    dndSettings[selectedDeviceIndex][0] = text;
                 }
                 // Only the 뼯 choice unlocks rows 1–6; every other choice makes them read-only
                 // again.
@@ -652,7 +652,7 @@ namespace TalveVo
                     // compared with 뼤뽕 for this row. Other states are only stored.
                     if (뼤뼦.Equals(뼤뽕[currentRowIndex]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].SetExchangeStatus(뼤뼦);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetExchangeStatus(뼤뼦);
                     }
                 }
                 else
@@ -667,11 +667,11 @@ namespace TalveVo
                     if (뼤뼦.Equals(뼤뽕[currentRowIndex2]))
                     {
                         // The flag is set before the four calls, which may depend on it.
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].lightOff = true;
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].WaitForBlinkThread();
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].StopMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].SetVolumeMute();
-                        mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
                 // The call to 뻵 is skipped unless mainConfigureForm.bManageDeviceIndependentlyInPhonesForm is set, so storing the
@@ -695,7 +695,7 @@ namespace TalveVo
         {
             try
             {
-                if(뼤뼾 < 0)
+                if(selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -704,7 +704,7 @@ namespace TalveVo
                 locDataView.Rows[1].Cells[1].Value = text;
                 // The row-3 logic applies only to device types in HasExtendedOptions. For other
                 // types row 3 is left untouched.
-                byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType;
+                byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 if (HasExtendedOptions(byDeviceType))
                 {
                     // The real row-3 value is saved before it is overwritten, but never the 뻽뻥
@@ -712,7 +712,7 @@ namespace TalveVo
                     // the user's choice.
                     if (!locDataView.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                     {
-                        뼤뼙[뼤뼾][devDataView.CurrentRow.Index] = locDataView.Rows[3].Cells[1].Value.ToString();
+                        뼤뼙[selectedDeviceIndex][devDataView.CurrentRow.Index] = locDataView.Rows[3].Cells[1].Value.ToString();
                     }
                     if (text.Equals(Localization.GetLocalizedString(eg.뻽뽃())))
                     {
@@ -722,13 +722,13 @@ namespace TalveVo
                     {
                         // A saved 뻽뻥 is not brought back outside 뻽뽃; 뻽뼡 is shown instead, matching
                         // the list built in EditingControlShowing.
-                        if (뼤뼙[뼤뼾][devDataView.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
+                        if (뼤뼙[selectedDeviceIndex][devDataView.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                         {
                             locDataView.Rows[3].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뼡());
                         }
                         else
                         {
-                            locDataView.Rows[3].Cells[1].Value = 뼤뼙[뼤뼾][devDataView.CurrentRow.Index];
+                            locDataView.Rows[3].Cells[1].Value = 뼤뼙[selectedDeviceIndex][devDataView.CurrentRow.Index];
                         }
                     }
                 }
@@ -740,47 +740,47 @@ namespace TalveVo
                 {
                     // 뼤뼥 holds the last row-2 choice per slot and per devDataView row;
                     // Row2Combo_SelectedIndexChanged writes it.
-                    locDataView.Rows[2].Cells[1].Value = 뼤뼥[뼤뼾][devDataView.CurrentRow.Index];
+                    locDataView.Rows[2].Cells[1].Value = 뼤뼥[selectedDeviceIndex][devDataView.CurrentRow.Index];
                 }
                 int currentRowIndex = devDataView.CurrentRow.Index;
                 if (뼤뼦.Equals(뼤뽕[currentRowIndex]))
                 {
                     // The device receives the new row-1 text before the per-state arrays are
                     // updated. Rows 2 and 3 are pushed separately, not here.
-                    mainConfigureForm.aoLorrenexDevices[뼤뼾].lightColor = locDataView.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = locDataView.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                 }
                 // Indices 1, 3 and 2 must be read back from the grid after rows 2 and 3 were
                 // rewritten above, so that the stored state matches what is shown.
                 if (previouseCell.RowIndex == 0)
                 {
-                    onCallSettings[뼤뼾][1] = text;
-                    onCallSettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
-                    onCallSettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][1] = text;
+                    onCallSettings[selectedDeviceIndex][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (previouseCell.RowIndex == 1)
                 {
-                    availableSettings[뼤뼾][1] = text;
-                    availableSettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
-                    availableSettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][1] = text;
+                    availableSettings[selectedDeviceIndex][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (previouseCell.RowIndex == 2)
                 {
-                    awaySettings[뼤뼾][1] = text;
-                    awaySettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
-                    awaySettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][1] = text;
+                    awaySettings[selectedDeviceIndex][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (previouseCell.RowIndex == 3)
                 {
-                    busySettings[뼤뼾][1] = text;
-                    busySettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
-                    busySettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][1] = text;
+                    busySettings[selectedDeviceIndex][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (previouseCell.RowIndex == 4)
                 {
-                    dndSettings[뼤뼾][1] = text;
-                    dndSettings[뼤뼾][3] = locDataView.Rows[3].Cells[1].Value.ToString();
-                    dndSettings[뼤뼾][2] = locDataView.Rows[2].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][1] = text;
+                    dndSettings[selectedDeviceIndex][3] = locDataView.Rows[3].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][2] = locDataView.Rows[2].Cells[1].Value.ToString();
                 }
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
@@ -802,7 +802,7 @@ namespace TalveVo
         {
             try
             {
-                if (this.뼤뼾 < 0)
+                if (this.selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -811,26 +811,26 @@ namespace TalveVo
                 locDataView.Rows[2].Cells[1].Value = text;
                 // 뼤뼥 lets Row1Combo_SelectedIndexChanged restore this choice after the 뻽뽃 override
                 // has been lifted.
-                뼤뼥[뼤뼾][devDataView.CurrentRow.Index] = text;
+                뼤뼥[selectedDeviceIndex][devDataView.CurrentRow.Index] = text;
                 if (previouseCell.RowIndex == 0)
                 {
-                    onCallSettings[뼤뼾][2] = text;
+                    onCallSettings[selectedDeviceIndex][2] = text;
                 }
                 else if (previouseCell.RowIndex == 1)
                 {
-                    availableSettings[뼤뼾][2] = text;
+                    availableSettings[selectedDeviceIndex][2] = text;
                 }
                 else if (previouseCell.RowIndex == 2)
                 {
-                    awaySettings[뼤뼾][2] = text;
+                    awaySettings[selectedDeviceIndex][2] = text;
                 }
                 else if (previouseCell.RowIndex == 3)
                 {
-                    busySettings[뼤뼾][2] = text;
+                    busySettings[selectedDeviceIndex][2] = text;
                 }
                 else if (previouseCell.RowIndex == 4)
                 {
-                    dndSettings[뼤뼾][2] = text;
+                    dndSettings[selectedDeviceIndex][2] = text;
                 }
                 // Unlike the other handlers, 뻵 runs here before the device update. An exception
                 // after it still leaves the saved state in place.
@@ -842,36 +842,36 @@ namespace TalveVo
                 string text2 = locDataView.Rows[2].Cells[1].Value.ToString();
                 // This field is assigned for every state, whether or not it matches 뼤뼦. Only the
                 // calls below are limited to the matching state.
-                mainConfigureForm.aoLorrenexDevices[뼤뼾].flashSetting = text2;
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = text2;
                 if (뼤뼦.Equals(뼤뽕[currentRowIndex]))
                 {
-                    byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType;
+                    byte byDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                     if (HasExtendedOptions(byDeviceType))
                     {
                         // 뻽뼏 means the rule in the else branch is not applied. It is the same
                         // value that row 1 forces for 뻽뽃.
                         if (text2.Equals(Localization.GetLocalizedString(eg.뻽뼏())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].StopLightFlash();
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopLightFlash();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                         }
                         else if (!뼤뼦.Equals(eg.뻽뼱()))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].StartLightFlash();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartLightFlash();
                             // The three named patterns map to 1, 2 and 3. Any other text does not
                             // call 뼾 here, but 뼬 and 뼍 have already run.
                             if (text2.Equals(Localization.GetLocalizedString(eg.뻽뽙())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뼤뼾].SelectLightFlashSpeed(1);
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(1);
                             }
                             else if (text2.Equals(Localization.GetLocalizedString(eg.뻽뽍())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뼤뼾].SelectLightFlashSpeed(2);
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(2);
                             }
                             else if (text2.Equals(Localization.GetLocalizedString(eg.뻽뼶())))
                             {
-                                mainConfigureForm.aoLorrenexDevices[뼤뼾].SelectLightFlashSpeed(3);
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(3);
                             }
                         }
                     }
@@ -881,14 +881,14 @@ namespace TalveVo
                         {
                             // For types 1 and 2 the flag is set to true for 뻽뼏 and to false
                             // otherwise, before the calls that follow.
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].lightOff = true;
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].WaitForBlinkThread();
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].UpdateLight();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                         }
                         else if (!뼤뼦.Equals(eg.뻽뼱()))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].lightOff = false;
-                            mainConfigureForm.aoLorrenexDevices[뼤뼾].Blink(false, eg.뻽뽇());
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = false;
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].Blink(false, eg.뻽뽇());
                         }
                     }
                 }

@@ -285,7 +285,7 @@ namespace TalveVo
             }
             else
             {
-                // Every slot up to 뼳뽃 receives identical values here. Each state block still
+                // Every slot up to MAX_NUM_RADIO_BUTTONS receives identical values here. Each state block still
                 // refreshes its 뼙 and 뼥 copies after its own columns, in the same order as the
                 // per-device branch.
                 for (int device = 0; device < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; device++)
@@ -587,14 +587,14 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Only devices whose 뼓뻡 contains the 뻽뽇 marker are touched. All other slots are left as
+        /// Only devices whose activeClients contains the 뻽뽇 marker are touched. All other slots are left as
         /// they are.
         /// </summary>
         internal void EnableDevices()
         {
             for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
             {
-                // The IsNullOrEmpty check must come first. Calling Contains on a null 뼓뻡 would
+                // The IsNullOrEmpty check must come first. Calling Contains on a null activeClients would
                 // throw.
                 if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients)
                     && mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뽇()))
@@ -631,7 +631,7 @@ namespace TalveVo
         private void UpdateDevices()
         {
             this.delogWrite(eg.뼓뽟());
-            // This loop is bounded by 뼳뼳, not by 뼳뽃 as the other loops are. 뼓뻡 is used without a
+            // This loop is bounded by iNumberOfLorrenexDevices, not by MAX_NUM_RADIO_BUTTONS as the other loops are. activeClients is used without a
             // null check here.
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {

@@ -4,9 +4,9 @@ namespace TalveVo
     {
         /// <summary>
         /// Chooses the value shown on one device and sends it there. An exact match on the device's
-        /// 뼓뻡 takes the plain 뼤뼦 path. Otherwise the first enabled override whose token 뼓뻡 contains
-        /// wins, and 뼤뼦 is the fallback. Nothing is sent, and 뼓뽘 stays as it was, when 뼥뼑 is false,
-        /// when 뼓뻡 lacks the a.eg.뻽뽇() token, or when 뼤뽠 is false and 뼤뼦 equals a.eg.뼆뼆().
+        /// activeClients takes the plain 뼤뼦 path. Otherwise the first enabled override whose token activeClients contains
+        /// wins, and 뼤뼦 is the fallback. Nothing is sent, and StatusChanged stays as it was, when 뼥뼑 is false,
+        /// when activeClients lacks the a.eg.뻽뽇() token, or when 뼤뽠 is false and 뼤뼦 equals a.eg.뼆뼆().
         /// </summary>
         internal void ApplyStatusToDevice(int deviceIndex)
         {
@@ -19,13 +19,13 @@ namespace TalveVo
             // Every branch below reads the same entry, so the index is fixed once for the whole
             // method.
             int index = deviceIndex;
-            // This uses Equals, not Contains. When 뼓뻡 holds exactly this one token, no override is
+            // This uses Equals, not Contains. When activeClients holds exactly this one token, no override is
             // looked at and 뼤뼦 goes straight to the device. The Contains branches below only see
             // values that hold this token plus something more. 뼥뼑 is set only by OnSignedIn, so
             // before sign-in this and every other branch is skipped.
             if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Equals(a.eg.뻽뽇()) && 뼥뼑)
             {
-                // Each path that sends a value sets 뼓뽘 to true before the device call, and then
+                // Each path that sends a value sets StatusChanged to true before the device call, and then
                 // returns at once. Only one value is ever sent per call.
                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                 mainConfigureForm.aoLorrenexDevices[index].SetExchangeStatus(뼤뼦);
@@ -42,10 +42,10 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[index].SetExchangeStatus(뼤뼦);
                     return;
                 }
-                // Each override needs three things: its token inside 뼓뻡, plus both flags on its
+                // Each override needs three things: its token inside activeClients, plus both flags on its
                 // own settings object. The checks run in a fixed order and the first match wins.
-                // For example, if both the 뼳뽂 check and the 뼳뻻 check hold, 뻧 is called with 뼬뽛 and
-                // 뼳뻻 is never reached. Reordering these blocks changes which source a device
+                // For example, if both the skypeApp check and the ciscoJabberCommApp check hold, 뻧 is called with 뼬뽛 and
+                // ciscoJabberCommApp is never reached. Reordering these blocks changes which source a device
                 // shows.
                 if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
                 {
@@ -310,8 +310,8 @@ namespace TalveVo
                 // This second pass uses the same tokens and first flags, but a different second
                 // flag on each settings object. It is reached only when nothing in the first pass
                 // matched. So for every source, the first-pass flag outranks this one. For
-                // example, a device whose 뼓뻡 contains the a.eg.뻽뼅() token, with 뼳뻻.뼙뽈 and 뼳뻻.뼥뼻
-                // true but 뼳뻻.뼥뽒 false, gets 뼙 with 뼥뼬 at the 뼳뻻 check below. That holds only if
+                // example, a device whose activeClients contains the a.eg.뻽뼅() token, with ciscoJabberCommApp.뼙뽈 and ciscoJabberCommApp.뼥뼻
+                // true but ciscoJabberCommApp.뼥뽒 false, gets 뼙 with 뼥뼬 at the ciscoJabberCommApp check below. That holds only if
                 // no first-pass entry and no earlier second-pass entry matched first.
                 if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState)
                 {
@@ -453,23 +453,23 @@ namespace TalveVo
             {
                 this.뼾();
             }
-            // The controls are enabled, and 뼤 and 뽐 run, only when 뼳뼳 is above zero. At zero or
+            // The controls are enabled, and 뼤 and 뽐 run, only when iNumberOfLorrenexDevices is above zero. At zero or
             // below, all of them stay as they were.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                mainConfigureForm.뻵뻬.Enabled = true;
+                mainConfigureForm.exchangeLabel.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뻵뻪.Enabled = true;
+                mainConfigureForm.exchangeButton1.Enabled = true;
                 devDataView.Enabled = true;
                 locDataView.Enabled = true;
-                mainConfigureForm.뻵뻫.Enabled = true;
-                mainConfigureForm.뻵뻴.Enabled = true;
+                mainConfigureForm.exchangeButton2.Enabled = true;
+                mainConfigureForm.exchangeButton3.Enabled = true;
                 // 뼤 and 뽐 run after the controls are enabled, so they see those controls in their
                 // enabled state.
                 UpdateDevices();
                 뽐();
             }
-            // This is outside the 뼳뼳 check, so 뻵뻽 starts even when the setup controls stay
+            // This is outside the iNumberOfLorrenexDevices check, so 뻵뻽 starts even when the setup controls stay
             // disabled.
             mainConfigureForm.뻵뻽.Start();
         }

@@ -9,11 +9,11 @@ namespace TalveVo
     {
         internal void DisableExchange() {
             mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
-            mainConfigureForm.뻵뻪.Enabled = false;
+            mainConfigureForm.exchangeButton1.Enabled = false;
             devDataView.Enabled = false;
             locDataView.Enabled = false;
-            mainConfigureForm.뻵뻫.Enabled = false;
-            mainConfigureForm.뻵뻴.Enabled = false;
+            mainConfigureForm.exchangeButton2.Enabled = false;
+            mainConfigureForm.exchangeButton3.Enabled = false;
             // Stopped before the flag is cleared, so no further tick runs while the integration is
             // being marked inactive.
             mainConfigureForm.뻵뻽.Stop();

@@ -269,13 +269,13 @@ namespace TalveVo
             try
             {
                 // Nothing is refreshed until the settings grid has rows and a device slot is
-                // selected. A negative 뼤뼾 would index outside aoDevInfo.
-                if (locDataView.Rows.Count <= 0 || 뼤뼾 < 0)
+                // selected. A negative selectedDeviceIndex would index outside aoDevInfo.
+                if (locDataView.Rows.Count <= 0 || selectedDeviceIndex < 0)
                     return;
                 // Row visibility follows the device type. Full models show all four optional rows
                 // (3 to 6). Button-1-only models show row 3 alone. Any other type hides all four
                 // rows, so the grid shows only rows 0 to 2.
-                switch (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType)
+                switch (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType)
                 {
                     case 4:
                     case 16:  
@@ -319,8 +319,8 @@ namespace TalveVo
                 // 뼤뻿. The list is cleared first so items from the previously selected device never
                 // remain. The list must be filled before a value is assigned below, because a
                 // combo box cell only accepts values that are in its items.
-                if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 ||
-                    mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
+                if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 ||
+                    mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                 {
                     // Transfer to DataGridComboBoxCell LED flashCount
                     ((DataGridViewComboBoxCell)locDataView.Rows[1].Cells[1]).Items.AddRange(뼤뻵);
@@ -336,7 +336,7 @@ namespace TalveVo
                 // Row 4's choice list is grouped by device type. Types outside these three groups
                 // get an empty list. For those types row 4 is hidden by the visibility switch
                 // above, so it is never edited.
-                switch (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType)
+                switch (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType)
                 {
                     case 4:
                     case 16:  
@@ -361,29 +361,29 @@ namespace TalveVo
                 previouseCell = devDataView.CurrentCell;
 
                 // Only device rows 0 to 4 refill the settings grid. Each device row has its own
-                // table of seven saved values, indexed by the device slot 뼤뼾. For any other device
+                // table of seven saved values, indexed by the device slot selectedDeviceIndex. For any other device
                 // row, the settings grid keeps the values from the previous selection.
                 if (previouseCell.RowIndex == TEXT_ROW_NO)
                 {
-                    locDataView.Rows[0].Cells[1].Value = onCallSettings[뼤뼾][0];
+                    locDataView.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][0];
                     // For device types 1 and 2, a saved "External" in row 1 is turned into
                     // "Disable" before it is shown. This changes the stored table as well, not
                     // only the displayed cell. "External" is likely not in the choice list loaded
                     // for these types, and a value missing from a combo box cell's items raises a
                     // DataError.
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (onCallSettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            onCallSettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (onCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString("External")))
+                            onCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = onCallSettings[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = onCallSettings[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = onCallSettings[뼤뼾][3];
+                    locDataView.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][1];
+                    locDataView.Rows[2].Cells[1].Value = onCallSettings[selectedDeviceIndex][2];
+                    locDataView.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
                     // For device types 6 and 14, row 4 shows the saved value only when
                     // flgUpdateLED is set and the saved text contains "External Ring TONE". In
                     // every other case it shows "OFF". This keeps the cell inside the smaller
                     // choice list that 뼤뼬 gives these types.
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -391,9 +391,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (onCallSettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (onCallSettings[selectedDeviceIndex][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = onCallSettings[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
                             }
                             else
                             {
@@ -403,15 +403,15 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = onCallSettings[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = onCallSettings[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = onCallSettings[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = onCallSettings[selectedDeviceIndex][5];
+                    locDataView.Rows[6].Cells[1].Value = onCallSettings[selectedDeviceIndex][6];
 
                     // The whole block is locked or unlocked from the value in row 0. Only "User"
                     // lets rows 1 to 6 be edited. The comparison uses the localized text, so the
                     // saved value must be in the current UI language.
-                    if (onCallSettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (onCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -433,16 +433,16 @@ namespace TalveVo
                 else if (previouseCell.RowIndex == AUTO_ACCEPT_ROW_NO)
                 {
 
-                    locDataView.Rows[0].Cells[1].Value = availableSettings[뼤뼾][0];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    locDataView.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (availableSettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            availableSettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (availableSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString("External")))
+                            availableSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = availableSettings[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = availableSettings[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = availableSettings[뼤뼾][3];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    locDataView.Rows[1].Cells[1].Value = availableSettings[selectedDeviceIndex][1];
+                    locDataView.Rows[2].Cells[1].Value = availableSettings[selectedDeviceIndex][2];
+                    locDataView.Rows[3].Cells[1].Value = availableSettings[selectedDeviceIndex][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -450,9 +450,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (availableSettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (availableSettings[selectedDeviceIndex][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = availableSettings[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
                             }
                             else
                             {
@@ -462,12 +462,12 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = availableSettings[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = availableSettings[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = availableSettings[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = availableSettings[selectedDeviceIndex][5];
+                    locDataView.Rows[6].Cells[1].Value = availableSettings[selectedDeviceIndex][6];
 
-                    if (availableSettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (availableSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -488,16 +488,16 @@ namespace TalveVo
                 }
                 else if (previouseCell.RowIndex == BY_SERVER_ROW_NO)
                 {
-                    locDataView.Rows[0].Cells[1].Value = awaySettings[뼤뼾][0];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    locDataView.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (awaySettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            awaySettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (awaySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString("External")))
+                            awaySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = awaySettings[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = awaySettings[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = awaySettings[뼤뼾][3];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    locDataView.Rows[1].Cells[1].Value = awaySettings[selectedDeviceIndex][1];
+                    locDataView.Rows[2].Cells[1].Value = awaySettings[selectedDeviceIndex][2];
+                    locDataView.Rows[3].Cells[1].Value = awaySettings[selectedDeviceIndex][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -505,9 +505,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (awaySettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (awaySettings[selectedDeviceIndex][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = awaySettings[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
                             }
                             else
                             {
@@ -517,13 +517,13 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = awaySettings[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = awaySettings[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = awaySettings[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = awaySettings[selectedDeviceIndex][5];
+                    locDataView.Rows[6].Cells[1].Value = awaySettings[selectedDeviceIndex][6];
 
 
-                    if (awaySettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (awaySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -544,16 +544,16 @@ namespace TalveVo
                 }
                 else if (previouseCell.RowIndex == PROG_BUTTON1_ROW_NO)
                 {
-                    locDataView.Rows[0].Cells[1].Value = busySettings[뼤뼾][0];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    locDataView.Rows[0].Cells[1].Value = busySettings[selectedDeviceIndex][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (busySettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            busySettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (busySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString("External")))
+                            busySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = busySettings[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = busySettings[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = busySettings[뼤뼾][3];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    locDataView.Rows[1].Cells[1].Value = busySettings[selectedDeviceIndex][1];
+                    locDataView.Rows[2].Cells[1].Value = busySettings[selectedDeviceIndex][2];
+                    locDataView.Rows[3].Cells[1].Value = busySettings[selectedDeviceIndex][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -561,9 +561,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (busySettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (busySettings[selectedDeviceIndex][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = busySettings[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
                             }
                             else
                             {
@@ -573,12 +573,12 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = busySettings[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = busySettings[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = busySettings[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = busySettings[selectedDeviceIndex][5];
+                    locDataView.Rows[6].Cells[1].Value = busySettings[selectedDeviceIndex][6];
 
-                    if (busySettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (busySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -599,16 +599,16 @@ namespace TalveVo
                 }
                 else if (previouseCell.RowIndex == PROG_BUTTON5_ROW_NO)
                 {
-                    locDataView.Rows[0].Cells[1].Value = dndSettings[뼤뼾][0];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 2)
+                    locDataView.Rows[0].Cells[1].Value = dndSettings[selectedDeviceIndex][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (dndSettings[뼤뼾][1].Equals(Localization.GetLocalizedString("External")))
-                            dndSettings[뼤뼾][1] = Localization.GetLocalizedString("Disable");
+                        if (dndSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString("External")))
+                            dndSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString("Disable");
                     }
-                    locDataView.Rows[1].Cells[1].Value = dndSettings[뼤뼾][1];
-                    locDataView.Rows[2].Cells[1].Value = dndSettings[뼤뼾][2];
-                    locDataView.Rows[3].Cells[1].Value = dndSettings[뼤뼾][3];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼤뼾].byDeviceType == 14)
+                    locDataView.Rows[1].Cells[1].Value = dndSettings[selectedDeviceIndex][1];
+                    locDataView.Rows[2].Cells[1].Value = dndSettings[selectedDeviceIndex][2];
+                    locDataView.Rows[3].Cells[1].Value = dndSettings[selectedDeviceIndex][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.flgUpdateLED)
                         {
@@ -616,9 +616,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            if (dndSettings[뼤뼾][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
+                            if (dndSettings[selectedDeviceIndex][4].Contains(Localization.GetLocalizedString("External Ring TONE")))
                             {
-                                locDataView.Rows[4].Cells[1].Value = dndSettings[뼤뼾][4];
+                                locDataView.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
                             }
                             else
                             {
@@ -628,12 +628,12 @@ namespace TalveVo
                     }
                     else
                     {
-                        locDataView.Rows[4].Cells[1].Value = dndSettings[뼤뼾][4];
+                        locDataView.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
                     }
-                    locDataView.Rows[5].Cells[1].Value = dndSettings[뼤뼾][5];
-                    locDataView.Rows[6].Cells[1].Value = dndSettings[뼤뼾][6];
+                    locDataView.Rows[5].Cells[1].Value = dndSettings[selectedDeviceIndex][5];
+                    locDataView.Rows[6].Cells[1].Value = dndSettings[selectedDeviceIndex][6];
 
-                    if (dndSettings[뼤뼾][0].Equals(Localization.GetLocalizedString("User")))
+                    if (dndSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString("User")))
                     {
                         locDataView.Rows[1].Cells[1].ReadOnly = false;
                         locDataView.Rows[2].Cells[1].ReadOnly = false;
@@ -750,7 +750,7 @@ namespace TalveVo
 
         /// <summary>
         /// Exchange's light step over every connected light (ApplyStatusToDevice: whether the light follows Exchange,
-        /// and Exchange's place among the apps). The windows' other versions call 뼳뽗.뽐() after a light's apps
+        /// and Exchange's place among the apps). The windows' other versions call exchangeApp.뽐() after a light's apps
         /// change. No first-commit body.
         /// </summary>
         internal void 뽐()
@@ -762,7 +762,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Shows the chosen light's settings again (the windows' other versions call 뼳뽗.뻽() after a light is
+        /// Shows the chosen light's settings again (the windows' other versions call exchangeApp.뻽() after a light is
         /// chosen): moving the status grid's current cell to row 1 and back makes it raise CellEnter, which fills the
         /// settings grid, and the row chosen before is chosen again. No first-commit body: written after
         /// ZoomApp.3.cs ManageBlynclightDeviceTable. With fewer than two rows nothing changes.
@@ -818,7 +818,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼤뼾 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -826,10 +826,10 @@ namespace TalveVo
                 int statusRow = devDataView.CurrentRow.Index;
                 locDataView.Rows[settingRow].Cells[1].Value = text;
                 string[][][] tables = { onCallSettings, availableSettings, awaySettings, busySettings, dndSettings };
-                tables[statusRow][뼤뼾][settingRow] = text;
+                tables[statusRow][selectedDeviceIndex][settingRow] = text;
                 if (settingRow == 3)
                 {
-                    뼤뼙[뼤뼾][statusRow] = text;
+                    뼤뼙[selectedDeviceIndex][statusRow] = text;
                 }
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
@@ -837,7 +837,7 @@ namespace TalveVo
                 }
                 if (뼤뼦.Equals(뼤뽕[statusRow]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼤뼾].SetExchangeStatus(뼤뼦);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetExchangeStatus(뼤뼦);
                 }
             }
             catch (Exception)

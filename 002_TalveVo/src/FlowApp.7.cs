@@ -277,9 +277,9 @@ namespace TalveVo
                                                                                                             // Second round, run only when every first-round
                                                                                                             // check failed. Each check reuses the member's first
                                                                                                             // flag and the same value, but tests a different
-                                                                                                            // second flag, here 뼳뻻.뼥뼻 instead of 뼳뻻.뼥뽒. Example:
+                                                                                                            // second flag, here ciscoJabberCommApp.뼥뼻 instead of ciscoJabberCommApp.뼥뽒. Example:
                                                                                                             // 뼙뽈 is true, 뼥뽒 is false and 뼥뼻 is true. The first
-                                                                                                            // round skips this key and 뼙(뼳뻻.뼥뼬) runs here, but
+                                                                                                            // round skips this key and 뼙(ciscoJabberCommApp.뼥뼬) runs here, but
                                                                                                             // only if none of the other twenty first-round
                                                                                                             // checks passed. Any passing first-round check
                                                                                                             // outranks every second-round check.
@@ -443,19 +443,19 @@ namespace TalveVo
             // call to UpdateDeviceStatus().
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                mainConfigureForm.뼜뽚.Enabled = true;
+                mainConfigureForm.flowButton1.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뼜뻢.Enabled = true;
+                mainConfigureForm.flowButton2.Enabled = true;
                 flowGrid.Enabled = true;
                 // settingsGrid is enabled only when mainConfigureForm.bManageDeviceIndependentlyInPhonesForm is true. Otherwise it keeps its
                 // earlier state, while the other controls are still enabled.
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) {
                     settingsGrid.Enabled = true;
                 }
-                mainConfigureForm.뼜뽔.Enabled = true;
-                mainConfigureForm.뼜뼌.Enabled = true;
-                mainConfigureForm.뼜뻥.Enabled = true;
-                mainConfigureForm.뼜뼣.Enabled = true;
+                mainConfigureForm.flowButton3.Enabled = true;
+                mainConfigureForm.flowButton4.Enabled = true;
+                mainConfigureForm.flowButton5.Enabled = true;
+                mainConfigureForm.flowButton6.Enabled = true;
                 // Runs last, after every control in this block has been enabled, and only when iNumberOfLorrenexDevices
                 // is positive.
                 UpdateDeviceStatus();

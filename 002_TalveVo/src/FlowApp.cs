@@ -358,20 +358,20 @@ namespace TalveVo
 			switch (rowIndex)
 			{
 			case 0:
-				mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻮());
-				mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼽뼎());
+				mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻮());
+				mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼽뼎());
 				break;
 			case 1:
-				mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼴());
-				mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼾());
+				mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼴());
+				mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼾());
 				break;
 			case 2:
-				mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼅());
-				mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻽());
+				mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼅());
+				mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻽());
 				break;
 			case 3:
-				mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼑());
-				mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼆());
+				mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼑());
+				mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼆());
 				break;
 			}
 			// Any exception while filling the grid is swallowed. If a step fails partway, the grid
@@ -671,7 +671,7 @@ namespace TalveVo
 		private void SettingsGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
 		{
 			// The help text depends on both the selected state and the selected option. The
-			// heading (뼜뽏) is the same for a given option in every state; only the body text (뼜뼩)
+			// heading (flowComboboxTooltip) is the same for a given option in every state; only the body text (flowTextTooltip)
 			// changes with the state.
 			int rowIndex = flowGrid.CurrentCell.RowIndex;
 			int rowIndex2 = settingsGrid.CurrentCell.RowIndex;
@@ -680,169 +680,169 @@ namespace TalveVo
 			case 0:
 				if (rowIndex2 == 0)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뽓());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽓());
 				}
 				else if (rowIndex2 == 1)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻶());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻶());
 				}
 				else if (rowIndex2 == 2)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻾());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻾());
 				}
 				else if (rowIndex2 == 3)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻧());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻧());
 				}
 				else if (rowIndex2 == 4)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻡());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻡());
 				}
 				else if (rowIndex2 == 5)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼽());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼽());
 				}
 				else if (rowIndex2 == 6)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼍());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼍());
 				}
 				else if (rowIndex2 == 7)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼍뽘());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼙());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽘());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼙());
 				}
 				break;
 			case 1:
 				if (rowIndex2 == 0)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼥());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼥());
 				}
 				else if (rowIndex2 == 1)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼤());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼤());
 				}
 				else if (rowIndex2 == 2)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뽐());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽐());
 				}
 				else if (rowIndex2 == 3)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼓());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼓());
 				}
 				else if (rowIndex2 == 4)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼳());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼳());
 				}
 				else if (rowIndex2 == 5)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻰());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻰());
 				}
 				else if (rowIndex2 == 6)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻵());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻵());
 				}
 				else if (rowIndex2 == 7)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼍뽘());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻿());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽘());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻿());
 				}
 				break;
 			case 2:
 				if (rowIndex2 == 0)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼜());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼜());
 				}
 				else if (rowIndex2 == 1)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼋());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼋());
 				}
 				else if (rowIndex2 == 2)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뽄());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽄());
 				}
 				else if (rowIndex2 == 3)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼞());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼞());
 				}
 				else if (rowIndex2 == 4)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼬());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼬());
 				}
 				else if (rowIndex2 == 5)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뽒());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽒());
 				}
 				else if (rowIndex2 == 6)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼀());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼀());
 				}
 				else if (rowIndex2 == 7)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼍뽘());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼭());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽘());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼭());
 				}
 				break;
 			case 3:
 				if (rowIndex2 == 0)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뽕());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽕());
 				}
 				else if (rowIndex2 == 1)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뽂());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽂());
 				}
 				else if (rowIndex2 == 2)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼦());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼦());
 				}
 				else if (rowIndex2 == 3)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼻());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼻());
 				}
 				else if (rowIndex2 == 4)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뽗());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽗());
 				}
 				else if (rowIndex2 == 5)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뽁());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽁());
 				}
 				else if (rowIndex2 == 6)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뻻());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뻻());
 				}
 				else if (rowIndex2 == 7)
 				{
-					mainConfigureForm.뼜뽏.Text = Localization.GetLocalizedString(a.eg.뼍뽘());
-					mainConfigureForm.뼜뼩.Text = Localization.GetLocalizedString(a.eg.뼍뼨());
+					mainConfigureForm.flowComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뽘());
+					mainConfigureForm.flowTextTooltip.Text = Localization.GetLocalizedString(a.eg.뼍뼨());
 				}
 				break;
 			}

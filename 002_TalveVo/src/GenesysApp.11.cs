@@ -5,7 +5,7 @@ namespace TalveVo
         /// <summary>
         /// Picks what drives the selected status light. An exact match on the agent-presence
         /// description makes the light follow 뼙뼜 directly. A partial match means other apps are
-        /// tracked too, and the first connected, available one in the order below wins. If 뼙뻵 is
+        /// tracked too, and the first connected, available one in the order below wins. If bGenesysLoggedIn is
         /// false, no branch runs and the light is left as it was.
         /// </summary>
         internal void changeGDNDCameraState()
@@ -21,18 +21,18 @@ namespace TalveVo
             // Equals must stay ahead of the Contains branches. A device that tracks only agent
             // presence also satisfies Contains, and would otherwise walk the app chains instead of
             // following the agent directly.
-            if (mainConfigureForm.aoLorrenexDevices[lorrenexIndex].deviceStatusType.Equals(Config.eGenesysPresence.Available.ToDescString()) && 뼙뻵)
+            if (mainConfigureForm.aoLorrenexDevices[lorrenexIndex].deviceStatusType.Equals(Config.eGenesysPresence.Available.ToDescString()) && bGenesysLoggedIn)
             {
                 // Every branch sets isGenesysActive before pushing a state, whichever source is
                 // finally shown.
                 mainConfigureForm.aoLorrenexDevices[lorrenexIndex].isGenesysActive = true;
                 mainConfigureForm.aoLorrenexDevices[lorrenexIndex].changeGDNDCameraState(뼙뼜);
             }
-            else if (mainConfigureForm.aoLorrenexDevices[lorrenexIndex].deviceStatusType.Contains(Config.eGenesysPresence.Available.ToDescString()) && 뼙뻵 && 뼙뼞)
+            else if (mainConfigureForm.aoLorrenexDevices[lorrenexIndex].deviceStatusType.Contains(Config.eGenesysPresence.Available.ToDescString()) && bGenesysLoggedIn && bGenesysSettingsChanged)
             {
-                // When 뼙뽄 is set, the agent's own state outranks every tracked app. The app chain
+                // When bAutomatedPresence is set, the agent's own state outranks every tracked app. The app chain
                 // below is only consulted when it is clear.
-                if (뼙뽄)
+                if (bAutomatedPresence)
                 {
                     mainConfigureForm.aoLorrenexDevices[lorrenexIndex].isGenesysActive = true;
                     mainConfigureForm.aoLorrenexDevices[lorrenexIndex].changeGDNDCameraState(뼙뼜);
@@ -150,10 +150,10 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[lorrenexIndex].changeGDNDCameraState(뼙뼜);
                 }
             }
-            else if (mainConfigureForm.aoLorrenexDevices[lorrenexIndex].deviceStatusType.Contains(Config.eGenesysPresence.Available.ToDescString()) && 뼙뻵 && !뼙뼞 && !뼙뼜.Equals(Config.eLorrenex.DND.ToDescString()))
+            else if (mainConfigureForm.aoLorrenexDevices[lorrenexIndex].deviceStatusType.Contains(Config.eGenesysPresence.Available.ToDescString()) && bGenesysLoggedIn && !bGenesysSettingsChanged && !뼙뼜.Equals(Config.eLorrenex.DND.ToDescString()))
             {
-                // As above, 뼙뽄 makes the agent's own state win over every tracked app.
-                if (뼙뽄)
+                // As above, bAutomatedPresence makes the agent's own state win over every tracked app.
+                if (bAutomatedPresence)
                 {
                     mainConfigureForm.aoLorrenexDevices[lorrenexIndex].isGenesysActive = true;
                     mainConfigureForm.aoLorrenexDevices[lorrenexIndex].changeGDNDCameraState(뼙뼜);

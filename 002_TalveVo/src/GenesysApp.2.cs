@@ -50,7 +50,7 @@ namespace TalveVo
                         // both of its flags on mainConfigureForm are set. The order of the else-if
                         // entries is the precedence. Each source's value goes out through its own
                         // device method, not 뻰. Example: a light whose activeClients holds the keys of both
-                        // 뼳뽂 and 뼳뼦, with all four flags set, receives only 뻧(뼳뽂.뼬뽛).
+                        // skypeApp and skypeApphome, with all four flags set, receives only 뻧(skypeApp.뼬뽛).
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                     }
@@ -277,10 +277,10 @@ namespace TalveVo
                     {
                         // This is a second pass over the sources, reached only when every entry
                         // above failed. Each source keeps the same first flag, but the second flag
-                        // is an alternative one, for example 뼬뼃 in place of 뼬뽖 for 뼳뽂. So with bGenesysSettingsChanged
+                        // is an alternative one, for example platformStatusState in place of AlarmOn for skypeApp. So with bGenesysSettingsChanged
                         // clear a source qualifies through either second flag. A source passing
                         // with its first second flag beats one passing only with the alternative,
-                        // wherever they stand in the order. Example: 뼳뽂 with 뼬뽙 and 뼬뼃 set but 뼬뽖
+                        // wherever they stand in the order. Example: skypeApp with sfbActive and platformStatusState set but AlarmOn
                         // clear is skipped while bGenesysSettingsChanged is set. With bGenesysSettingsChanged clear, it is sent only if no
                         // entry of the first pass matched.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;

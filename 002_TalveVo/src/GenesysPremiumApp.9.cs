@@ -17,7 +17,7 @@ namespace TalveVo
 	{
 		/// <summary>
 		/// Chooses which app's status is shown on the selected light and pushes it to the device.
-		/// At most one status setter runs per call. If 뻶뼻 is false, or ActiveApps does not contain
+		/// At most one status setter runs per call. If isEnabled is false, or ActiveApps does not contain
 		/// Genesys, none of the branches match and the device is not touched.
 		/// </summary>
 		internal void UpdateDeviceLight()
@@ -35,7 +35,7 @@ namespace TalveVo
 			// Equals, not Contains: this branch matches only when Genesys is the sole active app.
 			// The light then follows 뻶뽁 without any integration being consulted. Changing this to
 			// Contains would skip every integration check below.
-			if (device.ActiveApps.Equals(AppText.Names.Genesys()) && 뻶뼻)
+			if (device.ActiveApps.Equals(AppText.Names.Genesys()) && isEnabled)
 			{
 				// UpdateRequested is set before each status setter on every path that changes the
 				// light. Keep this pairing when adding a new path.
@@ -47,11 +47,11 @@ namespace TalveVo
 			// an in-call app can take the light; a busy app is never checked here. The first match
 			// in order 01 to 20 wins, so list position sets priority when several apps are in a
 			// call at once.
-			if (device.ActiveApps.Contains(AppText.Names.Genesys()) && 뻶뼻 && 뻶뽚)
+			if (device.ActiveApps.Contains(AppText.Names.Genesys()) && isEnabled && callOnlyMode)
 			{
-				// When 뻶뼨 is set, Genesys keeps the light before any integration is tested. A
+				// When hasActiveCall is set, Genesys keeps the light before any integration is tested. A
 				// running, in-call integration cannot override it.
-				if (뻶뼨)
+				if (hasActiveCall)
 				{
 					device.UpdateRequested = true;
 					device.SetGenesysStatus(뻶뽁);
@@ -185,15 +185,15 @@ namespace TalveVo
 				device.SetGenesysStatus(뻶뽁);
 				return;
 			}
-			// Runs only when the condition 뻶뽚 from the branch above is false and 뻶뽁 is not the
+			// Runs only when the condition callOnlyMode from the branch above is false and 뻶뽁 is not the
 			// default status. Here a shared app can take the light when it is in a call or merely
 			// busy. When 뻶뽁 equals the default status, no branch matches and the light is left
 			// exactly as it was.
-			if (device.ActiveApps.Contains(AppText.Names.Genesys()) && 뻶뼻 && !뻶뽚 && !뻶뽁.Equals(AppText.Names.DefaultStatus()))
+			if (device.ActiveApps.Contains(AppText.Names.Genesys()) && isEnabled && !callOnlyMode && !뻶뽁.Equals(AppText.Names.DefaultStatus()))
 			{
-				// Same precedence as in the branch above: 뻶뼨 keeps the light on Genesys ahead of
+				// Same precedence as in the branch above: hasActiveCall keeps the light on Genesys ahead of
 				// both the in-call and the busy checks.
-				if (뻶뼨)
+				if (hasActiveCall)
 				{
 					device.UpdateRequested = true;
 					device.SetGenesysStatus(뻶뽁);

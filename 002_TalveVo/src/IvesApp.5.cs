@@ -58,7 +58,7 @@ namespace TalveVo
                     {
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                         // Worked case: isEnabled and 뽓뻥 are true and 뽓뻢 is false. activeClients holds a.eg.뻽뽛() and
-                        // a.eg.뻽뽖() but not a.eg.뻽뼅(). zoomApp.isMonitoring and zoomApp.IsPriority are both true. The 뼳뻻 entry
+                        // a.eg.뻽뽖() but not a.eg.뻽뼅(). zoomApp.isMonitoring and zoomApp.IsPriority are both true. The ciscoJabberCommApp entry
                         // fails on the key, so this light gets 뼜(zoomApp.currentStatus).
                         mainConfigureForm.aoLorrenexDevices[deviceIndex].SetZoomStatus(mainConfigureForm.zoomApp.currentStatus);
                     }

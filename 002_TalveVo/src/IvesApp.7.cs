@@ -49,14 +49,14 @@ namespace TalveVo
                             // entry's a.eg token, and both flags on the matching mainConfigureForm
                             // object are true. The first entry that passes decides the display, so
                             // the order of the entries is their priority. For example, a device
-                            // linked to both 뻽뼅() and 뻽뽖() takes 뼙 from 뼳뻻 whenever 뼳뻻's two flags
+                            // linked to both 뻽뼅() and 뻽뽖() takes 뼙 from ciscoJabberCommApp whenever ciscoJabberCommApp's two flags
                             // hold. It reaches zoomApp only when they do not.
                             if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼅())
                                 && mainConfigureForm.ciscoJabberCommApp.뼙뽈 && mainConfigureForm.ciscoJabberCommApp.뼥뽒)
                             {
                                 mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                                 // Each entry passes its own object's value to a display method of
-                                // its own, here 뼳뻻.뼥뼬 to 뼙. When an entry is added or moved, its
+                                // its own, here ciscoJabberCommApp.뼥뼬 to 뼙. When an entry is added or moved, its
                                 // token, its two flags, its method and its value must stay
                                 // together.
                                 mainConfigureForm.aoLorrenexDevices[index].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
@@ -66,7 +66,7 @@ namespace TalveVo
                             // entry's a.eg token, and both flags on the matching mainConfigureForm
                             // object are true. The first entry that passes decides the display, so
                             // the order of the entries is their priority. For example, a device
-                            // linked to both 뻽뼅() and 뻽뽖() takes 뼙 from 뼳뻻 whenever 뼳뻻's two flags
+                            // linked to both 뻽뼅() and 뻽뽖() takes 뼙 from ciscoJabberCommApp whenever ciscoJabberCommApp's two flags
                             // hold. It reaches zoomApp only when they do not.
                             if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽖())
                                 && mainConfigureForm.zoomApp.isMonitoring && mainConfigureForm.zoomApp.IsPriority)
@@ -481,9 +481,9 @@ namespace TalveVo
             // stays true but none of these Enabled flags or the DeviceStatusChanged call are touched.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                mainConfigureForm.뼋뽌.Enabled = true;
+                mainConfigureForm.ivesButton1.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뼋뻷.Enabled = true;
+                mainConfigureForm.ivesButton2.Enabled = true;
                 stationsGrid.Enabled = true;
 
                 // settingsGrid alone depends on mainConfigureForm.bManageDeviceIndependentlyInPhonesForm. The other Enabled flags are set
@@ -492,8 +492,8 @@ namespace TalveVo
                 {
                     settingsGrid.Enabled = true;
                 }
-                mainConfigureForm.뼋뼑.Enabled = true;
-                mainConfigureForm.뼋뽛.Enabled = true;
+                mainConfigureForm.ivesButton3.Enabled = true;
+                mainConfigureForm.ivesButton4.Enabled = true;
                 // DeviceStatusChanged runs last, after every Enabled flag above has been set.
                 DeviceStatusChanged();
             }

@@ -20,7 +20,7 @@ namespace TalveVo
             mainConfigureForm.Test_IVES_Button_Call_Settings.Enabled = false;
             // With this flag false, IVES_DND_Changed returns after updating its timestamps and
             // does not touch the device.
-            뽓뻡 = false;
+            isEnabled = false;
             Set_IVES_Device_History_To_False();
         }
 
@@ -75,7 +75,7 @@ namespace TalveVo
             뽓뻢 = false;
 
             // Device actions run only when the flag cleared by Disable_IVES_Buttons is set.
-            if (뽓뻡)
+            if (isEnabled)
             {
                 // Red is forced only when do-not-disturb was neither requested nor overridden;
                 // either flag set means the change came from that request, and both flags are

@@ -117,8 +117,8 @@ StateAll = 7;
 
             // Both grids must already exist on mainConfigureForm before Initialize runs, because
             // the handlers are attached to them right away.
-            stationsGrid = mainConfigureForm.뼋뻮;
-            settingsGrid = mainConfigureForm.뼋뼂;
+            stationsGrid = mainConfigureForm.ivesStationsGrid;
+            settingsGrid = mainConfigureForm.ivesSettingsGrid;
             //
             // Handle generic cell entry even to put up tool tip
             //
@@ -193,16 +193,16 @@ StateAll = 7;
             switch (iRow)
             {
                 case 0:
-                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.FirstVirtualStation);
-                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.FirstVirtualStationSelection);
+                    mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.FirstVirtualStation);
+                    mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.FirstVirtualStationSelection);
                     break;
                 case 1:
-                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SecondVirtualStation);
-                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SecondVirtualStationSelection);
+                    mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SecondVirtualStation);
+                    mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SecondVirtualStationSelection);
                     break;
                 case 2:
-                    mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ThirdVirtualStation);
-                    mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ThirdVirtualStationSelection);
+                    mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.ThirdVirtualStation);
+                    mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.ThirdVirtualStationSelection);
                     break;
             }
 
@@ -542,32 +542,32 @@ StateAll = 7;
                         switch (iCurRow)
                         {
                             case 0:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp);
                                 break;
                             case 1:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.Type);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.Type);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp);
                                 break;
                             case 2:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp);
                                 break;
                             case 3:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp);
                                 break;
                             case 4:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp);
                                 break;
                             case 5:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp);
                                 break;
                             case 6:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp);
                                 break;
                         }
                     }
@@ -577,32 +577,32 @@ StateAll = 7;
                         switch (iCurRow)
                         {
                             case 0:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp2);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp2);
                                 break;
                             case 1:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.Type);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp2);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.Type);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp2);
                                 break;
                             case 2:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp2);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp2);
                                 break;
                             case 3:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp2);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp2);
                                 break;
                             case 4:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp2);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp2);
                                 break;
                             case 5:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp2);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp2);
                                 break;
                             case 6:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp2);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp2);
                                 break;
                         }
                     }
@@ -612,32 +612,32 @@ StateAll = 7;
                         switch (iCurRow)
                         {
                             case 0:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp3);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWith);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.ConnectWithHelp3);
                                 break;
                             case 1:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.Type);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp3);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.Type);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.TypeHelp3);
                                 break;
                             case 2:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp3);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonMode);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SX10ButtonModeHelp3);
                                 break;
                             case 3:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp3);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButton);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectFromFutureButtonHelp3);
                                 break;
                             case 4:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp3);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtension);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPCExtensionHelp3);
                                 break;
                             case 5:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp3);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPassword);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.SelectPasswordHelp3);
                                 break;
                             case 6:
-                                mainConfigureForm.뼋뼴.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
-                                mainConfigureForm.뼋뽇.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp3);
+                                mainConfigureForm.ivesInfoLabel.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDevice);
+                                mainConfigureForm.ivesNoteLabel.Text = Localization.GetLocalizedString(Properties.Resources.ModTabletDeviceHelp3);
                                 break;
                         }
                     }

@@ -21,7 +21,7 @@ namespace TalveVo
         #region Controlling the Core Methods for all operations
         /// <summary>
         /// Applies the presence fields loaded by ChangeLightTo(string) to the light, and for some
-        /// values of 뼓뼽 also switches the preferred device and redials it. Every step runs inside a
+        /// values of deviceType also switches the preferred device and redials it. Every step runs inside a
         /// catch that discards the exception, so a failure part-way stops the remaining steps with
         /// no error shown and leaves 뼓뻻 unchanged.
         /// </summary>
@@ -51,10 +51,10 @@ namespace TalveVo
                 뼓뼙 = true;
                 UpdateLightState();
 
-                // For 뼓뼽 values 1 and 2, only the Available case drives the light directly. Any
+                // For deviceType values 1 and 2, only the Available case drives the light directly. Any
                 // other presence is handed to GetPresence with 뼓뼍 cleared, and none of the
                 // device-switching steps below run.
-                if (뼓뼽 == 1 || 뼓뼽 == 2)
+                if (deviceType == 1 || deviceType == 2)
                 {
                     if (뼓뼓.Equals(Constants.Available))
                     {
@@ -62,7 +62,7 @@ namespace TalveVo
                         // voipProvider equals toggleConfigure only when ChangeLightTo was called
                         // with that event, because ChangeLightTo(string) passes its own argument
                         // as the provider.
-                        if (voipProvider.Equals(Constants.toggleConfigure) && 뼓뻡.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
+                        if (voipProvider.Equals(Constants.toggleConfigure) && activeClients.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
                         {
                             // Interval is in milliseconds, so this polls Polycom every 5 seconds
                             // once the user is Available.
@@ -83,14 +83,14 @@ namespace TalveVo
                 }
                 else
                 {
-                    // Only these nine 뼓뼽 values have the extra settings in columns 4 to 6, and
+                    // Only these nine deviceType values have the extra settings in columns 4 to 6, and
                     // only they run the reset-and-switch sequence. This must stay the same list as
                     // the checks in ChangeLightTo(string) that fill 뼓뻰, 뼓뻵 and 뼓뻿. Otherwise this
                     // block reads values left over from an earlier event.
-                    if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                        뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                    if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                        deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                     {
-                        if (뼓뽘)
+                        if (StatusChanged)
                         {
                             ResetDeviceStatusAndClosePair();
 
@@ -122,124 +122,124 @@ namespace TalveVo
                                 // A branch is taken only when the configured app list contains the
                                 // app and the event names that same app, so at most one provider
                                 // is asked.
-                                if (뼓뻡.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
+                                if (activeClients.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.cisco.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
+                                    mainConfigureForm.cisco.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.polycom.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.PltCus) && voipApp.Equals(Constants.PltCus))
+                                    mainConfigureForm.polycom.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.PltCus) && voipApp.Equals(Constants.PltCus))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.polycomCustomers.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Avaya) && voipApp.Equals(Constants.Avaya))
+                                    mainConfigureForm.polycomCustomers.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Avaya) && voipApp.Equals(Constants.Avaya))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.avaya.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Gen) && voipApp.Equals(Constants.Gen))
+                                    mainConfigureForm.avaya.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Gen) && voipApp.Equals(Constants.Gen))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.genesys.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.GenC) && voipApp.Equals(Constants.GenC))
+                                    mainConfigureForm.genesys.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.GenC) && voipApp.Equals(Constants.GenC))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.genesysChannel.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.WxT) && voipApp.Equals(Constants.WxT))
+                                    mainConfigureForm.genesysChannel.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.WxT) && voipApp.Equals(Constants.WxT))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.wxt.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.WxTC) && voipApp.Equals(Constants.WxTC))
+                                    mainConfigureForm.wxt.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.WxTC) && voipApp.Equals(Constants.WxTC))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.wxtChannel.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Tms) && voipApp.Equals(Constants.Tms))
+                                    mainConfigureForm.wxtChannel.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Tms) && voipApp.Equals(Constants.Tms))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.teams.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.CanvasPolycom) && voipApp.Equals(Constants.CanvasPolycom))
+                                    mainConfigureForm.teams.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.CanvasPolycom) && voipApp.Equals(Constants.CanvasPolycom))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.beep.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Dsp) && voipApp.Equals(Constants.Dsp))
+                                    mainConfigureForm.beep.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Dsp) && voipApp.Equals(Constants.Dsp))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.desksign.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Rc) && voipApp.Equals(Constants.Rc))
+                                    mainConfigureForm.desksign.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Rc) && voipApp.Equals(Constants.Rc))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.ringcentral.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.RcC) && voipApp.Equals(Constants.RcC))
+                                    mainConfigureForm.ringcentral.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.RcC) && voipApp.Equals(Constants.RcC))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.ringcentralChannel.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Mx) && voipApp.Equals(Constants.Mx))
+                                    mainConfigureForm.ringcentralChannel.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Mx) && voipApp.Equals(Constants.Mx))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.mix.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.MxC) && voipApp.Equals(Constants.MxC))
+                                    mainConfigureForm.mix.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.MxC) && voipApp.Equals(Constants.MxC))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.mixChannel.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Cus) && voipApp.Equals(Constants.Cus))
+                                    mainConfigureForm.mixChannel.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Cus) && voipApp.Equals(Constants.Cus))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.custom.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Slb) && voipApp.Equals(Constants.Slb))
+                                    mainConfigureForm.custom.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Slb) && voipApp.Equals(Constants.Slb))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.skypeLobby.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
+                                    mainConfigureForm.skypeLobby.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.dpbJabber.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Skp4B) && voipApp.Equals(Constants.Skp4B))
+                                    mainConfigureForm.dpbJabber.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Skp4B) && voipApp.Equals(Constants.Skp4B))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.skype4B.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Bria) && voipApp.Equals(Constants.Bria))
+                                    mainConfigureForm.skype4B.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Bria) && voipApp.Equals(Constants.Bria))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.bria.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Zm) && voipApp.Equals(Constants.Zm))
+                                    mainConfigureForm.bria.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Zm) && voipApp.Equals(Constants.Zm))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.zoom.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
-                                else if (뼓뻡.Contains(Constants.Bw) && voipApp.Equals(Constants.Bw))
+                                    mainConfigureForm.zoom.CountActiveVoIPConnections(deviceType, 뼓뻰);
+                                else if (activeClients.Contains(Constants.Bw) && voipApp.Equals(Constants.Bw))
                                     priorSwitchedDeviceCountActiveCount =
-                                    mainConfigureForm.broadsoft.CountActiveVoIPConnections(뼓뼽, 뼓뻰);
+                                    mainConfigureForm.broadsoft.CountActiveVoIPConnections(deviceType, 뼓뻰);
                                 // The device list is updated with the prior count before the
                                 // switched count is read from the provider. The second chain then
                                 // reads the state after that update.
                                 UpdateLorrenexDevices(priorSwitchedDeviceCountActiveCount);
 
-                                // Unlike the chain above, this chain uses 뼓뻵, not 뼓뼽 and 뼓뻰. Its
+                                // Unlike the chain above, this chain uses 뼓뻵, not deviceType and 뼓뻰. Its
                                 // order of providers also differs, but only one condition can be
                                 // true for a given voipApp, so the order does not change the
                                 // result.
-                                if (뼓뻡.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
+                                if (activeClients.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.cisco.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
+                                else if (activeClients.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.polycom.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.PltCus) && voipApp.Equals(Constants.PltCus))
+                                else if (activeClients.Contains(Constants.PltCus) && voipApp.Equals(Constants.PltCus))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.polycomCustomers.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Avaya) && voipApp.Equals(Constants.Avaya))
+                                else if (activeClients.Contains(Constants.Avaya) && voipApp.Equals(Constants.Avaya))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.avaya.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Gen) && voipApp.Equals(Constants.Gen))
+                                else if (activeClients.Contains(Constants.Gen) && voipApp.Equals(Constants.Gen))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.genesys.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.GenC) && voipApp.Equals(Constants.GenC))
+                                else if (activeClients.Contains(Constants.GenC) && voipApp.Equals(Constants.GenC))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.genesysChannel.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.WxT) && voipApp.Equals(Constants.WxT))
+                                else if (activeClients.Contains(Constants.WxT) && voipApp.Equals(Constants.WxT))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.wxt.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.WxTC) && voipApp.Equals(Constants.WxTC))
+                                else if (activeClients.Contains(Constants.WxTC) && voipApp.Equals(Constants.WxTC))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.wxtChannel.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Tms) && voipApp.Equals(Constants.Tms))
+                                else if (activeClients.Contains(Constants.Tms) && voipApp.Equals(Constants.Tms))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.teams.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.CanvasPolycom) && voipApp.Equals(Constants.CanvasPolycom))
+                                else if (activeClients.Contains(Constants.CanvasPolycom) && voipApp.Equals(Constants.CanvasPolycom))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.beep.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Dsp) && voipApp.Equals(Constants.Dsp))
+                                else if (activeClients.Contains(Constants.Dsp) && voipApp.Equals(Constants.Dsp))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.desksign.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Rc) && voipApp.Equals(Constants.Rc))
+                                else if (activeClients.Contains(Constants.Rc) && voipApp.Equals(Constants.Rc))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.ringcentral.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Skp4B) && voipApp.Equals(Constants.Skp4B))
+                                else if (activeClients.Contains(Constants.Skp4B) && voipApp.Equals(Constants.Skp4B))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.skype4B.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Bria) && voipApp.Equals(Constants.Bria))
+                                else if (activeClients.Contains(Constants.Bria) && voipApp.Equals(Constants.Bria))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.bria.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Zm) && voipApp.Equals(Constants.Zm))
+                                else if (activeClients.Contains(Constants.Zm) && voipApp.Equals(Constants.Zm))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.zoom.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Bw) && voipApp.Equals(Constants.Bw))
+                                else if (activeClients.Contains(Constants.Bw) && voipApp.Equals(Constants.Bw))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.broadsoft.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.RcC) && voipApp.Equals(Constants.RcC))
+                                else if (activeClients.Contains(Constants.RcC) && voipApp.Equals(Constants.RcC))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.ringcentralChannel.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Mx) && voipApp.Equals(Constants.Mx))
+                                else if (activeClients.Contains(Constants.Mx) && voipApp.Equals(Constants.Mx))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.mix.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.MxC) && voipApp.Equals(Constants.MxC))
+                                else if (activeClients.Contains(Constants.MxC) && voipApp.Equals(Constants.MxC))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.mixChannel.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Cus) && voipApp.Equals(Constants.Cus))
+                                else if (activeClients.Contains(Constants.Cus) && voipApp.Equals(Constants.Cus))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.custom.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.Slb) && voipApp.Equals(Constants.Slb))
+                                else if (activeClients.Contains(Constants.Slb) && voipApp.Equals(Constants.Slb))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.skypeLobby.GetSwitchedDeviceCount(뼓뻵);
-                                else if (뼓뻡.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
+                                else if (activeClients.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
                                     currentSwitchedDeviceCountActiveCount = mainConfigureForm.dpbJabber.GetSwitchedDeviceCount(뼓뻵);
                                 // The old preferred devices are cleared before the new ones are
                                 // set, so devices from an earlier switch do not stay preferred.
@@ -280,14 +280,14 @@ namespace TalveVo
                         PrepareForDoNotDisturb();
                     }
 
-                    // This Available branch does the same as the one for 뼓뼽 1 and 2, but it first
+                    // This Available branch does the same as the one for deviceType 1 and 2, but it first
                     // sets the Available light and waits 150 ms before stopping the calls.
                     if (뼓뼓.Equals(Constants.Available))
                     {
                         BlynclightSetAvailable();
                         System.Threading.Thread.Sleep(150);
                         StopAllCalls();
-                        if (voipProvider.Equals(Constants.toggleConfigure) && 뼓뻡.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
+                        if (voipProvider.Equals(Constants.toggleConfigure) && activeClients.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
                         {
                             뼓뽒.Interval = 5000.0;
                             뼓뽒.Start();
@@ -312,33 +312,33 @@ namespace TalveVo
                             // The more urgent the presence, the faster the poll: Away every 8 s,
                             // Occupied every 5 s, DoNotDisturb every 3.5 s. Only the timer of the
                             // matching app is changed.
-                            if (뼓뻡.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
+                            if (activeClients.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
                                 뼓뼬.Interval = 8000.0;
-                            else if (뼓뻡.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
+                            else if (activeClients.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
                                 뼓뽒.Interval = 8000.0;
-                            else if (뼓뻡.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
+                            else if (activeClients.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
                                 뼓뼀.Interval = 8000.0;
                         }
                         else if (뼓뼓.Equals(Constants.Occupied))
                         {
                             this.BlynclightSetAway((byte)2);
 
-                            if (뼓뻡.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
+                            if (activeClients.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
                                 뼓뼬.Interval = 5000.0;
-                            else if (뼓뻡.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
+                            else if (activeClients.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
                                 뼓뽒.Interval = 5000.0;
-                            else if (뼓뻡.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
+                            else if (activeClients.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
                                 뼓뼀.Interval = 5000.0;
                         }
                         else if (뼓뼓.Equals(Constants.DoNotDisturb))
                         {
                             this.BlynclightSetAway((byte)3);
 
-                            if (뼓뻡.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
+                            if (activeClients.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
                                 뼓뼬.Interval = 3500.0;
-                            else if (뼓뻡.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
+                            else if (activeClients.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
                                 뼓뽒.Interval = 3500.0;
-                            else if (뼓뻡.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
+                            else if (activeClients.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB))
                                 뼓뼀.Interval = 3500.0;
                         }
 
@@ -346,17 +346,17 @@ namespace TalveVo
                         // already uses the new value. The dpbJabber timer is enabled only while
                         // that client has not suspended it. Any other presence keeps the last
                         // interval set.
-                        if (뼓뻡.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
+                        if (activeClients.Contains(Constants.Cisco) && voipApp.Equals(Constants.Cisco))
                             뼓뼬.Enabled = true;
-                        else if (뼓뻡.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
+                        else if (activeClients.Contains(Constants.Polycom) && voipApp.Equals(Constants.Polycom))
                             뼓뽒.Enabled = true;
-                        else if (뼓뻡.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB) && !mainConfigureForm.dpbJabber.StatusTimerSuspended)
+                        else if (activeClients.Contains(Constants.DpB) && voipApp.Equals(Constants.DpB) && !mainConfigureForm.dpbJabber.StatusTimerSuspended)
                             뼓뼀.Enabled = true;
 
 
                     }
-                    else if (뼓뼓.Equals(Constants.Inactive) && 뼓뼽 != 21 && 뼓뼽 != 22 &&
-                        뼓뼽 != 23 && 뼓뼽 != 24)
+                    else if (뼓뼓.Equals(Constants.Inactive) && deviceType != 21 && deviceType != 22 &&
+                        deviceType != 23 && deviceType != 24)
                     {
                         BlynclightSetAvailable();
                         System.Threading.Thread.Sleep(100);
@@ -403,12 +403,12 @@ namespace TalveVo
             bool LorrenexDeviceEnumIsNotDefined = false;
             // The method returns before waiting when the form is closing or either flag is set. A
             // closing form therefore never blocks on the handle.
-            if (뼓뽕 || 뼓뽂 || mainConfigureForm.FormClosingLaunched || mainConfigureForm.FormClosingStaged) return;
+            if (뼓뽕 || bIdentifying || mainConfigureForm.FormClosingLaunched || mainConfigureForm.FormClosingStaged) return;
 
             // WaitOne followed by Reset lets only one event at a time load the shared fields and
             // run MakePresenceChange. Set below releases the next caller.
-            뼓뼭.WaitOne();
-            뼓뼭.Reset();
+            statusUpdateHandle.WaitOne();
+            statusUpdateHandle.Reset();
             try
             {
 
@@ -419,19 +419,19 @@ namespace TalveVo
                     // Column 0 is compared with localized text, because the rows are stored as
                     // shown in the UI. The values read from columns 1 to 6 are converted to en-US
                     // later, in MakePresenceChange.
-                    if (mainConfigureForm.beep.beepArray[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArray[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
                         // The column order is fixed in every table: 1 goes to 뼓뽐, 2 goes to 뼓뼓
                         // (the presence), and 3 goes to 뼓뼳 (the mode).
-                        뼓뽐 = mainConfigureForm.beep.beepArray[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArray[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArray[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArray[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArray[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArray[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArray[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArray[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArray[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArray[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArray[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArray[deviceIndex][6];
                         }
                         // Every event is applied as CanvasPolycom, with x passed as the provider,
                         // so voipApp-specific branches in MakePresenceChange only match
@@ -441,17 +441,17 @@ namespace TalveVo
                 }
                 else if (x == Constants.Meeting)
                 {
-                    if (mainConfigureForm.beep.beepArrayByMeetings[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArrayByMeetings[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
-                        뼓뽐 = mainConfigureForm.beep.beepArrayByMeetings[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByMeetings[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByMeetings[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArrayByMeetings[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByMeetings[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByMeetings[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArrayByMeetings[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArrayByMeetings[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArrayByMeetings[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArrayByMeetings[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArrayByMeetings[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArrayByMeetings[deviceIndex][6];
                         }
                         MakePresenceChange(Constants.CanvasPolycom, x);
                     }
@@ -460,34 +460,34 @@ namespace TalveVo
                 }
                 else if (x == Constants.toggleConfigure)
                 {
-                    if (mainConfigureForm.beep.beepArrayByCompanies[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArrayByCompanies[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
-                        뼓뽐 = mainConfigureForm.beep.beepArrayByCompanies[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByCompanies[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByCompanies[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArrayByCompanies[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByCompanies[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByCompanies[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArrayByCompanies[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArrayByCompanies[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArrayByCompanies[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArrayByCompanies[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArrayByCompanies[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArrayByCompanies[deviceIndex][6];
                         }
                         MakePresenceChange(Constants.CanvasPolycom, x);
                     }
                 }
                 else if (x == Constants.Occupied)
                 {
-                    if (mainConfigureForm.beep.beepArrayByDevice[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArrayByDevice[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
-                        뼓뽐 = mainConfigureForm.beep.beepArrayByDevice[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByDevice[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByDevice[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArrayByDevice[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByDevice[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByDevice[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArrayByDevice[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArrayByDevice[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArrayByDevice[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArrayByDevice[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArrayByDevice[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArrayByDevice[deviceIndex][6];
                         }
                         MakePresenceChange(Constants.CanvasPolycom, x);
                     }
@@ -496,85 +496,85 @@ namespace TalveVo
                 }
                 else if (x == Constants.InCall)
                 {
-                    if (mainConfigureForm.beep.beepArrayByIncoming[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArrayByIncoming[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
-                        뼓뽐 = mainConfigureForm.beep.beepArrayByIncoming[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByIncoming[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByIncoming[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArrayByIncoming[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByIncoming[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByIncoming[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArrayByIncoming[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArrayByIncoming[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArrayByIncoming[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArrayByIncoming[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArrayByIncoming[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArrayByIncoming[deviceIndex][6];
                         }
                         MakePresenceChange(Constants.CanvasPolycom, x);
                     }
                 }
                 else if (x == Constants.DialOut)
                 {
-                    if (mainConfigureForm.beep.beepArrayByLocal[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArrayByLocal[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
-                        뼓뽐 = mainConfigureForm.beep.beepArrayByLocal[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByLocal[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByLocal[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArrayByLocal[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByLocal[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByLocal[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArrayByLocal[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArrayByLocal[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArrayByLocal[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArrayByLocal[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArrayByLocal[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArrayByLocal[deviceIndex][6];
                         }
                         MakePresenceChange(Constants.CanvasPolycom, x);
                     }
                 }
                 else if (x == Constants.Away)
                 {
-                    if (mainConfigureForm.beep.beepArrayByActivityPresence[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArrayByActivityPresence[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
-                        뼓뽐 = mainConfigureForm.beep.beepArrayByActivityPresence[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByActivityPresence[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByActivityPresence[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArrayByActivityPresence[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByActivityPresence[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByActivityPresence[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArrayByActivityPresence[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArrayByActivityPresence[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArrayByActivityPresence[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArrayByActivityPresence[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArrayByActivityPresence[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArrayByActivityPresence[deviceIndex][6];
                         }
                         MakePresenceChange(Constants.CanvasPolycom, x);
                     }
                 }
                 else if (x == Constants.Busy)
                 {
-                    if (mainConfigureForm.beep.beepArrayByBusy[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArrayByBusy[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
-                        뼓뽐 = mainConfigureForm.beep.beepArrayByBusy[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByBusy[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByBusy[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArrayByBusy[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByBusy[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByBusy[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArrayByBusy[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArrayByBusy[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArrayByBusy[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArrayByBusy[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArrayByBusy[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArrayByBusy[deviceIndex][6];
                         }
                         MakePresenceChange(Constants.CanvasPolycom, x);
                     }
                 }
                 else if (x == Constants.DoNotDisturb)
                 {
-                    if (mainConfigureForm.beep.beepArrayByContacts[뼓뻾][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
+                    if (mainConfigureForm.beep.beepArrayByContacts[deviceIndex][0].Equals(Localization.GetLocalizedString(Constants.MyPresenceText)))
                         handledPresence = true;
                     if (handledPresence)
                     {
-                        뼓뽐 = mainConfigureForm.beep.beepArrayByContacts[뼓뻾][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByContacts[뼓뻾][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByContacts[뼓뻾][2];
-                        if (뼓뼽 == 4 || 뼓뼽 == 16 || 뼓뼽 == 24 || 뼓뼽 == 21 ||
-                            뼓뼽 == 7 || 뼓뼽 == 13 || 뼓뼽 == 22 || 뼓뼽 == 6 || 뼓뼽 == 14)
+                        뼓뽐 = mainConfigureForm.beep.beepArrayByContacts[deviceIndex][1]; 뼓뼳 = mainConfigureForm.beep.beepArrayByContacts[deviceIndex][3]; 뼓뼓 = mainConfigureForm.beep.beepArrayByContacts[deviceIndex][2];
+                        if (deviceType == 4 || deviceType == 16 || deviceType == 24 || deviceType == 21 ||
+                            deviceType == 7 || deviceType == 13 || deviceType == 22 || deviceType == 6 || deviceType == 14)
                         {
-                            뼓뻰 = mainConfigureForm.beep.beepArrayByContacts[뼓뻾][4];
-                            뼓뻵 = mainConfigureForm.beep.beepArrayByContacts[뼓뻾][5];
-                            뼓뻿 = mainConfigureForm.beep.beepArrayByContacts[뼓뻾][6];
+                            뼓뻰 = mainConfigureForm.beep.beepArrayByContacts[deviceIndex][4];
+                            뼓뻵 = mainConfigureForm.beep.beepArrayByContacts[deviceIndex][5];
+                            뼓뻿 = mainConfigureForm.beep.beepArrayByContacts[deviceIndex][6];
                         }
                         MakePresenceChange(Constants.CanvasPolycom, x);
                     }
@@ -594,7 +594,7 @@ namespace TalveVo
             {
                 // The handle is released before SetBeepStatus runs, so that call does not run while
                 // the handle is held.
-                뼓뼭.Set();
+                statusUpdateHandle.Set();
             }
             if (LorrenexDeviceEnumIsNotDefined)
             {

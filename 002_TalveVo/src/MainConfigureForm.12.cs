@@ -19,97 +19,97 @@ namespace TalveVo
             this.뼾(a.eg.뻵뼅());
             뻰뽚 = false;
             this.뼾(false);
-            if (뼳뽂.뼬뽙)
+            if (skypeApp.sfbActive)
             {
-                뼳뽂.뼜();
+                skypeApp.뼜();
             }
-            if (뼳뼦.뽒뼾)
+            if (skypeApphome.m_bEnabled)
             {
-                뼳뼦.뼤();
+                skypeApphome.뼤();
             }
-            if (뼳뻹.뽓뻡)
+            if (ivesApp.isEnabled)
             {
-                뼳뻹.뼳();
+                ivesApp.뼳();
             }
-            if (뼳뽗.뼥뼑)
+            if (exchangeApp.뼥뼑)
             {
-                뼳뽗.뼍();
+                exchangeApp.뼍();
             }
-            if (뼳뽁.뼅)
+            if (broadsoftApp.뼅)
             {
-                뼳뽁.뻰();
+                broadsoftApp.뻰();
             }
-            if (뼳뻻.뼙뽈)
+            if (ciscoJabberCommApp.뼙뽈)
             {
-                뼳뻻.뼳();
+                ciscoJabberCommApp.뼳();
             }
-            if (뼳뻢.뼀뻢)
+            if (teamsApp.Enabled)
             {
-                뼳뻢.뼳();
+                teamsApp.뼳();
             }
-            if (뼳뽞.뽒뼱)
+            if (slackApp.isLoggedIn)
             {
-                뼳뽞.뽐();
+                slackApp.뽐();
             }
             if (뼳뼡.뽕뼻)
             {
                 뼳뼡.뼤();
             }
-            if (뼳뼨.뽂뼒)
+            if (zoomApp.isMonitoring)
             {
-                뼳뼨.뼳();
+                zoomApp.뼳();
             }
-            if (뼳뽚.뻽뼕)
+            if (cxcloudApp.bsPresenceIntegration)
             {
-                뼳뽚.뼳();
+                cxcloudApp.뼳();
             }
-            if (뼳뼌.뻶뼮)
+            if (phubApp.isEnabled)
             {
-                뼳뼌.뻰();
+                phubApp.뻰();
             }
-            if (뼳뼻.뼞뼔)
+            if (ringCentralApp.뼞뼔)
             {
-                뼳뼻.뼙();
+                ringCentralApp.뼙();
             }
-            if (뼳뼒.뼶)
+            if (briaApp.뼶)
             {
-                뼳뼒.뼳();
+                briaApp.뼳();
             }
-            if (뼳뼼.뽕뼢)
+            if (webexteamsApp.뽕뼢)
             {
-                뼳뼼.뼳();
+                webexteamsApp.뼳();
             }
-            if (뼳뼪.뼭뻾)
+            if (teamsServerApp.teamsConnected)
             {
-                뼳뼪.뼳();
+                teamsServerApp.뼳();
             }
-            if (뼳뻥.뻡뼘)
+            if (pureConnectApp.bPureConnectConnected)
             {
-                뼳뻥.뽓();
+                pureConnectApp.뽓();
             }
-            if (뼳뼈.뻽뼚)
+            if (broadviewApp.bIsConnectedToBroadView)
             {
-                뼳뼈.뼳();
+                broadviewApp.뼳();
             }
             if (뼳뼘.뼥뼨)
             {
                 뼳뼘.뼥();
             }
-            if (뼳뼩.뻾뼻)
+            if (flowApp.isEnabled)
             {
-                뼳뼩.뼳();
+                flowApp.뼳();
             }
-            if (뼳뼖.뻡뻴)
+            if (ciscoFinesseApp.isFinesseEnabled)
             {
-                뼳뼖.뽁();
+                ciscoFinesseApp.뽁();
             }
-            if (뼳뼸.뼙뻵)
+            if (genesysApp.bGenesysLoggedIn)
             {
-                뼳뼸.뻶();
+                genesysApp.뻶();
             }
-            if (뼳뼚.뻶뼻)
+            if (genesysPremiumApp.isEnabled)
             {
-                뼳뼚.뽓();
+                genesysPremiumApp.뽓();
             }
             this.뼾(a.eg.뻵뽖());
         }
@@ -128,33 +128,33 @@ namespace TalveVo
             {
                 // Devices from the previous scan are closed with the previous count before
                 // rescanning; 0 means nothing is open, so nothing is closed.
-                if (뼳뼳 > 0)
+                if (iNumberOfLorrenexDevices > 0)
                 {
-                    뼓뼫.CloseDevices(뼳뼳);
+                    blynclightController.CloseDevices(iNumberOfLorrenexDevices);
                 }
                 // At most three devices are used. For example, 5 detected becomes 3, and 2 stays
                 // 2. Every loop below indexes aoDevInfo and aoLorrenexDevices up to this capped
                 // count, so raising the cap needs arrays of that length.
-                뼳뼳 = 뼓뼫.InitBlyncDevices();
-                if (뼳뼳 > 3)
+                iNumberOfLorrenexDevices = blynclightController.InitBlyncDevices();
+                if (iNumberOfLorrenexDevices > 3)
                 {
-                    뼳뼳 = 3;
+                    iNumberOfLorrenexDevices = 3;
                 }
                 // The hot plug form is given the capped count, not the raw one.
-                formLorrenexHotPlug.뼓뽍 = 뼳뼳;
-                if (뼳뼳 > 0)
+                formLorrenexHotPlug.뼓뽍 = iNumberOfLorrenexDevices;
+                if (iNumberOfLorrenexDevices > 0)
                 {
                     this.뻿뼩.Enabled = true;
                     this.뽒();
                     // Each app block below follows one rule. The first two controls stay enabled
                     // whenever any light is present. The rest are enabled only when that app's
                     // flag is on.
-                    if (뼳뽂.뼬뽙)
+                    if (skypeApp.sfbActive)
                     {
-                        this.뻿뽂.Enabled = true;
+                        this.sfbButton1.Enabled = true;
                         this.뻿뽗.Enabled = true;
                         this.뻿뼻.Enabled = true;
-                        this.뻿뽔.Enabled = true;
+                        this.sfbButton2.Enabled = true;
                         this.뻿뽁.Enabled = true;
                         // This control is only switched on, and only when 뼓뼺 is set. With 뼓뼺 false
                         // it keeps whatever state it already had, but the else branch always
@@ -163,94 +163,94 @@ namespace TalveVo
                         {
                             this.뻿뼒.Enabled = true;
                         }
-                        this.뻿뼨.Enabled = true;
-                        this.뻿뼦.Enabled = true;
+                        this.sfbButton3.Enabled = true;
+                        this.sfbButton4.Enabled = true;
                     }
                     else
                     {
-                        this.뻿뽂.Enabled = true;
+                        this.sfbButton1.Enabled = true;
                         this.뻿뽗.Enabled = true;
                         this.뻿뼻.Enabled = false;
-                        this.뻿뽔.Enabled = false;
+                        this.sfbButton2.Enabled = false;
                         this.뻿뽁.Enabled = false;
                         this.뻿뼒.Enabled = false;
-                        this.뻿뼨.Enabled = false;
-                        this.뻿뼦.Enabled = false;
+                        this.sfbButton3.Enabled = false;
+                        this.sfbButton4.Enabled = false;
                     }
-                    if (뼳뼦.뽒뼾)
+                    if (skypeApphome.m_bEnabled)
                     {
-                        this.뻵뻸.Enabled = true;
+                        this.sfhButton1.Enabled = true;
                         this.뻵뼷.Enabled = true;
-                        this.뻵뽈.Enabled = true;
-                        this.뻵뼂.Enabled = true;
+                        this.AppADeviceComboBox.Enabled = true;
+                        this.sfhButton2.Enabled = true;
                         this.뻵뼇.Enabled = true;
                         this.뻵뽇.Enabled = true;
-                        this.뻵뻮.Enabled = true;
-                        this.뻵뼕.Enabled = true;
+                        this.sfhButton3.Enabled = true;
+                        this.sfhButton4.Enabled = true;
                     }
                     else
                     {
-                        this.뻵뻸.Enabled = true;
+                        this.sfhButton1.Enabled = true;
                         this.뻵뼷.Enabled = true;
-                        this.뻵뽈.Enabled = false;
-                        this.뻵뼂.Enabled = false;
+                        this.AppADeviceComboBox.Enabled = false;
+                        this.sfhButton2.Enabled = false;
                         this.뻵뼇.Enabled = false;
                         this.뻵뽇.Enabled = false;
-                        this.뻵뻮.Enabled = false;
-                        this.뻵뼕.Enabled = false;
+                        this.sfhButton3.Enabled = false;
+                        this.sfhButton4.Enabled = false;
                     }
-                    if (뼳뻹.뽓뻡)
+                    if (ivesApp.isEnabled)
                     {
-                        this.뼋뽌.Enabled = true;
+                        this.ivesButton1.Enabled = true;
                         this.뼋뽅.Enabled = true;
-                        this.뼋뼅.Enabled = true;
-                        this.뼋뻷.Enabled = true;
-                        this.뼋뻮.Enabled = true;
-                        this.뼋뼂.Enabled = true;
-                        this.뼋뼑.Enabled = true;
-                        this.뼋뽛.Enabled = true;
+                        this.AppCDeviceComboBox.Enabled = true;
+                        this.ivesButton2.Enabled = true;
+                        this.ivesStationsGrid.Enabled = true;
+                        this.ivesSettingsGrid.Enabled = true;
+                        this.ivesButton3.Enabled = true;
+                        this.ivesButton4.Enabled = true;
                     }
                     else
                     {
-                        this.뼋뽌.Enabled = true;
+                        this.ivesButton1.Enabled = true;
                         this.뼋뽅.Enabled = true;
-                        this.뼋뼅.Enabled = false;
-                        this.뼋뻷.Enabled = false;
-                        this.뼋뻮.Enabled = false;
-                        this.뼋뼂.Enabled = false;
-                        this.뼋뼑.Enabled = false;
-                        this.뼋뽛.Enabled = false;
+                        this.AppCDeviceComboBox.Enabled = false;
+                        this.ivesButton2.Enabled = false;
+                        this.ivesStationsGrid.Enabled = false;
+                        this.ivesSettingsGrid.Enabled = false;
+                        this.ivesButton3.Enabled = false;
+                        this.ivesButton4.Enabled = false;
                     }
-                    if (뼳뽗.뼥뼑)
+                    if (exchangeApp.뼥뼑)
                     {
-                        this.뻵뻬.Enabled = true;
+                        this.exchangeLabel.Enabled = true;
                         this.뻵뼰.Enabled = true;
-                        this.뻵뼹.Enabled = true;
-                        this.뻵뻪.Enabled = true;
+                        this.AppDDeviceComboBox.Enabled = true;
+                        this.exchangeButton1.Enabled = true;
                         this.뻵뽑.Enabled = true;
                         this.뻵뼝.Enabled = true;
-                        this.뻵뻫.Enabled = true;
-                        this.뻵뻴.Enabled = true;
+                        this.exchangeButton2.Enabled = true;
+                        this.exchangeButton3.Enabled = true;
                     }
                     else
                     {
-                        this.뻵뻬.Enabled = true;
+                        this.exchangeLabel.Enabled = true;
                         this.뻵뼰.Enabled = true;
-                        this.뻵뼹.Enabled = false;
-                        this.뻵뻪.Enabled = false;
+                        this.AppDDeviceComboBox.Enabled = false;
+                        this.exchangeButton1.Enabled = false;
                         this.뻵뽑.Enabled = false;
                         this.뻵뼝.Enabled = false;
-                        this.뻵뻫.Enabled = false;
-                        this.뻵뻴.Enabled = false;
+                        this.exchangeButton2.Enabled = false;
+                        this.exchangeButton3.Enabled = false;
                     }
-                    if (뼳뽁.뼅)
+                    if (broadsoftApp.뼅)
                     {
                         this.뼋뼰.Enabled = true;
                         this.뼋뻸.Enabled = true;
-                        this.뼋뽟.Enabled = true;
-                        this.뼋뽈.Enabled = true;
-                        this.뼋뻨.Enabled = true;
-                        this.뼋뼧.Enabled = true;
+                        this.AppEDeviceComboBox.Enabled = true;
+                        this.bsoftButton2.Enabled = true;
+                        this.bsoftStateGridView.Enabled = true;
+                        this.bsoftSettingsGridView.Enabled = true;
                         this.뼋뻣.Enabled = true;
                         this.뼋뻭.Enabled = true;
                     }
@@ -258,14 +258,14 @@ namespace TalveVo
                     {
                         this.뼋뼰.Enabled = true;
                         this.뼋뻸.Enabled = true;
-                        this.뼋뽟.Enabled = false;
-                        this.뼋뽈.Enabled = false;
-                        this.뼋뻨.Enabled = false;
-                        this.뼋뼧.Enabled = false;
+                        this.AppEDeviceComboBox.Enabled = false;
+                        this.bsoftButton2.Enabled = false;
+                        this.bsoftStateGridView.Enabled = false;
+                        this.bsoftSettingsGridView.Enabled = false;
                         this.뼋뻣.Enabled = false;
                         this.뼋뻭.Enabled = false;
                     }
-                    if (뼳뻻.뼙뽈)
+                    if (ciscoJabberCommApp.뼙뽈)
                     {
                         this.뻿뽐.Enabled = true;
                         this.뻿뽒.Enabled = true;
@@ -293,14 +293,14 @@ namespace TalveVo
                         this.뻿뻰.Enabled = false;
                         this.뻿뽄.Enabled = false;
                     }
-                    if (뼳뻢.뼀뻢)
+                    if (teamsApp.Enabled)
                     {
                         this.뼋뼯.Enabled = true;
                         this.뽄뻡.Enabled = true;
                         this.뽄뻾.Enabled = true;
                         this.뽄뼍.Enabled = true;
                         this.뼋뼎.Enabled = true;
-                        if (뼓뼹)
+                        if (bTeamsConfigurationEnabled)
                         {
                             this.뼋뽉.Enabled = true;
                         }
@@ -318,30 +318,30 @@ namespace TalveVo
                         this.뽄뻽.Enabled = false;
                         this.뽄뻶.Enabled = false;
                     }
-                    if (뼳뽞.뽒뼱)
+                    if (slackApp.isLoggedIn)
                     {
                         this.뽄뼇.Enabled = true;
                         this.뽄뼢.Enabled = true;
                         this.뽄뻮.Enabled = true;
-                        this.뽄뻱.Enabled = true;
+                        this.slackButton1.Enabled = true;
                         this.뽄뼑.Enabled = true;
                         if (뼓뽑)
                         {
                             this.뽄뽖.Enabled = true;
                         }
-                        this.뽄뼴.Enabled = true;
-                        this.뽄뼔.Enabled = true;
+                        this.slackButton2.Enabled = true;
+                        this.slackAppliedCaption.Enabled = true;
                     }
                     else
                     {
                         this.뽄뼇.Enabled = true;
                         this.뽄뼢.Enabled = true;
                         this.뽄뻮.Enabled = false;
-                        this.뽄뻱.Enabled = false;
+                        this.slackButton1.Enabled = false;
                         this.뽄뼑.Enabled = false;
                         this.뽄뽖.Enabled = false;
-                        this.뽄뼴.Enabled = false;
-                        this.뽄뼔.Enabled = false;
+                        this.slackButton2.Enabled = false;
+                        this.slackAppliedCaption.Enabled = false;
                     }
                     if (뼳뼡.뽕뼻)
                     {
@@ -368,116 +368,116 @@ namespace TalveVo
                         this.뽄뼼.Enabled = false;
                         this.뽄뽞.Enabled = false;
                     }
-                    if (뼳뼨.뽂뼒)
+                    if (zoomApp.isMonitoring)
                     {
-                        this.뻿뼺.Enabled = true;
+                        this.zoomButton1.Enabled = true;
                         this.뻿뼣.Enabled = true;
                         this.뻿뻤.Enabled = true;
-                        this.뻿뼊.Enabled = true;
-                        this.뻿뼐.Enabled = true;
-                        if (뼓뼊)
+                        this.zoomAppliedCaption.Enabled = true;
+                        this.zoomStatusGridView.Enabled = true;
+                        if (bZoomConfigurationEnabled)
                         {
-                            this.뽄뼭.Enabled = true;
+                            this.zoomSettingsGridView.Enabled = true;
                         }
-                        this.뻿뽀.Enabled = true;
-                        this.뻿뻦.Enabled = true;
+                        this.zoomButton2.Enabled = true;
+                        this.zoomButton3.Enabled = true;
                     }
                     else
                     {
-                        this.뻿뼺.Enabled = true;
+                        this.zoomButton1.Enabled = true;
                         this.뻿뼣.Enabled = true;
                         this.뻿뻤.Enabled = false;
-                        this.뻿뼊.Enabled = false;
-                        this.뻿뼐.Enabled = false;
-                        this.뽄뼭.Enabled = false;
-                        this.뻿뽀.Enabled = false;
-                        this.뻿뻦.Enabled = false;
+                        this.zoomAppliedCaption.Enabled = false;
+                        this.zoomStatusGridView.Enabled = false;
+                        this.zoomSettingsGridView.Enabled = false;
+                        this.zoomButton2.Enabled = false;
+                        this.zoomButton3.Enabled = false;
                     }
-                    if (뼳뽚.뻽뼕)
+                    if (cxcloudApp.bsPresenceIntegration)
                     {
-                        this.뼞뼩.Enabled = true;
+                        this.cxcloudButton1.Enabled = true;
                         this.뼞뽞.Enabled = true;
                         this.뼞뼡.Enabled = true;
-                        this.뼞뼏.Enabled = true;
+                        this.cxcloudButton2.Enabled = true;
                         this.뼞뼉.Enabled = true;
                         if (뼓뽆)
                         {
                             this.뼞뽏.Enabled = true;
                         }
-                        this.뼞뻢.Enabled = true;
-                        this.뼞뻥.Enabled = true;
+                        this.cxcloudButton3.Enabled = true;
+                        this.cxcloudPairButton.Enabled = true;
                     }
                     else
                     {
-                        this.뼞뼩.Enabled = true;
+                        this.cxcloudButton1.Enabled = true;
                         this.뼞뽞.Enabled = true;
                         this.뼞뼡.Enabled = false;
-                        this.뼞뼏.Enabled = false;
+                        this.cxcloudButton2.Enabled = false;
                         this.뼞뼉.Enabled = false;
                         this.뼞뽏.Enabled = false;
-                        this.뼞뻢.Enabled = false;
-                        this.뼞뻥.Enabled = false;
+                        this.cxcloudButton3.Enabled = false;
+                        this.cxcloudPairButton.Enabled = false;
                     }
-                    if (뼳뼌.뻶뼮)
+                    if (phubApp.isEnabled)
                     {
-                        this.뼜뽝.Enabled = true;
+                        this.phubButton1.Enabled = true;
                         this.뼋뼍.Enabled = true;
                         this.뼋뻡.Enabled = true;
-                        this.뼋뼙.Enabled = true;
+                        this.phubButton2.Enabled = true;
                         this.뼜뼄.Enabled = true;
                         if (뼓뽎)
                         {
                             this.뼋뽓.Enabled = true;
                         }
-                        this.뼋뼾.Enabled = true;
-                        this.뼋뻧.Enabled = true;
+                        this.phubButton3.Enabled = true;
+                        this.phubPairButton.Enabled = true;
                     }
                     else
                     {
-                        this.뼜뽝.Enabled = true;
+                        this.phubButton1.Enabled = true;
                         this.뼋뼍.Enabled = true;
                         this.뼋뻡.Enabled = false;
-                        this.뼋뼙.Enabled = false;
+                        this.phubButton2.Enabled = false;
                         this.뼜뼄.Enabled = false;
                         this.뼋뽓.Enabled = false;
-                        this.뼋뼾.Enabled = false;
-                        this.뼋뻧.Enabled = false;
+                        this.phubButton3.Enabled = false;
+                        this.phubPairButton.Enabled = false;
                     }
-                    if (뼳뼻.뼞뼔)
+                    if (ringCentralApp.뼞뼔)
                     {
-                        this.뻵뽖.Enabled = true;
+                        this.ringCentralButton1.Enabled = true;
                         this.뻵뻱.Enabled = true;
                         this.뻵뼠.Enabled = true;
-                        this.뻵뼯.Enabled = true;
+                        this.ringCentralButton2.Enabled = true;
                         this.뻵뽉.Enabled = true;
-                        if (뼓뽋)
+                        if (bRingCentralConfigurationEnabled)
                         {
                             this.뻿뼧.Enabled = true;
                         }
-                        this.뻿뼾.Enabled = true;
-                        this.뻵뽅.Enabled = true;
+                        this.ringCentralButton3.Enabled = true;
+                        this.ringCentralPairButton.Enabled = true;
                     }
                     else
                     {
-                        this.뻵뽖.Enabled = true;
+                        this.ringCentralButton1.Enabled = true;
                         this.뻵뻱.Enabled = true;
                         this.뻵뼠.Enabled = false;
-                        this.뻵뼯.Enabled = false;
+                        this.ringCentralButton2.Enabled = false;
                         this.뻵뽉.Enabled = false;
                         this.뻿뼧.Enabled = false;
-                        this.뻿뼾.Enabled = false;
-                        this.뻵뽅.Enabled = false;
+                        this.ringCentralButton3.Enabled = false;
+                        this.ringCentralPairButton.Enabled = false;
                     }
-                    if (뼳뼒.뼶)
+                    if (briaApp.뼶)
                     {
                         this.뻵뼐.Enabled = true;
                         this.뻵뼣.Enabled = true;
                         this.뻵뼛.Enabled = true;
                         this.뻵뼊.Enabled = true;
-                        this.뻵뻦.Enabled = true;
+                        this.briaStatusGridView.Enabled = true;
                         if (뼓뼟)
                         {
-                            this.뻿뻨.Enabled = true;
+                            this.briaSettingsGridView.Enabled = true;
                         }
                         this.뻵뽀.Enabled = true;
                         this.뻵뽋.Enabled = true;
@@ -488,12 +488,12 @@ namespace TalveVo
                         this.뻵뼣.Enabled = true;
                         this.뻵뼛.Enabled = false;
                         this.뻵뼊.Enabled = false;
-                        this.뻵뻦.Enabled = false;
-                        this.뻿뻨.Enabled = false;
+                        this.briaStatusGridView.Enabled = false;
+                        this.briaSettingsGridView.Enabled = false;
                         this.뻵뽀.Enabled = false;
                         this.뻵뽋.Enabled = false;
                     }
-                    if (뼳뼼.뽕뼢)
+                    if (webexteamsApp.뽕뼢)
                     {
                         this.뼞뼵.Enabled = true;
                         this.뼞뻴.Enabled = true;
@@ -518,7 +518,7 @@ namespace TalveVo
                         this.뼞뼣.Enabled = false;
                         this.뼞뽆.Enabled = false;
                     }
-                    if (뼳뼪.뼭뻾)
+                    if (teamsServerApp.teamsConnected)
                     {
                         this.뼞뼋.Enabled = true;
                         this.뼞뽁.Enabled = true;
@@ -543,14 +543,14 @@ namespace TalveVo
                         this.뼞뼭.Enabled = false;
                         this.뼞뼦.Enabled = false;
                     }
-                    if (뼳뻥.뻡뼘)
+                    if (pureConnectApp.bPureConnectConnected)
                     {
                         this.뼞뽍.Enabled = true;
                         this.뼞뽋.Enabled = true;
                         this.뼞뼺.Enabled = true;
                         this.뼞뼿.Enabled = true;
                         this.뼞뻯.Enabled = true;
-                        if (뼓뼧)
+                        if (bPureConnectConfigurationEnabled)
                         {
                             this.뼞뼶.Enabled = true;
                         }
@@ -568,16 +568,16 @@ namespace TalveVo
                         this.뼞뼫.Enabled = false;
                         this.뼞뻩.Enabled = false;
                     }
-                    if (뼳뼈.뻽뼚)
+                    if (broadviewApp.bIsConnectedToBroadView)
                     {
                         this.뻿뼸.Enabled = true;
                         this.뻿뽃.Enabled = true;
                         this.뻿뽞.Enabled = true;
                         this.뻿뼱.Enabled = true;
-                        this.뻿뻥.Enabled = true;
+                        this.broadViewStatusGridView.Enabled = true;
                         if (뼓뻦)
                         {
-                            this.뽄뼬.Enabled = true;
+                            this.broadViewSettingsGridView.Enabled = true;
                         }
                         this.뻿뼉.Enabled = true;
                         this.뻿뼚.Enabled = true;
@@ -588,56 +588,56 @@ namespace TalveVo
                         this.뻿뽃.Enabled = true;
                         this.뻿뽞.Enabled = false;
                         this.뻿뼱.Enabled = false;
-                        this.뻿뻥.Enabled = false;
-                        this.뽄뼬.Enabled = false;
+                        this.broadViewStatusGridView.Enabled = false;
+                        this.broadViewSettingsGridView.Enabled = false;
                         this.뻿뼉.Enabled = false;
                         this.뻿뼚.Enabled = false;
                     }
                     if (뼳뼘.뼥뼨)
                     {
-                        this.뻵뽘.Enabled = true;
+                        this.manualButton1.Enabled = true;
                         this.뻵뼸.Enabled = true;
                         this.뻵뼩.Enabled = true;
-                        this.뻵뼉.Enabled = true;
+                        this.manualButton2.Enabled = true;
                         this.뽄뼙.Enabled = true;
                         this.뽄뼜.Enabled = true;
-                        this.뻵뼪.Enabled = true;
-                        this.뻵뽔.Enabled = true;
+                        this.manualButton3.Enabled = true;
+                        this.manualButton4.Enabled = true;
                     }
                     else
                     {
-                        this.뻵뽘.Enabled = true;
+                        this.manualButton1.Enabled = true;
                         this.뻵뼸.Enabled = true;
                         this.뻵뼩.Enabled = false;
-                        this.뻵뼉.Enabled = false;
+                        this.manualButton2.Enabled = false;
                         this.뽄뼙.Enabled = false;
                         this.뽄뼜.Enabled = false;
-                        this.뻵뼪.Enabled = false;
-                        this.뻵뽔.Enabled = false;
+                        this.manualButton3.Enabled = false;
+                        this.manualButton4.Enabled = false;
                     }
-                    if (뼳뼩.뻾뼻)
+                    if (flowApp.isEnabled)
                     {
-                        this.뼜뽚.Enabled = true;
+                        this.flowButton1.Enabled = true;
                         this.뼜뼈.Enabled = true;
-                        this.뼜뼒.Enabled = true;
-                        this.뼜뻢.Enabled = true;
+                        this.AppBDeviceComboBox.Enabled = true;
+                        this.flowButton2.Enabled = true;
                         this.뼜뼘.Enabled = true;
                         this.뼜뼸.Enabled = true;
-                        this.뼜뽔.Enabled = true;
-                        this.뼜뼌.Enabled = true;
+                        this.flowButton3.Enabled = true;
+                        this.flowButton4.Enabled = true;
                     }
                     else
                     {
-                        this.뼜뽚.Enabled = true;
+                        this.flowButton1.Enabled = true;
                         this.뼜뼈.Enabled = true;
-                        this.뼜뼒.Enabled = false;
-                        this.뼜뻢.Enabled = false;
+                        this.AppBDeviceComboBox.Enabled = false;
+                        this.flowButton2.Enabled = false;
                         this.뼜뼘.Enabled = false;
                         this.뼜뼸.Enabled = false;
-                        this.뼜뽔.Enabled = false;
-                        this.뼜뼌.Enabled = false;
+                        this.flowButton3.Enabled = false;
+                        this.flowButton4.Enabled = false;
                     }
-                    if (뼳뼖.뻡뻴)
+                    if (ciscoFinesseApp.isFinesseEnabled)
                     {
                         this.뼋뻤.Enabled = true;
                         this.뻿뼽.Enabled = true;
@@ -653,9 +653,9 @@ namespace TalveVo
                         // enabled only if some device within the capped count reports type 17. The
                         // else branch leaves it unchanged.
                         bool f = false;
-                        for (int m = 0; m < 뼳뼳; m++)
+                        for (int m = 0; m < iNumberOfLorrenexDevices; m++)
                         {
-                            if (뼓뼫.aoDevInfo[m].byDeviceType == 17)
+                            if (blynclightController.aoDevInfo[m].byDeviceType == 17)
                             {
                                 f = true;
                             }
@@ -679,7 +679,7 @@ namespace TalveVo
                         this.뽄뼞.Enabled = false;
                         this.뻿뻾.Enabled = false;
                     }
-                    if (뼳뼸.뼙뻵)
+                    if (genesysApp.bGenesysLoggedIn)
                     {
                         this.뻵뽞.Enabled = true;
                         this.뻵뼱.Enabled = true;
@@ -708,7 +708,7 @@ namespace TalveVo
                         this.buttonConnectGenesys.Enabled = false;
                         this.뻿뼄.Enabled = false;
                     }
-                    if (뼳뼚.뻶뼻)
+                    if (genesysPremiumApp.isEnabled)
                     {
                         this.뼜뼊.Enabled = true;
                         this.뼜뼔.Enabled = true;
@@ -737,18 +737,18 @@ namespace TalveVo
                     // clear it.
                     뼳뻰 = true;
                     // Each slot gets its index, the value 뼾 returns for its type byte, the raw
-                    // type byte and the shared 뼓뼫 instance. Later checks on 뼓뼽 read these values.
-                    for (int p = 0; p < 뼳뼳; p++)
+                    // type byte and the shared blynclightController instance. Later checks on deviceType read these values.
+                    for (int p = 0; p < iNumberOfLorrenexDevices; p++)
                     {
-                        this.aoLorrenexDevices[p].뼓뻾 = p;
-                        this.aoLorrenexDevices[p].뼓뻧 = this.뼾(뼓뼫.aoDevInfo[p].byDeviceType);
-                        this.aoLorrenexDevices[p].뼓뼽 = 뼓뼫.aoDevInfo[p].byDeviceType;
-                        this.aoLorrenexDevices[p].뼓뼥 = 뼓뼫;
+                        this.aoLorrenexDevices[p].deviceIndex = p;
+                        this.aoLorrenexDevices[p].sDeviceModel = this.뼾(blynclightController.aoDevInfo[p].byDeviceType);
+                        this.aoLorrenexDevices[p].deviceType = blynclightController.aoDevInfo[p].byDeviceType;
+                        this.aoLorrenexDevices[p].controller = blynclightController;
                     }
-                    // This loop is bounded by 뼳뽃, not by the device count used just above.
-                    for (int s = 0; s < 뼳뽃; s++)
+                    // This loop is bounded by MAX_NUM_RADIO_BUTTONS, not by the device count used just above.
+                    for (int s = 0; s < MAX_NUM_RADIO_BUTTONS; s++)
                     {
-                        this.aoLorrenexDevices[s].뼓뻡 = this.뼞(s);
+                        this.aoLorrenexDevices[s].activeClients = this.뼞(s);
                     }
                     // Both run after the slots are filled and before saved choices are restored.
                     this.뽕();
@@ -757,12 +757,12 @@ namespace TalveVo
                     // and interface handling below still run.
                     try
                     {
-                        for (int i = 0; i < 뼳뼳; i++)
+                        for (int i = 0; i < iNumberOfLorrenexDevices; i++)
                         {
-                            // Only a device whose 뼓뻡 equals the stored value gets its saved
+                            // Only a device whose activeClients equals the stored value gets its saved
                             // selection restored. If several devices match, the last matching
                             // index wins, because each match overwrites SelectedIndex.
-                            if (this.aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                            if (this.aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                             {
                                 if (뼳뼜.뽐())
                                 {
@@ -773,12 +773,12 @@ namespace TalveVo
                                 }
                                 if (뼳뼜.뼓())
                                 {
-                                    this.뻵뽈.SelectedIndex = i;
+                                    this.AppADeviceComboBox.SelectedIndex = i;
                                     this.뻽뽂(this, null);
                                 }
                                 if (뼳뼜.뽗())
                                 {
-                                    this.뼋뼅.SelectedIndex = i;
+                                    this.AppCDeviceComboBox.SelectedIndex = i;
                                     this.뻽뼻(this, null);
                                 }
                                 if (뼳뼜.뼜())
@@ -818,7 +818,7 @@ namespace TalveVo
                                 }
                                 if (뼳뼜.뼳())
                                 {
-                                    this.뼜뼒.SelectedIndex = i;
+                                    this.AppBDeviceComboBox.SelectedIndex = i;
                                     this.뻽뼦(this, null);
                                 }
                                 if (뼳뼜.뼦())
@@ -859,22 +859,22 @@ namespace TalveVo
                                 if (뼳뼜.뽁())
                                 {
                                     this.뻿뽞.SelectedIndex = i;
-                                    this.뻽뼒(this, null);
+                                    this.broadsoftPBX(this, null);
                                 }
                                 if (뼳뼜.뻵())
                                 {
-                                    this.뻵뼹.SelectedIndex = i;
+                                    this.AppDDeviceComboBox.SelectedIndex = i;
                                     this.뻽뽗(this, null);
                                 }
                                 if (뼳뼜.뻿())
                                 {
-                                    this.뼋뽟.SelectedIndex = i;
+                                    this.AppEDeviceComboBox.SelectedIndex = i;
                                     this.뻽뽁(this, null);
                                 }
                                 if (뼳뼜.뻻())
                                 {
                                     this.뻵뼩.SelectedIndex = i;
-                                    this.뻽뼖(this, null);
+                                    this.cloudConnet(this, null);
                                 }
                                 if (뼳뼜.뼒())
                                 {
@@ -891,14 +891,14 @@ namespace TalveVo
                     // of the listed type bytes (4, 16, 24, 21, 7, 13, 22, 6, 14); the loop stops
                     // at the first hit. 뻰뼅 is enabled only in that case.
                     this.뻰뽗 = false;
-                    for (int y = 0; y < 뼳뼳; y++)
+                    for (int y = 0; y < iNumberOfLorrenexDevices; y++)
                     {
-                        if (((this.aoLorrenexDevices[y].뼓뼽 == 4) || (this.aoLorrenexDevices[y].뼓뼽 == 0x10)) || ((this.aoLorrenexDevices[y].뼓뼽 == 0x18) || (this.aoLorrenexDevices[y].뼓뼽 == 0x15)))
+                        if (((this.aoLorrenexDevices[y].deviceType == 4) || (this.aoLorrenexDevices[y].deviceType == 0x10)) || ((this.aoLorrenexDevices[y].deviceType == 0x18) || (this.aoLorrenexDevices[y].deviceType == 0x15)))
                         {
                             this.뻰뽗 = true;
                             break;
                         }
-                        if ((((this.aoLorrenexDevices[y].뼓뼽 == 7) || (this.aoLorrenexDevices[y].뼓뼽 == 13)) || ((this.aoLorrenexDevices[y].뼓뼽 == 0x16) || (this.aoLorrenexDevices[y].뼓뼽 == 6))) || (this.aoLorrenexDevices[y].뼓뼽 == 14))
+                        if ((((this.aoLorrenexDevices[y].deviceType == 7) || (this.aoLorrenexDevices[y].deviceType == 13)) || ((this.aoLorrenexDevices[y].deviceType == 0x16) || (this.aoLorrenexDevices[y].deviceType == 6))) || (this.aoLorrenexDevices[y].deviceType == 14))
                         {
                             this.뻰뽗 = true;
                             break;
@@ -914,14 +914,14 @@ namespace TalveVo
                     }
                     // 뻰뼡 follows the same pattern for type bytes 9, 5 and 8.
                     this.뻰뼡 = false;
-                    for (int t = 0; t < 뼳뼳; t++)
+                    for (int t = 0; t < iNumberOfLorrenexDevices; t++)
                     {
-                        if ((this.aoLorrenexDevices[t].뼓뼽 == 9) || (this.aoLorrenexDevices[t].뼓뼽 == 5))
+                        if ((this.aoLorrenexDevices[t].deviceType == 9) || (this.aoLorrenexDevices[t].deviceType == 5))
                         {
                             this.뻰뼡 = true;
                             break;
                         }
-                        if (this.aoLorrenexDevices[t].뼓뼽 == 8)
+                        if (this.aoLorrenexDevices[t].deviceType == 8)
                         {
                             this.뻰뼡 = true;
                             break;
@@ -954,17 +954,17 @@ namespace TalveVo
                     this.뽕();
                     if (this.뻿뼻.Items.Count == 0)
                     {
-                        this.뻿뽂.Enabled = false;
+                        this.sfbButton1.Enabled = false;
                     }
-                    if (this.뻵뽈.Items.Count == 0)
+                    if (this.AppADeviceComboBox.Items.Count == 0)
                     {
-                        this.뻵뻸.Enabled = false;
+                        this.sfhButton1.Enabled = false;
                     }
-                    if (this.뻵뼹.Items.Count == 0)
+                    if (this.AppDDeviceComboBox.Items.Count == 0)
                     {
-                        this.뻵뻬.Enabled = false;
+                        this.exchangeLabel.Enabled = false;
                     }
-                    if (this.뼋뽟.Items.Count == 0)
+                    if (this.AppEDeviceComboBox.Items.Count == 0)
                     {
                         this.뼋뼰.Enabled = false;
                     }
@@ -986,15 +986,15 @@ namespace TalveVo
                     }
                     if (this.뻿뻤.Items.Count == 0)
                     {
-                        this.뻿뼺.Enabled = false;
+                        this.zoomButton1.Enabled = false;
                     }
                     if (this.뼞뼡.Items.Count == 0)
                     {
-                        this.뼞뼩.Enabled = false;
+                        this.cxcloudButton1.Enabled = false;
                     }
                     if (this.뼋뻡.Items.Count == 0)
                     {
-                        this.뼜뽝.Enabled = false;
+                        this.phubButton1.Enabled = false;
                     }
                     if (this.뻿뻧.Items.Count == 0)
                     {
@@ -1002,7 +1002,7 @@ namespace TalveVo
                     }
                     if (this.뻵뼠.Items.Count == 0)
                     {
-                        this.뻵뽖.Enabled = false;
+                        this.ringCentralButton1.Enabled = false;
                     }
                     if (this.뻵뼛.Items.Count == 0)
                     {
@@ -1026,7 +1026,7 @@ namespace TalveVo
                     }
                     if (this.뻵뼩.Items.Count == 0)
                     {
-                        this.뻵뽘.Enabled = false;
+                        this.manualButton1.Enabled = false;
                     }
                     if (this.뻵뼏.Items.Count == 0)
                     {
@@ -1036,13 +1036,13 @@ namespace TalveVo
                     {
                         this.뼜뼊.Enabled = false;
                     }
-                    if (this.뼜뼒.Items.Count == 0)
+                    if (this.AppBDeviceComboBox.Items.Count == 0)
                     {
-                        this.뼜뽚.Enabled = false;
+                        this.flowButton1.Enabled = false;
                     }
-                    if (this.뼋뼅.Items.Count == 0)
+                    if (this.AppCDeviceComboBox.Items.Count == 0)
                     {
-                        this.뼋뽌.Enabled = false;
+                        this.ivesButton1.Enabled = false;
                     }
                     // 뻿뼩 stays enabled when zero devices are found. Only the exception path turns
                     // it off.
@@ -1068,27 +1068,27 @@ namespace TalveVo
                 // and 뻿뼩 is disabled too.
                 this.뼳뻰 = false;
                 this.뽕();
-                this.뻿뽂.Enabled = false;
-                this.뻵뻸.Enabled = false;
-                this.뼜뽚.Enabled = false;
-                this.뼋뽌.Enabled = false;
-                this.뻵뻬.Enabled = false;
+                this.sfbButton1.Enabled = false;
+                this.sfhButton1.Enabled = false;
+                this.flowButton1.Enabled = false;
+                this.ivesButton1.Enabled = false;
+                this.exchangeLabel.Enabled = false;
                 this.뼋뼰.Enabled = false;
                 this.뻿뽐.Enabled = false;
                 this.뼋뼯.Enabled = false;
                 this.뽄뼇.Enabled = false;
                 this.뽄뼸.Enabled = false;
-                this.뻿뼺.Enabled = false;
-                this.뼞뼩.Enabled = false;
-                this.뼜뽝.Enabled = false;
+                this.zoomButton1.Enabled = false;
+                this.cxcloudButton1.Enabled = false;
+                this.phubButton1.Enabled = false;
                 this.뼋뻤.Enabled = false;
-                this.뻵뽖.Enabled = false;
+                this.ringCentralButton1.Enabled = false;
                 this.뻵뼐.Enabled = false;
                 this.뼞뼵.Enabled = false;
                 this.뼞뼋.Enabled = false;
                 this.뼞뽍.Enabled = false;
                 this.뻿뼸.Enabled = false;
-                this.뻵뽘.Enabled = false;
+                this.manualButton1.Enabled = false;
                 this.뻵뽞.Enabled = false;
                 this.뼜뼊.Enabled = false;
                 this.뻿뼩.Enabled = false;

@@ -29,7 +29,7 @@ namespace TalveVo
     {        
         /// <summary>
         /// Runs on a worker thread, so every form update goes through BeginInvoke. It reads the
-        /// device at 뼳뽎, and that index must stay unchanged until the method returns.
+        /// device at identifyAppEDeviceIndex, and that index must stay unchanged until the method returns.
         /// </summary>
         private void 뽞()
         {
@@ -38,26 +38,26 @@ namespace TalveVo
                 BeginInvoke(new Action(뻽뼱));
                 // A mode of 1 or 2 gives four quick on/off pulses. Any other mode gives one steady
                 // flash. Both take about the same time: 4 × (330 + 330) = 2640 ms against 2600 ms.
-                if (aoLorrenexDevices[뼳뽎].뼓뼽 == 1 || aoLorrenexDevices[뼳뽎].뼓뼽 == 2)
+                if (aoLorrenexDevices[identifyAppEDeviceIndex].deviceType == 1 || aoLorrenexDevices[identifyAppEDeviceIndex].deviceType == 2)
                 {// Voice Alert // Pulsing
-                    aoLorrenexDevices[뼳뽎].뼓뼍 = true;
-                    aoLorrenexDevices[뼳뽎].뻽();// turn device OFF
-                    aoLorrenexDevices[뼳뽎].뼓뽐 = a.eg.뼆뼋();
+                    aoLorrenexDevices[identifyAppEDeviceIndex].뼓뼍 = true;
+                    aoLorrenexDevices[identifyAppEDeviceIndex].뻽();// turn device OFF
+                    aoLorrenexDevices[identifyAppEDeviceIndex].뼓뽐 = a.eg.뼆뼋();
 
                     for (int i = 0; i < 4; ++i)
                     {
-                        aoLorrenexDevices[뼳뽎].뼬();// turn device ON
+                        aoLorrenexDevices[identifyAppEDeviceIndex].뼬();// turn device ON
                         System.Threading.Thread.Sleep(330);
-                        aoLorrenexDevices[뼳뽎].뼭();// turn device OFF
+                        aoLorrenexDevices[identifyAppEDeviceIndex].뼭();// turn device OFF
                         System.Threading.Thread.Sleep(330);
                     }// END FOR: (int i = 0; i < 4; ++i)
-                }// END IF: (aoLorrenexDevices[뼳뽎].뼓뼽 == 1 || aoLorrenexDevices[뼳뽎].뼓뼽 == 2)
+                }// END IF: (aoLorrenexDevices[identifyAppEDeviceIndex].deviceType == 1 || aoLorrenexDevices[identifyAppEDeviceIndex].deviceType == 2)
                 else
                 {// Non-Voice Alert
-                    aoLorrenexDevices[뼳뽎].뼓뽐 = a.eg.뼆뼋();
-                    aoLorrenexDevices[뼳뽎].뼬();// turn device ON
-                    aoLorrenexDevices[뼳뽎].뼾((byte)3);
-                    aoLorrenexDevices[뼳뽎].뼍();
+                    aoLorrenexDevices[identifyAppEDeviceIndex].뼓뽐 = a.eg.뼆뼋();
+                    aoLorrenexDevices[identifyAppEDeviceIndex].뼬();// turn device ON
+                    aoLorrenexDevices[identifyAppEDeviceIndex].뼾((byte)3);
+                    aoLorrenexDevices[identifyAppEDeviceIndex].뼍();
                     System.Threading.Thread.Sleep(2600);
                 }
             }
@@ -69,31 +69,31 @@ namespace TalveVo
             BeginInvoke(new Action(뻽뽙));
             // Clears the flag that was set before the flash began. It is then pushed to the device
             // with 뻶(), the same order used when the flag was set.
-            aoLorrenexDevices[뼳뽎].뼓뽂 = false;
-            aoLorrenexDevices[뼳뽎].뻶();
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽁.뼽();
-            뼳뽗.뽐();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            aoLorrenexDevices[identifyAppEDeviceIndex].bIdentifying = false;
+            aoLorrenexDevices[identifyAppEDeviceIndex].뻶();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            broadsoftApp.뼽();
+            exchangeApp.뽐();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }// END뽞()
 
         private void 뽌(object sender, System.EventArgs e)
@@ -101,10 +101,10 @@ namespace TalveVo
 
             try
             {
-                // An entry at or past the connected-device count (뼳뼳) that matches this special
+                // An entry at or past the connected-device count (iNumberOfLorrenexDevices) that matches this special
                 // item is not a real light. The app's controls are hidden or disabled, and the
                 // method returns before the index is stored.
-                if (뻿뼞.SelectedIndex >= 뼳뼳 && 뻿뼞.SelectedItem.ToString() == a.eg.뼭())
+                if (뻿뼞.SelectedIndex >= iNumberOfLorrenexDevices && 뻿뼞.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뻿뼭.Visible = false;
                     뻿뽄.Visible = false;
@@ -119,7 +119,7 @@ namespace TalveVo
 
                 // The raw SelectedIndex is stored even when it is -1. The range check below keeps
                 // -1 and out-of-range values from being used to index the device array.
-                뼳뻻.뼙뻱 = 뻿뼞.SelectedIndex;
+                ciscoJabberCommApp.뼙뻱 = 뻿뼞.SelectedIndex;
 
                 // 뻰뼦 keeps the last real selection. A cleared combo box (-1) leaves it unchanged.
                 if (뻿뼞.SelectedIndex >= 0)
@@ -127,34 +127,34 @@ namespace TalveVo
                     뻰뼦 = 뻿뼞.SelectedIndex;
                 }
 
-                // The upper bound is 뼳뽃, not the connected count. That lets a light that is listed
+                // The upper bound is MAX_NUM_RADIO_BUTTONS, not the connected count. That lets a light that is listed
                 // but not connected still be checked against its stored app list.
-                if (뼳뻻.뼙뻱 >= 0 && 뼳뻻.뼙뻱 < 뼳뽃)
+                if (ciscoJabberCommApp.뼙뻱 >= 0 && ciscoJabberCommApp.뼙뻱 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    // A device's 뼓뻡 string lists the apps applied to it. An empty string means no
+                    // A device's activeClients string lists the apps applied to it. An empty string means no
                     // app, so this app's functions are disabled.
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뻻.뼙뻱].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[ciscoJabberCommApp.뼙뻱].activeClients))
                     {
                         // The match is a substring test, so this app's token only needs to appear
                         // somewhere in the list.
-                        if (!aoLorrenexDevices[뼳뻻.뼙뻱].뼓뻡.Contains(a.eg.뻽뼅()))
+                        if (!aoLorrenexDevices[ciscoJabberCommApp.뼙뻱].activeClients.Contains(a.eg.뻽뼅()))
                         {
-                            뼳뻻.DisableDeviceFunctionsForActivities();
+                            ciscoJabberCommApp.DisableDeviceFunctionsForActivities();
                         }
                         else
                         {
-                            뼳뻻.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                            ciscoJabberCommApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         }
                     }
                     else
                     {
-                        뼳뻻.DisableDeviceFunctionsForActivities();
+                        ciscoJabberCommApp.DisableDeviceFunctionsForActivities();
                     }
                 }
 
                 // Runs on every path that did not return early, so the settings always reflect the
                 // new selection state.
-                뼳뻻.뽓();
+                ciscoJabberCommApp.뽓();
                 뽃();
             }
             catch
@@ -172,7 +172,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뻿뼞.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼅()))
+                    if (aoLorrenexDevices[뻿뼞.SelectedIndex].activeClients.Contains(a.eg.뻽뼅()))
                     {
                         뻿뽄.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
@@ -188,49 +188,49 @@ namespace TalveVo
         }// END 뽃()
 
         /// <summary>
-        /// Applies this app to every connected light (indices 0 to 뼳뼳-1). Does nothing when no
+        /// Applies this app to every connected light (indices 0 to iNumberOfLorrenexDevices-1). Does nothing when no
         /// light is connected; 뼱() covers that case.
         /// </summary>
         internal void 뼏()
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                 {
                     return;
                 }
 
-                for (int i = 0; i < 뼳뼳; ++i)
+                for (int i = 0; i < iNumberOfLorrenexDevices; ++i)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                     {
                         // An entry equal to 뻰뼯() is replaced by this app's token, not appended to.
-                        if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼅();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼅();
                         }
-                        else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼅()))
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()))
                         {
                             // Appends a separator-prefixed token, so the list grows as "other"
                             // plus this app's suffix.
-                            aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뼎();
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼎();
                         }
                     }
                     else
                     {
-                        aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼅();
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뼅();
                     }
                 }
 
-                뼳뻻.EnableDeviceFunctionsForActivities();
-                뼳뻻.뽓();
+                ciscoJabberCommApp.EnableDeviceFunctionsForActivities();
+                ciscoJabberCommApp.뽓();
                 뼃();
                 // The extra step runs only while 뼓뼲 is set. The final 뻡() then runs in every case.
                 if (뼓뼲)
                 {
-                    뼳뻻.뻶();
+                    ciscoJabberCommApp.뻶();
                 }// END IF: (뼓뼲 == true)
-                뼳뻻.뻡();
+                ciscoJabberCommApp.뻡();
             }
             catch
             {
@@ -238,38 +238,38 @@ namespace TalveVo
         }// END 뼏()
 
         /// <summary>
-        /// Only acts when no light is connected. It then tags every slot up to 뼳뽃, so the settings
+        /// Only acts when no light is connected. It then tags every slot up to MAX_NUM_RADIO_BUTTONS, so the settings
         /// are ready when a light appears.
         /// </summary>
         internal void 뼱()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; ++i)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; ++i)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼅()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼅()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뼎();
+                                aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼎();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼅();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼅();
                         }
                     }
 
-                    뼳뻻.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뻻.뽓();
+                    ciscoJabberCommApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    ciscoJabberCommApp.뽓();
                     뼃();
                     if (뼓뼲)
                     {
-                        뼳뻻.뻶();
+                        ciscoJabberCommApp.뻶();
                     }// END IF: (뼓뼲 == true)
-                }// END IF: (뼳뼳 == 0)
+                }// END IF: (iNumberOfLorrenexDevices == 0)
             }
             catch (System.Exception)
             {
@@ -281,7 +281,7 @@ namespace TalveVo
         /// </summary>
         private void 뼂(object sender, System.EventArgs e)
         {
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
             {
                 return;
             }
@@ -304,7 +304,7 @@ namespace TalveVo
 
             // The flag is set and applied on the calling thread before the worker starts. The
             // worker clears it and applies it again when the flash ends.
-            aoLorrenexDevices[뼳뻬].뼓뽂 = true;
+            aoLorrenexDevices[뼳뻬].bIdentifying = true;
             aoLorrenexDevices[뼳뻬].뻶();
 
             // The flash sleeps for about 2.6 s, so it runs on its own thread to keep the form
@@ -324,7 +324,7 @@ namespace TalveVo
                 BeginInvoke(new Action(뻽뽍));
                 // A mode of 1 or 2 switches the light off first, then gives four 330 ms on and 330
                 // ms off pulses, about 2.64 s in total.
-                if (aoLorrenexDevices[뼳뻬].뼓뼽 == 1 || aoLorrenexDevices[뼳뻬].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뻬].deviceType == 1 || aoLorrenexDevices[뼳뻬].deviceType == 2)
                 {// Voice Alert // Pulsing
                     aoLorrenexDevices[뼳뻬].뼓뼍 = true;
                     aoLorrenexDevices[뼳뻬].뻽();// turn device OFF
@@ -339,7 +339,7 @@ namespace TalveVo
                         aoLorrenexDevices[뼳뻬].뼭();// turn device OFF 
                         System.Threading.Thread.Sleep(330);
                     }// END FOR: (int i = 0; i < 4; ++i)
-                }// END IF: (aoLorrenexDevices[뼳뻬].뼓뼽 == 1 || aoLorrenexDevices[뼳뻬].뼓뼽 == 2)
+                }// END IF: (aoLorrenexDevices[뼳뻬].deviceType == 1 || aoLorrenexDevices[뼳뻬].deviceType == 2)
                 else
                 {// Non-Voice Alert
                     aoLorrenexDevices[뼳뻬].뼓뽐 = a.eg.뼆뼋();
@@ -357,44 +357,44 @@ namespace TalveVo
             // test flag and reapplies every app's settings, so each light goes back to its normal
             // state.
             BeginInvoke(new Action(뻽뼶));
-            aoLorrenexDevices[뼳뻬].뼓뽂 = false;
+            aoLorrenexDevices[뼳뻬].bIdentifying = false;
             aoLorrenexDevices[뼳뻬].뻶();
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }// END 뽙()
 
 
         /// <summary>
         /// Selector for the second app. Same rules as 뽌(), but it checks the 뻽뻷() token and stores
-        /// the index in 뼳뻢.
+        /// the index in teamsApp.
         /// </summary>
         private void 뼇(object sender, System.EventArgs e)
         {
 
             try
             {
-                if (뽄뻾.SelectedIndex >= 뼳뼳 && 뽄뻾.SelectedItem.ToString() == a.eg.뼭())
+                if (뽄뻾.SelectedIndex >= iNumberOfLorrenexDevices && 뽄뻾.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뽄뼍.Visible = false;
                     뽄뻶.Visible = false;
@@ -408,33 +408,33 @@ namespace TalveVo
                 뼋뼎.Enabled = true;
 
                 // Stored before the range check, so -1 can be stored here too.
-                뼳뻢.뼀뼺 = 뽄뻾.SelectedIndex;
+                teamsApp.뼀뼺 = 뽄뻾.SelectedIndex;
 
                 if (뽄뻾.SelectedIndex >= 0)
                 {
                     뻰뼦 = 뽄뻾.SelectedIndex;
                 }
 
-                if (뼳뻢.뼀뼺 >= 0 && 뼳뻢.뼀뼺 < 뼳뽃)
+                if (teamsApp.뼀뼺 >= 0 && teamsApp.뼀뼺 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뻢.뼀뼺].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[teamsApp.뼀뼺].activeClients))
                     {
-                        if (!aoLorrenexDevices[뼳뻢.뼀뼺].뼓뻡.Contains(a.eg.뻽뻷()))
+                        if (!aoLorrenexDevices[teamsApp.뼀뼺].activeClients.Contains(a.eg.뻽뻷()))
                         {
-                            뼳뻢.DisableDeviceFunctionsForActivities();
+                            teamsApp.DisableDeviceFunctionsForActivities();
                         }
                         else
                         {
-                            뼳뻢.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                            teamsApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         }
                     }
                     else
                     {
-                        뼳뻢.DisableDeviceFunctionsForActivities();
+                        teamsApp.DisableDeviceFunctionsForActivities();
                     }
                 }
 
-                뼳뻢.뽓();
+                teamsApp.뽓();
                 뽍();
             }
             catch
@@ -448,7 +448,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뽄뻾.SelectedIndex].뼓뻡.Contains(a.eg.뻽뻷()))
+                    if (aoLorrenexDevices[뽄뻾.SelectedIndex].activeClients.Contains(a.eg.뻽뻷()))
                     {
                         뽄뻶.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
@@ -464,44 +464,44 @@ namespace TalveVo
         }// END 뽍()
 
         /// <summary>
-        /// Same tagging rules as 뼏(), using this app's token and the 뻿뼾() suffix. The extra step
-        /// depends on 뼓뼹.
+        /// Same tagging rules as 뼏(), using this app's token and the ringCentralButton3() suffix. The extra step
+        /// depends on bTeamsConfigurationEnabled.
         /// </summary>
         internal void 뼶()
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                 {
                     return;
                 }
 
-                for (int i = 0; i < 뼳뼳; ++i)
+                for (int i = 0; i < iNumberOfLorrenexDevices; ++i)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                     {
-                        if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻷();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뻷();
                         }
-                        else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻷()))
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻿뼾();
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뼾();
                         }
                     }
                     else
                     {
-                        aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻷();
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뻷();
                     }
                 }
-                뼳뻢.EnableDeviceFunctionsForActivities();
-                뼳뻢.뽓();
+                teamsApp.EnableDeviceFunctionsForActivities();
+                teamsApp.뽓();
                 뼃();
-                if (뼓뼹)
+                if (bTeamsConfigurationEnabled)
                 {
-                    뼳뻢.뻶();
-                }// END IF: (뼓뼹 == true)
-                뼳뻢.뻡();
+                    teamsApp.뻶();
+                }// END IF: (bTeamsConfigurationEnabled == true)
+                teamsApp.뻡();
             }
             catch
             {
@@ -509,37 +509,37 @@ namespace TalveVo
         }// END 뼶()
 
         /// <summary>
-        /// Acts only when 뼳뼳 is 0, like 뼱(), and covers every slot up to 뼳뽃.
+        /// Acts only when iNumberOfLorrenexDevices is 0, like 뼱(), and covers every slot up to MAX_NUM_RADIO_BUTTONS.
         /// </summary>
         internal void 뻲()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; ++i)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; ++i)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻷()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻷()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻿뼾();
+                                aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뼾();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻷();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뻷();
                         }
                     }
 
-                    뼳뻢.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뻢.뽓();
+                    teamsApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    teamsApp.뽓();
                     뼃();
-                    if (뼓뼹)
+                    if (bTeamsConfigurationEnabled)
                     {
-                        뼳뻢.뻶();
-                    }// END IF: (뼓뼹 == true)
-                }// END IF: (뼳뼳 == 0)
+                        teamsApp.뻶();
+                    }// END IF: (bTeamsConfigurationEnabled == true)
+                }// END IF: (iNumberOfLorrenexDevices == 0)
             }
             catch (System.Exception)
             {
@@ -548,7 +548,7 @@ namespace TalveVo
 
         private void 뼔(object sender, System.EventArgs e)
         {
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
             {
                 return;
             }
@@ -569,7 +569,7 @@ namespace TalveVo
             뼳뻴 = deviceIndex;
 
 
-            aoLorrenexDevices[뼳뻴].뼓뽂 = true;
+            aoLorrenexDevices[뼳뻴].bIdentifying = true;
             aoLorrenexDevices[뼳뻴].뻶();
 
             뼳뻲 = new System.Threading.Thread(new System.Threading.ThreadStart(뽠));
@@ -586,7 +586,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke(new Action(뻽뻲));
-                if (aoLorrenexDevices[뼳뻴].뼓뼽 == 1 || aoLorrenexDevices[뼳뻴].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뻴].deviceType == 1 || aoLorrenexDevices[뼳뻴].deviceType == 2)
                 {// Voice Alert // Pulsing
                     aoLorrenexDevices[뼳뻴].뼓뼍 = true;
                     aoLorrenexDevices[뼳뻴].뻽();// turn device OFF
@@ -599,7 +599,7 @@ namespace TalveVo
                         aoLorrenexDevices[뼳뻴].뼭();// turn device OFF 
                         System.Threading.Thread.Sleep(330);
                     }// END FOR: (int i = 0; i < 4; ++i)
-                }// END IF: (aoLorrenexDevices[뼳뻴].뼓뼽 == 1 || aoLorrenexDevices[뼳뻴].뼓뼽 == 2)
+                }// END IF: (aoLorrenexDevices[뼳뻴].deviceType == 1 || aoLorrenexDevices[뼳뻴].deviceType == 2)
                 else
                 {// Non-Voice Alert
                     aoLorrenexDevices[뼳뻴].뼓뽐 = a.eg.뼆뼋();
@@ -616,84 +616,84 @@ namespace TalveVo
             // Outside the try block, so the flag is reset and all apps are refreshed even after a
             // failed flash.
             BeginInvoke(new Action(뻽뽠));
-            aoLorrenexDevices[뼳뻴].뼓뽂 = false;
+            aoLorrenexDevices[뼳뻴].bIdentifying = false;
             aoLorrenexDevices[뼳뻴].뻶();
 
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }// END 뽠()
 
 
         /// <summary>
         /// Selector for the third app. It checks the 뻽뼯() token and, unlike the others, finishes
-        /// with 뻶() on 뼳뽞.
+        /// with 뻶() on slackApp.
         /// </summary>
         private void 뻮(object sender, System.EventArgs e)
         {
 
             try
             {
-                if (뽄뻮.SelectedIndex >= 뼳뼳 && 뽄뻮.SelectedItem.ToString() == a.eg.뼭())
+                if (뽄뻮.SelectedIndex >= iNumberOfLorrenexDevices && 뽄뻮.SelectedItem.ToString() == a.eg.뼭())
                 {
-                    뽄뻱.Visible = false;
-                    뽄뼔.Visible = false;
+                    slackButton1.Visible = false;
+                    slackAppliedCaption.Visible = false;
                     뽄뼑.Enabled = false;
                     뽄뽖.Enabled = false;
                     return;
                 }
 
-                뽄뻱.Visible = true;
-                뽄뼔.Visible = true;
+                slackButton1.Visible = true;
+                slackAppliedCaption.Visible = true;
                 뽄뼑.Enabled = true;
 
-                뼳뽞.뽒뼗 = 뽄뻮.SelectedIndex;
+                slackApp.뽒뼗 = 뽄뻮.SelectedIndex;
 
                 if (뽄뻮.SelectedIndex >= 0)
                 {
                     뻰뼦 = 뽄뻮.SelectedIndex;
                 }
 
-                if (뼳뽞.뽒뼗 >= 0 && 뼳뽞.뽒뼗 < 뼳뽃)
+                if (slackApp.뽒뼗 >= 0 && slackApp.뽒뼗 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뽞.뽒뼗].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[slackApp.뽒뼗].activeClients))
                     {
-                        if (!aoLorrenexDevices[뼳뽞.뽒뼗].뼓뻡.Contains(a.eg.뻽뼯()))
+                        if (!aoLorrenexDevices[slackApp.뽒뼗].activeClients.Contains(a.eg.뻽뼯()))
                         {
-                            뼳뽞.DisableDeviceFunctionsForActivities();
+                            slackApp.DisableDeviceFunctionsForActivities();
                         }
                         else
                         {
-                            뼳뽞.EnableDeviceFunctionsForActivitiesForAppliedDevice() ;
+                            slackApp.EnableDeviceFunctionsForActivitiesForAppliedDevice() ;
                         }
                     }
                     else
                     {
-                        뼳뽞.DisableDeviceFunctionsForActivities();
+                        slackApp.DisableDeviceFunctionsForActivities();
                     }
                 }
 
-                뼳뽞.뻶();
+                slackApp.뻶();
                 뻯();
             }
             catch
@@ -707,13 +707,13 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뽄뻮.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼯()))
+                    if (aoLorrenexDevices[뽄뻮.SelectedIndex].activeClients.Contains(a.eg.뻽뼯()))
                     {
-                        뽄뼔.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                        slackAppliedCaption.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
                     else
                     {
-                        뽄뼔.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                        slackAppliedCaption.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
                     }
                 }
                 catch
@@ -723,45 +723,45 @@ namespace TalveVo
         }// END 뻯()
 
         /// <summary>
-        /// Tagging rules as in 뼏(), with the 뻿뻽() suffix. 뼓뽑 controls the 뻵() step, and 뻾() always
+        /// Tagging rules as in 뼏(), with the ringCentralSettingText() suffix. 뼓뽑 controls the 뻵() step, and 뻾() always
         /// runs last.
         /// </summary>
         internal void 뻺()
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                 {
                     return;
                 }
 
-                for (int i = 0; i < 뼳뼳; ++i)
+                for (int i = 0; i < iNumberOfLorrenexDevices; ++i)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                     {
-                        if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼯();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                         }
-                        else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼯()))
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼯()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻿뻽();
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뻽();
                         }
                     }
                     else
                     {
-                        aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼯();
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                     }
                 }
 
-                뼳뽞.EnableDeviceFunctionsForActivities();
-                뼳뽞.뻶();
+                slackApp.EnableDeviceFunctionsForActivities();
+                slackApp.뻶();
                 뼃();
                 if (뼓뽑)
                 {
-                    뼳뽞.뻵();
+                    slackApp.뻵();
                 }// END IF: (뼓뽑 == true)
-                뼳뽞.뻾();
+                slackApp.뻾();
             }
             catch
             {
@@ -769,38 +769,38 @@ namespace TalveVo
         }// END 뻺()
 
         /// <summary>
-        /// Acts only when no light is connected. It then tags all slots up to 뼳뽃 with this app's
+        /// Acts only when no light is connected. It then tags all slots up to MAX_NUM_RADIO_BUTTONS with this app's
         /// token.
         /// </summary>
         internal void 뼫()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; ++i)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; ++i)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼯()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼯()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻿뻽();
+                                aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뻽();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼯();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼯();
                         }
                     }
 
-                    뼳뽞.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뽞.뻶();
+                    slackApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    slackApp.뻶();
                     뼃();
                     if (뼓뽑)
                     {
-                        뼳뽞.뻵();
+                        slackApp.뻵();
                     }// END IF: (뼓뽑 == true)
-                }// END IF: (뼳뼳 == 0)
+                }// END IF: (iNumberOfLorrenexDevices == 0)
             }
             catch (System.Exception)
             {
@@ -809,7 +809,7 @@ namespace TalveVo
 
         private void 뼢(object sender, System.EventArgs e)
         {
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
             {
                 return;
             }
@@ -828,7 +828,7 @@ namespace TalveVo
         {
             뼳뼰 = deviceIndex;
 
-            aoLorrenexDevices[뼳뼰].뼓뽂 = true;
+            aoLorrenexDevices[뼳뼰].bIdentifying = true;
             aoLorrenexDevices[뼳뼰].뻶();
 
             뼳뻺 = new System.Threading.Thread(new System.Threading.ThreadStart(뻳));
@@ -844,7 +844,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke(new Action(뻽뻯));
-                if (aoLorrenexDevices[뼳뼰].뼓뼽 == 1 || aoLorrenexDevices[뼳뼰].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뼰].deviceType == 1 || aoLorrenexDevices[뼳뼰].deviceType == 2)
                 {// Voice Alert // Pulsing
                     aoLorrenexDevices[뼳뼰].뼓뼍 = true;
                     aoLorrenexDevices[뼳뼰].뻽();// turn device OFF
@@ -857,7 +857,7 @@ namespace TalveVo
                         aoLorrenexDevices[뼳뼰].뼭();// turn device OFF 
                         System.Threading.Thread.Sleep(330);
                     }// END FOR: (int i = 0; i < 4; ++i)
-                }// END IF: (aoLorrenexDevices[뼳뼰].뼓뼽 == 1 || aoLorrenexDevices[뼳뼰].뼓뼽 == 2)
+                }// END IF: (aoLorrenexDevices[뼳뼰].deviceType == 1 || aoLorrenexDevices[뼳뼰].deviceType == 2)
                 else
                 {// Non-Voice Alert
                     aoLorrenexDevices[뼳뼰].뼓뽐 = a.eg.뼆뼋();
@@ -873,31 +873,31 @@ namespace TalveVo
 
             // Always reached, whether or not the flash threw, so the test flag is always cleared.
             BeginInvoke(new Action(뻽뻺));
-            aoLorrenexDevices[뼳뼰].뼓뽂 = false;
+            aoLorrenexDevices[뼳뼰].bIdentifying = false;
             aoLorrenexDevices[뼳뼰].뻶();
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }// END 뻳()
 
 
@@ -909,7 +909,7 @@ namespace TalveVo
 
             try
             {
-                if (뽄뽃.SelectedIndex >= 뼳뼳 && 뽄뽃.SelectedItem.ToString() == a.eg.뼭())
+                if (뽄뽃.SelectedIndex >= iNumberOfLorrenexDevices && 뽄뽃.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뽄뽍.Visible = false;
                     뽄뽞.Visible = false;
@@ -929,11 +929,11 @@ namespace TalveVo
                     뻰뼦 = 뽄뽃.SelectedIndex;
                 }
 
-                if (뼳뼡.뽕뼸 >= 0 && 뼳뼡.뽕뼸 < 뼳뽃)
+                if (뼳뼡.뽕뼸 >= 0 && 뼳뼡.뽕뼸 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뼡.뽕뼸].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뼡.뽕뼸].activeClients))
                     {
-                        if (!aoLorrenexDevices[뼳뼡.뽕뼸].뼓뻡.Contains(a.eg.뻽뽝()))
+                        if (!aoLorrenexDevices[뼳뼡.뽕뼸].activeClients.Contains(a.eg.뻽뽝()))
                         {
                             뼳뼡.DisableDeviceFunctionsForActivities();
                         }
@@ -962,7 +962,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뽄뽃.SelectedIndex].뼓뻡.Contains(a.eg.뻽뽝()))
+                    if (aoLorrenexDevices[뽄뽃.SelectedIndex].activeClients.Contains(a.eg.뻽뽝()))
                     {
                         뽄뽞.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
@@ -978,34 +978,34 @@ namespace TalveVo
         }// END 뽜()
 
         /// <summary>
-        /// Same tagging rules, with the 뻿뼆() suffix. 뼓뻪 controls the 뻰() step, and 뻶() always runs
+        /// Same tagging rules, with the ringCentralSettingTitle() suffix. 뼓뻪 controls the 뻰() step, and 뻶() always runs
         /// afterwards.
         /// </summary>
         internal void 뻩()
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                 {
                     return;
                 }
 
-                for (int i = 0; i < 뼳뼳; ++i)
+                for (int i = 0; i < iNumberOfLorrenexDevices; ++i)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                     {
-                        if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽝();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽝();
                         }
-                        else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽝()))
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻿뼆();
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뼆();
                         }
                     }
                     else
                     {
-                        aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽝();
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뽝();
                     }
                 }
                 뼳뼡.EnableDeviceFunctionsForActivities(); 
@@ -1023,26 +1023,26 @@ namespace TalveVo
         }// END 뻩()
 
         /// <summary>
-        /// Acts only when 뼳뼳 is 0 and covers every slot up to 뼳뽃.
+        /// Acts only when iNumberOfLorrenexDevices is 0 and covers every slot up to MAX_NUM_RADIO_BUTTONS.
         /// </summary>
         internal void 뼺()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; ++i)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; ++i)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽝()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻿뼆();
+                                aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뼆();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽝();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽝();
                         }
                     }
 
@@ -1053,7 +1053,7 @@ namespace TalveVo
                     {
                         뼳뼡.뻰();
                     }// END IF: (뼓뻪 == true)
-                }// END IF: (뼳뼳 == 0)
+                }// END IF: (iNumberOfLorrenexDevices == 0)
             }
             catch (System.Exception)
             {
@@ -1062,7 +1062,7 @@ namespace TalveVo
 
         private void 뽇(object sender, System.EventArgs e)
         {
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
             {
                 return;
             }
@@ -1081,7 +1081,7 @@ namespace TalveVo
         {
             뼳뼧 = deviceIndex;
 
-            aoLorrenexDevices[뼳뼧].뼓뽂 = true;
+            aoLorrenexDevices[뼳뼧].bIdentifying = true;
             aoLorrenexDevices[뼳뼧].뻶();
 
             뼳뼫 = new System.Threading.Thread(new System.Threading.ThreadStart(뼐));
@@ -1097,7 +1097,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke(new Action(뻽뼫));
-                if (aoLorrenexDevices[뼳뼧].뼓뼽 == 1 || aoLorrenexDevices[뼳뼧].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뼧].deviceType == 1 || aoLorrenexDevices[뼳뼧].deviceType == 2)
                 {// Voice Alert // Pulsing
                     aoLorrenexDevices[뼳뼧].뼓뼍 = true;
                     aoLorrenexDevices[뼳뼧].뻽();// turn device OFF
@@ -1110,7 +1110,7 @@ namespace TalveVo
                         aoLorrenexDevices[뼳뼧].뼭();// turn device OFF 
                         System.Threading.Thread.Sleep(330);
                     }// END FOR: (int i = 0; i < 4; ++i)
-                }// END IF: (aoLorrenexDevices[뼳뼧].뼓뼽 == 1 || aoLorrenexDevices[뼳뼧].뼓뼽 == 2)
+                }// END IF: (aoLorrenexDevices[뼳뼧].deviceType == 1 || aoLorrenexDevices[뼳뼧].deviceType == 2)
                 else
                 {// Non-Voice Alert
                     aoLorrenexDevices[뼳뼧].뼓뽐 = a.eg.뼆뼋();
@@ -1125,82 +1125,82 @@ namespace TalveVo
             }
 
             BeginInvoke(new Action(뻽뻳));
-            aoLorrenexDevices[뼳뼧].뼓뽂 = false;
+            aoLorrenexDevices[뼳뼧].bIdentifying = false;
             aoLorrenexDevices[뼳뼧].뻶();
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }// END 뼐()
 
 
         /// <summary>
-        /// Selector for the fifth app. It checks the 뻽뽖() token and stores the index in 뼳뼨.
+        /// Selector for the fifth app. It checks the 뻽뽖() token and stores the index in zoomApp.
         /// </summary>
         private void 뼴(object sender, System.EventArgs e)
         {
 
             try
             {
-                if (뻿뻤.SelectedIndex >= 뼳뼳 && 뻿뻤.SelectedItem.ToString() == a.eg.뼭())
+                if (뻿뻤.SelectedIndex >= iNumberOfLorrenexDevices && 뻿뻤.SelectedItem.ToString() == a.eg.뼭())
                 {
-                    뻿뼊.Visible = false;
-                    뻿뻦.Visible = false;
-                    뻿뼐.Enabled = false;
-                    뽄뼭.Enabled = false;
+                    zoomAppliedCaption.Visible = false;
+                    zoomButton3.Visible = false;
+                    zoomStatusGridView.Enabled = false;
+                    zoomSettingsGridView.Enabled = false;
                     return;
                 }
 
-                뻿뼊.Visible = true;
-                뻿뻦.Visible = true;
-                뻿뼐.Enabled = true;
+                zoomAppliedCaption.Visible = true;
+                zoomButton3.Visible = true;
+                zoomStatusGridView.Enabled = true;
 
-                뼳뼨.뽂뽃 = 뻿뻤.SelectedIndex;
+                zoomApp.뽂뽃 = 뻿뻤.SelectedIndex;
 
                 if (뻿뻤.SelectedIndex >= 0)
                 {
                     뻰뼦 = 뻿뻤.SelectedIndex;
                 }
 
-                if (뼳뼨.뽂뽃 >= 0 && 뼳뼨.뽂뽃 < 뼳뽃)
+                if (zoomApp.뽂뽃 >= 0 && zoomApp.뽂뽃 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뼨.뽂뽃].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[zoomApp.뽂뽃].activeClients))
                     {
-                        if (!aoLorrenexDevices[뼳뼨.뽂뽃].뼓뻡.Contains(a.eg.뻽뽖()))
+                        if (!aoLorrenexDevices[zoomApp.뽂뽃].activeClients.Contains(a.eg.뻽뽖()))
                         { 
-                            뼳뼨.DisableDeviceFunctionsForActivities();
+                            zoomApp.DisableDeviceFunctionsForActivities();
                         }
                         else
                         {
-                            뼳뼨.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                            zoomApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         }
                     }
                     else
                     {
-                        뼳뼨.DisableDeviceFunctionsForActivities();
+                        zoomApp.DisableDeviceFunctionsForActivities();
                     }
                 }
 
-                뼳뼨.뽓();
+                zoomApp.뽓();
                 뽋();
             }
             catch
@@ -1214,13 +1214,13 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뻿뻤.SelectedIndex].뼓뻡.Contains(a.eg.뻽뽖()))
+                    if (aoLorrenexDevices[뻿뻤.SelectedIndex].activeClients.Contains(a.eg.뻽뽖()))
                     {
-                        뻿뻦.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                        zoomButton3.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
                     else
                     {
-                        뻿뻦.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                        zoomButton3.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
                     }
                 }
                 catch
@@ -1230,49 +1230,49 @@ namespace TalveVo
         }// END 뽋()
 
         /// <summary>
-        /// Same tagging rules, with the 뻿뽓() suffix. 뼓뼊 controls the extra 뻶() step, and 뻡() always
+        /// Same tagging rules, with the 뻿뽓() suffix. bZoomConfigurationEnabled controls the extra 뻶() step, and 뻡() always
         /// runs last.
         /// </summary>
         internal void 뽀()
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                 {
                     return;
                 }
 
-                for (int i = 0; i < 뼳뼳; ++i)
+                for (int i = 0; i < iNumberOfLorrenexDevices; ++i)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                     {
                         // An entry equal to 뻰뼯() is overwritten instead of having the suffix
                         // appended.
-                        if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽖();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽖();
                         }
-                        else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽖()))
+                        else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽖()))
                         {
-                            aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻿뽓();
+                            aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻿뽓();
                         }
                     }
                     else
                     {
-                        aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽖();
+                        aoLorrenexDevices[i].activeClients = a.eg.뻽뽖();
                     }
                 }
 
                 // Runs only after every connected slot has been tagged, so enabling sees the
                 // updated lists.
-                뼳뼨.EnableDeviceFunctionsForActivities(); 
-                뼳뼨.뽓(); 
+                zoomApp.EnableDeviceFunctionsForActivities(); 
+                zoomApp.뽓(); 
                 뼃();
-                if (뼓뼊)
+                if (bZoomConfigurationEnabled)
                 {
-                    뼳뼨.뻶();
-                }// END IF: (뼓뼊 == true)
-                뼳뼨.뻡();
+                    zoomApp.뻶();
+                }// END IF: (bZoomConfigurationEnabled == true)
+                zoomApp.뻡();
             }
             catch
             {

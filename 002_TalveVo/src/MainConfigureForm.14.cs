@@ -24,27 +24,27 @@ namespace TalveVo
       {
           try
           {
-              // Runs only when 뼳뼳 is zero. It then walks all 뼳뽃 entries, not the first 뼳뼳.
-              if (뼳뼳 == 0)
+              // Runs only when iNumberOfLorrenexDevices is zero. It then walks all MAX_NUM_RADIO_BUTTONS entries, not the first iNumberOfLorrenexDevices.
+              if (iNumberOfLorrenexDevices == 0)
               {
-                  for (int nCnt = 0; nCnt < 뼳뽃; nCnt++)
-                      if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                  for (int nCnt = 0; nCnt < MAX_NUM_RADIO_BUTTONS; nCnt++)
+                      if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                       {
                           // The marker is appended only when missing, so applying again never adds
-                          // it twice. An empty or null 뼓뻡 is replaced outright instead.
-                          if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뽖()))
-                              aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뽓();
+                          // it twice. An empty or null activeClients is replaced outright instead.
+                          if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뽖()))
+                              aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뽓();
                       }
                       else
                       {
-                          aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뽖();
+                          aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뽖();
                       }
-                  뼳뼨.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                  뼳뼨.뽓();
+                  zoomApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                  zoomApp.뽓();
                   뼃();
-                  // 뻶 is called only when 뼓뼊 is set.
-                  if (뼓뼊)
-                      뼳뼨.뻶();
+                  // 뻶 is called only when bZoomConfigurationEnabled is set.
+                  if (bZoomConfigurationEnabled)
+                      zoomApp.뻶();
               }
           }
           catch (Exception ex)
@@ -55,8 +55,8 @@ namespace TalveVo
 
         private void 뽛(object sender, EventArgs e)
     {
-        // With 뼳뼳 at zero or below the test does nothing, so the array is never indexed.
-        if (뼳뼳 <= 0)
+        // With iNumberOfLorrenexDevices at zero or below the test does nothing, so the array is never indexed.
+        if (iNumberOfLorrenexDevices <= 0)
             return;
 
         int nIndex = 뻿뻤.SelectedIndex;
@@ -70,7 +70,7 @@ namespace TalveVo
         뼳뻪 = nIndex;
         // The flag is set and 뻶 is called on the UI thread before the worker starts, so the light
         // is already in test mode when 뼲 runs.
-        aoLorrenexDevices[뼳뻪].뼓뽂 = true;
+        aoLorrenexDevices[뼳뻪].bIdentifying = true;
         aoLorrenexDevices[뼳뻪].뻶();
         // The blink runs on its own thread because it sleeps for seconds; running it on the UI
         // thread would freeze the window.
@@ -85,9 +85,9 @@ namespace TalveVo
         try
         {
             BeginInvoke((Action)(뻽뽜));
-            // Lights with 뼓뼽 equal to 1 or 2 blink in a loop driven from here. Other lights are
+            // Lights with deviceType equal to 1 or 2 blink in a loop driven from here. Other lights are
             // given a count of 3 through 뼾 and then 뼍 is called.
-            if (aoLorrenexDevices[뼳뻪].뼓뼽 == 1 || aoLorrenexDevices[뼳뻪].뼓뼽 == 2)
+            if (aoLorrenexDevices[뼳뻪].deviceType == 1 || aoLorrenexDevices[뼳뻪].deviceType == 2)
             {
                 aoLorrenexDevices[뼳뻪].뼓뼍 = true;
                 aoLorrenexDevices[뼳뻪].뻽();
@@ -123,77 +123,77 @@ namespace TalveVo
         BeginInvoke((Action)(뻽뻩));
         // Clearing the flag set in 뽘 marks the test as finished before 뻶 is called again on the
         // light.
-        aoLorrenexDevices[뼳뻪].뼓뽂 = false;
+        aoLorrenexDevices[뼳뻪].bIdentifying = false;
         aoLorrenexDevices[뼳뻪].뻶();
         // Every application object is refreshed after a test, not only the one tested, so each
         // light returns to its current presence colour.
-        뼳뽂.뼙();
-        뼳뼦.뻶();
-        뼳뽗.뽐();
-        뼳뽁.뼽();
-        뼳뼨.뻡();
-        뼳뽚.뻡();
-        뼳뼌.뻡();
-        뼳뻻.뻡();
-        뼳뻢.뻡();
-        뼳뽞.뻾();
+        skypeApp.뼙();
+        skypeApphome.뻶();
+        exchangeApp.뽐();
+        broadsoftApp.뼽();
+        zoomApp.뻡();
+        cxcloudApp.뻡();
+        phubApp.뻡();
+        ciscoJabberCommApp.뻡();
+        teamsApp.뻡();
+        slackApp.뻾();
         뼳뼡.뻶();
-        뼳뼻.뼳();
-        뼳뼒.뻡();
-        뼳뼼.뻡();
-        뼳뼪.뻡();
-        뼳뻥.뻶();
-        뼳뼈.뻡();
+        ringCentralApp.뼳();
+        briaApp.뻡();
+        webexteamsApp.뻡();
+        teamsServerApp.뻡();
+        pureConnectApp.뻶();
+        broadviewApp.뻡();
         뼳뼘.뻰();
-        뼳뻹.뻡();
-        뼳뼖.뽒();
-        뼳뼸.뻾();
-        뼳뼩.뻡();
-        뼳뼚.뻶();
+        ivesApp.뻡();
+        ciscoFinesseApp.뽒();
+        genesysApp.뻾();
+        flowApp.뻡();
+        genesysPremiumApp.뻶();
     }
     private void 뼅(object sender, EventArgs e)
         { 
             try
             {
-                // Handles an entry at or past 뼳뼳 whose text equals a.eg.뼭(). The apply and test
+                // Handles an entry at or past iNumberOfLorrenexDevices whose text equals a.eg.뼭(). The apply and test
                 // controls are hidden or disabled, and the method returns before the selection is
                 // stored.
-                if (뼞뼡.SelectedIndex >= 뼳뼳 && 뼞뼡.SelectedItem.ToString() == a.eg.뼭())
+                if (뼞뼡.SelectedIndex >= iNumberOfLorrenexDevices && 뼞뼡.SelectedItem.ToString() == a.eg.뼭())
                 {
-                    뼞뼏.Visible = false;
-                    뼞뻥.Visible = false;
+                    cxcloudButton2.Visible = false;
+                    cxcloudPairButton.Visible = false;
                     뼞뼉.Enabled = false;
                     뼞뽏.Enabled = false;
                     return;
                 }
-                뼞뼏.Visible = true;
-                뼞뻥.Visible = true;
+                cxcloudButton2.Visible = true;
+                cxcloudPairButton.Visible = true;
                 뼞뼉.Enabled = true;
-                뼳뽚.뻽뻷 = 뼞뼡.SelectedIndex;
+                cxcloudApp.뻽뻷 = 뼞뼡.SelectedIndex;
 
                 // A SelectedIndex of -1 means nothing is selected; 뻰뼦 then keeps its last value.
                 if (뼞뼡.SelectedIndex >= 0)
                     뻰뼦 = 뼞뼡.SelectedIndex;
 
-                // The bounds check stops indexing past 뼳뽃. An out-of-range selection skips the
+                // The bounds check stops indexing past MAX_NUM_RADIO_BUTTONS. An out-of-range selection skips the
                 // enable or disable step but still reaches 뽓 and the label update.
-                if (뼳뽚.뻽뻷 >= 0 && 뼳뽚.뻽뻷 < 뼳뽃)
+                if (cxcloudApp.뻽뻷 >= 0 && cxcloudApp.뻽뻷 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    // Functions are enabled only when this light's 뼓뻡 already holds this
+                    // Functions are enabled only when this light's activeClients already holds this
                     // application's marker. A null or empty value disables them.
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[뼳뽚.뻽뻷].뼓뻡))
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[cxcloudApp.뻽뻷].activeClients))
                     {
-                        if (aoLorrenexDevices[뼳뽚.뻽뻷].뼓뻡.Contains(a.eg.뻽뽅()))
-                            뼳뽚.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                        if (aoLorrenexDevices[cxcloudApp.뻽뻷].activeClients.Contains(a.eg.뻽뽅()))
+                            cxcloudApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         else
-                            뼳뽚.DisableDeviceFunctionsForActivities();
+                            cxcloudApp.DisableDeviceFunctionsForActivities();
                     }
                     else
                     {
-                        뼳뽚.DisableDeviceFunctionsForActivities();
+                        cxcloudApp.DisableDeviceFunctionsForActivities();
                     }
                 }
-                뼳뽚.뽓();
+                cxcloudApp.뽓();
                 뼵();
             }
             catch
@@ -207,11 +207,11 @@ namespace TalveVo
             {
                 try
                 {
-                    // A null 뼓뻡 throws here and the empty catch leaves the label text unchanged.
-                    if (aoLorrenexDevices[뼞뼡.SelectedIndex].뼓뻡.Contains(a.eg.뻽뽅()))
-                        뼞뻥.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                    // A null activeClients throws here and the empty catch leaves the label text unchanged.
+                    if (aoLorrenexDevices[뼞뼡.SelectedIndex].activeClients.Contains(a.eg.뻽뽅()))
+                        cxcloudPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     else
-                        뼞뻥.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                        cxcloudPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
                 }
                 catch
                 {
@@ -224,33 +224,33 @@ namespace TalveVo
         {
             try
             { 
-                // Unlike 뼿, this apply path does nothing when 뼳뼳 is zero or below, and it walks
-                // only the first 뼳뼳 entries.
-                if (뼳뼳 <= 0)
+                // Unlike 뼿, this apply path does nothing when iNumberOfLorrenexDevices is zero or below, and it walks
+                // only the first iNumberOfLorrenexDevices entries.
+                if (iNumberOfLorrenexDevices <= 0)
                     return;
-                for (int nCnt = 0; nCnt < 뼳뼳; nCnt++)
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                for (int nCnt = 0; nCnt < iNumberOfLorrenexDevices; nCnt++)
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                     {
                         // A value exactly equal to a.eg.뻰뼯() is replaced by this application's
                         // marker rather than appended to.
-                        if (aoLorrenexDevices[nCnt].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[nCnt].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뽅();
+                            aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뽅();
                         }
-                        else if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뽅()))
-                            aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뻶();
+                        else if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뽅()))
+                            aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뻶();
                     }
                     else
                     {
-                        aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뽅();
+                        aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뽅();
                     }
-               뼳뽚.EnableDeviceFunctionsForActivities();
-               뼳뽚.뽓();
+               cxcloudApp.EnableDeviceFunctionsForActivities();
+               cxcloudApp.뽓();
                 뼃();
                 if (뼓뽆)
-                    뼳뽚.뻶();
+                    cxcloudApp.뻶();
                 // 뻡 runs whether or not 뼓뽆 is set.
-                뼳뽚.뻡();
+                cxcloudApp.뻡();
             }
             catch
             {
@@ -260,30 +260,30 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// This is the zero-count counterpart of 뼟. It walks all 뼳뽃 entries and enables functions
+        /// This is the zero-count counterpart of 뼟. It walks all MAX_NUM_RADIO_BUTTONS entries and enables functions
         /// only through the no-device variant.
         /// </summary>
         internal void 뻦()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int nCnt = 0; nCnt < 뼳뽃; nCnt++)
-                        if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                    for (int nCnt = 0; nCnt < MAX_NUM_RADIO_BUTTONS; nCnt++)
+                        if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                         {
-                            if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뽅()))
-                                aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뻶();
+                            if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뽅()))
+                                aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뻶();
                         }
                         else
                         {
-                            aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뽅();
+                            aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뽅();
                         }
-                    뼳뽚.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뽚.뽓();
+                    cxcloudApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    cxcloudApp.뽓();
                     뼃();
                     if (뼓뽆)
-                        뼳뽚.뻶();
+                        cxcloudApp.뻶();
                 }
             }
             catch (Exception ex)
@@ -294,7 +294,7 @@ namespace TalveVo
 
         private void 뽖(object sender, EventArgs e)
         {
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
                 return;
 
             int nIndex = 뼞뼡.SelectedIndex;
@@ -304,7 +304,7 @@ namespace TalveVo
         void 뼙(int nIndex)
         {
             뼳뽑 = nIndex;
-            aoLorrenexDevices[뼳뽑].뼓뽂 = true;
+            aoLorrenexDevices[뼳뽑].bIdentifying = true;
             aoLorrenexDevices[뼳뽑].뻶();
             // Blinking on a separate thread keeps the form responsive during the multi-second
             // sleeps.
@@ -319,7 +319,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke((Action)(뻽뼺));
-                if (aoLorrenexDevices[뼳뽑].뼓뼽 == 1 || aoLorrenexDevices[뼳뽑].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뽑].deviceType == 1 || aoLorrenexDevices[뼳뽑].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뽑].뼓뼍 = true;
                     aoLorrenexDevices[뼳뽑].뻽();
@@ -349,71 +349,71 @@ namespace TalveVo
             // This runs after the try block, so the test flag is cleared and all lights are
             // restored even if the blink throws.
             BeginInvoke((Action)(뻽뼐));
-            aoLorrenexDevices[뼳뽑].뼓뽂 = false;
+            aoLorrenexDevices[뼳뽑].bIdentifying = false;
             aoLorrenexDevices[뼳뽑].뻶();
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }
 
         private void 뽅(object sender, EventArgs e)
         {
             try
             {
-                // Same as the other selection handlers: a matching entry at or past 뼳뼳 hides the
+                // Same as the other selection handlers: a matching entry at or past iNumberOfLorrenexDevices hides the
                 // controls and stores nothing.
-                if (뼋뻡.SelectedIndex >= 뼳뼳 && 뼋뻡.SelectedItem.ToString() == a.eg.뼭())
+                if (뼋뻡.SelectedIndex >= iNumberOfLorrenexDevices && 뼋뻡.SelectedItem.ToString() == a.eg.뼭())
                 {
-                    뼋뼙.Visible = false;
-                    뼋뻧.Visible = false;
+                    phubButton2.Visible = false;
+                    phubPairButton.Visible = false;
                     뼜뼄.Enabled = false;
                     뼋뽓.Enabled = false;
                     return;
                 }
-                뼋뼙.Visible = true;
-                뼋뻧.Visible = true;
+                phubButton2.Visible = true;
+                phubPairButton.Visible = true;
                 뼜뼄.Enabled = true;
-                뼳뼌.뻶뽈 = 뼋뻡.SelectedIndex;
+                phubApp.selectedDeviceIndex = 뼋뻡.SelectedIndex;
 
                 if (뼋뻡.SelectedIndex >= 0)
                     뻰뼦 = 뼋뻡.SelectedIndex;
 
-                // Indices at or past 뼳뽃 skip the enable or disable decision.
-                if (뼳뼌.뻶뽈 >= 0 && 뼳뼌.뻶뽈 < 뼳뽃)
+                // Indices at or past MAX_NUM_RADIO_BUTTONS skip the enable or disable decision.
+                if (phubApp.selectedDeviceIndex >= 0 && phubApp.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[뼳뼌.뻶뽈].뼓뻡))
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[phubApp.selectedDeviceIndex].activeClients))
                     {
-                        if (aoLorrenexDevices[뼳뼌.뻶뽈].뼓뻡.Contains(a.eg.뻽뼠()))
-                            뼳뼌.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                        if (aoLorrenexDevices[phubApp.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뼠()))
+                            phubApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         else
-                            뼳뼌.DisableDeviceFunctionsForActivities();
+                            phubApp.DisableDeviceFunctionsForActivities();
                     }
                     else
                     {
-                        뼳뼌.DisableDeviceFunctionsForActivities();
+                        phubApp.DisableDeviceFunctionsForActivities();
                     }
                 }
-                뼳뼌.뻧();
+                phubApp.뻧();
                 뼛();
             }
             catch
@@ -427,11 +427,11 @@ namespace TalveVo
             {
                 try
                 {
-                    // A null 뼓뻡 makes this throw; the catch keeps the previous label.
-                    if (aoLorrenexDevices[뼋뻡.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼠()))
-                        뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                    // A null activeClients makes this throw; the catch keeps the previous label.
+                    if (aoLorrenexDevices[뼋뻡.SelectedIndex].activeClients.Contains(a.eg.뻽뼠()))
+                        phubPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     else
-                        뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                        phubPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
                 }
                 catch
                 {
@@ -443,31 +443,31 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                     return;
-                for (int nCnt = 0; nCnt < 뼳뼳; nCnt++)
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                for (int nCnt = 0; nCnt < iNumberOfLorrenexDevices; nCnt++)
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                     {
                         // An exact a.eg.뻰뼯() value is overwritten by this application's marker,
                         // not extended.
-                        if (aoLorrenexDevices[nCnt].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[nCnt].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼠();
+                            aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼠();
                         }
-                        else if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뼠()))
-                            aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뻾();
+                        else if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뼠()))
+                            aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뻾();
                     }
                     else
                     {
-                        aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼠();
+                        aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼠();
                     }
-                뼳뼌.EnableDeviceFunctionsForActivities();
-                뼳뼌.뻧();
+                phubApp.EnableDeviceFunctionsForActivities();
+                phubApp.뻧();
                 뼃();
                 // This path calls 뼋 when 뼓뽎 is set, where the zero-count paths above call 뻶.
                 if (뼓뽎)
-                    뼳뼌.뼋();
-                뼳뼌.뻡();
+                    phubApp.뼋();
+                phubApp.뻡();
             }
             catch
             {
@@ -478,24 +478,24 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    // Runs only with a zero 뼳뼳 and walks all 뼳뽃 entries.
-                    for (int nCnt = 0; nCnt < 뼳뽃; nCnt++)
-                        if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                    // Runs only with a zero iNumberOfLorrenexDevices and walks all MAX_NUM_RADIO_BUTTONS entries.
+                    for (int nCnt = 0; nCnt < MAX_NUM_RADIO_BUTTONS; nCnt++)
+                        if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                         {
-                            if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뼠()))
-                                aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뻾();
+                            if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뼠()))
+                                aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뻾();
                         }
                         else
                         {
-                            aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼠();
+                            aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼠();
                         }
-                    뼳뼌.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뼌.뻧();
+                    phubApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    phubApp.뻧();
                     뼃();
                     if (뼓뽎)
-                        뼳뼌.뼋();
+                        phubApp.뼋();
                 }
             }
             catch (Exception ex)
@@ -505,7 +505,7 @@ namespace TalveVo
         }
         private void 뼠(object sender, EventArgs e)
         {
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
                 return;
 
             int nIndex = 뼋뻡.SelectedIndex;
@@ -515,7 +515,7 @@ namespace TalveVo
         void 뼥(int nIndex)
         {
             뼳뻨 = nIndex;
-            aoLorrenexDevices[뼳뻨].뼓뽂 = true;
+            aoLorrenexDevices[뼳뻨].bIdentifying = true;
             aoLorrenexDevices[뼳뻨].뻶();
             뼳뻩 = new Thread(뼊);
             뼳뻩.Priority = ThreadPriority.Normal;
@@ -528,7 +528,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke((Action)(뻽뽋));
-                if (aoLorrenexDevices[뼳뻨].뼓뼽 == 1 || aoLorrenexDevices[뼳뻨].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뻨].deviceType == 1 || aoLorrenexDevices[뼳뻨].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뻨].뼓뼍 = true;
                     aoLorrenexDevices[뼳뻨].뻽();
@@ -558,39 +558,39 @@ namespace TalveVo
             // Cleanup outside the try always resets the flag and refreshes every application
             // object.
             BeginInvoke((Action)(뻽뽀));
-            aoLorrenexDevices[뼳뻨].뼓뽂 = false;
+            aoLorrenexDevices[뼳뻨].bIdentifying = false;
             aoLorrenexDevices[뼳뻨].뻶();
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }
         private void 뻷(object sender, EventArgs e)
         {
             try
             {
-                // A matching entry at or past 뼳뼳 disables the apply and test controls and leaves
+                // A matching entry at or past iNumberOfLorrenexDevices disables the apply and test controls and leaves
                 // the stored index as it was.
-                if (뻿뻧.SelectedIndex >= 뼳뼳 && 뻿뻧.SelectedItem.ToString() == a.eg.뼭())
+                if (뻿뻧.SelectedIndex >= iNumberOfLorrenexDevices && 뻿뻧.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뻿뽘.Visible = false;
                     뻿뻾.Visible = false;
@@ -601,27 +601,27 @@ namespace TalveVo
                 뻿뽘.Visible = true;
                 뻿뻾.Visible = true;
                 뻿뻶.Enabled = true;
-                뼳뼖.뼽뼽 = 뻿뻧.SelectedIndex;
+                ciscoFinesseApp.뼽뼽 = 뻿뻧.SelectedIndex;
 
                 if (뻿뻧.SelectedIndex >= 0)
                     뻰뼦 = 뻿뻧.SelectedIndex;
 
-                if (뼳뼖.뼽뼽 >= 0 && 뼳뼖.뼽뼽 < 뼳뽃)
+                if (ciscoFinesseApp.뼽뼽 >= 0 && ciscoFinesseApp.뼽뼽 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[뼳뼖.뼽뼽].뼓뻡))
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[ciscoFinesseApp.뼽뼽].activeClients))
                     {
-                        if (aoLorrenexDevices[뼳뼖.뼽뼽].뼓뻡.Contains(a.eg.뻽뼄()))
-                            뼳뼖.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                        if (aoLorrenexDevices[ciscoFinesseApp.뼽뼽].activeClients.Contains(a.eg.뻽뼄()))
+                            ciscoFinesseApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         else
-                            뼳뼖.DisableDeviceFunctionsForActivities();
+                            ciscoFinesseApp.DisableDeviceFunctionsForActivities();
                     }
                     else
                     {
-                        뼳뼖.DisableDeviceFunctionsForActivities();
+                        ciscoFinesseApp.DisableDeviceFunctionsForActivities();
                     }
                 }
-                뼳뼖.뻿();
-                if (뼓뼫.aoDevInfo[뻰뼦].byDeviceType == 17)
+                ciscoFinesseApp.뻿();
+                if (blynclightController.aoDevInfo[뻰뼦].byDeviceType == 17)
                     뼋뼌.Enabled = true;
                 else
                     뼋뼌.Enabled = false;
@@ -639,7 +639,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뻿뻧.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼄()))
+                    if (aoLorrenexDevices[뻿뻧.SelectedIndex].activeClients.Contains(a.eg.뻽뼄()))
                         뻿뻾.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     else
                         뻿뻾.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
@@ -657,26 +657,26 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                     return;
-                for (int nCnt = 0; nCnt < 뼳뼳; nCnt++)
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                for (int nCnt = 0; nCnt < iNumberOfLorrenexDevices; nCnt++)
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                     {
-                        if (aoLorrenexDevices[nCnt].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[nCnt].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼄();
+                            aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼄();
                         }
-                        else if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뼄()))
-                            aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뻧();
+                        else if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뼄()))
+                            aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뻧();
                     }
                     else
                     {
-                        aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼄();
+                        aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼄();
                     }
-                뼳뼖.EnableDeviceFunctionsForActivities();
-                뼳뼖.뻿();
+                ciscoFinesseApp.EnableDeviceFunctionsForActivities();
+                ciscoFinesseApp.뻿();
                 뼃();
-                뼳뼖.뽒();
+                ciscoFinesseApp.뽒();
             }
             catch
             {
@@ -692,20 +692,20 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int nCnt = 0; nCnt < 뼳뽃; nCnt++)
-                        if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                    for (int nCnt = 0; nCnt < MAX_NUM_RADIO_BUTTONS; nCnt++)
+                        if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                         {
-                            if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뼄()))
-                                aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뻧();
+                            if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뼄()))
+                                aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뻧();
                         }
                         else
                         {
-                            aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼄();
+                            aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼄();
                         }
-                    뼳뼖.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뼖.뻿();
+                    ciscoFinesseApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    ciscoFinesseApp.뻿();
                     뼃();
                 }
             }
@@ -717,7 +717,7 @@ namespace TalveVo
 
         private void 뻱(object sender, EventArgs e)
         {
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
                 return;
 
             int nIndex = 뻿뻧.SelectedIndex;
@@ -727,7 +727,7 @@ namespace TalveVo
         void 뼤(int nIndex)
         {
             뼳뻫 = nIndex;
-            aoLorrenexDevices[뼳뻫].뼓뽂 = true;
+            aoLorrenexDevices[뼳뻫].bIdentifying = true;
             aoLorrenexDevices[뼳뻫].뻶();
             뼳뼺 = new Thread(뻴);
             뼳뼺.Priority = ThreadPriority.Normal;
@@ -743,7 +743,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke((Action)(뻽뼿));
-                if (aoLorrenexDevices[뼳뻫].뼓뼽 == 1 || aoLorrenexDevices[뼳뻫].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뻫].deviceType == 1 || aoLorrenexDevices[뼳뻫].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뻫].뼓뼍 = true;
                     aoLorrenexDevices[뼳뻫].뻽();
@@ -771,71 +771,71 @@ namespace TalveVo
 
             }
             BeginInvoke((Action)(뻽뼲));
-            aoLorrenexDevices[뼳뻫].뼓뽂 = false;
+            aoLorrenexDevices[뼳뻫].bIdentifying = false;
             aoLorrenexDevices[뼳뻫].뻶();
             // The order of the restore calls differs from the other tests, but every application
             // object is still refreshed once.
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼖.뽒();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ciscoFinesseApp.뽒();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뼸.뻾();
-            뼳뼚.뻶();
-            뼳뼩.뻡();
-            뼳뻹.뻡();
+            genesysApp.뻾();
+            genesysPremiumApp.뻶();
+            flowApp.뻡();
+            ivesApp.뻡();
         }
 
         private void 뼃(object sender, EventArgs e)
         {
             try
             {
-                // A matching entry at or past 뼳뼳 hides this tab's controls and returns early.
-                if (뻵뼠.SelectedIndex >= 뼳뼳 && 뻵뼠.SelectedItem.ToString() == a.eg.뼭())
+                // A matching entry at or past iNumberOfLorrenexDevices hides this tab's controls and returns early.
+                if (뻵뼠.SelectedIndex >= iNumberOfLorrenexDevices && 뻵뼠.SelectedItem.ToString() == a.eg.뼭())
                 {
-                    뻵뼯.Visible = false;
-                    뻵뽅.Visible = false;
+                    ringCentralButton2.Visible = false;
+                    ringCentralPairButton.Visible = false;
                     뻵뽉.Enabled = false;
                     뻿뼧.Enabled = false;
                     return;
                 }
-                뻵뼯.Visible = true;
-                뻵뽅.Visible = true;
+                ringCentralButton2.Visible = true;
+                ringCentralPairButton.Visible = true;
                 뻵뽉.Enabled = true;
-                뼳뼻.뼞뽝 = 뻵뼠.SelectedIndex;
+                ringCentralApp.selectedDeviceIndex = 뻵뼠.SelectedIndex;
 
                 if (뻵뼠.SelectedIndex >= 0)
                     뻰뼦 = 뻵뼠.SelectedIndex;
 
-                if (뼳뼻.뼞뽝 >= 0 && 뼳뼻.뼞뽝 < 뼳뽃)
+                if (ringCentralApp.selectedDeviceIndex >= 0 && ringCentralApp.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[뼳뼻.뼞뽝].뼓뻡))
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[ringCentralApp.selectedDeviceIndex].activeClients))
                     {
-                        if (aoLorrenexDevices[뼳뼻.뼞뽝].뼓뻡.Contains(a.eg.뻽뼑()))
-                            뼳뼻.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                        if (aoLorrenexDevices[ringCentralApp.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뼑()))
+                            ringCentralApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         else
-                            뼳뼻.DisableDeviceFunctionsForActivities();
+                            ringCentralApp.DisableDeviceFunctionsForActivities();
                     }
                     else
                     {
-                        뼳뼻.DisableDeviceFunctionsForActivities();
+                        ringCentralApp.DisableDeviceFunctionsForActivities();
                     }
                 }
-                뼳뼻.뻽();
+                ringCentralApp.뻽();
                 뼹();
             }
             catch
@@ -849,10 +849,10 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뻵뼠.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼑()))
-                        뻵뽅.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                    if (aoLorrenexDevices[뻵뼠.SelectedIndex].activeClients.Contains(a.eg.뻽뼑()))
+                        ringCentralPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     else
-                        뻵뽅.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                        ringCentralPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
                 }
                 catch
                 {
@@ -864,31 +864,31 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                     return;
-                for (int nCnt = 0; nCnt < 뼳뼳; nCnt++)
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                for (int nCnt = 0; nCnt < iNumberOfLorrenexDevices; nCnt++)
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                     {
                         // An exact a.eg.뻰뼯() value is replaced; any other non-empty value only
                         // gets the marker appended when it lacks it.
-                        if (aoLorrenexDevices[nCnt].뼓뻡.Equals(a.eg.뻰뼯()))
+                        if (aoLorrenexDevices[nCnt].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼑();
+                            aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼑();
                         }
-                        else if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뼑()))
-                            aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뻡();
+                        else if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뼑()))
+                            aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뻡();
                     }
                     else
                     {
-                        aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼑();
+                        aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼑();
                     }
-                뼳뼻.EnableDeviceFunctionsForActivities();
-                뼳뼻.뻽();
+                ringCentralApp.EnableDeviceFunctionsForActivities();
+                ringCentralApp.뻽();
                 뼃();
-                if (뼓뽋)
-                    뼳뼻.뻿();
-                // 뼳 runs whether or not 뼓뽋 is set.
-                뼳뼻.뼳();
+                if (bRingCentralConfigurationEnabled)
+                    ringCentralApp.뻿();
+                // 뼳 runs whether or not bRingCentralConfigurationEnabled is set.
+                ringCentralApp.뼳();
             }
             catch
             {
@@ -899,24 +899,24 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    // Walks all 뼳뽃 entries because no count is reported in 뼳뼳.
-                    for (int nCnt = 0; nCnt < 뼳뽃; nCnt++)
-                        if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].뼓뻡))
+                    // Walks all MAX_NUM_RADIO_BUTTONS entries because no count is reported in iNumberOfLorrenexDevices.
+                    for (int nCnt = 0; nCnt < MAX_NUM_RADIO_BUTTONS; nCnt++)
+                        if (!String.IsNullOrEmpty(aoLorrenexDevices[nCnt].activeClients))
                         {
-                            if (!aoLorrenexDevices[nCnt].뼓뻡.Contains(a.eg.뻽뼑()))
-                                aoLorrenexDevices[nCnt].뼓뻡 += a.eg.뻿뻡();
+                            if (!aoLorrenexDevices[nCnt].activeClients.Contains(a.eg.뻽뼑()))
+                                aoLorrenexDevices[nCnt].activeClients += a.eg.뻿뻡();
                         }
                         else
                         {
-                            aoLorrenexDevices[nCnt].뼓뻡 = a.eg.뻽뼑();
+                            aoLorrenexDevices[nCnt].activeClients = a.eg.뻽뼑();
                         }
-                    뼳뼻.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뼻.뻽();
+                    ringCentralApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    ringCentralApp.뻽();
                     뼃();
-                    if (뼓뽋)
-                        뼳뼻.뻿();
+                    if (bRingCentralConfigurationEnabled)
+                        ringCentralApp.뻿();
                 }
             }
             catch (Exception ex)
@@ -926,7 +926,7 @@ namespace TalveVo
         }
         private void 뼯(object sender, EventArgs e)
         {
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
                 return;
 
             int nIndex = 뻵뼠.SelectedIndex;
@@ -936,7 +936,7 @@ namespace TalveVo
         void 뽐(int nIndex)
         {
             뼳뻣 = nIndex;
-            aoLorrenexDevices[뼳뻣].뼓뽂 = true;
+            aoLorrenexDevices[뼳뻣].bIdentifying = true;
             aoLorrenexDevices[뼳뻣].뻶();
             // The worker thread owns the blink and the cleanup afterwards. The UI thread returns
             // immediately.
@@ -951,7 +951,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke((Action)(뻽뼵));
-                if (aoLorrenexDevices[뼳뻣].뼓뼽 == 1 || aoLorrenexDevices[뼳뻣].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뻣].deviceType == 1 || aoLorrenexDevices[뼳뻣].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뻣].뼓뼍 = true;
                     aoLorrenexDevices[뼳뻣].뻽();
@@ -980,71 +980,71 @@ namespace TalveVo
             }
             // Outside the try, so a failing blink still restores the flag and every other light.
             BeginInvoke((Action)(뻽뼟));
-            aoLorrenexDevices[뼳뻣].뼓뽂 = false;
+            aoLorrenexDevices[뼳뻣].bIdentifying = false;
             aoLorrenexDevices[뼳뻣].뻶();
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }
 
         private void 뽉(object sender, EventArgs e)
         {
             try
             {
-                // A matching entry at or past 뼳뼳 disables the apply and test controls for this
+                // A matching entry at or past iNumberOfLorrenexDevices disables the apply and test controls for this
                 // tab.
-                if (뻵뼛.SelectedIndex >= 뼳뼳 && 뻵뼛.SelectedItem.ToString() == a.eg.뼭())
+                if (뻵뼛.SelectedIndex >= iNumberOfLorrenexDevices && 뻵뼛.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뻵뼊.Visible = false;
                     뻵뽋.Visible = false;
-                    뻵뻦.Enabled = false;
-                    뻿뻨.Enabled = false;
+                    briaStatusGridView.Enabled = false;
+                    briaSettingsGridView.Enabled = false;
                     return;
                 }
                 뻵뼊.Visible = true;
                 뻵뽋.Visible = true;
-                뻵뻦.Enabled = true;
-                뼳뼒.뻤 = 뻵뼛.SelectedIndex;
+                briaStatusGridView.Enabled = true;
+                briaApp.뻤 = 뻵뼛.SelectedIndex;
 
                 if (뻵뼛.SelectedIndex >= 0)
                     뻰뼦 = 뻵뼛.SelectedIndex;
 
-                // The upper bound is 뼳뽃, not 뼳뼳, so entries past 뼳뼳 can still be checked here.
-                if (뼳뼒.뻤 >= 0 && 뼳뼒.뻤 < 뼳뽃)
+                // The upper bound is MAX_NUM_RADIO_BUTTONS, not iNumberOfLorrenexDevices, so entries past iNumberOfLorrenexDevices can still be checked here.
+                if (briaApp.뻤 >= 0 && briaApp.뻤 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!String.IsNullOrEmpty(aoLorrenexDevices[뼳뼒.뻤].뼓뻡))
+                    if (!String.IsNullOrEmpty(aoLorrenexDevices[briaApp.뻤].activeClients))
                     {
-                        if (aoLorrenexDevices[뼳뼒.뻤].뼓뻡.Contains(a.eg.뻽뻲()))
-                            뼳뼒.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                        if (aoLorrenexDevices[briaApp.뻤].activeClients.Contains(a.eg.뻽뻲()))
+                            briaApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         else
-                            뼳뼒.DisableDeviceFunctionsForActivities();
+                            briaApp.DisableDeviceFunctionsForActivities();
                     }
                     else
                     {
-                        뼳뼒.DisableDeviceFunctionsForActivities();
+                        briaApp.DisableDeviceFunctionsForActivities();
                     }
                 }
-                뼳뼒.뽓();
+                briaApp.뽓();
                 뻪();
             }
             catch
@@ -1059,8 +1059,8 @@ namespace TalveVo
                 try
                 {
                     // The label shows the applied text only when this application's marker is
-                    // already in 뼓뻡; a null value leaves it unchanged through the catch.
-                    if (aoLorrenexDevices[뻵뼛.SelectedIndex].뼓뻡.Contains(a.eg.뻽뻲()))
+                    // already in activeClients; a null value leaves it unchanged through the catch.
+                    if (aoLorrenexDevices[뻵뼛.SelectedIndex].activeClients.Contains(a.eg.뻽뻲()))
                         뻵뽋.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     else
                         뻵뽋.Text = Localization.GetLocalizedString(a.eg.뼳뻷());

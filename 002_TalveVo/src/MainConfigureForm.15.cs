@@ -16,7 +16,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Applies this integration's value to every connected light at once. The loop runs over
-        /// the first 뼳뼳 entries of aoLorrenexDevices, so it assumes the array holds at least that
+        /// the first iNumberOfLorrenexDevices entries of aoLorrenexDevices, so it assumes the array holds at least that
         /// many. With no connected light nothing runs, and the no-light variant below handles that
         /// case.
         /// </summary>
@@ -24,44 +24,44 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 > 0)
+                if (iNumberOfLorrenexDevices > 0)
                 {
-                    for (int i = 0; i < 뼳뼳; i++)
+                    for (int i = 0; i < iNumberOfLorrenexDevices; i++)
                     {
 
                         // A light with no value yet gets the bare value. A light that already has
                         // one either has it swapped out or has the separator form appended.
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
                             // An exact match with 뻰뼯() means that value is replaced outright
                             // rather than extended.
-                            if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                            if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻲();
+                                aoLorrenexDevices[i].activeClients = a.eg.뻽뻲();
                             }
-                            else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻲()))
+                            else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뼽();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뼽();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻲();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뻲();
                         }
                     }
 
                     // The table refresh runs only after every light's string is updated, so the
                     // enable state reflects the new values.
-                    뼳뼒.EnableDeviceFunctionsForActivities();
-                    뼳뼒.뽓();
+                    briaApp.EnableDeviceFunctionsForActivities();
+                    briaApp.뽓();
                     뼃();
-                    // The extra call on 뼳뼒 happens only while the 뼓뼟 flag is set. The final 뻡 call
+                    // The extra call on briaApp happens only while the 뼓뼟 flag is set. The final 뻡 call
                     // on the next step runs either way.
                     if (뼓뼟)
                     {
-                        뼳뼒.뻶();
+                        briaApp.뻶();
                     }
-                    뼳뼒.뻡();
+                    briaApp.뻡();
                 }
             }
             catch
@@ -74,38 +74,38 @@ namespace TalveVo
 
         /// <summary>
         /// Same update as the apply-all method, but it runs only when no light is connected. It
-        /// walks 뼳뽃 entries instead of 뼳뼳 and never replaces a 뻰뼯() value, only appends or fills an
+        /// walks MAX_NUM_RADIO_BUTTONS entries instead of iNumberOfLorrenexDevices and never replaces a 뻰뼯() value, only appends or fills an
         /// empty one.
         /// </summary>
         internal void 뻨()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; i++)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻲()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻲()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뼽();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뼽();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻲();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뻲();
                         }
                     }
 
                     // This uses the no-connected-light enable path, and unlike the connected case
                     // it ends without the trailing 뻡 call.
-                    뼳뼒.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뼒.뽓();
+                    briaApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    briaApp.뽓();
                     뼃();
                     if (뼓뼟)
                     {
-                        뼳뼒.뻶();
+                        briaApp.뻶();
                     }
                 }
             }
@@ -124,7 +124,7 @@ namespace TalveVo
         /// </summary>
         private void 뽝(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0 && 뻵뼛.SelectedIndex >= 0)
+            if (iNumberOfLorrenexDevices > 0 && 뻵뼛.SelectedIndex >= 0)
             {
                 int apply_device_function = 뻵뼛.SelectedIndex;
                 StartApplyDeviceFunction1(apply_device_function);
@@ -142,12 +142,12 @@ namespace TalveVo
             뼳뻼 = apply_device_function;
             // The busy flag is raised on the UI thread before the thread starts, so the light
             // shows as busy even before the flash begins. The worker clears it when it finishes.
-            aoLorrenexDevices[뼳뻼].뼓뽂 = true;
+            aoLorrenexDevices[뼳뻼].bIdentifying = true;
             aoLorrenexDevices[뼳뻼].뻶();
 
-            뼳뽋 = new Thread(ApplyDeviceFunctionWork1);
-            뼳뽋.Priority = ThreadPriority.Normal;
-            뼳뽋.Start();
+            applyDeviceFunctionThread1 = new Thread(ApplyDeviceFunctionWork1);
+            applyDeviceFunctionThread1.Priority = ThreadPriority.Normal;
+            applyDeviceFunctionThread1.Start();
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace TalveVo
             try
             {
                 BeginInvoke(new Action(뻽뻦));
-                // Lights whose 뼓뼽 is 1 or 2 are flashed by toggling 뼬/뼭 from here. Other lights
+                // Lights whose deviceType is 1 or 2 are flashed by toggling 뼬/뼭 from here. Other lights
                 // get 뼾(3) and are left to run it themselves.
-                if (aoLorrenexDevices[뼳뻼].뼓뼽 == 1 || aoLorrenexDevices[뼳뻼].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뻼].deviceType == 1 || aoLorrenexDevices[뼳뻼].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뻼].뼓뼍 = true;
                     aoLorrenexDevices[뼳뻼].뻽();
@@ -195,33 +195,33 @@ namespace TalveVo
             // These lines sit outside the try, so the UI restore and busy-flag clear run even when
             // the flash throws. A throw here is not caught and would end the thread.
             BeginInvoke(new Action(뻽뻤));
-            aoLorrenexDevices[뼳뻼].뼓뽂 = false;
+            aoLorrenexDevices[뼳뻼].bIdentifying = false;
             aoLorrenexDevices[뼳뻼].뻶();
 
 
             // After identifying, every integration panel is refreshed, since the flash may have
             // changed the light's shown state for all of them.
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }
         /// <summary>
         /// Selection handler for this integration's light list. Rows at or beyond the connected
@@ -232,7 +232,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뽎.SelectedIndex >= 뼳뼳 && 뼞뽎.SelectedItem.ToString() == a.eg.뼭())
+                if (뼞뽎.SelectedIndex >= iNumberOfLorrenexDevices && 뼞뽎.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뼞뼮.Visible = false;
                     뼞뽆.Visible = false;
@@ -247,36 +247,36 @@ namespace TalveVo
 
                 // The panel index is stored even when it is -1. The range check below keeps -1 and
                 // out-of-range values from indexing the array.
-                뼳뼼.뽕뼄 = 뼞뽎.SelectedIndex;
+                webexteamsApp.selectedDeviceIndex = 뼞뽎.SelectedIndex;
 
                 if (뼞뽎.SelectedIndex >= 0)
                 {
                     뻰뼦 = 뼞뽎.SelectedIndex;
                 }
 
-                if (뼳뼼.뽕뼄 >= 0 && 뼳뼼.뽕뼄 < 뼳뽃)
+                if (webexteamsApp.selectedDeviceIndex >= 0 && webexteamsApp.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
                 {
                     // A light with no value, or one lacking this integration's value, gets the
                     // disabled layout. Only a light that already holds it gets the applied-device
                     // layout.
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뼼.뽕뼄].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[webexteamsApp.selectedDeviceIndex].activeClients))
                     {
-                        if (!aoLorrenexDevices[뼳뼼.뽕뼄].뼓뻡.Contains(a.eg.뻽뽉()))
+                        if (!aoLorrenexDevices[webexteamsApp.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뽉()))
                         {
-                            뼳뼼.DisableDeviceFunctionsForActivities();
+                            webexteamsApp.DisableDeviceFunctionsForActivities();
                         }
                         else
                         {
-                            뼳뼼.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                            webexteamsApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         }
                     }
                     else
                     {
-                        뼳뼼.DisableDeviceFunctionsForActivities();
+                        webexteamsApp.DisableDeviceFunctionsForActivities();
                     }
                 }
 
-                뼳뼼.뽓();
+                webexteamsApp.뽓();
 
                 // The button caption is recomputed on every selection change so it matches the
                 // newly chosen light.
@@ -299,7 +299,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뼞뽎.SelectedIndex].뼓뻡.Contains(a.eg.뻽뽉()))
+                    if (aoLorrenexDevices[뼞뽎.SelectedIndex].activeClients.Contains(a.eg.뻽뽉()))
                     {
                         뼞뽆.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
@@ -324,36 +324,36 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 > 0)
+                if (iNumberOfLorrenexDevices > 0)
                 {
-                    for (int i = 0; i < 뼳뼳; i++)
+                    for (int i = 0; i < iNumberOfLorrenexDevices; i++)
                     {
 
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                            if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽉();
+                                aoLorrenexDevices[i].activeClients = a.eg.뻽뽉();
                             }
-                            else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽉()))
+                            else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뼍();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뼍();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽉();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽉();
                         }
                     }
 
-                    뼳뼼.EnableDeviceFunctionsForActivities();
-                    뼳뼼.뽓();
+                    webexteamsApp.EnableDeviceFunctionsForActivities();
+                    webexteamsApp.뽓();
                     뼃();
                     if (뼓뼰)
                     {
-                        뼳뼼.뻶();
+                        webexteamsApp.뻶();
                     }
-                    뼳뼼.뻡();
+                    webexteamsApp.뻡();
                 }
             }
             catch
@@ -372,29 +372,29 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; i++)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽉()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽉()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뼍();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뼍();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽉();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뽉();
                         }
                     }
 
-                    뼳뼼.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뼼.뽓();
+                    webexteamsApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    webexteamsApp.뽓();
                     뼃();
                     if (뼓뼰)
                     {
-                        뼳뼼.뻶();
+                        webexteamsApp.뻶();
                     }
                 }
             }
@@ -412,7 +412,7 @@ namespace TalveVo
         /// </summary>
         private void 뼎(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0 && 뼞뽎.SelectedIndex >= 0)
+            if (iNumberOfLorrenexDevices > 0 && 뼞뽎.SelectedIndex >= 0)
             {
                 int apply_device_function = 뼞뽎.SelectedIndex;
                 StartApplyDeviceFunction2(apply_device_function);
@@ -427,12 +427,12 @@ namespace TalveVo
         private void StartApplyDeviceFunction2(int apply_device_function)
         {
             뼳뼝 = apply_device_function;
-            aoLorrenexDevices[뼳뼝].뼓뽂 = true;
+            aoLorrenexDevices[뼳뼝].bIdentifying = true;
             aoLorrenexDevices[뼳뼝].뻶();
 
-            뼳뽀 = new Thread(ApplyDeviceFunctionWork2);
-            뼳뽀.Priority = ThreadPriority.Normal;
-            뼳뽀.Start();
+            applyDeviceFunctionThread2 = new Thread(ApplyDeviceFunctionWork2);
+            applyDeviceFunctionThread2.Priority = ThreadPriority.Normal;
+            applyDeviceFunctionThread2.Start();
         }
 
         /// <summary>
@@ -443,12 +443,12 @@ namespace TalveVo
             try
             {
                 BeginInvoke(new Action(뻽뼛));
-                if (aoLorrenexDevices[뼳뼝].뼓뼽 == 1 || aoLorrenexDevices[뼳뼝].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뼝].deviceType == 1 || aoLorrenexDevices[뼳뼝].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뼝].뼓뼍 = true;
                     aoLorrenexDevices[뼳뼝].뻽();
                     aoLorrenexDevices[뼳뼝].뼓뽐 = a.eg.뼆뼋();
-                    // 4 × (330 + 330) ms = 2640 ms of manual blinking for 뼓뼽 values 1 and 2.
+                    // 4 × (330 + 330) ms = 2640 ms of manual blinking for deviceType values 1 and 2.
                     for (int i = 0; i < 4; i++)
                     {
                         aoLorrenexDevices[뼳뼝].뼬();
@@ -473,33 +473,33 @@ namespace TalveVo
             // This runs outside the try, so the busy flag is always cleared once the flash section
             // exits.
             BeginInvoke(new Action(뻽뼣));
-            aoLorrenexDevices[뼳뼝].뼓뽂 = false;
+            aoLorrenexDevices[뼳뼝].bIdentifying = false;
             aoLorrenexDevices[뼳뼝].뻶();
 
 
 
 
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }
         /// <summary>
         /// Placeholder rows at or past the connected count disable the controls and return early,
@@ -509,7 +509,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뼻.SelectedIndex >= 뼳뼳 && 뼞뼻.SelectedItem.ToString() == a.eg.뼭())
+                if (뼞뼻.SelectedIndex >= iNumberOfLorrenexDevices && 뼞뼻.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뼞뼨.Visible = false;
                     뼞뼦.Visible = false;
@@ -522,33 +522,33 @@ namespace TalveVo
                 뼞뼦.Visible = true;
                 뼞뽒.Enabled = true;
 
-                뼳뼪.뼭뽒 = 뼞뼻.SelectedIndex;
+                teamsServerApp.selectedDeviceIndex = 뼞뼻.SelectedIndex;
 
                 if (뼞뼻.SelectedIndex >= 0)
                 {
                     뻰뼦 = 뼞뼻.SelectedIndex;
                 }
 
-                if (뼳뼪.뼭뽒 >= 0 && 뼳뼪.뼭뽒 < 뼳뽃)
+                if (teamsServerApp.selectedDeviceIndex >= 0 && teamsServerApp.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뼪.뼭뽒].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[teamsServerApp.selectedDeviceIndex].activeClients))
                     {
-                        if (!aoLorrenexDevices[뼳뼪.뼭뽒].뼓뻡.Contains(a.eg.뻽뻱()))
+                        if (!aoLorrenexDevices[teamsServerApp.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뻱()))
                         {
-                            뼳뼪.DisableDeviceFunctionsForActivities();
+                            teamsServerApp.DisableDeviceFunctionsForActivities();
                         }
                         else
                         {
-                            뼳뼪.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                            teamsServerApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         }
                     }
                     else
                     {
-                        뼳뼪.DisableDeviceFunctionsForActivities();
+                        teamsServerApp.DisableDeviceFunctionsForActivities();
                     }
                 }
 
-                뼳뼪.뽓();
+                teamsServerApp.뽓();
 
                 뽟();
             }
@@ -568,7 +568,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뼞뼻.SelectedIndex].뼓뻡.Contains(a.eg.뻽뻱()))
+                    if (aoLorrenexDevices[뼞뼻.SelectedIndex].activeClients.Contains(a.eg.뻽뻱()))
                     {
                         뼞뼦.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
@@ -593,36 +593,36 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 > 0)
+                if (iNumberOfLorrenexDevices > 0)
                 {
-                    for (int i = 0; i < 뼳뼳; i++)
+                    for (int i = 0; i < iNumberOfLorrenexDevices; i++)
                     {
 
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                            if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻱();
+                                aoLorrenexDevices[i].activeClients = a.eg.뻽뻱();
                             }
-                            else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻱()))
+                            else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뽘();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뽘();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻱();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뻱();
                         }
                     }
 
-                    뼳뼪.EnableDeviceFunctionsForActivities();
-                    뼳뼪.뽓();
+                    teamsServerApp.EnableDeviceFunctionsForActivities();
+                    teamsServerApp.뽓();
                     뼃();
                     if (뼓뼮)
                     {
-                        뼳뼪.뻶();
+                        teamsServerApp.뻶();
                     }
-                    뼳뼪.뻡();
+                    teamsServerApp.뻡();
                 }
             }
             catch
@@ -634,35 +634,35 @@ namespace TalveVo
 
 
         /// <summary>
-        /// Runs only with no connected light and walks 뼳뽃 entries.
+        /// Runs only with no connected light and walks MAX_NUM_RADIO_BUTTONS entries.
         /// </summary>
         internal void 뻸()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; i++)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻱()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻱()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뽘();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뽘();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻱();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뻱();
                         }
                     }
 
-                    뼳뼪.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뼪.뽓();
+                    teamsServerApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    teamsServerApp.뽓();
                     뼃();
                     if (뼓뼮)
                     {
-                        뼳뼪.뻶();
+                        teamsServerApp.뻶();
                     }
                 }
             }
@@ -680,7 +680,7 @@ namespace TalveVo
         /// </summary>
         private void 뻽뻽(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0 && 뼞뼻.SelectedIndex >= 0)
+            if (iNumberOfLorrenexDevices > 0 && 뼞뼻.SelectedIndex >= 0)
             {
                 int apply_device_function = 뼞뼻.SelectedIndex;
                 StartApplyDeviceFunction3(apply_device_function);
@@ -695,12 +695,12 @@ namespace TalveVo
         private void StartApplyDeviceFunction3(int apply_device_function)
         {
             뼳뼹 = apply_device_function;
-            aoLorrenexDevices[뼳뼹].뼓뽂 = true;
+            aoLorrenexDevices[뼳뼹].bIdentifying = true;
             aoLorrenexDevices[뼳뼹].뻶();
 
-            뼳뽠 = new Thread(ApplyDeviceFunctionWork3);
-            뼳뽠.Priority = ThreadPriority.Normal;
-            뼳뽠.Start();
+            applyDeviceFunctionThread3 = new Thread(ApplyDeviceFunctionWork3);
+            applyDeviceFunctionThread3.Priority = ThreadPriority.Normal;
+            applyDeviceFunctionThread3.Start();
         }
 
         private void ApplyDeviceFunctionWork3()
@@ -708,13 +708,13 @@ namespace TalveVo
             try
             {
                 BeginInvoke(new Action(뻽뼗));
-                if (aoLorrenexDevices[뼳뼹].뼓뼽 == 1 || aoLorrenexDevices[뼳뼹].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뼹].deviceType == 1 || aoLorrenexDevices[뼳뼹].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뼹].뼓뼍 = true;
                     aoLorrenexDevices[뼳뼹].뻽();
                     aoLorrenexDevices[뼳뼹].뼓뽐 = a.eg.뼆뼋();
 
-                    // Four blink cycles, 2640 ms in total, for lights whose 뼓뼽 is 1 or 2.
+                    // Four blink cycles, 2640 ms in total, for lights whose deviceType is 1 or 2.
                     for (int i = 0; i < 4; i++)
                     {
                         aoLorrenexDevices[뼳뼹].뼬();
@@ -737,35 +737,35 @@ namespace TalveVo
 
             }
             // Cleanup runs outside the try. From this integration on, the refresh list also
-            // includes 뼳뼪 and 뼳뻥.
+            // includes teamsServerApp and pureConnectApp.
             BeginInvoke(new Action(뻽뼊));
-            aoLorrenexDevices[뼳뼹].뼓뽂 = false;
+            aoLorrenexDevices[뼳뼹].bIdentifying = false;
             aoLorrenexDevices[뼳뼹].뻶();
 
 
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
         }
 
 
@@ -777,7 +777,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뼺.SelectedIndex >= 뼳뼳 && 뼞뼺.SelectedItem.ToString() == a.eg.뼭())
+                if (뼞뼺.SelectedIndex >= iNumberOfLorrenexDevices && 뼞뼺.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뼞뼿.Visible = false;
                     뼞뻩.Visible = false;
@@ -790,34 +790,34 @@ namespace TalveVo
                 뼞뻩.Visible = true;
                 뼞뻯.Enabled = true;
 
-                뼳뻥.뻡뼓 = 뼞뼺.SelectedIndex;
+                pureConnectApp.뻡뼓 = 뼞뼺.SelectedIndex;
 
                 if (뼞뼺.SelectedIndex >= 0)
                 {
                     뻰뼦 = 뼞뼺.SelectedIndex;
                 }
 
-                if (뼳뻥.뻡뼓 >= 0 && 뼳뻥.뻡뼓 < 뼳뽃)
+                if (pureConnectApp.뻡뼓 >= 0 && pureConnectApp.뻡뼓 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뻥.뻡뼓].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[pureConnectApp.뻡뼓].activeClients))
                     {
-                        if (!aoLorrenexDevices[뼳뻥.뻡뼓].뼓뻡.Contains(a.eg.뻽뼃()))
+                        if (!aoLorrenexDevices[pureConnectApp.뻡뼓].activeClients.Contains(a.eg.뻽뼃()))
                         {
-                            뼳뻥.DisableDeviceFunctionsForActivities();
+                            pureConnectApp.DisableDeviceFunctionsForActivities();
                         }
                         else
                         {
-                            뼳뻥.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                            pureConnectApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         }
                     }
                     else
                     {
-                        뼳뻥.DisableDeviceFunctionsForActivities();
+                        pureConnectApp.DisableDeviceFunctionsForActivities();
                     }
                 }
 
                 // This panel refreshes with 뻡 here, while the other panels use 뽓 at this step.
-                뼳뻥.뻡();
+                pureConnectApp.뻡();
 
                 뽈();
             }
@@ -833,7 +833,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뼞뼺.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼃()))
+                    if (aoLorrenexDevices[뼞뼺.SelectedIndex].activeClients.Contains(a.eg.뻽뼃()))
                     {
                         뼞뻩.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
@@ -858,36 +858,36 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 > 0)
+                if (iNumberOfLorrenexDevices > 0)
                 {
-                    for (int i = 0; i < 뼳뼳; i++)
+                    for (int i = 0; i < iNumberOfLorrenexDevices; i++)
                     {
 
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                            if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼃();
+                                aoLorrenexDevices[i].activeClients = a.eg.뻽뼃();
                             }
-                            else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼃()))
+                            else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뼙();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뼙();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼃();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼃();
                         }
                     }
 
-                    뼳뻥.EnableDeviceFunctionsForActivities();
-                    뼳뻥.뻡();
+                    pureConnectApp.EnableDeviceFunctionsForActivities();
+                    pureConnectApp.뻡();
                     뼃();
-                    if (뼓뼧)
+                    if (bPureConnectConfigurationEnabled)
                     {
-                        뼳뻥.뻾();
+                        pureConnectApp.뻾();
                     }
-                    뼳뻥.뻶();
+                    pureConnectApp.뻶();
                 }
             }
             catch
@@ -900,35 +900,35 @@ namespace TalveVo
 
         /// <summary>
         /// Runs only when no light is connected. It fills or appends the fourth integration's value
-        /// on all 뼳뽃 entries.
+        /// on all MAX_NUM_RADIO_BUTTONS entries.
         /// </summary>
         internal void 뼷()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; i++)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼃()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼃()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뼙();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뼙();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼃();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼃();
                         }
                     }
 
-                    뼳뻥.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뻥.뻡();
+                    pureConnectApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    pureConnectApp.뻡();
                     뼃();
-                    if (뼓뼧)
+                    if (bPureConnectConfigurationEnabled)
                     {
-                        뼳뻥.뻾();
+                        pureConnectApp.뻾();
                     }
                 }
             }
@@ -946,7 +946,7 @@ namespace TalveVo
         /// </summary>
         private void 뻽뽓(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0 && 뼞뼺.SelectedIndex >= 0)
+            if (iNumberOfLorrenexDevices > 0 && 뼞뼺.SelectedIndex >= 0)
             {
                 int apply_device_function = 뼞뼺.SelectedIndex;
                 StartApplyDeviceFunction4(apply_device_function);
@@ -957,12 +957,12 @@ namespace TalveVo
         private void StartApplyDeviceFunction4(int apply_device_function)
         {
             뼳뼮 = apply_device_function;
-            aoLorrenexDevices[뼳뼮].뼓뽂 = true;
+            aoLorrenexDevices[뼳뼮].bIdentifying = true;
             aoLorrenexDevices[뼳뼮].뻶();
 
-            뼳뻯 = new Thread(ApplyDeviceFunctionWork4);
-            뼳뻯.Priority = ThreadPriority.Normal;
-            뼳뻯.Start();
+            applyDeviceFunctionThread4 = new Thread(ApplyDeviceFunctionWork4);
+            applyDeviceFunctionThread4.Priority = ThreadPriority.Normal;
+            applyDeviceFunctionThread4.Start();
         }
 
         /// <summary>
@@ -974,7 +974,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke(new Action(뻽뽆));
-                if (aoLorrenexDevices[뼳뼮].뼓뼽 == 1 || aoLorrenexDevices[뼳뼮].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뼮].deviceType == 1 || aoLorrenexDevices[뼳뼮].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뼮].뼓뼍 = true;
                     aoLorrenexDevices[뼳뼮].뻽();
@@ -1002,97 +1002,97 @@ namespace TalveVo
 
             }
             BeginInvoke(new Action(뻽뽎));
-            aoLorrenexDevices[뼳뼮].뼓뽂 = false;
+            aoLorrenexDevices[뼳뼮].bIdentifying = false;
             aoLorrenexDevices[뼳뼮].뻶();
 
 
 
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
 
         }
 
         /// <summary>
         /// Fifth integration's selection handler. Besides the shared steps, it also shows or hides
-        /// 뻿뽍 depending on the selected light's 뼓뼽.
+        /// 뻿뽍 depending on the selected light's deviceType.
         /// </summary>
         private void 뻽뻶(object sender, EventArgs e)
         {
             try
             {
-                if (뻿뽞.SelectedIndex >= 뼳뼳 && 뻿뽞.SelectedItem.ToString() == a.eg.뼭())
+                if (뻿뽞.SelectedIndex >= iNumberOfLorrenexDevices && 뻿뽞.SelectedItem.ToString() == a.eg.뼭())
                 {
                     뻿뼱.Visible = false;
                     뻿뼚.Visible = false;
-                    뻿뻥.Enabled = false;
-                    뽄뼬.Enabled = false;
+                    broadViewStatusGridView.Enabled = false;
+                    broadViewSettingsGridView.Enabled = false;
                     return;
                 }
 
                 뻿뼱.Visible = true;
                 뻿뼚.Visible = true;
-                뻿뻥.Enabled = true;
+                broadViewStatusGridView.Enabled = true;
 
-                뼳뼈.뻽뻺 = 뻿뽞.SelectedIndex;
+                broadviewApp.뻽뻺 = 뻿뽞.SelectedIndex;
 
                 if (뻿뽞.SelectedIndex >= 0)
                 {
                     뻰뼦 = 뻿뽞.SelectedIndex;
                 }
 
-                if (뼳뼈.뻽뻺 >= 0 && 뼳뼈.뻽뻺 < 뼳뽃)
+                if (broadviewApp.뻽뻺 >= 0 && broadviewApp.뻽뻺 < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뼈.뻽뻺].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[broadviewApp.뻽뻺].activeClients))
                     {
-                        if (!aoLorrenexDevices[뼳뼈.뻽뻺].뼓뻡.Contains(a.eg.뻽뼢()))
+                        if (!aoLorrenexDevices[broadviewApp.뻽뻺].activeClients.Contains(a.eg.뻽뼢()))
                         {
-                            뼳뼈.DisableDeviceFunctionsForActivities();
+                            broadviewApp.DisableDeviceFunctionsForActivities();
                         }
                         else
                         {
-                            뼳뼈.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                            broadviewApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                         }
                     }
                     else
                     {
-                        뼳뼈.DisableDeviceFunctionsForActivities();
+                        broadviewApp.DisableDeviceFunctionsForActivities();
                     }
                 }
 
-                뼳뼈.뽓();
+                broadviewApp.뽓();
 
                 뼂();
 
                 // Each pass of this loop evaluates only the selected light, so the result equals a
                 // single check. With no connected light the loop does not run and 뻿뽍 keeps its
                 // previous visibility.
-                for (int index = 0; index < 뼳뼳; index++)
+                for (int index = 0; index < iNumberOfLorrenexDevices; index++)
                 {
-                    // 뻿뽍 is shown only for 뼓뼽 values 9, 5 or 8. A selection of -1 throws here and
+                    // 뻿뽍 is shown only for deviceType values 9, 5 or 8. A selection of -1 throws here and
                     // is swallowed by the catch.
-                    if (aoLorrenexDevices[뻿뽞.SelectedIndex].뼓뼽 == 9 || aoLorrenexDevices[뻿뽞.SelectedIndex].뼓뼽 == 5 ||
-                            aoLorrenexDevices[뻿뽞.SelectedIndex].뼓뼽 == 8)
+                    if (aoLorrenexDevices[뻿뽞.SelectedIndex].deviceType == 9 || aoLorrenexDevices[뻿뽞.SelectedIndex].deviceType == 5 ||
+                            aoLorrenexDevices[뻿뽞.SelectedIndex].deviceType == 8)
                     {
                         뻿뽍.Visible = true;
                     }
@@ -1118,7 +1118,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뻿뽞.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼢()))
+                    if (aoLorrenexDevices[뻿뽞.SelectedIndex].activeClients.Contains(a.eg.뻽뼢()))
                     {
                         뻿뼚.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
@@ -1143,36 +1143,36 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 > 0)
+                if (iNumberOfLorrenexDevices > 0)
                 {
-                    for (int i = 0; i < 뼳뼳; i++)
+                    for (int i = 0; i < iNumberOfLorrenexDevices; i++)
                     {
 
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (aoLorrenexDevices[i].뼓뻡.Equals(a.eg.뻰뼯()))
+                            if (aoLorrenexDevices[i].activeClients.Equals(a.eg.뻰뼯()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼢();
+                                aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                             }
-                            else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼢()))
+                            else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뼥();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뼥();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼢();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                         }
                     }
 
-                    뼳뼈.EnableDeviceFunctionsForActivities();
-                    뼳뼈.뽓();
+                    broadviewApp.EnableDeviceFunctionsForActivities();
+                    broadviewApp.뽓();
                     뼃();
                     if (뼓뻦)
                     {
-                        뼳뼈.뻶();
+                        broadviewApp.뻶();
                     }
-                    뼳뼈.뻡();
+                    broadviewApp.뻡();
                 }
             }
             catch
@@ -1184,35 +1184,35 @@ namespace TalveVo
 
 
         /// <summary>
-        /// Runs only when no light is connected and walks 뼳뽃 entries.
+        /// Runs only when no light is connected and walks MAX_NUM_RADIO_BUTTONS entries.
         /// </summary>
         internal void 뼔()
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int i = 0; i < 뼳뽃; i++)
+                    for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
                     {
-                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+                        if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
                         {
-                            if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼢()))
+                            if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼢()))
                             {
-                                aoLorrenexDevices[i].뼓뻡 = (aoLorrenexDevices[i].뼓뻡) + a.eg.뻿뼥();
+                                aoLorrenexDevices[i].activeClients = (aoLorrenexDevices[i].activeClients) + a.eg.뻿뼥();
                             }
                         }
                         else
                         {
-                            aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼢();
+                            aoLorrenexDevices[i].activeClients = a.eg.뻽뼢();
                         }
                     }
 
-                    뼳뼈.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-                    뼳뼈.뽓();
+                    broadviewApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+                    broadviewApp.뽓();
                     뼃();
                     if (뼓뻦)
                     {
-                        뼳뼈.뻶();
+                        broadviewApp.뻶();
                     }
                 }
             }
@@ -1230,7 +1230,7 @@ namespace TalveVo
         /// </summary>
         private void 뻽뻾(object sender, EventArgs e)
         {
-            if (뼳뼳 > 0 && 뻿뽞.SelectedIndex >= 0)
+            if (iNumberOfLorrenexDevices > 0 && 뻿뽞.SelectedIndex >= 0)
             {
                 int apply_device_function = 뻿뽞.SelectedIndex;
                 StartApplyDeviceFunction5(apply_device_function);
@@ -1241,12 +1241,12 @@ namespace TalveVo
         private void StartApplyDeviceFunction5(int apply_device_function)
         {
             뼳뻭 = apply_device_function;
-            aoLorrenexDevices[뼳뻭].뼓뽂 = true;
+            aoLorrenexDevices[뼳뻭].bIdentifying = true;
             aoLorrenexDevices[뼳뻭].뻶();
 
-            뼳뼿 = new Thread(ApplyDeviceFunctionWork5);
-            뼳뼿.Priority = ThreadPriority.Normal;
-            뼳뼿.Start();
+            applyDeviceFunctionThread5 = new Thread(ApplyDeviceFunctionWork5);
+            applyDeviceFunctionThread5.Priority = ThreadPriority.Normal;
+            applyDeviceFunctionThread5.Start();
         }
 
         /// <summary>
@@ -1258,7 +1258,7 @@ namespace TalveVo
             try
             {
                 BeginInvoke(new Action(뻽뻬));
-                if (aoLorrenexDevices[뼳뻭].뼓뼽 == 1 || aoLorrenexDevices[뼳뻭].뼓뼽 == 2)
+                if (aoLorrenexDevices[뼳뻭].deviceType == 1 || aoLorrenexDevices[뼳뻭].deviceType == 2)
                 {
                     aoLorrenexDevices[뼳뻭].뼓뼍 = true;
                     aoLorrenexDevices[뼳뻭].뻽();
@@ -1287,33 +1287,33 @@ namespace TalveVo
             // These lines sit outside the try, so the busy flag is cleared and the panels
             // refreshed even after a failed flash.
             BeginInvoke(new Action(뻽뻴));
-            aoLorrenexDevices[뼳뻭].뼓뽂 = false;
+            aoLorrenexDevices[뼳뻭].bIdentifying = false;
             aoLorrenexDevices[뼳뻭].뻶();
 
 
-            뼳뽂.뼙();
-            뼳뼦.뻶();
-            뼳뽗.뽐();
-            뼳뽁.뼽();
-            뼳뻻.뻡();
-            뼳뻢.뻡();
-            뼳뽞.뻾();
+            skypeApp.뼙();
+            skypeApphome.뻶();
+            exchangeApp.뽐();
+            broadsoftApp.뼽();
+            ciscoJabberCommApp.뻡();
+            teamsApp.뻡();
+            slackApp.뻾();
             뼳뼡.뻶();
-            뼳뼨.뻡();
-            뼳뽚.뻡();
-            뼳뼌.뻡();
-            뼳뼻.뼳();
-            뼳뼒.뻡();
-            뼳뼼.뻡();
-            뼳뼪.뻡();
-            뼳뻥.뻶();
-            뼳뼈.뻡();
+            zoomApp.뻡();
+            cxcloudApp.뻡();
+            phubApp.뻡();
+            ringCentralApp.뼳();
+            briaApp.뻡();
+            webexteamsApp.뻡();
+            teamsServerApp.뻡();
+            pureConnectApp.뻶();
+            broadviewApp.뻡();
             뼳뼘.뻰();
-            뼳뻹.뻡();
-            뼳뼖.뽒();
-            뼳뼸.뻾();
-            뼳뼩.뻡();
-            뼳뼚.뻶();
+            ivesApp.뻡();
+            ciscoFinesseApp.뽒();
+            genesysApp.뻾();
+            flowApp.뻡();
+            genesysPremiumApp.뻶();
 
         }
     }

@@ -19,7 +19,7 @@ namespace TalveVo
             try
             {
                 // Added to enable right buttons for generic and disabled device
-                if (뻵뼏.SelectedIndex >= 뼳뼳 && 뻵뼏.SelectedItem.ToString() == Ids.STR_DISABLED_DEVICE)
+                if (뻵뼏.SelectedIndex >= iNumberOfLorrenexDevices && 뻵뼏.SelectedItem.ToString() == Ids.STR_DISABLED_DEVICE)
                 {
                     뻵뽙.Visible = false;
                     buttonConnectGenesys.Visible = false;
@@ -34,7 +34,7 @@ namespace TalveVo
 
                     // Set before the range check, so it can be -1 or past the connected devices.
                     // It is checked against the array length below.
-                    뼳뼸.iBlynclightToBeConfiguredIndex = 뻵뼏.SelectedIndex;
+                    genesysApp.iBlynclightToBeConfiguredIndex = 뻵뼏.SelectedIndex;
 
                     // Check for SelectedIndex because in rare cases it can get -1 when deleting a Genesys Connection
                     if (뻵뼏.SelectedIndex >= 0)
@@ -46,29 +46,29 @@ namespace TalveVo
 
                     // The bound is the array length, not the connected count, so saved entries for
                     // devices that are not plugged in can still be shown.
-                    if (뼳뼸.iBlynclightToBeConfiguredIndex >= 0 && 뼳뼸.iBlynclightToBeConfiguredIndex < 뼳뽃)
+                    if (genesysApp.iBlynclightToBeConfiguredIndex >= 0 && genesysApp.iBlynclightToBeConfiguredIndex < MAX_NUM_RADIO_BUTTONS)
                     {
-                        if (!String.IsNullOrEmpty(aoLorrenexDevices[뼳뼸.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication))
+                        if (!String.IsNullOrEmpty(aoLorrenexDevices[genesysApp.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication))
                         {
                             // The activity functions are enabled only for a device whose applied
                             // application string contains the Genesys tag. Other apps' tags may
                             // share the string, so Contains is used rather than Equals.
-                            if (!aoLorrenexDevices[뼳뼸.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication.Contains(Ids.STR_GENESYS_ACTIVITIES))
+                            if (!aoLorrenexDevices[genesysApp.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication.Contains(Ids.STR_GENESYS_ACTIVITIES))
                             {
-                                뼳뼸.DisableDeviceFunctionsForActivities();
+                                genesysApp.DisableDeviceFunctionsForActivities();
                             }
                             else
                             {
-                                뼳뼸.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                                genesysApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                             }
                         }
                         else
                         {
-                            뼳뼸.DisableDeviceFunctionsForActivities();
+                            genesysApp.DisableDeviceFunctionsForActivities();
                         }
                     }
 
-                    뼳뼸.LoadComboBoxConfigurationForSelectedBlynclight();
+                    genesysApp.LoadComboBoxConfigurationForSelectedBlynclight();
                     UpdateApplyButtonByCurrentlyAppliedApplication();
                 }
             }
@@ -116,12 +116,12 @@ namespace TalveVo
             {
                 // With no connected devices there is nothing to assign, and the settings are not
                 // saved.
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                 {
                     return;
                 }
                 // This is for all Blynclights
-                for (int iDeviceIndex = 0; iDeviceIndex < 뼳뼳; iDeviceIndex++)
+                for (int iDeviceIndex = 0; iDeviceIndex < iNumberOfLorrenexDevices; iDeviceIndex++)
                 {
                     if (!String.IsNullOrEmpty(aoLorrenexDevices[iDeviceIndex].currentlyAppliedApplication))
                     {
@@ -144,8 +144,8 @@ namespace TalveVo
                     }
                 }
 
-                뼳뼸.EnableDeviceFunctionsForActivities();
-                뼳뼸.LoadComboBoxConfigurationForSelectedBlynclight();
+                genesysApp.EnableDeviceFunctionsForActivities();
+                genesysApp.LoadComboBoxConfigurationForSelectedBlynclight();
                 // Saves only after every device string has been updated, so the saved file always
                 // matches the loop result.
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
@@ -154,12 +154,12 @@ namespace TalveVo
                 // of waiting for the next event change.
                 if (bCalendarEventIsCurrentlyRunning)
                 {
-                    뼳뼸.DisplayClockActivityNameForProcolorType();
-                    뼳뼸.TurnDevicesOnIfCalendarEventIsCurrentlyRunning();
+                    genesysApp.DisplayClockActivityNameForProcolorType();
+                    genesysApp.TurnDevicesOnIfCalendarEventIsCurrentlyRunning();
                 }
 
 
-                뼳뼸.SetConfigurationFromApp();
+                genesysApp.SetConfigurationFromApp();
             }
             catch
             {
@@ -171,7 +171,7 @@ namespace TalveVo
         private void connectAndSet_Click(object sender, EventArgs e)
         {
 
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
             {
                 return;
             }
@@ -198,9 +198,9 @@ namespace TalveVo
             // Stops whatever the light is doing so the test blink starts from a known state.
             aoLorrenexDevices[뼳뽟].CleanStopOfBlynclight();
 
-            뼳뼵 = new Thread(new ThreadStart(ApplyBlynclightSettingsInNewThread));
-            뼳뼵.Priority = ThreadPriority.Normal;
-            뼳뼵.Start();
+            applyBlynclightSettingsThread = new Thread(new ThreadStart(ApplyBlynclightSettingsInNewThread));
+            applyBlynclightSettingsThread.Priority = ThreadPriority.Normal;
+            applyBlynclightSettingsThread.Start();
         }
 
         private void ApplyBlynclightSettingsInNewThread()
@@ -277,8 +277,8 @@ namespace TalveVo
             CIscoJabberApp.SetConfigurationFromApp();
             BWVApp.SetConfigurationFromApp();
             teams2App.SetConfigurationFromApp();
-            뼳뼸.SetConfigurationFromApp();
-            뼳뼚.SetConfigurationFromApp();
+            genesysApp.SetConfigurationFromApp();
+            genesysPremiumApp.SetConfigurationFromApp();
             webexApp.SetConfigurationFromApp();
             slackApp.SetConfigurationFromApp();
 
@@ -293,7 +293,7 @@ namespace TalveVo
             try
             {
                 // Added to enable right buttons for generic and disabled device
-                if (뼜뼇.SelectedIndex >= 뼳뼳 && 뼜뼇.SelectedItem.ToString() == Ids.STR_DISABLED_DEVICE)
+                if (뼜뼇.SelectedIndex >= iNumberOfLorrenexDevices && 뼜뼇.SelectedItem.ToString() == Ids.STR_DISABLED_DEVICE)
                 {
                     뼜뻮.Visible = false;
                     buttonConnectGenesysPremium.Visible = false;
@@ -306,7 +306,7 @@ namespace TalveVo
                     buttonConnectGenesysPremium.Visible = true;
                     뼜뽛.Enabled = true;
 
-                    this.뼳뼚.iBlynclightToBeConfiguredIndex = 뼜뼇.SelectedIndex;
+                    this.genesysPremiumApp.iBlynclightToBeConfiguredIndex = 뼜뼇.SelectedIndex;
 
                     // Check for SelectedIndex because in rare cases it can get -1 when deleting a Genesys Connection
                     if (뼜뼇.SelectedIndex >= 0)
@@ -314,26 +314,26 @@ namespace TalveVo
                         뻰뼦 = 뼜뼇.SelectedIndex;
                     }
 
-                    if (뼳뼚.iBlynclightToBeConfiguredIndex >= 0 && 뼳뼚.iBlynclightToBeConfiguredIndex < 뼳뽃)
+                    if (genesysPremiumApp.iBlynclightToBeConfiguredIndex >= 0 && genesysPremiumApp.iBlynclightToBeConfiguredIndex < MAX_NUM_RADIO_BUTTONS)
                     {
-                        if (!String.IsNullOrEmpty(aoLorrenexDevices[this.뼳뼚.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication))
+                        if (!String.IsNullOrEmpty(aoLorrenexDevices[this.genesysPremiumApp.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication))
                         {
-                            if (!aoLorrenexDevices[this.뼳뼚.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication.Contains(Ids.STR_GENESYS_ACTIVITIES_PREMIUM))
+                            if (!aoLorrenexDevices[this.genesysPremiumApp.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication.Contains(Ids.STR_GENESYS_ACTIVITIES_PREMIUM))
                             {
-                                뼳뼚.DisableDeviceFunctionsForActivities();
+                                genesysPremiumApp.DisableDeviceFunctionsForActivities();
                             }
                             else
                             {
-                                뼳뼚.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+                                genesysPremiumApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                             }
                         }
                         else
                         {
-                            뼳뼚.DisableDeviceFunctionsForActivities();
+                            genesysPremiumApp.DisableDeviceFunctionsForActivities();
                         }
                     }
 
-                    뼳뼚.LoadComboBoxConfigurationForSelectedBlynclight();
+                    genesysPremiumApp.LoadComboBoxConfigurationForSelectedBlynclight();
                     UpdateApplyButtonByCurrentlyAppliedApplicationPremium();
                 }
 
@@ -377,12 +377,12 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                 {
                     return;
                 }
                 // This is for all Blynclights
-                for (int iDeviceIndex = 0; iDeviceIndex < 뼳뼳; iDeviceIndex++)
+                for (int iDeviceIndex = 0; iDeviceIndex < iNumberOfLorrenexDevices; iDeviceIndex++)
                 {
                     if (!String.IsNullOrEmpty(aoLorrenexDevices[iDeviceIndex].currentlyAppliedApplication))
                     {
@@ -404,17 +404,17 @@ namespace TalveVo
                         aoLorrenexDevices[iDeviceIndex].currentlyAppliedApplication = Ids.STR_GENESYS_ACTIVITIES_PREMIUM;
                     }
                 }
-                뼳뼚.EnableDeviceFunctionsForActivities();
-                뼳뼚.LoadComboBoxConfigurationForSelectedBlynclight();
+                genesysPremiumApp.EnableDeviceFunctionsForActivities();
+                genesysPremiumApp.LoadComboBoxConfigurationForSelectedBlynclight();
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
 
                 if (bPremiumCalendarEventIsRunning)
                 {
-                    뼳뼚.TurnDevicesOnIfCalendarEventIsCurrentlyRunning();
+                    genesysPremiumApp.TurnDevicesOnIfCalendarEventIsCurrentlyRunning();
                 }
 
 
-                뼳뼚.SetConfigurationFromApp();
+                genesysPremiumApp.SetConfigurationFromApp();
             }
             catch
             {
@@ -426,7 +426,7 @@ namespace TalveVo
         private void connectAndSetPremium_Click(object sender, EventArgs e)
         {
 
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
             {
                 return;
             }
@@ -450,9 +450,9 @@ namespace TalveVo
             뼳뽊 = iComboBoxIndex; // object can be sent to a thread and not an integer
             aoLorrenexDevices[뼳뽊].okToConnectNow = true;
             aoLorrenexDevices[뼳뽊].CleanStopOfBlynclight();
-            뼳뼟 = new Thread(new ThreadStart(ApplyBlynclightSettingsInNewThreadPremium));
-            뼳뼟.Priority = ThreadPriority.Normal;
-            뼳뼟.Start();
+            applyBlynclightSettingsPremiumThread = new Thread(new ThreadStart(ApplyBlynclightSettingsInNewThreadPremium));
+            applyBlynclightSettingsPremiumThread.Priority = ThreadPriority.Normal;
+            applyBlynclightSettingsPremiumThread.Start();
         }
 
         private void ApplyBlynclightSettingsInNewThreadPremium()
@@ -517,10 +517,10 @@ namespace TalveVo
             CIscoJabberApp.SetConfigurationFromApp();
             BWVApp.SetConfigurationFromApp();
             teams2App.SetConfigurationFromApp();
-            뼳뼚.SetConfigurationFromApp();
+            genesysPremiumApp.SetConfigurationFromApp();
             slackApp.SetConfigurationFromApp();
             kodiApp.SetConfigurationFromApp();
-            뼳뼸.SetConfigurationFromApp();
+            genesysApp.SetConfigurationFromApp();
             webexApp.SetConfigurationFromApp();
 
         }
@@ -540,7 +540,7 @@ namespace TalveVo
                     뻰뼦 = 뻵뼩.SelectedIndex;
                 }
 
-                if (teams2App.iBlynclightToBeConfiguredIndex >= 0 && teams2App.iBlynclightToBeConfiguredIndex < 뼳뽃)
+                if (teams2App.iBlynclightToBeConfiguredIndex >= 0 && teams2App.iBlynclightToBeConfiguredIndex < MAX_NUM_RADIO_BUTTONS)
                 {
                     if (!String.IsNullOrEmpty(aoLorrenexDevices[teams2App.iBlynclightToBeConfiguredIndex].currentlyAppliedApplication))
                     {
@@ -576,11 +576,11 @@ namespace TalveVo
                 {
                     if (aoLorrenexDevices[뻵뼩.SelectedIndex].currentlyAppliedApplication.Contains(Ids.STR_MICROSOFT_TEAMS_2_ACTIVITIES))
                     {
-                        뻵뽔.Text = Localization.GetLocalizedString(Ids.STR_DISCONNECT_FROM_GENESYS);
+                        manualButton4.Text = Localization.GetLocalizedString(Ids.STR_DISCONNECT_FROM_GENESYS);
                     }
                     else
                     {
-                        뻵뽔.Text = Localization.GetLocalizedString(Ids.STR_CONNECT_TO_GENESYS);
+                        manualButton4.Text = Localization.GetLocalizedString(Ids.STR_CONNECT_TO_GENESYS);
                     }
                 }
                 catch
@@ -598,12 +598,12 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 <= 0)
+                if (iNumberOfLorrenexDevices <= 0)
                 {
                     return;
                 }
                 // This is for all Blynclights
-                for (int iDeviceIndex = 0; iDeviceIndex < 뼳뼳; iDeviceIndex++)
+                for (int iDeviceIndex = 0; iDeviceIndex < iNumberOfLorrenexDevices; iDeviceIndex++)
                 {
                     if (!String.IsNullOrEmpty(aoLorrenexDevices[iDeviceIndex].currentlyAppliedApplication))
                     {
@@ -651,9 +651,9 @@ namespace TalveVo
         {
             try
             {
-                if (뼳뼳 == 0)
+                if (iNumberOfLorrenexDevices == 0)
                 {
-                    for (int iDeviceIndex = 0; iDeviceIndex < 뼳뽃; iDeviceIndex++)
+                    for (int iDeviceIndex = 0; iDeviceIndex < MAX_NUM_RADIO_BUTTONS; iDeviceIndex++)
                     {
                         if (!String.IsNullOrEmpty(aoLorrenexDevices[iDeviceIndex].currentlyAppliedApplication))
                         {
@@ -692,7 +692,7 @@ namespace TalveVo
         private void connectAndSetPureCloud_Click(object sender, EventArgs e)
         {
 
-            if (뼳뼳 <= 0)
+            if (iNumberOfLorrenexDevices <= 0)
             {
                 return;
             }
@@ -713,9 +713,9 @@ namespace TalveVo
 
             aoLorrenexDevices[뼳뻸].CleanStopOfBlynclight();
 
-            뼳뼲 = new Thread(new ThreadStart(ApplyBlynclightSettingsInNewThreadPureCloudChanges));
-            뼳뼲.Priority = ThreadPriority.Normal;
-            뼳뼲.Start();
+            applyBlynclightSettingsPureCloudChangesThread = new Thread(new ThreadStart(ApplyBlynclightSettingsInNewThreadPureCloudChanges));
+            applyBlynclightSettingsPureCloudChangesThread.Priority = ThreadPriority.Normal;
+            applyBlynclightSettingsPureCloudChangesThread.Start();
         }
 
         private void ApplyBlynclightSettingsInNewThreadPureCloudChanges()
@@ -783,9 +783,9 @@ namespace TalveVo
             teams2App.SetConfigurationFromApp();
             slackApp.SetConfigurationFromApp();
             kodiApp.SetConfigurationFromApp();
-            뼳뼸.SetConfigurationFromApp();
+            genesysApp.SetConfigurationFromApp();
             webexApp.SetConfigurationFromApp();
-            뼳뼚.SetConfigurationFromApp();
+            genesysPremiumApp.SetConfigurationFromApp();
 
         }
 
@@ -818,10 +818,10 @@ namespace TalveVo
             StartupStep20();
             StartupStep21();
             StartupStep22();
-            뼳뼸.InitializeAtStartup();
+            genesysApp.InitializeAtStartup();
             StartupStep23();
             StartupStep24();
-            뼳뼚.InitializeAtStartup();
+            genesysPremiumApp.InitializeAtStartup();
             notificationApp.SetConfigurationFromApp();
             skypeApp.SetConfigurationFromApp();
             slackApp.SetConfigurationFromApp();
@@ -841,9 +841,9 @@ namespace TalveVo
             CIscoJabberApp.SetConfigurationFromApp();
             BWVApp.SetConfigurationFromApp();
             webexApp.SetConfigurationFromApp();
-            뼳뼸.SetConfigurationFromApp();
+            genesysApp.SetConfigurationFromApp();
             kodiApp.SetConfigurationFromApp();
-            뼳뼚.SetConfigurationFromApp();
+            genesysPremiumApp.SetConfigurationFromApp();
             // Stopping the timer last means an exception earlier in this method would let it fire
             // again.
             뻰뼷.Stop();
@@ -1013,7 +1013,7 @@ namespace TalveVo
                     }
                     else if (strPrioritizedApplicationValue.Equals(Ids.STR_GENESYS))
                     {
-                        뼳뼸.SetConfigurationFromApp();
+                        genesysApp.SetConfigurationFromApp();
                     }
                     else if (strPrioritizedApplicationValue.Equals(Ids.STR_KODI))
                     {
@@ -1025,7 +1025,7 @@ namespace TalveVo
                     }
                     else if (strPrioritizedApplicationValue.Equals(Ids.STR_GENESYS_PREMIUM))
                     {
-                        뼳뼚.SetConfigurationFromApp();
+                        genesysPremiumApp.SetConfigurationFromApp();
                     }
                 }
 

@@ -7,7 +7,7 @@ namespace TalveVo
 	public partial class MainConfigureForm : Form
 	{
 		/// <summary>
-		/// Reads the nameplate policy into 뼓뼔 and decides through 뼓뻨 whether the user may edit it.
+		/// Reads the nameplate policy into 뼓뼔 and decides through bNamePlateConfigurationEnabled whether the user may edit it.
 		/// All values come from one root location, chosen by whether the lock value exists there.
 		/// </summary>
 		private void LoadNameplatePolicySettings()
@@ -27,7 +27,7 @@ namespace TalveVo
 				}
 				// Configuration starts unlocked so that an exception part-way through the reads
 				// leaves the user able to edit, matching the catch block.
-				뼓뻨 = true;
+				bNamePlateConfigurationEnabled = true;
 				뼓뼔.SyncWithConnectionEnabled = (string)Registry.GetValue(string_ + a.eg.뻿뻪(), a.eg.뻿뽑(), null);
 				뼓뼔.SyncWithWindowsUsernameEnabled = (string)Registry.GetValue(string_ + a.eg.뻿뻪(), a.eg.뻿뻨(), null);
 				뼓뼔.ManualNameEnabled = (string)Registry.GetValue(string_ + a.eg.뻿뻪(), a.eg.뻿뻫(), null);
@@ -55,25 +55,25 @@ namespace TalveVo
 				// path and the completeness check below can still force it back to true.
 				if (뼓뼔.bClientConfigurationDisabled)
 				{
-					뼓뻨 = false;
+					bNamePlateConfigurationEnabled = false;
 				}
 				else
 				{
-					뼓뻨 = true;
+					bNamePlateConfigurationEnabled = true;
 				}
 			}
 			catch (Exception)
 			{
 				// Any registry failure, such as denied access or a wrong value type in the string
 				// cast, leaves the nameplate settings editable.
-				뼓뻨 = true;
+				bNamePlateConfigurationEnabled = true;
 			}
 			// Runs after the try, even after an exception: if any nameplate value is null or
 			// empty, the user is unlocked, because a lock with only some values set cannot be
 			// honoured.
 			if (string.IsNullOrEmpty(뼓뼔.SyncWithConnectionEnabled) || string.IsNullOrEmpty(뼓뼔.SyncWithWindowsUsernameEnabled) || string.IsNullOrEmpty(뼓뼔.ManualNameEnabled) || string.IsNullOrEmpty(뼓뼔.NameplateFont) || string.IsNullOrEmpty(뼓뼔.NameplateFontSize) || string.IsNullOrEmpty(뼓뼔.NamesToBeFlipped))
 			{
-				뼓뻨 = true;
+				bNamePlateConfigurationEnabled = true;
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace TalveVo
 
 		/// <summary>
 		/// Reads the call client's policy for incoming call, on call, available, busy and
-		/// do-not-disturb into 뼓뽊, and sets 뼓뽋 to say whether the user may edit it. It follows the
+		/// do-not-disturb into 뼓뽊, and sets bRingCentralConfigurationEnabled to say whether the user may edit it. It follows the
 		/// same root selection and locking rules as the nameplate loader.
 		/// </summary>
 		private void LoadCallClientPolicySettings()
@@ -98,7 +98,7 @@ namespace TalveVo
 					string_ = a.eg.뻿뻿();
 					_ = (string)Registry.GetValue(string_ + a.eg.뻾뻭(), a.eg.뻿뻵(), null);
 				}
-				뼓뽋 = true;
+				bRingCentralConfigurationEnabled = true;
 				// Each enabled value is seeded from a shared default and overwritten only when the
 				// registry holds it, so a missing enabled value alone never unlocks configuration.
 				// Light, brightness, flash speed, sound, volume and ring mode have no default and
@@ -180,34 +180,34 @@ namespace TalveVo
 				}
 				if (뼓뽊.bClientConfigurationDisabled)
 				{
-					뼓뽋 = false;
+					bRingCentralConfigurationEnabled = false;
 				}
 				else
 				{
-					뼓뽋 = true;
+					bRingCentralConfigurationEnabled = true;
 				}
 			}
 			catch (Exception)
 			{
 				// A read failure unlocks the call client settings rather than leaving the form
 				// locked with partial values.
-				뼓뽋 = true;
+				bRingCentralConfigurationEnabled = true;
 			}
 			// Every one of the 35 values must be non-empty for the lock to hold; one absent light
 			// or sound value under any status unlocks the whole panel.
 			if (string.IsNullOrEmpty(뼓뽊.InComingCallEnabled) || string.IsNullOrEmpty(뼓뽊.InComingCallLight) || string.IsNullOrEmpty(뼓뽊.InComingCallBrightness) || string.IsNullOrEmpty(뼓뽊.InComingCallFlashSpeed) || string.IsNullOrEmpty(뼓뽊.InComingCallSound) || string.IsNullOrEmpty(뼓뽊.InComingCallVolume) || string.IsNullOrEmpty(뼓뽊.InComingCallRingMode) || string.IsNullOrEmpty(뼓뽊.OnCallEnabled) || string.IsNullOrEmpty(뼓뽊.OnCallLight) || string.IsNullOrEmpty(뼓뽊.OnCallBrightness) || string.IsNullOrEmpty(뼓뽊.OnCallFlashSpeed) || string.IsNullOrEmpty(뼓뽊.OnCallSound) || string.IsNullOrEmpty(뼓뽊.OnCallVolume) || string.IsNullOrEmpty(뼓뽊.OnCallRingMode) || string.IsNullOrEmpty(뼓뽊.AvailableEnabled) || string.IsNullOrEmpty(뼓뽊.AvailableLight) || string.IsNullOrEmpty(뼓뽊.AvailableBrightness) || string.IsNullOrEmpty(뼓뽊.AvailableFlashSpeed) || string.IsNullOrEmpty(뼓뽊.AvailableSound) || string.IsNullOrEmpty(뼓뽊.AvailableVolume) || string.IsNullOrEmpty(뼓뽊.AvailableRingMode) || string.IsNullOrEmpty(뼓뽊.BusyEnabled) || string.IsNullOrEmpty(뼓뽊.BusyLight) || string.IsNullOrEmpty(뼓뽊.BusyBrightness) || string.IsNullOrEmpty(뼓뽊.BusyFlashSpeed) || string.IsNullOrEmpty(뼓뽊.BusySound) || string.IsNullOrEmpty(뼓뽊.BusyVolume) || string.IsNullOrEmpty(뼓뽊.BusyRingMode) || string.IsNullOrEmpty(뼓뽊.DNDEnabled) || string.IsNullOrEmpty(뼓뽊.DNDLight) || string.IsNullOrEmpty(뼓뽊.DNDBrightness) || string.IsNullOrEmpty(뼓뽊.DNDFlashSpeed) || string.IsNullOrEmpty(뼓뽊.DNDSound) || string.IsNullOrEmpty(뼓뽊.DNDVolume) || string.IsNullOrEmpty(뼓뽊.DNDRingMode))
 			{
-				뼓뽋 = true;
+				bRingCentralConfigurationEnabled = true;
 			}
 		}
 
 		private void UpdateCallClientPanel()
 		{
-			뼳뼻.뼜();
+			ringCentralApp.뼜();
 		}
 		/// <summary>
 		/// Reads the meeting client's policy for incoming call, available, away, busy, in meeting
-		/// and do-not-disturb into 뼓뼷, and sets 뼓뼊 for editability. It mirrors the call client
+		/// and do-not-disturb into 뼓뼷, and sets bZoomConfigurationEnabled for editability. It mirrors the call client
 		/// loader but uses its own sub-key and an extra status.
 		/// </summary>
 		private void LoadMeetingClientPolicySettings()
@@ -220,7 +220,7 @@ namespace TalveVo
 					string_ = a.eg.뻿뻿();
 					_ = (string)Registry.GetValue(string_ + a.eg.뼳뼝(), a.eg.뻿뻵(), null);
 				}
-				뼓뼊 = true;
+				bZoomConfigurationEnabled = true;
 				// As with the call client, only the enabled values fall back to the shared
 				// default; the other values stay null when the registry lacks them.
 				뼓뼷.InComingCallEnabled = a.eg.뻽뼂();
@@ -313,28 +313,28 @@ namespace TalveVo
 				}
 				if (뼓뼷.bClientConfigurationDisabled)
 				{
-					뼓뼊 = false;
+					bZoomConfigurationEnabled = false;
 				}
 				else
 				{
-					뼓뼊 = true;
+					bZoomConfigurationEnabled = true;
 				}
 			}
 			catch (Exception)
 			{
 				// A read failure unlocks the meeting client settings.
-				뼓뼊 = true;
+				bZoomConfigurationEnabled = true;
 			}
 			// All 42 values must be non-empty for the lock to hold; any gap unlocks the panel so
 			// the user can fill it in.
 			if (string.IsNullOrEmpty(뼓뼷.InComingCallEnabled) || string.IsNullOrEmpty(뼓뼷.InComingCallLight) || string.IsNullOrEmpty(뼓뼷.InComingCallBrightness) || string.IsNullOrEmpty(뼓뼷.InComingCallFlashSpeed) || string.IsNullOrEmpty(뼓뼷.InComingCallSound) || string.IsNullOrEmpty(뼓뼷.InComingCallVolume) || string.IsNullOrEmpty(뼓뼷.InComingCallRingMode) || string.IsNullOrEmpty(뼓뼷.AvailableEnabled) || string.IsNullOrEmpty(뼓뼷.AvailableLight) || string.IsNullOrEmpty(뼓뼷.AvailableBrightness) || string.IsNullOrEmpty(뼓뼷.AvailableFlashSpeed) || string.IsNullOrEmpty(뼓뼷.AvailableSound) || string.IsNullOrEmpty(뼓뼷.AvailableVolume) || string.IsNullOrEmpty(뼓뼷.AvailableRingMode) || string.IsNullOrEmpty(뼓뼷.AwayEnabled) || string.IsNullOrEmpty(뼓뼷.AwayLight) || string.IsNullOrEmpty(뼓뼷.AwayBrightness) || string.IsNullOrEmpty(뼓뼷.AwayFlashSpeed) || string.IsNullOrEmpty(뼓뼷.AwaySound) || string.IsNullOrEmpty(뼓뼷.AwayVolume) || string.IsNullOrEmpty(뼓뼷.AwayRingMode) || string.IsNullOrEmpty(뼓뼷.BusyEnabled) || string.IsNullOrEmpty(뼓뼷.BusyLight) || string.IsNullOrEmpty(뼓뼷.BusyBrightness) || string.IsNullOrEmpty(뼓뼷.BusyFlashSpeed) || string.IsNullOrEmpty(뼓뼷.BusySound) || string.IsNullOrEmpty(뼓뼷.BusyVolume) || string.IsNullOrEmpty(뼓뼷.BusyRingMode) || string.IsNullOrEmpty(뼓뼷.InMeetingEnabled) || string.IsNullOrEmpty(뼓뼷.InMeetingLight) || string.IsNullOrEmpty(뼓뼷.InMeetingBrightness) || string.IsNullOrEmpty(뼓뼷.InMeetingFlashSpeed) || string.IsNullOrEmpty(뼓뼷.InMeetingSound) || string.IsNullOrEmpty(뼓뼷.InMeetingVolume) || string.IsNullOrEmpty(뼓뼷.InMeetingRingMode) || string.IsNullOrEmpty(뼓뼷.DNDEnabled) || string.IsNullOrEmpty(뼓뼷.DNDLight) || string.IsNullOrEmpty(뼓뼷.DNDBrightness) || string.IsNullOrEmpty(뼓뼷.DNDFlashSpeed) || string.IsNullOrEmpty(뼓뼷.DNDSound) || string.IsNullOrEmpty(뼓뼷.DNDVolume) || string.IsNullOrEmpty(뼓뼷.DNDRingMode))
 			{
-				뼓뼊 = true;
+				bZoomConfigurationEnabled = true;
 			}
 		}
 		private void UpdateMeetingClientPanel()
 		{
-			뼳뼨.뻾();
+			zoomApp.뻾();
 		}
 	}
 }

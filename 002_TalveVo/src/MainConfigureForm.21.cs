@@ -7,7 +7,7 @@ namespace TalveVo
     public partial class MainConfigureForm : Form
     {
         /// <summary>
-        /// Loads the call, chat and presence alert settings into 뼓뼑 and decides 뼓뼹. 뼓뼹 ends false
+        /// Loads the call, chat and presence alert settings into 뼓뼑 and decides bTeamsConfigurationEnabled. bTeamsConfigurationEnabled ends false
         /// only when the lock entry reads as the "disabled" token and every one of the 56 settings
         /// is non-empty. Every other path, including any exception, leaves it true.
         /// </summary>
@@ -33,7 +33,7 @@ namespace TalveVo
                 // Set to true before any read, so an exception part-way through cannot leave the
                 // previous value in place. Fields assigned before the throw keep their new values;
                 // later ones keep whatever they held before.
-                뼓뼹 = true;
+                bTeamsConfigurationEnabled = true;
                 // Each Enabled field starts from the default from a.eg.뻽뼂() and is replaced only
                 // when the entry exists. The other six fields of each group get no default and
                 // become null when their entry is absent, which the final check catches.
@@ -175,23 +175,23 @@ namespace TalveVo
                         뼓뼑.bClientConfigurationDisabled = false;
                     }
                 }
-                // 뼓뼹 is the inverse of the lock. Here it is true when editing is allowed.
+                // bTeamsConfigurationEnabled is the inverse of the lock. Here it is true when editing is allowed.
                 if (뼓뼑.bClientConfigurationDisabled)
                 {
-                    뼓뼹 = false;
+                    bTeamsConfigurationEnabled = false;
                 }
                 else
                 {
-                    뼓뼹 = true;
+                    bTeamsConfigurationEnabled = true;
                 }
             }
             catch (Exception)
             {
-                뼓뼹 = true;
+                bTeamsConfigurationEnabled = true;
             }
 
             // This check runs after the try as well as after the catch. Any null or empty setting
-            // forces 뼓뼹 to true even when the lock says disabled, so a lock only takes effect when
+            // forces bTeamsConfigurationEnabled to true even when the lock says disabled, so a lock only takes effect when
             // all 8 groups × 7 fields = 56 entries are present. Adding a setting to the load
             // without adding it here lets a lock hold with that setting missing.
             if (string.IsNullOrEmpty(뼓뼑.InComingIMEnabled) || string.IsNullOrEmpty(뼓뼑.InComingIMLight) || string.IsNullOrEmpty(뼓뼑.InComingIMBrightness) || string.IsNullOrEmpty(뼓뼑.InComingIMFlashSpeed) ||
@@ -213,16 +213,16 @@ namespace TalveVo
                 string.IsNullOrEmpty(뼓뼑.DNDEnabled) || string.IsNullOrEmpty(뼓뼑.DNDLight) || string.IsNullOrEmpty(뼓뼑.DNDBrightness) || string.IsNullOrEmpty(뼓뼑.DNDFlashSpeed) ||
                 string.IsNullOrEmpty(뼓뼑.DNDSound) || string.IsNullOrEmpty(뼓뼑.DNDVolume) || string.IsNullOrEmpty(뼓뼑.DNDRingMode))
             {
-                뼓뼹 = true;
+                bTeamsConfigurationEnabled = true;
             }
         }
 
         /// <summary>
-        /// Passes straight through to 뼳뻢.뻾().
+        /// Passes straight through to teamsApp.뻾().
         /// </summary>
         private void 뻽뼥()
         {
-            뼳뻢.뻾();
+            teamsApp.뻾();
         }
     }
 }

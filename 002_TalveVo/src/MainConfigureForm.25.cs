@@ -28,43 +28,43 @@ namespace TalveVo
                 try
                 {
                     // This return happens inside the try, so it also skips the caption change
-                    // below. The button keeps its current text when 뼳뼳 is zero or negative.
-                    if (뼳뼳 <= 0) return;
+                    // below. The button keeps its current text when iNumberOfLorrenexDevices is zero or negative.
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     // SelectedIndex is -1 when nothing is selected. Indexing aoLorrenexDevices
                     // with it throws, the empty catch swallows the exception, and the caption
                     // still flips even though nothing was paired.
                     int index = 뼞뽎.SelectedIndex;
                     // The index is stored before the string edits. The lines below index
-                    // aoLorrenexDevices through 뼳뼼.뽕뼄 as well as through index, so the two must
+                    // aoLorrenexDevices through webexteamsApp.selectedDeviceIndex as well as through index, so the two must
                     // refer to the same entry.
-                    뼳뼼.뽕뼄 = index;
-                    // 뼓뻡 is updated in three ways. An empty value is replaced with this
+                    webexteamsApp.selectedDeviceIndex = index;
+                    // activeClients is updated in three ways. An empty value is replaced with this
                     // application's token. A value equal to the 뻰뼯 marker is also replaced. Any
                     // other value gets the 뻿뼍 suffix appended, unless it already contains the
                     // token. Because of the Contains check, pairing twice never appends the suffix
                     // twice.
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].activeClients))
                     {
-                        if (aoLorrenexDevices[index].뼓뻡.Equals(a.eg.뻰뼯()))
-                            aoLorrenexDevices[뼳뼼.뽕뼄].뼓뻡 = a.eg.뻽뽉();
-                        else if (!aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻽뽉()))
-                            aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡 + a.eg.뻿뼍();
+                        if (aoLorrenexDevices[index].activeClients.Equals(a.eg.뻰뼯()))
+                            aoLorrenexDevices[webexteamsApp.selectedDeviceIndex].activeClients = a.eg.뻽뽉();
+                        else if (!aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽉()))
+                            aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients + a.eg.뻿뼍();
                     }
                     else
-                        aoLorrenexDevices[뼳뼼.뽕뼄].뼓뻡 = a.eg.뻽뽉();
+                        aoLorrenexDevices[webexteamsApp.selectedDeviceIndex].activeClients = a.eg.뻽뽉();
                     // The device string is updated before this call and before 뼃, so both see the
                     // new assignment.
-                    뼳뼼.EnableDeviceFunctionsForActivities();
-                    뼳뼼.뽓();
+                    webexteamsApp.EnableDeviceFunctionsForActivities();
+                    webexteamsApp.뽓();
                     뼃();
                     // A null EventArgs means the handler was called directly rather than by a
                     // click, and in that case this step is skipped. The unpair branch below does
                     // not make this check.
                     if (뼓뼰 && e != null)
                     {
-                        뼳뼼.뻶();
+                        webexteamsApp.뻶();
                     }
-                    뼳뼼.뼽();
+                    webexteamsApp.뼽();
                 }
                 catch { }
                 뼞뽆.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -75,113 +75,113 @@ namespace TalveVo
                 {
                     // As in the pair branch, this return sits inside the try, so the caption is
                     // not changed.
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뼞뽎.SelectedIndex;
                     // The device's 뻶 is called before its string is edited.
                     aoLorrenexDevices[index].뻶();
-                    뼳뼼.뽕뼄 = index;
+                    webexteamsApp.selectedDeviceIndex = index;
                     // Only the first of the three checks that matches is replaced, and its match
                     // becomes the value from 뼾. The suffixed form 뻿뼍 is tried first, then 뼜뻸, then
-                    // the bare token. If 뼓뻡 is null, Contains throws and the catch below swallows
+                    // the bare token. If activeClients is null, Contains throws and the catch below swallows
                     // it.
-                    if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻿뼍()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻿뼍(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼜뻸()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뼜뻸(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻽뽉()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻽뽉(), a.eg.뼾());
+                    if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻿뼍()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻿뼍(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼜뻸()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼜뻸(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽉()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻽뽉(), a.eg.뼾());
                     // The remaining steps run only after this light's entry has been cleared. Each
                     // one is guarded by a flag and calls one method on one object, and the order
                     // below is the order those calls happen.
-                    뼳뼼.DisableDeviceFunctionsForActivities();
-                    뼳뼼.뽓();
-                    if (뼳뽂.뼬뽙)
+                    webexteamsApp.DisableDeviceFunctionsForActivities();
+                    webexteamsApp.뽓();
+                    if (skypeApp.sfbActive)
                     {
-                        뼳뽂.뼙();
+                        skypeApp.뼙();
                     }
-                    if (뼳뼼.뽕뼢)
+                    if (webexteamsApp.뽕뼢)
                     {
-                        뼳뼼.뻡();
+                        webexteamsApp.뻡();
                     }
-                    if (뼳뼒.뼶)
+                    if (briaApp.뼶)
                     {
-                        뼳뼒.뻡();
+                        briaApp.뻡();
                     }
-                    if (뼳뼪.뼭뻾)
+                    if (teamsServerApp.teamsConnected)
                     {
-                        뼳뼪.뻡();
+                        teamsServerApp.뻡();
                     }
-                    if (뼳뻥.뻡뼘)
+                    if (pureConnectApp.bPureConnectConnected)
                     {
-                        뼳뻥.뻶();
+                        pureConnectApp.뻶();
                     }
-                    if (뼳뼈.뻽뼚)
+                    if (broadviewApp.bIsConnectedToBroadView)
                     {
-                        뼳뼈.뻡();
+                        broadviewApp.뻡();
                     }
-                    if (뼳뼻.뼞뼔)
+                    if (ringCentralApp.뼞뼔)
                     {
-                        뼳뼻.뼳();
+                        ringCentralApp.뼳();
                     }
-                    if (뼳뻻.뼙뽈)
+                    if (ciscoJabberCommApp.뼙뽈)
                     {
-                        뼳뻻.뻡();
+                        ciscoJabberCommApp.뻡();
                     }
-                    if (뼳뻢.뼀뻢)
+                    if (teamsApp.Enabled)
                     {
-                        뼳뻢.뻡();
+                        teamsApp.뻡();
                     }
-                    if (뼳뽞.뽒뼱)
+                    if (slackApp.isLoggedIn)
                     {
-                        뼳뽞.뻾();
+                        slackApp.뻾();
                     }
                     if (뼳뼡.뽕뼻)
                     {
                         뼳뼡.뻶();
                     }
-                    if (뼳뼨.뽂뼒)
+                    if (zoomApp.isMonitoring)
                     {
-                        뼳뼨.뻡();
+                        zoomApp.뻡();
                     }
-                    if (뼳뽚.뻽뼕)
+                    if (cxcloudApp.bsPresenceIntegration)
                     {
-                        뼳뽚.뻡();
+                        cxcloudApp.뻡();
                     }
-                    if (뼳뼌.뻶뼮)
+                    if (phubApp.isEnabled)
                     {
-                        뼳뼌.뻡();
+                        phubApp.뻡();
                     }
-                    if (뼳뼦.뽒뼾)
+                    if (skypeApphome.m_bEnabled)
                     {
-                        뼳뼦.뻶();
+                        skypeApphome.뻶();
                     }
-                    if (뼳뻹.뽓뻡)
+                    if (ivesApp.isEnabled)
                     {
-                        뼳뻹.뻡();
+                        ivesApp.뻡();
                     }
-                    if (뼳뽗.뼥뼑)
+                    if (exchangeApp.뼥뼑)
                     {
-                        뼳뽗.뽐();
+                        exchangeApp.뽐();
                     }
-                    if (뼳뽁.뼅)
+                    if (broadsoftApp.뼅)
                     {
-                        뼳뽁.뼽();
+                        broadsoftApp.뼽();
                     }
-                    if (뼳뼖.뻡뻴)
+                    if (ciscoFinesseApp.isFinesseEnabled)
                     {
-                        뼳뼖.뽒();
+                        ciscoFinesseApp.뽒();
                     }
-                    if (뼳뼸.뼙뻵)
+                    if (genesysApp.bGenesysLoggedIn)
                     {
-                        뼳뼸.뻾();
+                        genesysApp.뻾();
                     }
-                    if (뼳뼩.뻾뼻)
+                    if (flowApp.isEnabled)
                     {
-                        뼳뼩.뻡();
+                        flowApp.뻡();
                     }
-                    if (뼳뼚.뻶뼻)
+                    if (genesysPremiumApp.isEnabled)
                     {
-                        뼳뼚.뻶();
+                        genesysPremiumApp.뻶();
                     }
                     // 뼃 runs after all the guarded calls, so whatever it does sees their results.
                     뼃();
@@ -189,7 +189,7 @@ namespace TalveVo
                     // when the handler is called directly with null.
                     if (뼓뼰)
                     {
-                        뼳뼼.뻶();
+                        webexteamsApp.뻶();
                     }
                 }
                 catch { }
@@ -204,7 +204,7 @@ namespace TalveVo
         /// </summary>
         private void TogglePairCisco(object sender, EventArgs e)
         {
-            // Same flow as TogglePairTeams, but for the 뼞뼦 button, the 뼞뼻 list and the 뼳뼪 object.
+            // Same flow as TogglePairTeams, but for the 뼞뼦 button, the 뼞뼻 list and the teamsServerApp object.
             // 뽟 runs first when the caption is empty.
             if (string.IsNullOrEmpty(뼞뼦.Text))
             {
@@ -216,30 +216,30 @@ namespace TalveVo
                 {
                     // An early return here leaves the caption unchanged. An invalid SelectedIndex
                     // throws instead, and the caption still flips.
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뼞뼻.SelectedIndex;
-                    뼳뼪.뼭뽒 = index;
+                    teamsServerApp.selectedDeviceIndex = index;
                     // This uses the same rule as the Teams pairing, with the 뻽뻱 token and the 뻿뽘
                     // suffix. The Contains check stops repeated pairing from appending the suffix
                     // again.
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].activeClients))
                     {
-                        if (aoLorrenexDevices[index].뼓뻡.Equals(a.eg.뻰뼯()))
-                            aoLorrenexDevices[뼳뼪.뼭뽒].뼓뻡 = a.eg.뻽뻱();
-                        else if (!aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻽뻱()))
-                            aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡 + a.eg.뻿뽘();
+                        if (aoLorrenexDevices[index].activeClients.Equals(a.eg.뻰뼯()))
+                            aoLorrenexDevices[teamsServerApp.selectedDeviceIndex].activeClients = a.eg.뻽뻱();
+                        else if (!aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻱()))
+                            aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients + a.eg.뻿뽘();
                     }
                     else
-                        aoLorrenexDevices[뼳뼪.뼭뽒].뼓뻡 = a.eg.뻽뻱();
-                    뼳뼪.EnableDeviceFunctionsForActivities();
-                    뼳뼪.뽓();
+                        aoLorrenexDevices[teamsServerApp.selectedDeviceIndex].activeClients = a.eg.뻽뻱();
+                    teamsServerApp.EnableDeviceFunctionsForActivities();
+                    teamsServerApp.뽓();
                     뼃();
                     // Skipped when the handler is called with null EventArgs.
                     if (뼓뼮 && e != null)
                     {
-                        뼳뼪.뻶();
+                        teamsServerApp.뻶();
                     }
-                    뼳뼪.뼽();
+                    teamsServerApp.뼽();
                 }
                 catch { }
                 뼞뼦.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -248,117 +248,117 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     // The index is read again here because the selection may have changed since
                     // the light was paired.
                     int index = 뼞뼻.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
-                    뼳뼪.뼭뽒 = index;
+                    teamsServerApp.selectedDeviceIndex = index;
                     // Only the first match among 뻿뽘, 뼜뼕 and 뻽뻱 is replaced. The suffixed form is
                     // checked first.
-                    if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻿뽘()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻿뽘(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼜뼕()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뼜뼕(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻽뻱()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻽뻱(), a.eg.뼾());
-                    뼳뼪.DisableDeviceFunctionsForActivities();
-                    뼳뼪.뽓();
+                    if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻿뽘()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻿뽘(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼜뼕()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼜뼕(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뻱()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻽뻱(), a.eg.뼾());
+                    teamsServerApp.DisableDeviceFunctionsForActivities();
+                    teamsServerApp.뽓();
                     // In this branch the first two guarded calls run in the reverse order from the
-                    // Teams handler (뼳뼒 before 뼳뼼). After that the sequence matches.
-                    if (뼳뽂.뼬뽙)
+                    // Teams handler (briaApp before webexteamsApp). After that the sequence matches.
+                    if (skypeApp.sfbActive)
                     {
-                        뼳뽂.뼙();
+                        skypeApp.뼙();
                     }
-                    if (뼳뼒.뼶)
+                    if (briaApp.뼶)
                     {
-                        뼳뼒.뻡();
+                        briaApp.뻡();
                     }
-                    if (뼳뼼.뽕뼢)
+                    if (webexteamsApp.뽕뼢)
                     {
-                        뼳뼼.뻡();
+                        webexteamsApp.뻡();
                     }
-                    if (뼳뼪.뼭뻾)
+                    if (teamsServerApp.teamsConnected)
                     {
-                        뼳뼪.뻡();
+                        teamsServerApp.뻡();
                     }
-                    if (뼳뻥.뻡뼘)
+                    if (pureConnectApp.bPureConnectConnected)
                     {
-                        뼳뻥.뻶();
+                        pureConnectApp.뻶();
                     }
-                    if (뼳뼈.뻽뼚)
+                    if (broadviewApp.bIsConnectedToBroadView)
                     {
-                        뼳뼈.뻡();
+                        broadviewApp.뻡();
                     }
-                    if (뼳뼻.뼞뼔)
+                    if (ringCentralApp.뼞뼔)
                     {
-                        뼳뼻.뼳();
+                        ringCentralApp.뼳();
                     }
-                    if (뼳뻻.뼙뽈)
+                    if (ciscoJabberCommApp.뼙뽈)
                     {
-                        뼳뻻.뻡();
+                        ciscoJabberCommApp.뻡();
                     }
-                    if (뼳뻢.뼀뻢)
+                    if (teamsApp.Enabled)
                     {
-                        뼳뻢.뻡();
+                        teamsApp.뻡();
                     }
-                    if (뼳뽞.뽒뼱)
+                    if (slackApp.isLoggedIn)
                     {
-                        뼳뽞.뻾();
+                        slackApp.뻾();
                     }
                     if (뼳뼡.뽕뼻)
                     {
                         뼳뼡.뻶();
                     }
-                    if (뼳뼨.뽂뼒)
+                    if (zoomApp.isMonitoring)
                     {
-                        뼳뼨.뻡();
+                        zoomApp.뻡();
                     }
-                    if (뼳뽚.뻽뼕)
+                    if (cxcloudApp.bsPresenceIntegration)
                     {
-                        뼳뽚.뻡();
+                        cxcloudApp.뻡();
                     }
-                    if (뼳뼌.뻶뼮)
+                    if (phubApp.isEnabled)
                     {
-                        뼳뼌.뻡();
+                        phubApp.뻡();
                     }
-                    if (뼳뼦.뽒뼾)
+                    if (skypeApphome.m_bEnabled)
                     {
-                        뼳뼦.뻶();
+                        skypeApphome.뻶();
                     }
-                    if (뼳뻹.뽓뻡)
+                    if (ivesApp.isEnabled)
                     {
-                        뼳뻹.뻡();
+                        ivesApp.뻡();
                     }
-                    if (뼳뽗.뼥뼑)
+                    if (exchangeApp.뼥뼑)
                     {
-                        뼳뽗.뽐();
+                        exchangeApp.뽐();
                     }
-                    if (뼳뽁.뼅)
+                    if (broadsoftApp.뼅)
                     {
-                        뼳뽁.뼽();
+                        broadsoftApp.뼽();
                     }
-                    if (뼳뼖.뻡뻴)
+                    if (ciscoFinesseApp.isFinesseEnabled)
                     {
-                        뼳뼖.뽒();
+                        ciscoFinesseApp.뽒();
                     }
-                    if (뼳뼸.뼙뻵)
+                    if (genesysApp.bGenesysLoggedIn)
                     {
-                        뼳뼸.뻾();
+                        genesysApp.뻾();
                     }
-                    if (뼳뼩.뻾뼻)
+                    if (flowApp.isEnabled)
                     {
-                        뼳뼩.뻡();
+                        flowApp.뻡();
                     }
-                    if (뼳뼚.뻶뼻)
+                    if (genesysPremiumApp.isEnabled)
                     {
-                        뼳뼚.뻶();
+                        genesysPremiumApp.뻶();
                     }
                     뼃();
                     // This call runs regardless of e, unlike the one in the pairing branch.
                     if (뼓뼮)
                     {
-                        뼳뼪.뻶();
+                        teamsServerApp.뻶();
                     }
                 }
                 catch { }
@@ -371,8 +371,8 @@ namespace TalveVo
         /// </summary>
         private void TogglePairBroadView(object sender, EventArgs e)
         {
-            // Same flow for the 뼞뻩 button, the 뼞뼺 list and the 뼳뻥 object, with 뽈 run when the
-            // caption is empty. This handler calls 뻡 and 뻾 on 뼳뻥 where the others call 뽓 and 뻶.
+            // Same flow for the 뼞뻩 button, the 뼞뼺 list and the pureConnectApp object, with 뽈 run when the
+            // caption is empty. This handler calls 뻡 and 뻾 on pureConnectApp where the others call 뽓 and 뻶.
             if (string.IsNullOrEmpty(뼞뻩.Text))
             {
                 뽈();
@@ -381,29 +381,29 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뼞뼺.SelectedIndex;
-                    뼳뻥.뻡뼓 = index;
+                    pureConnectApp.뻡뼓 = index;
                     // This uses the 뻽뼃 token and the 뻿뼙 suffix. It leaves the value unchanged if
                     // the token is already present.
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].activeClients))
                     {
-                        if (aoLorrenexDevices[index].뼓뻡.Equals(a.eg.뻰뼯()))
-                            aoLorrenexDevices[뼳뻥.뻡뼓].뼓뻡 = a.eg.뻽뼃();
-                        else if (!aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻽뼃()))
-                            aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡 + a.eg.뻿뼙();
+                        if (aoLorrenexDevices[index].activeClients.Equals(a.eg.뻰뼯()))
+                            aoLorrenexDevices[pureConnectApp.뻡뼓].activeClients = a.eg.뻽뼃();
+                        else if (!aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼃()))
+                            aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients + a.eg.뻿뼙();
                     }
                     else
-                        aoLorrenexDevices[뼳뻥.뻡뼓].뼓뻡 = a.eg.뻽뼃();
-                    뼳뻥.EnableDeviceFunctionsForActivities();
-                    뼳뻥.뻡();
+                        aoLorrenexDevices[pureConnectApp.뻡뼓].activeClients = a.eg.뻽뼃();
+                    pureConnectApp.EnableDeviceFunctionsForActivities();
+                    pureConnectApp.뻡();
                     뼃();
                     // Skipped when the handler is called with null EventArgs.
-                    if (뼓뼧 && e != null)
+                    if (bPureConnectConfigurationEnabled && e != null)
                     {
-                        뼳뻥.뻾();
+                        pureConnectApp.뻾();
                     }
-                    뼳뻥.뼽();
+                    pureConnectApp.뼽();
                 }
                 catch { }
                 뼞뻩.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -412,114 +412,114 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뼞뼺.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
-                    뼳뻥.뻡뼓 = index;
-                    // Only the first match among 뻿뼙, 뼜뽈 and 뻽뼃 is replaced. A null 뼓뻡 throws here
+                    pureConnectApp.뻡뼓 = index;
+                    // Only the first match among 뻿뼙, 뼜뽈 and 뻽뼃 is replaced. A null activeClients throws here
                     // and is swallowed by the catch.
-                    if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻿뼙()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻿뼙(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼜뽈()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뼜뽈(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻽뼃()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻽뼃(), a.eg.뼾());
-                    뼳뻥.DisableDeviceFunctionsForActivities();
-                    뼳뻥.뻡();
-                    if (뼳뽂.뼬뽙)
+                    if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻿뼙()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻿뼙(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼜뽈()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼜뽈(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼃()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻽뼃(), a.eg.뼾());
+                    pureConnectApp.DisableDeviceFunctionsForActivities();
+                    pureConnectApp.뻡();
+                    if (skypeApp.sfbActive)
                     {
-                        뼳뽂.뼙();
+                        skypeApp.뼙();
                     }
-                    if (뼳뼒.뼶)
+                    if (briaApp.뼶)
                     {
-                        뼳뼒.뻡();
+                        briaApp.뻡();
                     }
-                    if (뼳뼼.뽕뼢)
+                    if (webexteamsApp.뽕뼢)
                     {
-                        뼳뼼.뻡();
+                        webexteamsApp.뻡();
                     }
-                    if (뼳뼪.뼭뻾)
+                    if (teamsServerApp.teamsConnected)
                     {
-                        뼳뼪.뻡();
+                        teamsServerApp.뻡();
                     }
-                    // 뼳뻥 is the object released above, and this guarded call on it runs again,
+                    // pureConnectApp is the object released above, and this guarded call on it runs again,
                     // based on its own flag.
-                    if (뼳뻥.뻡뼘)
+                    if (pureConnectApp.bPureConnectConnected)
                     {
-                        뼳뻥.뻶();
+                        pureConnectApp.뻶();
                     }
-                    if (뼳뼈.뻽뼚)
+                    if (broadviewApp.bIsConnectedToBroadView)
                     {
-                        뼳뼈.뻡();
+                        broadviewApp.뻡();
                     }
-                    if (뼳뼻.뼞뼔)
+                    if (ringCentralApp.뼞뼔)
                     {
-                        뼳뼻.뼳();
+                        ringCentralApp.뼳();
                     }
-                    if (뼳뻻.뼙뽈)
+                    if (ciscoJabberCommApp.뼙뽈)
                     {
-                        뼳뻻.뻡();
+                        ciscoJabberCommApp.뻡();
                     }
-                    if (뼳뻢.뼀뻢)
+                    if (teamsApp.Enabled)
                     {
-                        뼳뻢.뻡();
+                        teamsApp.뻡();
                     }
-                    if (뼳뽞.뽒뼱)
+                    if (slackApp.isLoggedIn)
                     {
-                        뼳뽞.뻾();
+                        slackApp.뻾();
                     }
                     if (뼳뼡.뽕뼻)
                     {
                         뼳뼡.뻶();
                     }
-                    if (뼳뼨.뽂뼒)
+                    if (zoomApp.isMonitoring)
                     {
-                        뼳뼨.뻡();
+                        zoomApp.뻡();
                     }
-                    if (뼳뽚.뻽뼕)
+                    if (cxcloudApp.bsPresenceIntegration)
                     {
-                        뼳뽚.뻡();
+                        cxcloudApp.뻡();
                     }
-                    if (뼳뼌.뻶뼮)
+                    if (phubApp.isEnabled)
                     {
-                        뼳뼌.뻡();
+                        phubApp.뻡();
                     }
-                    if (뼳뼦.뽒뼾)
+                    if (skypeApphome.m_bEnabled)
                     {
-                        뼳뼦.뻶();
+                        skypeApphome.뻶();
                     }
-                    if (뼳뻹.뽓뻡)
+                    if (ivesApp.isEnabled)
                     {
-                        뼳뻹.뻡();
+                        ivesApp.뻡();
                     }
-                    if (뼳뽗.뼥뼑)
+                    if (exchangeApp.뼥뼑)
                     {
-                        뼳뽗.뽐();
+                        exchangeApp.뽐();
                     }
-                    if (뼳뽁.뼅)
+                    if (broadsoftApp.뼅)
                     {
-                        뼳뽁.뼽();
+                        broadsoftApp.뼽();
                     }
-                    if (뼳뼖.뻡뻴)
+                    if (ciscoFinesseApp.isFinesseEnabled)
                     {
-                        뼳뼖.뽒();
+                        ciscoFinesseApp.뽒();
                     }
-                    if (뼳뼸.뼙뻵)
+                    if (genesysApp.bGenesysLoggedIn)
                     {
-                        뼳뼸.뻾();
+                        genesysApp.뻾();
                     }
-                    if (뼳뼩.뻾뼻)
+                    if (flowApp.isEnabled)
                     {
-                        뼳뼩.뻡();
+                        flowApp.뻡();
                     }
-                    if (뼳뼚.뻶뼻)
+                    if (genesysPremiumApp.isEnabled)
                     {
-                        뼳뼚.뻶();
+                        genesysPremiumApp.뻶();
                     }
                     뼃();
-                    if (뼓뼧)
+                    if (bPureConnectConfigurationEnabled)
                     {
-                        뼳뻥.뻾();
+                        pureConnectApp.뻾();
                     }
                 }
                 catch { }
@@ -533,7 +533,7 @@ namespace TalveVo
         /// </summary>
         private void TogglePairBria(object sender, EventArgs e)
         {
-            // Same flow for the 뻿뼚 button, the 뻿뽞 list and the 뼳뼈 object, with 뼂 run when the
+            // Same flow for the 뻿뼚 button, the 뻿뽞 list and the broadviewApp object, with 뼂 run when the
             // caption is empty.
             if (string.IsNullOrEmpty(뻿뼚.Text))
             {
@@ -543,29 +543,29 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뻿뽞.SelectedIndex;
-                    뼳뼈.뻽뻺 = index;
+                    broadviewApp.뻽뻺 = index;
                     // This uses the 뻽뼢 token and the 뻿뼥 suffix. Pairing twice leaves the value
                     // unchanged.
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].activeClients))
                     {
-                        if (aoLorrenexDevices[index].뼓뻡.Equals(a.eg.뻰뼯()))
-                            aoLorrenexDevices[뼳뼈.뻽뻺].뼓뻡 = a.eg.뻽뼢();
-                        else if (!aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻽뼢()))
-                            aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡 + a.eg.뻿뼥();
+                        if (aoLorrenexDevices[index].activeClients.Equals(a.eg.뻰뼯()))
+                            aoLorrenexDevices[broadviewApp.뻽뻺].activeClients = a.eg.뻽뼢();
+                        else if (!aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼢()))
+                            aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients + a.eg.뻿뼥();
                     }
                     else
-                        aoLorrenexDevices[뼳뼈.뻽뻺].뼓뻡 = a.eg.뻽뼢();
-                    뼳뼈.EnableDeviceFunctionsForActivities();
-                    뼳뼈.뽓();
+                        aoLorrenexDevices[broadviewApp.뻽뻺].activeClients = a.eg.뻽뼢();
+                    broadviewApp.EnableDeviceFunctionsForActivities();
+                    broadviewApp.뽓();
                     뼃();
                     // Skipped when the handler is called with null EventArgs.
                     if (뼓뻦 && e != null)
                     {
-                        뼳뼈.뻶();
+                        broadviewApp.뻶();
                     }
-                    뼳뼈.뼽();
+                    broadviewApp.뼽();
                 }
                 catch { }
                 뻿뼚.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -574,112 +574,112 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뻿뽞.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
-                    뼳뼈.뻽뻺 = index;
+                    broadviewApp.뻽뻺 = index;
                     // Only the first match among 뻿뼥, 뼜뼁 and 뻽뼢 is replaced.
-                    if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻿뼥()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻿뼥(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼜뼁()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뼜뼁(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻽뼢()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻽뼢(), a.eg.뼾());
-                    뼳뼈.DisableDeviceFunctionsForActivities();
-                    뼳뼈.뽓();
-                    if (뼳뽂.뼬뽙)
+                    if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻿뼥()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻿뼥(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼜뼁()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼜뼁(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼢()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻽뼢(), a.eg.뼾());
+                    broadviewApp.DisableDeviceFunctionsForActivities();
+                    broadviewApp.뽓();
+                    if (skypeApp.sfbActive)
                     {
-                        뼳뽂.뼙();
+                        skypeApp.뼙();
                     }
-                    if (뼳뼒.뼶)
+                    if (briaApp.뼶)
                     {
-                        뼳뼒.뻡();
+                        briaApp.뻡();
                     }
-                    if (뼳뼼.뽕뼢)
+                    if (webexteamsApp.뽕뼢)
                     {
-                        뼳뼼.뻡();
+                        webexteamsApp.뻡();
                     }
-                    if (뼳뼪.뼭뻾)
+                    if (teamsServerApp.teamsConnected)
                     {
-                        뼳뼪.뻡();
+                        teamsServerApp.뻡();
                     }
-                    if (뼳뻥.뻡뼘)
+                    if (pureConnectApp.bPureConnectConnected)
                     {
-                        뼳뻥.뻶();
+                        pureConnectApp.뻶();
                     }
-                    if (뼳뼈.뻽뼚)
+                    if (broadviewApp.bIsConnectedToBroadView)
                     {
-                        뼳뼈.뻡();
+                        broadviewApp.뻡();
                     }
-                    if (뼳뼻.뼞뼔)
+                    if (ringCentralApp.뼞뼔)
                     {
-                        뼳뼻.뼳();
+                        ringCentralApp.뼳();
                     }
-                    if (뼳뻻.뼙뽈)
+                    if (ciscoJabberCommApp.뼙뽈)
                     {
-                        뼳뻻.뻡();
+                        ciscoJabberCommApp.뻡();
                     }
-                    if (뼳뻢.뼀뻢)
+                    if (teamsApp.Enabled)
                     {
-                        뼳뻢.뻡();
+                        teamsApp.뻡();
                     }
-                    if (뼳뽞.뽒뼱)
+                    if (slackApp.isLoggedIn)
                     {
-                        뼳뽞.뻾();
+                        slackApp.뻾();
                     }
                     if (뼳뼡.뽕뼻)
                     {
                         뼳뼡.뻶();
                     }
-                    if (뼳뼨.뽂뼒)
+                    if (zoomApp.isMonitoring)
                     {
-                        뼳뼨.뻡();
+                        zoomApp.뻡();
                     }
-                    if (뼳뽚.뻽뼕)
+                    if (cxcloudApp.bsPresenceIntegration)
                     {
-                        뼳뽚.뻡();
+                        cxcloudApp.뻡();
                     }
-                    if (뼳뼌.뻶뼮)
+                    if (phubApp.isEnabled)
                     {
-                        뼳뼌.뻡();
+                        phubApp.뻡();
                     }
-                    if (뼳뼦.뽒뼾)
+                    if (skypeApphome.m_bEnabled)
                     {
-                        뼳뼦.뻶();
+                        skypeApphome.뻶();
                     }
-                    if (뼳뻹.뽓뻡)
+                    if (ivesApp.isEnabled)
                     {
-                        뼳뻹.뻡();
+                        ivesApp.뻡();
                     }
-                    if (뼳뽗.뼥뼑)
+                    if (exchangeApp.뼥뼑)
                     {
-                        뼳뽗.뽐();
+                        exchangeApp.뽐();
                     }
-                    if (뼳뽁.뼅)
+                    if (broadsoftApp.뼅)
                     {
-                        뼳뽁.뼽();
+                        broadsoftApp.뼽();
                     }
-                    if (뼳뼖.뻡뻴)
+                    if (ciscoFinesseApp.isFinesseEnabled)
                     {
-                        뼳뼖.뽒();
+                        ciscoFinesseApp.뽒();
                     }
-                    if (뼳뼸.뼙뻵)
+                    if (genesysApp.bGenesysLoggedIn)
                     {
-                        뼳뼸.뻾();
+                        genesysApp.뻾();
                     }
-                    if (뼳뼩.뻾뼻)
+                    if (flowApp.isEnabled)
                     {
-                        뼳뼩.뻡();
+                        flowApp.뻡();
                     }
-                    if (뼳뼚.뻶뼻)
+                    if (genesysPremiumApp.isEnabled)
                     {
-                        뼳뼚.뻶();
+                        genesysPremiumApp.뻶();
                     }
                     뼃();
                     // This call runs even with null EventArgs.
                     if (뼓뻦)
                     {
-                        뼳뼈.뻶();
+                        broadviewApp.뻶();
                     }
                 }
                 catch { }
@@ -692,7 +692,7 @@ namespace TalveVo
         /// </summary>
         private void TogglePairGenesys(object sender, EventArgs e)
         {
-            // Same flow for buttonConnectGenesys, the 뻵뼏 list and the 뼳뼸 object, with 뼢 run when
+            // Same flow for buttonConnectGenesys, the 뻵뼏 list and the genesysApp object, with 뼢 run when
             // the caption is empty.
             if (string.IsNullOrEmpty(buttonConnectGenesys.Text))
             {
@@ -702,31 +702,31 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뻵뼏.SelectedIndex;
-                    뼳뼸.뽘뻱 = index;
+                    genesysApp.뽘뻱 = index;
                     // This uses the 뼆뼾 token and the 뻿뼤 suffix.
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].activeClients))
                     {
-                        if (aoLorrenexDevices[index].뼓뻡.Equals(a.eg.뻰뼯()))
-                            aoLorrenexDevices[뼳뼸.뽘뻱].뼓뻡 = a.eg.뼆뼾();
-                        else if (!aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼆뼾()))
-                            aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡 + a.eg.뻿뼤();
+                        if (aoLorrenexDevices[index].activeClients.Equals(a.eg.뻰뼯()))
+                            aoLorrenexDevices[genesysApp.뽘뻱].activeClients = a.eg.뼆뼾();
+                        else if (!aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뼾()))
+                            aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients + a.eg.뻿뼤();
                     }
                     else
-                        aoLorrenexDevices[뼳뼸.뽘뻱].뼓뻡 = a.eg.뼆뼾();
-                    뼳뼸.EnableDeviceFunctionsForActivities();
-                    뼳뼸.뽘();
+                        aoLorrenexDevices[genesysApp.뽘뻱].activeClients = a.eg.뼆뼾();
+                    genesysApp.EnableDeviceFunctionsForActivities();
+                    genesysApp.뽘();
                     뼃();
                     // Only 뻡 depends on e. 뽄 runs whenever 뼓뼣 is set, even when the handler is
                     // called directly.
                     if (뼓뼣)
                     {
                         if (e != null)
-                            뼳뼸.뻡();
-                        뼳뼸.뽄();
+                            genesysApp.뻡();
+                        genesysApp.뽄();
                     }
-                    뼳뼸.뼙();
+                    genesysApp.뼙();
                 }
                 catch { }
                 buttonConnectGenesys.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -735,117 +735,117 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뻵뼏.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
-                    뼳뼸.뽘뻱 = index;
+                    genesysApp.뽘뻱 = index;
                     // Only the first match among 뻿뼤, 뼜뼷 and 뼆뼾 is replaced.
-                    if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻿뼤()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻿뼤(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼜뼷()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뼜뼷(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼆뼾()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뼆뼾(), a.eg.뼾());
-                    뼳뼸.DisableDeviceFunctionsForActivities();
-                    뼳뼸.뽘();
+                    if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻿뼤()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻿뼤(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼜뼷()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼜뼷(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뼾()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼆뼾(), a.eg.뼾());
+                    genesysApp.DisableDeviceFunctionsForActivities();
+                    genesysApp.뽘();
                     // The guarded calls in this handler run in a different order from the Teams,
                     // Cisco, BroadView and Bria handlers. That order is kept as written, since the
                     // calls run one after another.
-                    if (뼳뽂.뼬뽙)
+                    if (skypeApp.sfbActive)
                     {
-                        뼳뽂.뼙();
+                        skypeApp.뼙();
                     }
-                    if (뼳뻻.뼙뽈)
+                    if (ciscoJabberCommApp.뼙뽈)
                     {
-                        뼳뻻.뻡();
+                        ciscoJabberCommApp.뻡();
                     }
-                    if (뼳뻢.뼀뻢)
+                    if (teamsApp.Enabled)
                     {
-                        뼳뻢.뻡();
+                        teamsApp.뻡();
                     }
-                    if (뼳뽞.뽒뼱)
+                    if (slackApp.isLoggedIn)
                     {
-                        뼳뽞.뻾();
+                        slackApp.뻾();
                     }
                     if (뼳뼡.뽕뼻)
                     {
                         뼳뼡.뻶();
                     }
-                    if (뼳뼨.뽂뼒)
+                    if (zoomApp.isMonitoring)
                     {
-                        뼳뼨.뻡();
+                        zoomApp.뻡();
                     }
-                    if (뼳뽚.뻽뼕)
+                    if (cxcloudApp.bsPresenceIntegration)
                     {
-                        뼳뽚.뻡();
+                        cxcloudApp.뻡();
                     }
-                    if (뼳뼌.뻶뼮)
+                    if (phubApp.isEnabled)
                     {
-                        뼳뼌.뻡();
+                        phubApp.뻡();
                     }
-                    if (뼳뼖.뻡뻴)
+                    if (ciscoFinesseApp.isFinesseEnabled)
                     {
-                        뼳뼖.뽒();
+                        ciscoFinesseApp.뽒();
                     }
-                    if (뼳뼦.뽒뼾)
+                    if (skypeApphome.m_bEnabled)
                     {
-                        뼳뼦.뻶();
+                        skypeApphome.뻶();
                     }
-                    if (뼳뼩.뻾뼻)
+                    if (flowApp.isEnabled)
                     {
-                        뼳뼩.뻡();
+                        flowApp.뻡();
                     }
-                    if (뼳뻹.뽓뻡)
+                    if (ivesApp.isEnabled)
                     {
-                        뼳뻹.뻡();
+                        ivesApp.뻡();
                     }
-                    if (뼳뽗.뼥뼑)
+                    if (exchangeApp.뼥뼑)
                     {
-                        뼳뽗.뽐();
+                        exchangeApp.뽐();
                     }
-                    if (뼳뽁.뼅)
+                    if (broadsoftApp.뼅)
                     {
-                        뼳뽁.뼽();
+                        broadsoftApp.뼽();
                     }
-                    if (뼳뼻.뼞뼔)
+                    if (ringCentralApp.뼞뼔)
                     {
-                        뼳뼻.뼳();
+                        ringCentralApp.뼳();
                     }
-                    if (뼳뼒.뼶)
+                    if (briaApp.뼶)
                     {
-                        뼳뼒.뻡();
+                        briaApp.뻡();
                     }
-                    if (뼳뼼.뽕뼢)
+                    if (webexteamsApp.뽕뼢)
                     {
-                        뼳뼼.뻡();
+                        webexteamsApp.뻡();
                     }
-                    if (뼳뼪.뼭뻾)
+                    if (teamsServerApp.teamsConnected)
                     {
-                        뼳뼪.뻡();
+                        teamsServerApp.뻡();
                     }
-                    if (뼳뻥.뻡뼘)
+                    if (pureConnectApp.bPureConnectConnected)
                     {
-                        뼳뻥.뻶();
+                        pureConnectApp.뻶();
                     }
-                    if (뼳뼈.뻽뼚)
+                    if (broadviewApp.bIsConnectedToBroadView)
                     {
-                        뼳뼈.뻡();
+                        broadviewApp.뻡();
                     }
-                    if (뼳뼸.뼙뻵)
+                    if (genesysApp.bGenesysLoggedIn)
                     {
-                        뼳뼸.뻾();
+                        genesysApp.뻾();
                     }
-                    if (뼳뼚.뻶뼻)
+                    if (genesysPremiumApp.isEnabled)
                     {
-                        뼳뼚.뻶();
+                        genesysPremiumApp.뻶();
                     }
                     뼃();
                     // 뻡 and then 뽄 run here regardless of e, the same pair of calls as in the
                     // pairing branch.
                     if (뼓뼣)
                     {
-                        뼳뼸.뻡();
-                        뼳뼸.뽄();
+                        genesysApp.뻡();
+                        genesysApp.뽄();
                     }
                 }
                 catch (Exception) { }
@@ -860,7 +860,7 @@ namespace TalveVo
         /// </summary>
         private void TogglePairGenesysPremium(object sender, EventArgs e)
         {
-            // Same flow for buttonConnectGenesysPremium, the 뼜뼇 list and the 뼳뼚 object, with 뼴 run
+            // Same flow for buttonConnectGenesysPremium, the 뼜뼇 list and the genesysPremiumApp object, with 뼴 run
             // when the caption is empty.
             if (string.IsNullOrEmpty(buttonConnectGenesysPremium.Text))
             {
@@ -870,30 +870,30 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뼜뼇.SelectedIndex;
-                    뼳뼚.뻶뻾 = index;
+                    genesysPremiumApp.뻶뻾 = index;
                     // This uses the 뼆뻽 token and the 뻿뽐 suffix. A device already holding the token
                     // keeps its value.
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].뼓뻡))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[index].activeClients))
                     {
-                        if (aoLorrenexDevices[index].뼓뻡.Equals(a.eg.뻰뼯()))
-                            aoLorrenexDevices[뼳뼚.뻶뻾].뼓뻡 = a.eg.뼆뻽();
-                        else if (!aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼆뻽()))
-                            aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡 + a.eg.뻿뽐();
+                        if (aoLorrenexDevices[index].activeClients.Equals(a.eg.뻰뼯()))
+                            aoLorrenexDevices[genesysPremiumApp.뻶뻾].activeClients = a.eg.뼆뻽();
+                        else if (!aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뻽()))
+                            aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients + a.eg.뻿뽐();
                     }
                     else
-                        aoLorrenexDevices[뼳뼚.뻶뻾].뼓뻡 = a.eg.뼆뻽();
-                    뼳뼚.EnableDeviceFunctionsForActivities();
-                    뼳뼚.뼽();
+                        aoLorrenexDevices[genesysPremiumApp.뻶뻾].activeClients = a.eg.뼆뻽();
+                    genesysPremiumApp.EnableDeviceFunctionsForActivities();
+                    genesysPremiumApp.뼽();
                     뼃();
                     // Skipped when the handler is called with null EventArgs. 뼍 below always runs
                     // after a successful pairing.
                     if (뼓뼗 && e != null)
                     {
-                        뼳뼚.뻾();
+                        genesysPremiumApp.뻾();
                     }
-                    뼳뼚.뼍();
+                    genesysPremiumApp.뼍();
                 }
                 catch { }
                 buttonConnectGenesysPremium.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -902,114 +902,114 @@ namespace TalveVo
             {
                 try
                 {
-                    if (뼳뼳 <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0) return;
                     int index = 뼜뼇.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
-                    뼳뼚.뻶뻾 = index;
+                    genesysPremiumApp.뻶뻾 = index;
                     // Only the first match among 뻿뽐, 뼜뽌 and 뼆뻽 is replaced.
-                    if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뻿뽐()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뻿뽐(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼜뽌()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뼜뽌(), a.eg.뼾());
-                    else if (aoLorrenexDevices[index].뼓뻡.Contains(a.eg.뼆뻽()))
-                        aoLorrenexDevices[index].뼓뻡 = aoLorrenexDevices[index].뼓뻡.Replace(a.eg.뼆뻽(), a.eg.뼾());
-                    뼳뼚.DisableDeviceFunctionsForActivities();
-                    뼳뼚.뼽();
-                    // These calls follow the same order as the Genesys handler, except that the 뼳뼖
+                    if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뻿뽐()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뻿뽐(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼜뽌()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼜뽌(), a.eg.뼾());
+                    else if (aoLorrenexDevices[index].activeClients.Contains(a.eg.뼆뻽()))
+                        aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients.Replace(a.eg.뼆뻽(), a.eg.뼾());
+                    genesysPremiumApp.DisableDeviceFunctionsForActivities();
+                    genesysPremiumApp.뼽();
+                    // These calls follow the same order as the Genesys handler, except that the ciscoFinesseApp
                     // call comes later.
-                    if (뼳뽂.뼬뽙)
+                    if (skypeApp.sfbActive)
                     {
-                        뼳뽂.뼙();
+                        skypeApp.뼙();
                     }
-                    if (뼳뻻.뼙뽈)
+                    if (ciscoJabberCommApp.뼙뽈)
                     {
-                        뼳뻻.뻡();
+                        ciscoJabberCommApp.뻡();
                     }
-                    if (뼳뻢.뼀뻢)
+                    if (teamsApp.Enabled)
                     {
-                        뼳뻢.뻡();
+                        teamsApp.뻡();
                     }
-                    if (뼳뽞.뽒뼱)
+                    if (slackApp.isLoggedIn)
                     {
-                        뼳뽞.뻾();
+                        slackApp.뻾();
                     }
                     if (뼳뼡.뽕뼻)
                     {
                         뼳뼡.뻶();
                     }
-                    if (뼳뼨.뽂뼒)
+                    if (zoomApp.isMonitoring)
                     {
-                        뼳뼨.뻡();
+                        zoomApp.뻡();
                     }
-                    if (뼳뽚.뻽뼕)
+                    if (cxcloudApp.bsPresenceIntegration)
                     {
-                        뼳뽚.뻡();
+                        cxcloudApp.뻡();
                     }
-                    if (뼳뼌.뻶뼮)
+                    if (phubApp.isEnabled)
                     {
-                        뼳뼌.뻡();
+                        phubApp.뻡();
                     }
-                    if (뼳뼦.뽒뼾)
+                    if (skypeApphome.m_bEnabled)
                     {
-                        뼳뼦.뻶();
+                        skypeApphome.뻶();
                     }
-                    if (뼳뻹.뽓뻡)
+                    if (ivesApp.isEnabled)
                     {
-                        뼳뻹.뻡();
+                        ivesApp.뻡();
                     }
-                    if (뼳뽗.뼥뼑)
+                    if (exchangeApp.뼥뼑)
                     {
-                        뼳뽗.뽐();
+                        exchangeApp.뽐();
                     }
-                    if (뼳뽁.뼅)
+                    if (broadsoftApp.뼅)
                     {
-                        뼳뽁.뼽();
+                        broadsoftApp.뼽();
                     }
-                    if (뼳뼻.뼞뼔)
+                    if (ringCentralApp.뼞뼔)
                     {
-                        뼳뼻.뼳();
+                        ringCentralApp.뼳();
                     }
-                    if (뼳뼒.뼶)
+                    if (briaApp.뼶)
                     {
-                        뼳뼒.뻡();
+                        briaApp.뻡();
                     }
-                    if (뼳뼼.뽕뼢)
+                    if (webexteamsApp.뽕뼢)
                     {
-                        뼳뼼.뻡();
+                        webexteamsApp.뻡();
                     }
-                    if (뼳뼪.뼭뻾)
+                    if (teamsServerApp.teamsConnected)
                     {
-                        뼳뼪.뻡();
+                        teamsServerApp.뻡();
                     }
-                    if (뼳뻥.뻡뼘)
+                    if (pureConnectApp.bPureConnectConnected)
                     {
-                        뼳뻥.뻶();
+                        pureConnectApp.뻶();
                     }
-                    if (뼳뼈.뻽뼚)
+                    if (broadviewApp.bIsConnectedToBroadView)
                     {
-                        뼳뼈.뻡();
+                        broadviewApp.뻡();
                     }
-                    if (뼳뼖.뻡뻴)
+                    if (ciscoFinesseApp.isFinesseEnabled)
                     {
-                        뼳뼖.뽒();
+                        ciscoFinesseApp.뽒();
                     }
-                    if (뼳뼸.뼙뻵)
+                    if (genesysApp.bGenesysLoggedIn)
                     {
-                        뼳뼸.뻾();
+                        genesysApp.뻾();
                     }
-                    if (뼳뼩.뻾뼻)
+                    if (flowApp.isEnabled)
                     {
-                        뼳뼩.뻡();
+                        flowApp.뻡();
                     }
-                    if (뼳뼚.뻶뼻)
+                    if (genesysPremiumApp.isEnabled)
                     {
-                        뼳뼚.뻶();
+                        genesysPremiumApp.뻶();
                     }
                     뼃();
                     // This call runs regardless of e.
                     if (뼓뼗)
                     {
-                        뼳뼚.뻾();
+                        genesysPremiumApp.뻾();
                     }
                 }
                 catch (Exception) { }

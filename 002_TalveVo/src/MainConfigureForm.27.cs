@@ -49,101 +49,101 @@ namespace TalveVo
                 }
                 // This start call runs whether or not the competing option was cleared.
                 뼳뼜.뼁();
-                뼳뼖.뼞();
+                ciscoFinesseApp.뼞();
             } else {
                 // This platform is stopped before the others are checked, so each comparison below
                 // sees the state after the stop.
                 뼳뼜.뼷();
-                뼳뼖.뼬();
+                ciscoFinesseApp.뼬();
                 // Each check calls a.eg.뼆뼆() again rather than caching the result, so a value that
                 // changes during this sequence is seen by the later checks. The field on the left
                 // must not be null, or Equals throws and the rest of the sequence, including
                 // 뼳뼜.뼤(), is skipped. Platforms whose value equals the result are left alone.
-                if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
-                    뼳뼦.뻶();
+                if (!skypeApphome.뽒뼚.Equals(a.eg.뼆뼆())) {
+                    skypeApphome.뻶();
                 }
 
                 // The order of these checks sets the order in which the other platforms are acted
                 // on. That order is different in each handler, so copying a block between handlers
                 // also changes its order.
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뼩.뻾뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼩.뻡();
+                if (!flowApp.뻾뼟.Equals(a.eg.뼆뼆())) {
+                    flowApp.뻡();
                 }
 
-                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
-                    뼳뻹.뻡();
+                if (!ivesApp.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    ivesApp.뻡();
                 }
 
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뽗.뼤뼦.Equals(a.eg.뼆뼆())) {
-                    뼳뽗.뽐();
+                if (!exchangeApp.뼤뼦.Equals(a.eg.뼆뼆())) {
+                    exchangeApp.뽐();
                 }
 
-                if (!뼳뽁.뻽뽚.Equals(a.eg.뼆뼆())) {
-                    뼳뽁.뼽();
+                if (!broadsoftApp.뻽뽚.Equals(a.eg.뼆뼆())) {
+                    broadsoftApp.뼽();
                 }
 
-                if (!뼳뼻.뼬뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼻.뼳();
+                if (!ringCentralApp.뼬뼭.Equals(a.eg.뼆뼆())) {
+                    ringCentralApp.뼳();
                 }
 
-                if (!뼳뼒.뼔.Equals(a.eg.뼆뼆())) {
-                    뼳뼒.뻡();
+                if (!briaApp.뼔.Equals(a.eg.뼆뼆())) {
+                    briaApp.뻡();
                 }
 
-                if (!뼳뼼.뽂뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼼.뻡();
+                if (!webexteamsApp.뽂뼭.Equals(a.eg.뼆뼆())) {
+                    webexteamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
             }
@@ -157,7 +157,7 @@ namespace TalveVo
 
         /// <summary>
         /// This has the same structure as the first handler, but for 뻵뼷. Its guard flag is 뼳뼔, and
-        /// it starts and stops 뼳뼦.
+        /// it starts and stops skypeApphome.
         /// </summary>
         void PlatformCheckBox2_CheckedChanged(object sender, EventArgs e)
         {
@@ -179,94 +179,94 @@ namespace TalveVo
                     뼳뼘.뼋();
                 }
                 뼳뼜.뻩();
-                뼳뼦.뻧();
+                skypeApphome.뻧();
             } else {
                 뼳뼜.뼺();
-                // 뼳뼦 is stopped first, so it is not in the list below. 뼳뼖 appears in this list,
+                // skypeApphome is stopped first, so it is not in the list below. ciscoFinesseApp appears in this list,
                 // which is the reverse of the first handler.
-                뼳뼦.뻡();
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                skypeApphome.뻡();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뽗.뼤뼦.Equals(a.eg.뼆뼆())) {
-                    뼳뽗.뽐();
+                if (!exchangeApp.뼤뼦.Equals(a.eg.뼆뼆())) {
+                    exchangeApp.뽐();
                 }
 
-                if (!뼳뽁.뻽뽚.Equals(a.eg.뼆뼆())) {
-                    뼳뽁.뼽();
+                if (!broadsoftApp.뻽뽚.Equals(a.eg.뼆뼆())) {
+                    broadsoftApp.뼽();
                 }
 
-                if (!뼳뼻.뼬뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼻.뼳();
+                if (!ringCentralApp.뼬뼭.Equals(a.eg.뼆뼆())) {
+                    ringCentralApp.뼳();
                 }
 
-                if (!뼳뼒.뼔.Equals(a.eg.뼆뼆())) {
-                    뼳뼒.뻡();
+                if (!briaApp.뼔.Equals(a.eg.뼆뼆())) {
+                    briaApp.뻡();
                 }
 
-                if (!뼳뼼.뽂뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼼.뻡();
+                if (!webexteamsApp.뽂뼭.Equals(a.eg.뼆뼆())) {
+                    webexteamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
-                    뼳뻹.뻡();
+                if (!ivesApp.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    ivesApp.뻡();
                 }
 
-                if (!뼳뼖.뼽뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼖.뽒();
+                if (!ciscoFinesseApp.뼽뼟.Equals(a.eg.뼆뼆())) {
+                    ciscoFinesseApp.뽒();
                 }
 
-                if (!뼳뼩.뻾뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼩.뻡();
+                if (!flowApp.뻾뼟.Equals(a.eg.뼆뼆())) {
+                    flowApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
             }
@@ -278,7 +278,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// This has the same structure for 뼜뼈. Its guard flag is 뻰뼆, and it starts and stops 뼳뼩.
+        /// This has the same structure for 뼜뼈. Its guard flag is 뻰뼆, and it starts and stops flowApp.
         /// </summary>
         void PlatformCheckBox3_CheckedChanged(object sender, EventArgs e)
         {
@@ -297,93 +297,93 @@ namespace TalveVo
                     뼳뼘.뼋();
                 }
                 뼳뼜.뼴();
-                뼳뼩.뼍();
+                flowApp.뼍();
             } else {
                 뼳뼜.뽛();
-                // Unlike the first two handlers, 뼳뼦 is checked last in this list.
-                뼳뼩.뽘();
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                // Unlike the first two handlers, skypeApphome is checked last in this list.
+                flowApp.뽘();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뼖.뼽뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼖.뽒();
+                if (!ciscoFinesseApp.뼽뼟.Equals(a.eg.뼆뼆())) {
+                    ciscoFinesseApp.뽒();
                 }
 
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뽗.뼤뼦.Equals(a.eg.뼆뼆())) {
-                    뼳뽗.뽐();
+                if (!exchangeApp.뼤뼦.Equals(a.eg.뼆뼆())) {
+                    exchangeApp.뽐();
                 }
 
-                if (!뼳뽁.뻽뽚.Equals(a.eg.뼆뼆())) {
-                    뼳뽁.뼽();
+                if (!broadsoftApp.뻽뽚.Equals(a.eg.뼆뼆())) {
+                    broadsoftApp.뼽();
                 }
 
-                if (!뼳뼻.뼬뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼻.뼳();
+                if (!ringCentralApp.뼬뼭.Equals(a.eg.뼆뼆())) {
+                    ringCentralApp.뼳();
                 }
 
-                if (!뼳뼒.뼔.Equals(a.eg.뼆뼆())) {
-                    뼳뼒.뻡();
+                if (!briaApp.뼔.Equals(a.eg.뼆뼆())) {
+                    briaApp.뻡();
                 }
 
-                if (!뼳뼼.뽂뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼼.뻡();
+                if (!webexteamsApp.뽂뼭.Equals(a.eg.뼆뼆())) {
+                    webexteamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
-                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
-                    뼳뻹.뻡();
+                if (!ivesApp.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    ivesApp.뻡();
                 }
 
-                if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
-                    뼳뼦.뻶();
+                if (!skypeApphome.뽒뼚.Equals(a.eg.뼆뼆())) {
+                    skypeApphome.뻶();
                 }
 
             }
@@ -395,7 +395,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// This has the same structure for 뼋뽅. Its guard flag is 뻰뽓, and it starts and stops 뼳뻹.
+        /// This has the same structure for 뼋뽅. Its guard flag is 뻰뽓, and it starts and stops ivesApp.
         /// </summary>
         void PlatformCheckBox4_CheckedChanged(object sender, EventArgs e)
         {
@@ -414,93 +414,93 @@ namespace TalveVo
                     뼳뼘.뼋();
                 }
                 뼳뼜.뻪();
-                뼳뻹.뼍();
+                ivesApp.뼍();
             } else {
                 뼳뼜.뻨();
-                // 뼳뻹 is stopped before the others are compared.
-                뼳뻹.뽘();
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                // ivesApp is stopped before the others are compared.
+                ivesApp.뽘();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뽗.뼤뼦.Equals(a.eg.뼆뼆())) {
-                    뼳뽗.뽐();
+                if (!exchangeApp.뼤뼦.Equals(a.eg.뼆뼆())) {
+                    exchangeApp.뽐();
                 }
 
-                if (!뼳뽁.뻽뽚.Equals(a.eg.뼆뼆())) {
-                    뼳뽁.뼽();
+                if (!broadsoftApp.뻽뽚.Equals(a.eg.뼆뼆())) {
+                    broadsoftApp.뼽();
                 }
 
-                if (!뼳뼻.뼬뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼻.뼳();
+                if (!ringCentralApp.뼬뼭.Equals(a.eg.뼆뼆())) {
+                    ringCentralApp.뼳();
                 }
 
-                if (!뼳뼒.뼔.Equals(a.eg.뼆뼆())) {
-                    뼳뼒.뻡();
+                if (!briaApp.뼔.Equals(a.eg.뼆뼆())) {
+                    briaApp.뻡();
                 }
 
-                if (!뼳뼼.뽂뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼼.뻡();
+                if (!webexteamsApp.뽂뼭.Equals(a.eg.뼆뼆())) {
+                    webexteamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
-                    뼳뼦.뻶();
+                if (!skypeApphome.뽒뼚.Equals(a.eg.뼆뼆())) {
+                    skypeApphome.뻶();
                 }
 
-                if (!뼳뼖.뼽뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼖.뽒();
+                if (!ciscoFinesseApp.뼽뼟.Equals(a.eg.뼆뼆())) {
+                    ciscoFinesseApp.뽒();
                 }
 
-                if (!뼳뼩.뻾뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼩.뻡();
+                if (!flowApp.뻾뼟.Equals(a.eg.뼆뼆())) {
+                    flowApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
             }
@@ -512,7 +512,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// This has the same structure for 뻵뼰. Its guard flag is 뼳뽅, and it starts and stops 뼳뽗.
+        /// This has the same structure for 뻵뼰. Its guard flag is 뼳뽅, and it starts and stops exchangeApp.
         /// </summary>
         void PlatformCheckBox5_CheckedChanged(object sender, EventArgs e)
         {
@@ -531,93 +531,93 @@ namespace TalveVo
                     뼳뼘.뼋();
                 }
                 뼳뼜.뻴();
-                뼳뽗.뼳();
+                exchangeApp.뼳();
             } else {
                 뼳뼜.뼮();
-                // 뼳뽗 is stopped first, so it is left out of the checks below.
-                뼳뽗.뻰();
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                // exchangeApp is stopped first, so it is left out of the checks below.
+                exchangeApp.뻰();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
-                    뼳뼦.뻶();
+                if (!skypeApphome.뽒뼚.Equals(a.eg.뼆뼆())) {
+                    skypeApphome.뻶();
                 }
 
-                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
-                    뼳뻹.뻡();
+                if (!ivesApp.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    ivesApp.뻡();
                 }
 
-                if (!뼳뼻.뼬뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼻.뼳();
+                if (!ringCentralApp.뼬뼭.Equals(a.eg.뼆뼆())) {
+                    ringCentralApp.뼳();
                 }
 
-                if (!뼳뼒.뼔.Equals(a.eg.뼆뼆())) {
-                    뼳뼒.뻡();
+                if (!briaApp.뼔.Equals(a.eg.뼆뼆())) {
+                    briaApp.뻡();
                 }
 
-                if (!뼳뼼.뽂뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼼.뻡();
+                if (!webexteamsApp.뽂뼭.Equals(a.eg.뼆뼆())) {
+                    webexteamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뽁.뻽뽚.Equals(a.eg.뼆뼆())) {
-                    뼳뽁.뼽();
+                if (!broadsoftApp.뻽뽚.Equals(a.eg.뼆뼆())) {
+                    broadsoftApp.뼽();
                 }
 
-                if (!뼳뼖.뼽뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼖.뽒();
+                if (!ciscoFinesseApp.뼽뼟.Equals(a.eg.뼆뼆())) {
+                    ciscoFinesseApp.뽒();
                 }
 
-                if (!뼳뼩.뻾뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼩.뻡();
+                if (!flowApp.뻾뼟.Equals(a.eg.뼆뼆())) {
+                    flowApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
             }
@@ -629,7 +629,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// This has the same structure for 뼋뻸. Its guard flag is 뼳뼠, and it starts and stops 뼳뽁.
+        /// This has the same structure for 뼋뻸. Its guard flag is 뼳뼠, and it starts and stops broadsoftApp.
         /// </summary>
         void PlatformCheckBox6_CheckedChanged(object sender, EventArgs e)
         {
@@ -648,93 +648,93 @@ namespace TalveVo
                     뼳뼘.뼋();
                 }
                 뼳뼜.뼹();
-                뼳뽁.뽘();
+                broadsoftApp.뽘();
             } else {
                 뼳뼜.뼰();
-                // 뼳뽁 is stopped here with 뼙(), while the other handlers call 뼽() on it.
-                뼳뽁.뼙();
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                // broadsoftApp is stopped here with 뼙(), while the other handlers call 뼽() on it.
+                broadsoftApp.뼙();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뽗.뼤뼦.Equals(a.eg.뼆뼆())) {
-                    뼳뽗.뽐();
+                if (!exchangeApp.뼤뼦.Equals(a.eg.뼆뼆())) {
+                    exchangeApp.뽐();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
-                    뼳뼦.뻶();
+                if (!skypeApphome.뽒뼚.Equals(a.eg.뼆뼆())) {
+                    skypeApphome.뻶();
                 }
 
-                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
-                    뼳뻹.뻡();
+                if (!ivesApp.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    ivesApp.뻡();
                 }
 
-                if (!뼳뼻.뼬뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼻.뼳();
+                if (!ringCentralApp.뼬뼭.Equals(a.eg.뼆뼆())) {
+                    ringCentralApp.뼳();
                 }
 
-                if (!뼳뼒.뼔.Equals(a.eg.뼆뼆())) {
-                    뼳뼒.뻡();
+                if (!briaApp.뼔.Equals(a.eg.뼆뼆())) {
+                    briaApp.뻡();
                 }
 
-                if (!뼳뼼.뽂뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼼.뻡();
+                if (!webexteamsApp.뽂뼭.Equals(a.eg.뼆뼆())) {
+                    webexteamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뼖.뼽뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼖.뽒();
+                if (!ciscoFinesseApp.뼽뼟.Equals(a.eg.뼆뼆())) {
+                    ciscoFinesseApp.뽒();
                 }
 
-                if (!뼳뼩.뻾뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼩.뻡();
+                if (!flowApp.뻾뼟.Equals(a.eg.뼆뼆())) {
+                    flowApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
             }
@@ -746,7 +746,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// This has the same structure for 뻵뻱. Its guard flag is 뼳뻮, and it starts and stops 뼳뼻.
+        /// This has the same structure for 뻵뻱. Its guard flag is 뼳뻮, and it starts and stops ringCentralApp.
         /// </summary>
         void PlatformCheckBox7_CheckedChanged(object sender, EventArgs e)
         {
@@ -765,93 +765,93 @@ namespace TalveVo
                     뼳뼘.뼋();
                 }
                 뼳뼜.뼐();
-                뼳뼻.뻾();
+                ringCentralApp.뻾();
             } else {
                 뼳뼜.뽋();
-                // 뼳뼻 is stopped first, so it is left out of the checks below.
-                뼳뼻.뻶();
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                // ringCentralApp is stopped first, so it is left out of the checks below.
+                ringCentralApp.뻶();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
-                    뼳뼦.뻶();
+                if (!skypeApphome.뽒뼚.Equals(a.eg.뼆뼆())) {
+                    skypeApphome.뻶();
                 }
 
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
-                    뼳뻹.뻡();
+                if (!ivesApp.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    ivesApp.뻡();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뼒.뼔.Equals(a.eg.뼆뼆())) {
-                    뼳뼒.뻡();
+                if (!briaApp.뼔.Equals(a.eg.뼆뼆())) {
+                    briaApp.뻡();
                 }
 
-                if (!뼳뼼.뽂뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼼.뻡();
+                if (!webexteamsApp.뽂뼭.Equals(a.eg.뼆뼆())) {
+                    webexteamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뽗.뼤뼦.Equals(a.eg.뼆뼆())) {
-                    뼳뽗.뽐();
+                if (!exchangeApp.뼤뼦.Equals(a.eg.뼆뼆())) {
+                    exchangeApp.뽐();
                 }
 
-                if (!뼳뽁.뻽뽚.Equals(a.eg.뼆뼆())) {
-                    뼳뽁.뼽();
+                if (!broadsoftApp.뻽뽚.Equals(a.eg.뼆뼆())) {
+                    broadsoftApp.뼽();
                 }
 
-                if (!뼳뼖.뼽뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼖.뽒();
+                if (!ciscoFinesseApp.뼽뼟.Equals(a.eg.뼆뼆())) {
+                    ciscoFinesseApp.뽒();
                 }
 
-                if (!뼳뼩.뻾뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼩.뻡();
+                if (!flowApp.뻾뼟.Equals(a.eg.뼆뼆())) {
+                    flowApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
             }
@@ -863,7 +863,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// This has the same structure for 뻵뼣. Its guard flag is 뼳뻷, and it starts and stops 뼳뼒.
+        /// This has the same structure for 뻵뼣. Its guard flag is 뼳뻷, and it starts and stops briaApp.
         /// </summary>
         void PlatformCheckBox8_CheckedChanged(object sender, EventArgs e)
         {
@@ -882,93 +882,93 @@ namespace TalveVo
                     뼳뼘.뼋();
                 }
                 뼳뼜.뼧();
-                뼳뼒.뼍();
+                briaApp.뼍();
             } else {
                 뼳뼜.뽑();
-                // 뼳뼒 is stopped first, so it is left out of the checks below.
-                뼳뼒.뽘();
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                // briaApp is stopped first, so it is left out of the checks below.
+                briaApp.뽘();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
-                    뼳뼦.뻶();
+                if (!skypeApphome.뽒뼚.Equals(a.eg.뼆뼆())) {
+                    skypeApphome.뻶();
                 }
 
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뼼.뽂뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼼.뻡();
+                if (!webexteamsApp.뽂뼭.Equals(a.eg.뼆뼆())) {
+                    webexteamsApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
-                    뼳뻹.뻡();
+                if (!ivesApp.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    ivesApp.뻡();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뼻.뼬뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼻.뼳();
+                if (!ringCentralApp.뼬뼭.Equals(a.eg.뼆뼆())) {
+                    ringCentralApp.뼳();
                 }
 
-                if (!뼳뽗.뼤뼦.Equals(a.eg.뼆뼆())) {
-                    뼳뽗.뽐();
+                if (!exchangeApp.뼤뼦.Equals(a.eg.뼆뼆())) {
+                    exchangeApp.뽐();
                 }
 
-                if (!뼳뽁.뻽뽚.Equals(a.eg.뼆뼆())) {
-                    뼳뽁.뼽();
+                if (!broadsoftApp.뻽뽚.Equals(a.eg.뼆뼆())) {
+                    broadsoftApp.뼽();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뼖.뼽뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼖.뽒();
+                if (!ciscoFinesseApp.뼽뼟.Equals(a.eg.뼆뼆())) {
+                    ciscoFinesseApp.뽒();
                 }
 
-                if (!뼳뼩.뻾뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼩.뻡();
+                if (!flowApp.뻾뼟.Equals(a.eg.뼆뼆())) {
+                    flowApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
             }
@@ -980,7 +980,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// This has the same structure for 뼞뻴. Its guard flag is 뼳뻱, and it starts and stops 뼳뼼.
+        /// This has the same structure for 뼞뻴. Its guard flag is 뼳뻱, and it starts and stops webexteamsApp.
         /// </summary>
         void PlatformCheckBox9_CheckedChanged(object sender, EventArgs e)
         {
@@ -999,93 +999,93 @@ namespace TalveVo
                     뼳뼘.뼋();
                 }
                 뼳뼜.뼲();
-                뼳뼼.뼍();
+                webexteamsApp.뼍();
             } else {
                 뼳뼜.뼵();
-                // 뼳뼼 is stopped first, so it is left out of the checks below.
-                뼳뼼.뽘();
-                if (!뼳뽂.뼬뽛.Equals(a.eg.뼆뼆())) {
-                    뼳뽂.뼙();
+                // webexteamsApp is stopped first, so it is left out of the checks below.
+                webexteamsApp.뽘();
+                if (!skypeApp.뼬뽛.Equals(a.eg.뼆뼆())) {
+                    skypeApp.뼙();
                 }
 
-                if (!뼳뼦.뽒뼚.Equals(a.eg.뼆뼆())) {
-                    뼳뼦.뻶();
+                if (!skypeApphome.뽒뼚.Equals(a.eg.뼆뼆())) {
+                    skypeApphome.뻶();
                 }
 
-                if (!뼳뻻.뼥뼬.Equals(a.eg.뼆뼆())) {
-                    뼳뻻.뻡();
+                if (!ciscoJabberCommApp.뼥뼬.Equals(a.eg.뼆뼆())) {
+                    ciscoJabberCommApp.뻡();
                 }
 
-                if (!뼳뻢.뼀뼷.Equals(a.eg.뼆뼆())) {
-                    뼳뻢.뻡();
+                if (!teamsApp.뼀뼷.Equals(a.eg.뼆뼆())) {
+                    teamsApp.뻡();
                 }
 
-                if (!뼳뼪.뼭뻲.Equals(a.eg.뼆뼆())) {
-                    뼳뼪.뻡();
+                if (!teamsServerApp.뼭뻲.Equals(a.eg.뼆뼆())) {
+                    teamsServerApp.뻡();
                 }
 
-                if (!뼳뼒.뼔.Equals(a.eg.뼆뼆())) {
-                    뼳뼒.뻡();
+                if (!briaApp.뼔.Equals(a.eg.뼆뼆())) {
+                    briaApp.뻡();
                 }
 
-                if (!뼳뻥.뻡뽔.Equals(a.eg.뼆뼆())) {
-                    뼳뻥.뻶();
+                if (!pureConnectApp.뻡뽔.Equals(a.eg.뼆뼆())) {
+                    pureConnectApp.뻶();
                 }
 
-                if (!뼳뽞.뽒뽅.Equals(a.eg.뼆뼆())) {
-                    뼳뽞.뻾();
+                if (!slackApp.뽒뽅.Equals(a.eg.뼆뼆())) {
+                    slackApp.뻾();
                 }
 
                 if (!뼳뼡.뽕뽋.Equals(a.eg.뼆뼆())) {
                     뼳뼡.뻶();
                 }
 
-                if (!뼳뻹.뽓뼉.Equals(a.eg.뼆뼆())) {
-                    뼳뻹.뻡();
+                if (!ivesApp.뽓뼉.Equals(a.eg.뼆뼆())) {
+                    ivesApp.뻡();
                 }
 
-                if (!뼳뼨.뽂뻬.Equals(a.eg.뼆뼆())) {
-                    뼳뼨.뻡();
+                if (!zoomApp.뽂뻬.Equals(a.eg.뼆뼆())) {
+                    zoomApp.뻡();
                 }
 
-                if (!뼳뽚.뼆뼞.Equals(a.eg.뼆뼆())) {
-                    뼳뽚.뻡();
+                if (!cxcloudApp.뼆뼞.Equals(a.eg.뼆뼆())) {
+                    cxcloudApp.뻡();
                 }
 
-                if (!뼳뼌.뻾뼆.Equals(a.eg.뼆뼆())) {
-                    뼳뼌.뻡();
+                if (!phubApp.뻾뼆.Equals(a.eg.뼆뼆())) {
+                    phubApp.뻡();
                 }
 
-                if (!뼳뼻.뼬뼭.Equals(a.eg.뼆뼆())) {
-                    뼳뼻.뼳();
+                if (!ringCentralApp.뼬뼭.Equals(a.eg.뼆뼆())) {
+                    ringCentralApp.뼳();
                 }
 
-                if (!뼳뽗.뼤뼦.Equals(a.eg.뼆뼆())) {
-                    뼳뽗.뽐();
+                if (!exchangeApp.뼤뼦.Equals(a.eg.뼆뼆())) {
+                    exchangeApp.뽐();
                 }
 
-                if (!뼳뽁.뻽뽚.Equals(a.eg.뼆뼆())) {
-                    뼳뽁.뼽();
+                if (!broadsoftApp.뻽뽚.Equals(a.eg.뼆뼆())) {
+                    broadsoftApp.뼽();
                 }
 
-                if (!뼳뼈.뻽뻣.Equals(a.eg.뼆뼆())) {
-                    뼳뼈.뻡();
+                if (!broadviewApp.뻽뻣.Equals(a.eg.뼆뼆())) {
+                    broadviewApp.뻡();
                 }
 
-                if (!뼳뼖.뼽뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼖.뽒();
+                if (!ciscoFinesseApp.뼽뼟.Equals(a.eg.뼆뼆())) {
+                    ciscoFinesseApp.뽒();
                 }
 
-                if (!뼳뼩.뻾뼟.Equals(a.eg.뼆뼆())) {
-                    뼳뼩.뻡();
+                if (!flowApp.뻾뼟.Equals(a.eg.뼆뼆())) {
+                    flowApp.뻡();
                 }
 
-                if (!뼳뼸.뼙뼜.Equals(a.eg.뼆뼆())) {
-                    뼳뼸.뻾();
+                if (!genesysApp.뼙뼜.Equals(a.eg.뼆뼆())) {
+                    genesysApp.뻾();
                 }
 
-                if (!뼳뼚.뻶뽁.Equals(a.eg.뼆뼆())) {
-                    뼳뼚.뻶();
+                if (!genesysPremiumApp.뻶뽁.Equals(a.eg.뼆뼆())) {
+                    genesysPremiumApp.뻶();
                 }
 
             }

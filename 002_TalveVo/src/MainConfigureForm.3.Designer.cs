@@ -12,7 +12,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뼞뼡.SelectedIndex].뼓뻡.Contains("PSB30"))
+                    if (aoLorrenexDevices[뼞뼡.SelectedIndex].activeClients.Contains("PSB30"))
                     {
                         text = "연결";
                     }
@@ -69,7 +69,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (aoLorrenexDevices[뼋뻡.SelectedIndex].뼓뻡.Contains("PSB10"))
+                    if (aoLorrenexDevices[뼋뻡.SelectedIndex].activeClients.Contains("PSB10"))
                     {
                         text = "연결";
                     }

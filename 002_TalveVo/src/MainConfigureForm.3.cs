@@ -17,12 +17,12 @@ namespace TalveVo
             // Start from the default caption so that a failed or absent device lookup still leaves
             // a caption to draw.
             var caption = a.eg.뼳뻷();
-            if (뼋뼅.SelectedIndex >= 0) {
+            if (AppCDeviceComboBox.SelectedIndex >= 0) {
                 try {
-                    // The alternate caption is chosen only when the selected device's 뼓뻡 contains
+                    // The alternate caption is chosen only when the selected device's activeClients contains
                     // the value from a.eg.뻽뽛(); any exception in the lookup is swallowed and keeps
                     // the default.
-                    if (aoLorrenexDevices[뼋뼅.SelectedIndex].뼓뻡.Contains(a.eg.뻽뽛())) {
+                    if (aoLorrenexDevices[AppCDeviceComboBox.SelectedIndex].activeClients.Contains(a.eg.뻽뽛())) {
                         caption = a.eg.뼳뼠();
                     } else {
                         caption = a.eg.뼳뻷();
@@ -81,7 +81,7 @@ namespace TalveVo
                 try {
                     // This button tests a.eg.뻽뼅() against the device picked in 뻿뼞, not the first
                     // list.
-                    if (aoLorrenexDevices[뻿뼞.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼅())) {
+                    if (aoLorrenexDevices[뻿뼞.SelectedIndex].activeClients.Contains(a.eg.뻽뼅())) {
                         caption = Localization.GetLocalizedString(a.eg.뼳뼠());
                     } else {
                         caption = Localization.GetLocalizedString(a.eg.뼳뻷());

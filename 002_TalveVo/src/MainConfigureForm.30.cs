@@ -82,13 +82,13 @@ namespace TalveVo
         internal static byte settingsState = 3;
         private void ShowBusyState20()
         {
-            this.뻿뼏.Text = Localization.GetLocalizedString(a.eg.뼭뼩());
+            this.broadViewBusyLabel.Text = Localization.GetLocalizedString(a.eg.뼭뼩());
             this.cbxLorrenexDevicesList.Enabled = false;
             this.뻿뼱.Enabled = false;
         }
         private void ClearBusyState20()
         {
-            this.뻿뼏.Text = a.eg.뼾();
+            this.broadViewBusyLabel.Text = a.eg.뼾();
             this.cbxLorrenexDevicesList.Enabled = true;
             this.뻿뼱.Enabled = true;
         }

@@ -91,11 +91,11 @@ namespace TalveVo
             // lookup and localised once below.
             string text = UiText.FeatureUnavailableLabel();
             // Same rule as the first list: -1 or a failed lookup leaves the unavailable label.
-            if (뻵뼹.SelectedIndex >= 0)
+            if (AppDDeviceComboBox.SelectedIndex >= 0)
             {
                 try
                 {
-                    if (aoLorrenexDevices[뻵뼹.SelectedIndex].SupportedFeatures.Contains(UiText.SecondFeatureKey()))
+                    if (aoLorrenexDevices[AppDDeviceComboBox.SelectedIndex].SupportedFeatures.Contains(UiText.SecondFeatureKey()))
                     {
                         text = UiText.FeatureAvailableLabel();
                     }

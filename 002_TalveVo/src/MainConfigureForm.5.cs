@@ -21,7 +21,7 @@ namespace TalveVo
                 // from line 18 in place so painting never fails.
                 try
                 {
-                    if (aoLorrenexDevices[뻵뼛.SelectedIndex].뼓뻡.Contains(a.eg.뻽뻲()))
+                    if (aoLorrenexDevices[뻵뼛.SelectedIndex].activeClients.Contains(a.eg.뻽뻲()))
                     {
                         text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
@@ -91,7 +91,7 @@ namespace TalveVo
                 {
                     // Same rule as the first device button, but tested against a.eg.뻽뽉() and the
                     // index from 뼞뽎.
-                    if (aoLorrenexDevices[뼞뽎.SelectedIndex].뼓뻡.Contains(a.eg.뻽뽉()))
+                    if (aoLorrenexDevices[뼞뽎.SelectedIndex].activeClients.Contains(a.eg.뻽뽉()))
                     {
                         text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }

@@ -8,7 +8,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Paint handler that draws the caption centred in the button, choosing between two
-        /// strings by whether the light selected in 뼞뼻 lists a.eg.뻽뱱() in 뼓뻡.
+        /// strings by whether the light selected in 뼞뼻 lists a.eg.뻽뱱() in activeClients.
         /// </summary>
         private void _btnWsServiceClear_Api(object e, PaintEventArgs f)
         {
@@ -26,7 +26,7 @@ namespace TalveVo
                     {
                         // Any failure in the lookup, such as an index past the end of
                         // aoLorrenexDevices, is swallowed and keeps the default caption.
-                        if (this.aoLorrenexDevices[this.뼞뼻.SelectedIndex].뼓뻡.Contains(a.eg.뻽뻱()))
+                        if (this.aoLorrenexDevices[this.뼞뼻.SelectedIndex].activeClients.Contains(a.eg.뻽뻱()))
                             caption = Localization.GetLocalizedString(a.eg.뼳뼠());
                         else
                             caption = Localization.GetLocalizedString(a.eg.뼳뻷());
@@ -81,7 +81,7 @@ namespace TalveVo
                 if (this.뼞뼺.SelectedIndex >= 0)
                     try
                     {
-                        if (this.aoLorrenexDevices[this.뼞뼺.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼃()))
+                        if (this.aoLorrenexDevices[this.뼞뼺.SelectedIndex].activeClients.Contains(a.eg.뻽뼃()))
                             caption = Localization.GetLocalizedString(a.eg.뼳뼠());
                         else
                             caption = Localization.GetLocalizedString(a.eg.뼳뻷());

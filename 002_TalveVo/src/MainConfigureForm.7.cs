@@ -12,7 +12,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Draws a caption that depends on the device chosen in 뻿뽞: the 뼳뼠 text when that device's
-        /// 뼓뻡 contains 뻽뼢, otherwise the 뼳뻷 text, which is also the default when nothing is
+        /// activeClients contains 뻽뼢, otherwise the 뼳뻷 text, which is also the default when nothing is
         /// selected.
         /// </summary>
         private void PrimaryDeviceToggleButton_Paint(object e, System.Windows.Forms.PaintEventArgs f)
@@ -29,10 +29,10 @@ namespace TalveVo
             if (뻿뽞.SelectedIndex >= 0)
             {
                 // Any failure in the lookup, such as an index past the end of aoLorrenexDevices or
-                // a null 뼓뻡, is swallowed so painting goes on with the caption already set.
+                // a null activeClients, is swallowed so painting goes on with the caption already set.
                 try
                 {
-                    if (aoLorrenexDevices[뻿뽞.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼢()))
+                    if (aoLorrenexDevices[뻿뽞.SelectedIndex].activeClients.Contains(a.eg.뻽뼢()))
                     t = Localization.GetLocalizedString(a.eg.뼳뼠());
                     else
                     t = Localization.GetLocalizedString(a.eg.뼳뻷());
@@ -192,7 +192,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Mirrors the primary toggle for the device chosen in 뻵뼩, testing 뼓뻡 for 뼓뼉 instead of 뻽뼢.
+        /// Mirrors the primary toggle for the device chosen in 뻵뼩, testing activeClients for 뼓뼉 instead of 뻽뼢.
         /// </summary>
         private void SecondaryDeviceToggleButton_Paint(object e, System.Windows.Forms.PaintEventArgs f)
         {
@@ -211,7 +211,7 @@ namespace TalveVo
                 // A failed lookup is ignored and leaves the 뼳뻷 key in place.
                 try
                 {
-                    if (aoLorrenexDevices[뻵뼩.SelectedIndex].뼓뻡.Contains(a.eg.뼓뼉()))
+                    if (aoLorrenexDevices[뻵뼩.SelectedIndex].activeClients.Contains(a.eg.뼓뼉()))
                     t = a.eg.뼳뼠();
                     else
                     t = a.eg.뼳뻷();

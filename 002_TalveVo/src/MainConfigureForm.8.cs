@@ -21,7 +21,7 @@ namespace TalveVo
                 {
                     // The list is indexed by the drop-down's position, so both must stay in the
                     // same order. If anything throws here, the default caption set above is kept.
-                    if (aoLorrenexDevices[뻵뼏.SelectedIndex].뼓뻡.Contains(a.eg.뼆뼾()))
+                    if (aoLorrenexDevices[뻵뼏.SelectedIndex].activeClients.Contains(a.eg.뼆뼾()))
                     {
                         caption = a.eg.뼳뼠();
                     }
@@ -65,7 +65,7 @@ namespace TalveVo
                 {
                     // Same logic as the debug button, but it checks a different feature value
                     // against this drop-down's device.
-                    if (aoLorrenexDevices[뼜뼇.SelectedIndex].뼓뻡.Contains(a.eg.뼆뻽()))
+                    if (aoLorrenexDevices[뼜뼇.SelectedIndex].activeClients.Contains(a.eg.뼆뻽()))
                     {
                         caption = a.eg.뼳뼠();
                     }

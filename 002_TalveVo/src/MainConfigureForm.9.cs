@@ -38,21 +38,21 @@ namespace TalveVo
         /// </summary>
         private void ShowConnectTooltip8(object e, EventArgs f)
         {
-            if (string.IsNullOrEmpty(뻿뻦.Text)) UpdateZoomApplyButtonText();
+            if (string.IsNullOrEmpty(zoomButton3.Text)) UpdateZoomApplyButtonText();
 
-            if (뻿뻦.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뻷())))
+            if (zoomButton3.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뻷())))
             {
                 int w = -146;
                 int z = -22;
-                toolTipMain.Show(Localization.GetLocalizedString(a.eg.뻵뻪()), 뻿뻦, w, z, 2000);
+                toolTipMain.Show(Localization.GetLocalizedString(a.eg.뻵뻪()), zoomButton3, w, z, 2000);
             }
             else
             {
-                if (뻿뻦.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뼠())))
+                if (zoomButton3.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뼠())))
                 {
                     int w = -178;
                     int z = -22;
-                    toolTipMain.Show(Localization.GetLocalizedString(a.eg.뻵뽑()), 뻿뻦, w, z, 2000);
+                    toolTipMain.Show(Localization.GetLocalizedString(a.eg.뻵뽑()), zoomButton3, w, z, 2000);
                 }
             }
         }

@@ -11,8 +11,8 @@ namespace TalveVo
     {
         // The Bria page's grids (BriaApp.Initialize): the states, and the light settings of the state chosen
         // in the first; their help caption and note (BriaApp.StatusGrid_CellEnter).
-        internal DataGridView 뻵뻦;
-        internal DataGridView 뻿뻨;
+        internal DataGridView briaStatusGridView;
+        internal DataGridView briaSettingsGridView;
         internal Label InfoLbl;
         internal Label NoteLbl;
 
@@ -76,24 +76,24 @@ namespace TalveVo
         /// </summary>
         private void InitializeBriaComponent()
         {
-            this.뻵뻦 = new DataGridView { Name = "뻵뻦", AllowUserToAddRows = false, RowHeadersVisible = false, ReadOnly = true };
-            this.뻵뻦.Columns.Add("State", Localization.GetLocalizedString("State"));
+            this.briaStatusGridView = new DataGridView { Name = "뻵뻦", AllowUserToAddRows = false, RowHeadersVisible = false, ReadOnly = true };
+            this.briaStatusGridView.Columns.Add("State", Localization.GetLocalizedString("State"));
             foreach (string state in new string[] { "InComingCall", "OnCall", "Available", "Away", "Busy", "DND", "NotAvailableForCalls" })
             {
-                this.뻵뻦.Rows.Add(Localization.GetLocalizedString(state));
+                this.briaStatusGridView.Rows.Add(Localization.GetLocalizedString(state));
             }
-            this.뻿뻨 = new DataGridView { Name = "뻿뻨", AllowUserToAddRows = false, RowHeadersVisible = false };
-            this.뻿뻨.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
-            this.뻿뻨.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
+            this.briaSettingsGridView = new DataGridView { Name = "뻿뻨", AllowUserToAddRows = false, RowHeadersVisible = false };
+            this.briaSettingsGridView.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
+            this.briaSettingsGridView.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
             foreach (string setting in new string[] { "Enabled", "Light", "FlashSpeed", "Brightness", "Sound", "Volume", "RingMode" })
             {
-                this.뻿뻨.Rows.Add(Localization.GetLocalizedString(setting), null);
+                this.briaSettingsGridView.Rows.Add(Localization.GetLocalizedString(setting), null);
             }
             this.InfoLbl = new Label { Name = "InfoLbl", AutoSize = true };
             this.NoteLbl = new Label { Name = "NoteLbl", AutoSize = true };
             Control pagePanel = this.tabControlGeneral.TabPages[BRIA_APP].Controls[0];
-            pagePanel.Controls.Add(this.뻵뻦);
-            pagePanel.Controls.Add(this.뻿뻨);
+            pagePanel.Controls.Add(this.briaStatusGridView);
+            pagePanel.Controls.Add(this.briaSettingsGridView);
             pagePanel.Controls.Add(this.InfoLbl);
             pagePanel.Controls.Add(this.NoteLbl);
         }

@@ -12,18 +12,18 @@ namespace TalveVo
     {
         // The BroadSoft page's grids (BroadsoftApp.Initialize): the call states, and the light settings of the
         // state chosen in the first.
-        internal DataGridView 뼋뻨;
-        internal DataGridView 뼋뼧;
+        internal DataGridView bsoftStateGridView;
+        internal DataGridView bsoftSettingsGridView;
 
         // The two help texts that the grids' cell handlers set for the chosen state and setting.
-        internal Label 뼋뼝;
-        internal Label 뼋뻼;
+        internal Label bsoftComboboxTooltip;
+        internal Label bsoftTextTooltip;
 
         // The page's controls that BroadsoftApp.OnConnected enables once lights are present and Disable disables
         // (readable names as BroadsoftApp.9.cs gives them; the light choice is the lights list every page shares,
         // cbxLorrenexDevicesList).
         internal Button IPAddressString;
-        internal Button 뼋뽈;
+        internal Button bsoftButton2;
         internal Button stopLorrenex;
         internal Button restartLorrenex;
 
@@ -40,19 +40,19 @@ namespace TalveVo
         /// </summary>
         private void InitializeBroadsoftComponent()
         {
-            this.뼋뻨 = new DataGridView { Name = "bsoftStateGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 350, Enabled = false };
-            this.뼋뻨.Columns.Add(new TextAndImageColumn { Name = "State", ReadOnly = true });
-            this.뼋뼧 = new DataGridView { Name = "bsoftSettingsGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 500, Height = 204, Enabled = false };
-            this.뼋뼧.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
-            this.뼋뼧.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
-            this.뼋뼝 = new Label { Name = "bsoftComboboxTooltip", AutoSize = true };
-            this.뼋뻼 = new Label { Name = "bsoftTextTooltip", AutoSize = true };
+            this.bsoftStateGridView = new DataGridView { Name = "bsoftStateGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 350, Enabled = false };
+            this.bsoftStateGridView.Columns.Add(new TextAndImageColumn { Name = "State", ReadOnly = true });
+            this.bsoftSettingsGridView = new DataGridView { Name = "bsoftSettingsGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 500, Height = 204, Enabled = false };
+            this.bsoftSettingsGridView.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
+            this.bsoftSettingsGridView.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
+            this.bsoftComboboxTooltip = new Label { Name = "bsoftComboboxTooltip", AutoSize = true };
+            this.bsoftTextTooltip = new Label { Name = "bsoftTextTooltip", AutoSize = true };
             this.IPAddressString = new Button { Name = "IPAddressString", AutoSize = true, Enabled = false };
-            this.뼋뽈 = new Button { Name = "bsoftButton2", AutoSize = true, Enabled = false };
+            this.bsoftButton2 = new Button { Name = "bsoftButton2", AutoSize = true, Enabled = false };
             this.stopLorrenex = new Button { Name = "stopLorrenex", AutoSize = true, Enabled = false };
             this.restartLorrenex = new Button { Name = "restartLorrenex", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[BSOFT_APP].Controls[0];
-            foreach (Control control in new Control[] { this.뼋뻨, this.뼋뼧, this.뼋뼝, this.뼋뻼, this.IPAddressString, this.뼋뽈, this.stopLorrenex, this.restartLorrenex })
+            foreach (Control control in new Control[] { this.bsoftStateGridView, this.bsoftSettingsGridView, this.bsoftComboboxTooltip, this.bsoftTextTooltip, this.IPAddressString, this.bsoftButton2, this.stopLorrenex, this.restartLorrenex })
             {
                 pagePanel.Controls.Add(control);
             }

@@ -13,13 +13,13 @@ namespace TalveVo
         // The BroadView page's grids (BroadViewApp.Initialize, InitializeGrids): the statuses ("lines"), and the light
         // settings of the status chosen in the first; the help caption and text of the cell chosen (their CellEnter
         // handlers).
-        internal DataGridView 뻿뻥;
-        internal DataGridView 뽄뼬;
-        internal Label 뻿뻢;
-        internal Label 뻿뻹;
+        internal DataGridView broadViewStatusGridView;
+        internal DataGridView broadViewSettingsGridView;
+        internal Label broadViewHelpTitleLabel;
+        internal Label broadViewHelpDescriptionLabel;
 
         // The page's busy text and the button it disables with the lights list (ShowBusyState20, ClearBusyState20).
-        internal Label 뻿뼏;
+        internal Label broadViewBusyLabel;
         internal Button 뻿뼱;
 
         // The link that opens BroadView's hot keys window (BroadViewHotKeysLinkClicked, MainConfigureForm.29.cs).
@@ -32,23 +32,23 @@ namespace TalveVo
         /// </summary>
         private void InitializeBroadViewComponent()
         {
-            this.뻿뻥 = new DataGridView { Name = "뻿뻥", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Height = 351 };
-            this.뻿뻥.Columns.Add(new TextAndImageColumn { Name = "Status", ReadOnly = true });
-            this.뽄뼬 = new DataGridView { Name = "뽄뼬", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503 };
-            this.뽄뼬.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
-            this.뽄뼬.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
-            this.뻿뻢 = new Label { Name = "뻿뻢", AutoSize = true };
-            this.뻿뻹 = new Label { Name = "뻿뻹", AutoSize = true };
-            this.뻿뼏 = new Label { Name = "뻿뼏", AutoSize = true };
+            this.broadViewStatusGridView = new DataGridView { Name = "뻿뻥", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Height = 351 };
+            this.broadViewStatusGridView.Columns.Add(new TextAndImageColumn { Name = "Status", ReadOnly = true });
+            this.broadViewSettingsGridView = new DataGridView { Name = "뽄뼬", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503 };
+            this.broadViewSettingsGridView.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
+            this.broadViewSettingsGridView.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
+            this.broadViewHelpTitleLabel = new Label { Name = "뻿뻢", AutoSize = true };
+            this.broadViewHelpDescriptionLabel = new Label { Name = "뻿뻹", AutoSize = true };
+            this.broadViewBusyLabel = new Label { Name = "뻿뼏", AutoSize = true };
             this.뻿뼱 = new Button { Name = "뻿뼱", AutoSize = true };
             this.linkLabelBroadViewHotKeys = new LinkLabel { Name = "linkLabelBroadViewHotKeys", Text = "linkLabelBroadViewHotKeys", AutoSize = true };
             this.linkLabelBroadViewHotKeys.LinkClicked += BroadViewHotKeysLinkClicked;
             Control pagePanel = this.tabControlGeneral.TabPages[BROADVIEW_APP].Controls[0];
-            pagePanel.Controls.Add(this.뻿뻥);
-            pagePanel.Controls.Add(this.뽄뼬);
-            pagePanel.Controls.Add(this.뻿뻢);
-            pagePanel.Controls.Add(this.뻿뻹);
-            pagePanel.Controls.Add(this.뻿뼏);
+            pagePanel.Controls.Add(this.broadViewStatusGridView);
+            pagePanel.Controls.Add(this.broadViewSettingsGridView);
+            pagePanel.Controls.Add(this.broadViewHelpTitleLabel);
+            pagePanel.Controls.Add(this.broadViewHelpDescriptionLabel);
+            pagePanel.Controls.Add(this.broadViewBusyLabel);
             pagePanel.Controls.Add(this.뻿뼱);
             pagePanel.Controls.Add(this.linkLabelBroadViewHotKeys);
         }

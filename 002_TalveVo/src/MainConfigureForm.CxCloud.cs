@@ -20,12 +20,12 @@ namespace TalveVo
         internal Label labelConfigureTitleTip;
 
         // The page's controls that CxcloudApp.SendToAllDevices enables once lights are present and Disable
-        // disables (뼞뻥 is the page's pair button, MainConfigureForm.14.cs:212; its handler is in a left-out
+        // disables (cxcloudPairButton is the page's pair button, MainConfigureForm.14.cs:212; its handler is in a left-out
         // version of the window).
-        internal Button 뼞뼩;
-        internal Button 뼞뼏;
-        internal Button 뼞뻢;
-        internal Button 뼞뻥;
+        internal Button cxcloudButton1;
+        internal Button cxcloudButton2;
+        internal Button cxcloudButton3;
+        internal Button cxcloudPairButton;
 
         /// <summary>
         /// Read by CxcloudApp's menu-grid handler: while it is clear, the fourth settings row of the light types of
@@ -47,12 +47,12 @@ namespace TalveVo
             this.dataGridViewConfigure.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
             this.labelConfigureTip = new Label { Name = "labelConfigureTip", AutoSize = true };
             this.labelConfigureTitleTip = new Label { Name = "labelConfigureTitleTip", AutoSize = true };
-            this.뼞뼩 = new Button { Name = "cxcloudButton1", AutoSize = true, Enabled = false };
-            this.뼞뼏 = new Button { Name = "cxcloudButton2", AutoSize = true, Enabled = false };
-            this.뼞뻢 = new Button { Name = "cxcloudButton3", AutoSize = true, Enabled = false };
-            this.뼞뻥 = new Button { Name = "cxcloudPairButton", AutoSize = true, Enabled = false };
+            this.cxcloudButton1 = new Button { Name = "cxcloudButton1", AutoSize = true, Enabled = false };
+            this.cxcloudButton2 = new Button { Name = "cxcloudButton2", AutoSize = true, Enabled = false };
+            this.cxcloudButton3 = new Button { Name = "cxcloudButton3", AutoSize = true, Enabled = false };
+            this.cxcloudPairButton = new Button { Name = "cxcloudPairButton", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[CXCLOUD_APP].Controls[0];
-            foreach (Control control in new Control[] { this.gridConfigureTitle, this.dataGridViewConfigure, this.labelConfigureTitleTip, this.labelConfigureTip, this.뼞뼩, this.뼞뼏, this.뼞뻢, this.뼞뻥 })
+            foreach (Control control in new Control[] { this.gridConfigureTitle, this.dataGridViewConfigure, this.labelConfigureTitleTip, this.labelConfigureTip, this.cxcloudButton1, this.cxcloudButton2, this.cxcloudButton3, this.cxcloudPairButton })
             {
                 pagePanel.Controls.Add(control);
             }

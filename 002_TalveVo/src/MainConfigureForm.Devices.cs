@@ -32,7 +32,7 @@ namespace TalveVo
             this.toolStripMenuItemDevices.Text = "toolStripMenuItemDevices";
             this.toolStripMenuItemDevices.Click += new EventHandler(this.toolStripMenuItemDevices_Click);
             this.contextMenuStripMain.Items.Insert(this.contextMenuStripMain.Items.IndexOf(this.toolStripMenuItemConnections), this.toolStripMenuItemDevices);
-            this.뻿뻦.MouseHover += new EventHandler(this.ShowConnectTooltip8);
+            this.zoomButton3.MouseHover += new EventHandler(this.ShowConnectTooltip8);
             this.statusControl5.MouseHover += new EventHandler(this.ShowConnectTooltip13);
             this.textBoxHotKey1.TextChanged += new EventHandler(this.Hotkey1CharTextChanged);
             this.textBoxHotKey2.TextChanged += new EventHandler(this.Hotkey2CharTextChanged);

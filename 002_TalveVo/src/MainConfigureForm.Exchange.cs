@@ -21,10 +21,10 @@ namespace TalveVo
 
         // The page's controls that ExchangeApp.OnSignedIn enables once lights are present and DisableExchange
         // disables, and the page's timer they start and stop (no Tick handler in the commit).
-        internal Label 뻵뻬;
-        internal Button 뻵뻪;
-        internal Button 뻵뻫;
-        internal Button 뻵뻴;
+        internal Label exchangeLabel;
+        internal Button exchangeButton1;
+        internal Button exchangeButton2;
+        internal Button exchangeButton3;
         internal Timer 뻵뻽;
 
         // ExchangeApp's connection runs on this worker (UpdateWorkerThread; Initialize hooks its DoWork).
@@ -47,14 +47,14 @@ namespace TalveVo
             this.location_dataGridView.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
             this.setting_button = new Button { Name = "setting_button", AutoSize = true };
             this.lightDispDescription_textBox = new TextBox { Name = "lightDispDescription_textBox", ReadOnly = true, Multiline = true, Width = 503 };
-            this.뻵뻬 = new Label { Name = "exchangeLabel", AutoSize = true };
-            this.뻵뻪 = new Button { Name = "exchangeButton1", AutoSize = true, Enabled = false };
-            this.뻵뻫 = new Button { Name = "exchangeButton2", AutoSize = true, Enabled = false };
-            this.뻵뻴 = new Button { Name = "exchangeButton3", AutoSize = true, Enabled = false };
+            this.exchangeLabel = new Label { Name = "exchangeLabel", AutoSize = true };
+            this.exchangeButton1 = new Button { Name = "exchangeButton1", AutoSize = true, Enabled = false };
+            this.exchangeButton2 = new Button { Name = "exchangeButton2", AutoSize = true, Enabled = false };
+            this.exchangeButton3 = new Button { Name = "exchangeButton3", AutoSize = true, Enabled = false };
             this.뻵뻽 = new Timer();
             this.writeEnrty_backgroundWorker = new BackgroundWorker();
             FlowLayoutPanel pagePanel = new FlowLayoutPanel { AutoScroll = true, Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown };
-            foreach (Control control in new Control[] { this.뻵뻬, this.devInfo_dataGridView, this.location_dataGridView, this.setting_button, this.lightDispDescription_textBox, this.뻵뻪, this.뻵뻫, this.뻵뻴 })
+            foreach (Control control in new Control[] { this.exchangeLabel, this.devInfo_dataGridView, this.location_dataGridView, this.setting_button, this.lightDispDescription_textBox, this.exchangeButton1, this.exchangeButton2, this.exchangeButton3 })
             {
                 if (control is Button || control is Label)
                     control.Text = Localization.GetLocalizedString(control.Name);
@@ -94,7 +94,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list while Exchange runs becomes Exchange's chosen light (first commit:
-        /// TalveVo.decompiled.cs AppDDeviceComboBox_SelectedIndexChanged, on the page's own list 뻵뼹): the grids show
+        /// TalveVo.decompiled.cs AppDDeviceComboBox_SelectedIndexChanged, on the page's own list AppDDeviceComboBox): the grids show
         /// its settings.
         /// </summary>
         private void ExchangeLightSelected(object sender, EventArgs e)
@@ -103,7 +103,7 @@ namespace TalveVo
             {
                 return;
             }
-            exchangeApp.뼤뼾 = cbxLorrenexDevicesList.SelectedIndex;
+            exchangeApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
             exchangeApp.뻽();
         }
     }

@@ -12,17 +12,17 @@ namespace TalveVo
     public partial class MainConfigureForm
     {
         // The two help texts that the grids' cell handlers set for the chosen status and setting.
-        internal Label 뼜뽏;
-        internal Label 뼜뼩;
+        internal Label flowComboboxTooltip;
+        internal Label flowTextTooltip;
 
         // The page's controls that FlowApp.OnFlowPageVisited enables once lights are present and FlowApp.Disable
         // disables.
-        internal Button 뼜뽚;
-        internal Button 뼜뻢;
-        internal Button 뼜뽔;
-        internal Button 뼜뼌;
-        internal Button 뼜뻥;
-        internal Button 뼜뼣;
+        internal Button flowButton1;
+        internal Button flowButton2;
+        internal Button flowButton3;
+        internal Button flowButton4;
+        internal Button flowButton5;
+        internal Button flowButton6;
 
         // Two flags FlowApp.ResetAndUpdate reads and clears: while either is set, it does not restart the
         // FlowAppWrapper program. Nothing built sets them.
@@ -43,16 +43,16 @@ namespace TalveVo
             this.tcFlowStatusMap = new DataGridView { Name = "tcFlowStatusMap", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503, Height = 233, Enabled = false };
             this.tcFlowStatusMap.Columns.Add(this.dataGridViewTextBoxColumn51);
             this.tcFlowStatusMap.Columns.Add(this.dataGridViewComboBoxColumn49);
-            this.뼜뽏 = new Label { Name = "flowComboboxTooltip", AutoSize = true };
-            this.뼜뼩 = new Label { Name = "flowTextTooltip", AutoSize = true };
-            this.뼜뽚 = new Button { Name = "flowButton1", AutoSize = true, Enabled = false };
-            this.뼜뻢 = new Button { Name = "flowButton2", AutoSize = true, Enabled = false };
-            this.뼜뽔 = new Button { Name = "flowButton3", AutoSize = true, Enabled = false };
-            this.뼜뼌 = new Button { Name = "flowButton4", AutoSize = true, Enabled = false };
-            this.뼜뻥 = new Button { Name = "flowButton5", AutoSize = true, Enabled = false };
-            this.뼜뼣 = new Button { Name = "flowButton6", AutoSize = true, Enabled = false };
+            this.flowComboboxTooltip = new Label { Name = "flowComboboxTooltip", AutoSize = true };
+            this.flowTextTooltip = new Label { Name = "flowTextTooltip", AutoSize = true };
+            this.flowButton1 = new Button { Name = "flowButton1", AutoSize = true, Enabled = false };
+            this.flowButton2 = new Button { Name = "flowButton2", AutoSize = true, Enabled = false };
+            this.flowButton3 = new Button { Name = "flowButton3", AutoSize = true, Enabled = false };
+            this.flowButton4 = new Button { Name = "flowButton4", AutoSize = true, Enabled = false };
+            this.flowButton5 = new Button { Name = "flowButton5", AutoSize = true, Enabled = false };
+            this.flowButton6 = new Button { Name = "flowButton6", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[FLOW_APP].Controls[0];
-            foreach (Control control in new Control[] { this.tcFlowStatuses, this.tcFlowStatusMap, this.뼜뽏, this.뼜뼩, this.뼜뽚, this.뼜뻢, this.뼜뽔, this.뼜뼌, this.뼜뻥, this.뼜뼣 })
+            foreach (Control control in new Control[] { this.tcFlowStatuses, this.tcFlowStatusMap, this.flowComboboxTooltip, this.flowTextTooltip, this.flowButton1, this.flowButton2, this.flowButton3, this.flowButton4, this.flowButton5, this.flowButton6 })
             {
                 if (control is Button)
                     control.Text = Localization.GetLocalizedString(control.Name);
@@ -89,7 +89,7 @@ namespace TalveVo
             {
                 bFlowActive = false;
                 flowApp.Disable();
-                // Disable switches off Flow's light list (뼜뼒), which in this window is the lights list every page
+                // Disable switches off Flow's light list (AppBDeviceComboBox), which in this window is the lights list every page
                 // shares: it stays on for the page chosen now.
                 cbxLorrenexDevicesList.Enabled = true;
             }

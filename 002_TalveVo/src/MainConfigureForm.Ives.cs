@@ -12,16 +12,16 @@ namespace TalveVo
     {
         // The page's stations grid (incoming call, on call, available) and settings grid (seven rows), as
         // IvesApp.Initialize takes them, with the caption and the help text their cell handlers set.
-        internal DataGridView 뼋뻮;
-        internal DataGridView 뼋뼂;
-        internal Label 뼋뼴;
-        internal Label 뼋뽇;
+        internal DataGridView ivesStationsGrid;
+        internal DataGridView ivesSettingsGrid;
+        internal Label ivesInfoLabel;
+        internal Label ivesNoteLabel;
 
         // The page's controls that IvesApp.OnConnected enables once lights are present.
-        internal Button 뼋뽌;
-        internal Button 뼋뻷;
-        internal Button 뼋뼑;
-        internal Button 뼋뽛;
+        internal Button ivesButton1;
+        internal Button ivesButton2;
+        internal Button ivesButton3;
+        internal Button ivesButton4;
 
         /// <summary>
         /// Puts the grids, texts and controls on the IVES page, disabled until IVES runs; the lights list's
@@ -29,19 +29,19 @@ namespace TalveVo
         /// </summary>
         private void InitializeIvesComponent()
         {
-            this.뼋뻮 = new DataGridView { Name = "ivesStationsGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 262, Enabled = false };
-            this.뼋뻮.Columns.Add(new TextAndImageColumn { Name = "Station", ReadOnly = true });
-            this.뼋뼂 = new DataGridView { Name = "ivesSettingsGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503, Height = 204, Enabled = false };
-            this.뼋뼂.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
-            this.뼋뼂.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
-            this.뼋뼴 = new Label { Name = "ivesInfoLabel", AutoSize = true };
-            this.뼋뽇 = new Label { Name = "ivesNoteLabel", AutoSize = true };
-            this.뼋뽌 = new Button { Name = "ivesButton1", AutoSize = true, Enabled = false };
-            this.뼋뻷 = new Button { Name = "ivesButton2", AutoSize = true, Enabled = false };
-            this.뼋뼑 = new Button { Name = "ivesButton3", AutoSize = true, Enabled = false };
-            this.뼋뽛 = new Button { Name = "ivesButton4", AutoSize = true, Enabled = false };
+            this.ivesStationsGrid = new DataGridView { Name = "ivesStationsGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 262, Enabled = false };
+            this.ivesStationsGrid.Columns.Add(new TextAndImageColumn { Name = "Station", ReadOnly = true });
+            this.ivesSettingsGrid = new DataGridView { Name = "ivesSettingsGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503, Height = 204, Enabled = false };
+            this.ivesSettingsGrid.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
+            this.ivesSettingsGrid.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
+            this.ivesInfoLabel = new Label { Name = "ivesInfoLabel", AutoSize = true };
+            this.ivesNoteLabel = new Label { Name = "ivesNoteLabel", AutoSize = true };
+            this.ivesButton1 = new Button { Name = "ivesButton1", AutoSize = true, Enabled = false };
+            this.ivesButton2 = new Button { Name = "ivesButton2", AutoSize = true, Enabled = false };
+            this.ivesButton3 = new Button { Name = "ivesButton3", AutoSize = true, Enabled = false };
+            this.ivesButton4 = new Button { Name = "ivesButton4", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[IVES_APP].Controls[0];
-            foreach (Control control in new Control[] { this.뼋뻮, this.뼋뼂, this.뼋뼴, this.뼋뽇, this.뼋뽌, this.뼋뻷, this.뼋뼑, this.뼋뽛 })
+            foreach (Control control in new Control[] { this.ivesStationsGrid, this.ivesSettingsGrid, this.ivesInfoLabel, this.ivesNoteLabel, this.ivesButton1, this.ivesButton2, this.ivesButton3, this.ivesButton4 })
             {
                 if (control is Button)
                     control.Text = Localization.GetLocalizedString(control.Name);
@@ -54,7 +54,7 @@ namespace TalveVo
         /// Choosing the IVES page in the platform list (or finding it chosen at start, once the lights are listed)
         /// loads IVES' stored light settings and starts IvesApp (OnConnected: the page's grids, the pipe to the IVES
         /// program, the controls once lights are present, and IVES' status on its lights). IvesApp's isEnabled tells
-        /// whether it runs; the first commit has no body for its stop (MainConfigureForm.27.cs:417 `뼳뻹.뽘()`).
+        /// whether it runs; the first commit has no body for its stop (MainConfigureForm.27.cs:417 `ivesApp.뽘()`).
         /// </summary>
         private void IvesPlatformChosen(string platformName)
         {
@@ -67,7 +67,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list while IVES runs becomes IVES' chosen light (first commit:
-        /// TalveVo.decompiled.cs AppCDeviceComboBox_SelectedIndexChanged, on the page's own list 뼋뼅): the settings
+        /// TalveVo.decompiled.cs AppCDeviceComboBox_SelectedIndexChanged, on the page's own list AppCDeviceComboBox): the settings
         /// grid is offered only for a light that follows IVES, and the grids show its settings.
         /// </summary>
         private void IvesLightSelected(object sender, EventArgs e)

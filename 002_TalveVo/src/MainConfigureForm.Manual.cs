@@ -22,10 +22,10 @@ namespace TalveVo
         internal Label dbManualTitle;
 
         // The page's controls ManualApp's start (뼜) enables once lights are present and its stop (뼋) disables.
-        internal Button 뻵뽘;
-        internal Button 뻵뼉;
-        internal Button 뻵뼪;
-        internal Button 뻵뽔;
+        internal Button manualButton1;
+        internal Button manualButton2;
+        internal Button manualButton3;
+        internal Button manualButton4;
 
         // The four hot keys' names, lights and switches (ManualApp.InitializeGrids fills them, SaveHotkeysButtonClick
         // stores them; their letters are textBoxHotKey1 to 4), the hot-key list InitializeGrids selects in, and the
@@ -80,10 +80,10 @@ namespace TalveVo
             this.dbManualClockSettings = NewManualSettingsGrid("dbManualClockSettings", new DataGridViewComboBoxColumn { Name = "Value" });
             this.lblManualHelp = new Label { Name = "lblManualHelp", AutoSize = true };
             this.dbManualTitle = new Label { Name = "dbManualTitle", AutoSize = true };
-            this.뻵뽘 = new Button { Name = "manualButton1", AutoSize = true, Enabled = false };
-            this.뻵뼉 = new Button { Name = "manualButton2", AutoSize = true, Enabled = false };
-            this.뻵뼪 = new Button { Name = "manualButton3", AutoSize = true, Enabled = false };
-            this.뻵뽔 = new Button { Name = "manualButton4", AutoSize = true, Enabled = false };
+            this.manualButton1 = new Button { Name = "manualButton1", AutoSize = true, Enabled = false };
+            this.manualButton2 = new Button { Name = "manualButton2", AutoSize = true, Enabled = false };
+            this.manualButton3 = new Button { Name = "manualButton3", AutoSize = true, Enabled = false };
+            this.manualButton4 = new Button { Name = "manualButton4", AutoSize = true, Enabled = false };
             this.HotkeyComboBox = new ComboBox { Name = "HotkeyComboBox", DropDownStyle = ComboBoxStyle.DropDownList };
             this.hotkey1NameTextBox = new TextBox { Name = "hotkey1NameTextBox" };
             this.hotkey2NameTextBox = new TextBox { Name = "hotkey2NameTextBox" };
@@ -104,7 +104,7 @@ namespace TalveVo
             this.hotkey4EnabledCheckBox.CheckedChanged += new EventHandler(this.Hotkey4EnabledCheckedChanged);
             this.saveHotkeysButton.Click += new EventHandler(this.SaveHotkeysButtonClick);
             Control pagePanel = this.tabControlGeneral.TabPages[MANUAL_APP].Controls[0];
-            foreach (Control control in new Control[] { this.lblManualHelp, this.dbManualTitle, this.dbManualCurrentSettings, this.dbManualBodyDarkSettings, this.dbManualBodyLitSettings, this.dbManualNameDisplaySettings, this.dbManualClockSettings, this.뻵뽘, this.뻵뼉, this.뻵뼪, this.뻵뽔, this.HotkeyComboBox,
+            foreach (Control control in new Control[] { this.lblManualHelp, this.dbManualTitle, this.dbManualCurrentSettings, this.dbManualBodyDarkSettings, this.dbManualBodyLitSettings, this.dbManualNameDisplaySettings, this.dbManualClockSettings, this.manualButton1, this.manualButton2, this.manualButton3, this.manualButton4, this.HotkeyComboBox,
                 this.hotkey1EnabledCheckBox, this.hotkey1NameTextBox, this.hotkey1LightComboBox, this.hotkey2EnabledCheckBox, this.hotkey2NameTextBox, this.hotkey2LightComboBox,
                 this.hotkey3EnabledCheckBox, this.hotkey3NameTextBox, this.hotkey3LightComboBox, this.hotkey4EnabledCheckBox, this.hotkey4NameTextBox, this.hotkey4LightComboBox, this.saveHotkeysButton })
             {
@@ -135,7 +135,7 @@ namespace TalveVo
         {
             if (platformName == MANUAL_APP && !manualApp.bManualActive)
             {
-                manualApp.뼥뻺 = cbxLorrenexDevicesList.SelectedIndex;
+                manualApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
                 manualApp.LoadStatusSettings();
                 manualApp.뼜();
             }
@@ -159,7 +159,7 @@ namespace TalveVo
             {
                 return;
             }
-            manualApp.뼥뻺 = cbxLorrenexDevicesList.SelectedIndex;
+            manualApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
             manualApp.SelectCurrentState();
         }
     }

@@ -67,7 +67,7 @@ namespace TalveVo
         private void InitializePairingComponent()
         {
             this.statusControl5.Click += new EventHandler(this.TogglePairTeams);
-            this.뻿뻦.Click += new EventHandler(this.ToggleIntegrationDevice2_Click);
+            this.zoomButton3.Click += new EventHandler(this.ToggleIntegrationDevice2_Click);
             this.buttonConnectGenesys.Click += new EventHandler(this.TogglePairGenesys);
             this.cbxLorrenexDevicesList.SelectedIndexChanged += new EventHandler(this.PairingLightSelected);
             this.뻵뼏.SelectedIndexChanged += new EventHandler(this.GenesysPairingLightSelected);
@@ -213,11 +213,11 @@ namespace TalveVo
                 {
                     if (aoLorrenexDevices[cbxLorrenexDevicesList.SelectedIndex].activeClients.Contains(a.eg.뻽뽖()))
                     {
-                        뻿뻦.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                        zoomButton3.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     }
                     else
                     {
-                        뻿뻦.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                        zoomButton3.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
                     }
                 }
                 catch
@@ -302,9 +302,9 @@ namespace TalveVo
                     // still flips even though nothing was paired.
                     int index = cbxLorrenexDevicesList.SelectedIndex;
                     // The index is stored before the string edits. The lines below index
-                    // aoLorrenexDevices through webexteamsApp.뽕뼄 as well as through index, so the two must
+                    // aoLorrenexDevices through webexteamsApp.selectedDeviceIndex as well as through index, so the two must
                     // refer to the same entry.
-                    webexteamsApp.뽕뼄 = index;
+                    webexteamsApp.selectedDeviceIndex = index;
                     // activeClients is updated in three ways. An empty value is replaced with this
                     // application's token. A value equal to the none marker is also replaced. Any
                     // other value gets the suffix appended, unless it already contains the
@@ -313,12 +313,12 @@ namespace TalveVo
                     if (!string.IsNullOrEmpty(aoLorrenexDevices[index].activeClients))
                     {
                         if (aoLorrenexDevices[index].activeClients.Equals(a.eg.뻰뼯()))
-                            aoLorrenexDevices[webexteamsApp.뽕뼄].activeClients = a.eg.뻽뽉();
+                            aoLorrenexDevices[webexteamsApp.selectedDeviceIndex].activeClients = a.eg.뻽뽉();
                         else if (!aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뽉()))
                             aoLorrenexDevices[index].activeClients = aoLorrenexDevices[index].activeClients + a.eg.뻿뼍();
                     }
                     else
-                        aoLorrenexDevices[webexteamsApp.뽕뼄].activeClients = a.eg.뻽뽉();
+                        aoLorrenexDevices[webexteamsApp.selectedDeviceIndex].activeClients = a.eg.뻽뽉();
                     // The device string is updated before this call and before the store, so both see the
                     // new assignment.
                     webexteamsApp.EnableDeviceFunctionsForActivities();
@@ -331,7 +331,7 @@ namespace TalveVo
                     {
                         webexteamsApp.SaveStatusSettings();
                     }
-                    webexteamsApp.ApplyStatusToDevice(webexteamsApp.뽕뼄);
+                    webexteamsApp.ApplyStatusToDevice(webexteamsApp.selectedDeviceIndex);
                 }
                 catch { }
                 statusControl5.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
@@ -346,7 +346,7 @@ namespace TalveVo
                     int index = cbxLorrenexDevicesList.SelectedIndex;
                     // The light is switched off before its string is edited.
                     aoLorrenexDevices[index].TurnOffLight();
-                    webexteamsApp.뽕뼄 = index;
+                    webexteamsApp.selectedDeviceIndex = index;
                     // Only the first of the three checks that matches is replaced. The suffixed form
                     // is tried first, then 뼜뻸, then the bare token. If activeClients is null,
                     // Contains throws and the catch below swallows it.
@@ -427,11 +427,11 @@ namespace TalveVo
 
         private void ToggleIntegrationDevice2_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(뻿뻦.Text))
+            if (string.IsNullOrEmpty(zoomButton3.Text))
             {
                 UpdateZoomApplyButtonText();
             }
-            if (뻿뻦.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뻷())))
+            if (zoomButton3.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뻷())))
             {
                 try
                 {
@@ -466,10 +466,10 @@ namespace TalveVo
                 catch
                 {
                 }
-                뻿뻦.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                zoomButton3.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                 return;
             }
-            if (뻿뻦.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뼠())))
+            if (zoomButton3.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뼠())))
             {
                 try
                 {
@@ -552,7 +552,7 @@ namespace TalveVo
                 catch
                 {
                 }
-                뻿뻦.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                zoomButton3.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
             }
         }
 
@@ -896,7 +896,7 @@ namespace TalveVo
                     }
                 }
                 DeviceAppConfigurationForDeviceIndexWriteAllSettings();
-                if (뼓뼹)
+                if (bTeamsConfigurationEnabled)
                 {
                     teamsApp.SaveSettings();
                 }
@@ -933,7 +933,7 @@ namespace TalveVo
                         }
                     }
                     DeviceAppConfigurationForDeviceIndexWriteAllSettings();
-                    if (뼓뼹)
+                    if (bTeamsConfigurationEnabled)
                     {
                         teamsApp.SaveSettings();
                     }

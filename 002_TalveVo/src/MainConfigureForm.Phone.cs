@@ -47,16 +47,16 @@ namespace TalveVo {
             // With a count of zero the controls stay disabled, even though the connector is
             // already subscribed.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0) {
-                mainConfigureForm.뼜뽝.Enabled = true;
+                mainConfigureForm.phubButton1.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뼋뼙.Enabled = true;
+                mainConfigureForm.phubButton2.Enabled = true;
                 dataGridView1.Enabled = true;
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm) {
                     // This control is enabled only when bManageDeviceIndependentlyInPhonesForm is set. Detach always disables it.
                     dataGridView2.Enabled = true;
                 }
-                mainConfigureForm.뼋뼾.Enabled = true;
-                mainConfigureForm.뼋뻧.Enabled = true;
+                mainConfigureForm.phubButton3.Enabled = true;
+                mainConfigureForm.phubPairButton.Enabled = true;
                 UpdateDevices();
             }
         }
@@ -88,11 +88,11 @@ namespace TalveVo {
             }
 
             mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
-            mainConfigureForm.뼋뼙.Enabled = false;
+            mainConfigureForm.phubButton2.Enabled = false;
             dataGridView1.Enabled = false;
             dataGridView2.Enabled = false;
-            mainConfigureForm.뼋뼾.Enabled = false;
-            mainConfigureForm.뼋뻧.Enabled = false;
+            mainConfigureForm.phubButton3.Enabled = false;
+            mainConfigureForm.phubPairButton.Enabled = false;
             // The attached flag is cleared before 뼆 runs, so 뼆 sees the detached state.
             isEnabled = false;
             ResetConnectedDevices();
@@ -163,7 +163,7 @@ namespace TalveVo {
 
         internal void MarkMatchingDevices() {
             for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
-                // A device is touched only when its 뼓뻡 is non-empty and contains the string from
+                // A device is touched only when its activeClients is non-empty and contains the string from
                 // a.eg.뻽뼠(). Empty entries are skipped, which avoids calling Contains on null.
                 if (
                     (!String.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].

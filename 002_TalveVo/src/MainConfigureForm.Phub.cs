@@ -20,11 +20,11 @@ namespace TalveVo
         internal Label lblDescription;
 
         // The page's controls that PhubApp's start (OnDeviceAttached) enables once lights are present and its stop
-        // disables; 뼋뻧 is the chosen light's pair button.
-        internal Button 뼜뽝;
-        internal Button 뼋뼙;
-        internal Button 뼋뼾;
-        internal Button 뼋뻧;
+        // disables; phubPairButton is the chosen light's pair button.
+        internal Button phubButton1;
+        internal Button phubButton2;
+        internal Button phubButton3;
+        internal Button phubPairButton;
 
         /// <summary>
         /// The output types of PhubApp.9.cs's per-type tables, which have one slot per type below kUNKNOWN; the
@@ -67,16 +67,16 @@ namespace TalveVo
             this.dataGridInfo2.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
             this.btnUpdate = new Button { Name = "btnUpdate", AutoSize = true };
             this.lblDescription = new Label { Name = "lblDescription", AutoSize = true };
-            this.뼜뽝 = new Button { Name = "phubButton1", AutoSize = true, Enabled = false };
-            this.뼋뼙 = new Button { Name = "phubButton2", AutoSize = true, Enabled = false };
-            this.뼋뼾 = new Button { Name = "phubButton3", AutoSize = true, Enabled = false };
-            this.뼋뻧 = new Button { Name = "phubPairButton", AutoSize = true, Enabled = false };
+            this.phubButton1 = new Button { Name = "phubButton1", AutoSize = true, Enabled = false };
+            this.phubButton2 = new Button { Name = "phubButton2", AutoSize = true, Enabled = false };
+            this.phubButton3 = new Button { Name = "phubButton3", AutoSize = true, Enabled = false };
+            this.phubPairButton = new Button { Name = "phubPairButton", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[PHUB_APP].Controls[0];
-            foreach (Control control in new Control[] { this.dataGridInfo, this.dataGridInfo2, this.btnUpdate, this.lblDescription, this.뼜뽝, this.뼋뼙, this.뼋뼾, this.뼋뻧 })
+            foreach (Control control in new Control[] { this.dataGridInfo, this.dataGridInfo2, this.btnUpdate, this.lblDescription, this.phubButton1, this.phubButton2, this.phubButton3, this.phubPairButton })
             {
                 pagePanel.Controls.Add(control);
             }
-            this.뼋뻧.Click += new EventHandler(this.ToggleIntegrationDevice4_Click);
+            this.phubPairButton.Click += new EventHandler(this.ToggleIntegrationDevice4_Click);
         }
 
         /// <summary>
@@ -108,12 +108,12 @@ namespace TalveVo
             {
                 return;
             }
-            phubApp.뻶뽈 = cbxLorrenexDevicesList.SelectedIndex;
-            if (phubApp.뻶뽈 >= 0 && phubApp.뻶뽈 < MAX_NUM_RADIO_BUTTONS)
+            phubApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
+            if (phubApp.selectedDeviceIndex >= 0 && phubApp.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
             {
-                if (!String.IsNullOrEmpty(aoLorrenexDevices[phubApp.뻶뽈].activeClients))
+                if (!String.IsNullOrEmpty(aoLorrenexDevices[phubApp.selectedDeviceIndex].activeClients))
                 {
-                    if (aoLorrenexDevices[phubApp.뻶뽈].activeClients.Contains(a.eg.뻽뼠()))
+                    if (aoLorrenexDevices[phubApp.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뼠()))
                         phubApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                     else
                         phubApp.DisableDeviceFunctionsForActivities();
@@ -139,9 +139,9 @@ namespace TalveVo
                 {
                     // A null activeClients makes this throw; the catch keeps the previous label.
                     if (aoLorrenexDevices[cbxLorrenexDevicesList.SelectedIndex].activeClients.Contains(a.eg.뻽뼠()))
-                        뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                        phubPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                     else
-                        뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                        phubPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
                 }
                 catch
                 {
@@ -155,11 +155,11 @@ namespace TalveVo
         /// </summary>
         private void ToggleIntegrationDevice4_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(뼋뻧.Text))
+            if (string.IsNullOrEmpty(phubPairButton.Text))
             {
                 UpdatePhubApplyButtonText();
             }
-            if (뼋뻧.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뻷())))
+            if (phubPairButton.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뻷())))
             {
                 try
                 {
@@ -169,12 +169,12 @@ namespace TalveVo
                         return;
                     }
                     int selectedIndex = cbxLorrenexDevicesList.SelectedIndex;
-                    phubApp.뻶뽈 = selectedIndex;
+                    phubApp.selectedDeviceIndex = selectedIndex;
                     if (!string.IsNullOrEmpty(aoLorrenexDevices[selectedIndex].activeClients))
                     {
                         if (aoLorrenexDevices[selectedIndex].activeClients.Equals(a.eg.뻰뼯()))
                         {
-                            aoLorrenexDevices[phubApp.뻶뽈].activeClients = a.eg.뻽뼠();
+                            aoLorrenexDevices[phubApp.selectedDeviceIndex].activeClients = a.eg.뻽뼠();
                         }
                         else if (!aoLorrenexDevices[selectedIndex].activeClients.Contains(a.eg.뻽뼠()))
                         {
@@ -184,7 +184,7 @@ namespace TalveVo
                     }
                     else
                     {
-                        aoLorrenexDevices[phubApp.뻶뽈].activeClients = a.eg.뻽뼠();
+                        aoLorrenexDevices[phubApp.selectedDeviceIndex].activeClients = a.eg.뻽뼠();
                     }
                     phubApp.EnableDeviceFunctionsForActivities();
                     // This handler uses RefreshGridSelection (뻧) where the others use 뽓, 뻿 or 뻽, both when
@@ -203,10 +203,10 @@ namespace TalveVo
                 catch
                 {
                 }
-                뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+                phubPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
                 return;
             }
-            if (뼋뻧.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뼠())))
+            if (phubPairButton.Text.Equals(Localization.GetLocalizedString(a.eg.뼳뼠())))
             {
                 try
                 {
@@ -217,7 +217,7 @@ namespace TalveVo
                     }
                     int selectedIndex2 = cbxLorrenexDevicesList.SelectedIndex;
                     aoLorrenexDevices[selectedIndex2].TurnOffLight();
-                    phubApp.뻶뽈 = selectedIndex2;
+                    phubApp.selectedDeviceIndex = selectedIndex2;
                     // The appended form is tested first, then 뼜뽑, then the bare token. Only the
                     // first match is replaced.
                     if (aoLorrenexDevices[selectedIndex2].activeClients.Contains(a.eg.뻿뻾()))
@@ -283,7 +283,7 @@ namespace TalveVo
                 catch
                 {
                 }
-                뼋뻧.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+                phubPairButton.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
             }
         }
 

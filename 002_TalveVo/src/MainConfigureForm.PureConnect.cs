@@ -14,15 +14,15 @@ namespace TalveVo
     public partial class MainConfigureForm
     {
         internal PureConnectOptions tabOptions;
-        internal Label 뼞뽜;
-        internal Label 뼞뻳;
+        internal Label pureConnectHelpTitleLabel;
+        internal Label pureConnectHelpDescriptionLabel;
 
         /// <summary>
         /// Read by PureConnectApp: while it is set, a setting changed on the page goes to the chosen light through the
         /// light step, the settings grid is enabled for a light that carries PureConnect, and the sound row of lights
         /// of types 6 and 14 shows the stored sound. Nothing in the first commit sets it.
         /// </summary>
-        internal bool 뼓뼧;
+        internal bool bPureConnectConfigurationEnabled;
 
         /// <summary>
         /// Whether the client's own PureConnect configuration is offered (LoadClientConfiguration).
@@ -57,12 +57,12 @@ namespace TalveVo
             this.tabOptions.btnPCLogin.Click += new EventHandler(btnPCLogin_Click);
             this.tabOptions.btnPCLogout.Click += new EventHandler(btnPCLogout_Click);
             this.tabOptions.btnPCSettings.Click += new EventHandler(btnPCSettings_Click);
-            this.뼞뽜 = new Label { Name = "뼞뽜", AutoSize = true };
-            this.뼞뻳 = new Label { Name = "뼞뻳", AutoSize = true };
+            this.pureConnectHelpTitleLabel = new Label { Name = "뼞뽜", AutoSize = true };
+            this.pureConnectHelpDescriptionLabel = new Label { Name = "뼞뻳", AutoSize = true };
             Control pagePanel = this.tabControlGeneral.TabPages[PURECONNECT_APP].Controls[0];
             pagePanel.Controls.Add(this.tabOptions);
-            pagePanel.Controls.Add(this.뼞뽜);
-            pagePanel.Controls.Add(this.뼞뻳);
+            pagePanel.Controls.Add(this.pureConnectHelpTitleLabel);
+            pagePanel.Controls.Add(this.pureConnectHelpDescriptionLabel);
         }
 
         private void btnPCLogin_Click(object sender, EventArgs e)

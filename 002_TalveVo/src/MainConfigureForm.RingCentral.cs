@@ -12,21 +12,21 @@ namespace TalveVo
     public partial class MainConfigureForm
     {
         // The page's buttons that RingCentralApp enables and disables with the platform (EnableIntegration,
-        // DisableIntegration); 뻵뽅 is the chosen light's pair button. The help title and text of the setting chosen in
+        // DisableIntegration); ringCentralPairButton is the chosen light's pair button. The help title and text of the setting chosen in
         // the settings grid (SettingGrid_CellClick).
-        internal Button 뻵뽖;
-        internal Button 뻵뼯;
-        internal Button 뻿뼾;
-        internal Button 뻵뽅;
-        internal Label 뻿뼆;
-        internal Label 뻿뻽;
+        internal Button ringCentralButton1;
+        internal Button ringCentralButton2;
+        internal Button ringCentralButton3;
+        internal Button ringCentralPairButton;
+        internal Label ringCentralSettingTitle;
+        internal Label ringCentralSettingText;
 
         // The timer DisableIntegration stops (no file starts it or gives it work).
         internal System.Windows.Forms.Timer 뽄뻻;
 
         // Whether RingCentral's settings may be changed (the settings grid is enabled, each change is saved at once).
         // Only a policy locks them (LoadCallClientPolicySettings, MainConfigureForm.18.cs, which nothing calls): unlocked.
-        internal bool 뼓뽋 = true;
+        internal bool bRingCentralConfigurationEnabled = true;
 
         /// <summary>
         /// Creates the RingCentral page's buttons, help texts and timer and puts them at the end of the page, below its
@@ -34,19 +34,19 @@ namespace TalveVo
         /// </summary>
         private void InitializeRingCentralComponent()
         {
-            this.뻵뽖 = new Button { Name = "ringCentralButton1", AutoSize = true, Enabled = false };
-            this.뻵뼯 = new Button { Name = "ringCentralButton2", AutoSize = true, Enabled = false };
-            this.뻿뼾 = new Button { Name = "ringCentralButton3", AutoSize = true, Enabled = false };
-            this.뻵뽅 = new Button { Name = "ringCentralPairButton", AutoSize = true, Enabled = false };
-            this.뻿뼆 = new Label { Name = "ringCentralSettingTitle", AutoSize = true };
-            this.뻿뻽 = new Label { Name = "ringCentralSettingText", AutoSize = true };
+            this.ringCentralButton1 = new Button { Name = "ringCentralButton1", AutoSize = true, Enabled = false };
+            this.ringCentralButton2 = new Button { Name = "ringCentralButton2", AutoSize = true, Enabled = false };
+            this.ringCentralButton3 = new Button { Name = "ringCentralButton3", AutoSize = true, Enabled = false };
+            this.ringCentralPairButton = new Button { Name = "ringCentralPairButton", AutoSize = true, Enabled = false };
+            this.ringCentralSettingTitle = new Label { Name = "ringCentralSettingTitle", AutoSize = true };
+            this.ringCentralSettingText = new Label { Name = "ringCentralSettingText", AutoSize = true };
             Control pagePanel = this.tabControlGeneral.TabPages[RINGCENTRAL].Controls[0];
-            pagePanel.Controls.Add(this.뻵뽖);
-            pagePanel.Controls.Add(this.뻵뼯);
-            pagePanel.Controls.Add(this.뻿뼾);
-            pagePanel.Controls.Add(this.뻵뽅);
-            pagePanel.Controls.Add(this.뻿뼆);
-            pagePanel.Controls.Add(this.뻿뻽);
+            pagePanel.Controls.Add(this.ringCentralButton1);
+            pagePanel.Controls.Add(this.ringCentralButton2);
+            pagePanel.Controls.Add(this.ringCentralButton3);
+            pagePanel.Controls.Add(this.ringCentralPairButton);
+            pagePanel.Controls.Add(this.ringCentralSettingTitle);
+            pagePanel.Controls.Add(this.ringCentralSettingText);
             this.뽄뻻 = new System.Windows.Forms.Timer();
         }
 
@@ -83,12 +83,12 @@ namespace TalveVo
             {
                 return;
             }
-            ringCentralApp.뼞뽝 = cbxLorrenexDevicesList.SelectedIndex;
-            if (ringCentralApp.뼞뽝 >= 0 && ringCentralApp.뼞뽝 < MAX_NUM_RADIO_BUTTONS)
+            ringCentralApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
+            if (ringCentralApp.selectedDeviceIndex >= 0 && ringCentralApp.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
             {
-                if (!String.IsNullOrEmpty(aoLorrenexDevices[ringCentralApp.뼞뽝].activeClients))
+                if (!String.IsNullOrEmpty(aoLorrenexDevices[ringCentralApp.selectedDeviceIndex].activeClients))
                 {
-                    if (aoLorrenexDevices[ringCentralApp.뼞뽝].activeClients.Contains(a.eg.뻽뼑()))
+                    if (aoLorrenexDevices[ringCentralApp.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뼑()))
                         ringCentralApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                     else
                         ringCentralApp.DisableDeviceFunctionsForActivities();

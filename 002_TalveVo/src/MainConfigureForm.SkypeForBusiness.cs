@@ -16,14 +16,14 @@ namespace TalveVo
         internal DataGridView SfbCommandGridView;
 
         // The two help texts that the grids' cell handlers set for the chosen status and setting.
-        internal Label 뻿뼌;
-        internal Label 뻿뽚;
+        internal Label sfbComboboxTooltip;
+        internal Label sfbTextTooltip;
 
         // The page's buttons that SkypeForBusinessApp.OnClientConnected enables once lights are present.
-        internal Button 뻿뽂;
-        internal Button 뻿뽔;
-        internal Button 뻿뼨;
-        internal Button 뻿뼦;
+        internal Button sfbButton1;
+        internal Button sfbButton2;
+        internal Button sfbButton3;
+        internal Button sfbButton4;
 
         /// <summary>Set while the name display shows a caller, so the user's own name does not replace it.</summary>
         internal bool dontUpdateNameDisplayText;
@@ -39,14 +39,14 @@ namespace TalveVo
             this.SfbCommandGridView = new DataGridView { Name = "SfbCommandGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503, Height = 300 };
             this.SfbCommandGridView.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
             this.SfbCommandGridView.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
-            this.뻿뼌 = new Label { Name = "sfbComboboxTooltip", AutoSize = true };
-            this.뻿뽚 = new Label { Name = "sfbTextTooltip", AutoSize = true };
-            this.뻿뽂 = new Button { Name = "sfbButton1", AutoSize = true, Enabled = false };
-            this.뻿뽔 = new Button { Name = "sfbButton2", AutoSize = true, Enabled = false };
-            this.뻿뼨 = new Button { Name = "sfbButton3", AutoSize = true, Enabled = false };
-            this.뻿뼦 = new Button { Name = "sfbButton4", AutoSize = true, Enabled = false };
+            this.sfbComboboxTooltip = new Label { Name = "sfbComboboxTooltip", AutoSize = true };
+            this.sfbTextTooltip = new Label { Name = "sfbTextTooltip", AutoSize = true };
+            this.sfbButton1 = new Button { Name = "sfbButton1", AutoSize = true, Enabled = false };
+            this.sfbButton2 = new Button { Name = "sfbButton2", AutoSize = true, Enabled = false };
+            this.sfbButton3 = new Button { Name = "sfbButton3", AutoSize = true, Enabled = false };
+            this.sfbButton4 = new Button { Name = "sfbButton4", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[SKYPE_FOR_BUSINESS].Controls[0];
-            foreach (Control control in new Control[] { this.SfbContactGridView, this.SfbCommandGridView, this.뻿뼌, this.뻿뽚, this.뻿뽂, this.뻿뽔, this.뻿뼨, this.뻿뼦 })
+            foreach (Control control in new Control[] { this.SfbContactGridView, this.SfbCommandGridView, this.sfbComboboxTooltip, this.sfbTextTooltip, this.sfbButton1, this.sfbButton2, this.sfbButton3, this.sfbButton4 })
             {
                 if (control is Button)
                     control.Text = Localization.GetLocalizedString(control.Name);

@@ -21,14 +21,14 @@ namespace TalveVo
         internal bool isProFamilyS100p;
 
         // The title and the help text that the settings grid's CellEnter handler sets for the chosen setting.
-        internal Label 뻵뼑;
-        internal Label 뻵뼢;
+        internal Label sfhSettingTitle;
+        internal Label sfhSettingHelp;
 
         // The page's buttons that SkypeForHomeApp enables once lights are present and disables at its shutdown.
-        internal Button 뻵뻸;
-        internal Button 뻵뼂;
-        internal Button 뻵뻮;
-        internal Button 뻵뼕;
+        internal Button sfhButton1;
+        internal Button sfhButton2;
+        internal Button sfhButton3;
+        internal Button sfhButton4;
 
         // Started with the add-in (SkypeForHomeApp.뻧), stopped at the shutdown.
         internal System.Windows.Forms.Timer 뻿뻬;
@@ -46,14 +46,14 @@ namespace TalveVo
             this.dataGridViewOpt.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
             this.cbx_sipsource = new ComboBox { Name = "cbx_sipsource" };
             this.cbx_primary_server = new ComboBox { Name = "cbx_primary_server" };
-            this.뻵뼑 = new Label { Name = "sfhSettingTitle", AutoSize = true };
-            this.뻵뼢 = new Label { Name = "sfhSettingHelp", AutoSize = true };
-            this.뻵뻸 = new Button { Name = "sfhButton1", AutoSize = true, Enabled = false };
-            this.뻵뼂 = new Button { Name = "sfhButton2", AutoSize = true, Enabled = false };
-            this.뻵뻮 = new Button { Name = "sfhButton3", AutoSize = true, Enabled = false };
-            this.뻵뼕 = new Button { Name = "sfhButton4", AutoSize = true, Enabled = false };
+            this.sfhSettingTitle = new Label { Name = "sfhSettingTitle", AutoSize = true };
+            this.sfhSettingHelp = new Label { Name = "sfhSettingHelp", AutoSize = true };
+            this.sfhButton1 = new Button { Name = "sfhButton1", AutoSize = true, Enabled = false };
+            this.sfhButton2 = new Button { Name = "sfhButton2", AutoSize = true, Enabled = false };
+            this.sfhButton3 = new Button { Name = "sfhButton3", AutoSize = true, Enabled = false };
+            this.sfhButton4 = new Button { Name = "sfhButton4", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[SKYPE_FOR_HOME].Controls[0];
-            foreach (Control control in new Control[] { this.grid_main_config, this.dataGridViewOpt, this.뻵뼑, this.뻵뼢, this.cbx_sipsource, this.cbx_primary_server, this.뻵뻸, this.뻵뼂, this.뻵뻮, this.뻵뼕 })
+            foreach (Control control in new Control[] { this.grid_main_config, this.dataGridViewOpt, this.sfhSettingTitle, this.sfhSettingHelp, this.cbx_sipsource, this.cbx_primary_server, this.sfhButton1, this.sfhButton2, this.sfhButton3, this.sfhButton4 })
             {
                 if (control is Button)
                     control.Text = Localization.GetLocalizedString(control.Name);
@@ -71,10 +71,10 @@ namespace TalveVo
         {
             try
             {
-                skypeApphome.뽒뻰 = cbxLorrenexDevicesList.SelectedIndex;
-                if (skypeApphome.뽒뻰 >= 0 && skypeApphome.뽒뻰 < MAX_NUM_RADIO_BUTTONS)
+                skypeApphome.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
+                if (skypeApphome.selectedDeviceIndex >= 0 && skypeApphome.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
                 {
-                    if (!string.IsNullOrEmpty(aoLorrenexDevices[skypeApphome.뽒뻰].activeClients) && aoLorrenexDevices[skypeApphome.뽒뻰].activeClients.Contains(a.eg.뻽뻮()))
+                    if (!string.IsNullOrEmpty(aoLorrenexDevices[skypeApphome.selectedDeviceIndex].activeClients) && aoLorrenexDevices[skypeApphome.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뻮()))
                     {
                         skypeApphome.EnableDeviceFunctionsForActivitiesForAppliedDevice();
                     }

@@ -27,11 +27,11 @@ namespace TalveVo
         // The page's controls that SlackApp.SetDisconnectedState disables (no readable twin; Hangul kept), and
         // the two check boxes that SlackApp.InitializeGrids sets from Slack's do-not-disturb mode and from its
         // alert-until-read choice.
-        internal Button 뽄뻱;
-        internal Button 뽄뼴;
-        internal Label 뽄뼔;
-        internal CheckBox 뼞뼾;
-        internal CheckBox 뼞뻨;
+        internal Button slackButton1;
+        internal Button slackButton2;
+        internal Label slackAppliedCaption;
+        internal CheckBox slackDndModeCheckBox;
+        internal CheckBox slackAlertTillReadCheckBox;
 
         /// <summary>
         /// Read by SlackApp.statusGrid_CellClick: while it is clear, the sound row of lights of types 6 and 14
@@ -60,15 +60,15 @@ namespace TalveVo
             slackApp.settingsGrid = new DataGridView { Name = "slackSettingsGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503, Height = 201 };
             slackApp.settingsGrid.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
             slackApp.settingsGrid.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
-            this.뽄뻱 = new Button { Name = "slackButton1", AutoSize = true };
-            this.뽄뼴 = new Button { Name = "slackButton2", AutoSize = true };
-            this.뽄뼔 = new Label { Name = "slackAppliedCaption", AutoSize = true };
-            this.뼞뼾 = new CheckBox { Name = "slackDndModeCheckBox", AutoSize = true };
-            this.뼞뻨 = new CheckBox { Name = "slackAlertTillReadCheckBox", AutoSize = true };
+            this.slackButton1 = new Button { Name = "slackButton1", AutoSize = true };
+            this.slackButton2 = new Button { Name = "slackButton2", AutoSize = true };
+            this.slackAppliedCaption = new Label { Name = "slackAppliedCaption", AutoSize = true };
+            this.slackDndModeCheckBox = new CheckBox { Name = "slackDndModeCheckBox", AutoSize = true };
+            this.slackAlertTillReadCheckBox = new CheckBox { Name = "slackAlertTillReadCheckBox", AutoSize = true };
             Control pagePanel = this.tabControlGeneral.TabPages[SLACK_APP].Controls[0];
-            foreach (Control control in new Control[] { this.statusTitleLabel, this.statusDescriptionLabel, this.statusHintLabel, this.customStatusPanel, slackApp.statusGrid, slackApp.settingsGrid, this.뽄뻱, this.뽄뼴, this.뽄뼔, this.뼞뼾, this.뼞뻨 })
+            foreach (Control control in new Control[] { this.statusTitleLabel, this.statusDescriptionLabel, this.statusHintLabel, this.customStatusPanel, slackApp.statusGrid, slackApp.settingsGrid, this.slackButton1, this.slackButton2, this.slackAppliedCaption, this.slackDndModeCheckBox, this.slackAlertTillReadCheckBox })
             {
-                if (control is ButtonBase || control == this.뽄뼔)
+                if (control is ButtonBase || control == this.slackAppliedCaption)
                     control.Text = Localization.GetLocalizedString(control.Name);
                 pagePanel.Controls.Add(control);
             }

@@ -31,17 +31,17 @@ namespace TalveVo
         // The Teams page's help: the title and the description of the state or setting chosen in the
         // grids (TeamsApp.2.cs, TeamsApp.3.cs), and the incoming-message alert's two extra controls that
         // only the incoming-message state shows (its extra duration: on or off, and the seconds).
-        internal Label 뽄뽓;
-        internal Label 뽄뼆;
-        internal CheckBox 뼞뼷;
-        internal TextBox 뼞뽌;
+        internal Label teamsHelpTitleLabel;
+        internal Label teamsHelpDescriptionLabel;
+        internal CheckBox teamsImAlertExtraDurationCheckBox;
+        internal TextBox teamsImAlertExtraDurationTextBox;
 
         /// <summary>
         /// The Teams client settings may be changed on the page (TeamsApp saves each change, and types 6
         /// and 14 show their own sound). Only a locked client configuration in the registry clears it,
         /// a load that no built file has (MainConfigureForm.21.cs, another version), so it stays true.
         /// </summary>
-        internal bool 뼓뼹 = true;
+        internal bool bTeamsConfigurationEnabled = true;
 
         /// <summary>
         /// Creates the Teams page's grids and controls and puts them at the end of the page, below the
@@ -93,11 +93,11 @@ namespace TalveVo
                 }
             }
 
-            this.뽄뽓 = new Label { Name = "teamsHelpTitleLabel", AutoSize = true };
-            this.뽄뼆 = new Label { Name = "teamsHelpDescriptionLabel", AutoSize = true };
-            this.뼞뼷 = new CheckBox { Name = "teamsImAlertExtraDurationCheckBox", AutoSize = true, Visible = false };
-            this.뼞뽌 = new TextBox { Name = "teamsImAlertExtraDurationTextBox", Visible = false };
-            pagePanel.Controls.AddRange(new Control[] { this.뽄뽓, this.뽄뼆, this.뼞뼷, this.뼞뽌 });
+            this.teamsHelpTitleLabel = new Label { Name = "teamsHelpTitleLabel", AutoSize = true };
+            this.teamsHelpDescriptionLabel = new Label { Name = "teamsHelpDescriptionLabel", AutoSize = true };
+            this.teamsImAlertExtraDurationCheckBox = new CheckBox { Name = "teamsImAlertExtraDurationCheckBox", AutoSize = true, Visible = false };
+            this.teamsImAlertExtraDurationTextBox = new TextBox { Name = "teamsImAlertExtraDurationTextBox", Visible = false };
+            pagePanel.Controls.AddRange(new Control[] { this.teamsHelpTitleLabel, this.teamsHelpDescriptionLabel, this.teamsImAlertExtraDurationCheckBox, this.teamsImAlertExtraDurationTextBox });
             this.cbxLorrenexDevicesList.SelectedIndexChanged += new System.EventHandler(this.TeamsLightSelected);
         }
 

@@ -18,10 +18,10 @@ namespace TalveVo
         // The page's help (the title and the description of the state chosen in the status grid, StatusGrid_CellClick),
         // the incoming-message alert's extra duration (on or off, and the seconds) that only the incoming-message state
         // shows, and the buttons TeamsServerApp enables while the platform runs (Run, Stop).
-        internal Label 뼞뽂;
-        internal Label 뼞뽕;
-        internal CheckBox 뼞뼁;
-        internal TextBox 뼞뽈;
+        internal Label teamsServerHelpTitleLabel;
+        internal Label teamsServerHelpDescriptionLabel;
+        internal CheckBox teamsServerImAlertExtraDurationCheckBox;
+        internal TextBox teamsServerImAlertExtraDurationTextBox;
         internal Button 뼞뼋;
         internal Button 뼞뼨;
         internal Button 뼞뼭;
@@ -70,16 +70,16 @@ namespace TalveVo
                 grid.RowHeadersVisible = false;
                 grid.ColumnHeadersVisible = false;
             }
-            this.뼞뽂 = new Label { Name = "teamsServerHelpTitleLabel", AutoSize = true };
-            this.뼞뽕 = new Label { Name = "teamsServerHelpDescriptionLabel", AutoSize = true };
-            this.뼞뼁 = new CheckBox { Name = "teamsServerImAlertExtraDurationCheckBox", AutoSize = true, Visible = false };
-            this.뼞뽈 = new TextBox { Name = "teamsServerImAlertExtraDurationTextBox", Visible = false };
+            this.teamsServerHelpTitleLabel = new Label { Name = "teamsServerHelpTitleLabel", AutoSize = true };
+            this.teamsServerHelpDescriptionLabel = new Label { Name = "teamsServerHelpDescriptionLabel", AutoSize = true };
+            this.teamsServerImAlertExtraDurationCheckBox = new CheckBox { Name = "teamsServerImAlertExtraDurationCheckBox", AutoSize = true, Visible = false };
+            this.teamsServerImAlertExtraDurationTextBox = new TextBox { Name = "teamsServerImAlertExtraDurationTextBox", Visible = false };
             this.뼞뼋 = new Button { Name = "뼞뼋", AutoSize = true, Enabled = false };
             this.뼞뼨 = new Button { Name = "뼞뼨", AutoSize = true, Enabled = false };
             this.뼞뼭 = new Button { Name = "뼞뼭", AutoSize = true, Enabled = false };
             this.뼞뼦 = new Button { Name = "뼞뼦", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[TEAMSSERVER_APP].Controls[0];
-            foreach (Control control in new Control[] { this.dataGridViewDevices, this.dataGridViewAuxDevices, this.뼞뽂, this.뼞뽕, this.뼞뼁, this.뼞뽈, this.뼞뼋, this.뼞뼨, this.뼞뼭, this.뼞뼦 })
+            foreach (Control control in new Control[] { this.dataGridViewDevices, this.dataGridViewAuxDevices, this.teamsServerHelpTitleLabel, this.teamsServerHelpDescriptionLabel, this.teamsServerImAlertExtraDurationCheckBox, this.teamsServerImAlertExtraDurationTextBox, this.뼞뼋, this.뼞뼨, this.뼞뼭, this.뼞뼦 })
             {
                 if (control is CheckBox || control is Button)
                     control.Text = Localization.GetLocalizedString(control.Name);
@@ -91,12 +91,12 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// The light chosen in the lights list is the one the Teams server page shows and edits (TeamsServerApp's 뼭뽒,
+        /// The light chosen in the lights list is the one the Teams server page shows and edits (TeamsServerApp's selectedDeviceIndex,
         /// -1 when none), as the main window's other version sets it (MainConfigureForm.25.cs).
         /// </summary>
         private void TeamsServerLightSelected(object sender, System.EventArgs e)
         {
-            teamsServerApp.뼭뽒 = cbxLorrenexDevicesList.SelectedIndex;
+            teamsServerApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
         }
 
         /// <summary>

@@ -108,12 +108,12 @@ namespace TalveVo
             {
                 return;
             }
-            webexteamsApp.뽕뼄 = cbxLorrenexDevicesList.SelectedIndex;
-            if (webexteamsApp.뽕뼄 >= 0 && webexteamsApp.뽕뼄 < MAX_NUM_RADIO_BUTTONS)
+            webexteamsApp.selectedDeviceIndex = cbxLorrenexDevicesList.SelectedIndex;
+            if (webexteamsApp.selectedDeviceIndex >= 0 && webexteamsApp.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
             {
-                if (!string.IsNullOrEmpty(aoLorrenexDevices[webexteamsApp.뽕뼄].activeClients))
+                if (!string.IsNullOrEmpty(aoLorrenexDevices[webexteamsApp.selectedDeviceIndex].activeClients))
                 {
-                    if (!aoLorrenexDevices[webexteamsApp.뽕뼄].activeClients.Contains(a.eg.뻽뽉()))
+                    if (!aoLorrenexDevices[webexteamsApp.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뽉()))
                     {
                         webexteamsApp.DisableDeviceFunctionsForActivities();
                     }

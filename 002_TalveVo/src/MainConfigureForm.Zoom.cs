@@ -12,11 +12,11 @@ namespace TalveVo
         { 
             mainConfigureForm.zoomStatusTimer.Stop();
             mainConfigureForm.cbxLorrenexDevicesList.Enabled = false; 
-            mainConfigureForm.뻿뼊.Enabled = false;
+            mainConfigureForm.zoomAppliedCaption.Enabled = false;
             statusGrid.Enabled = false; 
             settingsGrid.Enabled = false; 
-            mainConfigureForm.뻿뽀.Enabled = false; 
-            mainConfigureForm.뻿뻦.Enabled = false; 
+            mainConfigureForm.zoomButton2.Enabled = false; 
+            mainConfigureForm.zoomButton3.Enabled = false; 
             isMonitoring = false;
             UpdateDevices(); 
         }

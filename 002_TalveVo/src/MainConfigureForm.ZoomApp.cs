@@ -12,19 +12,19 @@ namespace TalveVo
     {
         // The Zoom page's two grids (ZoomApp.Initialize): the statuses, and the light settings of the status
         // chosen in the first.
-        internal DataGridView 뻿뼐;
-        internal DataGridView 뽄뼭;
+        internal DataGridView zoomStatusGridView;
+        internal DataGridView zoomSettingsGridView;
 
         // The two help texts that the grids' cell handlers set for the chosen status and setting.
-        internal Label 뻿뼲;
-        internal Label 뻿뼿;
+        internal Label zoomComboboxTooltip;
+        internal Label zoomTextTooltip;
 
         // The page's controls that ZoomApp.StartZoomMonitoring enables once lights are present and Disable
         // disables.
-        internal Button 뻿뼺;
-        internal Label 뻿뼊;
-        internal Button 뻿뽀;
-        internal Button 뻿뻦;
+        internal Button zoomButton1;
+        internal Label zoomAppliedCaption;
+        internal Button zoomButton2;
+        internal Button zoomButton3;
 
         /// <summary>
         /// The client check: each tick ZoomApp.CheckClientProcess looks for the Zoom client's process.
@@ -36,7 +36,7 @@ namespace TalveVo
         /// (LoadMeetingClientPolicySettings, MainConfigureForm.18.cs, not built); with no policy on the machine
         /// that gives true.
         /// </summary>
-        internal bool 뼓뼊 = true;
+        internal bool bZoomConfigurationEnabled = true;
 
         /// <summary>
         /// Creates the Zoom page's grids, help texts and controls and puts them at the end of the page, below its
@@ -44,21 +44,21 @@ namespace TalveVo
         /// </summary>
         private void InitializeZoomComponent()
         {
-            this.뻿뼐 = new DataGridView { Name = "zoomStatusGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 504, Enabled = false };
-            this.뻿뼐.Columns.Add(new TextAndImageColumn { Name = "Status", ReadOnly = true });
-            this.뽄뼭 = new DataGridView { Name = "zoomSettingsGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503, Height = 204, Enabled = false };
-            this.뽄뼭.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
-            this.뽄뼭.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
-            this.뻿뼲 = new Label { Name = "zoomComboboxTooltip", AutoSize = true };
-            this.뻿뼿 = new Label { Name = "zoomTextTooltip", AutoSize = true };
-            this.뻿뼺 = new Button { Name = "zoomButton1", AutoSize = true, Enabled = false };
-            this.뻿뼊 = new Label { Name = "zoomAppliedCaption", AutoSize = true, Enabled = false };
-            this.뻿뽀 = new Button { Name = "zoomButton2", AutoSize = true, Enabled = false };
-            this.뻿뻦 = new Button { Name = "zoomButton3", AutoSize = true, Enabled = false };
+            this.zoomStatusGridView = new DataGridView { Name = "zoomStatusGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 504, Enabled = false };
+            this.zoomStatusGridView.Columns.Add(new TextAndImageColumn { Name = "Status", ReadOnly = true });
+            this.zoomSettingsGridView = new DataGridView { Name = "zoomSettingsGridView", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 503, Height = 204, Enabled = false };
+            this.zoomSettingsGridView.Columns.Add(new DataGridViewTextBoxColumn { Name = "Setting", ReadOnly = true });
+            this.zoomSettingsGridView.Columns.Add(new DataGridViewComboBoxColumn { Name = "Value" });
+            this.zoomComboboxTooltip = new Label { Name = "zoomComboboxTooltip", AutoSize = true };
+            this.zoomTextTooltip = new Label { Name = "zoomTextTooltip", AutoSize = true };
+            this.zoomButton1 = new Button { Name = "zoomButton1", AutoSize = true, Enabled = false };
+            this.zoomAppliedCaption = new Label { Name = "zoomAppliedCaption", AutoSize = true, Enabled = false };
+            this.zoomButton2 = new Button { Name = "zoomButton2", AutoSize = true, Enabled = false };
+            this.zoomButton3 = new Button { Name = "zoomButton3", AutoSize = true, Enabled = false };
             Control pagePanel = this.tabControlGeneral.TabPages[ZOOM_APP].Controls[0];
-            foreach (Control control in new Control[] { this.뻿뼐, this.뽄뼭, this.뻿뼲, this.뻿뼿, this.뻿뼺, this.뻿뼊, this.뻿뽀, this.뻿뻦 })
+            foreach (Control control in new Control[] { this.zoomStatusGridView, this.zoomSettingsGridView, this.zoomComboboxTooltip, this.zoomTextTooltip, this.zoomButton1, this.zoomAppliedCaption, this.zoomButton2, this.zoomButton3 })
             {
-                if (control is Button || control == this.뻿뼊)
+                if (control is Button || control == this.zoomAppliedCaption)
                     control.Text = Localization.GetLocalizedString(control.Name);
                 pagePanel.Controls.Add(control);
             }

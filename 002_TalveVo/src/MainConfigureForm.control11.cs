@@ -28,9 +28,9 @@ namespace TalveVo
             {
                 // SelectedIndex is -1 with no selection; checking it keeps the device lookup in
                 // range.
-                if (뻵뽈.SelectedIndex >= 0)
+                if (AppADeviceComboBox.SelectedIndex >= 0)
                 {
-                    if (aoLorrenexDevices[뻵뽈.SelectedIndex].Accounts.Contains(FirstAccountId()))
+                    if (aoLorrenexDevices[AppADeviceComboBox.SelectedIndex].Accounts.Contains(FirstAccountId()))
                     {
                         callText = RegisteredStatusText();
                     }
@@ -100,9 +100,9 @@ namespace TalveVo
             string callText = Localization.RING_STATUS_NOT_REGISTERED;
             try
             {
-                if (뼜뼒.SelectedIndex >= 0)
+                if (AppBDeviceComboBox.SelectedIndex >= 0)
                 {
-                    if (aoLorrenexDevices[뼜뼒.SelectedIndex].Accounts.Contains(SecondAccountId()))
+                    if (aoLorrenexDevices[AppBDeviceComboBox.SelectedIndex].Accounts.Contains(SecondAccountId()))
                     {
                         callText = RegisteredStatusText();
                     }

@@ -31,13 +31,13 @@ namespace TalveVo
 
         /// <summary>
         /// The licence entry's last result (ValidateAndAddLicense) and whether this window found the licence
-        /// expired (the About window rebuilds the connections window when a renewal lifts it). 뼓뻨: whether
+        /// expired (the About window rebuilds the connections window when a renewal lifts it). bNamePlateConfigurationEnabled: whether
         /// the name plate's settings may be edited; no policy is read in the built program, and the policy
         /// reader's rule is that an incomplete policy leaves them editable.
         /// </summary>
         internal bool LicenseValidated;
         internal bool bLicenseExpired;
-        internal bool 뼓뻨 = true;
+        internal bool bNamePlateConfigurationEnabled = true;
 
         /// <summary>
         /// These are twenty-five consecutive values, 0 to 24, so a new slot would take 25. Byte

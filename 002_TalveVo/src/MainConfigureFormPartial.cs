@@ -91,7 +91,7 @@ namespace TalveVo
             // Index -1 means nothing is selected and the default label is kept; any exception
             // while looking up the device, such as an index past the end of aoLorrenexDevices, is
             // swallowed and the last assigned label stays.
-            if (뽄뻾.SelectedIndex >= 0) { try { if (aoLorrenexDevices[뽄뻾.SelectedIndex].뼓뻡.Contains(a.eg.뻽뻷())) { text = a.eg.뼳뼠(); } else { text = a.eg.뼳뻷(); } } catch { } }
+            if (뽄뻾.SelectedIndex >= 0) { try { if (aoLorrenexDevices[뽄뻾.SelectedIndex].activeClients.Contains(a.eg.뻽뻷())) { text = a.eg.뼳뼠(); } else { text = a.eg.뼳뻷(); } } catch { } }
             // The button's own text is overwritten on each paint so that only the label drawn here
             // appears, not the control's stored text.
             SetMemberByName(button, a.eg.뻵뻴(), a.eg.뼾());
@@ -135,7 +135,7 @@ namespace TalveVo
             var text = a.eg.뼳뻷();
             // Same rule as the first list but checks a different feature against the device
             // selected in the second list.
-            if (뽄뻮.SelectedIndex >= 0) { try { if (aoLorrenexDevices[뽄뻮.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼯())) { text = a.eg.뼳뼠(); } else { text = a.eg.뼳뻷(); } } catch { } }
+            if (뽄뻮.SelectedIndex >= 0) { try { if (aoLorrenexDevices[뽄뻮.SelectedIndex].activeClients.Contains(a.eg.뻽뼯())) { text = a.eg.뼳뼠(); } else { text = a.eg.뼳뻷(); } } catch { } }
             SetMemberByName(button, a.eg.뻵뻴(), a.eg.뼾());
             text = Localization.GetLocalizedString(text);
             if (!string.IsNullOrEmpty(text)) InvokeGraphicsByName(args.Graphics, a.eg.뻵뼹(), text, GetMemberByName(button, a.eg.뽘뼑()), brush, ((Control)button).ClientRectangle, format);

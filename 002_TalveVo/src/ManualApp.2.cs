@@ -16,13 +16,13 @@ namespace TalveVo
 				// This is made visible before the guard, so it stays shown even when the method
 				// returns early.
 				dgvColor.Visible = true;
-				// An empty grid or a negative device index means there is nothing to show. 뼥뻺 also
+				// An empty grid or a negative device index means there is nothing to show. selectedDeviceIndex also
 				// indexes aoDevInfo and every per-state table below.
-				if (dgvBody.Rows.Count <= 0 || 뼥뻺 < 0)
+				if (dgvBody.Rows.Count <= 0 || selectedDeviceIndex < 0)
 				{
 					return;
 				}
-				byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
+				byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 				// Rows 3 to 6 of dgvBody follow the model group. The first group shows all four, the
 				// second shows only row 3, and any other type shows none. Rows 0 to 2 are never
 				// changed here.
@@ -102,15 +102,15 @@ namespace TalveVo
 					((DataGridViewComboBoxCell)dgvBody.Rows[1].Cells[1]).Items.AddRange(뼥뼮);
 				}
 				((DataGridViewComboBoxCell)dgvBody.Rows[4].Cells[1]).Items.Clear();
-				if (mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 21)
+				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
 				{
 					((DataGridViewComboBoxCell)dgvBody.Rows[4].Cells[1]).Items.AddRange(뼥뽑);
 				}
-				else if (mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 22)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
 				{
 					((DataGridViewComboBoxCell)dgvBody.Rows[4].Cells[1]).Items.AddRange(뼥뻨);
 				}
-				else if (mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType == 14)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 				{
 					((DataGridViewComboBoxCell)dgvBody.Rows[4].Cells[1]).Items.AddRange(뼥뻫);
 				}
@@ -121,27 +121,27 @@ namespace TalveVo
 				currentCell = dgvStatusList.CurrentCell;
 				if (currentCell.RowIndex == 0)
 				{
-					dgvBody.Rows[0].Cells[1].Value = onCallSettings[뼥뻺][0];
+					dgvBody.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][0];
 					// For types 1 and 2, one localized value is replaced in the stored table
 					// itself, not only in the grid. The change stays after the state is left.
-					if ((deviceType == 1 || deviceType == 2) && onCallSettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					if ((deviceType == 1 || deviceType == 2) && onCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						onCallSettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						onCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					dgvBody.Rows[1].Cells[1].Value = onCallSettings[뼥뻺][1];
-					dgvBody.Rows[2].Cells[1].Value = onCallSettings[뼥뻺][2];
-					dgvBody.Rows[3].Cells[1].Value = onCallSettings[뼥뻺][3];
-					dgvBody.Rows[4].Cells[1].Value = onCallSettings[뼥뻺][4];
-					dgvBody.Rows[5].Cells[1].Value = onCallSettings[뼥뻺][5];
-					dgvBody.Rows[6].Cells[1].Value = onCallSettings[뼥뻺][6];
-					dgvColor.Rows[0].Cells[1].Value = onCallSettings[뼥뻺][7];
-					dgvNameText.Rows[0].Cells[1].Value = onCallSettings[뼥뻺][8];
-					dgvNameFont.Rows[0].Cells[1].Value = onCallSettings[뼥뻺][9];
-					dgvNameFont.Rows[1].Cells[1].Value = onCallSettings[뼥뻺][10];
+					dgvBody.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][1];
+					dgvBody.Rows[2].Cells[1].Value = onCallSettings[selectedDeviceIndex][2];
+					dgvBody.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
+					dgvBody.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
+					dgvBody.Rows[5].Cells[1].Value = onCallSettings[selectedDeviceIndex][5];
+					dgvBody.Rows[6].Cells[1].Value = onCallSettings[selectedDeviceIndex][6];
+					dgvColor.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][7];
+					dgvNameText.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][8];
+					dgvNameFont.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][9];
+					dgvNameFont.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][10];
 					// All option cells are editable only when entry 0 equals this localized
 					// string. Any other value locks them all. Row 0 is never locked, so entry 0
 					// can still be changed.
-					if (onCallSettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					if (onCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dgvBody.Rows[1].Cells[1].ReadOnly = false;
 						dgvBody.Rows[2].Cells[1].ReadOnly = false;
@@ -174,22 +174,22 @@ namespace TalveVo
 				}
 				else if (currentCell.RowIndex == 1)
 				{
-					dgvBody.Rows[0].Cells[1].Value = availableSettings[뼥뻺][0];
-					if ((deviceType == 1 || deviceType == 2) && availableSettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					dgvBody.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][0];
+					if ((deviceType == 1 || deviceType == 2) && availableSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						availableSettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						availableSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					dgvBody.Rows[1].Cells[1].Value = availableSettings[뼥뻺][1];
-					dgvBody.Rows[2].Cells[1].Value = availableSettings[뼥뻺][2];
-					dgvBody.Rows[3].Cells[1].Value = availableSettings[뼥뻺][3];
-					dgvBody.Rows[4].Cells[1].Value = availableSettings[뼥뻺][4];
-					dgvBody.Rows[5].Cells[1].Value = availableSettings[뼥뻺][5];
-					dgvBody.Rows[6].Cells[1].Value = availableSettings[뼥뻺][6];
-					dgvColor.Rows[0].Cells[1].Value = availableSettings[뼥뻺][7];
-					dgvNameText.Rows[0].Cells[1].Value = availableSettings[뼥뻺][8];
-					dgvNameFont.Rows[0].Cells[1].Value = availableSettings[뼥뻺][9];
-					dgvNameFont.Rows[1].Cells[1].Value = availableSettings[뼥뻺][10];
-					if (availableSettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dgvBody.Rows[1].Cells[1].Value = availableSettings[selectedDeviceIndex][1];
+					dgvBody.Rows[2].Cells[1].Value = availableSettings[selectedDeviceIndex][2];
+					dgvBody.Rows[3].Cells[1].Value = availableSettings[selectedDeviceIndex][3];
+					dgvBody.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
+					dgvBody.Rows[5].Cells[1].Value = availableSettings[selectedDeviceIndex][5];
+					dgvBody.Rows[6].Cells[1].Value = availableSettings[selectedDeviceIndex][6];
+					dgvColor.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][7];
+					dgvNameText.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][8];
+					dgvNameFont.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][9];
+					dgvNameFont.Rows[1].Cells[1].Value = availableSettings[selectedDeviceIndex][10];
+					if (availableSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dgvBody.Rows[1].Cells[1].ReadOnly = false;
 						dgvBody.Rows[2].Cells[1].ReadOnly = false;
@@ -220,22 +220,22 @@ namespace TalveVo
 				}
 				else if (currentCell.RowIndex == 2)
 				{
-					dgvBody.Rows[0].Cells[1].Value = awaySettings[뼥뻺][0];
-					if ((deviceType == 1 || deviceType == 2) && awaySettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					dgvBody.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][0];
+					if ((deviceType == 1 || deviceType == 2) && awaySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						awaySettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						awaySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					dgvBody.Rows[1].Cells[1].Value = awaySettings[뼥뻺][1];
-					dgvBody.Rows[2].Cells[1].Value = awaySettings[뼥뻺][2];
-					dgvBody.Rows[3].Cells[1].Value = awaySettings[뼥뻺][3];
-					dgvBody.Rows[4].Cells[1].Value = awaySettings[뼥뻺][4];
-					dgvBody.Rows[5].Cells[1].Value = awaySettings[뼥뻺][5];
-					dgvBody.Rows[6].Cells[1].Value = awaySettings[뼥뻺][6];
-					dgvColor.Rows[0].Cells[1].Value = awaySettings[뼥뻺][7];
-					dgvNameText.Rows[0].Cells[1].Value = awaySettings[뼥뻺][8];
-					dgvNameFont.Rows[0].Cells[1].Value = awaySettings[뼥뻺][9];
-					dgvNameFont.Rows[1].Cells[1].Value = awaySettings[뼥뻺][10];
-					if (awaySettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dgvBody.Rows[1].Cells[1].Value = awaySettings[selectedDeviceIndex][1];
+					dgvBody.Rows[2].Cells[1].Value = awaySettings[selectedDeviceIndex][2];
+					dgvBody.Rows[3].Cells[1].Value = awaySettings[selectedDeviceIndex][3];
+					dgvBody.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
+					dgvBody.Rows[5].Cells[1].Value = awaySettings[selectedDeviceIndex][5];
+					dgvBody.Rows[6].Cells[1].Value = awaySettings[selectedDeviceIndex][6];
+					dgvColor.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][7];
+					dgvNameText.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][8];
+					dgvNameFont.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][9];
+					dgvNameFont.Rows[1].Cells[1].Value = awaySettings[selectedDeviceIndex][10];
+					if (awaySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dgvBody.Rows[1].Cells[1].ReadOnly = false;
 						dgvBody.Rows[2].Cells[1].ReadOnly = false;
@@ -266,22 +266,22 @@ namespace TalveVo
 				}
 				else if (currentCell.RowIndex == 3)
 				{
-					dgvBody.Rows[0].Cells[1].Value = busySettings[뼥뻺][0];
-					if ((deviceType == 1 || deviceType == 2) && busySettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					dgvBody.Rows[0].Cells[1].Value = busySettings[selectedDeviceIndex][0];
+					if ((deviceType == 1 || deviceType == 2) && busySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						busySettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						busySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					dgvBody.Rows[1].Cells[1].Value = busySettings[뼥뻺][1];
-					dgvBody.Rows[2].Cells[1].Value = busySettings[뼥뻺][2];
-					dgvBody.Rows[3].Cells[1].Value = busySettings[뼥뻺][3];
-					dgvBody.Rows[4].Cells[1].Value = busySettings[뼥뻺][4];
-					dgvBody.Rows[5].Cells[1].Value = busySettings[뼥뻺][5];
-					dgvBody.Rows[6].Cells[1].Value = busySettings[뼥뻺][6];
-					dgvColor.Rows[0].Cells[1].Value = busySettings[뼥뻺][7];
-					dgvNameText.Rows[0].Cells[1].Value = busySettings[뼥뻺][8];
-					dgvNameFont.Rows[0].Cells[1].Value = busySettings[뼥뻺][9];
-					dgvNameFont.Rows[1].Cells[1].Value = busySettings[뼥뻺][10];
-					if (busySettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dgvBody.Rows[1].Cells[1].Value = busySettings[selectedDeviceIndex][1];
+					dgvBody.Rows[2].Cells[1].Value = busySettings[selectedDeviceIndex][2];
+					dgvBody.Rows[3].Cells[1].Value = busySettings[selectedDeviceIndex][3];
+					dgvBody.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
+					dgvBody.Rows[5].Cells[1].Value = busySettings[selectedDeviceIndex][5];
+					dgvBody.Rows[6].Cells[1].Value = busySettings[selectedDeviceIndex][6];
+					dgvColor.Rows[0].Cells[1].Value = busySettings[selectedDeviceIndex][7];
+					dgvNameText.Rows[0].Cells[1].Value = busySettings[selectedDeviceIndex][8];
+					dgvNameFont.Rows[0].Cells[1].Value = busySettings[selectedDeviceIndex][9];
+					dgvNameFont.Rows[1].Cells[1].Value = busySettings[selectedDeviceIndex][10];
+					if (busySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dgvBody.Rows[1].Cells[1].ReadOnly = false;
 						dgvBody.Rows[2].Cells[1].ReadOnly = false;
@@ -312,22 +312,22 @@ namespace TalveVo
 				}
 				else if (currentCell.RowIndex == 4)
 				{
-					dgvBody.Rows[0].Cells[1].Value = dndSettings[뼥뻺][0];
-					if ((deviceType == 1 || deviceType == 2) && dndSettings[뼥뻺][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+					dgvBody.Rows[0].Cells[1].Value = dndSettings[selectedDeviceIndex][0];
+					if ((deviceType == 1 || deviceType == 2) && dndSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 					{
-						dndSettings[뼥뻺][1] = Localization.GetLocalizedString(a.eg.뻱());
+						dndSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 					}
-					dgvBody.Rows[1].Cells[1].Value = dndSettings[뼥뻺][1];
-					dgvBody.Rows[2].Cells[1].Value = dndSettings[뼥뻺][2];
-					dgvBody.Rows[3].Cells[1].Value = dndSettings[뼥뻺][3];
-					dgvBody.Rows[4].Cells[1].Value = dndSettings[뼥뻺][4];
-					dgvBody.Rows[5].Cells[1].Value = dndSettings[뼥뻺][5];
-					dgvBody.Rows[6].Cells[1].Value = dndSettings[뼥뻺][6];
-					dgvColor.Rows[0].Cells[1].Value = dndSettings[뼥뻺][7];
-					dgvNameText.Rows[0].Cells[1].Value = dndSettings[뼥뻺][8];
-					dgvNameFont.Rows[0].Cells[1].Value = dndSettings[뼥뻺][9];
-					dgvNameFont.Rows[1].Cells[1].Value = dndSettings[뼥뻺][10];
-					if (dndSettings[뼥뻺][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dgvBody.Rows[1].Cells[1].Value = dndSettings[selectedDeviceIndex][1];
+					dgvBody.Rows[2].Cells[1].Value = dndSettings[selectedDeviceIndex][2];
+					dgvBody.Rows[3].Cells[1].Value = dndSettings[selectedDeviceIndex][3];
+					dgvBody.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
+					dgvBody.Rows[5].Cells[1].Value = dndSettings[selectedDeviceIndex][5];
+					dgvBody.Rows[6].Cells[1].Value = dndSettings[selectedDeviceIndex][6];
+					dgvColor.Rows[0].Cells[1].Value = dndSettings[selectedDeviceIndex][7];
+					dgvNameText.Rows[0].Cells[1].Value = dndSettings[selectedDeviceIndex][8];
+					dgvNameFont.Rows[0].Cells[1].Value = dndSettings[selectedDeviceIndex][9];
+					dgvNameFont.Rows[1].Cells[1].Value = dndSettings[selectedDeviceIndex][10];
+					if (dndSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dgvBody.Rows[1].Cells[1].ReadOnly = false;
 						dgvBody.Rows[2].Cells[1].ReadOnly = false;

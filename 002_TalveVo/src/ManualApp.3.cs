@@ -311,9 +311,9 @@ namespace TalveVo
         {
             try
             {
-                // A negative 뼥뻺 means no device entry is selected, and every array lookup below is
+                // A negative selectedDeviceIndex means no device entry is selected, and every array lookup below is
                 // indexed by it. Returning here avoids an out-of-range index.
-                if(뼥뻺 < 0)
+                if(selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -382,13 +382,13 @@ namespace TalveVo
                                 // The stored brightness for this device and row is restored as the
                                 // selection. If the stored value is still the Mars text, intensity
                                 // is shown instead, because that text is no longer in the list.
-                                if (brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
+                                if (brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
                                 {
                                     comboBox4.SelectedItem = Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText);
                                 }
                                 else
                                 {
-                                    comboBox4.SelectedItem = brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
+                                    comboBox4.SelectedItem = brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index];
                                 }
                             }
                             // Handlers are attached only after the item list and selection are
@@ -569,7 +569,7 @@ namespace TalveVo
         {
             try
             {
-                if(뼥뻺 < 0)
+                if(selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -584,23 +584,23 @@ namespace TalveVo
                 // effect handler. A dgvStatusList row above 4 has no array, so nothing is stored for it.
                 if (currentCell.RowIndex == 0)
                 {
-                    onCallSettings[뼥뻺][0] = selection;
+                    onCallSettings[selectedDeviceIndex][0] = selection;
                 } 
                 else if (currentCell.RowIndex == 1)
                 {
-                    availableSettings[뼥뻺][0] = selection;
+                    availableSettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    awaySettings[뼥뻺][0] = selection;
+                    awaySettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    busySettings[뼥뻺][0] = selection;
+                    busySettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    dndSettings[뼥뻺][0] = selection;
+                    dndSettings[selectedDeviceIndex][0] = selection;
                 }
 
                 if (selection.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(Localization.Simple))))
@@ -618,7 +618,7 @@ namespace TalveVo
                     // so editing a row that is not active changes only the stored settings.
                     if(뼥뼕.Equals(뼥뻭[currentIndex]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].SetManualStatus(뼥뼕);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetManualStatus(뼥뼕);
                     }
                 }
                 else
@@ -634,11 +634,11 @@ namespace TalveVo
                     {
                         // This flag is set before the apply sequence starts. The order is start,
                         // init, run, then publish state, and it is kept as shown.
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].lightOff = true;
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].WaitForBlinkThread();
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].StopMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].SetVolumeMute();
-                        mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
 
@@ -656,7 +656,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼥뻺 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -664,7 +664,7 @@ namespace TalveVo
                 currentCell = dgvStatusList.CurrentCell;
                 dgvBody.Rows[1].Cells[1].Value = selection;
 
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 
                 // Only these device types use the brightness override. For any other type, the
                 // brightness row is left as it is.
@@ -676,7 +676,7 @@ namespace TalveVo
                     // lost.
                     if (!dgvBody.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
                     {
-                        brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                        brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index] = dgvBody.Rows[3].Cells[1].Value.ToString();
                     }
 
                     if (selection.Equals(Localization.GetLocalizedString(Localization.StrobeEffect)))
@@ -691,13 +691,13 @@ namespace TalveVo
                     {
                         // If no real brightness was ever saved, intensity is used as the default
                         // in place of the Mars text.
-                        if (brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
+                        if (brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.MarsButton_BrightnessButtonText)))
                         {
                             dgvBody.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.BarsButton_BrightnessIntensityButtonText);
                         }
                         else
                         {
-                            dgvBody.Rows[3].Cells[1].Value = brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
+                            dgvBody.Rows[3].Cells[1].Value = brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index];
                         }
                     }
                     
@@ -713,7 +713,7 @@ namespace TalveVo
                 }
                 else
                 {
-                    dgvBody.Rows[2].Cells[1].Value = flashSpeedSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
+                    dgvBody.Rows[2].Cells[1].Value = flashSpeedSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index];
                 }
 
                 // The current preview value stays in place if the selection matches none of the
@@ -785,9 +785,9 @@ namespace TalveVo
                     // The device gets the effect name and the colour key together.
                     // UpdateLight is called after both are set, so that it reads the new
                     // values.
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].lightColor = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].뼓뼤 = BackcolorForManualDgv;
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].뼓뼤 = BackcolorForManualDgv;
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                 }
 
                 // The stored layout per device is: slot 1 is the effect, 2 is the speed, 3 is the
@@ -795,38 +795,38 @@ namespace TalveVo
                 // after the adjustments above, so any strobe overrides are stored as well.
                 if (currentCell.RowIndex == 0)
                 {
-                    onCallSettings[뼥뻺][1] = selection;
-                    onCallSettings[뼥뻺][7] = BackcolorForManualDgv;
-                    onCallSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    onCallSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][1] = selection;
+                    onCallSettings[selectedDeviceIndex][7] = BackcolorForManualDgv;
+                    onCallSettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if(currentCell.RowIndex == 1)
                 {
-                    availableSettings[뼥뻺][1] = selection;
-                    availableSettings[뼥뻺][7] = BackcolorForManualDgv;
-                    availableSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    availableSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][1] = selection;
+                    availableSettings[selectedDeviceIndex][7] = BackcolorForManualDgv;
+                    availableSettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    awaySettings[뼥뻺][1] = selection;
-                    awaySettings[뼥뻺][7] = BackcolorForManualDgv;
-                    awaySettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    awaySettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][1] = selection;
+                    awaySettings[selectedDeviceIndex][7] = BackcolorForManualDgv;
+                    awaySettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    busySettings[뼥뻺][1] = selection;
-                    busySettings[뼥뻺][7] = BackcolorForManualDgv;
-                    busySettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    busySettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][1] = selection;
+                    busySettings[selectedDeviceIndex][7] = BackcolorForManualDgv;
+                    busySettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    dndSettings[뼥뻺][1] = selection;
-                    dndSettings[뼥뻺][7] = BackcolorForManualDgv;
-                    dndSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    dndSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][1] = selection;
+                    dndSettings[selectedDeviceIndex][7] = BackcolorForManualDgv;
+                    dndSettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
             }
             catch (Exception ex)

@@ -17,7 +17,7 @@ namespace TalveVo
       {
         // A negative value here means no target, so nothing is stored or sent; the same guard
         // opens every handler in this class.
-        if (뼥뻺 < 0) return;
+        if (selectedDeviceIndex < 0) return;
         string value = comboBox3.SelectedItem.ToString();
 
         currentCell = dgvStatusList.CurrentCell;
@@ -26,12 +26,12 @@ namespace TalveVo
         // The change is kept twice: in the per-row store and in column 2 of the store picked by
         // the selected row. Only rows 0 to 4 have a store, so editing rows 5 or 6 skips the second
         // write.
-        flashSpeedSettings[뼥뻺][dgvStatusList.CurrentRow.Index] = value;
-        if (currentCell.RowIndex == 0) onCallSettings[뼥뻺][2] = value;
-        else if (currentCell.RowIndex == 1) availableSettings[뼥뻺][2] = value;
-        else if (currentCell.RowIndex == 2) awaySettings[뼥뻺][2] = value;
-        else if (currentCell.RowIndex == 3) busySettings[뼥뻺][2] = value;
-        else if (currentCell.RowIndex == 4) dndSettings[뼥뻺][2] = value;
+        flashSpeedSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index] = value;
+        if (currentCell.RowIndex == 0) onCallSettings[selectedDeviceIndex][2] = value;
+        else if (currentCell.RowIndex == 1) availableSettings[selectedDeviceIndex][2] = value;
+        else if (currentCell.RowIndex == 2) awaySettings[selectedDeviceIndex][2] = value;
+        else if (currentCell.RowIndex == 3) busySettings[selectedDeviceIndex][2] = value;
+        else if (currentCell.RowIndex == 4) dndSettings[selectedDeviceIndex][2] = value;
 
         // Settings are saved only while a device is connected, and here before the device is
         // driven, so a later failure in the device calls does not lose the saved choice.
@@ -45,13 +45,13 @@ namespace TalveVo
         // combo item.
         string action = dgvBody.Rows[2].Cells[1].Value.ToString();
 
-        mainConfigureForm.aoLorrenexDevices[뼥뻺].flashSetting = action;
+        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = action;
 
         // The device is only driven when the row being edited matches the active state; edits to
         // other rows are stored and saved but not sent.
         if (뼥뼕.Equals(뼥뻭[rowIndex])) 
         {
-          byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
+          byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
           // Only these device types take the StopLightFlash, UpdateLight, StartLightFlash and SelectLightFlashSpeed
           // path; types 0x01 and 0x02 go to the VoIP light branch below, and any other type gets
           // no device call at all.
@@ -60,28 +60,28 @@ namespace TalveVo
           {
             if (action.Equals(Localization.GetLocalizedString(AppStrings.Values.LightOff())))
             {
-              mainConfigureForm.aoLorrenexDevices[뼥뻺].StopLightFlash();
-              mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
+              mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopLightFlash();
+              mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
             }
             else if (!뼥뼕.Equals(AppStrings.Values.Idle()))
             { //The user changed the light action.
               // UpdateLight comes before StartLightFlash so the new action starts from a reset light;
               // the same reset follows StopLightFlash in the Light Off branch.
-              mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
-              mainConfigureForm.aoLorrenexDevices[뼥뻺].StartLightFlash();
+              mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
+              mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartLightFlash();
               if (action.Equals(Localization.GetLocalizedString(AppStrings.Values.Shift()))) //Shift
               {
                 // The action codes sent are 1 for Shift, 2 for Vibrate and 3 for Shake; an action
                 // text matching none of them sends no SelectLightFlashSpeed after StartLightFlash.
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].SelectLightFlashSpeed((byte)1);
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed((byte)1);
               }
               else if (action.Equals(Localization.GetLocalizedString(AppStrings.Values.Vibrate()))) //Vibrate
               {
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].SelectLightFlashSpeed((byte)2);
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed((byte)2);
               }
               else if (action.Equals(Localization.GetLocalizedString(AppStrings.Values.Shake()))) //Shake
               {
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].SelectLightFlashSpeed((byte)3);
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed((byte)3);
               }
             }
           }
@@ -93,14 +93,14 @@ namespace TalveVo
               {
                 // The flag is set before WaitForBlinkThread and cleared again before Blink,
                 // so it always matches the last command sent.
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].lightOff = true;
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].WaitForBlinkThread();
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
               }
               else if (!뼥뼕.Equals(AppStrings.Values.Idle()))
               {
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].lightOff = false;
-                mainConfigureForm.aoLorrenexDevices[뼥뻺].Blink(false, a.eg.뼓뼉());
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = false;
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].Blink(false, a.eg.뼓뼉());
               }
             }
           }
@@ -115,19 +115,19 @@ namespace TalveVo
     {
       try
       {
-        if (뼥뻺 < 0) return;
+        if (selectedDeviceIndex < 0) return;
         string value = comboBox4.SelectedItem.ToString();
 
         currentCell = dgvStatusList.CurrentCell;
         dgvBody.Rows[3].Cells[1].Value = value;
 
         // Alert choices use column 3 of the per-row stores, next to the light action in column 2.
-        brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index] = value;
-        if (currentCell.RowIndex == 0) onCallSettings[뼥뻺][3] = value;
-        else if (currentCell.RowIndex == 1) availableSettings[뼥뻺][3] = value;
-        else if (currentCell.RowIndex == 2) awaySettings[뼥뻺][3] = value;
-        else if (currentCell.RowIndex == 3) busySettings[뼥뻺][3] = value;
-        else if (currentCell.RowIndex == 4) dndSettings[뼥뻺][3] = value;
+        brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index] = value;
+        if (currentCell.RowIndex == 0) onCallSettings[selectedDeviceIndex][3] = value;
+        else if (currentCell.RowIndex == 1) availableSettings[selectedDeviceIndex][3] = value;
+        else if (currentCell.RowIndex == 2) awaySettings[selectedDeviceIndex][3] = value;
+        else if (currentCell.RowIndex == 3) busySettings[selectedDeviceIndex][3] = value;
+        else if (currentCell.RowIndex == 4) dndSettings[selectedDeviceIndex][3] = value;
 
         if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
         {
@@ -139,16 +139,16 @@ namespace TalveVo
         if (뼥뼕.Equals(뼥뻭[rowIndex]))
         {
           string alert = dgvBody.Rows[3].Cells[1].Value.ToString();
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].soundSetting = alert;
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].soundSetting = alert;
           // Only Shift and Shake alerts drive the device; any other alert value is stored in
           // soundSetting but starts or stops nothing.
           if (alert.Equals(Localization.GetLocalizedString(AppStrings.Values.AlertShift()))) //Shift.
           {
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].SetLightDim();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetLightDim();
           }
           else if (alert.Equals(Localization.GetLocalizedString(AppStrings.Values.AlertShake()))) //Shake.
           {
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].ClearLightDim();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearLightDim();
           }
         }
       }
@@ -161,8 +161,8 @@ namespace TalveVo
     {
       try
       {
-        if (뼥뻺 < 0) return;
-        byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
+        if (selectedDeviceIndex < 0) return;
+        byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
         string state = comboBox5.SelectedItem.ToString();
         currentCell = dgvStatusList.CurrentCell;
         dgvBody.Rows[4].Cells[1].Value = state;
@@ -197,10 +197,10 @@ namespace TalveVo
           byte offHookState = GetState(deviceType, Localization.GetEnUsStringFromLocalizedString(state));
           byte color = GetColor(Localization.GetEnUsStringFromLocalizedString(dgvBody.Rows[5].Cells[1].Value.ToString()));
 
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].SelectMusicToPlay(offHookState);
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].ClearVolumeMute();
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].StartMusicPlay();
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].SetMusicVolume(color);
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(offHookState);
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(color);
 
           // The pause gives the device time to take the state and colour commands before
           // StopMusicPlay follows; removing it or reordering these calls may leave the lamp without
@@ -208,7 +208,7 @@ namespace TalveVo
           System.Threading.Thread.Sleep(300);
 
           //Sends SetNumberOfPulses and also the color for port A/B.
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].StopMusicPlay();
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
           //Changing the color while the state is on does not produce any light changes. Need to reset the state.
           int rowIndex = dgvStatusList.CurrentRow.Index;
@@ -218,49 +218,49 @@ namespace TalveVo
               dgvBody.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(AppStrings.Values.OffHookDefaultColor())) //The 'Light Off Hook Default' color is chosen.
               )
           {
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].StartMusicPlay();
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].SetMusicRepeat();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
           }
         }
         else
         {
           // StopMusicPlay runs before SetVolumeMute, so the pulse count and port colours are resent
           // before the off-hook LED is cleared.
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].StopMusicPlay(); //Sends SetNumberOfPulses and also the color for port A/B.
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].SetVolumeMute();
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay(); //Sends SetNumberOfPulses and also the color for port A/B.
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
         }
 
         // The off-hook state, light and colour are stored together in columns 4, 5 and 6, because
         // the code above may have changed the other two cells as well.
         if (currentCell.RowIndex == 0)
         {
-          onCallSettings[뼥뻺][4] = state;
-          onCallSettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
-          onCallSettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          onCallSettings[selectedDeviceIndex][4] = state;
+          onCallSettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
+          onCallSettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
         else if (currentCell.RowIndex == 1)
         {
-          availableSettings[뼥뻺][4] = state;
-          availableSettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
-          availableSettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          availableSettings[selectedDeviceIndex][4] = state;
+          availableSettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
+          availableSettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
         else if (currentCell.RowIndex == 2)
         {
-          awaySettings[뼥뻺][4] = state;
-          awaySettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
-          awaySettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          awaySettings[selectedDeviceIndex][4] = state;
+          awaySettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
+          awaySettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
         else if (currentCell.RowIndex == 3)
         {
-          busySettings[뼥뻺][4] = state;
-          busySettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
-          busySettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          busySettings[selectedDeviceIndex][4] = state;
+          busySettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
+          busySettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
         else if (currentCell.RowIndex == 4)
         {
-          dndSettings[뼥뻺][4] = state;
-          dndSettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
-          dndSettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          dndSettings[selectedDeviceIndex][4] = state;
+          dndSettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString(); //Off Hook Light Notification.
+          dndSettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
 
         // Unlike the light action handler, settings are saved here only after the device calls; an
@@ -279,8 +279,8 @@ namespace TalveVo
     {
       try
       {
-        if (뼥뻺 < 0) return;
-        byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
+        if (selectedDeviceIndex < 0) return;
+        byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
         string light = comboBox6.SelectedItem.ToString();
         currentCell = dgvStatusList.CurrentCell;
         dgvBody.Rows[5].Cells[1].Value = light;
@@ -296,10 +296,10 @@ namespace TalveVo
           byte offHookState = GetState(deviceType, Localization.GetEnUsStringFromLocalizedString(dgvBody.Rows[4].Cells[1].Value.ToString()));
           byte color = GetColor(Localization.GetEnUsStringFromLocalizedString(light));
 
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].SelectMusicToPlay(offHookState);
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].ClearVolumeMute();
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].StartMusicPlay();
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].SetMusicVolume(color);
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(offHookState);
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(color);
 
           // Same pause as in the off-hook state handler; keep the order state, apply, reset LED,
           // colour, pause, pulses, because StopMusicPlay also sends the port A/B colour chosen just
@@ -307,7 +307,7 @@ namespace TalveVo
           System.Threading.Thread.Sleep(300);
 
           //Sends SetNumberOfPulses and also the color for port A/B.
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].StopMusicPlay();
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
           //Changing the color while the state is on does not produce any light changes. Need to reset the state.
           int rowIndex = dgvStatusList.CurrentRow.Index;
@@ -315,8 +315,8 @@ namespace TalveVo
               dgvBody.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(AppStrings.Values.OffHookDefaultColor())) //The 'Light Off Hook Default' color is chosen.
               )
           {
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].StartMusicPlay();
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].SetMusicRepeat();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
           }
         }
         else
@@ -328,41 +328,41 @@ namespace TalveVo
             dgvBody.Rows[6].Cells[1].Value = Localization.GetLocalizedString(AppStrings.Values.NoColor());
           }
 
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].StopMusicPlay(); //Sends SetNumberOfPulses and also the color for port A/B.
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].SetVolumeMute(); //Resets LED at off hook.
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay(); //Sends SetNumberOfPulses and also the color for port A/B.
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute(); //Resets LED at off hook.
         }
 
         if (currentCell.RowIndex == 0)
         {
-          onCallSettings[뼥뻺][5] = light; //Off Hook Light Notification.
+          onCallSettings[selectedDeviceIndex][5] = light; //Off Hook Light Notification.
           // Column 4 is written from the grid because the No Change branch above may have reset it
           // to Normal.
-          onCallSettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
-          onCallSettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          onCallSettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
+          onCallSettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
         else if (currentCell.RowIndex == 1)
         {
-          availableSettings[뼥뻺][5] = light; //Off Hook Light Notification.
-          availableSettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
-          availableSettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          availableSettings[selectedDeviceIndex][5] = light; //Off Hook Light Notification.
+          availableSettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
+          availableSettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
         else if (currentCell.RowIndex == 2)
         {
-          awaySettings[뼥뻺][5] = light; //Off Hook Light Notification.
-          awaySettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
-          awaySettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          awaySettings[selectedDeviceIndex][5] = light; //Off Hook Light Notification.
+          awaySettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
+          awaySettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
         else if (currentCell.RowIndex == 3)
         {
-          busySettings[뼥뻺][5] = light; //Off Hook Light Notification.
-          busySettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
-          busySettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          busySettings[selectedDeviceIndex][5] = light; //Off Hook Light Notification.
+          busySettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
+          busySettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
         else if (currentCell.RowIndex == 4)
         {
-          dndSettings[뼥뻺][5] = light; //Off Hook Light Notification.
-          dndSettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
-          dndSettings[뼥뻺][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
+          dndSettings[selectedDeviceIndex][5] = light; //Off Hook Light Notification.
+          dndSettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString(); //Off Hook action.
+          dndSettings[selectedDeviceIndex][6] = dgvBody.Rows[6].Cells[1].Value.ToString(); //Off Hook Light Color.
         }
 
         if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
@@ -379,7 +379,7 @@ namespace TalveVo
     {
       try
       {
-        if (뼥뻺 < 0) return;
+        if (selectedDeviceIndex < 0) return;
         string value = comboBox7.SelectedItem.ToString();
 
         currentCell = dgvStatusList.CurrentCell;
@@ -394,33 +394,33 @@ namespace TalveVo
 
         if (currentCell.RowIndex == 0)
         {
-          onCallSettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
-          onCallSettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
-          onCallSettings[뼥뻺][6] = value;
+          onCallSettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
+          onCallSettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
+          onCallSettings[selectedDeviceIndex][6] = value;
         }
         else if (currentCell.RowIndex == 1)
         {
-          availableSettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
-          availableSettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
-          availableSettings[뼥뻺][6] = value;
+          availableSettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
+          availableSettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
+          availableSettings[selectedDeviceIndex][6] = value;
         }
         else if (currentCell.RowIndex == 2)
         {
-          awaySettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
-          awaySettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
-          awaySettings[뼥뻺][6] = value;
+          awaySettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
+          awaySettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
+          awaySettings[selectedDeviceIndex][6] = value;
         }
         else if (currentCell.RowIndex == 3)
         {
-          busySettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
-          busySettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
-          busySettings[뼥뻺][6] = value;
+          busySettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
+          busySettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
+          busySettings[selectedDeviceIndex][6] = value;
         }
         else if (currentCell.RowIndex == 4)
         {
-          dndSettings[뼥뻺][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
-          dndSettings[뼥뻺][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
-          dndSettings[뼥뻺][6] = value;
+          dndSettings[selectedDeviceIndex][4] = dgvBody.Rows[4].Cells[1].Value.ToString();
+          dndSettings[selectedDeviceIndex][5] = dgvBody.Rows[5].Cells[1].Value.ToString();
+          dndSettings[selectedDeviceIndex][6] = value;
         }
 
         int rowIndex = dgvStatusList.CurrentRow.Index;
@@ -430,11 +430,11 @@ namespace TalveVo
         { //Always apply this setting on the device, regardless of state.
           if (value.Equals(Localization.GetLocalizedString(AppStrings.Values.DefaultColor())))
           {
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].ClearMusicRepeat();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
           }
           else if (value.Equals(Localization.GetLocalizedString(AppStrings.Values.OffHookDefaultColor())))
           {
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].SetMusicRepeat();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
           }
           else if (value.Equals(Localization.GetLocalizedString(AppStrings.Values.NoColor()))) //Revert Off Hook state back to 'Normal'.
           {
@@ -442,11 +442,11 @@ namespace TalveVo
             // hold the same values.
             dgvBody.Rows[4].Cells[1].Value = Localization.GetLocalizedString(AppStrings.Values.OffHookNormal()); //Normal
             dgvBody.Rows[5].Cells[1].Value = Localization.GetLocalizedString(AppStrings.Values.NoChange()); //No Change
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].ClearMusicRepeat();
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].StopMusicPlay();
-            mainConfigureForm.aoLorrenexDevices[뼥뻺].SetVolumeMute();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
           }
-          mainConfigureForm.aoLorrenexDevices[뼥뻺].SetManualStatus(뼥뼕);
+          mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetManualStatus(뼥뼕);
         }
 
         if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
@@ -670,11 +670,11 @@ namespace TalveVo
           dgvStatusList.CurrentCell = dgvStatusList.Rows[5].Cells[0];
         }
 
-        if (뼥뻺 >= 0)
+        if (selectedDeviceIndex >= 0)
         {
           // The grids can be edited only when a device is connected, the flag is set, and the
           // device lists this app among its applications; otherwise all four are disabled.
-          if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && bManualActive && mainConfigureForm.aoLorrenexDevices[뼥뻺].activeClients.Contains(a.eg.뼓뼉()))
+          if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && bManualActive && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뼓뼉()))
           {
             dgvBody.Enabled = true;
             dgvColor.Enabled = true;

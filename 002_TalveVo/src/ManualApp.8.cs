@@ -182,14 +182,14 @@ namespace TalveVo
 		internal void 뻿()
 		{
 			// An index of -1 means no device is selected, so nothing is sent.
-			bool flag = this.뼥뻺 < 0;
+			bool flag = this.selectedDeviceIndex < 0;
 			if (!flag)
 			{
-				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive;
+				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive;
 				if (flag2)
 				{
-					this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].StatusChanged = true;
-					this.mainConfigureForm.aoLorrenexDevices[this.뼥뻺].SetManualStatus(this.뼥뼕);
+					this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StatusChanged = true;
+					this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetManualStatus(this.뼥뼕);
 				}
 			}
 		}
@@ -223,34 +223,34 @@ namespace TalveVo
 			bool flag2 = this.mainConfigureForm.iNumberOfLorrenexDevices > 0;
 			if (flag2)
 			{
-				this.mainConfigureForm.뻵뽘.Enabled = true;
+				this.mainConfigureForm.manualButton1.Enabled = true;
 				this.mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-				this.mainConfigureForm.뻵뼉.Enabled = true;
+				this.mainConfigureForm.manualButton2.Enabled = true;
 				this.dgvBody.Enabled = true;
 				this.dgvColor.Enabled = true;
 				this.dgvNameText.Enabled = true;
 				this.dgvNameFont.Enabled = true;
-				this.mainConfigureForm.뻵뼪.Enabled = true;
-				this.mainConfigureForm.뻵뽔.Enabled = true;
+				this.mainConfigureForm.manualButton3.Enabled = true;
+				this.mainConfigureForm.manualButton4.Enabled = true;
 				this.뼳();
 				this.뻰();
 			}
 		}
 
 		/// <summary>
-		/// bManualActive is cleared before 뼳 so the selected-device send inside it is suppressed. 뻵뽘 is left
+		/// bManualActive is cleared before 뼳 so the selected-device send inside it is suppressed. manualButton1 is left
 		/// enabled, unlike in 뼜.
 		/// </summary>
 		internal void 뼋()
 		{
 			this.mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
-			this.mainConfigureForm.뻵뼉.Enabled = false;
+			this.mainConfigureForm.manualButton2.Enabled = false;
 			this.dgvBody.Enabled = false;
 			this.dgvColor.Enabled = false;
 			this.dgvNameText.Enabled = false;
 			this.dgvNameFont.Enabled = false;
-			this.mainConfigureForm.뻵뼪.Enabled = false;
-			this.mainConfigureForm.뻵뽔.Enabled = false;
+			this.mainConfigureForm.manualButton3.Enabled = false;
+			this.mainConfigureForm.manualButton4.Enabled = false;
 			this.bManualActive = false;
 			this.뼳();
 		}
@@ -361,7 +361,7 @@ namespace TalveVo
 			{
 				string light = a.eg.뼾();
 				string lightEffect = a.eg.뼾();
-				bool flag = this.뼥뻺 < 0;
+				bool flag = this.selectedDeviceIndex < 0;
 				if (!flag)
 				{
 					switch (hotkey)
@@ -380,7 +380,7 @@ namespace TalveVo
 						break;
 					}
 					// Device types 7, 13 and 22 get a different effect for the first three lights.
-					byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.뼥뻺].byDeviceType;
+					byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.selectedDeviceIndex].byDeviceType;
 					if (light.Equals(a.eg.뼆뼜()))
 					{
 						lightEffect = a.eg.뼓뼨();
@@ -461,7 +461,7 @@ namespace TalveVo
 		/// <summary>
 		/// -1 means no device is selected; every indexed access checks for a negative value first.
 		/// </summary>
-		internal int 뼥뻺 = -1;
+		internal int selectedDeviceIndex = -1;
 
 		/// <summary>
 		/// Per-device row arrays sized to the fixed capacity MAX_NUM_RADIO_BUTTONS; inner arrays are filled elsewhere.

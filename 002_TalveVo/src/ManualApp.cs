@@ -143,10 +143,10 @@ namespace TalveVo
             try
             {
                 // A negative value means no device is selected, so there is nothing to push.
-                if (뼥뻺 < 0) return;
-                string name = availableSettings[뼥뻺][8];
-                string sFontString = availableSettings[뼥뻺][9];
-                string sSpeedString = availableSettings[뼥뻺][10];
+                if (selectedDeviceIndex < 0) return;
+                string name = availableSettings[selectedDeviceIndex][8];
+                string sFontString = availableSettings[selectedDeviceIndex][9];
+                string sSpeedString = availableSettings[selectedDeviceIndex][10];
                 //determine oldvalues
                 this.previousDisplayedName = this.currentDisplayedName;
                 name = mainConfigureForm.npConfigurationForm.FormatNameOrder(name, mainConfigureForm.npConfigurationForm.bNamesToBeFlipped);
@@ -160,7 +160,7 @@ namespace TalveVo
                 if (!(this.previousDisplayedName.Equals(this.currentDisplayedName) && this.previousFontType == this.currentFontType))
                 {
                     //push this name
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].DisplayName(name, newSpeedValue);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].DisplayName(name, newSpeedValue);
                 }
             }
             catch
@@ -171,7 +171,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼥뻺 < 0) return;
+                if (selectedDeviceIndex < 0) return;
                 // The editing combo box is shared and reused by the grid, so handlers added here
                 // are removed again in NameFontGrid_CellEndEdit; without that they would pile up
                 // on each edit.
@@ -272,7 +272,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼥뻺 < 0) return;
+                if (selectedDeviceIndex < 0) return;
                 // The chosen font is written into the grid cell immediately, and into the store
                 // for the selected status row, without waiting for the edit to end.
                 string sAnimationSpeed = cbNameFont.SelectedItem.ToString();
@@ -280,23 +280,23 @@ namespace TalveVo
                 dgvNameFont.Rows[0].Cells[1].Value = sAnimationSpeed;
                 if (currentCell.RowIndex == 0)
                 {
-                    onCallSettings[뼥뻺][9] = sAnimationSpeed;
+                    onCallSettings[selectedDeviceIndex][9] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    availableSettings[뼥뻺][9] = sAnimationSpeed;
+                    availableSettings[selectedDeviceIndex][9] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    awaySettings[뼥뻺][9] = sAnimationSpeed;
+                    awaySettings[selectedDeviceIndex][9] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    busySettings[뼥뻺][9] = sAnimationSpeed;
+                    busySettings[selectedDeviceIndex][9] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    dndSettings[뼥뻺][9] = sAnimationSpeed;
+                    dndSettings[selectedDeviceIndex][9] = sAnimationSpeed;
                 }
 
                 // The extra refresh runs only while the flag on the main form is set.
@@ -321,30 +321,30 @@ namespace TalveVo
         {
             try
             {
-                if (뼥뻺 < 0) return;
+                if (selectedDeviceIndex < 0) return;
                 string sAnimationSpeed = cbNameSpeed.SelectedItem.ToString();
                 currentCell = dgvStatusList.CurrentCell;
                 dgvNameFont.Rows[1].Cells[1].Value = sAnimationSpeed;
 
                 if (currentCell.RowIndex == 0)
                 {
-                    onCallSettings[뼥뻺][10] = sAnimationSpeed;
+                    onCallSettings[selectedDeviceIndex][10] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    availableSettings[뼥뻺][10] = sAnimationSpeed;
+                    availableSettings[selectedDeviceIndex][10] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    awaySettings[뼥뻺][10] = sAnimationSpeed;
+                    awaySettings[selectedDeviceIndex][10] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    busySettings[뼥뻺][10] = sAnimationSpeed;
+                    busySettings[selectedDeviceIndex][10] = sAnimationSpeed;
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    dndSettings[뼥뻺][10] = sAnimationSpeed;
+                    dndSettings[selectedDeviceIndex][10] = sAnimationSpeed;
                 }
 
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
@@ -386,7 +386,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼥뻺 < 0) return;
+                if (selectedDeviceIndex < 0) return;
                 // Text, font and speed are stored together, so a name edit also saves whatever
                 // font and speed cells currently show.
                 string o = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
@@ -399,33 +399,33 @@ namespace TalveVo
                 }
                 if (currentCell.RowIndex == 0)
                 {
-                    onCallSettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    onCallSettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    onCallSettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    availableSettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    availableSettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    availableSettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    awaySettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    awaySettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    awaySettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    busySettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    busySettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    busySettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    dndSettings[뼥뻺][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
-                    dndSettings[뼥뻺][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
-                    dndSettings[뼥뻺][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][8] = this.dgvNameText.Rows[0].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][9] = this.dgvNameFont.Rows[0].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][10] = this.dgvNameFont.Rows[1].Cells[1].Value.ToString();
                 }
 
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
@@ -473,7 +473,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼥뻺 < 0) return;
+                if (selectedDeviceIndex < 0) return;
                 string sText = dgvColor.Rows[0].Cells[1].Value.ToString();
 
                 try
@@ -523,7 +523,7 @@ namespace TalveVo
                 // For the listed device types the value in body row 3 is remembered per device and
                 // status before being overwritten, so it can be restored once the colour leaves
                 // the special value checked below.
-                byte bDeviceType = mainConfigureForm.blynclightController.aoDevInfo[뼥뻺].byDeviceType;
+                byte bDeviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 switch (bDeviceType)
                 {
                     case 3:
@@ -548,7 +548,7 @@ namespace TalveVo
                         // choice.
                         if (!this.dgvBody.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(SA.CMServices.WBOG())))
                         {
-                            this.brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                            this.brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index] = dgvBody.Rows[3].Cells[1].Value.ToString();
                         }
                         if (sText.Equals(SA.CMServices.ICDB()))
                         {
@@ -559,13 +559,13 @@ namespace TalveVo
                         {
                             // If the remembered value is itself the placeholder, a fixed localized
                             // default is shown instead.
-                            if (brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(SA.CMServices.WBOG())))
+                            if (brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(SA.CMServices.WBOG())))
                             {
                                 dgvBody.Rows[3].Cells[1].Value = Localization.GetLocalizedString(SA.CMServices.WBRR());
                             }
                             else
                             {
-                                dgvBody.Rows[3].Cells[1].Value = brightnessSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
+                                dgvBody.Rows[3].Cells[1].Value = brightnessSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index];
                             }
                         }
                         break;
@@ -580,16 +580,16 @@ namespace TalveVo
                 }
                 else
                 {
-                    dgvBody.Rows[2].Cells[1].Value = this.flashSpeedSettings[뼥뻺][dgvStatusList.CurrentRow.Index];
+                    dgvBody.Rows[2].Cells[1].Value = this.flashSpeedSettings[selectedDeviceIndex][dgvStatusList.CurrentRow.Index];
                 }
                 // Settings go to the hardware only when the selected status row matches the one
                 // compared here; edits to other statuses are stored but not pushed.
                 int m = dgvStatusList.CurrentRow.Index;
                 if (뼥뼕.Equals(뼥뻭[m]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].lightColor = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].뼓뼤 = sText;
-                    mainConfigureForm.aoLorrenexDevices[뼥뻺].UpdateLight();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].뼓뼤 = sText;
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
 
                 }
                 // The status grid row picks which of five per-device arrays receives the edit;
@@ -597,38 +597,38 @@ namespace TalveVo
                 // rows.
                 if (currentCell.RowIndex == 0)
                 {
-                    onCallSettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    onCallSettings[뼥뻺][7] = sText;
-                    onCallSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    onCallSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][7] = sText;
+                    onCallSettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    availableSettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    availableSettings[뼥뻺][7] = sText;
-                    availableSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    availableSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][7] = sText;
+                    availableSettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    awaySettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    awaySettings[뼥뻺][7] = sText;
-                    awaySettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    awaySettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][7] = sText;
+                    awaySettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    busySettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    busySettings[뼥뻺][7] = sText;
-                    busySettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    busySettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][7] = sText;
+                    busySettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    busySettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 4)
                 {
-                    dndSettings[뼥뻺][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
-                    dndSettings[뼥뻺][7] = sText;
-                    dndSettings[뼥뻺][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
-                    dndSettings[뼥뻺][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][1] = dgvBody.Rows[1].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][7] = sText;
+                    dndSettings[selectedDeviceIndex][3] = dgvBody.Rows[3].Cells[1].Value.ToString();
+                    dndSettings[selectedDeviceIndex][2] = dgvBody.Rows[2].Cells[1].Value.ToString();
                 }
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {

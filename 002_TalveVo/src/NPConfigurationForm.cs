@@ -387,7 +387,7 @@ namespace TalveVo
 			// controls can be edited; otherwise most values come from the main form's copy and
 			// every control is disabled. The manual text is read from the local settings in both
 			// cases.
-			if (this.mainConfigureForm.뼓뻨)
+			if (this.mainConfigureForm.bNamePlateConfigurationEnabled)
 			{
 				this.bSyncWithConnection = TalveVo.Properties.NameDisplaySettings.Default.SyncWithConnectionEnabled;
 				this.bSyncWithWindowsUsername = TalveVo.Properties.NameDisplaySettings.Default.SyncWithWindowsUsernameEnabled;
@@ -411,7 +411,7 @@ namespace TalveVo
 			}
 			try
 			{
-				if (this.mainConfigureForm.뼓뻨)
+				if (this.mainConfigureForm.bNamePlateConfigurationEnabled)
 				{
 					this.radioButtonSyncWithConnection.Enabled = true;
 					this.radioButtonSyncWithWindowsUsername.Enabled = true;

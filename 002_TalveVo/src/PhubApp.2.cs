@@ -112,9 +112,9 @@ namespace TalveVo
         {
             try
             {
-                // A negative 뻶뽈 means no device is selected, so no combo box gets handlers and
+                // A negative selectedDeviceIndex means no device is selected, so no combo box gets handlers and
                 // nothing is written into the per-device stores.
-                if (뻶뽈 < 0)
+                if (selectedDeviceIndex < 0)
                     return;
 
                 currentCell = dataGridView2.CurrentCell;
@@ -178,14 +178,14 @@ namespace TalveVo
                                 // The selection comes back from the per-device, per-row store brightnessSettings.
                                 // A stored enable has no entry in this list, so it is shown as
                                 // listen all.
-                                if (brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index].ToString().Equals(
+                                if (brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index].ToString().Equals(
                                     Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
                                 {
                                     cboManualGuest.SelectedItem = Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall);
                                 }
                                 else
                                 {
-                                    cboManualGuest.SelectedItem = brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index];
+                                    cboManualGuest.SelectedItem = brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index];
                                 }
                             }
 
@@ -344,7 +344,7 @@ namespace TalveVo
         {
             try
             {
-                if (뻶뽈 < 0)
+                if (selectedDeviceIndex < 0)
                     return;
 
                 string item = cboYesNo.SelectedItem.ToString();
@@ -357,19 +357,19 @@ namespace TalveVo
 
                 if (currentCell.RowIndex == 0)
                 {
-                    headsetAttachedSettings[뻶뽈][0] = item;
+                    headsetAttachedSettings[selectedDeviceIndex][0] = item;
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    incomingCallSettings[뻶뽈][0] = item;
+                    incomingCallSettings[selectedDeviceIndex][0] = item;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    onCallSettings[뻶뽈][0] = item;
+                    onCallSettings[selectedDeviceIndex][0] = item;
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    headsetDetachedSettings[뻶뽈][0] = item;
+                    headsetDetachedSettings[selectedDeviceIndex][0] = item;
                 }
 
                 // Only the custom setting unlocks rows 1 to 6 for editing. Every other access type
@@ -391,7 +391,7 @@ namespace TalveVo
                     // is the one in lightColor. For other rows only the stored choices change.
                     if (lightColor.Equals(selectDevice))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetPhubStatus(lightColor);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetPhubStatus(lightColor);
                     }
                 }
                 else
@@ -410,13 +410,13 @@ namespace TalveVo
                     {
                         // The order of these calls is kept as shown: both flags are set before
                         // their matching calls run, then the final three calls follow.
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].lightOff = true;
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].WaitForBlinkThread();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].pulseStopped = true;
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].WaitForPulsateThread();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetVolumeMute();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].pulseStopped = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForPulsateThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
 
@@ -438,7 +438,7 @@ namespace TalveVo
         {
             try
             {
-				if (뻶뽈 < 0)
+				if (selectedDeviceIndex < 0)
                     return;
 
                 string item = cboConfrtRoom.SelectedItem.ToString();
@@ -446,7 +446,7 @@ namespace TalveVo
                 currentCell = dataGridView1.CurrentCell;
                 dataGridView2.Rows[1].Cells[1].Value = item;
 
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 
                 // Only the device types in this list link the model choice to row 3. Any other
                 // type leaves row 3 unchanged.
@@ -475,7 +475,7 @@ namespace TalveVo
                     if (!dataGridView2.Rows[3].Cells[1].Value.ToString().Equals(
                         Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
                     {
-                        brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                        brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index] = dataGridView2.Rows[3].Cells[1].Value.ToString();
                     }
 
                     if (item.Equals(
@@ -488,13 +488,13 @@ namespace TalveVo
                     {
                         // A saved enable has no meaning outside the default keymap, so it is shown
                         // as listen all.
-                        if (brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
+                        if (brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(Localization.aaaa.Local_define_enable)))
                         {
                             dataGridView2.Rows[3].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall);
                         }
                         else
                         {
-                            dataGridView2.Rows[3].Cells[1].Value = brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index];
+                            dataGridView2.Rows[3].Cells[1].Value = brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index];
                         }                        
                     }                               
                 }
@@ -507,7 +507,7 @@ namespace TalveVo
                 }
                 else
                 {
-                    dataGridView2.Rows[2].Cells[1].Value = flashSpeedSettings[뻶뽈][dataGridView1.CurrentRow.Index];
+                    dataGridView2.Rows[2].Cells[1].Value = flashSpeedSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index];
                 }
 
                 int index = dataGridView1.CurrentRow.Index;
@@ -516,27 +516,27 @@ namespace TalveVo
                 // matches what the grid shows.
                 if (currentCell.RowIndex == 0)
                 {
-                    headsetAttachedSettings[뻶뽈][1] = item;
-                    headsetAttachedSettings[뻶뽈][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
-                    headsetAttachedSettings[뻶뽈][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
+                    headsetAttachedSettings[selectedDeviceIndex][1] = item;
+                    headsetAttachedSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    headsetAttachedSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    incomingCallSettings[뻶뽈][1] = item;
-                    incomingCallSettings[뻶뽈][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
-                    incomingCallSettings[뻶뽈][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][1] = item;
+                    incomingCallSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    onCallSettings[뻶뽈][1] = item;
-                    onCallSettings[뻶뽈][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
-                    onCallSettings[뻶뽈][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][1] = item;
+                    onCallSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    headsetDetachedSettings[뻶뽈][1] = item;
-                    headsetDetachedSettings[뻶뽈][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
-                    headsetDetachedSettings[뻶뽈][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
+                    headsetDetachedSettings[selectedDeviceIndex][1] = item;
+                    headsetDetachedSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
+                    headsetDetachedSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
 
                 //Model Name에 따른 keymap 변경
@@ -546,7 +546,7 @@ namespace TalveVo
                 {
                     // The model name is passed to the device before 뻡 runs, so the key map is
                     // applied for the new model.
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].lightColor = dataGridView2.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = dataGridView2.Rows[1].Cells[1].Value.ToString();
                     UpdateDevices();
                     
                 }
@@ -568,7 +568,7 @@ namespace TalveVo
         {
             try
             {
-                if (뻶뽈 < 0)
+                if (selectedDeviceIndex < 0)
                     return;
 
                 string item = cboAutomaticGuest.SelectedItem.ToString();
@@ -578,23 +578,23 @@ namespace TalveVo
                 // Row 2 choices are also kept per device and per row in flashSpeedSettings.
                 // Combobox1SelectedIndexChanged reads them back when the model changes away from
                 // the default keymap.
-                flashSpeedSettings[뻶뽈][dataGridView1.CurrentRow.Index] = item;
+                flashSpeedSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index] = item;
 
                 if (currentCell.RowIndex == 0)
                 {
-                    headsetAttachedSettings[뻶뽈][2] = item;
+                    headsetAttachedSettings[selectedDeviceIndex][2] = item;
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    incomingCallSettings[뻶뽈][2] = item;
+                    incomingCallSettings[selectedDeviceIndex][2] = item;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    onCallSettings[뻶뽈][2] = item;
+                    onCallSettings[selectedDeviceIndex][2] = item;
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    headsetDetachedSettings[뻶뽈][2] = item;
+                    headsetDetachedSettings[selectedDeviceIndex][2] = item;
                 }
 
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
@@ -608,12 +608,12 @@ namespace TalveVo
                 string currentMulticast = dataGridView2.Rows[2].Cells[1].Value.ToString();
                                 
                 //Model Name에 따른 keymap 변경
-                mainConfigureForm.aoLorrenexDevices[뻶뽈].flashSetting = currentMulticast;
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = currentMulticast;
                 string selectDevice = 뻾뼾[index];
 
                 if (lightColor.Equals(selectDevice))
                 {                  
-                    byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
+                    byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 
                     if (deviceType == 3 ||
                         deviceType == 15 ||
@@ -638,9 +638,9 @@ namespace TalveVo
                         // simpler path below, and any other type sends nothing.
                         if (currentMulticast.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall))) //page multicast - listen all
                         {
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].pulseStopped = true;
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].WaitForPulsateThread();
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].StopLightFlash();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].pulseStopped = true;
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForPulsateThread();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopLightFlash();
 
                             // The 100 ms pause applies only when the previous choice, held in 뻾뼍,
                             // was default call. Its place between 뽘 and 뼬 is kept as shown.
@@ -649,7 +649,7 @@ namespace TalveVo
                                 Thread.Sleep(100);
                             }
 
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].UpdateLight();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                         }
                         else if (lightColor.Equals(Localization.aaaa.Page_multicast))
                         {
@@ -665,14 +665,14 @@ namespace TalveVo
                         {
                             // Any other choice runs 뽘, the conditional pause, 뼬 and then the key
                             // map, in that order.
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].StopLightFlash();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopLightFlash();
 
                             if (뻾뼍 == Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall))
                             {
                                 Thread.Sleep(100);
                             }
 
-                            mainConfigureForm.aoLorrenexDevices[뻶뽈].UpdateLight();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
 
                             UpdateDevices();
                         }
@@ -685,9 +685,9 @@ namespace TalveVo
                         {
                             if (currentMulticast.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall))) //page multicast - listen all
                             {
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].lightOff = true;
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].WaitForBlinkThread();
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].UpdateLight();
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                             }
                             else if (lightColor.Equals(Localization.aaaa.Page_multicast))
                             {
@@ -696,8 +696,8 @@ namespace TalveVo
                             }
                             else
                             {
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].lightOff = false;
-                                mainConfigureForm.aoLorrenexDevices[뻶뽈].Blink(false, Localization.aaaa.Page_multicast);
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = false;
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].Blink(false, Localization.aaaa.Page_multicast);
                             }
                         }
                     }
@@ -717,7 +717,7 @@ namespace TalveVo
         {
             try
             {
-                if (뻶뽈 < 0)
+                if (selectedDeviceIndex < 0)
                     return;
 
                 string item = cboManualGuest.SelectedItem.ToString();
@@ -726,23 +726,23 @@ namespace TalveVo
                 dataGridView2.Rows[3].Cells[1].Value = item;
                 // Row 3 choices are saved per device and per row in brightnessSettings.
                 // Combobox1SelectedIndexChanged and AddComboboxEvents read them back.
-                brightnessSettings[뻶뽈][dataGridView1.CurrentRow.Index] = item;
+                brightnessSettings[selectedDeviceIndex][dataGridView1.CurrentRow.Index] = item;
 
                 if (currentCell.RowIndex == 0)
                 {
-                    headsetAttachedSettings[뻶뽈][3] = item;
+                    headsetAttachedSettings[selectedDeviceIndex][3] = item;
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    incomingCallSettings[뻶뽈][3] = item;
+                    incomingCallSettings[selectedDeviceIndex][3] = item;
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    onCallSettings[뻶뽈][3] = item;
+                    onCallSettings[selectedDeviceIndex][3] = item;
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    headsetDetachedSettings[뻶뽈][3] = item;
+                    headsetDetachedSettings[selectedDeviceIndex][3] = item;
                 }
 
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
@@ -756,17 +756,17 @@ namespace TalveVo
                 if (lightColor.Equals(selectDevice))
                 {
                     string currentItem = dataGridView2.Rows[3].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].soundSetting = currentItem;
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].soundSetting = currentItem;
 
                     // Only listen all and default call send a command. Any other row 3 value is
                     // stored on the device object through 뼓뼳 but nothing is sent.
                     if (currentItem.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_listenall)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetLightDim();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetLightDim();
                     }
                     else if (currentItem.Equals(Localization.GetLocalizedString(Localization.aaaa.Local_page_multicast_defaultcall)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearLightDim();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearLightDim();
                     }
                         
                 }
@@ -782,10 +782,10 @@ namespace TalveVo
         {
             try
             {
-				if (뻶뽈 < 0)
+				if (selectedDeviceIndex < 0)
                     return;
 
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 string item = cboAutomaticOut.SelectedItem.ToString();
 
                 currentCell = dataGridView1.CurrentCell;
@@ -830,14 +830,14 @@ namespace TalveVo
                     byte page_listen_output_type = GetLevelIndex(
                         Localization.GetEnUsStringFromLocalizedString(dataGridView2.Rows[5].Cells[1].Value.ToString()));
 
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SelectMusicToPlay(page_listen_type);
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearVolumeMute();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StartMusicPlay();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicVolume(page_listen_output_type);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(page_listen_type);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(page_listen_output_type);
                     // The 300 ms pause sits between sending the output type and 뼥. The order of
                     // calls before it is kept as shown.
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
                     int index = dataGridView1.CurrentRow.Index;
                     string selectDevice = 뻾뼾[index];
@@ -848,42 +848,42 @@ namespace TalveVo
                         dataGridView2.Rows[6].Cells[1].Value.ToString().Equals(
                             Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].StartMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                     }
                         
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                 }
 
                 // Rows 4 to 6 are stored together because this handler may have changed rows 5 and
                 // 6.
                 if (currentCell.RowIndex == 0)
                 {
-                    headsetAttachedSettings[뻶뽈][4] = item;
-                    headsetAttachedSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
-                    headsetAttachedSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
+                    headsetAttachedSettings[selectedDeviceIndex][4] = item;
+                    headsetAttachedSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    headsetAttachedSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    incomingCallSettings[뻶뽈][4] = item;
-                    incomingCallSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
-                    incomingCallSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][4] = item;
+                    incomingCallSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    onCallSettings[뻶뽈][4] = item;
-                    onCallSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
-                    onCallSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][4] = item;
+                    onCallSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    headsetDetachedSettings[뻶뽈][4] = item;
-                    headsetDetachedSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
-                    headsetDetachedSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
+                    headsetDetachedSettings[selectedDeviceIndex][4] = item;
+                    headsetDetachedSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    headsetDetachedSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
 
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)
@@ -902,10 +902,10 @@ namespace TalveVo
         {
             try
             {
-				if (뻶뽈 < 0)
+				if (selectedDeviceIndex < 0)
                     return;
 
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 string item = cboManualWakeup.SelectedItem.ToString();
 
                 currentCell = dataGridView1.CurrentCell;
@@ -923,12 +923,12 @@ namespace TalveVo
                     byte page_listen_output_type = GetLevelIndex(
                         Localization.GetEnUsStringFromLocalizedString(item));
 
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SelectMusicToPlay(page_listen_type);
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearVolumeMute();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StartMusicPlay();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicVolume(page_listen_output_type);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(page_listen_type);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(page_listen_output_type);
                     Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
                     int index = dataGridView1.CurrentRow.Index;
                     string selectDevice = 뻾뼾[index];
@@ -937,8 +937,8 @@ namespace TalveVo
                         dataGridView2.Rows[6].Cells[1].Value.ToString().Equals(
                             Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER)))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].StartMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                     }
                 }
                 else
@@ -953,33 +953,33 @@ namespace TalveVo
                         dataGridView2.Rows[6].Cells[1].Value = Localization.GetLocalizedString(Localization.aaaa.Local_SPEAKER_EARPIECE);
                     }
 
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                 }
 
                 if (currentCell.RowIndex == 0)
                 {
-                    headsetAttachedSettings[뻶뽈][5] = item;
-                    headsetAttachedSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
-                    headsetAttachedSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
+                    headsetAttachedSettings[selectedDeviceIndex][5] = item;
+                    headsetAttachedSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    headsetAttachedSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 1)
                 {
-                    incomingCallSettings[뻶뽈][5] = item;
-                    incomingCallSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
-                    incomingCallSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][5] = item;
+                    incomingCallSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 2)
                 {
-                    onCallSettings[뻶뽈][5] = item;
-                    onCallSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
-                    onCallSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][5] = item;
+                    onCallSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (currentCell.RowIndex == 3)
                 {
-                    headsetDetachedSettings[뻶뽈][5] = item;
-                    headsetDetachedSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
-                    headsetDetachedSettings[뻶뽈][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
+                    headsetDetachedSettings[selectedDeviceIndex][5] = item;
+                    headsetDetachedSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    headsetDetachedSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
 
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm == true)

@@ -10,7 +10,7 @@ namespace TalveVo
             try {
                 // A negative index means no device is chosen, so nothing is stored and nothing is
                 // sent to hardware.
-                if (뻶뽈 < 0) {
+                if (selectedDeviceIndex < 0) {
                     return;
                 }
                 string selected = cboUnusualRoom.SelectedItem.ToString();
@@ -29,40 +29,40 @@ namespace TalveVo
                 // Status rows 0 to 3 each map to their own table, indexed by device. Any other row
                 // index stores nothing.
                 if (currentCell.RowIndex == 0) {
-                    headsetAttachedSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
-                    headsetAttachedSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
-                    headsetAttachedSettings[뻶뽈][6] = selected;
+                    headsetAttachedSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    headsetAttachedSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    headsetAttachedSettings[selectedDeviceIndex][6] = selected;
                 } else if (currentCell.RowIndex == 1) {
-                    incomingCallSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
-                    incomingCallSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
-                    incomingCallSettings[뻶뽈][6] = selected;
+                    incomingCallSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][6] = selected;
                 } else if (currentCell.RowIndex == 2) {
-                    onCallSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
-                    onCallSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
-                    onCallSettings[뻶뽈][6] = selected;
+                    onCallSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][6] = selected;
                 } else if (currentCell.RowIndex == 3) {
-                    headsetDetachedSettings[뻶뽈][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
-                    headsetDetachedSettings[뻶뽈][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
-                    headsetDetachedSettings[뻶뽈][6] = selected;
+                    headsetDetachedSettings[selectedDeviceIndex][4] = dataGridView2.Rows[4].Cells[1].Value.ToString();
+                    headsetDetachedSettings[selectedDeviceIndex][5] = dataGridView2.Rows[5].Cells[1].Value.ToString();
+                    headsetDetachedSettings[selectedDeviceIndex][6] = selected;
                 }
                 int rowIndex = dataGridView1.CurrentRow.Index;
                 // Hardware is only driven when the edited status row is the status currently in
                 // effect. Edits to other statuses are only stored.
                 if (lightColor.Equals(뻾뼾[rowIndex])) {
                     if (selected.Equals(Localization.GetLocalizedString(eg.뻽뻳()))) {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
                     } else if (selected.Equals(Localization.GetLocalizedString(eg.뻽뽜()))) {
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                     } else if (selected.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(eg.뻽뻺())))) {
                         dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뽠());
                         dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻯());
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].ClearMusicRepeat();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].StopMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뻶뽈].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                     } 
                     // The current status is re-applied after any mode change, so the device
                     // reflects the new choice at once.
-                    mainConfigureForm.aoLorrenexDevices[뻶뽈].SetPhubStatus(lightColor);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetPhubStatus(lightColor);
                 } 
                 // Any exception in this handler is swallowed, so a failed store or device call
                 // leaves the grid showing the new value.
@@ -243,7 +243,7 @@ namespace TalveVo
         }
         public void EnableDeviceFunctionsForActivities()
         {
-            // This only changes devices whose 뼓뻡 contains the marker, and it sets column 0 of all
+            // This only changes devices whose activeClients contains the marker, and it sets column 0 of all
             // four status tables alike.
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
                 if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뼠())) {
@@ -362,7 +362,7 @@ namespace TalveVo
         private void ResetConnectedDevices()
         {
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++) {
-                // Only devices whose 뼓뻡 contains the marker are reset.
+                // Only devices whose activeClients contains the marker are reset.
                 if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(eg.뻽뼠())) {
                     mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
                 }

@@ -233,7 +233,7 @@ namespace TalveVo
         }
         private void ResetCurrentDevice()
         {
-            // Every device whose 뼓뻡 exactly equals Helper.뻽뼠() gets ResetCurrentDevice() called. If several match,
+            // Every device whose activeClients exactly equals Helper.뻽뼠() gets ResetCurrentDevice() called. If several match,
             // all of them are handled, not just the first.
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
@@ -271,14 +271,14 @@ namespace TalveVo
                 }
                 // A negative index means no device is selected. In that case the edit control
                 // keeps whatever state it had before this call.
-                if (뻶뽈 >= 0)
+                if (selectedDeviceIndex >= 0)
                 {
                     // Editing is allowed only when all three checks pass. The per-device flag must
-                    // be set, isEnabled must be true, and the selected device's 뼓뻡 must contain the value
+                    // be set, isEnabled must be true, and the selected device's activeClients must contain the value
                     // from Helper.뻽뼠(). This is a substring match, while ResetCurrentDevice uses
                     // Equals, so a device can pass here without being one that ResetCurrentDevice
                     // resets.
-                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isEnabled && mainConfigureForm.aoLorrenexDevices[뻶뽈].activeClients.Contains(Helper.뻽뼠()))
+                    if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && isEnabled && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(Helper.뻽뼠()))
                     {
                         dataGridView2.Enabled = true;
                     }

@@ -13,14 +13,14 @@ namespace TalveVo
             // already be valid for aoLorrenexDevices.
             if (idx < 0) return;
 
-            // The exact Equals test comes first on purpose. A light whose 뼓뻡 is exactly a.eg.뻽뼠()
+            // The exact Equals test comes first on purpose. A light whose activeClients is exactly a.eg.뻽뼠()
             // would also pass the Contains tests below, but it always gets the raw status and
             // never an app's state. If this check moved below them, that light would be handled by
             // the app chains instead. If isEnabled is false, none of the three outer branches match, so
-            // nothing is sent and 뼓뽘 keeps its old value.
+            // nothing is sent and StatusChanged keeps its old value.
             if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Equals(a.eg.뻽뼠()) && isEnabled)
             {
-                // Every path that sends something sets 뼓뽘 to true first, before the call on the
+                // Every path that sends something sets StatusChanged to true first, before the call on the
                 // light. A change to this method should keep that order on every path.
                 mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                 // The raw status lightColor is passed through unchanged.
@@ -32,7 +32,7 @@ namespace TalveVo
                 // the raw status is sent, the same as for an exact match.
                 if (hasPriority)
                 {
-                    // Here 뼓뻡 only contains a.eg.뻽뼠(), so it may also list app tokens. hasPriority still
+                    // Here activeClients only contains a.eg.뻽뼠(), so it may also list app tokens. hasPriority still
                     // takes precedence over all of them.
                     mainConfigureForm.aoLorrenexDevices[idx].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[idx].SetPhubStatus(lightColor);
@@ -156,7 +156,7 @@ namespace TalveVo
             else if (mainConfigureForm.aoLorrenexDevices[idx].activeClients.Contains(a.eg.뻽뼠()) && isEnabled && !isOnCall && !lightColor.Equals(a.eg.뼆뼆()))
             {
                 // This branch is the case where isOnCall is false. It is skipped entirely when lightColor equals
-                // a.eg.뼆뼆(). In that case no branch applies, nothing is sent and 뼓뽘 is not
+                // a.eg.뼆뼆(). In that case no branch applies, nothing is sent and StatusChanged is not
                 // changed.
                 if (hasPriority)
                 {

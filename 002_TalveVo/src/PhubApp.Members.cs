@@ -21,7 +21,7 @@ namespace TalveVo
         internal string[][] flashSpeedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         // The light chosen in the lights list while Phub runs (none: -1).
-        internal int 뻶뽈 = -1;
+        internal int selectedDeviceIndex = -1;
 
         // Phub runs (OnDeviceAttached sets it, OnDeviceDetached clears it); its status wins over the other apps'
         // (incoming call, on call: UpdateStatus); the chains' second flag, which nothing built sets.

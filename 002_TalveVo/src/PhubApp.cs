@@ -193,11 +193,11 @@ namespace TalveVo
             }
             try
             {
-                // The rows are addressed by fixed index 0 to 6 and 뻶뽈 indexes aoDevInfo, so
-                // nothing is touched until the detail grid has rows and 뻶뽈 is not negative.
-                if ((dataGridView2.Rows.Count > 0) && (뻶뽈 >= 0))
+                // The rows are addressed by fixed index 0 to 6 and selectedDeviceIndex indexes aoDevInfo, so
+                // nothing is touched until the detail grid has rows and selectedDeviceIndex is not negative.
+                if ((dataGridView2.Rows.Count > 0) && (selectedDeviceIndex >= 0))
                 {
-                    byte devType = mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType;
+                    byte devType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                     // Rows 0 to 2 are never hidden here. The device type only decides rows 3 to 6:
                     // the first group shows all four, the second shows only row 3, and any other
                     // type hides all four.
@@ -250,17 +250,17 @@ namespace TalveVo
                     }
 
                     ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.Clear();
-                    if ((mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 4) || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 16)
-                        || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 24) || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 21))
+                    if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4) || (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16)
+                        || (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24) || (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21))
                     {
                         ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(m_strSound);
                     }
-                    else if ((mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 7) || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 13)
-                        || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 22))
+                    else if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7) || (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13)
+                        || (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22))
                     {
                         ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(m_strSoundExtended);
                     }
-                    else if ((mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 6) || (mainConfigureForm.blynclightController.aoDevInfo[뻶뽈].byDeviceType == 14))
+                    else if ((mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6) || (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14))
                     {
                         ((DataGridViewComboBoxCell)dataGridView2.Rows[4].Cells[1]).Items.AddRange(m_strSoundAlternate);
                     }
@@ -270,19 +270,19 @@ namespace TalveVo
                     this.currentCell = dataGridView1.CurrentCell;
                     if (this.currentCell.RowIndex == 0)
                     {
-                        dataGridView2.Rows[0].Cells[1].Value = headsetAttachedSettings[뻶뽈][0];
+                        dataGridView2.Rows[0].Cells[1].Value = headsetAttachedSettings[selectedDeviceIndex][0];
                         // For types 1 and 2 the stored "use" text is rewritten as "used" in the
                         // array itself, so the change persists for later visits to this device.
                         if ((devType == 1) || (devType == 2))
                         {
-                            if (headsetAttachedSettings[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
+                            if (headsetAttachedSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
                             {
-                                headsetAttachedSettings[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
+                                headsetAttachedSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
                             }
                         }
-                        dataGridView2.Rows[1].Cells[1].Value = headsetAttachedSettings[뻶뽈][1];
-                        dataGridView2.Rows[2].Cells[1].Value = headsetAttachedSettings[뻶뽈][2];
-                        dataGridView2.Rows[3].Cells[1].Value = headsetAttachedSettings[뻶뽈][3];
+                        dataGridView2.Rows[1].Cells[1].Value = headsetAttachedSettings[selectedDeviceIndex][1];
+                        dataGridView2.Rows[2].Cells[1].Value = headsetAttachedSettings[selectedDeviceIndex][2];
+                        dataGridView2.Rows[3].Cells[1].Value = headsetAttachedSettings[selectedDeviceIndex][3];
 
                         // For types 6 and 14, unless ShowSecondGrid is set, row 4 always shows the
                         // system-setup text instead of the stored value.
@@ -294,19 +294,19 @@ namespace TalveVo
                             }
                             else
                             {
-                                dataGridView2.Rows[4].Cells[1].Value = headsetAttachedSettings[뻶뽈][4];
+                                dataGridView2.Rows[4].Cells[1].Value = headsetAttachedSettings[selectedDeviceIndex][4];
                             }
                         }
                         else
                         {
-                            dataGridView2.Rows[4].Cells[1].Value = headsetAttachedSettings[뻶뽈][4];
+                            dataGridView2.Rows[4].Cells[1].Value = headsetAttachedSettings[selectedDeviceIndex][4];
                         }
-                        dataGridView2.Rows[5].Cells[1].Value = headsetAttachedSettings[뻶뽈][5];
-                        dataGridView2.Rows[6].Cells[1].Value = headsetAttachedSettings[뻶뽈][6];
+                        dataGridView2.Rows[5].Cells[1].Value = headsetAttachedSettings[selectedDeviceIndex][5];
+                        dataGridView2.Rows[6].Cells[1].Value = headsetAttachedSettings[selectedDeviceIndex][6];
                         // Rows 1 to 6 can be edited only when row 0 holds the manual-input choice.
                         // Any other value locks them. The test compares localized strings, so the
                         // stored value must be in the current language.
-                        if ((headsetAttachedSettings[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
+                        if ((headsetAttachedSettings[selectedDeviceIndex][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
                         {
                             dataGridView2.Rows[1].Cells[1].ReadOnly = false;
                             dataGridView2.Rows[2].Cells[1].ReadOnly = false;
@@ -328,17 +328,17 @@ namespace TalveVo
                     else if (this.currentCell.RowIndex == 1)
                     {
                         // Same filling and locking as the category-0 branch, reading incomingCallSettings.
-                        dataGridView2.Rows[0].Cells[1].Value = incomingCallSettings[뻶뽈][0];
+                        dataGridView2.Rows[0].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][0];
                         if ((devType == 1) || (devType == 2))
                         {
-                            if (incomingCallSettings[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
+                            if (incomingCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
                             {
-                                incomingCallSettings[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
+                                incomingCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
                             }
                         }
-                        dataGridView2.Rows[1].Cells[1].Value = incomingCallSettings[뻶뽈][1];
-                        dataGridView2.Rows[2].Cells[1].Value = incomingCallSettings[뻶뽈][2];
-                        dataGridView2.Rows[3].Cells[1].Value = incomingCallSettings[뻶뽈][3];
+                        dataGridView2.Rows[1].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][1];
+                        dataGridView2.Rows[2].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][2];
+                        dataGridView2.Rows[3].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][3];
 
                         if ((devType == 6) || (devType == 14))
                         {
@@ -348,16 +348,16 @@ namespace TalveVo
                             }
                             else
                             {
-                                dataGridView2.Rows[4].Cells[1].Value = incomingCallSettings[뻶뽈][4];
+                                dataGridView2.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
                             }
                         }
                         else
                         {
-                            dataGridView2.Rows[4].Cells[1].Value = incomingCallSettings[뻶뽈][4];
+                            dataGridView2.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
                         }
-                        dataGridView2.Rows[5].Cells[1].Value = incomingCallSettings[뻶뽈][5];
-                        dataGridView2.Rows[6].Cells[1].Value = incomingCallSettings[뻶뽈][6];
-                        if ((incomingCallSettings[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
+                        dataGridView2.Rows[5].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][5];
+                        dataGridView2.Rows[6].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][6];
+                        if ((incomingCallSettings[selectedDeviceIndex][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
                         {
                             dataGridView2.Rows[1].Cells[1].ReadOnly = false;
                             dataGridView2.Rows[2].Cells[1].ReadOnly = false;
@@ -379,17 +379,17 @@ namespace TalveVo
                     else if (this.currentCell.RowIndex == 2)
                     {
                         // Same filling and locking as the category-0 branch, reading onCallSettings.
-                        dataGridView2.Rows[0].Cells[1].Value = onCallSettings[뻶뽈][0];
+                        dataGridView2.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][0];
                         if ((devType == 1) || (devType == 2))
                         {
-                            if (onCallSettings[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
+                            if (onCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
                             {
-                                onCallSettings[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
+                                onCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
                             }
                         }
-                        dataGridView2.Rows[1].Cells[1].Value = onCallSettings[뻶뽈][1];
-                        dataGridView2.Rows[2].Cells[1].Value = onCallSettings[뻶뽈][2];
-                        dataGridView2.Rows[3].Cells[1].Value = onCallSettings[뻶뽈][3];
+                        dataGridView2.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][1];
+                        dataGridView2.Rows[2].Cells[1].Value = onCallSettings[selectedDeviceIndex][2];
+                        dataGridView2.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
                         if ((devType == 6) || (devType == 14))
                         {
                             if (mainConfigureForm.ShowSecondGrid == false)
@@ -398,16 +398,16 @@ namespace TalveVo
                             }
                             else
                             {
-                                dataGridView2.Rows[4].Cells[1].Value = onCallSettings[뻶뽈][4];
+                                dataGridView2.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
                             }
                         }
                         else
                         {
-                            dataGridView2.Rows[4].Cells[1].Value = onCallSettings[뻶뽈][4];
+                            dataGridView2.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
                         }
-                        dataGridView2.Rows[5].Cells[1].Value = onCallSettings[뻶뽈][5];
-                        dataGridView2.Rows[6].Cells[1].Value = onCallSettings[뻶뽈][6];
-                        if ((onCallSettings[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
+                        dataGridView2.Rows[5].Cells[1].Value = onCallSettings[selectedDeviceIndex][5];
+                        dataGridView2.Rows[6].Cells[1].Value = onCallSettings[selectedDeviceIndex][6];
+                        if ((onCallSettings[selectedDeviceIndex][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
                         {
                             dataGridView2.Rows[1].Cells[1].ReadOnly = false;
                             dataGridView2.Rows[2].Cells[1].ReadOnly = false;
@@ -429,17 +429,17 @@ namespace TalveVo
                     else if (this.currentCell.RowIndex == 3)
                     {
                         // Same filling and locking as the category-0 branch, reading headsetDetachedSettings.
-                        dataGridView2.Rows[0].Cells[1].Value = headsetDetachedSettings[뻶뽈][0];
+                        dataGridView2.Rows[0].Cells[1].Value = headsetDetachedSettings[selectedDeviceIndex][0];
                         if ((devType == 1) || (devType == 2))
                         {
-                            if (headsetDetachedSettings[뻶뽈][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
+                            if (headsetDetachedSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(BitmaskCompression.STR_Use())))
                             {
-                                headsetDetachedSettings[뻶뽈][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
+                                headsetDetachedSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(BitmaskCompression.STR_Used());
                             }
                         }
-                        dataGridView2.Rows[1].Cells[1].Value = headsetDetachedSettings[뻶뽈][1];
-                        dataGridView2.Rows[2].Cells[1].Value = headsetDetachedSettings[뻶뽈][2];
-                        dataGridView2.Rows[3].Cells[1].Value = headsetDetachedSettings[뻶뽈][3];
+                        dataGridView2.Rows[1].Cells[1].Value = headsetDetachedSettings[selectedDeviceIndex][1];
+                        dataGridView2.Rows[2].Cells[1].Value = headsetDetachedSettings[selectedDeviceIndex][2];
+                        dataGridView2.Rows[3].Cells[1].Value = headsetDetachedSettings[selectedDeviceIndex][3];
                         if ((devType == 6) || (devType == 14))
                         {
                             if (mainConfigureForm.ShowSecondGrid == false)
@@ -448,16 +448,16 @@ namespace TalveVo
                             }
                             else
                             {
-                                dataGridView2.Rows[4].Cells[1].Value = headsetDetachedSettings[뻶뽈][4];
+                                dataGridView2.Rows[4].Cells[1].Value = headsetDetachedSettings[selectedDeviceIndex][4];
                             }
                         }
                         else
                         {
-                            dataGridView2.Rows[4].Cells[1].Value = headsetDetachedSettings[뻶뽈][4];
+                            dataGridView2.Rows[4].Cells[1].Value = headsetDetachedSettings[selectedDeviceIndex][4];
                         }
-                        dataGridView2.Rows[5].Cells[1].Value = headsetDetachedSettings[뻶뽈][5];
-                        dataGridView2.Rows[6].Cells[1].Value = headsetDetachedSettings[뻶뽈][6];
-                        if ((headsetDetachedSettings[뻶뽈][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
+                        dataGridView2.Rows[5].Cells[1].Value = headsetDetachedSettings[selectedDeviceIndex][5];
+                        dataGridView2.Rows[6].Cells[1].Value = headsetDetachedSettings[selectedDeviceIndex][6];
+                        if ((headsetDetachedSettings[selectedDeviceIndex][0]).Equals(Localization.GetLocalizedString(BitmaskCompression.STR_UseSetupInput())))
                         {
                             dataGridView2.Rows[1].Cells[1].ReadOnly = false;
                             dataGridView2.Rows[2].Cells[1].ReadOnly = false;

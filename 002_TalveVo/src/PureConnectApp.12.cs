@@ -249,12 +249,12 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// 뻡뼘 records that the grid is enabled. Device buttons and the state push run only when
+        /// bPureConnectConnected records that the grid is enabled. Device buttons and the state push run only when
         /// this part has at least one device.
         /// </summary>
         internal void EnableDataGridViewComplete()
         {
-            뻡뼘 = true;
+            bPureConnectConnected = true;
 
             if (!뻡뽃)
                 UnhideControls();
@@ -276,7 +276,7 @@ namespace TalveVo
 
         /// <summary>
         /// Lights are turned off first so the devices are dark before the controls go inactive; the
-        /// device refresh then runs with 뻡뼘 already false.
+        /// device refresh then runs with bPureConnectConnected already false.
         /// </summary>
         internal void DisableDataGridViewComplete()
         {
@@ -288,7 +288,7 @@ namespace TalveVo
             뻡뽐.Enabled = false;
             mainConfigureForm.buttonTestDevice.Enabled = false;
             mainConfigureForm.buttonResetDevice.Enabled = false;
-            뻡뼘 = false;
+            bPureConnectConnected = false;
             UpdateConnectedDevices();
             mainConfigureForm.RefreshDeviceControls();
         }

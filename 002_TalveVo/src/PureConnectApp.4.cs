@@ -23,44 +23,44 @@ namespace TalveVo
 			switch (rowIndex)
 			{
 			case 0:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뽌());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뼏());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽌());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뼏());
 				break;
 			case 1:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뼇());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뼱());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼇());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뼱());
 				break;
 			case 2:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뼙뽙());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뽍());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼙뽙());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뽍());
 				break;
 			case 3:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뻮());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뼶());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻮());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뼶());
 				break;
 			case 4:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뼅());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뻲());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼅());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뻲());
 				break;
 			case 5:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뼑());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뽠());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼑());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뽠());
 				break;
 			case 6:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뼙뻯());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뻺());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼙뻯());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뻺());
 				break;
 			case 7:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뼙뼫());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뻳());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼙뼫());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뻳());
 				break;
 			case 8:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뻧뽟());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뽜());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻧뽟());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뽜());
 				break;
 			case 9:
-				mainConfigureForm.뼞뽜.Text = Localization.GetLocalizedString(a.eg.뻧뻸());
-				mainConfigureForm.뼞뻳.Text = Localization.GetLocalizedString(a.eg.뼙뻩());
+				mainConfigureForm.pureConnectHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻧뻸());
+				mainConfigureForm.pureConnectHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼙뻩());
 				break;
 			}
 			// Any exception in the grid update is swallowed, so a failure partway through leaves
@@ -148,7 +148,7 @@ namespace TalveVo
 					// false. The stored field 4 is left unchanged in that case.
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -202,7 +202,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -252,7 +252,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = acdAgentNotAnsweringSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -302,7 +302,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = availableSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -352,7 +352,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = dndSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -402,7 +402,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = awaySettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -452,7 +452,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = followUpSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -502,7 +502,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = workingAtHomeSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -552,7 +552,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = meetingSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -602,7 +602,7 @@ namespace TalveVo
 					dataGridView2.Rows[3].Cells[1].Value = trainingSettings[selectedDeviceIndex][3];
 					if (byDeviceType == 6 || byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼧)
+						if (!mainConfigureForm.bPureConnectConfigurationEnabled)
 						{
 							dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}

@@ -147,9 +147,9 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
-                // ApplyStatusToDevice runs only while mainConfigureForm.뼓뼧 is set. It runs last, after the arrays
+                // ApplyStatusToDevice runs only while mainConfigureForm.bPureConnectConfigurationEnabled is set. It runs last, after the arrays
                 // are updated.
-                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
+                if (mainConfigureForm.bPureConnectConfigurationEnabled) ApplyStatusToDevice(selectedDeviceIndex);
             }
             catch (Exception) { }
         }
@@ -296,7 +296,7 @@ namespace TalveVo
                     trainingSettings[selectedDeviceIndex][3] = dataGridView2.Rows[3].Cells[1].Value.ToString();
                     trainingSettings[selectedDeviceIndex][2] = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 }
-                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
+                if (mainConfigureForm.bPureConnectConfigurationEnabled) ApplyStatusToDevice(selectedDeviceIndex);
             }
             catch (Exception ex) 
             {
@@ -332,7 +332,7 @@ namespace TalveVo
                 else if (dataGridViewCell.RowIndex == 9) { trainingSettings[selectedDeviceIndex][2] = asList; }
                 // Here ApplyStatusToDevice runs before the device calls, unlike the other handlers, which call it
                 // last.
-                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
+                if (mainConfigureForm.bPureConnectConfigurationEnabled) ApplyStatusToDevice(selectedDeviceIndex);
                 int selectedRowIndex = dataGridView1.CurrentRow.Index;
                 string temp = dataGridView2.Rows[2].Cells[1].Value.ToString();
                 // flashSetting on the device is set even when the row does not match PureConnectUserStatus.
@@ -442,7 +442,7 @@ namespace TalveVo
                 else if (dataGridViewCell.RowIndex == 8) { meetingSettings[selectedDeviceIndex][3] = timeList; }
                 else if (dataGridViewCell.RowIndex == 9) { trainingSettings[selectedDeviceIndex][3] = timeList; }
 
-                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
+                if (mainConfigureForm.bPureConnectConfigurationEnabled) ApplyStatusToDevice(selectedDeviceIndex);
                 int selectedRowIndex = dataGridView1.CurrentRow.Index;
                 if (PureConnectUserStatus.Equals(뻡뼈[selectedRowIndex])) {
                     string temp = dataGridView2.Rows[3].Cells[1].Value.ToString();
@@ -596,7 +596,7 @@ namespace TalveVo
                     trainingSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
+                if (mainConfigureForm.bPureConnectConfigurationEnabled) ApplyStatusToDevice(selectedDeviceIndex);
             }
             catch (Exception) { }
         }
@@ -709,7 +709,7 @@ namespace TalveVo
                     trainingSettings[selectedDeviceIndex][6] = dataGridView2.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뼧) ApplyStatusToDevice(selectedDeviceIndex);
+                if (mainConfigureForm.bPureConnectConfigurationEnabled) ApplyStatusToDevice(selectedDeviceIndex);
             }
             catch (Exception) { }
         }

@@ -123,7 +123,7 @@ namespace TalveVo
 					// This runs for every choice, after any of the branch calls above.
 					mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetPureConnectStatus(PureConnectUserStatus);
 				}
-				if (mainConfigureForm.뼓뼧)
+				if (mainConfigureForm.bPureConnectConfigurationEnabled)
 				{
 					ApplyStatusToDevice(selectedDeviceIndex);
 				}

@@ -159,7 +159,7 @@ namespace TalveVo {
                 // Otherwise the options grid is enabled only when all three checks pass.
                 if (selectedDeviceIndex >= 0)
                 {
-                    if (mainConfigureForm.뼓뼧)
+                    if (mainConfigureForm.bPureConnectConfigurationEnabled)
                     {
                         if (bPureConnectConnected)
                         {

@@ -16,302 +16,302 @@ namespace TalveVo
       // help labels unchanged, so they keep the text from the previous selection.
       switch (optionRow)
       {
-        // For option rows 0 to 7, 뼞뽜 always gets the section's Loc1 string. 뼞뻳 gets the detail
+        // For option rows 0 to 7, pureConnectHelpTitleLabel always gets the section's Loc1 string. pureConnectHelpDescriptionLabel gets the detail
         // string for that row. Row 0 maps to Loc2, row 1 to Loc0, and rows 2 to 7 to Loc3 to Loc8.
         case 0:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc2);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc2);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc2);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc2);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc2);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc2);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc2);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc2);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc2);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc2);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc2);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc2);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc2);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc2);
           }
           break;
         case 1:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc0);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text       = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text       = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text       = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text       = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc0);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text       = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text       = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text       = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text       = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc0);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc0);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc0);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc0);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc0);
           }
           break;
         case 2:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc3);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc3);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc3);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc3);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text    = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text    = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc3);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text    = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text    = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc3);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text    = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text    = Localization.GetLocalizedString(Localization.StandardizationProfileLoc3);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text    = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text    = Localization.GetLocalizedString(Localization.StandardizationProfileLoc3);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text    = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text    = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc3);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text    = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text    = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc3);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text    = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text    = Localization.GetLocalizedString(Localization.ExceptionListLoc3);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text    = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text    = Localization.GetLocalizedString(Localization.ExceptionListLoc3);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text    = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text    = Localization.GetLocalizedString(Localization.ServiceNumberListLoc3);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text    = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text    = Localization.GetLocalizedString(Localization.ServiceNumberListLoc3);
           }
           break;
         case 3:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc4);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc4);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc4);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc4);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc4);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc4);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc4);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc4);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc4);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc4);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc4);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc4);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc4);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc4);
           }
           break;
         case 4:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc5);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc5);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc5);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc5);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc5);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc5);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc5);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc5);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc5);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc5);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc5);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc5);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc5);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc5);
           }
           break;
         case 5:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc6);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc6);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc6);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc6);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc6);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc6);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc6);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc6);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc6);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc6);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc6);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc6);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc6);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc6);
           }
           break;
         case 6:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc7);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc7);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc7);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc7);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc7);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc7);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc7);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc7);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc7);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc7);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc7);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc7);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc7);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc7);
           }
           break;
         case 7:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc8);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc8);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc8);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc8);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc8);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc8);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc8);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc8);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc8);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc8);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc8);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc8);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc8);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc8);
           }
           break;
         // From row 8 the detail string no longer follows the section's own LocN sequence. Each
@@ -320,38 +320,38 @@ namespace TalveVo
         case 8:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc9);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc9);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc9);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc9);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc9);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc9);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.SpecialStatusLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.SpecialStatusLoc0);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.OverrideRulesLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.OverrideRulesLoc0);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.AutoDelLoc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.AutoDelLoc0);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.UserInfoOption4Loc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.UserInfoOption4Loc0);
           }
           break;
         // Row 9 pairs each section with a UserInfoOption string. The order of these strings does
@@ -359,38 +359,38 @@ namespace TalveVo
         case 9:
           if (sectionRow == 0)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.UserInfoOption6Loc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.IndividualDirectoryConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.UserInfoOption6Loc0);
           }
           else if (sectionRow == 1)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.UserInfoOption5Loc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.OfficeLocationConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.UserInfoOption5Loc0);
           }
           else if (sectionRow == 2)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.UserInfoOption3Loc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.PopDialMappingConfigLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.UserInfoOption3Loc0);
           }
           else if (sectionRow == 3)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.UserInfoOption1Loc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.StandardizationProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.UserInfoOption1Loc0);
           }
           else if (sectionRow == 4)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.UserInfoOption0Loc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.NumberFormatProfileLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.UserInfoOption0Loc0);
           }
           else if (sectionRow == 5)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.UserInfoOption2Loc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ExceptionListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.UserInfoOption2Loc0);
           }
           else if (sectionRow == 6)
           {
-            mainConfigureForm. 뼞뽜.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
-            mainConfigureForm. 뼞뻳.Text     = Localization.GetLocalizedString(Localization.UserInfoOption7Loc0);
+            mainConfigureForm. pureConnectHelpTitleLabel.Text     = Localization.GetLocalizedString(Localization.ServiceNumberListLoc1);
+            mainConfigureForm. pureConnectHelpDescriptionLabel.Text     = Localization.GetLocalizedString(Localization.UserInfoOption7Loc0);
           }
           break;
       }

@@ -16,44 +16,44 @@ namespace TalveVo
         {
             try
             {
-                // A negative 뼞뽝 means no device is chosen; every per-device array is indexed by
+                // A negative selectedDeviceIndex means no device is chosen; every per-device array is indexed by
                 // it, so the handler stops here.
-                if (뼞뽝 < 0)
+                if (selectedDeviceIndex < 0)
                     return;
                 var selected = 뼬뼾.SelectedItem.ToString();
-                뼬뻾 = 뼬뼬.CurrentCell;
-                뼬뽒[1, 3].Value = selected;
+                뼬뻾 = RingCentralStatusGrid.CurrentCell;
+                RingCentralSettingsGrid[1, 3].Value = selected;
                 // brightnessSettings is keyed by device and row, and is updated alongside the per-row store below.
-                brightnessSettings[뼞뽝][뼬뼬.CurrentRow.Index] = selected;
+                brightnessSettings[selectedDeviceIndex][RingCentralStatusGrid.CurrentRow.Index] = selected;
                  if (뼬뻾.RowIndex == 0)
-                    Device_ComboBoxString[뼞뽝][3] = selected;
+                    Device_ComboBoxString[selectedDeviceIndex][3] = selected;
                 else if (뼬뻾.RowIndex == 1)
-                    OnCallComboBox[뼞뽝][3] = selected;
+                    OnCallComboBox[selectedDeviceIndex][3] = selected;
                 else if (뼬뻾.RowIndex == 2)
-                    AvailableComboBox[뼞뽝][3] = selected;
+                    AvailableComboBox[selectedDeviceIndex][3] = selected;
                 else if (뼬뻾.RowIndex == 3)
-                    BusyComboBox[뼞뽝][3] = selected;
+                    BusyComboBox[selectedDeviceIndex][3] = selected;
                 else if (뼬뻾.RowIndex == 4)
-                    DNDComboBox[뼞뽝][3] = selected;
-                // When 뼓뽋 is set, 뻿 runs after each change; every selection handler keeps this
+                    DNDComboBox[selectedDeviceIndex][3] = selected;
+                // When bRingCentralConfigurationEnabled is set, 뻿 runs after each change; every selection handler keeps this
                 // same order: update grid, update store, then call 뻿.
-                if (mainConfigureForm.뼓뽋)
+                if (mainConfigureForm.bRingCentralConfigurationEnabled)
                 {
                     SaveAllSettingsNow();
                 }
-                var rowIndex = 뼬뼬.CurrentRow.Index;
+                var rowIndex = RingCentralStatusGrid.CurrentRow.Index;
                 // The light mode is pushed to the device only when 뼬뼭 matches the current row's
                 // entry.
                 if (뼬뼭.Equals(뼬뼞[rowIndex]))
                 {
-                    var lightMode = 뼬뽒[1, 3].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].soundSetting = lightMode;
+                    var lightMode = RingCentralSettingsGrid[1, 3].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].soundSetting = lightMode;
                     // Only two light modes trigger an immediate device call; any other value is
                     // just stored in soundSetting.
                     if (lightMode.Equals(Localization.GetLocalizedString(a.eg.뻽뼡())))
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetLightDim();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetLightDim();
                     else if (lightMode.Equals(Localization.GetLocalizedString(a.eg.뻽뽞())))
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearLightDim();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearLightDim();
                 }
             }
             catch (Exception) { }
@@ -62,95 +62,95 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뽝 < 0)
+                if (selectedDeviceIndex < 0)
                     return;
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 var selected = 뼬뼆.SelectedItem.ToString();
-                뼬뻾 = 뼬뼬.CurrentCell;
-                뼬뽒[1, 4].Value = selected;
+                뼬뻾 = RingCentralStatusGrid.CurrentCell;
+                RingCentralSettingsGrid[1, 4].Value = selected;
                 // Picking the 뻽뽠 tune forces volume and play mode to their paired 뻽뻯 and 뻽뻺
                 // entries, so the three cells stay consistent with each other.
                 if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())))
                 {
-                    뼬뽒[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                    뼬뽒[1, 6].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                    RingCentralSettingsGrid[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                    RingCentralSettingsGrid[1, 6].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                 }
                 else
                 {
                     // Leaving the 뻽뽠 tune: a volume or play mode still at its paired entry is
                     // lifted to a default (뻽뼫, 뻽뻳) so the new tune can actually be previewed.
-                    if (뼬뽒[1, 5].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
-                        뼬뽒[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
-                    if (뼬뽒[1, 6].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
-                        뼬뽒[1, 6].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
+                    if (RingCentralSettingsGrid[1, 5].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                        RingCentralSettingsGrid[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
+                    if (RingCentralSettingsGrid[1, 6].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
+                        RingCentralSettingsGrid[1, 6].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
                 }
                 // A preview only plays when the tune is not the 뻽뽠 entry and the volume is not the
                 // 뻽뻯 entry; either one sends the device to the else branch instead.
-                if (!selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !뼬뽒[1, 5].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                if (!selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !RingCentralSettingsGrid[1, 5].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                 {
                     // The selected tune is turned back into its en-US form before lookup, because
                     // GetTuneNumber compares against fixed names, not localized ones.
                     byte tuneNumber = GetTuneNumber(deviceType, Localization.GetEnUsStringFromLocalizedString(selected));
                     // Volume name goes through the en-US form so GetVolumeLevel can compare it
                     // with the fixed names it checks, whatever the display language is.
-                    byte volumeLevel = GetVolumeLevel(Localization.GetEnUsStringFromLocalizedString(뼬뽒[1, 5].Value.ToString()));
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectMusicToPlay(tuneNumber);
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearVolumeMute();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StartMusicPlay();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicVolume(volumeLevel);
+                    byte volumeLevel = GetVolumeLevel(Localization.GetEnUsStringFromLocalizedString(RingCentralSettingsGrid[1, 5].Value.ToString()));
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(tuneNumber);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(volumeLevel);
                     // The 300 ms pause sits between setting the volume and the following device
                     // call; removing it changes the timing the device sees between these commands.
                     System.Threading.Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
-                    var rowIndex = 뼬뼬.CurrentRow.Index;
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    var rowIndex = RingCentralStatusGrid.CurrentRow.Index;
                     // The repeat step only runs when 뼬뼭 equals the entry for the current row in
                     // 뼬뼞, so a preview on other rows plays once.
                     if (뼬뼭.Equals(뼬뼞[rowIndex]))
-                        if (뼬뽒[1, 6].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+                        if (RingCentralSettingsGrid[1, 6].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].StartMusicPlay();
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicRepeat();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                         }
                 }
                 else
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                 }
                 // Grid rows 0 to 4 each map to their own per-device store; column 4 is tune, 5
                 // volume and 6 play mode, all taken from the settings grid so the store mirrors it
                 // after any forced changes above.
                 if (뼬뻾.RowIndex == 0)
                 {
-                    Device_ComboBoxString[뼞뽝][4] = selected;
-                    Device_ComboBoxString[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    Device_ComboBoxString[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    Device_ComboBoxString[selectedDeviceIndex][4] = selected;
+                    Device_ComboBoxString[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    Device_ComboBoxString[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 1)
                 {
-                    OnCallComboBox[뼞뽝][4] = selected;
-                    OnCallComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    OnCallComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    OnCallComboBox[selectedDeviceIndex][4] = selected;
+                    OnCallComboBox[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    OnCallComboBox[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 2)
                 {
-                    AvailableComboBox[뼞뽝][4] = selected;
-                    AvailableComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    AvailableComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    AvailableComboBox[selectedDeviceIndex][4] = selected;
+                    AvailableComboBox[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    AvailableComboBox[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 3)
                 {
-                    BusyComboBox[뼞뽝][4] = selected;
-                    BusyComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    BusyComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    BusyComboBox[selectedDeviceIndex][4] = selected;
+                    BusyComboBox[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    BusyComboBox[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 4)
                 {
-                    DNDComboBox[뼞뽝][4] = selected;
-                    DNDComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    DNDComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    DNDComboBox[selectedDeviceIndex][4] = selected;
+                    DNDComboBox[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    DNDComboBox[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
-                if (mainConfigureForm.뼓뽋)
+                if (mainConfigureForm.bRingCentralConfigurationEnabled)
                 {
                     SaveAllSettingsNow();
                 }
@@ -161,30 +161,30 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뽝 < 0)
+                if (selectedDeviceIndex < 0)
                     return;
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 var selected = 뼬뽓.SelectedItem.ToString();
-                뼬뻾 = 뼬뼬.CurrentCell;
-                뼬뽒[1, 5].Value = selected;
+                뼬뻾 = RingCentralStatusGrid.CurrentCell;
+                RingCentralSettingsGrid[1, 5].Value = selected;
                 // Same preview rule as in OnTuneSelected, with the tune read from the grid and the
                 // volume from the new choice.
-                if (!뼬뽒[1, 4].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
+                if (!RingCentralSettingsGrid[1, 4].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                 {
-                    byte tuneNumber = GetTuneNumber(deviceType, Localization.GetEnUsStringFromLocalizedString(뼬뽒[1, 4].Value.ToString()));
+                    byte tuneNumber = GetTuneNumber(deviceType, Localization.GetEnUsStringFromLocalizedString(RingCentralSettingsGrid[1, 4].Value.ToString()));
                     byte volumeLevel = GetVolumeLevel(Localization.GetEnUsStringFromLocalizedString(selected));
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectMusicToPlay(tuneNumber);
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearVolumeMute();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StartMusicPlay();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicVolume(volumeLevel);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(tuneNumber);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(volumeLevel);
                     System.Threading.Thread.Sleep(300);
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
-                    var rowIndex = 뼬뼬.CurrentRow.Index;
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    var rowIndex = RingCentralStatusGrid.CurrentRow.Index;
                     if (뼬뼭.Equals(뼬뼞[rowIndex]))
-                        if (뼬뽒[1, 6].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
+                        if (RingCentralSettingsGrid[1, 6].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].StartMusicPlay();
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicRepeat();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                         }
                 }
                 else
@@ -193,43 +193,43 @@ namespace TalveVo
                     // the reverse of the rule in OnTuneSelected.
                     if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
-                        뼬뽒[1, 4].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                        뼬뽒[1, 6].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
+                        RingCentralSettingsGrid[1, 4].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                        RingCentralSettingsGrid[1, 6].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetVolumeMute();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                 }
                 if (뼬뻾.RowIndex == 0)
                 {
-                    Device_ComboBoxString[뼞뽝][5] = selected;
-                    Device_ComboBoxString[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    Device_ComboBoxString[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    Device_ComboBoxString[selectedDeviceIndex][5] = selected;
+                    Device_ComboBoxString[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    Device_ComboBoxString[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 1)
                 {
-                    OnCallComboBox[뼞뽝][5] = selected;
-                    OnCallComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    OnCallComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    OnCallComboBox[selectedDeviceIndex][5] = selected;
+                    OnCallComboBox[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    OnCallComboBox[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 2)
                 {
-                    AvailableComboBox[뼞뽝][5] = selected;
-                    AvailableComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    AvailableComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    AvailableComboBox[selectedDeviceIndex][5] = selected;
+                    AvailableComboBox[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    AvailableComboBox[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 3)
                 {
-                    BusyComboBox[뼞뽝][5] = selected;
-                    BusyComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    BusyComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    BusyComboBox[selectedDeviceIndex][5] = selected;
+                    BusyComboBox[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    BusyComboBox[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
                 else if (뼬뻾.RowIndex == 4)
                 {
-                    DNDComboBox[뼞뽝][5] = selected;
-                    DNDComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    DNDComboBox[뼞뽝][6] = 뼬뽒[1, 6].Value.ToString();
+                    DNDComboBox[selectedDeviceIndex][5] = selected;
+                    DNDComboBox[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    DNDComboBox[selectedDeviceIndex][6] = RingCentralSettingsGrid[1, 6].Value.ToString();
                 }
-                if (mainConfigureForm.뼓뽋)
+                if (mainConfigureForm.bRingCentralConfigurationEnabled)
                 {
                     SaveAllSettingsNow();
                 }
@@ -240,72 +240,72 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뽝 < 0)
+                if (selectedDeviceIndex < 0)
                     return;
                 var selected = 뼬뻶.SelectedItem.ToString();
-                뼬뻾 = 뼬뼬.CurrentCell;
-                뼬뽒[1, 6].Value = selected;
+                뼬뻾 = RingCentralStatusGrid.CurrentCell;
+                RingCentralSettingsGrid[1, 6].Value = selected;
                 // The 뻽뻺 play mode forces the tune and volume cells to their paired entries before
                 // they are copied into the store below.
                 if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                 {
-                    뼬뽒[1, 4].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                    뼬뽒[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                    RingCentralSettingsGrid[1, 4].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                    RingCentralSettingsGrid[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
                 }
                 // Tune and volume are read from the grid here, after the forced reset above, so
                 // the store gets the final values.
                 if (뼬뻾.RowIndex == 0)
                 {
-                    Device_ComboBoxString[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    Device_ComboBoxString[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    Device_ComboBoxString[뼞뽝][6] = selected;
+                    Device_ComboBoxString[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    Device_ComboBoxString[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    Device_ComboBoxString[selectedDeviceIndex][6] = selected;
                 }
                 else if (뼬뻾.RowIndex == 1)
                 {
-                    OnCallComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    OnCallComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    OnCallComboBox[뼞뽝][6] = selected;
+                    OnCallComboBox[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    OnCallComboBox[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    OnCallComboBox[selectedDeviceIndex][6] = selected;
                 }
                 else if (뼬뻾.RowIndex == 2)
                 {
-                    AvailableComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    AvailableComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    AvailableComboBox[뼞뽝][6] = selected;
+                    AvailableComboBox[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    AvailableComboBox[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    AvailableComboBox[selectedDeviceIndex][6] = selected;
                 }
                 else if (뼬뻾.RowIndex == 3)
                 {
-                    BusyComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    BusyComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    BusyComboBox[뼞뽝][6] = selected;
+                    BusyComboBox[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    BusyComboBox[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    BusyComboBox[selectedDeviceIndex][6] = selected;
                 }
                 else if (뼬뻾.RowIndex == 4)
                 {
-                    DNDComboBox[뼞뽝][4] = 뼬뽒[1, 4].Value.ToString();
-                    DNDComboBox[뼞뽝][5] = 뼬뽒[1, 5].Value.ToString();
-                    DNDComboBox[뼞뽝][6] = selected;
+                    DNDComboBox[selectedDeviceIndex][4] = RingCentralSettingsGrid[1, 4].Value.ToString();
+                    DNDComboBox[selectedDeviceIndex][5] = RingCentralSettingsGrid[1, 5].Value.ToString();
+                    DNDComboBox[selectedDeviceIndex][6] = selected;
                 }
-                var rowIndex = 뼬뼬.CurrentRow.Index;
+                var rowIndex = RingCentralStatusGrid.CurrentRow.Index;
                 // The device is only driven when 뼬뼭 matches the current row's entry; otherwise the
                 // choice is just stored.
                 if (뼬뼭.Equals(뼬뼞[rowIndex]))
                 {
                     if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
                     else if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                     else if (selected.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
-                        뼬뽒[1, 4].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
-                        뼬뽒[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].ClearMusicRepeat();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetVolumeMute();
+                        RingCentralSettingsGrid[1, 4].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+                        RingCentralSettingsGrid[1, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                     }
                     // Called for every play mode while the row matches, after the mode-specific
                     // calls above.
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].SetRingCentralStatus(뼬뼭);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetRingCentralStatus(뼬뼭);
                 }
-                if (mainConfigureForm.뼓뽋)
+                if (mainConfigureForm.bRingCentralConfigurationEnabled)
                 {
                     SaveAllSettingsNow();
                 }
@@ -413,55 +413,55 @@ namespace TalveVo
                 뼬뼘 = true;
                 // Row order matters: the handlers treat row 0 to 4 as incoming, on call,
                 // available, busy and do not disturb.
-                뼬뼬.RowCount = 5;
-                뼬뼬.Rows[0].Height = 70;
-                ((TextAndImageCell)뼬뼬.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
-                ((TextAndImageCell)뼬뼬.Rows[0].Cells[0]).Image = global::TalveVo.Properties.Resources.IncomingCall;
-                뼬뼬.Rows[1].Height = 70;
-                ((TextAndImageCell)뼬뼬.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽊());
-                ((TextAndImageCell)뼬뼬.Rows[1].Cells[0]).Image = global::TalveVo.Properties.Resources.OnCall;
-                뼬뼬.Rows[2].Height = 70;
-                ((TextAndImageCell)뼬뼬.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
-                ((TextAndImageCell)뼬뼬.Rows[2].Cells[0]).Image = global::TalveVo.Properties.Resources.Available;
-                뼬뼬.Rows[3].Height = 70;
-                ((TextAndImageCell)뼬뼬.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
-                ((TextAndImageCell)뼬뼬.Rows[3].Cells[0]).Image = global::TalveVo.Properties.Resources.Busy;
-                뼬뼬.Rows[4].Height = 69;
-                ((TextAndImageCell)뼬뼬.Rows[4].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
-                ((TextAndImageCell)뼬뼬.Rows[4].Cells[0]).Image = global::TalveVo.Properties.Resources.DoNoDisturb;
-                뼬뽒.RowCount = 7;
-                뼬뽒.Rows[0].Height = 29;
-                뼬뽒[0, 0].Value = Localization.GetLocalizedString(a.eg.뽉());
-                ((DataGridViewComboBoxCell)뼬뽒[1, 0]).Items.Clear();
-                DataGridViewComboBoxCell.ObjectCollection deviceItems = ((DataGridViewComboBoxCell)뼬뽒[1, 0]).Items;
+                RingCentralStatusGrid.RowCount = 5;
+                RingCentralStatusGrid.Rows[0].Height = 70;
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[0].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽟());
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[0].Cells[0]).Image = global::TalveVo.Properties.Resources.IncomingCall;
+                RingCentralStatusGrid.Rows[1].Height = 70;
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[1].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽊());
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[1].Cells[0]).Image = global::TalveVo.Properties.Resources.OnCall;
+                RingCentralStatusGrid.Rows[2].Height = 70;
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[2].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뻸());
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[2].Cells[0]).Image = global::TalveVo.Properties.Resources.Available;
+                RingCentralStatusGrid.Rows[3].Height = 70;
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[3].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뽈());
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[3].Cells[0]).Image = global::TalveVo.Properties.Resources.Busy;
+                RingCentralStatusGrid.Rows[4].Height = 69;
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[4].Cells[0]).Value = a.eg.뻽뻭() + Localization.GetLocalizedString(a.eg.뻽뼁());
+                ((TextAndImageCell)RingCentralStatusGrid.Rows[4].Cells[0]).Image = global::TalveVo.Properties.Resources.DoNoDisturb;
+                RingCentralSettingsGrid.RowCount = 7;
+                RingCentralSettingsGrid.Rows[0].Height = 29;
+                RingCentralSettingsGrid[0, 0].Value = Localization.GetLocalizedString(a.eg.뽉());
+                ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 0]).Items.Clear();
+                DataGridViewComboBoxCell.ObjectCollection deviceItems = ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 0]).Items;
                 Object[] values = 뼬뽄;
                 deviceItems.AddRange(values);
-                뼬뽒.Rows[1].Height = 29;
-                뼬뽒[0, 1].Value = Localization.GetLocalizedString(a.eg.뼄());
-                뼬뽒.Rows[2].Height = 29;
-                뼬뽒[0, 2].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
-                ((DataGridViewComboBoxCell)뼬뽒[1, 2]).Items.Clear();
-                DataGridViewComboBoxCell.ObjectCollection row2Items = ((DataGridViewComboBoxCell)뼬뽒[1, 2]).Items;
+                RingCentralSettingsGrid.Rows[1].Height = 29;
+                RingCentralSettingsGrid[0, 1].Value = Localization.GetLocalizedString(a.eg.뼄());
+                RingCentralSettingsGrid.Rows[2].Height = 29;
+                RingCentralSettingsGrid[0, 2].Value = Localization.GetLocalizedString(a.eg.뻽뼾());
+                ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 2]).Items.Clear();
+                DataGridViewComboBoxCell.ObjectCollection row2Items = ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 2]).Items;
                 values = 뼬뼳;
                 row2Items.AddRange(values);
-                뼬뽒.Rows[3].Height = 29;
-                뼬뽒[0, 3].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
-                ((DataGridViewComboBoxCell)뼬뽒[1, 3]).Items.Clear();
-                DataGridViewComboBoxCell.ObjectCollection lightModeItems = ((DataGridViewComboBoxCell)뼬뽒[1, 3]).Items;
+                RingCentralSettingsGrid.Rows[3].Height = 29;
+                RingCentralSettingsGrid[0, 3].Value = Localization.GetLocalizedString(a.eg.뻽뼆());
+                ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 3]).Items.Clear();
+                DataGridViewComboBoxCell.ObjectCollection lightModeItems = ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 3]).Items;
                 values = 뼬뼓;
                 lightModeItems.AddRange(values);
-                뼬뽒.Rows[4].Height = 29;
-                뼬뽒[0, 4].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
-                뼬뽒.Rows[5].Height = 29;
-                뼬뽒[0, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
-                ((DataGridViewComboBoxCell)뼬뽒[1, 5]).Items.Clear();
-                DataGridViewComboBoxCell.ObjectCollection volumeItems = ((DataGridViewComboBoxCell)뼬뽒[1, 5]).Items;
+                RingCentralSettingsGrid.Rows[4].Height = 29;
+                RingCentralSettingsGrid[0, 4].Value = Localization.GetLocalizedString(a.eg.뻽뻶());
+                RingCentralSettingsGrid.Rows[5].Height = 29;
+                RingCentralSettingsGrid[0, 5].Value = Localization.GetLocalizedString(a.eg.뻽뻧());
+                ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 5]).Items.Clear();
+                DataGridViewComboBoxCell.ObjectCollection volumeItems = ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 5]).Items;
                 values = 뼬뼜;
                 volumeItems.AddRange(values);
-                뼬뽒.Rows[6].Height = 29;
-                뼬뽒[0, 6].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
-                ((DataGridViewComboBoxCell)뼬뽒[1, 6]).Items.Clear();
-                DataGridViewComboBoxCell.ObjectCollection playModeItems = ((DataGridViewComboBoxCell)뼬뽒[1, 6]).Items;
+                RingCentralSettingsGrid.Rows[6].Height = 29;
+                RingCentralSettingsGrid[0, 6].Value = Localization.GetLocalizedString(a.eg.뻽뽌());
+                ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 6]).Items.Clear();
+                DataGridViewComboBoxCell.ObjectCollection playModeItems = ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, 6]).Items;
                 values = 뼬뼋;
                 playModeItems.AddRange(values);
                 if (mainConfigureForm.cbxLorrenexDevicesList.Items.Count > 0)
@@ -474,27 +474,27 @@ namespace TalveVo
                 RefreshGridSelection();
                 // Column width is set while the mode is AllCells and then fixed with None, so
                 // later content does not resize it.
-                뼬뼬.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뼬뼬.Columns[0].Width = 뼬뼬.Width - 1;
-                뼬뼬.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                RingCentralStatusGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                RingCentralStatusGrid.Columns[0].Width = RingCentralStatusGrid.Width - 1;
+                RingCentralStatusGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 int rowHeight;
                 // The rows share the grid height evenly, and the grid is then trimmed to fit them.
                 // Example: a height of 352 gives rows of 70 and a grid of 351.
-                rowHeight = 뼬뼬.Height / 5;
+                rowHeight = RingCentralStatusGrid.Height / 5;
                 for (int i = 0; i < 5; i++)
-                    뼬뼬.Rows[i].Height = rowHeight;
+                    RingCentralStatusGrid.Rows[i].Height = rowHeight;
                 int gridHeight;
                 gridHeight = rowHeight * 5 + 1;
-                뼬뼬.Height = gridHeight;
-                뼬뽒.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-                뼬뽒.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                RingCentralStatusGrid.Height = gridHeight;
+                RingCentralSettingsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                RingCentralSettingsGrid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                 // The settings grid is split two fifths to three fifths. Example: a width of 300
                 // gives columns of 120 and 181, so the grid becomes 302.
-                뼬뽒.Columns[0].Width = 뼬뽒.Width / 5 * 2;
-                뼬뽒.Columns[1].Width = 뼬뽒.Width / 5 * 3 + 1;
-                뼬뽒.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                뼬뽒.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                뼬뽒.Width = 뼬뽒.Columns[0].Width + 뼬뽒.Columns[1].Width + 1;
+                RingCentralSettingsGrid.Columns[0].Width = RingCentralSettingsGrid.Width / 5 * 2;
+                RingCentralSettingsGrid.Columns[1].Width = RingCentralSettingsGrid.Width / 5 * 3 + 1;
+                RingCentralSettingsGrid.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                RingCentralSettingsGrid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                RingCentralSettingsGrid.Width = RingCentralSettingsGrid.Columns[0].Width + RingCentralSettingsGrid.Columns[1].Width + 1;
             }
             catch (Exception) { }
         }
@@ -506,26 +506,26 @@ namespace TalveVo
         {
             try
             {
-                var currentCell = 뼬뼬.CurrentCell;
+                var currentCell = RingCentralStatusGrid.CurrentCell;
                 if (currentCell == null)
                 {
-                    뼬뼬.CurrentCell = 뼬뼬.Rows[1].Cells[0];
-                    뼬뼬.CurrentCell = 뼬뼬.Rows[0].Cells[0];
+                    RingCentralStatusGrid.CurrentCell = RingCentralStatusGrid.Rows[1].Cells[0];
+                    RingCentralStatusGrid.CurrentCell = RingCentralStatusGrid.Rows[0].Cells[0];
                 }
                 else
                 {
-                    뼬뼬.CurrentCell = 뼬뼬.Rows[1].Cells[0];
-                    뼬뼬.CurrentCell = 뼬뼬.Rows[0].Cells[0];
-                    뼬뼬.CurrentCell = currentCell;
+                    RingCentralStatusGrid.CurrentCell = RingCentralStatusGrid.Rows[1].Cells[0];
+                    RingCentralStatusGrid.CurrentCell = RingCentralStatusGrid.Rows[0].Cells[0];
+                    RingCentralStatusGrid.CurrentCell = currentCell;
                 }
-                if (뼞뽝 >= 0)
+                if (selectedDeviceIndex >= 0)
                 {
-                    // The settings grid is editable only while 뼓뽋 and 뼞뼔 are set and the chosen
+                    // The settings grid is editable only while bRingCentralConfigurationEnabled and 뼞뼔 are set and the chosen
                     // device's activeClients lists the 뻽뼑 feature.
-                    if (mainConfigureForm.뼓뽋 && 뼞뼔 && mainConfigureForm.aoLorrenexDevices[뼞뽝].activeClients.Contains(a.eg.뻽뼑()))
-                        뼬뽒.Enabled = true;
+                    if (mainConfigureForm.bRingCentralConfigurationEnabled && 뼞뼔 && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뼑()))
+                        RingCentralSettingsGrid.Enabled = true;
                     else
-                        뼬뽒.Enabled = false;
+                        RingCentralSettingsGrid.Enabled = false;
                 }
             }
             catch (Exception) { }
@@ -549,15 +549,15 @@ namespace TalveVo
             }
             // The settings grid is only touched once it has rows, that is after InitializeGrids
             // has run.
-            if (뼬뽒.RowCount != 0)
+            if (RingCentralSettingsGrid.RowCount != 0)
             {
-                뼬뽒[1, 0].Value = Localization.GetLocalizedString(a.eg.뼯());
+                RingCentralSettingsGrid[1, 0].Value = Localization.GetLocalizedString(a.eg.뼯());
                 EnableActivityGrid();
             }
         }
         /// <summary>
         /// Same as EnableDeviceFunctionsForActivities, but the loop runs to the static MAX_NUM_RADIO_BUTTONS instead
-        /// of iNumberOfLorrenexDevices, and 뻿 is called when 뼓뽋 is set.
+        /// of iNumberOfLorrenexDevices, and 뻿 is called when bRingCentralConfigurationEnabled is set.
         /// </summary>
         public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
         {
@@ -572,11 +572,11 @@ namespace TalveVo
                     DNDComboBox[i][0] = Localization.GetLocalizedString(a.eg.뼯());
                 }
             }
-            if (뼬뽒.RowCount != 0)
+            if (RingCentralSettingsGrid.RowCount != 0)
             {
-                뼬뽒[1, 0].Value = Localization.GetLocalizedString(a.eg.뼯());
+                RingCentralSettingsGrid[1, 0].Value = Localization.GetLocalizedString(a.eg.뼯());
                 EnableActivityGrid();
-                if (mainConfigureForm.뼓뽋)
+                if (mainConfigureForm.bRingCentralConfigurationEnabled)
                 {
                     SaveAllSettingsNow();
                 }
@@ -584,7 +584,7 @@ namespace TalveVo
         }
         public void EnableDeviceFunctionsForActivitiesForAppliedDevice()
         {
-            if (뼬뽒.RowCount != 0)
+            if (RingCentralSettingsGrid.RowCount != 0)
             {
                 EnableActivityGrid();
             }

@@ -26,33 +26,33 @@ namespace TalveVo
             }
             // The grid can be empty, and Rows[0] would throw then, so the first cell is written
             // only when at least one row exists.
-            if (this.뼬뽒.RowCount != 0)
+            if (this.RingCentralSettingsGrid.RowCount != 0)
             {
-                this.뼬뽒.Rows[0].Cells[1].Value = Localization.GetLocalizedString(m.xxxz[123]);
+                this.RingCentralSettingsGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(m.xxxz[123]);
                 this.DisableActivityGrid();
             }
         }
         internal void EnableActivityGrid()
         {
-            // The grid is enabled only while mainConfigureForm.뼓뽋 is set; otherwise it keeps its
+            // The grid is enabled only while mainConfigureForm.bRingCentralConfigurationEnabled is set; otherwise it keeps its
             // current state.
-            if (mainConfigureForm.뼓뽋)
+            if (mainConfigureForm.bRingCentralConfigurationEnabled)
             {
-                this.뼬뽒.Enabled = true;
+                this.RingCentralSettingsGrid.Enabled = true;
             }
         }
         internal void DisableActivityGrid()
         {
-            this.뼬뽒.Enabled = false;
+            this.RingCentralSettingsGrid.Enabled = false;
         }
         internal void DisableIntegration()
         {
             mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
-            mainConfigureForm.뻵뼯.Enabled = false;
-            this.뼬뼬.Enabled = false;
-            this.뼬뽒.Enabled = false;
-            mainConfigureForm.뻿뼾.Enabled = false;
-            mainConfigureForm.뻵뽅.Enabled = false;
+            mainConfigureForm.ringCentralButton2.Enabled = false;
+            this.RingCentralStatusGrid.Enabled = false;
+            this.RingCentralSettingsGrid.Enabled = false;
+            mainConfigureForm.ringCentralButton3.Enabled = false;
+            mainConfigureForm.ringCentralPairButton.Enabled = false;
             // 뼞뼔 is cleared before the devices are switched off and 뽄뻻 is stopped, so it is
             // already false during both steps.
             this.뼞뼔 = false;
@@ -74,13 +74,13 @@ namespace TalveVo
             // and every control stays disabled.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                mainConfigureForm.뻵뽖.Enabled = true;
+                mainConfigureForm.ringCentralButton1.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뻵뼯.Enabled = true;
-                this.뼬뼬.Enabled = true;
-                this.뼬뽒.Enabled = true;
-                mainConfigureForm.뻿뼾.Enabled = true;
-                mainConfigureForm.뻵뽅.Enabled = true;
+                mainConfigureForm.ringCentralButton2.Enabled = true;
+                this.RingCentralStatusGrid.Enabled = true;
+                this.RingCentralSettingsGrid.Enabled = true;
+                mainConfigureForm.ringCentralButton3.Enabled = true;
+                mainConfigureForm.ringCentralPairButton.Enabled = true;
                 this.TurnOffDevices();
                 this.sendStatusColorCommands();
             }

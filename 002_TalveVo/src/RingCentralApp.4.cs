@@ -49,8 +49,8 @@ namespace TalveVo
                         // value that check tests, and both flags of the matching object on
                         // mainConfigureForm are true. The order of the checks is the priority
                         // order. Example: activeClients contains a.eg.뻽뼑() and a.eg.뻽뼅() but not a.eg.뻽뼔() or
-                        // a.eg.뻽뻮(), and both 뼳뻻 flags are true. The third check then wins and the
-                        // device gets 뼙(뼳뻻.뼥뼬). Moving a check up or down changes which value a
+                        // a.eg.뻽뻮(), and both ciscoJabberCommApp flags are true. The third check then wins and the
+                        // device gets 뼙(ciscoJabberCommApp.뼥뼬). Moving a check up or down changes which value a
                         // device receives when several pairs are enabled.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
@@ -276,11 +276,11 @@ namespace TalveVo
                     else if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState)
                     {
                         // Second pass: the same a.eg values and first flags again, each now paired
-                        // with a different second flag (here 뼬뼃 in place of 뼬뽖). It is reached
+                        // with a different second flag (here platformStatusState in place of AlarmOn). It is reached
                         // only after every first-pass check failed, so any first-pass match
-                        // outranks any second-pass match. Example: 뼳뽂.뼬뽙 and 뼬뼃 are true but 뼬뽖 is
-                        // false, and 뼳뻢.뼀뻢 and 뼀뽌 are true. A device containing a.eg.뻽뼑(),
-                        // a.eg.뻽뼔() and a.eg.뻽뻷() then gets 뻽(뼳뻢.뼀뼷), not 뻧(뼳뽂.뼬뽛). The value
+                        // outranks any second-pass match. Example: skypeApp.sfbActive and platformStatusState are true but AlarmOn is
+                        // false, and teamsApp.Enabled and OnCall are true. A device containing a.eg.뻽뼑(),
+                        // a.eg.뻽뼔() and a.eg.뻽뻷() then gets 뻽(teamsApp.뼀뼷), not 뻧(skypeApp.뼬뽛). The value
                         // passed is the same one the first pass would pass.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         mainConfigureForm.aoLorrenexDevices[i].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);

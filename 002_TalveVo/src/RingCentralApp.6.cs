@@ -187,7 +187,7 @@ namespace TalveVo
                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
                 {
                     // The first pass over the apps uses the same pair of flags as the 뼬뼦 block.
-                    // For example, 뼳뽂 needs 뼬뽙 and 뼬뽖 here.
+                    // For example, skypeApp needs sfbActive and AlarmOn here.
                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
                     mainConfigureForm.aoLorrenexDevices[index].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);
                 }
@@ -289,7 +289,7 @@ namespace TalveVo
                 else if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState)
                 {
                     // A second pass over the same apps, in the same order, swaps the second flag
-                    // of each pair. For 뼳뽂, 뼬뼃 replaces 뼬뽖, and for 뼳뼦, 뽒뼡 replaces 뽒뻢. Every app
+                    // of each pair. For skypeApp, platformStatusState replaces AlarmOn, and for skypeApphome, inConference replaces hasPriority. Every app
                     // that qualifies in the first pass therefore outranks any app that qualifies
                     // only in this pass, even if that app comes earlier in the list. If an app's
                     // first-pass pair is true, the app is taken in the first pass and never

@@ -225,17 +225,17 @@ namespace TalveVo
                     flashSpeedSettings[x][4] = DNDComboBox[x][2];
                 }//end for
             } //end else oneLightDevice is false
-            // 뼬뽒 is enabled only when per-device settings are in use. The empty catch swallows any
+            // RingCentralSettingsGrid is enabled only when per-device settings are in use. The empty catch swallows any
             // exception here, which leaves Enabled as it was and lets the method return normally.
             try
             {
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
-                    뼬뽒.Enabled = true;
+                    RingCentralSettingsGrid.Enabled = true;
                 }
                 else
                 {
-                    뼬뽒.Enabled = false;
+                    RingCentralSettingsGrid.Enabled = false;
                 }
             }
             catch

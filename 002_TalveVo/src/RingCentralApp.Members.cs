@@ -48,13 +48,13 @@ namespace TalveVo
         internal bool 뼬뼘;
 
         // The light chosen in the lights list (none: -1).
-        internal int 뼞뽝 = -1;
+        internal int selectedDeviceIndex = -1;
 
         // The page: the status grid (one row a status) and the settings grid of the chosen status (rows 0 enabled,
         // 1 light, 2 flash speed, 3 brightness, 4 sound, 5 volume, 6 play mode), the cell last edited, and the
         // editing box of each settings row.
-        internal DataGridView 뼬뼬;
-        internal DataGridView 뼬뽒;
+        internal DataGridView RingCentralStatusGrid;
+        internal DataGridView RingCentralSettingsGrid;
         private DataGridViewCell 뼬뻾;
         private ComboBox 뼞뼄;
         private ComboBox 뼞뼎;
@@ -136,19 +136,19 @@ namespace TalveVo
         /// </summary>
         private void InitializePage()
         {
-            뼬뼬 = new DataGridView { Name = "RingCentralStatusGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 352 };
-            뼬뼬.Columns.Add(new TextAndImageColumn { ReadOnly = true });
-            뼬뼬.CurrentCellChanged += StatusGrid_CurrentCellChanged;
-            뼬뽒 = new DataGridView { Name = "RingCentralSettingsGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 210 };
-            뼬뽒.Columns.Add(new DataGridViewTextBoxColumn { ReadOnly = true });
-            뼬뽒.Columns.Add(new DataGridViewComboBoxColumn());
-            뼬뽒.CellClick += SettingGrid_CellClick;
-            뼬뽒.CellEndEdit += SettingGrid_CellEndEdit;
-            뼬뽒.DataError += SettingGrid_DataError;
-            뼬뽒.EditingControlShowing += SettingGrid_EditingControlShowing;
+            RingCentralStatusGrid = new DataGridView { Name = "RingCentralStatusGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 352 };
+            RingCentralStatusGrid.Columns.Add(new TextAndImageColumn { ReadOnly = true });
+            RingCentralStatusGrid.CurrentCellChanged += StatusGrid_CurrentCellChanged;
+            RingCentralSettingsGrid = new DataGridView { Name = "RingCentralSettingsGrid", AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, Width = 300, Height = 210 };
+            RingCentralSettingsGrid.Columns.Add(new DataGridViewTextBoxColumn { ReadOnly = true });
+            RingCentralSettingsGrid.Columns.Add(new DataGridViewComboBoxColumn());
+            RingCentralSettingsGrid.CellClick += SettingGrid_CellClick;
+            RingCentralSettingsGrid.CellEndEdit += SettingGrid_CellEndEdit;
+            RingCentralSettingsGrid.DataError += SettingGrid_DataError;
+            RingCentralSettingsGrid.EditingControlShowing += SettingGrid_EditingControlShowing;
             Control pagePanel = mainConfigureForm.tabControlGeneral.TabPages[MainConfigureForm.RINGCENTRAL].Controls[0];
-            pagePanel.Controls.Add(뼬뼬);
-            pagePanel.Controls.Add(뼬뽒);
+            pagePanel.Controls.Add(RingCentralStatusGrid);
+            pagePanel.Controls.Add(RingCentralSettingsGrid);
         }
 
         /// <summary>
@@ -158,11 +158,11 @@ namespace TalveVo
         /// </summary>
         private void StatusGrid_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (뼞뽝 < 0 || 뼬뼬.CurrentCell == null || 뼬뽒.RowCount == 0)
+            if (selectedDeviceIndex < 0 || RingCentralStatusGrid.CurrentCell == null || RingCentralSettingsGrid.RowCount == 0)
             {
                 return;
             }
-            byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
+            byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
             SetSettingOptions(1, deviceType == 1 || deviceType == 2 ? basicLightOptions : lightOptions);
             if (deviceType == 6 || deviceType == 14)
             {
@@ -176,18 +176,18 @@ namespace TalveVo
             {
                 SetSettingOptions(4, shortTuneOptions);
             }
-            string[] settings = GetFunctionButtonSettings(뼬뼬.CurrentCell.RowIndex)[뼞뽝];
+            string[] settings = GetFunctionButtonSettings(RingCentralStatusGrid.CurrentCell.RowIndex)[selectedDeviceIndex];
             for (int row = 0; row < 7; row++)
             {
-                뼬뽒[1, row].Value = settings[row];
+                RingCentralSettingsGrid[1, row].Value = settings[row];
             }
             SetDependentSettingsReadOnly(!Localization.GetLocalizedString(a.eg.뼯()).Equals(settings[0]));
         }
 
         private void SetSettingOptions(int row, object[] options)
         {
-            ((DataGridViewComboBoxCell)뼬뽒[1, row]).Items.Clear();
-            ((DataGridViewComboBoxCell)뼬뽒[1, row]).Items.AddRange(options);
+            ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, row]).Items.Clear();
+            ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, row]).Items.AddRange(options);
         }
 
         /// <summary>One line of the program's log (the connection's steps, RingCentralApp.7.cs, .9.cs, .10.cs).</summary>

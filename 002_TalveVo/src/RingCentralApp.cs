@@ -22,8 +22,8 @@ namespace TalveVo
     {
         private void SettingGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            int functionRow = 뼬뼬.CurrentCell.RowIndex;
-            int settingRow = 뼬뽒.CurrentCell.RowIndex;
+            int functionRow = RingCentralStatusGrid.CurrentCell.RowIndex;
+            int settingRow = RingCentralSettingsGrid.CurrentCell.RowIndex;
             // The bounds match the tables below: five function rows (0 to 4) and seven setting
             // rows (0 to 6); anything outside would index past descriptionKeys.
             if (functionRow < 0 || functionRow > 4 || settingRow < 0 || settingRow > 6)
@@ -43,8 +43,8 @@ namespace TalveVo
                 new[] { a.eg.뼭뽟(), a.eg.뼭뽊(), a.eg.뼭뻸(), a.eg.뼭뼕(), a.eg.뼭뽈(), a.eg.뼭뼁(), a.eg.뼭뼷() },
             };
 
-            mainConfigureForm.뻿뼆.Text = Localization.GetLocalizedString(titleKeys[settingRow]);
-            mainConfigureForm.뻿뻽.Text = Localization.GetLocalizedString(descriptionKeys[functionRow][settingRow]);
+            mainConfigureForm.ringCentralSettingTitle.Text = Localization.GetLocalizedString(titleKeys[settingRow]);
+            mainConfigureForm.ringCentralSettingText.Text = Localization.GetLocalizedString(descriptionKeys[functionRow][settingRow]);
         }
 
         private void SettingGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -53,7 +53,7 @@ namespace TalveVo
             {
                 // The editing control's row decides which handlers to remove, so this must match
                 // the row used when they were attached in SettingGrid_EditingControlShowing.
-                뼬뻾 = 뼬뽒.CurrentCell;
+                뼬뻾 = RingCentralSettingsGrid.CurrentCell;
                 switch (뼬뻾.RowIndex)
                 {
                     case 0:
@@ -121,11 +121,11 @@ namespace TalveVo
             {
                 // A negative device index means no device is selected and every per-device table
                 // below would be indexed out of range.
-                if (뼞뽝 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
-                뼬뻾 = 뼬뽒.CurrentCell;
+                뼬뻾 = RingCentralSettingsGrid.CurrentCell;
                 ComboBox comboBox = e.Control as ComboBox;
                 if (comboBox == null)
                 {
@@ -197,7 +197,7 @@ namespace TalveVo
 
             // The stored value is indexed by device first, then by function row, the same layout
             // used by Row1ComboBox_SelectedIndexChanged.
-            string stored = brightnessSettings[뼞뽝][뼬뼬.CurrentRow.Index];
+            string stored = brightnessSettings[selectedDeviceIndex][RingCentralStatusGrid.CurrentRow.Index];
             // A stored "none" value is not offered in the list once the item is gone, so the first
             // choice is selected in its place.
             if (stored.ToString().Equals(noneItem))
@@ -308,7 +308,7 @@ namespace TalveVo
             // Row 0 is left editable because it is the switch that controls rows 1 to 6.
             for (int row = 1; row <= 6; row++)
             {
-                뼬뽒.Rows[row].Cells[1].ReadOnly = readOnly;
+                RingCentralSettingsGrid.Rows[row].Cells[1].ReadOnly = readOnly;
             }
         }
 
@@ -348,20 +348,20 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뽝 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
                 string selected = 뼞뼄.SelectedItem.ToString();
-                뼬뻾 = 뼬뼬.CurrentCell;
-                뼬뽒.Rows[0].Cells[1].Value = selected;
+                뼬뻾 = RingCentralStatusGrid.CurrentCell;
+                RingCentralSettingsGrid.Rows[0].Cells[1].Value = selected;
 
                 // The settings table is chosen by the function grid's current row, while the
                 // setting index is fixed at 0 for this handler.
                 string[][] settings = GetFunctionButtonSettings(뼬뻾.RowIndex);
                 if (settings != null)
                 {
-                    settings[뼞뽝][0] = selected;
+                    settings[selectedDeviceIndex][0] = selected;
                 }
 
                 // Only this one localized value counts as enabled; any other choice makes rows 1
@@ -369,26 +369,26 @@ namespace TalveVo
                 bool enabled = selected.Equals(Localization.GetLocalizedString(a.eg.뼯()));
                 SetDependentSettingsReadOnly(!enabled);
 
-                int functionRow = 뼬뼬.CurrentRow.Index;
+                int functionRow = RingCentralStatusGrid.CurrentRow.Index;
                 // The connected light is updated only when this function row is the one currently
                 // active for the device.
                 if (뼬뼭.Equals(뼬뼞[functionRow]))
                 {
                     if (enabled)
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetRingCentralStatus(뼬뼭);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetRingCentralStatus(뼬뼭);
                     }
                     else
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].lightOff = true;
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].WaitForBlinkThread();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].StopMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].SetVolumeMute();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
 
-                if (mainConfigureForm.뼓뽋)
+                if (mainConfigureForm.bRingCentralConfigurationEnabled)
                 {
                     SaveAllSettingsNow();
                 }
@@ -402,42 +402,42 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뽝 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
                 string selected = 뼞뼎.SelectedItem.ToString();
-                뼬뻾 = 뼬뼬.CurrentCell;
-                뼬뽒.Rows[1].Cells[1].Value = selected;
+                뼬뻾 = RingCentralStatusGrid.CurrentCell;
+                RingCentralSettingsGrid.Rows[1].Cells[1].Value = selected;
 
-                int functionRow = 뼬뼬.CurrentRow.Index;
+                int functionRow = RingCentralStatusGrid.CurrentRow.Index;
                 bool isOff = selected.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
                 string noneItem = Localization.GetLocalizedString(a.eg.뻽뻥());
 
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 if (SupportsExtendedSettings(deviceType))
                 {
                     // The visible row 3 value is saved first, unless it is "none", so it can be
                     // restored when the status is switched back on.
-                    string row3Value = 뼬뽒.Rows[3].Cells[1].Value.ToString();
+                    string row3Value = RingCentralSettingsGrid.Rows[3].Cells[1].Value.ToString();
                     if (!row3Value.Equals(noneItem))
                     {
-                        brightnessSettings[뼞뽝][functionRow] = row3Value;
+                        brightnessSettings[selectedDeviceIndex][functionRow] = row3Value;
                     }
 
                     // An off status shows "none" in row 3; otherwise the saved value is restored,
                     // and a saved "none" falls back to the first choice.
                     if (isOff)
                     {
-                        뼬뽒.Rows[3].Cells[1].Value = noneItem;
+                        RingCentralSettingsGrid.Rows[3].Cells[1].Value = noneItem;
                     }
-                    else if (brightnessSettings[뼞뽝][functionRow].ToString().Equals(noneItem))
+                    else if (brightnessSettings[selectedDeviceIndex][functionRow].ToString().Equals(noneItem))
                     {
-                        뼬뽒.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
+                        RingCentralSettingsGrid.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                     }
                     else
                     {
-                        뼬뽒.Rows[3].Cells[1].Value = brightnessSettings[뼞뽝][functionRow];
+                        RingCentralSettingsGrid.Rows[3].Cells[1].Value = brightnessSettings[selectedDeviceIndex][functionRow];
                     }
                 }
 
@@ -445,17 +445,17 @@ namespace TalveVo
                 // choice in flashSpeedSettings stays unchanged for later restoring.
                 if (isOff)
                 {
-                    뼬뽒.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
+                    RingCentralSettingsGrid.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                 }
                 else
                 {
-                    뼬뽒.Rows[2].Cells[1].Value = flashSpeedSettings[뼞뽝][functionRow];
+                    RingCentralSettingsGrid.Rows[2].Cells[1].Value = flashSpeedSettings[selectedDeviceIndex][functionRow];
                 }
 
                 if (뼬뼭.Equals(뼬뼞[functionRow]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].lightColor = 뼬뽒.Rows[1].Cells[1].Value.ToString();
-                    mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = RingCentralSettingsGrid.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                 }
 
                 // Rows 1 to 3 are written back after the grid cells are final, so the stored
@@ -463,12 +463,12 @@ namespace TalveVo
                 string[][] settings = GetFunctionButtonSettings(뼬뻾.RowIndex);
                 if (settings != null)
                 {
-                    settings[뼞뽝][1] = selected;
-                    settings[뼞뽝][3] = 뼬뽒.Rows[3].Cells[1].Value.ToString();
-                    settings[뼞뽝][2] = 뼬뽒.Rows[2].Cells[1].Value.ToString();
+                    settings[selectedDeviceIndex][1] = selected;
+                    settings[selectedDeviceIndex][3] = RingCentralSettingsGrid.Rows[3].Cells[1].Value.ToString();
+                    settings[selectedDeviceIndex][2] = RingCentralSettingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뽋)
+                if (mainConfigureForm.bRingCentralConfigurationEnabled)
                 {
                     SaveAllSettingsNow();
                 }
@@ -483,64 +483,64 @@ namespace TalveVo
         {
             try
             {
-                if (뼞뽝 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
                 string selected = 뼬뻽.SelectedItem.ToString();
-                뼬뻾 = 뼬뼬.CurrentCell;
-                뼬뽒.Rows[2].Cells[1].Value = selected;
+                뼬뻾 = RingCentralStatusGrid.CurrentCell;
+                RingCentralSettingsGrid.Rows[2].Cells[1].Value = selected;
                 // The light choice is remembered per device and function row so
                 // Row1ComboBox_SelectedIndexChanged can restore it.
-                flashSpeedSettings[뼞뽝][뼬뼬.CurrentRow.Index] = selected;
+                flashSpeedSettings[selectedDeviceIndex][RingCentralStatusGrid.CurrentRow.Index] = selected;
 
                 string[][] settings = GetFunctionButtonSettings(뼬뻾.RowIndex);
                 if (settings != null)
                 {
-                    settings[뼞뽝][2] = selected;
+                    settings[selectedDeviceIndex][2] = selected;
                 }
 
-                if (mainConfigureForm.뼓뽋)
+                if (mainConfigureForm.bRingCentralConfigurationEnabled)
                 {
                     SaveAllSettingsNow();
                 }
 
                 // The device field is updated before the active check, so a light choice is stored
                 // even for a function row that is not active.
-                int functionRow = 뼬뼬.CurrentRow.Index;
-                string lightSetting = 뼬뽒.Rows[2].Cells[1].Value.ToString();
-                mainConfigureForm.aoLorrenexDevices[뼞뽝].flashSetting = lightSetting;
+                int functionRow = RingCentralStatusGrid.CurrentRow.Index;
+                string lightSetting = RingCentralSettingsGrid.Rows[2].Cells[1].Value.ToString();
+                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = lightSetting;
                 if (!뼬뼭.Equals(뼬뼞[functionRow]))
                 {
                     return;
                 }
 
                 bool isOff = lightSetting.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뼞뽝].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 if (SupportsExtendedSettings(deviceType))
                 {
                     if (isOff)
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].StopLightFlash();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopLightFlash();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                     else if (!뼬뼭.Equals(a.eg.뻽뼱()))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].StartLightFlash();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartLightFlash();
                         // Each named light choice maps to the number 1, 2 or 3; any other value
                         // only goes through the two calls above.
                         if (lightSetting.Equals(Localization.GetLocalizedString(a.eg.뻽뽙())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectLightFlashSpeed(1);
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(1);
                         }
                         else if (lightSetting.Equals(Localization.GetLocalizedString(a.eg.뻽뽍())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectLightFlashSpeed(2);
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(2);
                         }
                         else if (lightSetting.Equals(Localization.GetLocalizedString(a.eg.뻽뼶())))
                         {
-                            mainConfigureForm.aoLorrenexDevices[뼞뽝].SelectLightFlashSpeed(3);
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectLightFlashSpeed(3);
                         }
                     }
                 }
@@ -548,14 +548,14 @@ namespace TalveVo
                 {
                     if (isOff)
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].lightOff = true;
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].WaitForBlinkThread();
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                     else if (!뼬뼭.Equals(a.eg.뻽뼱()))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].lightOff = false;
-                        mainConfigureForm.aoLorrenexDevices[뼞뽝].Blink(false, a.eg.뻽뼑());
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = false;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].Blink(false, a.eg.뻽뼑());
                     }
                 }
             }

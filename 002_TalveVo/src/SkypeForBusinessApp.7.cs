@@ -12,10 +12,10 @@ namespace TalveVo
     {
         /// <summary>
         /// Chooses what the out-of-office-door device at index 뼬뼛 shows. It is either this app's
-        /// own status 뼬뽛 or the Status of one linked app. Every test requires 뼬뽙, so with 뼬뽙 false
+        /// own status 뼬뽛 or the Status of one linked app. Every test requires sfbActive, so with sfbActive false
         /// no device is changed. Each branch that lights the device returns at once, so the first
-        /// match in the fixed order below decides the outcome. The order is: exact id, then the 뼬뼃
-        /// pass, then the pass without 뼬뼃.
+        /// match in the fixed order below decides the outcome. The order is: exact id, then the platformStatusState
+        /// pass, then the pass without platformStatusState.
         /// </summary>
         internal void ChangeOTD()
         {
@@ -30,11 +30,11 @@ namespace TalveVo
             int OTDlight1 = 뼬뼛;
 
             // This exact match runs before the Contains tests below, and its order matters. A
-            // device whose id is exactly the OTD id shows the own status whenever 뼬뽙 is true. It
-            // ignores 뼬뼃, 뼬뽖, every linked app and the excluded status. Equals implies Contains,
+            // device whose id is exactly the OTD id shows the own status whenever sfbActive is true. It
+            // ignores platformStatusState, AlarmOn, every linked app and the excluded status. Equals implies Contains,
             // so moving this branch lower would send such devices through the branches below. With
-            // 뼬뼃 false and the excluded status set, that device would then not be lit at all.
-            if (mainConfigureForm.aoLorrenexDevices[OTDlight1].Deviceid.Equals(DeviceStrings.OtdDeviceId()) && 뼬뽙)
+            // platformStatusState false and the excluded status set, that device would then not be lit at all.
+            if (mainConfigureForm.aoLorrenexDevices[OTDlight1].Deviceid.Equals(DeviceStrings.OtdDeviceId()) && sfbActive)
             {
                 // ReInit is set to true before every lighting call on every path in this method.
                 // Keep that pairing in any branch you add, so that no lighting call is made here
@@ -43,14 +43,14 @@ namespace TalveVo
                 mainConfigureForm.aoLorrenexDevices[OTDlight1].SkypeLighting(뼬뽛);
                 return;
             }
-            // This pass runs with 뼬뼃 true and only ever looks at PriorityState. A linked app in
-            // its secondary state is never shown while 뼬뼃 is true. ExcludedStatus is not checked
+            // This pass runs with platformStatusState true and only ever looks at PriorityState. A linked app in
+            // its secondary state is never shown while platformStatusState is true. ExcludedStatus is not checked
             // here, so the own status is written even when 뼬뽛 equals the excluded value.
-            if (mainConfigureForm.aoLorrenexDevices[OTDlight1].Deviceid.Contains(DeviceStrings.OtdDeviceId()) && 뼬뽙 && 뼬뼃)
+            if (mainConfigureForm.aoLorrenexDevices[OTDlight1].Deviceid.Contains(DeviceStrings.OtdDeviceId()) && sfbActive && platformStatusState)
             {
-                // 뼬뽖 true makes the own status win over every linked app, including apps in their
+                // AlarmOn true makes the own status win over every linked app, including apps in their
                 // priority state. It is tested before any linked app for that reason.
-                if (뼬뽖)
+                if (AlarmOn)
                 {
                     mainConfigureForm.aoLorrenexDevices[OTDlight1].ReInit = true;
                     mainConfigureForm.aoLorrenexDevices[OTDlight1].SkypeLighting(뼬뽛);
@@ -188,26 +188,26 @@ namespace TalveVo
                     return;
                 }
                 // No linked app qualified, so the own status is the fallback. Every path through
-                // the 뼬뼃 pass therefore writes the light, and no path leaves it unchanged.
+                // the platformStatusState pass therefore writes the light, and no path leaves it unchanged.
                 mainConfigureForm.aoLorrenexDevices[OTDlight1].ReInit = true;
                 mainConfigureForm.aoLorrenexDevices[OTDlight1].SkypeLighting(뼬뽛);
                 return;
             }
-            // This pass runs only when 뼬뼃 is false, and the whole pass depends on 뼬뽛 not equalling
+            // This pass runs only when platformStatusState is false, and the whole pass depends on 뼬뽛 not equalling
             // DeviceStrings.ExcludedStatus(). If 뼬뽛 equals that value, neither the own status nor
             // any linked app's status is written, and the device keeps whatever it last showed.
-            // The exact-id branch and the 뼬뼃 branch above have no such check.
-            if (mainConfigureForm.aoLorrenexDevices[OTDlight1].Deviceid.Contains(DeviceStrings.OtdDeviceId()) && 뼬뽙 && !뼬뼃 && !뼬뽛.Equals(DeviceStrings.ExcludedStatus()))
+            // The exact-id branch and the platformStatusState branch above have no such check.
+            if (mainConfigureForm.aoLorrenexDevices[OTDlight1].Deviceid.Contains(DeviceStrings.OtdDeviceId()) && sfbActive && !platformStatusState && !뼬뽛.Equals(DeviceStrings.ExcludedStatus()))
             {
-                // Same rule as in the 뼬뼃 pass: 뼬뽖 true puts the own status ahead of both priority
+                // Same rule as in the platformStatusState pass: AlarmOn true puts the own status ahead of both priority
                 // and secondary states of linked apps.
-                if (뼬뽖)
+                if (AlarmOn)
                 {
                     mainConfigureForm.aoLorrenexDevices[OTDlight1].ReInit = true;
                     mainConfigureForm.aoLorrenexDevices[OTDlight1].SkypeLighting(뼬뽛);
                     return;
                 }
-                // This repeats the priority list of the 뼬뼃 pass in the same order. The secondary
+                // This repeats the priority list of the platformStatusState pass in the same order. The secondary
                 // checks below must come only after all of these have failed.
                 if (mainConfigureForm.aoLorrenexDevices[OTDlight1].Deviceid.Contains(DeviceStrings.TeamsDeviceId()) && mainConfigureForm.teamsApp.Enabled && mainConfigureForm.teamsApp.PriorityState)
                 {

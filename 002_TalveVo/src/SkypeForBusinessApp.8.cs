@@ -392,9 +392,9 @@ namespace TalveVo
             // still run.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                mainConfigureForm.뻿뽂.Enabled = true;
+                mainConfigureForm.sfbButton1.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뻿뽔.Enabled = true;
+                mainConfigureForm.sfbButton2.Enabled = true;
                 contactGridView.Enabled = true;
 
                 // commandGridView is enabled only when bManageDeviceIndependentlyInPhonesForm is set. Otherwise it is left as it was.
@@ -403,8 +403,8 @@ namespace TalveVo
                     commandGridView.Enabled = true;
                 }
 
-                mainConfigureForm.뻿뼨.Enabled = true;
-                mainConfigureForm.뻿뼦.Enabled = true;
+                mainConfigureForm.sfbButton3.Enabled = true;
+                mainConfigureForm.sfbButton4.Enabled = true;
 
                 // LoadSettings and UpdateDeviceStatus run after the controls are enabled, so anything they do to those
                 // controls sees them enabled.

@@ -22,32 +22,32 @@ namespace TalveVo
             switch (num)
             {
                 case 0:
-                    this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString(a.eg.뽌());
-                    this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString(a.eg.뽕뼗());
+                    this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽌());
+                    this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString(a.eg.뽕뼗());
                     break;
                 case 1:
-                    this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString(a.eg.뽕뼊());
-                    this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString(a.eg.뽕뽆());
+                    this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽕뼊());
+                    this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString(a.eg.뽕뽆());
                     break;
                 case 2:
-                    this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString(a.eg.뼇());
-                    this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString(a.eg.뽕뽎());
+                    this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼇());
+                    this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString(a.eg.뽕뽎());
                     break;
                 case 3:
-                    this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString(a.eg.뻮());
-                    this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString(a.eg.뽕뻬());
+                    this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻮());
+                    this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString(a.eg.뽕뻬());
                     break;
                 case 4:
-                    this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString(a.eg.뼑());
-                    this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString(a.eg.뽕뻴());
+                    this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼑());
+                    this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString(a.eg.뽕뻴());
                     break;
                 case 5:
-                    this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString(a.eg.뼴());
-                    this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString(a.eg.뽕뼹());
+                    this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼴());
+                    this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString(a.eg.뽕뼹());
                     break;
                 case 6:
-                    this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString(a.eg.뼅());
-                    this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString(a.eg.뽕뼮());
+                    this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼅());
+                    this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString(a.eg.뽕뼮());
                     break;
             }
             // Any exception raised below is swallowed. The grid can then be left part-updated,

@@ -16,380 +16,380 @@ namespace TalveVo
 			case 0:
 				if (num2 == 0)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip1");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip1");
 					return;
 				}
 				if (num2 == 1)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip2");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip2");
 					return;
 				}
 				if (num2 == 2)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip3");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip3");
 					return;
 				}
 				if (num2 == 3)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip4");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip4");
 					return;
 				}
 				if (num2 == 4)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip5");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip5");
 					return;
 				}
 				if (num2 == 5)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip6");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip6");
 					return;
 				}
 				if (num2 == 6)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip7");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip7");
 					return;
 				}
 				if (num2 == 8)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip9");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip9");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip9");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip9");
 					return;
 				}
 				if (num2 == 9)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip10");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip10");
 					return;
 				}
 				break;
 			case 1:
 				if (num2 == 0)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip11");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip11");
 					return;
 				}
 				if (num2 == 1)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip12");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip12");
 					return;
 				}
 				if (num2 == 2)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip13");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip13");
 					return;
 				}
 				if (num2 == 3)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip14");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip14");
 					return;
 				}
 				if (num2 == 4)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip15");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip15");
 					return;
 				}
 				if (num2 == 5)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip16");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip16");
 					return;
 				}
 				if (num2 == 6)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip17");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip17");
 					return;
 				}
 				if (num2 == 9)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip18");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip18");
 					return;
 				}
 				break;
 			case 2:
 				if (num2 == 0)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip19");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip19");
 					return;
 				}
 				if (num2 == 1)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip20");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip20");
 					return;
 				}
 				if (num2 == 2)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip21");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip21");
 					return;
 				}
 				if (num2 == 3)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip22");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip22");
 					return;
 				}
 				if (num2 == 4)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip23");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip23");
 					return;
 				}
 				if (num2 == 5)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip24");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip24");
 					return;
 				}
 				if (num2 == 6)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip25");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip25");
 					return;
 				}
 				if (num2 == 7)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip8");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip26");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip8");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip26");
 					return;
 				}
 				if (num2 == 9)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip27");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip27");
 					return;
 				}
 				break;
 			case 3:
 				if (num2 == 0)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip28");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip28");
 					return;
 				}
 				if (num2 == 1)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip29");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip29");
 					return;
 				}
 				if (num2 == 2)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip30");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip30");
 					return;
 				}
 				if (num2 == 3)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip31");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip31");
 					return;
 				}
 				if (num2 == 4)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip32");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip32");
 					return;
 				}
 				if (num2 == 5)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip33");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip33");
 					return;
 				}
 				if (num2 == 6)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip34");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip34");
 					return;
 				}
 				if (num2 == 7)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip8");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip35");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip8");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip35");
 					return;
 				}
 				if (num2 == 9)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip36");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip36");
 					return;
 				}
 				break;
 			case 4:
 				if (num2 == 0)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip37");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip37");
 					return;
 				}
 				if (num2 == 1)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip38");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip38");
 					return;
 				}
 				if (num2 == 2)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip39");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip39");
 					return;
 				}
 				if (num2 == 3)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip40");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip40");
 					return;
 				}
 				if (num2 == 4)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip41");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip41");
 					return;
 				}
 				if (num2 == 5)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip42");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip42");
 					return;
 				}
 				if (num2 == 6)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip43");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip43");
 					return;
 				}
 				if (num2 == 7)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip8");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip44");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip8");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip44");
 					return;
 				}
 				if (num2 == 9)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip45");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip45");
 					return;
 				}
 				break;
 			case 5:
 				if (num2 == 0)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip46");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip46");
 					return;
 				}
 				if (num2 == 1)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip47");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip47");
 					return;
 				}
 				if (num2 == 2)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip48");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip48");
 					return;
 				}
 				if (num2 == 3)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip49");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip49");
 					return;
 				}
 				if (num2 == 4)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip50");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip50");
 					return;
 				}
 				if (num2 == 5)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip51");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip51");
 					return;
 				}
 				if (num2 == 6)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip52");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip52");
 					return;
 				}
 				if (num2 == 7)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip8");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip53");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip8");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip53");
 					return;
 				}
 				if (num2 == 9)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip54");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip54");
 					return;
 				}
 				break;
 			case 6:
 				if (num2 == 0)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip55");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip1");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip55");
 					return;
 				}
 				if (num2 == 1)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip56");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip2");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip56");
 					return;
 				}
 				if (num2 == 2)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip57");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip3");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip57");
 					return;
 				}
 				if (num2 == 3)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip58");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip4");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip58");
 					return;
 				}
 				if (num2 == 4)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip59");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip5");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip59");
 					return;
 				}
 				if (num2 == 5)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip060");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip6");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip060");
 					return;
 				}
 				if (num2 == 6)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip61");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip7");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip61");
 					return;
 				}
 				if (num2 == 9)
 				{
-					this.mainConfigureForm.뻿뼌.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
-					this.mainConfigureForm.뻿뽚.Text = Localization.GetLocalizedString("KeyTbTooltip62");
+					this.mainConfigureForm.sfbComboboxTooltip.Text = Localization.GetLocalizedString("KeyComboboxTooltip10");
+					this.mainConfigureForm.sfbTextTooltip.Text = Localization.GetLocalizedString("KeyTbTooltip62");
 					return;
 				}
 				break;
@@ -407,7 +407,7 @@ namespace TalveVo
 				{
 					if (this.Status != null)
 					{
-						this.Status.SelectedIndexChanged -= this.뻽;
+						this.Status.SelectedIndexChanged -= this.Status_SelectedIndexChanged;
 						this.Status.DrawItem -= this.Row0ComboBox_DrawItem;
 						this.Status.DrawMode = DrawMode.Normal;
 						return;
@@ -417,7 +417,7 @@ namespace TalveVo
 				{
 					if (this.Acknowledge != null)
 					{
-						this.Acknowledge.SelectedIndexChanged -= this.뼆;
+						this.Acknowledge.SelectedIndexChanged -= this.Acknowledge_SelectedIndexChanged;
 						this.Acknowledge.DrawItem -= this.Row1ComboBox_DrawItem;
 						this.Acknowledge.DrawMode = DrawMode.Normal;
 						return;
@@ -427,7 +427,7 @@ namespace TalveVo
 				{
 					if (this.CallMode != null)
 					{
-						this.CallMode.SelectedIndexChanged -= this.뻶;
+						this.CallMode.SelectedIndexChanged -= this.CallMode_SelectedIndexChanged;
 						this.CallMode.DrawItem -= this.Row3ComboBox_DrawItem;
 						this.CallMode.DrawMode = DrawMode.Normal;
 						return;
@@ -437,7 +437,7 @@ namespace TalveVo
 				{
 					if (this.Call != null)
 					{
-						this.Call.SelectedIndexChanged -= this.뽓;
+						this.Call.SelectedIndexChanged -= this.Call_SelectedIndexChanged;
 						this.Call.DrawItem -= this.Row2ComboBox_DrawItem;
 						this.Call.DrawMode = DrawMode.Normal;
 						return;
@@ -447,7 +447,7 @@ namespace TalveVo
 				{
 					if (this.NewIncomingCall != null)
 					{
-						this.NewIncomingCall.SelectedIndexChanged -= this.뻾;
+						this.NewIncomingCall.SelectedIndexChanged -= this.NewIncomingCall_SelectedIndexChanged;
 						this.NewIncomingCall.DrawItem -= this.Row4ComboBox_DrawItem;
 						this.NewIncomingCall.DrawMode = DrawMode.Normal;
 						return;
@@ -457,7 +457,7 @@ namespace TalveVo
 				{
 					if (this.Hold != null)
 					{
-						this.Hold.SelectedIndexChanged -= this.뻧;
+						this.Hold.SelectedIndexChanged -= this.Hold_SelectedIndexChanged;
 						this.Hold.DrawItem -= this.Row5ComboBox_DrawItem;
 						this.Hold.DrawMode = DrawMode.Normal;
 						return;
@@ -467,7 +467,7 @@ namespace TalveVo
 				{
 					if (this.CallHungup != null)
 					{
-						this.CallHungup.SelectedIndexChanged -= this.뻡;
+						this.CallHungup.SelectedIndexChanged -= this.CallHungup_SelectedIndexChanged;
 						this.CallHungup.DrawItem -= this.Row6ComboBox_DrawItem;
 						this.CallHungup.DrawMode = DrawMode.Normal;
 						return;
@@ -477,7 +477,7 @@ namespace TalveVo
 				{
 					if (this.ApplicationShare != null)
 					{
-						this.ApplicationShare.SelectedIndexChanged -= this.뼽;
+						this.ApplicationShare.SelectedIndexChanged -= this.ApplicationShare_SelectedIndexChanged;
 						this.ApplicationShare.DrawItem -= this.Row7ComboBox_DrawItem;
 						this.ApplicationShare.DrawMode = DrawMode.Normal;
 						return;
@@ -487,7 +487,7 @@ namespace TalveVo
 				{
 					if (this.Available != null)
 					{
-						this.Available.SelectedIndexChanged -= this.뼍;
+						this.Available.SelectedIndexChanged -= this.Available_SelectedIndexChanged;
 						this.Available.DrawItem -= this.Row8ComboBox_DrawItem;
 						this.Available.DrawMode = DrawMode.Normal;
 						return;
@@ -495,7 +495,7 @@ namespace TalveVo
 				}
 				else if (this.currCell.RowIndex == 9 && this.CallComplete != null)
 				{
-					this.CallComplete.SelectedIndexChanged -= this.뽘;
+					this.CallComplete.SelectedIndexChanged -= this.CallComplete_SelectedIndexChanged;
 					this.CallComplete.DrawItem -= this.Row9ComboBox_DrawItem;
 					this.CallComplete.DrawMode = DrawMode.Normal;
 				}
@@ -527,7 +527,7 @@ namespace TalveVo
 						{
 							this.Status.DrawMode = DrawMode.OwnerDrawFixed;
 							this.Status.DrawItem += this.Row0ComboBox_DrawItem;
-							this.Status.SelectedIndexChanged += this.뻽;
+							this.Status.SelectedIndexChanged += this.Status_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -541,7 +541,7 @@ namespace TalveVo
 						{
 							this.Acknowledge.DrawMode = DrawMode.OwnerDrawFixed;
 							this.Acknowledge.DrawItem += this.Row1ComboBox_DrawItem;
-							this.Acknowledge.SelectedIndexChanged += this.뼆;
+							this.Acknowledge.SelectedIndexChanged += this.Acknowledge_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -576,7 +576,7 @@ namespace TalveVo
 							}
 							this.CallMode.DrawMode = DrawMode.OwnerDrawFixed;
 							this.CallMode.DrawItem += this.Row3ComboBox_DrawItem;
-							this.CallMode.SelectedIndexChanged += this.뻶;
+							this.CallMode.SelectedIndexChanged += this.CallMode_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -590,7 +590,7 @@ namespace TalveVo
 						{
 							this.Call.DrawMode = DrawMode.OwnerDrawFixed;
 							this.Call.DrawItem += this.Row2ComboBox_DrawItem;
-							this.Call.SelectedIndexChanged += this.뽓;
+							this.Call.SelectedIndexChanged += this.Call_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -604,7 +604,7 @@ namespace TalveVo
 						{
 							this.NewIncomingCall.DrawMode = DrawMode.OwnerDrawFixed;
 							this.NewIncomingCall.DrawItem += this.Row4ComboBox_DrawItem;
-							this.NewIncomingCall.SelectedIndexChanged += this.뻾;
+							this.NewIncomingCall.SelectedIndexChanged += this.NewIncomingCall_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -618,7 +618,7 @@ namespace TalveVo
 						{
 							this.Hold.DrawMode = DrawMode.OwnerDrawFixed;
 							this.Hold.DrawItem += this.Row5ComboBox_DrawItem;
-							this.Hold.SelectedIndexChanged += this.뻧;
+							this.Hold.SelectedIndexChanged += this.Hold_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -632,7 +632,7 @@ namespace TalveVo
 						{
 							this.CallHungup.DrawMode = DrawMode.OwnerDrawFixed;
 							this.CallHungup.DrawItem += this.Row6ComboBox_DrawItem;
-							this.CallHungup.SelectedIndexChanged += this.뻡;
+							this.CallHungup.SelectedIndexChanged += this.CallHungup_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -646,7 +646,7 @@ namespace TalveVo
 						{
 							this.ApplicationShare.DrawMode = DrawMode.OwnerDrawFixed;
 							this.ApplicationShare.DrawItem += this.Row7ComboBox_DrawItem;
-							this.ApplicationShare.SelectedIndexChanged += this.뼽;
+							this.ApplicationShare.SelectedIndexChanged += this.ApplicationShare_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -660,7 +660,7 @@ namespace TalveVo
 						{
 							this.Available.DrawMode = DrawMode.OwnerDrawFixed;
 							this.Available.DrawItem += this.Row8ComboBox_DrawItem;
-							this.Available.SelectedIndexChanged += this.뼍;
+							this.Available.SelectedIndexChanged += this.Available_SelectedIndexChanged;
 							return;
 						}
 					}
@@ -672,7 +672,7 @@ namespace TalveVo
 					{
 						this.CallComplete.DrawMode = DrawMode.OwnerDrawFixed;
 						this.CallComplete.DrawItem += this.Row9ComboBox_DrawItem;
-						this.CallComplete.SelectedIndexChanged += this.뽘;
+						this.CallComplete.SelectedIndexChanged += this.CallComplete_SelectedIndexChanged;
 					}
 				}
 			}

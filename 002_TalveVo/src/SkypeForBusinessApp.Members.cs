@@ -34,16 +34,16 @@ namespace TalveVo
             }
         }
 
-        private void 뻽(object sender, EventArgs e) { StoreRowChoice(0, Status); }
-        private void 뼆(object sender, EventArgs e) { StoreRowChoice(1, Acknowledge); }
-        private void 뽓(object sender, EventArgs e) { StoreRowChoice(2, Call); }
-        private void 뻶(object sender, EventArgs e) { StoreRowChoice(3, CallMode); }
-        private void 뻾(object sender, EventArgs e) { StoreRowChoice(4, NewIncomingCall); }
-        private void 뻧(object sender, EventArgs e) { StoreRowChoice(5, Hold); }
-        private void 뻡(object sender, EventArgs e) { StoreRowChoice(6, CallHungup); }
-        private void 뼽(object sender, EventArgs e) { StoreRowChoice(7, ApplicationShare); }
-        private void 뼍(object sender, EventArgs e) { StoreRowChoice(8, Available); }
-        private void 뽘(object sender, EventArgs e) { StoreRowChoice(9, CallComplete); }
+        private void Status_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(0, Status); }
+        private void Acknowledge_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(1, Acknowledge); }
+        private void Call_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(2, Call); }
+        private void CallMode_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(3, CallMode); }
+        private void NewIncomingCall_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(4, NewIncomingCall); }
+        private void Hold_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(5, Hold); }
+        private void CallHungup_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(6, CallHungup); }
+        private void ApplicationShare_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(7, ApplicationShare); }
+        private void Available_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(8, Available); }
+        private void CallComplete_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(9, CallComplete); }
 
         /// <summary>
         /// A choice in the settings grid's row editor: it goes into the row's cell and into the selected light's

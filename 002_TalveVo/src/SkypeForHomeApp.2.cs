@@ -38,228 +38,228 @@ namespace TalveVo
                 case 0:
                     if (settingRow == 0)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼡());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼡());
                     }
                     else if (settingRow == 1)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽞());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽞());
                     }
                     else if (settingRow == 2)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽃());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽃());
                     }
                     else if (settingRow == 3)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼏());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼏());
                     }
                     else if (settingRow == 4)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼱());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼱());
                     }
                     else if (settingRow == 5)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽙());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽙());
                     }
                     else if (settingRow == 6)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽍());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽍());
                     }
                     break;
 
                 case 1:
                     if (settingRow == 0)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼶());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼶());
                     }
                     else if (settingRow == 1)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻲());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻲());
                     }
                     else if (settingRow == 2)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽠());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽠());
                     }
                     else if (settingRow == 3)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻯());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻯());
                     }
                     else if (settingRow == 4)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻺());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻺());
                     }
                     else if (settingRow == 5)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼫());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼫());
                     }
                     else if (settingRow == 6)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻳());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻳());
                     }
                     break;
 
                 case 2:
                     if (settingRow == 0)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽜());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽜());
                     }
                     else if (settingRow == 1)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻩());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻩());
                     }
                     else if (settingRow == 2)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼺());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼺());
                     }
                     else if (settingRow == 3)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼐());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼐());
                     }
                     else if (settingRow == 4)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽋());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽋());
                     }
                     else if (settingRow == 5)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽀());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽀());
                     }
                     else if (settingRow == 6)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼿());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼿());
                     }
                     break;
 
                 case 3:
                     if (settingRow == 0)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼲());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼲());
                     }
                     else if (settingRow == 1)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼵());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼵());
                     }
                     else if (settingRow == 2)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼟());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼟());
                     }
                     else if (settingRow == 3)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻦());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻦());
                     }
                     else if (settingRow == 4)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻤());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻤());
                     }
                     else if (settingRow == 5)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼛());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼛());
                     }
                     else if (settingRow == 6)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼣());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼣());
                     }
                     break;
 
                 case 4:
                     if (settingRow == 0)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼗());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼗());
                     }
                     else if (settingRow == 1)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼊());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼊());
                     }
                     else if (settingRow == 2)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽆());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽆());
                     }
                     else if (settingRow == 3)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽎());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽎());
                     }
                     else if (settingRow == 4)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻬());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻬());
                     }
                     else if (settingRow == 5)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻴());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻴());
                     }
                     else if (settingRow == 6)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼹());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼹());
                     }
                     break;
 
                 case 5:
                     if (settingRow == 0)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뽉());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼮());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뽉());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼮());
                     }
                     else if (settingRow == 1)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뼄());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼰());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뼄());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼰());
                     }
                     else if (settingRow == 2)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뼧());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뼧());
                     }
                     else if (settingRow == 3)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻪());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻪());
                     }
                     else if (settingRow == 4)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뽑());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뽑());
                     }
                     else if (settingRow == 5)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻨());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻨());
                     }
                     else if (settingRow == 6)
                     {
-                        mainConfigureForm.뻵뼑.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-                        mainConfigureForm.뻵뼢.Text = Localization.GetLocalizedString(a.eg.뽂뻫());
+                        mainConfigureForm.sfhSettingTitle.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+                        mainConfigureForm.sfhSettingHelp.Text = Localization.GetLocalizedString(a.eg.뽂뻫());
                     }
                     break;
             }
@@ -356,9 +356,9 @@ namespace TalveVo
         {
             try
             {
-                // A negative 뽒뻰 means no device index is selected. Nothing is attached then, and
+                // A negative selectedDeviceIndex means no device index is selected. Nothing is attached then, and
                 // OnSettingsCellEndEdit finds nothing to detach.
-                if (뽒뻰 < 0) return;
+                if (selectedDeviceIndex < 0) return;
 
                 m_LastConfigCell = m_GridViewDevInfo.CurrentCell;
 
@@ -424,13 +424,13 @@ namespace TalveVo
                                 // The value stored for this device and event in lineNames is restored as
                                 // the selection. If that stored value is the 뻽뻥 string, which was
                                 // just removed from the list, 뻽뼡 is selected instead.
-                                if (lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                                if (lineNames[selectedDeviceIndex][m_GridViewMainConfig.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                                 {
                                     m_cbxEditor3.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                 }
                                 else
                                 {
-                                    m_cbxEditor3.SelectedItem = lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index];
+                                    m_cbxEditor3.SelectedItem = lineNames[selectedDeviceIndex][m_GridViewMainConfig.CurrentRow.Index];
                                 }
                             }
                             // Owner draw and the selection handler are set after the item list is
@@ -590,7 +590,7 @@ namespace TalveVo
         {
             try
             {
-                if (뽒뻰 < 0) return;
+                if (selectedDeviceIndex < 0) return;
 
                 // A null SelectedItem throws here. The catch below ends the handler without any
                 // change.
@@ -604,27 +604,27 @@ namespace TalveVo
 
                 if (m_LastConfigCell.RowIndex == 0)
                 {
-                    incomingCallSettings[뽒뻰][0] = selectedItem;
+                    incomingCallSettings[selectedDeviceIndex][0] = selectedItem;
                 }
                 else if (m_LastConfigCell.RowIndex == 1)
                 {
-                    incomingImSettings[뽒뻰][0] = selectedItem;
+                    incomingImSettings[selectedDeviceIndex][0] = selectedItem;
                 }
                 else if (m_LastConfigCell.RowIndex == 2)
                 {
-                    onCallSettings[뽒뻰][0] = selectedItem;
+                    onCallSettings[selectedDeviceIndex][0] = selectedItem;
                 }
                 else if (m_LastConfigCell.RowIndex == 3)
                 {
-                    availableSettings[뽒뻰][0] = selectedItem;
+                    availableSettings[selectedDeviceIndex][0] = selectedItem;
                 }
                 else if (m_LastConfigCell.RowIndex == 4)
                 {
-                    awaySettings[뽒뻰][0] = selectedItem;
+                    awaySettings[selectedDeviceIndex][0] = selectedItem;
                 }
                 else if (m_LastConfigCell.RowIndex == 5)
                 {
-                    doNotDisturbSettings[뽒뻰][0] = selectedItem;
+                    doNotDisturbSettings[selectedDeviceIndex][0] = selectedItem;
                 }
 
                 // Only the 뼯 controller unlocks settings rows 1 to 6. Any other choice makes them
@@ -649,7 +649,7 @@ namespace TalveVo
                     // event row. Otherwise only the grid and the stored arrays change.
                     if (currentStatus.Equals(presenceStates[eventRow]))
                     {
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].SetSkypeForHomeStatus(currentStatus);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetSkypeForHomeStatus(currentStatus);
                     }
                 }
                 else
@@ -672,15 +672,15 @@ namespace TalveVo
                     {
                         // With a controller other than 뼯, the device flag is set before the four
                         // calls run in this order.
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
 
-                        mainConfigureForm.aoLorrenexDevices[뽒뻰].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
 
@@ -703,7 +703,7 @@ namespace TalveVo
         {
             try
             {
-                if (뽒뻰 < 0) return;
+                if (selectedDeviceIndex < 0) return;
 
                 string selectedItem = m_cbxEditor1.SelectedItem.ToString();
 
@@ -711,10 +711,10 @@ namespace TalveVo
 
                 m_GridViewDevInfo.Rows[1].Cells[1].Value = selectedItem;
 
-                // The device type of the device at index 뽒뻰 decides whether row 3 is rewritten.
+                // The device type of the device at index selectedDeviceIndex decides whether row 3 is rewritten.
                 // Note that 0x17 (23) and 17 are both listed, as are 0xF (15) and others, so the
                 // list uses mixed number bases.
-                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[뽒뻰].byDeviceType;
+                byte deviceType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 
                 if ((deviceType == 3) || (deviceType == 0xF) || (deviceType == 0x17) || (deviceType == 17) || (deviceType == 12) ||
                    (deviceType == 4) || (deviceType == 16) || (deviceType == 24) || (deviceType == 21) || (deviceType == 7) || (deviceType == 13) ||
@@ -725,7 +725,7 @@ namespace TalveVo
                     // another device is picked later.
                     if (m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())) == false)
                     {
-                        lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                        lineNames[selectedDeviceIndex][m_GridViewMainConfig.CurrentRow.Index] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
                     }
 
                     // Choosing the 뻽뽃 device forces row 3 to 뻽뻥 and row 2 to 뻽뼏. Any other device
@@ -738,13 +738,13 @@ namespace TalveVo
                     {
                         // A stored 뻽뻥 is not restored. 뻽뼡 is shown in its place, matching what
                         // OnSettingsEditingControlShowing selects.
-                        if (lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                        if (lineNames[selectedDeviceIndex][m_GridViewMainConfig.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                         {
                             m_GridViewDevInfo.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                         }
                         else
                         {
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = lineNames[뽒뻰][m_GridViewMainConfig.CurrentRow.Index];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = lineNames[selectedDeviceIndex][m_GridViewMainConfig.CurrentRow.Index];
                         }
                     }
                 }
@@ -755,7 +755,7 @@ namespace TalveVo
                 }
                 else
                 {
-                    m_GridViewDevInfo.Rows[2].Cells[1].Value = devicesBySide[뽒뻰][m_GridViewMainConfig.CurrentRow.Index];
+                    m_GridViewDevInfo.Rows[2].Cells[1].Value = devicesBySide[selectedDeviceIndex][m_GridViewMainConfig.CurrentRow.Index];
                 }
 
 
@@ -766,48 +766,48 @@ namespace TalveVo
                     // The device gets the row 1 cell value, which was set to selectedItem above,
                     // and then 뼬 is called, under the same currentStatus check as in
                     // OnDeviceControllerSelected.
-                    mainConfigureForm.aoLorrenexDevices[뽒뻰].lightColor = m_GridViewDevInfo.Rows[1].Cells[1].Value.ToString();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightColor = m_GridViewDevInfo.Rows[1].Cells[1].Value.ToString();
 
-                    mainConfigureForm.aoLorrenexDevices[뽒뻰].UpdateLight();
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                 }
 
                 // Slot 1 holds the device. Slots 3 and 2 copy the row 3 and row 2 cells after they
                 // were adjusted above, so the stored values match what the grid shows.
                 if (m_LastConfigCell.RowIndex == 0)
                 {
-                    incomingCallSettings[뽒뻰][1] = selectedItem;
-                    incomingCallSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
-                    incomingCallSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][1] = selectedItem;
+                    incomingCallSettings[selectedDeviceIndex][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    incomingCallSettings[selectedDeviceIndex][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (m_LastConfigCell.RowIndex == 1)
                 {
-                    incomingImSettings[뽒뻰][1] = selectedItem;
-                    incomingImSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
-                    incomingImSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
+                    incomingImSettings[selectedDeviceIndex][1] = selectedItem;
+                    incomingImSettings[selectedDeviceIndex][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    incomingImSettings[selectedDeviceIndex][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (m_LastConfigCell.RowIndex == 2)
                 {
-                    onCallSettings[뽒뻰][1] = selectedItem;
-                    onCallSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
-                    onCallSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][1] = selectedItem;
+                    onCallSettings[selectedDeviceIndex][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    onCallSettings[selectedDeviceIndex][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (m_LastConfigCell.RowIndex == 3)
                 {
-                    availableSettings[뽒뻰][1] = selectedItem;
-                    availableSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
-                    availableSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][1] = selectedItem;
+                    availableSettings[selectedDeviceIndex][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    availableSettings[selectedDeviceIndex][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (m_LastConfigCell.RowIndex == 4)
                 {
-                    awaySettings[뽒뻰][1] = selectedItem;
-                    awaySettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
-                    awaySettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][1] = selectedItem;
+                    awaySettings[selectedDeviceIndex][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    awaySettings[selectedDeviceIndex][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
                 else if (m_LastConfigCell.RowIndex == 5)
                 {
-                    doNotDisturbSettings[뽒뻰][1] = selectedItem;
-                    doNotDisturbSettings[뽒뻰][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
-                    doNotDisturbSettings[뽒뻰][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
+                    doNotDisturbSettings[selectedDeviceIndex][1] = selectedItem;
+                    doNotDisturbSettings[selectedDeviceIndex][3] = m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
+                    doNotDisturbSettings[selectedDeviceIndex][2] = m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
                 }
 
                 if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)

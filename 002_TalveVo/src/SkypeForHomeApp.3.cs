@@ -18,31 +18,31 @@ namespace TalveVo
         {
             try
             {
-                // 뽒뻰 is used as the index into the device arrays; a negative value means there is
+                // selectedDeviceIndex is used as the index into the device arrays; a negative value means there is
                 // nothing to index, so the handler returns before touching anything.
-                if (뽒뻰 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
                 string localizedString_RingTone = this.m_cbxEditor2.SelectedItem.ToString();
                 this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
                 this.m_GridViewDevInfo.Rows[2].Cells[1].Value = localizedString_RingTone;
-                this.devicesBySide[this.뽒뻰][this.m_GridViewMainConfig.CurrentRow.Index] = localizedString_RingTone;
+                this.devicesBySide[this.selectedDeviceIndex][this.m_GridViewMainConfig.CurrentRow.Index] = localizedString_RingTone;
 
                 // Rows 0 to 5 each have their own array. Index 2 holds the ring tone, the same
                 // slot as grid row 2. Any row past 5 only updates devicesBySide.
                 if (this.m_LastConfigCell.RowIndex == 0)
-                    this.incomingCallSettings[this.뽒뻰][2] = localizedString_RingTone;
+                    this.incomingCallSettings[this.selectedDeviceIndex][2] = localizedString_RingTone;
                 else if (this.m_LastConfigCell.RowIndex == 1)
-                    this.incomingImSettings[this.뽒뻰][2] = localizedString_RingTone;
+                    this.incomingImSettings[this.selectedDeviceIndex][2] = localizedString_RingTone;
                 else if (this.m_LastConfigCell.RowIndex == 2)
-                    this.onCallSettings[this.뽒뻰][2] = localizedString_RingTone;
+                    this.onCallSettings[this.selectedDeviceIndex][2] = localizedString_RingTone;
                 else if (this.m_LastConfigCell.RowIndex == 3)
-                    this.availableSettings[this.뽒뻰][2] = localizedString_RingTone;
+                    this.availableSettings[this.selectedDeviceIndex][2] = localizedString_RingTone;
                 else if (this.m_LastConfigCell.RowIndex == 4)
-                    this.awaySettings[this.뽒뻰][2] = localizedString_RingTone;
+                    this.awaySettings[this.selectedDeviceIndex][2] = localizedString_RingTone;
                 else if (this.m_LastConfigCell.RowIndex == 5)
-                    this.doNotDisturbSettings[this.뽒뻰][2] = localizedString_RingTone;
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][2] = localizedString_RingTone;
 
                 // 뻰 is called before the device is driven, so it runs even when a device call
                 // below fails.
@@ -53,11 +53,11 @@ namespace TalveVo
 
                 int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
                 string setRingTone = this.m_GridViewDevInfo.Rows[2].Cells[1].Value.ToString();
-                this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].flashSetting = setRingTone;
+                this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].flashSetting = setRingTone;
 
                 if (currentStatus.Equals(presenceStates[live_row]))
                 {
-                    byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽒뻰].byDeviceType;
+                    byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.selectedDeviceIndex].byDeviceType;
                     // These models share one command path. Types 1 and 2 use a separate path, and
                     // every other type stores the value without driving the device.
                     if (deviceType == 3 || deviceType == 15 || deviceType == 23 || deviceType == 17
@@ -67,8 +67,8 @@ namespace TalveVo
                         // play sequence below never runs for it.
                         if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopLightFlash();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].UpdateLight();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopLightFlash();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
                             return;
                         }
                         else if (currentStatus.Equals(a.eg.뻽뼱()))
@@ -76,22 +76,22 @@ namespace TalveVo
 
                         // Every other tone runs these two calls before one of three tone numbers
                         // is sent. A tone outside those three gets the two calls and nothing more.
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].UpdateLight();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartLightFlash();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartLightFlash();
 
                         if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뽙())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectLightFlashSpeed(1);
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectLightFlashSpeed(1);
                             return;
                         }
                         else if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뽍())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectLightFlashSpeed(2);
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectLightFlashSpeed(2);
                             return;
                         }
                         else if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뼶())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectLightFlashSpeed(3);
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectLightFlashSpeed(3);
                             return;
                         }
                     }
@@ -101,16 +101,16 @@ namespace TalveVo
                         // object sees the new state when the call runs.
                         if (setRingTone.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].lightOff = true;
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].WaitForBlinkThread();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].UpdateLight();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightOff = true;
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].WaitForBlinkThread();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
                             return;
                         }
                         else if (currentStatus.Equals(a.eg.뻽뼱())) { }
                         else
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].lightOff = false;
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].Blink(false, a.eg.뻽뻮());
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightOff = false;
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].Blink(false, a.eg.뻽뻮());
                             return;
                         }
                     }
@@ -129,28 +129,28 @@ namespace TalveVo
         {
             try
             {
-                if (뽒뻰 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
                 string localizedString_Volume = this.m_cbxEditor3.SelectedItem.ToString();
                 this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
                 this.m_GridViewDevInfo.Rows[3].Cells[1].Value = localizedString_Volume;
-                this.lineNames[this.뽒뻰][this.m_GridViewMainConfig.CurrentRow.Index] = localizedString_Volume;
+                this.lineNames[this.selectedDeviceIndex][this.m_GridViewMainConfig.CurrentRow.Index] = localizedString_Volume;
 
                 // Index 3 holds the volume, the same slot as grid row 3, in each row array.
                 if (this.m_LastConfigCell.RowIndex == 0)
-                    this.incomingCallSettings[this.뽒뻰][3] = localizedString_Volume;
+                    this.incomingCallSettings[this.selectedDeviceIndex][3] = localizedString_Volume;
                 else if (this.m_LastConfigCell.RowIndex == 1)
-                    this.incomingImSettings[this.뽒뻰][3] = localizedString_Volume;
+                    this.incomingImSettings[this.selectedDeviceIndex][3] = localizedString_Volume;
                 else if (this.m_LastConfigCell.RowIndex == 2)
-                    this.onCallSettings[this.뽒뻰][3] = localizedString_Volume;
+                    this.onCallSettings[this.selectedDeviceIndex][3] = localizedString_Volume;
                 else if (this.m_LastConfigCell.RowIndex == 3)
-                    this.availableSettings[this.뽒뻰][3] = localizedString_Volume;
+                    this.availableSettings[this.selectedDeviceIndex][3] = localizedString_Volume;
                 else if (this.m_LastConfigCell.RowIndex == 4)
-                    this.awaySettings[this.뽒뻰][3] = localizedString_Volume;
+                    this.awaySettings[this.selectedDeviceIndex][3] = localizedString_Volume;
                 else if (this.m_LastConfigCell.RowIndex == 5)
-                    this.doNotDisturbSettings[this.뽒뻰][3] = localizedString_Volume;
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][3] = localizedString_Volume;
 
                 if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
@@ -161,10 +161,10 @@ namespace TalveVo
                 if (currentStatus.Equals(presenceStates[live_row]))
                 {
                     string setVolume = this.m_GridViewDevInfo.Rows[3].Cells[1].Value.ToString();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].soundSetting = setVolume;
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].soundSetting = setVolume;
 
-                    if (setVolume.Equals(Localization.GetLocalizedString(a.eg.뻽뼡()))) { this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetLightDim(); }
-                    else if (setVolume.Equals(Localization.GetLocalizedString(a.eg.뻽뽞()))) { this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearLightDim(); }
+                    if (setVolume.Equals(Localization.GetLocalizedString(a.eg.뻽뼡()))) { this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetLightDim(); }
+                    else if (setVolume.Equals(Localization.GetLocalizedString(a.eg.뻽뽞()))) { this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearLightDim(); }
                 }
 
             }
@@ -180,11 +180,11 @@ namespace TalveVo
         {
             try
             {
-                if (뽒뻰 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
-                byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽒뻰].byDeviceType;
+                byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.selectedDeviceIndex].byDeviceType;
                 string localizedString_DignaInput = this.m_cbxEditor4.SelectedItem.ToString();
                 this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
                 this.m_GridViewDevInfo.Rows[4].Cells[1].Value = localizedString_DignaInput;
@@ -222,14 +222,14 @@ namespace TalveVo
                     // The input is sent first and the mode follows, and the Sleep leaves 300 ms
                     // before the next call. This runs on the UI thread, so the form stalls for
                     // that long on every change.
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectMusicToPlay(u8digital_input);
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearVolumeMute();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartMusicPlay();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicVolume(u8digital_input_mode);
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectMusicToPlay(u8digital_input);
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearVolumeMute();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicVolume(u8digital_input_mode);
                     // The pause sits between the mode call and the call after it; shortening it or
                     // moving it changes the timing the device sees between those steps.
                     Thread.Sleep(300);
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
 
                     int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
                     // The output action is replayed only when the edited row matches currentStatus, and only
@@ -238,15 +238,15 @@ namespace TalveVo
                     {
                         if (this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartMusicPlay();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicRepeat();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartMusicPlay();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicRepeat();
                         }
                     }
                 }
                 else
                 {
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetVolumeMute();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetVolumeMute();
                 }
 
                 // The row-specific arrays are written after the device calls, from the grid cells,
@@ -254,39 +254,39 @@ namespace TalveVo
                 // selection. Cells 4, 5 and 6 are saved together to keep them consistent.
                 if (this.m_LastConfigCell.RowIndex == 0)
                 {
-                    this.incomingCallSettings[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.incomingCallSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.incomingCallSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.selectedDeviceIndex][4] = localizedString_DignaInput;
+                    this.incomingCallSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 1)
                 {
-                    this.incomingImSettings[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.incomingImSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.incomingImSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.selectedDeviceIndex][4] = localizedString_DignaInput;
+                    this.incomingImSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 2)
                 {
-                    this.onCallSettings[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.onCallSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.onCallSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.onCallSettings[this.selectedDeviceIndex][4] = localizedString_DignaInput;
+                    this.onCallSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.onCallSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 3)
                 {
-                    this.availableSettings[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.availableSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.availableSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.availableSettings[this.selectedDeviceIndex][4] = localizedString_DignaInput;
+                    this.availableSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.availableSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 4)
                 {
-                    this.awaySettings[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.awaySettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.awaySettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.awaySettings[this.selectedDeviceIndex][4] = localizedString_DignaInput;
+                    this.awaySettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.awaySettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 5)
                 {
-                    this.doNotDisturbSettings[this.뽒뻰][4] = localizedString_DignaInput;
-                    this.doNotDisturbSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.doNotDisturbSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][4] = localizedString_DignaInput;
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
@@ -305,11 +305,11 @@ namespace TalveVo
         {
             try
             {
-                if (뽒뻰 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
-                byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽒뻰].byDeviceType;
+                byte deviceType = this.mainConfigureForm.blynclightController.aoDevInfo[this.selectedDeviceIndex].byDeviceType;
                 string localizedString_DignaInput_Mode = this.m_cbxEditor5.SelectedItem.ToString();
                 this.m_LastConfigCell = this.m_GridViewMainConfig.CurrentCell;
                 this.m_GridViewDevInfo.Rows[5].Cells[1].Value = localizedString_DignaInput_Mode;
@@ -321,19 +321,19 @@ namespace TalveVo
                 {
                     byte u8digital_input = this.GetDigitalInput(deviceType, Localization.GetEnUsStringFromLocalizedString(this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString()));
                     byte u8digital_input_mode = GetDigitalInputMode(Localization.GetEnUsStringFromLocalizedString(localizedString_DignaInput_Mode));
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SelectMusicToPlay(u8digital_input);
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearVolumeMute();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartMusicPlay();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicVolume(u8digital_input_mode);
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectMusicToPlay(u8digital_input);
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearVolumeMute();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicVolume(u8digital_input_mode);
                     Thread.Sleep(300);
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
                     int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
                     if (currentStatus.Equals(presenceStates[live_row]))
                     {
                         if (this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StartMusicPlay();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicRepeat();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartMusicPlay();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicRepeat();
                         }
                     }
                 }
@@ -346,45 +346,45 @@ namespace TalveVo
                         this.m_GridViewDevInfo.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
                         this.m_GridViewDevInfo.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetVolumeMute();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetVolumeMute();
                 }
 
                 if (this.m_LastConfigCell.RowIndex == 0)
                 {
-                    this.incomingCallSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.incomingCallSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.incomingCallSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.selectedDeviceIndex][5] = localizedString_DignaInput_Mode;
+                    this.incomingCallSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 1)
                 {
-                    this.incomingImSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.incomingImSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.incomingImSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.selectedDeviceIndex][5] = localizedString_DignaInput_Mode;
+                    this.incomingImSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 2)
                 {
-                    this.onCallSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.onCallSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.onCallSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.onCallSettings[this.selectedDeviceIndex][5] = localizedString_DignaInput_Mode;
+                    this.onCallSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.onCallSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 3)
                 {
-                    this.availableSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.availableSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.availableSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.availableSettings[this.selectedDeviceIndex][5] = localizedString_DignaInput_Mode;
+                    this.availableSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.availableSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 4)
                 {
-                    this.awaySettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.awaySettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.awaySettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.awaySettings[this.selectedDeviceIndex][5] = localizedString_DignaInput_Mode;
+                    this.awaySettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.awaySettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 else if (this.m_LastConfigCell.RowIndex == 5)
                 {
-                    this.doNotDisturbSettings[this.뽒뻰][5] = localizedString_DignaInput_Mode;
-                    this.doNotDisturbSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.doNotDisturbSettings[this.뽒뻰][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][5] = localizedString_DignaInput_Mode;
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][6] = this.m_GridViewDevInfo.Rows[6].Cells[1].Value.ToString();
                 }
                 if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)
                 {
@@ -403,7 +403,7 @@ namespace TalveVo
         {
             try
             {
-                if (뽒뻰 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -421,39 +421,39 @@ namespace TalveVo
                 }
                 if (this.m_LastConfigCell.RowIndex == 0)
                 {
-                    this.incomingCallSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.incomingCallSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.incomingCallSettings[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.incomingCallSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.incomingCallSettings[this.selectedDeviceIndex][6] = localizedString_DignaOutput;
                 }
                 else if (this.m_LastConfigCell.RowIndex == 1)
                 {
-                    this.incomingImSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.incomingImSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.incomingImSettings[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.incomingImSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.incomingImSettings[this.selectedDeviceIndex][6] = localizedString_DignaOutput;
                 }
                 else if (this.m_LastConfigCell.RowIndex == 2)
                 {
-                    this.onCallSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.onCallSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.onCallSettings[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.onCallSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.onCallSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.onCallSettings[this.selectedDeviceIndex][6] = localizedString_DignaOutput;
                 }
                 else if (this.m_LastConfigCell.RowIndex == 3)
                 {
-                    this.availableSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.availableSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.availableSettings[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.availableSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.availableSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.availableSettings[this.selectedDeviceIndex][6] = localizedString_DignaOutput;
                 }
                 else if (this.m_LastConfigCell.RowIndex == 4)
                 {
-                    this.awaySettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.awaySettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.awaySettings[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.awaySettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.awaySettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.awaySettings[this.selectedDeviceIndex][6] = localizedString_DignaOutput;
                 }
                 else if (this.m_LastConfigCell.RowIndex == 5)
                 {
-                    this.doNotDisturbSettings[this.뽒뻰][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
-                    this.doNotDisturbSettings[this.뽒뻰][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
-                    this.doNotDisturbSettings[this.뽒뻰][6] = localizedString_DignaOutput;
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][4] = this.m_GridViewDevInfo.Rows[4].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][5] = this.m_GridViewDevInfo.Rows[5].Cells[1].Value.ToString();
+                    this.doNotDisturbSettings[this.selectedDeviceIndex][6] = localizedString_DignaOutput;
                 }
                 int live_row = this.m_GridViewMainConfig.CurrentRow.Index;
 
@@ -463,11 +463,11 @@ namespace TalveVo
                 {
                     if (localizedString_DignaOutput.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearMusicRepeat();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearMusicRepeat();
                     }
                     else if (localizedString_DignaOutput.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetMusicRepeat();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicRepeat();
                     }
                     else if (localizedString_DignaOutput.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                     {
@@ -477,13 +477,13 @@ namespace TalveVo
                         this.m_GridViewDevInfo.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
                         this.m_GridViewDevInfo.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
 
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].ClearMusicRepeat();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].StopMusicPlay();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearMusicRepeat();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetVolumeMute();
                     }
                     // This runs for every output choice on a matching row, after the branch above,
                     // including values that no branch handles.
-                    this.mainConfigureForm.aoLorrenexDevices[this.뽒뻰].SetSkypeForHomeStatus(this.currentStatus);
+                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetSkypeForHomeStatus(this.currentStatus);
                 }
 
                 if (this.mainConfigureForm.bManageDeviceIndependentlyInPhonesForm)

@@ -328,11 +328,11 @@ namespace TalveVo
                 }
 
                 // m_GridViewDevInfo is enabled only when three things hold: bManageDeviceIndependentlyInPhonesForm is set, m_bEnabled is true, and the activeClients
-                // list of device 뽒뻰 contains the value from a.eg.뻽뻮(). The && operators
-                // short-circuit, so aoLorrenexDevices[뽒뻰] is only read when the first two
-                // conditions hold. If 뽒뻰 is out of range there, the catch leaves m_GridViewDevInfo.Enabled
+                // list of device selectedDeviceIndex contains the value from a.eg.뻽뻮(). The && operators
+                // short-circuit, so aoLorrenexDevices[selectedDeviceIndex] is only read when the first two
+                // conditions hold. If selectedDeviceIndex is out of range there, the catch leaves m_GridViewDevInfo.Enabled
                 // unchanged.
-                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && (this.m_bEnabled && mainConfigureForm.aoLorrenexDevices[뽒뻰].activeClients.Contains(a.eg.뻽뻮())))
+                if (mainConfigureForm.bManageDeviceIndependentlyInPhonesForm && (this.m_bEnabled && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뻮())))
                 {
                     this.m_GridViewDevInfo.Enabled = true;
                 }

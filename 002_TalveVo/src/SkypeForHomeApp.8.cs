@@ -307,10 +307,10 @@ namespace TalveVo
                     return;
                 }
                 // The second pass repeats the same app keys in the same order, but it tests a
-                // different second flag for each app, such as 뼬뼃 in place of 뼬뽖. An app is picked
+                // different second flag for each app, such as platformStatusState in place of AlarmOn. An app is picked
                 // here only when no app matched in the first pass. For example, if activeClients holds the
-                // keys from a.eg.뻽뼔() and a.eg.뻽뼅(), and only 뼳뻻's first-pass flags are set, 뼙 is
-                // called in the first pass, even if 뼳뽂 would match in this pass.
+                // keys from a.eg.뻽뼔() and a.eg.뻽뼅(), and only ciscoJabberCommApp's first-pass flags are set, 뼙 is
+                // called in the first pass, even if skypeApp would match in this pass.
                 if (mainConfigureForm.aoLorrenexDevices[index].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState)
                 {
                     mainConfigureForm.aoLorrenexDevices[index].StatusChanged = true;
@@ -470,13 +470,13 @@ namespace TalveVo
             // their current Enabled state and RefreshActivityDevices() and UpdateDeviceStatus() are not called.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                mainConfigureForm.뻵뻸.Enabled = true;
+                mainConfigureForm.sfhButton1.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뻵뼂.Enabled = true;
+                mainConfigureForm.sfhButton2.Enabled = true;
                 m_GridViewMainConfig.Enabled = true;
                 m_GridViewDevInfo.Enabled = true;
-                mainConfigureForm.뻵뻮.Enabled = true;
-                mainConfigureForm.뻵뼕.Enabled = true;
+                mainConfigureForm.sfhButton3.Enabled = true;
+                mainConfigureForm.sfhButton4.Enabled = true;
                 // RefreshActivityDevices() and UpdateDeviceStatus() run only after all seven controls have been enabled.
                 RefreshActivityDevices();
                 UpdateDeviceStatus();

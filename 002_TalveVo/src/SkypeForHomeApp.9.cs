@@ -25,11 +25,11 @@ namespace TalveVo
 			// always ends up idle.
 			this.mainConfigureForm.뻿뻬.Stop();
 			this.mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
-			this.mainConfigureForm.뻵뼂.Enabled = false;
+			this.mainConfigureForm.sfhButton2.Enabled = false;
 			this.m_GridViewMainConfig.Enabled = false;
 			this.m_GridViewDevInfo.Enabled = false;
-			this.mainConfigureForm.뻵뻮.Enabled = false;
-			this.mainConfigureForm.뻵뼕.Enabled = false;
+			this.mainConfigureForm.sfhButton3.Enabled = false;
+			this.mainConfigureForm.sfhButton4.Enabled = false;
 			this.m_bEnabled = false;
 			this.RefreshActivityDevices();
 		}

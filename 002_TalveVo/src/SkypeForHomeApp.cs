@@ -55,7 +55,7 @@ namespace TalveVo
         /// <summary>
         /// The light chosen in the lights list (MainConfigureForm.SkypeForHomeLightSelected); negative while none is.
         /// </summary>
-        internal int 뽒뻰 = -1;
+        internal int selectedDeviceIndex = -1;
 
         /// <summary>
         /// Skype home's status wins over the other apps of a shared light (set by ApplyPendingStatus for an incoming
@@ -75,11 +75,11 @@ namespace TalveVo
 
         /// <summary>
         /// The light step for the light chosen in the lights list (first commit: 뻶(), declared nowhere; its body
-        /// stands in SkypeForHomeApp.7.cs, a repeat of UpdateDeviceStatus(int) for 뽒뻰).
+        /// stands in SkypeForHomeApp.7.cs, a repeat of UpdateDeviceStatus(int) for selectedDeviceIndex).
         /// </summary>
         internal void UpdateDeviceStatus()
         {
-            UpdateDeviceStatus(뽒뻰);
+            UpdateDeviceStatus(selectedDeviceIndex);
         }
 
         public void Initialize()
@@ -227,9 +227,9 @@ namespace TalveVo
             try
             {
                 // This returns before anything else when the options grid has no rows or no device
-                // is selected, meaning 뽒뻰 is negative. The source and server boxes above have
+                // is selected, meaning selectedDeviceIndex is negative. The source and server boxes above have
                 // already been updated by then.
-                if (m_GridViewDevInfo.Rows.Count <= 0 || 뽒뻰 < 0)
+                if (m_GridViewDevInfo.Rows.Count <= 0 || selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -237,7 +237,7 @@ namespace TalveVo
                 // The device type is read once and used for row visibility, the choice lists and
                 // the row 4 value. If it is changed, this handler has to run again for the grid to
                 // follow.
-                byte type = mainConfigureForm.blynclightController.aoDevInfo[뽒뻰].byDeviceType;
+                byte type = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 
                 // The visibility of rows 3 to 6 depends on the device type byte. The types in this
                 // first group show all four rows. The second group shows only row 3. Every other
@@ -299,27 +299,27 @@ namespace TalveVo
                 m_LastConfigCell = m_GridViewMainConfig.CurrentCell;
 
                 // Each main configuration row from 0 to 5 reads from its own per-device array,
-                // indexed by 뽒뻰. A main row above 5 matches no case and leaves the previous values
+                // indexed by selectedDeviceIndex. A main row above 5 matches no case and leaves the previous values
                 // and read-only flags in place.
                 switch (m_LastConfigCell.RowIndex)
                 {
                     case 0:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = incomingCallSettings[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][0];
                             if (type == 1 || type == 2)
                             {
                                 // For types 1 and 2, a stored SFB compatible value is rewritten to
                                 // SFB custom in the stored array itself, not only in the grid. The
                                 // change remains after the row is left, so the compatible value
                                 // never comes back for these types once the row has been shown.
-                                if (incomingCallSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (incomingCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    incomingCallSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    incomingCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = incomingCallSettings[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = incomingCallSettings[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = incomingCallSettings[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -328,22 +328,22 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingCallSettings[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingCallSettings[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = incomingCallSettings[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = incomingCallSettings[뽒뻰][6];
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][6];
                             // Rows 1 to 6 can be edited only when the value at index 0 equals the
                             // localized VXKEYTOOL compatible text. Any other value locks them. Row
                             // 0 is never locked here. The comparison is against localized text, so
                             // it depends on the stored strings having been localized in the same
                             // language.
-                            if (incomingCallSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            if (incomingCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -365,17 +365,17 @@ namespace TalveVo
                         break;
                     case 1:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = incomingImSettings[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = incomingImSettings[selectedDeviceIndex][0];
                             if (type == 1 || type == 2)
                             {
-                                if (incomingImSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (incomingImSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    incomingImSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    incomingImSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = incomingImSettings[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = incomingImSettings[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = incomingImSettings[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = incomingImSettings[selectedDeviceIndex][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = incomingImSettings[selectedDeviceIndex][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = incomingImSettings[selectedDeviceIndex][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -384,17 +384,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingImSettings[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingImSettings[selectedDeviceIndex][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingImSettings[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = incomingImSettings[selectedDeviceIndex][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = incomingImSettings[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = incomingImSettings[뽒뻰][6];
-                            if (incomingImSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = incomingImSettings[selectedDeviceIndex][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = incomingImSettings[selectedDeviceIndex][6];
+                            if (incomingImSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -416,17 +416,17 @@ namespace TalveVo
                         break;
                     case 2:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = onCallSettings[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][0];
                             if (type == 1 || type == 2)
                             {
-                                if (onCallSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (onCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    onCallSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    onCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = onCallSettings[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = onCallSettings[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = onCallSettings[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = onCallSettings[selectedDeviceIndex][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -435,17 +435,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = onCallSettings[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = onCallSettings[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = onCallSettings[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = onCallSettings[뽒뻰][6];
-                            if (onCallSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = onCallSettings[selectedDeviceIndex][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = onCallSettings[selectedDeviceIndex][6];
+                            if (onCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -467,17 +467,17 @@ namespace TalveVo
                         break;
                     case 3:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = availableSettings[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][0];
                             if (type == 1 || type == 2)
                             {
-                                if (availableSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (availableSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    availableSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    availableSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = availableSettings[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = availableSettings[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = availableSettings[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = availableSettings[selectedDeviceIndex][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = availableSettings[selectedDeviceIndex][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = availableSettings[selectedDeviceIndex][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -486,17 +486,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = availableSettings[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = availableSettings[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = availableSettings[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = availableSettings[뽒뻰][6];
-                            if (availableSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = availableSettings[selectedDeviceIndex][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = availableSettings[selectedDeviceIndex][6];
+                            if (availableSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -518,17 +518,17 @@ namespace TalveVo
                         break;
                     case 4:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = awaySettings[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][0];
                             if (type == 1 || type == 2)
                             {
-                                if (awaySettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (awaySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    awaySettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    awaySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = awaySettings[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = awaySettings[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = awaySettings[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = awaySettings[selectedDeviceIndex][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = awaySettings[selectedDeviceIndex][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = awaySettings[selectedDeviceIndex][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -537,17 +537,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = awaySettings[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = awaySettings[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = awaySettings[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = awaySettings[뽒뻰][6];
-                            if (awaySettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = awaySettings[selectedDeviceIndex][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = awaySettings[selectedDeviceIndex][6];
+                            if (awaySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;
@@ -569,17 +569,17 @@ namespace TalveVo
                         break;
                     case 5:
                         {
-                            m_GridViewDevInfo.Rows[0].Cells[1].Value = doNotDisturbSettings[뽒뻰][0];
+                            m_GridViewDevInfo.Rows[0].Cells[1].Value = doNotDisturbSettings[selectedDeviceIndex][0];
                             if (type == 1 || type == 2)
                             {
-                                if (doNotDisturbSettings[뽒뻰][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
+                                if (doNotDisturbSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_COMPATIBLE)))
                                 {
-                                    doNotDisturbSettings[뽒뻰][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
+                                    doNotDisturbSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(Config.SHCSVAPP_OPT_SFB_CUSTOM);
                                 }
                             }
-                            m_GridViewDevInfo.Rows[1].Cells[1].Value = doNotDisturbSettings[뽒뻰][1];
-                            m_GridViewDevInfo.Rows[2].Cells[1].Value = doNotDisturbSettings[뽒뻰][2];
-                            m_GridViewDevInfo.Rows[3].Cells[1].Value = doNotDisturbSettings[뽒뻰][3];
+                            m_GridViewDevInfo.Rows[1].Cells[1].Value = doNotDisturbSettings[selectedDeviceIndex][1];
+                            m_GridViewDevInfo.Rows[2].Cells[1].Value = doNotDisturbSettings[selectedDeviceIndex][2];
+                            m_GridViewDevInfo.Rows[3].Cells[1].Value = doNotDisturbSettings[selectedDeviceIndex][3];
                             if (type == 6 || type == 14)
                             {
                                 if (!mainConfigureForm.isProFamilyS100p)
@@ -588,17 +588,17 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = doNotDisturbSettings[뽒뻰][4];
+                                    m_GridViewDevInfo.Rows[4].Cells[1].Value = doNotDisturbSettings[selectedDeviceIndex][4];
                                 }
                             }
                             else
                             {
-                                m_GridViewDevInfo.Rows[4].Cells[1].Value = doNotDisturbSettings[뽒뻰][4];
+                                m_GridViewDevInfo.Rows[4].Cells[1].Value = doNotDisturbSettings[selectedDeviceIndex][4];
                             }
 
-                            m_GridViewDevInfo.Rows[5].Cells[1].Value = doNotDisturbSettings[뽒뻰][5];
-                            m_GridViewDevInfo.Rows[6].Cells[1].Value = doNotDisturbSettings[뽒뻰][6];
-                            if (doNotDisturbSettings[뽒뻰][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
+                            m_GridViewDevInfo.Rows[5].Cells[1].Value = doNotDisturbSettings[selectedDeviceIndex][5];
+                            m_GridViewDevInfo.Rows[6].Cells[1].Value = doNotDisturbSettings[selectedDeviceIndex][6];
+                            if (doNotDisturbSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(Config.SHCSVAPP_OPT_VXKEYTOOL_COMPATIBLE)))
                             {
                                 m_GridViewDevInfo.Rows[1].Cells[1].ReadOnly = false;
                                 m_GridViewDevInfo.Rows[2].Cells[1].ReadOnly = false;

@@ -343,8 +343,8 @@ namespace TalveVo
                 {
                     // Errors from here on are caught on their own, so the grid layout above stays
                     // even if the custom status list fails.
-                    mainConfigureForm.뼞뼾.Checked = slackDndMode;
-                    mainConfigureForm.뼞뻨.Checked = incomingImAlertTillImIsRead;
+                    mainConfigureForm.slackDndModeCheckBox.Checked = slackDndMode;
+                    mainConfigureForm.slackAlertTillReadCheckBox.Checked = incomingImAlertTillImIsRead;
                     // StringSplitOptions.None keeps empty pieces. An empty customStatusList gives one empty
                     // entry, which is still added and selected.
                     string[] customStatuses = customStatusList.Split(new string[] { a.eg.뼥뻩() }, StringSplitOptions.None);

@@ -14,8 +14,8 @@ namespace TalveVo
         /// </summary>
         internal void UpdateDevices()
 		{
-            // Runs 뼳뼳 times and indexes aoLorrenexDevices directly, so 뼳뼳 must not exceed its
-            // number of entries, or indexing past the end throws. With 뼳뼳 at zero or below, the
+            // Runs iNumberOfLorrenexDevices times and indexes aoLorrenexDevices directly, so iNumberOfLorrenexDevices must not exceed its
+            // number of entries, or indexing past the end throws. With iNumberOfLorrenexDevices at zero or below, the
             // loop is skipped and only the 뼆뼰 part runs.
             for (int i = 0; i < mainConfigureForm.iNumberOfLorrenexDevices; i++)
             {
@@ -50,7 +50,7 @@ namespace TalveVo
                         // flags are set.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
                         // Each app has its own device method and passes its own value rather than
-                        // presenceStatus; here that is 뼙 with 뼳뻻.뼥뼬. The pairing of a.eg value,
+                        // presenceStatus; here that is 뼙 with ciscoJabberCommApp.뼥뼬. The pairing of a.eg value,
                         // flags, method and value is the same in all three device cascades and
                         // must stay aligned when one of them is edited.
                         mainConfigureForm.aoLorrenexDevices[i].SetFeatherLightFromPresence(mainConfigureForm.ciscoJabberCommApp.jabberStatus);
@@ -174,7 +174,7 @@ namespace TalveVo
                     {
                         // The non-primary cascade runs twice over the same apps in the same order.
                         // This first pass uses the same flag pairs as the primary branch. The
-                        // second pass, starting at the next 뼳뻻 step, swaps in a different second
+                        // second pass, starting at the next ciscoJabberCommApp step, swaps in a different second
                         // flag. An app that qualifies in the first pass beats every app that
                         // qualifies only in the second.
                         mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;

@@ -6,7 +6,7 @@ namespace TalveVo
     public partial class SlackApp
     {
         /// <summary>
-        /// Sets the light of the single device at index i. Nothing is sent unless 뽒뼱 is set, since
+        /// Sets the light of the single device at index i. Nothing is sent unless isLoggedIn is set, since
         /// every branch requires it. Another app's state is shown instead of the chat-app status
         /// only for devices whose model also contains that app's model string and whose enable flag
         /// and active flag are both true.
@@ -22,11 +22,11 @@ namespace TalveVo
             int l = i;
 
 
-            // A model equal to the Slack model string gets 뽒뽅 directly whenever 뽒뼱 is set. This
-            // ignores 뽒뽉, 뽒뻷, ExcludedStatus and every other app's state. The Contains branches
+            // A model equal to the Slack model string gets 뽒뽅 directly whenever isLoggedIn is set. This
+            // ignores isPrimary, hasPriority, ExcludedStatus and every other app's state. The Contains branches
             // below therefore only ever act on models that hold the Slack string alongside other
             // text. model must not be null here, since Equals is called on it.
-            if (mainConfigureForm.aoLorrenexDevices[l].model.Equals(AppStrings.Models.SlackModel()) && 뽒뼱)
+            if (mainConfigureForm.aoLorrenexDevices[l].model.Equals(AppStrings.Models.SlackModel()) && isLoggedIn)
             {
                 // Every branch that sends a status marks the device connected first, so any device
                 // lit from this method also reads as connected.
@@ -34,13 +34,13 @@ namespace TalveVo
                 mainConfigureForm.aoLorrenexDevices[l].sendStatus(뽒뽅);
 
             }
-            else if (mainConfigureForm.aoLorrenexDevices[l].model.Contains(AppStrings.Models.SlackModel()) && 뽒뼱 && 뽒뽉)
+            else if (mainConfigureForm.aoLorrenexDevices[l].model.Contains(AppStrings.Models.SlackModel()) && isLoggedIn && isPrimary)
             {
-                // When 뽒뻷 is set, the chat-app status wins outright. Otherwise the chain below
+                // When hasPriority is set, the chat-app status wins outright. Otherwise the chain below
                 // gives the device to the first other app whose model string appears in this
                 // device's model and whose two flags are both true. The branch order is the
                 // precedence: an earlier app wins even when a later one is also live.
-                if (뽒뻷)
+                if (hasPriority)
                 {
                     mainConfigureForm.aoLorrenexDevices[l].isConnected = true;
                     mainConfigureForm.aoLorrenexDevices[l].sendStatus(뽒뽅);
@@ -165,9 +165,9 @@ namespace TalveVo
                 }
 
             }
-            else if (mainConfigureForm.aoLorrenexDevices[l].model.Contains(AppStrings.Models.SlackModel()) && 뽒뼱 && !뽒뽉 && !뽒뽅.Equals(AppStrings.Models.ExcludedStatus()))
+            else if (mainConfigureForm.aoLorrenexDevices[l].model.Contains(AppStrings.Models.SlackModel()) && isLoggedIn && !isPrimary && !뽒뽅.Equals(AppStrings.Models.ExcludedStatus()))
             {
-                if (뽒뻷)
+                if (hasPriority)
                 {
                     mainConfigureForm.aoLorrenexDevices[l].isConnected = true;
                     mainConfigureForm.aoLorrenexDevices[l].sendStatus(뽒뽅);
@@ -396,14 +396,14 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Turns on 뽒뼱 and refreshes the lights unless 뼀뻰 is set. It then unlocks the chat-app
+        /// Turns on isLoggedIn and refreshes the lights unless 뼀뻰 is set. It then unlocks the chat-app
         /// settings controls, but only when mAppCount is above zero.
         /// </summary>
         internal void oSenable()
         {
-            // This must be set before OCupdate runs, because every lighting branch requires 뽒뼱 to
+            // This must be set before OCupdate runs, because every lighting branch requires isLoggedIn to
             // be true.
-            뽒뼱 = true;
+            isLoggedIn = true;
 
             if (!뼀뻰)
             {
@@ -412,7 +412,7 @@ namespace TalveVo
                 OCupdate();
                 
             }
-            // With mAppCount at zero, 뽒뼱 stays true and the lights may already have been
+            // With mAppCount at zero, isLoggedIn stays true and the lights may already have been
             // refreshed. Every control below keeps its current Enabled state.
             if (mainConfigureForm.mAppCount > 0)
             {

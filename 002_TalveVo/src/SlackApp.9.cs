@@ -5,11 +5,11 @@ namespace TalveVo
         internal void SetDisconnectedState()
             {
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
-                mainConfigureForm.뽄뻱.Enabled = false;
+                mainConfigureForm.slackButton1.Enabled = false;
                 statusGrid.Enabled = false;
                 settingsGrid.Enabled = false;
-                mainConfigureForm.뽄뼴.Enabled = false;
-                mainConfigureForm.뽄뼔.Enabled = false;
+                mainConfigureForm.slackButton2.Enabled = false;
+                mainConfigureForm.slackAppliedCaption.Enabled = false;
                 // isLoggedIn is cleared before PrepareDevices runs, so that call sees the disconnected value.
                 isLoggedIn = false;
                 PrepareDevices();

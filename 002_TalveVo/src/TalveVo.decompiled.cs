@@ -9,54 +9,54 @@ namespace TalveVo
 		{
 			try
 			{
-				// Entries at or past the 뼳뼳 count whose text equals a.eg.뼭() are not real lights.
+				// Entries at or past the iNumberOfLorrenexDevices count whose text equals a.eg.뼭() are not real lights.
 				// For these the per-light controls are hidden or disabled and nothing else
 				// changes.
-				if (뻵뽈.SelectedIndex >= 뼳뼳 && 뻵뽈.SelectedItem.ToString() == a.eg.뼭())
+				if (AppADeviceComboBox.SelectedIndex >= iNumberOfLorrenexDevices && AppADeviceComboBox.SelectedItem.ToString() == a.eg.뼭())
 				{
-					뻵뼂.Visible = false;
-					뻵뼕.Visible = false;
+					sfhButton2.Visible = false;
+					sfhButton4.Visible = false;
 					뻵뼇.Enabled = false;
 					뻵뽇.Enabled = false;
 					return;
 				}
-				뻵뼂.Visible = true;
-				뻵뼕.Visible = true;
+				sfhButton2.Visible = true;
+				sfhButton4.Visible = true;
 				뻵뼇.Enabled = true;
 				// The selected index is stored even when it is -1. The range check below keeps -1
-				// and values of 뼳뽃 or more from indexing aoLorrenexDevices.
-				뼳뼦.뽒뻰 = 뻵뽈.SelectedIndex;
+				// and values of MAX_NUM_RADIO_BUTTONS or more from indexing aoLorrenexDevices.
+				skypeApphome.selectedDeviceIndex = AppADeviceComboBox.SelectedIndex;
 				// 뻰뼦 only takes real selections, so a cleared combo box leaves the last valid
 				// index in place.
-				if (뻵뽈.SelectedIndex >= 0)
+				if (AppADeviceComboBox.SelectedIndex >= 0)
 				{
-					뻰뼦 = 뻵뽈.SelectedIndex;
+					뻰뼦 = AppADeviceComboBox.SelectedIndex;
 				}
-				if (뼳뼦.뽒뻰 >= 0 && 뼳뼦.뽒뻰 < 뼳뽃)
+				if (skypeApphome.selectedDeviceIndex >= 0 && skypeApphome.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
 				{
-					// 뼓뻡 holds the names of the programs applied to a light. An empty or null
+					// activeClients holds the names of the programs applied to a light. An empty or null
 					// value counts the same as "this program not applied".
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뼦.뽒뻰].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[skypeApphome.selectedDeviceIndex].activeClients))
 					{
-						// This is a substring test, so any 뼓뻡 text that contains a.eg.뻽뻮() counts
+						// This is a substring test, so any activeClients text that contains a.eg.뻽뻮() counts
 						// as applied.
-						if (!aoLorrenexDevices[뼳뼦.뽒뻰].뼓뻡.Contains(a.eg.뻽뻮()))
+						if (!aoLorrenexDevices[skypeApphome.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뻮()))
 						{
-							뼳뼦.DisableDeviceFunctionsForActivities();
+							skypeApphome.DisableDeviceFunctionsForActivities();
 						}
 						else
 						{
-							뼳뼦.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+							skypeApphome.EnableDeviceFunctionsForActivitiesForAppliedDevice();
 						}
 					}
 					else
 					{
-						뼳뼦.DisableDeviceFunctionsForActivities();
+						skypeApphome.DisableDeviceFunctionsForActivities();
 					}
 				}
 				// Refreshes after the enable/disable choice, so the refresh sees the new state.
-				// The button text is updated last, from the same 뼓뻡 test.
-				뼳뼦.뽓();
+				// The button text is updated last, from the same activeClients test.
+				skypeApphome.뽓();
 				UpdateAppAApplyButtonText();
 			}
 			catch (Exception)
@@ -66,22 +66,22 @@ namespace TalveVo
 
 		/// <summary>
 		/// Shows one text when the selected light already carries this program and another when it
-		/// does not. It does nothing while nothing is selected, and a null 뼓뻡 ends in the empty
+		/// does not. It does nothing while nothing is selected, and a null activeClients ends in the empty
 		/// catch with the text unchanged.
 		/// </summary>
 		private void UpdateAppAApplyButtonText()
 		{
-			if (뻵뽈.SelectedIndex >= 0)
+			if (AppADeviceComboBox.SelectedIndex >= 0)
 			{
 				try
 				{
-					if (aoLorrenexDevices[뻵뽈.SelectedIndex].뼓뻡.Contains(a.eg.뻽뻮()))
+					if (aoLorrenexDevices[AppADeviceComboBox.SelectedIndex].activeClients.Contains(a.eg.뻽뻮()))
 					{
-						뻵뼕.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+						sfhButton4.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
 					}
 					else
 					{
-						뻵뼕.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+						sfhButton4.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
 					}
 				}
 				catch (Exception)
@@ -91,47 +91,47 @@ namespace TalveVo
 		}
 
 		/// <summary>
-		/// Adds this program to each of the first 뼳뼳 lights and then refreshes and saves. It
-		/// returns at once when 뼳뼳 is zero or negative.
+		/// Adds this program to each of the first iNumberOfLorrenexDevices lights and then refreshes and saves. It
+		/// returns at once when iNumberOfLorrenexDevices is zero or negative.
 		/// </summary>
 		internal void ApplyAppAToAllDevices()
 		{
 			try
 			{
-				if (뼳뼳 <= 0)
+				if (iNumberOfLorrenexDevices <= 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뼳; i++)
+				for (int i = 0; i < iNumberOfLorrenexDevices; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
 						// A value equal to a.eg.뻰뼯() is replaced outright instead of having the
 						// name appended to it.
-						if (aoLorrenexDevices[i].뼓뻡 == a.eg.뻰뼯())
+						if (aoLorrenexDevices[i].activeClients == a.eg.뻰뼯())
 						{
-							aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻮();
+							aoLorrenexDevices[i].activeClients = a.eg.뻽뻮();
 						}
-						else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻮()))
+						else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뼃();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼃();
 						}
 					}
 					else
 					{
 						// An empty list becomes just this name, with no leading separator.
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻮();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뻮();
 					}
 				}
-				뼳뼦.EnableDeviceFunctionsForActivities();
-				뼳뼦.뽓();
+				skypeApphome.EnableDeviceFunctionsForActivities();
+				skypeApphome.뽓();
 				뼃();
-				// 뼳뼦.뻰() runs only when 뼓뼐 is set.
+				// skypeApphome.뻰() runs only when 뼓뼐 is set.
 				if (뼓뼐)
 				{
-					뼳뼦.뻰();
+					skypeApphome.뻰();
 				}
-				뼳뼦.뻶();
+				skypeApphome.뻶();
 			}
 			catch (Exception)
 			{
@@ -139,38 +139,38 @@ namespace TalveVo
 		}
 
 		/// <summary>
-		/// Runs only when 뼳뼳 is exactly zero. It then walks all 뼳뽃 entries instead of 뼳뼳, so stored
+		/// Runs only when iNumberOfLorrenexDevices is exactly zero. It then walks all MAX_NUM_RADIO_BUTTONS entries instead of iNumberOfLorrenexDevices, so stored
 		/// entries still get the program. Unlike ApplyAppAToAllDevices, a value equal to a.eg.뻰뼯()
-		/// is appended to rather than replaced, and the final 뼳뼦.뻶() call is left out.
+		/// is appended to rather than replaced, and the final skypeApphome.뻶() call is left out.
 		/// </summary>
 		internal void ApplyAppAToAllDevicesIfNoneConnected()
 		{
 			try
 			{
-				if (뼳뼳 != 0)
+				if (iNumberOfLorrenexDevices != 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뽃; i++)
+				for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뻮()))
+						if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뻮()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뼃();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼃();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뻮();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뻮();
 					}
 				}
-				뼳뼦.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-				뼳뼦.뽓();
+				skypeApphome.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+				skypeApphome.뽓();
 				뼃();
 				if (뼓뼐)
 				{
-					뼳뼦.뻰();
+					skypeApphome.뻰();
 				}
 			}
 			catch (Exception)
@@ -180,10 +180,10 @@ namespace TalveVo
 
 		private void AppAIdentify_Click(object sender, EventArgs e)
 		{
-			// Nothing blinks while 뼳뼳 is zero or below.
-			if (뼳뼳 > 0)
+			// Nothing blinks while iNumberOfLorrenexDevices is zero or below.
+			if (iNumberOfLorrenexDevices > 0)
 			{
-				int selectedIndex = 뻵뽈.SelectedIndex;
+				int selectedIndex = AppADeviceComboBox.SelectedIndex;
 				IdentifyAppADevice(selectedIndex);
 			}
 		}
@@ -192,14 +192,14 @@ namespace TalveVo
 		{
 			// The chosen index is kept in a field because the worker thread takes no arguments. A
 			// later call overwrites it.
-			뼳뼊 = deviceIndex;
+			identifyAppADeviceIndex = deviceIndex;
 			// The flag is set and pushed to the light on the calling thread, before the worker
 			// starts.
-			aoLorrenexDevices[뼳뼊].뼓뽂 = true;
-			aoLorrenexDevices[뼳뼊].뻶();
-			뼳뼱 = new Thread(IdentifyAppADeviceWorker);
-			뼳뼱.Priority = ThreadPriority.Normal;
-			뼳뼱.Start();
+			aoLorrenexDevices[identifyAppADeviceIndex].bIdentifying = true;
+			aoLorrenexDevices[identifyAppADeviceIndex].뻶();
+			identifyAppADeviceThread = new Thread(IdentifyAppADeviceWorker);
+			identifyAppADeviceThread.Priority = ThreadPriority.Normal;
+			identifyAppADeviceThread.Start();
 		}
 
 		/// <summary>
@@ -212,31 +212,31 @@ namespace TalveVo
 			try
 			{
 				BeginInvoke(new Action(뻽뻢));
-				// Lights reporting 1 or 2 in 뼓뼽 are toggled by hand from this thread. All other
+				// Lights reporting 1 or 2 in deviceType are toggled by hand from this thread. All other
 				// lights get a single call with 3 and are then left for a fixed wait.
-				if (aoLorrenexDevices[뼳뼊].뼓뼽 == 1 || aoLorrenexDevices[뼳뼊].뼓뼽 == 2)
+				if (aoLorrenexDevices[identifyAppADeviceIndex].deviceType == 1 || aoLorrenexDevices[identifyAppADeviceIndex].deviceType == 2)
 				{
-					aoLorrenexDevices[뼳뼊].뼓뼍 = true;
-					aoLorrenexDevices[뼳뼊].뻽();
-					aoLorrenexDevices[뼳뼊].뼓뽐 = a.eg.뼆뼋();
+					aoLorrenexDevices[identifyAppADeviceIndex].뼓뼍 = true;
+					aoLorrenexDevices[identifyAppADeviceIndex].뻽();
+					aoLorrenexDevices[identifyAppADeviceIndex].뼓뽐 = a.eg.뼆뼋();
 					// The loop bound is inclusive, so it runs four times. At 330 + 330 ms per pass
 					// that is 4 × 660 = 2640 ms, close to the 2600 ms wait in the other branch, so
 					// both kinds of light blink for about the same time.
 					int num = 3;
 					for (int i = 0; i <= num; i = checked(i + 1))
 					{
-						aoLorrenexDevices[뼳뼊].뼬();
+						aoLorrenexDevices[identifyAppADeviceIndex].뼬();
 						Thread.Sleep(330);
-						aoLorrenexDevices[뼳뼊].뼭();
+						aoLorrenexDevices[identifyAppADeviceIndex].뼭();
 						Thread.Sleep(330);
 					}
 				}
 				else
 				{
-					aoLorrenexDevices[뼳뼊].뼓뽐 = a.eg.뼆뼋();
-					aoLorrenexDevices[뼳뼊].뼬();
-					aoLorrenexDevices[뼳뼊].뼾(3);
-					aoLorrenexDevices[뼳뼊].뼍();
+					aoLorrenexDevices[identifyAppADeviceIndex].뼓뽐 = a.eg.뼆뼋();
+					aoLorrenexDevices[identifyAppADeviceIndex].뼬();
+					aoLorrenexDevices[identifyAppADeviceIndex].뼾(3);
+					aoLorrenexDevices[identifyAppADeviceIndex].뼍();
 					Thread.Sleep(2600);
 				}
 			}
@@ -254,75 +254,75 @@ namespace TalveVo
 			}
 			// Clears the flag set in IdentifyAppADevice before the thread started. Every light and
 			// every program is then refreshed, so the light goes back to its normal state.
-			aoLorrenexDevices[뼳뼊].뼓뽂 = false;
-			aoLorrenexDevices[뼳뼊].뻶();
-			뼳뽂.뼙();
-			뼳뼦.뻶();
-			뼳뽗.뽐();
-			뼳뽁.뼽();
-			뼳뻻.뻡();
-			뼳뻢.뻡();
-			뼳뽞.뻾();
+			aoLorrenexDevices[identifyAppADeviceIndex].bIdentifying = false;
+			aoLorrenexDevices[identifyAppADeviceIndex].뻶();
+			skypeApp.뼙();
+			skypeApphome.뻶();
+			exchangeApp.뽐();
+			broadsoftApp.뼽();
+			ciscoJabberCommApp.뻡();
+			teamsApp.뻡();
+			slackApp.뻾();
 			뼳뼡.뻶();
-			뼳뼨.뻡();
-			뼳뽚.뻡();
-			뼳뼌.뻡();
-			뼳뼻.뼳();
-			뼳뼒.뻡();
-			뼳뼼.뻡();
-			뼳뼪.뻡();
-			뼳뻥.뻶();
-			뼳뼈.뻡();
+			zoomApp.뻡();
+			cxcloudApp.뻡();
+			phubApp.뻡();
+			ringCentralApp.뼳();
+			briaApp.뻡();
+			webexteamsApp.뻡();
+			teamsServerApp.뻡();
+			pureConnectApp.뻶();
+			broadviewApp.뻡();
 			뼳뼘.뻰();
-			뼳뻹.뻡();
-			뼳뼖.뽒();
-			뼳뼸.뻾();
-			뼳뼩.뻡();
-			뼳뼚.뻶();
+			ivesApp.뻡();
+			ciscoFinesseApp.뽒();
+			genesysApp.뻾();
+			flowApp.뻡();
+			genesysPremiumApp.뻶();
 		}
 
 		/// <summary>
-		/// Same flow as the first program's handler, using the 뼜 controls, 뼳뼩 and a.eg.뻽뼎().
+		/// Same flow as the first program's handler, using the 뼜 controls, flowApp and a.eg.뻽뼎().
 		/// </summary>
 		private void AppBDeviceComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{
-				if (뼜뼒.SelectedIndex >= 뼳뼳 && 뼜뼒.SelectedItem.ToString() == a.eg.뼭())
+				if (AppBDeviceComboBox.SelectedIndex >= iNumberOfLorrenexDevices && AppBDeviceComboBox.SelectedItem.ToString() == a.eg.뼭())
 				{
-					뼜뻢.Visible = false;
-					뼜뼌.Visible = false;
+					flowButton2.Visible = false;
+					flowButton4.Visible = false;
 					뼜뼘.Enabled = false;
 					뼜뼸.Enabled = false;
 					return;
 				}
-				뼜뻢.Visible = true;
-				뼜뼌.Visible = true;
+				flowButton2.Visible = true;
+				flowButton4.Visible = true;
 				뼜뼘.Enabled = true;
-				뼳뼩.뻾뼉 = 뼜뼒.SelectedIndex;
-				if (뼜뼒.SelectedIndex >= 0)
+				flowApp.뻾뼉 = AppBDeviceComboBox.SelectedIndex;
+				if (AppBDeviceComboBox.SelectedIndex >= 0)
 				{
-					뻰뼦 = 뼜뼒.SelectedIndex;
+					뻰뼦 = AppBDeviceComboBox.SelectedIndex;
 				}
-				if (뼳뼩.뻾뼉 >= 0 && 뼳뼩.뻾뼉 < 뼳뽃)
+				if (flowApp.뻾뼉 >= 0 && flowApp.뻾뼉 < MAX_NUM_RADIO_BUTTONS)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뼩.뻾뼉].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[flowApp.뻾뼉].activeClients))
 					{
-						if (!aoLorrenexDevices[뼳뼩.뻾뼉].뼓뻡.Contains(a.eg.뻽뼎()))
+						if (!aoLorrenexDevices[flowApp.뻾뼉].activeClients.Contains(a.eg.뻽뼎()))
 						{
-							뼳뼩.DisableDeviceFunctionsForActivities();
+							flowApp.DisableDeviceFunctionsForActivities();
 						}
 						else
 						{
-							뼳뼩.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+							flowApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
 						}
 					}
 					else
 					{
-						뼳뼩.DisableDeviceFunctionsForActivities();
+						flowApp.DisableDeviceFunctionsForActivities();
 					}
 				}
-				뼳뼩.뻧();
+				flowApp.뻧();
 				UpdateAppBApplyButtonText();
 			}
 			catch (Exception)
@@ -332,17 +332,17 @@ namespace TalveVo
 
 		private void UpdateAppBApplyButtonText()
 		{
-			if (뼜뼒.SelectedIndex >= 0)
+			if (AppBDeviceComboBox.SelectedIndex >= 0)
 			{
 				try
 				{
-					if (aoLorrenexDevices[뼜뼒.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼎()))
+					if (aoLorrenexDevices[AppBDeviceComboBox.SelectedIndex].activeClients.Contains(a.eg.뻽뼎()))
 					{
-						뼜뼌.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+						flowButton4.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
 					}
 					else
 					{
-						뼜뼌.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+						flowButton4.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
 					}
 				}
 				catch (Exception)
@@ -359,36 +359,36 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뼳뼳 <= 0)
+				if (iNumberOfLorrenexDevices <= 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뼳; i++)
+				for (int i = 0; i < iNumberOfLorrenexDevices; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (aoLorrenexDevices[i].뼓뻡 == a.eg.뻰뼯())
+						if (aoLorrenexDevices[i].activeClients == a.eg.뻰뼯())
 						{
-							aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼎();
+							aoLorrenexDevices[i].activeClients = a.eg.뻽뼎();
 						}
-						else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼎()))
+						else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뼯();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼯();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼎();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뼎();
 					}
 				}
-				뼳뼩.EnableDeviceFunctionsForActivities();
-				뼳뼩.뻧();
+				flowApp.EnableDeviceFunctionsForActivities();
+				flowApp.뻧();
 				뼃();
 				if (뼓뻬)
 				{
-					뼳뼩.뼜();
+					flowApp.뼜();
 				}
-				뼳뼩.뻡();
+				flowApp.뻡();
 			}
 			catch (Exception)
 			{
@@ -399,30 +399,30 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뼳뼳 != 0)
+				if (iNumberOfLorrenexDevices != 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뽃; i++)
+				for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼎()))
+						if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼎()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뼯();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼯();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼎();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뼎();
 					}
 				}
-				뼳뼩.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-				뼳뼩.뻧();
+				flowApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+				flowApp.뻧();
 				뼃();
 				if (뼓뻬)
 				{
-					뼳뼩.뼜();
+					flowApp.뼜();
 				}
 			}
 			catch (Exception)
@@ -432,21 +432,21 @@ namespace TalveVo
 
 		private void AppBIdentify_Click(object sender, EventArgs e)
 		{
-			if (뼳뼳 > 0)
+			if (iNumberOfLorrenexDevices > 0)
 			{
-				int selectedIndex = 뼜뼒.SelectedIndex;
+				int selectedIndex = AppBDeviceComboBox.SelectedIndex;
 				IdentifyAppBDevice(selectedIndex);
 			}
 		}
 
 		private void IdentifyAppBDevice(int deviceIndex)
 		{
-			뼳뽈 = deviceIndex;
-			aoLorrenexDevices[뼳뽈].뼓뽂 = true;
-			aoLorrenexDevices[뼳뽈].뻶();
-			뼳뻤 = new Thread(IdentifyAppBDeviceWorker);
-			뼳뻤.Priority = ThreadPriority.Normal;
-			뼳뻤.Start();
+			identifyAppBDeviceIndex = deviceIndex;
+			aoLorrenexDevices[identifyAppBDeviceIndex].bIdentifying = true;
+			aoLorrenexDevices[identifyAppBDeviceIndex].뻶();
+			identifyAppBDeviceThread = new Thread(IdentifyAppBDeviceWorker);
+			identifyAppBDeviceThread.Priority = ThreadPriority.Normal;
+			identifyAppBDeviceThread.Start();
 		}
 
 		/// <summary>
@@ -458,26 +458,26 @@ namespace TalveVo
 			try
 			{
 				BeginInvoke(new Action(뻽뼼));
-				if (aoLorrenexDevices[뼳뽈].뼓뼽 == 1 || aoLorrenexDevices[뼳뽈].뼓뼽 == 2)
+				if (aoLorrenexDevices[identifyAppBDeviceIndex].deviceType == 1 || aoLorrenexDevices[identifyAppBDeviceIndex].deviceType == 2)
 				{
-					aoLorrenexDevices[뼳뽈].뼓뼍 = true;
-					aoLorrenexDevices[뼳뽈].뻽();
-					aoLorrenexDevices[뼳뽈].뼓뽐 = a.eg.뼆뼋();
+					aoLorrenexDevices[identifyAppBDeviceIndex].뼓뼍 = true;
+					aoLorrenexDevices[identifyAppBDeviceIndex].뻽();
+					aoLorrenexDevices[identifyAppBDeviceIndex].뼓뽐 = a.eg.뼆뼋();
 					int num = 3;
 					for (int i = 0; i <= num; i = checked(i + 1))
 					{
-						aoLorrenexDevices[뼳뽈].뼬();
+						aoLorrenexDevices[identifyAppBDeviceIndex].뼬();
 						Thread.Sleep(330);
-						aoLorrenexDevices[뼳뽈].뼭();
+						aoLorrenexDevices[identifyAppBDeviceIndex].뼭();
 						Thread.Sleep(330);
 					}
 				}
 				else
 				{
-					aoLorrenexDevices[뼳뽈].뼓뽐 = a.eg.뼆뼋();
-					aoLorrenexDevices[뼳뽈].뼬();
-					aoLorrenexDevices[뼳뽈].뼾(3);
-					aoLorrenexDevices[뼳뽈].뼍();
+					aoLorrenexDevices[identifyAppBDeviceIndex].뼓뽐 = a.eg.뼆뼋();
+					aoLorrenexDevices[identifyAppBDeviceIndex].뼬();
+					aoLorrenexDevices[identifyAppBDeviceIndex].뼾(3);
+					aoLorrenexDevices[identifyAppBDeviceIndex].뼍();
 					Thread.Sleep(2600);
 				}
 			}
@@ -491,75 +491,75 @@ namespace TalveVo
 			catch (Exception)
 			{
 			}
-			aoLorrenexDevices[뼳뽈].뼓뽂 = false;
-			aoLorrenexDevices[뼳뽈].뻶();
-			뼳뽂.뼙();
-			뼳뼦.뻶();
-			뼳뼩.뻡();
-			뼳뻹.뻡();
-			뼳뽗.뽐();
-			뼳뽁.뼽();
-			뼳뻻.뻡();
-			뼳뻢.뻡();
-			뼳뽞.뻾();
+			aoLorrenexDevices[identifyAppBDeviceIndex].bIdentifying = false;
+			aoLorrenexDevices[identifyAppBDeviceIndex].뻶();
+			skypeApp.뼙();
+			skypeApphome.뻶();
+			flowApp.뻡();
+			ivesApp.뻡();
+			exchangeApp.뽐();
+			broadsoftApp.뼽();
+			ciscoJabberCommApp.뻡();
+			teamsApp.뻡();
+			slackApp.뻾();
 			뼳뼡.뻶();
-			뼳뼨.뻡();
-			뼳뽚.뻡();
-			뼳뼌.뻡();
-			뼳뼖.뽒();
-			뼳뼻.뼳();
-			뼳뼒.뻡();
-			뼳뼼.뻡();
-			뼳뼪.뻡();
-			뼳뻥.뻶();
-			뼳뼈.뻡();
+			zoomApp.뻡();
+			cxcloudApp.뻡();
+			phubApp.뻡();
+			ciscoFinesseApp.뽒();
+			ringCentralApp.뼳();
+			briaApp.뻡();
+			webexteamsApp.뻡();
+			teamsServerApp.뻡();
+			pureConnectApp.뻶();
+			broadviewApp.뻡();
 			뼳뼘.뻰();
-			뼳뼸.뻾();
-			뼳뼚.뻶();
+			genesysApp.뻾();
+			genesysPremiumApp.뻶();
 		}
 
 		/// <summary>
-		/// Same flow, using the 뼋 controls, 뼳뻹 and a.eg.뻽뽛().
+		/// Same flow, using the 뼋 controls, ivesApp and a.eg.뻽뽛().
 		/// </summary>
 		private void AppCDeviceComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{
-				if (뼋뼅.SelectedIndex >= 뼳뼳 && 뼋뼅.SelectedItem.ToString() == a.eg.뼭())
+				if (AppCDeviceComboBox.SelectedIndex >= iNumberOfLorrenexDevices && AppCDeviceComboBox.SelectedItem.ToString() == a.eg.뼭())
 				{
-					뼋뻷.Visible = false;
-					뼋뽛.Visible = false;
-					뼋뻮.Enabled = false;
-					뼋뼂.Enabled = false;
+					ivesButton2.Visible = false;
+					ivesButton4.Visible = false;
+					ivesStationsGrid.Enabled = false;
+					ivesSettingsGrid.Enabled = false;
 					return;
 				}
-				뼋뻷.Visible = true;
-				뼋뽛.Visible = true;
-				뼋뻮.Enabled = true;
-				뼳뻹.뽓뼋 = 뼋뼅.SelectedIndex;
-				if (뼋뼅.SelectedIndex >= 0)
+				ivesButton2.Visible = true;
+				ivesButton4.Visible = true;
+				ivesStationsGrid.Enabled = true;
+				ivesApp.ivesDeviceIndex = AppCDeviceComboBox.SelectedIndex;
+				if (AppCDeviceComboBox.SelectedIndex >= 0)
 				{
-					뻰뼦 = 뼋뼅.SelectedIndex;
+					뻰뼦 = AppCDeviceComboBox.SelectedIndex;
 				}
-				if (뼳뻹.뽓뼋 >= 0 && 뼳뻹.뽓뼋 < 뼳뽃)
+				if (ivesApp.ivesDeviceIndex >= 0 && ivesApp.ivesDeviceIndex < MAX_NUM_RADIO_BUTTONS)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뻹.뽓뼋].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[ivesApp.ivesDeviceIndex].activeClients))
 					{
-						if (!aoLorrenexDevices[뼳뻹.뽓뼋].뼓뻡.Contains(a.eg.뻽뽛()))
+						if (!aoLorrenexDevices[ivesApp.ivesDeviceIndex].activeClients.Contains(a.eg.뻽뽛()))
 						{
-							뼳뻹.DisableDeviceFunctionsForActivities();
+							ivesApp.DisableDeviceFunctionsForActivities();
 						}
 						else
 						{
-							뼳뻹.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+							ivesApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
 						}
 					}
 					else
 					{
-						뼳뻹.DisableDeviceFunctionsForActivities();
+						ivesApp.DisableDeviceFunctionsForActivities();
 					}
 				}
-				뼳뻹.뻧();
+				ivesApp.뻧();
 				UpdateAppCApplyButtonText();
 			}
 			catch (Exception)
@@ -569,17 +569,17 @@ namespace TalveVo
 
 		private void UpdateAppCApplyButtonText()
 		{
-			if (뼋뼅.SelectedIndex >= 0)
+			if (AppCDeviceComboBox.SelectedIndex >= 0)
 			{
 				try
 				{
-					if (aoLorrenexDevices[뼋뼅.SelectedIndex].뼓뻡.Contains(a.eg.뻽뽛()))
+					if (aoLorrenexDevices[AppCDeviceComboBox.SelectedIndex].activeClients.Contains(a.eg.뻽뽛()))
 					{
-						뼋뽛.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+						ivesButton4.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
 					}
 					else
 					{
-						뼋뽛.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+						ivesButton4.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
 					}
 				}
 				catch (Exception)
@@ -592,36 +592,36 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뼳뼳 <= 0)
+				if (iNumberOfLorrenexDevices <= 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뼳; i++)
+				for (int i = 0; i < iNumberOfLorrenexDevices; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (aoLorrenexDevices[i].뼓뻡 == a.eg.뻰뼯())
+						if (aoLorrenexDevices[i].activeClients == a.eg.뻰뼯())
 						{
-							aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽛();
+							aoLorrenexDevices[i].activeClients = a.eg.뻽뽛();
 						}
-						else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽛()))
+						else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뽉();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뽉();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽛();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뽛();
 					}
 				}
-				뼳뻹.EnableDeviceFunctionsForActivities();
-				뼳뻹.뻧();
+				ivesApp.EnableDeviceFunctionsForActivities();
+				ivesApp.뻧();
 				뼃();
 				if (뼓뻴)
 				{
-					뼳뻹.뼜();
+					ivesApp.뼜();
 				}
-				뼳뻹.뻡();
+				ivesApp.뻡();
 			}
 			catch (Exception)
 			{
@@ -629,37 +629,37 @@ namespace TalveVo
 		}
 
 		/// <summary>
-		/// Same as the other no-light variants: only when 뼳뼳 is zero, over all 뼳뽃 entries, with no
+		/// Same as the other no-light variants: only when iNumberOfLorrenexDevices is zero, over all MAX_NUM_RADIO_BUTTONS entries, with no
 		/// replace branch.
 		/// </summary>
 		internal void ApplyAppCToAllDevicesIfNoneConnected()
 		{
 			try
 			{
-				if (뼳뼳 != 0)
+				if (iNumberOfLorrenexDevices != 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뽃; i++)
+				for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽛()))
+						if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽛()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뽉();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뽉();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽛();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뽛();
 					}
 				}
-				뼳뻹.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-				뼳뻹.뻧();
+				ivesApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+				ivesApp.뻧();
 				뼃();
 				if (뼓뻴)
 				{
-					뼳뻹.뼜();
+					ivesApp.뼜();
 				}
 			}
 			catch (Exception)
@@ -669,21 +669,21 @@ namespace TalveVo
 
 		private void AppCIdentify_Click(object sender, EventArgs e)
 		{
-			if (뼳뼳 > 0)
+			if (iNumberOfLorrenexDevices > 0)
 			{
-				int selectedIndex = 뼋뼅.SelectedIndex;
+				int selectedIndex = AppCDeviceComboBox.SelectedIndex;
 				IdentifyAppCDevice(selectedIndex);
 			}
 		}
 
 		private void IdentifyAppCDevice(int deviceIndex)
 		{
-			뼳뼁 = deviceIndex;
-			aoLorrenexDevices[뼳뼁].뼓뽂 = true;
-			aoLorrenexDevices[뼳뼁].뻶();
-			뼳뼛 = new Thread(IdentifyAppCDeviceWorker);
-			뼳뼛.Priority = ThreadPriority.Normal;
-			뼳뼛.Start();
+			identifyAppCDeviceIndex = deviceIndex;
+			aoLorrenexDevices[identifyAppCDeviceIndex].bIdentifying = true;
+			aoLorrenexDevices[identifyAppCDeviceIndex].뻶();
+			identifyAppCDeviceThread = new Thread(IdentifyAppCDeviceWorker);
+			identifyAppCDeviceThread.Priority = ThreadPriority.Normal;
+			identifyAppCDeviceThread.Start();
 		}
 
 		private void IdentifyAppCDeviceWorker()
@@ -691,26 +691,26 @@ namespace TalveVo
 			try
 			{
 				BeginInvoke(new Action(뻽뼡));
-				if (aoLorrenexDevices[뼳뼁].뼓뼽 == 1 || aoLorrenexDevices[뼳뼁].뼓뼽 == 2)
+				if (aoLorrenexDevices[identifyAppCDeviceIndex].deviceType == 1 || aoLorrenexDevices[identifyAppCDeviceIndex].deviceType == 2)
 				{
-					aoLorrenexDevices[뼳뼁].뼓뼍 = true;
-					aoLorrenexDevices[뼳뼁].뻽();
-					aoLorrenexDevices[뼳뼁].뼓뽐 = a.eg.뼆뼋();
+					aoLorrenexDevices[identifyAppCDeviceIndex].뼓뼍 = true;
+					aoLorrenexDevices[identifyAppCDeviceIndex].뻽();
+					aoLorrenexDevices[identifyAppCDeviceIndex].뼓뽐 = a.eg.뼆뼋();
 					int num = 3;
 					for (int i = 0; i <= num; i = checked(i + 1))
 					{
-						aoLorrenexDevices[뼳뼁].뼬();
+						aoLorrenexDevices[identifyAppCDeviceIndex].뼬();
 						Thread.Sleep(330);
-						aoLorrenexDevices[뼳뼁].뼭();
+						aoLorrenexDevices[identifyAppCDeviceIndex].뼭();
 						Thread.Sleep(330);
 					}
 				}
 				else
 				{
-					aoLorrenexDevices[뼳뼁].뼓뽐 = a.eg.뼆뼋();
-					aoLorrenexDevices[뼳뼁].뼬();
-					aoLorrenexDevices[뼳뼁].뼾(3);
-					aoLorrenexDevices[뼳뼁].뼍();
+					aoLorrenexDevices[identifyAppCDeviceIndex].뼓뽐 = a.eg.뼆뼋();
+					aoLorrenexDevices[identifyAppCDeviceIndex].뼬();
+					aoLorrenexDevices[identifyAppCDeviceIndex].뼾(3);
+					aoLorrenexDevices[identifyAppCDeviceIndex].뼍();
 					Thread.Sleep(2600);
 				}
 			}
@@ -724,75 +724,75 @@ namespace TalveVo
 			catch (Exception)
 			{
 			}
-			aoLorrenexDevices[뼳뼁].뼓뽂 = false;
-			aoLorrenexDevices[뼳뼁].뻶();
-			뼳뽂.뼙();
-			뼳뼦.뻶();
-			뼳뻹.뻡();
-			뼳뽗.뽐();
-			뼳뽁.뼽();
-			뼳뻻.뻡();
-			뼳뻢.뻡();
-			뼳뽞.뻾();
+			aoLorrenexDevices[identifyAppCDeviceIndex].bIdentifying = false;
+			aoLorrenexDevices[identifyAppCDeviceIndex].뻶();
+			skypeApp.뼙();
+			skypeApphome.뻶();
+			ivesApp.뻡();
+			exchangeApp.뽐();
+			broadsoftApp.뼽();
+			ciscoJabberCommApp.뻡();
+			teamsApp.뻡();
+			slackApp.뻾();
 			뼳뼡.뻶();
-			뼳뼨.뻡();
-			뼳뽚.뻡();
-			뼳뼌.뻡();
-			뼳뼻.뼳();
-			뼳뼒.뻡();
-			뼳뼼.뻡();
-			뼳뼪.뻡();
-			뼳뻥.뻶();
-			뼳뼈.뻡();
+			zoomApp.뻡();
+			cxcloudApp.뻡();
+			phubApp.뻡();
+			ringCentralApp.뼳();
+			briaApp.뻡();
+			webexteamsApp.뻡();
+			teamsServerApp.뻡();
+			pureConnectApp.뻶();
+			broadviewApp.뻡();
 			뼳뼘.뻰();
-			뼳뼩.뻡();
-			뼳뼖.뽒();
-			뼳뼸.뻾();
-			뼳뼚.뻶();
+			flowApp.뻡();
+			ciscoFinesseApp.뽒();
+			genesysApp.뻾();
+			genesysPremiumApp.뻶();
 		}
 
 		/// <summary>
-		/// Same flow, using the 뻵 controls, 뼳뽗 and a.eg.뻽뽇().
+		/// Same flow, using the 뻵 controls, exchangeApp and a.eg.뻽뽇().
 		/// </summary>
 		private void AppDDeviceComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{
-				if (뻵뼹.SelectedIndex >= 뼳뼳 && 뻵뼹.SelectedItem.ToString() == a.eg.뼭())
+				if (AppDDeviceComboBox.SelectedIndex >= iNumberOfLorrenexDevices && AppDDeviceComboBox.SelectedItem.ToString() == a.eg.뼭())
 				{
-					뻵뻪.Visible = false;
-					뻵뻴.Visible = false;
+					exchangeButton1.Visible = false;
+					exchangeButton3.Visible = false;
 					뻵뽑.Enabled = false;
 					뻵뼝.Enabled = false;
 					return;
 				}
-				뻵뻪.Visible = true;
-				뻵뻴.Visible = true;
+				exchangeButton1.Visible = true;
+				exchangeButton3.Visible = true;
 				뻵뽑.Enabled = true;
-				뼳뽗.뼤뼾 = 뻵뼹.SelectedIndex;
-				if (뻵뼹.SelectedIndex >= 0)
+				exchangeApp.selectedDeviceIndex = AppDDeviceComboBox.SelectedIndex;
+				if (AppDDeviceComboBox.SelectedIndex >= 0)
 				{
-					뻰뼦 = 뻵뼹.SelectedIndex;
+					뻰뼦 = AppDDeviceComboBox.SelectedIndex;
 				}
-				if (뼳뽗.뼤뼾 >= 0 && 뼳뽗.뼤뼾 < 뼳뽃)
+				if (exchangeApp.selectedDeviceIndex >= 0 && exchangeApp.selectedDeviceIndex < MAX_NUM_RADIO_BUTTONS)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뽗.뼤뼾].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[exchangeApp.selectedDeviceIndex].activeClients))
 					{
-						if (!aoLorrenexDevices[뼳뽗.뼤뼾].뼓뻡.Contains(a.eg.뻽뽇()))
+						if (!aoLorrenexDevices[exchangeApp.selectedDeviceIndex].activeClients.Contains(a.eg.뻽뽇()))
 						{
-							뼳뽗.DisableDeviceFunctionsForActivities();
+							exchangeApp.DisableDeviceFunctionsForActivities();
 						}
 						else
 						{
-							뼳뽗.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+							exchangeApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
 						}
 					}
 					else
 					{
-						뼳뽗.DisableDeviceFunctionsForActivities();
+						exchangeApp.DisableDeviceFunctionsForActivities();
 					}
 				}
-				뼳뽗.뻽();
+				exchangeApp.뻽();
 				UpdateAppDApplyButtonText();
 			}
 			catch (Exception)
@@ -802,17 +802,17 @@ namespace TalveVo
 
 		private void UpdateAppDApplyButtonText()
 		{
-			if (뻵뼹.SelectedIndex >= 0)
+			if (AppDDeviceComboBox.SelectedIndex >= 0)
 			{
 				try
 				{
-					if (aoLorrenexDevices[뻵뼹.SelectedIndex].뼓뻡.Contains(a.eg.뻽뽇()))
+					if (aoLorrenexDevices[AppDDeviceComboBox.SelectedIndex].activeClients.Contains(a.eg.뻽뽇()))
 					{
-						뻵뻴.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
+						exchangeButton3.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
 					}
 					else
 					{
-						뻵뻴.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
+						exchangeButton3.Text = Localization.GetLocalizedString(a.eg.뼳뻷());
 					}
 				}
 				catch (Exception)
@@ -825,36 +825,36 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뼳뼳 <= 0)
+				if (iNumberOfLorrenexDevices <= 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뼳; i++)
+				for (int i = 0; i < iNumberOfLorrenexDevices; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (aoLorrenexDevices[i].뼓뻡 == a.eg.뻰뼯())
+						if (aoLorrenexDevices[i].activeClients == a.eg.뻰뼯())
 						{
-							aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽇();
+							aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
 						}
-						else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽇()))
+						else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뽝();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뽝();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽇();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
 					}
 				}
-				뼳뽗.EnableDeviceFunctionsForActivities();
-				뼳뽗.뻽();
+				exchangeApp.EnableDeviceFunctionsForActivities();
+				exchangeApp.뻽();
 				뼃();
 				if (뼓뽀)
 				{
-					뼳뽗.뻵();
+					exchangeApp.뻵();
 				}
-				뼳뽗.뽐();
+				exchangeApp.뽐();
 			}
 			catch (Exception)
 			{
@@ -865,30 +865,30 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뼳뼳 != 0)
+				if (iNumberOfLorrenexDevices != 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뽃; i++)
+				for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뽇()))
+						if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽇()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뽝();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뽝();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뽇();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뽇();
 					}
 				}
-				뼳뽗.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-				뼳뽗.뻽();
+				exchangeApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+				exchangeApp.뻽();
 				뼃();
 				if (뼓뽀)
 				{
-					뼳뽗.뻵();
+					exchangeApp.뻵();
 				}
 			}
 			catch (Exception)
@@ -898,21 +898,21 @@ namespace TalveVo
 
 		private void AppDIdentify_Click(object sender, EventArgs e)
 		{
-			if (뼳뼳 > 0)
+			if (iNumberOfLorrenexDevices > 0)
 			{
-				int selectedIndex = 뻵뼹.SelectedIndex;
+				int selectedIndex = AppDDeviceComboBox.SelectedIndex;
 				IdentifyAppDDevice(selectedIndex);
 			}
 		}
 
 		private void IdentifyAppDDevice(int deviceIndex)
 		{
-			뼳뽆 = deviceIndex;
-			aoLorrenexDevices[뼳뽆].뼓뽂 = true;
-			aoLorrenexDevices[뼳뽆].뻶();
-			뼳뽙 = new Thread(IdentifyAppDDeviceWorker);
-			뼳뽙.Priority = ThreadPriority.Normal;
-			뼳뽙.Start();
+			identifyAppDDeviceIndex = deviceIndex;
+			aoLorrenexDevices[identifyAppDDeviceIndex].bIdentifying = true;
+			aoLorrenexDevices[identifyAppDDeviceIndex].뻶();
+			identifyAppDDeviceThread = new Thread(IdentifyAppDDeviceWorker);
+			identifyAppDDeviceThread.Priority = ThreadPriority.Normal;
+			identifyAppDDeviceThread.Start();
 		}
 
 		private void IdentifyAppDDeviceWorker()
@@ -920,26 +920,26 @@ namespace TalveVo
 			try
 			{
 				BeginInvoke(new Action(뻽뽃));
-				if (aoLorrenexDevices[뼳뽆].뼓뼽 == 1 || aoLorrenexDevices[뼳뽆].뼓뼽 == 2)
+				if (aoLorrenexDevices[identifyAppDDeviceIndex].deviceType == 1 || aoLorrenexDevices[identifyAppDDeviceIndex].deviceType == 2)
 				{
-					aoLorrenexDevices[뼳뽆].뼓뼍 = true;
-					aoLorrenexDevices[뼳뽆].뻽();
-					aoLorrenexDevices[뼳뽆].뼓뽐 = a.eg.뼆뼋();
+					aoLorrenexDevices[identifyAppDDeviceIndex].뼓뼍 = true;
+					aoLorrenexDevices[identifyAppDDeviceIndex].뻽();
+					aoLorrenexDevices[identifyAppDDeviceIndex].뼓뽐 = a.eg.뼆뼋();
 					int num = 3;
 					for (int i = 0; i <= num; i = checked(i + 1))
 					{
-						aoLorrenexDevices[뼳뽆].뼬();
+						aoLorrenexDevices[identifyAppDDeviceIndex].뼬();
 						Thread.Sleep(330);
-						aoLorrenexDevices[뼳뽆].뼭();
+						aoLorrenexDevices[identifyAppDDeviceIndex].뼭();
 						Thread.Sleep(330);
 					}
 				}
 				else
 				{
-					aoLorrenexDevices[뼳뽆].뼓뽐 = a.eg.뼆뼋();
-					aoLorrenexDevices[뼳뽆].뼬();
-					aoLorrenexDevices[뼳뽆].뼾(3);
-					aoLorrenexDevices[뼳뽆].뼍();
+					aoLorrenexDevices[identifyAppDDeviceIndex].뼓뽐 = a.eg.뼆뼋();
+					aoLorrenexDevices[identifyAppDDeviceIndex].뼬();
+					aoLorrenexDevices[identifyAppDDeviceIndex].뼾(3);
+					aoLorrenexDevices[identifyAppDDeviceIndex].뼍();
 					Thread.Sleep(2600);
 				}
 			}
@@ -953,75 +953,75 @@ namespace TalveVo
 			catch (Exception)
 			{
 			}
-			aoLorrenexDevices[뼳뽆].뼓뽂 = false;
-			aoLorrenexDevices[뼳뽆].뻶();
-			뼳뽂.뼙();
-			뼳뼦.뻶();
-			뼳뽗.뽐();
-			뼳뽁.뼽();
-			뼳뻻.뻡();
-			뼳뻢.뻡();
-			뼳뽞.뻾();
+			aoLorrenexDevices[identifyAppDDeviceIndex].bIdentifying = false;
+			aoLorrenexDevices[identifyAppDDeviceIndex].뻶();
+			skypeApp.뼙();
+			skypeApphome.뻶();
+			exchangeApp.뽐();
+			broadsoftApp.뼽();
+			ciscoJabberCommApp.뻡();
+			teamsApp.뻡();
+			slackApp.뻾();
 			뼳뼡.뻶();
-			뼳뼨.뻡();
-			뼳뽚.뻡();
-			뼳뼌.뻡();
-			뼳뼻.뼳();
-			뼳뼒.뻡();
-			뼳뼼.뻡();
-			뼳뼪.뻡();
-			뼳뻥.뻶();
-			뼳뼈.뻡();
+			zoomApp.뻡();
+			cxcloudApp.뻡();
+			phubApp.뻡();
+			ringCentralApp.뼳();
+			briaApp.뻡();
+			webexteamsApp.뻡();
+			teamsServerApp.뻡();
+			pureConnectApp.뻶();
+			broadviewApp.뻡();
 			뼳뼘.뻰();
-			뼳뻹.뻡();
-			뼳뼖.뽒();
-			뼳뼸.뻾();
-			뼳뼩.뻡();
-			뼳뼚.뻶();
+			ivesApp.뻡();
+			ciscoFinesseApp.뽒();
+			genesysApp.뻾();
+			flowApp.뻡();
+			genesysPremiumApp.뻶();
 		}
 
 		/// <summary>
-		/// Same flow, using the 뼋 controls, 뼳뽁 and a.eg.뻽뼴().
+		/// Same flow, using the 뼋 controls, broadsoftApp and a.eg.뻽뼴().
 		/// </summary>
 		private void AppEDeviceComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{
-				if (뼋뽟.SelectedIndex >= 뼳뼳 && 뼋뽟.SelectedItem.ToString() == a.eg.뼭())
+				if (AppEDeviceComboBox.SelectedIndex >= iNumberOfLorrenexDevices && AppEDeviceComboBox.SelectedItem.ToString() == a.eg.뼭())
 				{
-					뼋뽈.Visible = false;
+					bsoftButton2.Visible = false;
 					뼋뻭.Visible = false;
-					뼋뻨.Enabled = false;
-					뼋뼧.Enabled = false;
+					bsoftStateGridView.Enabled = false;
+					bsoftSettingsGridView.Enabled = false;
 					return;
 				}
-				뼋뽈.Visible = true;
+				bsoftButton2.Visible = true;
 				뼋뻭.Visible = true;
-				뼋뻨.Enabled = true;
-				뼳뽁.뻽뻾 = 뼋뽟.SelectedIndex;
-				if (뼋뽟.SelectedIndex >= 0)
+				bsoftStateGridView.Enabled = true;
+				broadsoftApp.뻽뻾 = AppEDeviceComboBox.SelectedIndex;
+				if (AppEDeviceComboBox.SelectedIndex >= 0)
 				{
-					뻰뼦 = 뼋뽟.SelectedIndex;
+					뻰뼦 = AppEDeviceComboBox.SelectedIndex;
 				}
-				if (뼳뽁.뻽뻾 >= 0 && 뼳뽁.뻽뻾 < 뼳뽃)
+				if (broadsoftApp.뻽뻾 >= 0 && broadsoftApp.뻽뻾 < MAX_NUM_RADIO_BUTTONS)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[뼳뽁.뻽뻾].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[broadsoftApp.뻽뻾].activeClients))
 					{
-						if (!aoLorrenexDevices[뼳뽁.뻽뻾].뼓뻡.Contains(a.eg.뻽뼴()))
+						if (!aoLorrenexDevices[broadsoftApp.뻽뻾].activeClients.Contains(a.eg.뻽뼴()))
 						{
-							뼳뽁.DisableDeviceFunctionsForActivities();
+							broadsoftApp.DisableDeviceFunctionsForActivities();
 						}
 						else
 						{
-							뼳뽁.EnableDeviceFunctionsForActivitiesForAppliedDevice();
+							broadsoftApp.EnableDeviceFunctionsForActivitiesForAppliedDevice();
 						}
 					}
 					else
 					{
-						뼳뽁.DisableDeviceFunctionsForActivities();
+						broadsoftApp.DisableDeviceFunctionsForActivities();
 					}
 				}
-				뼳뽁.뻡();
+				broadsoftApp.뻡();
 				UpdateAppEApplyButtonText();
 			}
 			catch (Exception)
@@ -1031,11 +1031,11 @@ namespace TalveVo
 
 		private void UpdateAppEApplyButtonText()
 		{
-			if (뼋뽟.SelectedIndex >= 0)
+			if (AppEDeviceComboBox.SelectedIndex >= 0)
 			{
 				try
 				{
-					if (aoLorrenexDevices[뼋뽟.SelectedIndex].뼓뻡.Contains(a.eg.뻽뼴()))
+					if (aoLorrenexDevices[AppEDeviceComboBox.SelectedIndex].activeClients.Contains(a.eg.뻽뼴()))
 					{
 						뼋뻭.Text = Localization.GetLocalizedString(a.eg.뼳뼠());
 					}
@@ -1054,36 +1054,36 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뼳뼳 <= 0)
+				if (iNumberOfLorrenexDevices <= 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뼳; i++)
+				for (int i = 0; i < iNumberOfLorrenexDevices; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (aoLorrenexDevices[i].뼓뻡 == a.eg.뻰뼯())
+						if (aoLorrenexDevices[i].activeClients == a.eg.뻰뼯())
 						{
-							aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼴();
+							aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
 						}
-						else if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼴()))
+						else if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뼄();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼄();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼴();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
 					}
 				}
-				뼳뽁.EnableDeviceFunctionsForActivities();
-				뼳뽁.뻡();
+				broadsoftApp.EnableDeviceFunctionsForActivities();
+				broadsoftApp.뻡();
 				뼃();
 				if (뼓뼿)
 				{
-					뼳뽁.뼋();
+					broadsoftApp.뼋();
 				}
-				뼳뽁.뼽();
+				broadsoftApp.뼽();
 			}
 			catch (Exception)
 			{
@@ -1094,30 +1094,30 @@ namespace TalveVo
 		{
 			try
 			{
-				if (뼳뼳 != 0)
+				if (iNumberOfLorrenexDevices != 0)
 				{
 					return;
 				}
-				for (int i = 0; i < 뼳뽃; i++)
+				for (int i = 0; i < MAX_NUM_RADIO_BUTTONS; i++)
 				{
-					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].뼓뻡))
+					if (!string.IsNullOrEmpty(aoLorrenexDevices[i].activeClients))
 					{
-						if (!aoLorrenexDevices[i].뼓뻡.Contains(a.eg.뻽뼴()))
+						if (!aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뼴()))
 						{
-							aoLorrenexDevices[i].뼓뻡 = aoLorrenexDevices[i].뼓뻡 + a.eg.뻵뼄();
+							aoLorrenexDevices[i].activeClients = aoLorrenexDevices[i].activeClients + a.eg.뻵뼄();
 						}
 					}
 					else
 					{
-						aoLorrenexDevices[i].뼓뻡 = a.eg.뻽뼴();
+						aoLorrenexDevices[i].activeClients = a.eg.뻽뼴();
 					}
 				}
-				뼳뽁.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
-				뼳뽁.뻡();
+				broadsoftApp.EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected();
+				broadsoftApp.뻡();
 				뼃();
 				if (뼓뼿)
 				{
-					뼳뽁.뼋();
+					broadsoftApp.뼋();
 				}
 			}
 			catch (Exception)
@@ -1127,22 +1127,22 @@ namespace TalveVo
 
 		private void AppEIdentify_Click(object sender, EventArgs e)
 		{
-			if (뼳뼳 > 0)
+			if (iNumberOfLorrenexDevices > 0)
 			{
-				int selectedIndex = 뼋뽟.SelectedIndex;
+				int selectedIndex = AppEDeviceComboBox.SelectedIndex;
 				IdentifyAppEDevice(selectedIndex);
 			}
 		}
 
 		private void IdentifyAppEDevice(int deviceIndex)
 		{
-			뼳뽎 = deviceIndex;
-			aoLorrenexDevices[뼳뽎].뼓뽂 = true;
-			aoLorrenexDevices[뼳뽎].뻶();
+			identifyAppEDeviceIndex = deviceIndex;
+			aoLorrenexDevices[identifyAppEDeviceIndex].bIdentifying = true;
+			aoLorrenexDevices[identifyAppEDeviceIndex].뻶();
 			// Unlike the other programs, this one starts its thread on 뽞.
-			뼳뽍 = new Thread(뽞);
-			뼳뽍.Priority = ThreadPriority.Normal;
-			뼳뽍.Start();
+			identifyAppEDeviceThread = new Thread(뽞);
+			identifyAppEDeviceThread.Priority = ThreadPriority.Normal;
+			identifyAppEDeviceThread.Start();
 		}
 	}
 }

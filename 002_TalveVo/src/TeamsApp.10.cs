@@ -21,13 +21,13 @@ namespace TalveVo {
 			// This branch uses an exact string match and is tested first. A device whose type is
 			// exactly "Lorrenex RGB LED Optics" never reaches the per-light chains below, even
 			// though its type also contains "Lorrenex". It always gets MyMicLed.
-			if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType == "Lorrenex RGB LED Optics" && 뼀뻢) {
+			if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType == "Lorrenex RGB LED Optics" && Enabled) {
 				mainConfigureForm.aoLorrenexDevices[onturn].MyOptics = true;
 				mainConfigureForm.aoLorrenexDevices[onturn].MyMicLed(뼀뼷);
-			} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("Lorrenex") && 뼀뻢 && 뼀뽇) {
-				// When 뼀뽌 is true, this skips every external light and goes straight to MyMicLed
+			} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("Lorrenex") && Enabled && 뼀뽇) {
+				// When OnCall is true, this skips every external light and goes straight to MyMicLed
 				// with 뼀뼷.
-				if (뼀뽌) {
+				if (OnCall) {
 					mainConfigureForm.aoLorrenexDevices[onturn].MyOptics = true;
 					mainConfigureForm.aoLorrenexDevices[onturn].MyMicLed(뼀뼷);
 				} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("Blynclight") && mainConfigureForm.theBlynclight1.bBlynclight1 && mainConfigureForm.theBlynclight1.bLight1OK) {
@@ -97,9 +97,9 @@ namespace TalveVo {
 					mainConfigureForm.aoLorrenexDevices[onturn].MyOptics = true;
 					mainConfigureForm.aoLorrenexDevices[onturn].MyMicLed(뼀뼷);
 				}
-			} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("Lorrenex") && 뼀뻢 && !뼀뽇 && !뼀뼷.Equals("none")) {
-				// As in the first chain, 뼀뽌 being true bypasses all external lights.
-				if (뼀뽌) {
+			} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("Lorrenex") && Enabled && !뼀뽇 && !뼀뼷.Equals("none")) {
+				// As in the first chain, OnCall being true bypasses all external lights.
+				if (OnCall) {
 					mainConfigureForm.aoLorrenexDevices[onturn].MyOptics = true;
 					mainConfigureForm.aoLorrenexDevices[onturn].MyMicLed(뼀뼷);
 				} else if (mainConfigureForm.aoLorrenexDevices[onturn].DeviceType.Contains("Blynclight") && mainConfigureForm.theBlynclight1.bBlynclight1 && mainConfigureForm.theBlynclight1.bLight1OK) {

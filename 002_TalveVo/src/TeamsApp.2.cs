@@ -17,46 +17,46 @@ namespace TalveVo {
 			}
 			// These two controls start hidden on every click and are shown again only when row 2
 			// is selected, so other rows never leave them visible.
-			mainConfigureForm.뼞뼷.Visible = false;
-			mainConfigureForm.뼞뽌.Visible = false;
+			mainConfigureForm.teamsImAlertExtraDurationCheckBox.Visible = false;
+			mainConfigureForm.teamsImAlertExtraDurationTextBox.Visible = false;
 			// Row indexes 0 to 8 each have their own title and description pair. Any other index
 			// keeps the previous label text.
 			switch (selectedRow) {
 			case 0:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽌());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼦뻱());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽌());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뻱());
 				break;
 			case 1:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼦뼃());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼦뼯());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼦뼃());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뼯());
 				break;
 			case 2:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽕뼊());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼦뽉());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽕뼊());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뽉());
 				break;
 			case 3:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼦뽝());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼦뼄());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼦뽝());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뼄());
 				break;
 			case 4:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼇());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼦뼎());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼇());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뼎());
 				break;
 			case 5:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻮());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼾());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻮());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼾());
 				break;
 			case 6:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼑());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻽());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼑());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻽());
 				break;
 			case 7:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼴());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼆());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼴());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼆());
 				break;
 			case 8:
-				mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼅());
-				mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽓());
+				mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼅());
+				mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽓());
 				break;
 			}
 			try {
@@ -140,11 +140,11 @@ namespace TalveVo {
 					ruleGridView.Rows[1].Cells[1].Value = onCallSettings[selectedIndex][1];
 					ruleGridView.Rows[2].Cells[1].Value = onCallSettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = onCallSettings[selectedIndex][3];
-					// When 뼓뼹 is false, types 6 and 14 show a fixed localized value in row 4
+					// When bTeamsConfigurationEnabled is false, types 6 and 14 show a fixed localized value in row 4
 					// instead of the stored one. The stored entry is left unchanged, so it
-					// reappears once 뼓뼹 becomes true.
+					// reappears once bTeamsConfigurationEnabled becomes true.
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = onCallSettings[selectedIndex][4];
@@ -183,7 +183,7 @@ namespace TalveVo {
 					ruleGridView.Rows[2].Cells[1].Value = incomingCallSettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = incomingCallSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = incomingCallSettings[selectedIndex][4];
@@ -219,7 +219,7 @@ namespace TalveVo {
 					ruleGridView.Rows[2].Cells[1].Value = missedCallSettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = missedCallSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = missedCallSettings[selectedIndex][4];
@@ -246,8 +246,8 @@ namespace TalveVo {
 					}
 				} else if (currentCell.RowIndex == 2) {
 					// Row 2 is the only status that shows these two extra controls.
-					mainConfigureForm.뼞뼷.Visible = true;
-					mainConfigureForm.뼞뽌.Visible = true;
+					mainConfigureForm.teamsImAlertExtraDurationCheckBox.Visible = true;
+					mainConfigureForm.teamsImAlertExtraDurationTextBox.Visible = true;
 					ruleGridView.Rows[0].Cells[1].Value = incomingIMSettings[selectedIndex][0];
 					if (deviceType == 1 || deviceType == 2) {
 						if (incomingIMSettings[selectedIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷()))) {
@@ -258,7 +258,7 @@ namespace TalveVo {
 					ruleGridView.Rows[2].Cells[1].Value = incomingIMSettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = incomingIMSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = incomingIMSettings[selectedIndex][4];
@@ -294,7 +294,7 @@ namespace TalveVo {
 					ruleGridView.Rows[2].Cells[1].Value = missedIMSettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = missedIMSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = missedIMSettings[selectedIndex][4];
@@ -330,7 +330,7 @@ namespace TalveVo {
 					ruleGridView.Rows[2].Cells[1].Value = availableSettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = availableSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = availableSettings[selectedIndex][4];
@@ -366,7 +366,7 @@ namespace TalveVo {
 					ruleGridView.Rows[2].Cells[1].Value = awaySettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = awaySettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = awaySettings[selectedIndex][4];
@@ -402,7 +402,7 @@ namespace TalveVo {
 					ruleGridView.Rows[2].Cells[1].Value = busySettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = busySettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = busySettings[selectedIndex][4];
@@ -438,7 +438,7 @@ namespace TalveVo {
 					ruleGridView.Rows[2].Cells[1].Value = dndSettings[selectedIndex][2];
 					ruleGridView.Rows[3].Cells[1].Value = dndSettings[selectedIndex][3];
 					if (deviceType == 6 || deviceType == 14) {
-						if (!mainConfigureForm.뼓뼹) {
+						if (!mainConfigureForm.bTeamsConfigurationEnabled) {
 							ruleGridView.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						} else {
 							ruleGridView.Rows[4].Cells[1].Value = dndSettings[selectedIndex][4];

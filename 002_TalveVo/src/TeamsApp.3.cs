@@ -36,342 +36,342 @@ namespace TalveVo
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻶());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻶());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻾());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻾());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻧());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻧());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻡());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻡());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼽());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼽());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼍());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼍());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽘());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽘());
 				}
 			}
 			else if (index == 1)
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼙());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼙());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼥());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼥());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼤());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼤());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽐());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽐());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼓());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼓());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼳());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼳());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻰());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻰());
 				}
 			}
 			else if (index == 2)
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻵());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻵());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻿());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻿());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼜());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼜());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼋());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼋());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽄());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽄());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼞());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼞());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼬());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼬());
 				}
 			}
 			else if (index == 3)
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽒());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽒());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼀());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼀());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼭());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼭());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽕());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽕());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽂());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽂());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼦());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼦());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼻());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼻());
 				}
 			}
 			else if (index == 4)
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽗());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽗());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽁());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽁());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻻());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻻());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼨());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼨());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽚());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽚());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼌());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼌());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼒());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼒());
 				}
 			}
 			else if (index == 5)
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼈());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼈());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼘());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼘());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼖());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼖());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽔());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽔());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼩());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼩());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽏());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽏());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼸());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼸());
 				}
 			}
 			else if (index == 6)
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼚());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼚());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼉());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼉());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻹());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻹());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻢());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻢());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼪());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼪());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼼());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼼());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻥());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻥());
 				}
 			}
 			else if (index == 7)
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼡());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼡());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽞());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽞());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽃());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽃());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼏());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼏());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼱());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼱());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽙());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽙());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽍());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽍());
 				}
 			}
 			else if (index == 8)
 			{
 				if (index2 == 0)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뽉());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼶());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽉());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼶());
 				}
 				else if (index2 == 1)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뼄());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻲());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼄());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻲());
 				}
 				else if (index2 == 2)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뽠());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼾());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽠());
 				}
 				else if (index2 == 3)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻯());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼆());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻯());
 				}
 				else if (index2 == 4)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻺());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻶());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻺());
 				}
 				else if (index2 == 5)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뼫());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뻧());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼫());
 				}
 				else if (index2 == 6)
 				{
-					mainConfigureForm.뽄뽓.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
-					mainConfigureForm.뽄뼆.Text = Localization.GetLocalizedString(a.eg.뼻뻳());
+					mainConfigureForm.teamsHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻽뼽());
+					mainConfigureForm.teamsHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻳());
 				}
 			}
 		}
@@ -786,9 +786,9 @@ namespace TalveVo
 						mainConfigureForm.aoLorrenexDevices[selectedIndex].UpdateLight();
 					}
 				}
-				// SaveSettings runs only when 뼓뼹 is set on the main form. It runs after the value is stored
+				// SaveSettings runs only when bTeamsConfigurationEnabled is set on the main form. It runs after the value is stored
 				// and the rows are locked or unlocked.
-				if (mainConfigureForm.뼓뼹)
+				if (mainConfigureForm.bTeamsConfigurationEnabled)
 				{
 					SaveSettings();
 				}

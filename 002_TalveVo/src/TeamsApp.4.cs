@@ -104,7 +104,7 @@ namespace TalveVo
 
                 // This runs only after the per-status arrays are updated, so SaveSettings sees the new
                 // values. It is skipped when the flag is false.
-                if (mainConfigureForm.뼓뼹) SaveSettings();
+                if (mainConfigureForm.bTeamsConfigurationEnabled) SaveSettings();
             } catch (Exception ex)
             {
                 // Any exception, including a null SelectedItem or cell value, ends the handler
@@ -161,7 +161,7 @@ namespace TalveVo
                 {
                     dndSettings[selectedIndex][2] = selectedFlash;
                 }
-                if (mainConfigureForm.뼓뼹) SaveSettings();
+                if (mainConfigureForm.bTeamsConfigurationEnabled) SaveSettings();
 
                 int index = statusGridView.CurrentRow.Index;
                 string turnOn = ruleGridView.Rows[2].Cells[1].Value.ToString();
@@ -281,7 +281,7 @@ namespace TalveVo
                 {
                     dndSettings[selectedIndex][3] = selectedDim;
                 }
-                if (mainConfigureForm.뼓뼹) SaveSettings();
+                if (mainConfigureForm.bTeamsConfigurationEnabled) SaveSettings();
                 int index = statusGridView.CurrentRow.Index;
                 if (sCurrentActivityStatus.Equals(Presence_fully_available_teams[index]))
                 {
@@ -398,7 +398,7 @@ namespace TalveVo
                     dndSettings[selectedIndex][4] = selectedMusic; dndSettings[selectedIndex][5] = ruleGridView.Rows[5].Cells[1].Value.ToString(); dndSettings[selectedIndex][6] = ruleGridView.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뼹) SaveSettings();
+                if (mainConfigureForm.bTeamsConfigurationEnabled) SaveSettings();
             }
             catch (Exception)
             {
@@ -489,7 +489,7 @@ namespace TalveVo
                     dndSettings[selectedIndex][5] = selectedVolume; dndSettings[selectedIndex][4] = ruleGridView.Rows[4].Cells[1].Value.ToString(); dndSettings[selectedIndex][6] = ruleGridView.Rows[6].Cells[1].Value.ToString();
                 }
 
-                if (mainConfigureForm.뼓뼹) SaveSettings();
+                if (mainConfigureForm.bTeamsConfigurationEnabled) SaveSettings();
             }
             catch (Exception)
             {
@@ -579,7 +579,7 @@ namespace TalveVo
                     mainConfigureForm.aoLorrenexDevices[selectedIndex].SetTeamsStatus(sCurrentActivityStatus);
                 }
                 // As in the other handlers, this runs last so it sees the stored values.
-                if (mainConfigureForm.뼓뼹) SaveSettings();
+                if (mainConfigureForm.bTeamsConfigurationEnabled) SaveSettings();
             }
             catch (Exception)
             {

@@ -7,7 +7,7 @@ namespace TalveVo
 	{
 		/// <summary>
 		/// Handles a click in the status grid. It shows the clicked status's title and description,
-		/// then loads the options grid with that status's saved settings for device 뼭뽒. Any
+		/// then loads the options grid with that status's saved settings for device selectedDeviceIndex. Any
 		/// exception is swallowed, so a failure part way through leaves the options grid partly
 		/// updated and raises no error.
 		/// </summary>
@@ -23,47 +23,47 @@ namespace TalveVo
 			}
 			// These two controls are hidden on every click and shown again only for status row 2.
 			// Any new branch that needs them must set them visible after this point.
-			mainConfigureForm.뼞뼁.Visible = false;
-			mainConfigureForm.뼞뽈.Visible = false;
+			mainConfigureForm.teamsServerImAlertExtraDurationCheckBox.Visible = false;
+			mainConfigureForm.teamsServerImAlertExtraDurationTextBox.Visible = false;
 			switch (num)
 			{
 			case 0:
 				// Rows 0 to 8 each have a fixed title and description pair. Any other row index
 				// leaves the previous text in place.
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뽌());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼦뻱());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽌());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뻱());
 				break;
 			case 1:
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뼦뼃());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼦뼯());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼦뼃());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뼯());
 				break;
 			case 2:
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뽕뼊());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼦뽉());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뽕뼊());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뽉());
 				break;
 			case 3:
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뼦뽝());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼦뼄());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼦뽝());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뼄());
 				break;
 			case 4:
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뼇());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼦뼎());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼇());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼦뼎());
 				break;
 			case 5:
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뻮());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼻뼾());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뻮());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼾());
 				break;
 			case 6:
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뼑());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼻뻽());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼑());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뻽());
 				break;
 			case 7:
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뼴());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼻뼆());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼴());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뼆());
 				break;
 			case 8:
-				mainConfigureForm.뼞뽂.Text = Localization.GetLocalizedString(a.eg.뼅());
-				mainConfigureForm.뼞뽕.Text = Localization.GetLocalizedString(a.eg.뼻뽓());
+				mainConfigureForm.teamsServerHelpTitleLabel.Text = Localization.GetLocalizedString(a.eg.뼅());
+				mainConfigureForm.teamsServerHelpDescriptionLabel.Text = Localization.GetLocalizedString(a.eg.뼻뽓());
 				break;
 			}
 			// Everything below runs inside a catch-all. An out-of-range index into aoDevInfo, the
@@ -72,14 +72,14 @@ namespace TalveVo
 			{
 				// With an empty options grid or a negative device index there is nothing to fill.
 				// The description labels above have already changed by this point.
-				if (dataGridViewAuxDevices.Rows.Count <= 0 || 뼭뽒 < 0)
+				if (dataGridViewAuxDevices.Rows.Count <= 0 || selectedDeviceIndex < 0)
 				{
 					return;
 				}
 				// Device type decides how many option rows apply. The first group shows rows 3 to
 				// 6, the second shows only row 3, and every other type hides all four. Rows 0 to 2
 				// are never hidden here.
-				switch (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType)
+				switch (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType)
 				{
 				case 4:
 				case 16:
@@ -124,7 +124,7 @@ namespace TalveVo
 				((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[1].Cells[1]).Items.Clear();
 				// Types 1 and 2 get their own choice list for row 1. All other types share a
 				// second list.
-				if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 				{
 					DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[1].Cells[1]).Items;
 					object[] viewStatus = 뼭뼉;
@@ -139,19 +139,19 @@ namespace TalveVo
 				((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items.Clear();
 				// Only these three groups get row 4 choices. Any other type leaves row 4's list
 				// empty, which matches row 4 being hidden for those types.
-				if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 21)
+				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
 				{
 					DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus3 = 뼭뼼;
 					items3.AddRange(viewStatus3);
 				}
-				else if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 22)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
 				{
 					DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus4 = 뼭뻥;
 					items4.AddRange(viewStatus4);
 				}
-				else if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 				{
 					DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus5 = 뼭뼡;
@@ -166,24 +166,24 @@ namespace TalveVo
 				{
 					// Each table is indexed [device][option row], and option rows 0 to 6 map
 					// one-to-one onto grid rows 0 to 6.
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = onCallSettings[뼭뽒][0];
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = onCallSettings[selectedDeviceIndex][0];
 					// For types 1 and 2, one stored row 1 value is replaced by another before
 					// display. The assignment writes into the table itself, so the swap persists
 					// beyond this click.
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (onCallSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (onCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							onCallSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							onCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = onCallSettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = onCallSettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = onCallSettings[뼭뽒][3];
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = onCallSettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = onCallSettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = onCallSettings[selectedDeviceIndex][3];
 					// For types 6 and 14, while mainConfigureForm.createTempXML is false, row 4 shows a fixed
 					// string and the stored value is not touched. The stored value shows again
 					// once the flag is true.
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -191,20 +191,20 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = onCallSettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = onCallSettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = onCallSettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = onCallSettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = onCallSettings[뼭뽒][6];
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = onCallSettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = onCallSettings[selectedDeviceIndex][6];
 					// Rows 1 to 6 are editable only when row 0 holds this exact localized string.
 					// Because the comparison is against localized text, the stored values must
 					// have been written in the same language. Row 0 itself keeps whatever ReadOnly
 					// state it already had.
-					if (onCallSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					if (onCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
@@ -225,18 +225,18 @@ namespace TalveVo
 				}
 				else if (rPrev.RowIndex == 0)
 				{
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = incomingCallSettings[뼭뽒][0];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (incomingCallSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (incomingCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							incomingCallSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							incomingCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = incomingCallSettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = incomingCallSettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = incomingCallSettings[뼭뽒][3];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -244,16 +244,16 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingCallSettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingCallSettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = incomingCallSettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = incomingCallSettings[뼭뽒][6];
-					if (incomingCallSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = incomingCallSettings[selectedDeviceIndex][6];
+					if (incomingCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
@@ -274,18 +274,18 @@ namespace TalveVo
 				}
 				else if (rPrev.RowIndex == 1)
 				{
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = missedCallSettings[뼭뽒][0];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = missedCallSettings[selectedDeviceIndex][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (missedCallSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (missedCallSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							missedCallSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							missedCallSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = missedCallSettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = missedCallSettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = missedCallSettings[뼭뽒][3];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = missedCallSettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = missedCallSettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = missedCallSettings[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -293,16 +293,16 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedCallSettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedCallSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedCallSettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedCallSettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = missedCallSettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = missedCallSettings[뼭뽒][6];
-					if (missedCallSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = missedCallSettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = missedCallSettings[selectedDeviceIndex][6];
+					if (missedCallSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
@@ -325,20 +325,20 @@ namespace TalveVo
 				{
 					// Only status row 2 shows these two extra controls, on top of the common fill
 					// below.
-					mainConfigureForm.뼞뼁.Visible = true;
-					mainConfigureForm.뼞뽈.Visible = true;
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = incomingIMSettings[뼭뽒][0];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					mainConfigureForm.teamsServerImAlertExtraDurationCheckBox.Visible = true;
+					mainConfigureForm.teamsServerImAlertExtraDurationTextBox.Visible = true;
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (incomingIMSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (incomingIMSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							incomingIMSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							incomingIMSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = incomingIMSettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = incomingIMSettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = incomingIMSettings[뼭뽒][3];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -346,16 +346,16 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingIMSettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingIMSettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = incomingIMSettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = incomingIMSettings[뼭뽒][6];
-					if (incomingIMSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = incomingIMSettings[selectedDeviceIndex][6];
+					if (incomingIMSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
@@ -376,18 +376,18 @@ namespace TalveVo
 				}
 				else if (rPrev.RowIndex == 3)
 				{
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = missedIMSettings[뼭뽒][0];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = missedIMSettings[selectedDeviceIndex][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (missedIMSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (missedIMSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							missedIMSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							missedIMSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = missedIMSettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = missedIMSettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = missedIMSettings[뼭뽒][3];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = missedIMSettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = missedIMSettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = missedIMSettings[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -395,16 +395,16 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedIMSettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedIMSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedIMSettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = missedIMSettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = missedIMSettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = missedIMSettings[뼭뽒][6];
-					if (missedIMSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = missedIMSettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = missedIMSettings[selectedDeviceIndex][6];
+					if (missedIMSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
@@ -425,18 +425,18 @@ namespace TalveVo
 				}
 				else if (rPrev.RowIndex == 5)
 				{
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = availableSettings[뼭뽒][0];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (availableSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (availableSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							availableSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							availableSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = availableSettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = availableSettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = availableSettings[뼭뽒][3];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = availableSettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = availableSettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = availableSettings[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -444,16 +444,16 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = availableSettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = availableSettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = availableSettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = availableSettings[뼭뽒][6];
-					if (availableSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = availableSettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = availableSettings[selectedDeviceIndex][6];
+					if (availableSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
@@ -474,18 +474,18 @@ namespace TalveVo
 				}
 				else if (rPrev.RowIndex == 6)
 				{
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = awaySettings[뼭뽒][0];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (awaySettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (awaySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							awaySettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							awaySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = awaySettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = awaySettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = awaySettings[뼭뽒][3];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = awaySettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = awaySettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = awaySettings[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -493,16 +493,16 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = awaySettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = awaySettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = awaySettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = awaySettings[뼭뽒][6];
-					if (awaySettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = awaySettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = awaySettings[selectedDeviceIndex][6];
+					if (awaySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
@@ -523,18 +523,18 @@ namespace TalveVo
 				}
 				else if (rPrev.RowIndex == 7)
 				{
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = busySettings[뼭뽒][0];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = busySettings[selectedDeviceIndex][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (busySettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (busySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							busySettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							busySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = busySettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = busySettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = busySettings[뼭뽒][3];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = busySettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = busySettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = busySettings[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -542,16 +542,16 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = busySettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = busySettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = busySettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = busySettings[뼭뽒][6];
-					if (busySettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = busySettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = busySettings[selectedDeviceIndex][6];
+					if (busySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;
@@ -572,18 +572,18 @@ namespace TalveVo
 				}
 				else if (rPrev.RowIndex == 8)
 				{
-					dataGridViewAuxDevices.Rows[0].Cells[1].Value = dndSettings[뼭뽒][0];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 2)
+					dataGridViewAuxDevices.Rows[0].Cells[1].Value = dndSettings[selectedDeviceIndex][0];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 					{
-						if (dndSettings[뼭뽒][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
+						if (dndSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(a.eg.뻷())))
 						{
-							dndSettings[뼭뽒][1] = Localization.GetLocalizedString(a.eg.뻱());
+							dndSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(a.eg.뻱());
 						}
 					}
-					dataGridViewAuxDevices.Rows[1].Cells[1].Value = dndSettings[뼭뽒][1];
-					dataGridViewAuxDevices.Rows[2].Cells[1].Value = dndSettings[뼭뽒][2];
-					dataGridViewAuxDevices.Rows[3].Cells[1].Value = dndSettings[뼭뽒][3];
-					if (mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뼭뽒].byDeviceType == 14)
+					dataGridViewAuxDevices.Rows[1].Cells[1].Value = dndSettings[selectedDeviceIndex][1];
+					dataGridViewAuxDevices.Rows[2].Cells[1].Value = dndSettings[selectedDeviceIndex][2];
+					dataGridViewAuxDevices.Rows[3].Cells[1].Value = dndSettings[selectedDeviceIndex][3];
+					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
 						if (!mainConfigureForm.createTempXML)
 						{
@@ -591,16 +591,16 @@ namespace TalveVo
 						}
 						else
 						{
-							dataGridViewAuxDevices.Rows[4].Cells[1].Value = dndSettings[뼭뽒][4];
+							dataGridViewAuxDevices.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
 						}
 					}
 					else
 					{
-						dataGridViewAuxDevices.Rows[4].Cells[1].Value = dndSettings[뼭뽒][4];
+						dataGridViewAuxDevices.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
 					}
-					dataGridViewAuxDevices.Rows[5].Cells[1].Value = dndSettings[뼭뽒][5];
-					dataGridViewAuxDevices.Rows[6].Cells[1].Value = dndSettings[뼭뽒][6];
-					if (dndSettings[뼭뽒][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
+					dataGridViewAuxDevices.Rows[5].Cells[1].Value = dndSettings[selectedDeviceIndex][5];
+					dataGridViewAuxDevices.Rows[6].Cells[1].Value = dndSettings[selectedDeviceIndex][6];
+					if (dndSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(a.eg.뼯())))
 					{
 						dataGridViewAuxDevices.Rows[1].Cells[1].ReadOnly = false;
 						dataGridViewAuxDevices.Rows[2].Cells[1].ReadOnly = false;

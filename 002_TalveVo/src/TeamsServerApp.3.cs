@@ -49,7 +49,7 @@ namespace TalveVo
                     // handler with 뻽 for selection changes.
                     if (comboBoxDevice2 != null)
                     {
-                        comboBoxDevice2.SelectedIndexChanged -= new EventHandler(뻽);
+                        comboBoxDevice2.SelectedIndexChanged -= new EventHandler(comboBoxDevice2_SelectedIndexChanged);
                         comboBoxDevice2.DrawItem -= new DrawItemEventHandler(Row1Menu_DrawItem);
                         comboBoxDevice2.DrawMode = DrawMode.Normal;
                     }
@@ -58,7 +58,7 @@ namespace TalveVo
                 {
                     if (comboBoxDevice4 != null)
                     {
-                        comboBoxDevice4.SelectedIndexChanged -= new EventHandler(뽓);
+                        comboBoxDevice4.SelectedIndexChanged -= new EventHandler(comboBoxDevice4_SelectedIndexChanged);
                         comboBoxDevice4.DrawItem -= new DrawItemEventHandler(Row3Menu_DrawItem);
                         comboBoxDevice4.DrawMode = DrawMode.Normal;
                     }
@@ -67,7 +67,7 @@ namespace TalveVo
                 {
                     if (comboBoxDevice3 != null)
                     {
-                        comboBoxDevice3.SelectedIndexChanged -= new EventHandler(뼆);
+                        comboBoxDevice3.SelectedIndexChanged -= new EventHandler(comboBoxDevice3_SelectedIndexChanged);
                         comboBoxDevice3.DrawItem -= new DrawItemEventHandler(Row2Menu_DrawItem);
                         comboBoxDevice3.DrawMode = DrawMode.Normal;
                     }
@@ -76,7 +76,7 @@ namespace TalveVo
                 {
                     if (comboBoxDevice5 != null)
                     {
-                        comboBoxDevice5.SelectedIndexChanged -= new EventHandler(뻶);
+                        comboBoxDevice5.SelectedIndexChanged -= new EventHandler(comboBoxDevice5_SelectedIndexChanged);
                         comboBoxDevice5.DrawItem -= new DrawItemEventHandler(Row4Menu_DrawItem);
                         comboBoxDevice5.DrawMode = DrawMode.Normal;
                     }
@@ -85,7 +85,7 @@ namespace TalveVo
                 {
                     if (comboBoxDevice6 != null)
                     {
-                        comboBoxDevice6.SelectedIndexChanged -= new EventHandler(뻾);
+                        comboBoxDevice6.SelectedIndexChanged -= new EventHandler(comboBoxDevice6_SelectedIndexChanged);
                         comboBoxDevice6.DrawItem -= new DrawItemEventHandler(Row5Menu_DrawItem);
                         comboBoxDevice6.DrawMode = DrawMode.Normal;
                     }
@@ -94,7 +94,7 @@ namespace TalveVo
                 {
                     if (comboBoxDevice7 != null)
                     {
-                        comboBoxDevice7.SelectedIndexChanged -= new EventHandler(뻧);
+                        comboBoxDevice7.SelectedIndexChanged -= new EventHandler(comboBoxDevice7_SelectedIndexChanged);
                         comboBoxDevice7.DrawItem -= new DrawItemEventHandler(Row6Menu_DrawItem);
                         comboBoxDevice7.DrawMode = DrawMode.Normal;
                     }
@@ -123,9 +123,9 @@ namespace TalveVo
             try
             {
                 // Nothing to configure yet
-                if (뼭뽒 < 0)
+                if (selectedDeviceIndex < 0)
                 {
-                    // A negative 뼭뽒 means no device is selected yet. Returning here leaves the
+                    // A negative selectedDeviceIndex means no device is selected yet. Returning here leaves the
                     // editor with default drawing and no selection handler, so picking a value
                     // stores nothing.
                     return;
@@ -162,7 +162,7 @@ namespace TalveVo
                         {
                             comboBoxDevice2.DrawMode = DrawMode.OwnerDrawFixed;
                             comboBoxDevice2.DrawItem += new DrawItemEventHandler(Row1Menu_DrawItem);
-                            comboBoxDevice2.SelectedIndexChanged += new EventHandler(뻽);
+                            comboBoxDevice2.SelectedIndexChanged += new EventHandler(comboBoxDevice2_SelectedIndexChanged);
                         }
                     }
                 }
@@ -200,14 +200,14 @@ namespace TalveVo
                                 // the placeholder was just removed from the list. Example: a
                                 // stored "enabled" selects enabled; a stored placeholder shows
                                 // disabled.
-                                if (brightnessSettings[뼭뽒][dataGridViewDevices.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
+                                if (brightnessSettings[selectedDeviceIndex][dataGridViewDevices.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                                     comboBoxDevice4.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                 else
-                                    comboBoxDevice4.SelectedItem = brightnessSettings[뼭뽒][dataGridViewDevices.CurrentRow.Index];
+                                    comboBoxDevice4.SelectedItem = brightnessSettings[selectedDeviceIndex][dataGridViewDevices.CurrentRow.Index];
                             }
                             comboBoxDevice4.DrawMode = DrawMode.OwnerDrawFixed;
                             comboBoxDevice4.DrawItem += new DrawItemEventHandler(Row3Menu_DrawItem);
-                            comboBoxDevice4.SelectedIndexChanged += new EventHandler(뽓);
+                            comboBoxDevice4.SelectedIndexChanged += new EventHandler(comboBoxDevice4_SelectedIndexChanged);
                         }
                     }
                 }
@@ -220,7 +220,7 @@ namespace TalveVo
                         {
                             comboBoxDevice3.DrawMode = DrawMode.OwnerDrawFixed;
                             comboBoxDevice3.DrawItem += new DrawItemEventHandler(Row2Menu_DrawItem);
-                            comboBoxDevice3.SelectedIndexChanged += new EventHandler(뼆);
+                            comboBoxDevice3.SelectedIndexChanged += new EventHandler(comboBoxDevice3_SelectedIndexChanged);
                         }
                     }
                 }
@@ -233,7 +233,7 @@ namespace TalveVo
                         {
                             comboBoxDevice5.DrawMode = DrawMode.OwnerDrawFixed;
                             comboBoxDevice5.DrawItem += new DrawItemEventHandler(Row4Menu_DrawItem);
-                            comboBoxDevice5.SelectedIndexChanged += new EventHandler(뻶);
+                            comboBoxDevice5.SelectedIndexChanged += new EventHandler(comboBoxDevice5_SelectedIndexChanged);
                         }
                     }
                 }
@@ -246,7 +246,7 @@ namespace TalveVo
                         {
                             comboBoxDevice6.DrawMode = DrawMode.OwnerDrawFixed;
                             comboBoxDevice6.DrawItem += new DrawItemEventHandler(Row5Menu_DrawItem);
-                            comboBoxDevice6.SelectedIndexChanged += new EventHandler(뻾);
+                            comboBoxDevice6.SelectedIndexChanged += new EventHandler(comboBoxDevice6_SelectedIndexChanged);
                         }
                     }
                 }
@@ -259,7 +259,7 @@ namespace TalveVo
                         {
                             comboBoxDevice7.DrawMode = DrawMode.OwnerDrawFixed;
                             comboBoxDevice7.DrawItem += new DrawItemEventHandler(Row6Menu_DrawItem);
-                            comboBoxDevice7.SelectedIndexChanged += new EventHandler(뻧);
+                            comboBoxDevice7.SelectedIndexChanged += new EventHandler(comboBoxDevice7_SelectedIndexChanged);
                         }
                     }
                 }
@@ -365,7 +365,7 @@ namespace TalveVo
             {
 
                 // Nothing to configure yet
-                if (뼭뽒 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     // With no device selected (negative index), nothing is stored and the grid is
                     // left as is.
@@ -385,42 +385,42 @@ namespace TalveVo
 
                 // Each row of dataGridViewDevices stores into its own array, always at element [0] of the selected
                 // device's entry. Example: when dataGridViewDevices's current row is 2, the value goes to
-                // incomingIMSettings[뼭뽒][0]. A row above 8 stores nothing.
+                // incomingIMSettings[selectedDeviceIndex][0]. A row above 8 stores nothing.
                 if (rPrev.RowIndex == 4)
                 {
-                    onCallSettings[뼭뽒][0] = selection;
+                    onCallSettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (rPrev.RowIndex == 0)
                 {
-                    incomingCallSettings[뼭뽒][0] = selection;
+                    incomingCallSettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (rPrev.RowIndex == 1)
                 {
-                    missedCallSettings[뼭뽒][0] = selection;
+                    missedCallSettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (rPrev.RowIndex == 2)
                 {
-                    incomingIMSettings[뼭뽒][0] = selection;
+                    incomingIMSettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (rPrev.RowIndex == 3)
                 {
-                    missedIMSettings[뼭뽒][0] = selection;
+                    missedIMSettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (rPrev.RowIndex == 5)
                 {
-                    availableSettings[뼭뽒][0] = selection;
+                    availableSettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (rPrev.RowIndex == 6)
                 {
-                    awaySettings[뼭뽒][0] = selection;
+                    awaySettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (rPrev.RowIndex == 7)
                 {
-                    busySettings[뼭뽒][0] = selection;
+                    busySettings[selectedDeviceIndex][0] = selection;
                 }
                 else if (rPrev.RowIndex == 8)
                 {
-                    dndSettings[뼭뽒][0] = selection;
+                    dndSettings[selectedDeviceIndex][0] = selection;
                 }
 
                 // Only the exact localized "enabled" text counts as on. Disabled, the placeholder
@@ -443,7 +443,7 @@ namespace TalveVo
                     {
                         // Turning on sends only this one call, with teamsStatus as its argument. The LED,
                         // orientation and tone programming below run only when turning off.
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].UpdatePresence(teamsStatus);
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdatePresence(teamsStatus);
                     }
                 }
                 else
@@ -460,14 +460,14 @@ namespace TalveVo
                     {
                         // The flag is set before the device calls that follow, so they run with it
                         // already set.
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].lightOff = true;
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].WaitForBlinkThread();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
                         // The LED, orientation and tones are programmed in this fixed order after
                         // 뻽. Keep the order when adding steps, since each is a separate call on
                         // the same device.
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].StopMusicPlay();
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].SetVolumeMute();
-                        mainConfigureForm.aoLorrenexDevices[뼭뽒].UpdateLight();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                     }
                 }
 

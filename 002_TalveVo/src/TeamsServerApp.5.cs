@@ -278,15 +278,15 @@ namespace TalveVo
 				dataGridViewAuxDevices.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 				dataGridViewAuxDevices.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 				dataGridViewAuxDevices.Width = dataGridViewAuxDevices.Columns[0].Width + dataGridViewAuxDevices.Columns[1].Width + 1;
-				mainConfigureForm.뼞뼁.Checked = imAlertExtraDurationEnabled;
-				mainConfigureForm.뼞뽈.Text = imAlertExtraDurationInSeconds.ToString();
+				mainConfigureForm.teamsServerImAlertExtraDurationCheckBox.Checked = imAlertExtraDurationEnabled;
+				mainConfigureForm.teamsServerImAlertExtraDurationTextBox.Text = imAlertExtraDurationInSeconds.ToString();
 				if (imAlertExtraDurationEnabled)
 				{
-					mainConfigureForm.뼞뽈.Enabled = true;
+					mainConfigureForm.teamsServerImAlertExtraDurationTextBox.Enabled = true;
 				}
 				else
 				{
-					mainConfigureForm.뼞뽈.Enabled = false;
+					mainConfigureForm.teamsServerImAlertExtraDurationTextBox.Enabled = false;
 				}
 			}
 			catch (Exception)
@@ -446,12 +446,12 @@ namespace TalveVo
 				}
 				// A negative device index means no light is chosen, so the settings grid keeps
 				// whatever enabled state it already had.
-				if (뼭뽒 >= 0)
+				if (selectedDeviceIndex >= 0)
 				{
 					// The settings grid is editable only when the form flag, this class's own flag
 					// and the chosen light's device string all pass; failing any one of them locks
 					// it.
-					if (mainConfigureForm.createTempXML && teamsConnected && mainConfigureForm.aoLorrenexDevices[뼭뽒].activeClients.Contains(a.eg.뻽뻱()))
+					if (mainConfigureForm.createTempXML && teamsConnected && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뻱()))
 					{
 						dataGridViewAuxDevices.Enabled = true;
 					}

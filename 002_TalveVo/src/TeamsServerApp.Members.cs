@@ -64,7 +64,7 @@ namespace TalveVo
         internal string defaultStatus;
 
         /// <summary>The light chosen on the page (the lights list), -1 when none.</summary>
-        internal int 뼭뽒 = -1;
+        internal int selectedDeviceIndex = -1;
 
         /// <summary>
         /// The light step's flags and status (TeamsServerApp.9.cs's names): teamsConnected, the platform runs (Run
@@ -121,12 +121,12 @@ namespace TalveVo
         internal Form 뼭뼁;
 
         // The settings grid's row editors, rows 1 to 6: light, flash, brightness, sound, volume, repeat.
-        private void 뻽(object sender, EventArgs e) { StoreRowChoice(1, comboBoxDevice2); }
-        private void 뼆(object sender, EventArgs e) { StoreRowChoice(2, comboBoxDevice3); }
-        private void 뽓(object sender, EventArgs e) { StoreRowChoice(3, comboBoxDevice4); }
-        private void 뻶(object sender, EventArgs e) { StoreRowChoice(4, comboBoxDevice5); }
-        private void 뻾(object sender, EventArgs e) { StoreRowChoice(5, comboBoxDevice6); }
-        private void 뻧(object sender, EventArgs e) { StoreRowChoice(6, comboBoxDevice7); }
+        private void comboBoxDevice2_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(1, comboBoxDevice2); }
+        private void comboBoxDevice3_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(2, comboBoxDevice3); }
+        private void comboBoxDevice4_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(3, comboBoxDevice4); }
+        private void comboBoxDevice5_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(4, comboBoxDevice5); }
+        private void comboBoxDevice6_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(5, comboBoxDevice6); }
+        private void comboBoxDevice7_SelectedIndexChanged(object sender, EventArgs e) { StoreRowChoice(6, comboBoxDevice7); }
 
         /// <summary>
         /// A choice in a row editor of the settings grid, as Row0Menu_SelectedIndexChanged does it for row 0: it goes
@@ -138,7 +138,7 @@ namespace TalveVo
         {
             try
             {
-                if (뼭뽒 < 0)
+                if (selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -150,18 +150,18 @@ namespace TalveVo
                 {
                     return;
                 }
-                tables[rPrev.RowIndex][뼭뽒][row] = selection;
+                tables[rPrev.RowIndex][selectedDeviceIndex][row] = selection;
                 if (row == 2)
                 {
-                    flashSpeedSettings[뼭뽒][rPrev.RowIndex] = selection;
+                    flashSpeedSettings[selectedDeviceIndex][rPrev.RowIndex] = selection;
                 }
                 else if (row == 3)
                 {
-                    brightnessSettings[뼭뽒][rPrev.RowIndex] = selection;
+                    brightnessSettings[selectedDeviceIndex][rPrev.RowIndex] = selection;
                 }
                 if (teamsStatus.Equals(뼭뽍[rPrev.RowIndex]))
                 {
-                    mainConfigureForm.aoLorrenexDevices[뼭뽒].UpdatePresence(teamsStatus);
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdatePresence(teamsStatus);
                 }
                 if (mainConfigureForm.createTempXML)
                 {

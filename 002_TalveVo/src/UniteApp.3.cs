@@ -274,8 +274,8 @@ public partial class UniteApp
 	}
 
 	/// <summary>
-	/// Marks as enabled every device whose 뼓뻡 contains the marker string, in all three status
-	/// tables. The loop bound comes from the instance count 뼳뼳.
+	/// Marks as enabled every device whose activeClients contains the marker string, in all three status
+	/// tables. The loop bound comes from the instance count iNumberOfLorrenexDevices.
 	/// </summary>
 	public void EnableDeviceFunctionsForActivities()
 	{
@@ -302,7 +302,7 @@ public partial class UniteApp
 	}
 
 	/// <summary>
-	/// Same as the method above, except the loop bound is the static 뼳뽃 instead of the instance 뼳뼳.
+	/// Same as the method above, except the loop bound is the static MAX_NUM_RADIO_BUTTONS instead of the instance iNumberOfLorrenexDevices.
 	/// </summary>
 	public void EnableDeviceFunctionsForActivitiesIfNoDeviceIsConnected()
 	{
@@ -339,7 +339,7 @@ public partial class UniteApp
 	}
 
 	/// <summary>
-	/// The opposite test to the enable methods: only devices whose 뼓뻡 does not contain the marker
+	/// The opposite test to the enable methods: only devices whose activeClients does not contain the marker
 	/// are marked disabled.
 	/// </summary>
 	public void DisableDeviceFunctionsForActivities()
@@ -365,7 +365,7 @@ public partial class UniteApp
 	}
 
 	/// <summary>
-	/// Calls 뻶 only on devices whose 뼓뻡 contains the marker.
+	/// Calls 뻶 only on devices whose activeClients contains the marker.
 	/// </summary>
 	private void 뻽()
 	{
@@ -476,7 +476,7 @@ public partial class UniteApp
 			뽕뽃[2][2] = userPresentingSettings[2][2];
 			return;
 		}
-		// Otherwise every device up to 뼳뽃 gets the same shared settings from 뼓뼅, so all devices
+		// Otherwise every device up to MAX_NUM_RADIO_BUTTONS gets the same shared settings from 뼓뼅, so all devices
 		// start out identical.
 		for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 		{

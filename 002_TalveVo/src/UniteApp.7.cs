@@ -8,7 +8,7 @@ namespace TalveVo
         /// <summary>
         /// Chooses and applies the light state for the device at deviceIndex. A negative index
         /// returns without touching any device, and an index past the end of aoLorrenexDevices is
-        /// not guarded, so callers must pass a valid position. Every branch that acts sets 뼓뽘 to
+        /// not guarded, so callers must pass a valid position. Every branch that acts sets StatusChanged to
         /// true before the state call, and when none matches the device is left unchanged.
         /// </summary>
         internal void ApplyStatusToDevice(int deviceIndex)
@@ -375,7 +375,7 @@ namespace TalveVo
             }
             catch (Exception) { }
 
-            // Controls are only enabled, and 뻽() and UpdateDeviceStatus() only called, when 뼳뼳 is above zero. When
+            // Controls are only enabled, and 뻽() and UpdateDeviceStatus() only called, when iNumberOfLorrenexDevices is above zero. When
             // it is zero or negative, monitoring is still flagged on, but none of these is turned
             // on.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)

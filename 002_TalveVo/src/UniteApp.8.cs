@@ -133,8 +133,8 @@ namespace TalveVo
 
         internal void ResetUniteDevices()
         {
-            // Only devices whose 뼓뻡 contains the shared marker string are touched. A null or empty
-            // 뼓뻡 is skipped, since Contains would throw on null.
+            // Only devices whose activeClients contains the shared marker string are touched. A null or empty
+            // activeClients is skipped, since Contains would throw on null.
             for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++) {
                 if (!string.IsNullOrEmpty(mainConfigureForm.aoLorrenexDevices[i].activeClients)) {
                     if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뻽뽝())) {
@@ -457,7 +457,7 @@ namespace TalveVo
         /// </summary>
         internal int selectedProfileIndex = -1;
         /// <summary>
-        /// All per-device arrays have 뼳뽃 rows. The rows themselves start as null and are filled
+        /// All per-device arrays have MAX_NUM_RADIO_BUTTONS rows. The rows themselves start as null and are filled
         /// elsewhere.
         /// </summary>
         private string[][] profileSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];

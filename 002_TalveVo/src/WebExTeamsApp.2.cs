@@ -141,14 +141,14 @@ namespace TalveVo
         }
         /// <summary>
         /// Attaches the per-row draw and selection handlers to the editing control just shown.
-        /// Nothing is attached while 뽕뼄 is negative. Each += here is paired with a -= in
+        /// Nothing is attached while selectedDeviceIndex is negative. Each += here is paired with a -= in
         /// SettingsGrid_CellEndEdit, so a row changed in one place must change in the other.
         /// </summary>
         private void SettingsGrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
-                bool flag = 뽕뼄 < 0;
+                bool flag = selectedDeviceIndex < 0;
                 if (!flag)
                 {
                     dgvc = dataGridViewSettings.CurrentCell;
@@ -224,14 +224,14 @@ namespace TalveVo
                                             // A stored 뻽뻥 cannot be selected once it has been
                                             // removed from the list, so 뻽뼡 is preselected in its
                                             // place.
-                                            bool flag12 = brightnessSettings[뽕뼄][dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                                            bool flag12 = brightnessSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
                                             if (flag12)
                                             {
                                                 cmbxLEDOnOff.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                             }
                                             else
                                             {
-                                                cmbxLEDOnOff.SelectedItem = (object)brightnessSettings[뽕뼄][dataGridViewGeneric.CurrentRow.Index];
+                                                cmbxLEDOnOff.SelectedItem = (object)brightnessSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index];
                                             }
                                         }
                                         // Draw and selection handlers are attached after
@@ -412,7 +412,7 @@ namespace TalveVo
         {
             try
             {
-                bool flag = 뽕뼄 < 0;
+                bool flag = selectedDeviceIndex < 0;
                 if (!flag)
                 {
                     string localizedGendleString = cmbbx.SelectedItem.ToString();
@@ -425,28 +425,28 @@ namespace TalveVo
                     bool flag2 = dgvc.RowIndex == 0;
                     if (flag2)
                     {
-                        availableSettings[뽕뼄][0] = localizedGendleString;
+                        availableSettings[selectedDeviceIndex][0] = localizedGendleString;
                     }
                     else
                     {
                         bool flag3 = dgvc.RowIndex == 1;
                         if (flag3)
                         {
-                            awaySettings[뽕뼄][0] = localizedGendleString;
+                            awaySettings[selectedDeviceIndex][0] = localizedGendleString;
                         }
                         else
                         {
                             bool flag4 = dgvc.RowIndex == 2;
                             if (flag4)
                             {
-                                busySettings[뽕뼄][0] = localizedGendleString;
+                                busySettings[selectedDeviceIndex][0] = localizedGendleString;
                             }
                             else
                             {
                                 bool flag5 = dgvc.RowIndex == 3;
                                 if (flag5)
                                 {
-                                    dndSettings[뽕뼄][0] = localizedGendleString;
+                                    dndSettings[selectedDeviceIndex][0] = localizedGendleString;
                                 }
                             }
                         }
@@ -468,7 +468,7 @@ namespace TalveVo
                         bool flag7 = onCallStateText.Equals(outcomeAway[currentIndex]);
                         if (flag7)
                         {
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].UpdateSecondaryPresence(onCallStateText);
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateSecondaryPresence(onCallStateText);
                         }
                     }
                     else
@@ -486,11 +486,11 @@ namespace TalveVo
                         {
                             // lightOff is set before the device calls that follow, the same order used
                             // for device types 1 and 2 in the row 2 handler.
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].lightOff = true;
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].WaitForBlinkThread();
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].StopMusicPlay();
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].SetVolumeMute();
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].UpdateLight();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].lightOff = true;
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].WaitForBlinkThread();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateLight();
                         }
                     }
                     // The refresh runs last, after both the grid values and the device have been
@@ -516,14 +516,14 @@ namespace TalveVo
         {
             try
             {
-                bool flag = 뽕뼄 < 0;
+                bool flag = selectedDeviceIndex < 0;
                 if (!flag)
                 {
                     string selectedValue = this.row1ComboBox.SelectedItem.ToString();
                     this.dgvc = this.dataGridViewGeneric.CurrentCell;
                     this.dataGridViewSettings.Rows[1].Cells[1].Value = selectedValue;
 
-                    byte device_type = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽕뼄].byDeviceType;
+                    byte device_type = this.mainConfigureForm.blynclightController.aoDevInfo[this.selectedDeviceIndex].byDeviceType;
 
                     // This device type list is repeated in Row2ComboBox_SelectedIndexChanged. Both
                     // copies must stay the same or the two rows will treat a device differently.
@@ -537,7 +537,7 @@ namespace TalveVo
                         // restore later.
                         if (!this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                         {
-                            this.brightnessSettings[this.뽕뼄][this.dataGridViewGeneric.CurrentRow.Index] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                            this.brightnessSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
                         }
                         bool flag1 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
                         if (flag1)
@@ -548,14 +548,14 @@ namespace TalveVo
                         {
                             // If only 뻽뻥 was ever stored, there is no user choice to restore, so
                             // 뻽뼡 is used as the default.
-                            bool flag2 = this.brightnessSettings[this.뽕뼄][this.dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
+                            bool flag2 = this.brightnessSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
                             if (flag2)
                             {
                                 this.dataGridViewSettings.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                             }
                             else
                             {
-                                this.dataGridViewSettings.Rows[3].Cells[1].Value = (object)this.brightnessSettings[this.뽕뼄][this.dataGridViewGeneric.CurrentRow.Index];
+                                this.dataGridViewSettings.Rows[3].Cells[1].Value = (object)this.brightnessSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index];
                             }
                         }
                     }
@@ -567,7 +567,7 @@ namespace TalveVo
                     }
                     else
                     {
-                        this.dataGridViewSettings.Rows[2].Cells[1].Value = (object)this.flashSpeedSettings[this.뽕뼄][this.dataGridViewGeneric.CurrentRow.Index];
+                        this.dataGridViewSettings.Rows[2].Cells[1].Value = (object)this.flashSpeedSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index];
                     }
                     // The device gets the row 1 value read back from the cell, which was set from
                     // selectedValue above.
@@ -575,8 +575,8 @@ namespace TalveVo
                     bool flag4 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]);
                     if (flag4)
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].lightColor = this.dataGridViewSettings.Rows[1].Cells[1].Value.ToString();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].UpdateLight();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightColor = this.dataGridViewSettings.Rows[1].Cells[1].Value.ToString();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
                     }
 
                     // Row 1 changes rows 2 and 3 as well, so all three slots are saved together to
@@ -584,36 +584,36 @@ namespace TalveVo
                     bool flag5 = dgvc.RowIndex == 0;
                     if (flag5)
                     {
-                        this.availableSettings[this.뽕뼄][1] = selectedValue;
-                        this.availableSettings[this.뽕뼄][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
-                        this.availableSettings[this.뽕뼄][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
+                        this.availableSettings[this.selectedDeviceIndex][1] = selectedValue;
+                        this.availableSettings[this.selectedDeviceIndex][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                        this.availableSettings[this.selectedDeviceIndex][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                     }
                     else
                     {
                         bool flag6 = dgvc.RowIndex == 1;
                         if (flag6)
                         {
-                            this.awaySettings[this.뽕뼄][1] = selectedValue;
-                            this.awaySettings[this.뽕뼄][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
-                            this.awaySettings[this.뽕뼄][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
+                            this.awaySettings[this.selectedDeviceIndex][1] = selectedValue;
+                            this.awaySettings[this.selectedDeviceIndex][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                            this.awaySettings[this.selectedDeviceIndex][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                         }
                         else
                         {
                             bool flag7 = dgvc.RowIndex == 2;
                             if (flag7)
                             {
-                                this.busySettings[this.뽕뼄][1] = selectedValue;
-                                this.busySettings[this.뽕뼄][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
-                                this.busySettings[this.뽕뼄][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
+                                this.busySettings[this.selectedDeviceIndex][1] = selectedValue;
+                                this.busySettings[this.selectedDeviceIndex][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                                this.busySettings[this.selectedDeviceIndex][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                             }
                             else
                             {
                                 bool flag8 = dgvc.RowIndex == 3;
                                 if (flag8)
                                 {
-                                    this.dndSettings[this.뽕뼄][1] = selectedValue;
-                                    this.dndSettings[this.뽕뼄][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
-                                    this.dndSettings[this.뽕뼄][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
+                                    this.dndSettings[this.selectedDeviceIndex][1] = selectedValue;
+                                    this.dndSettings[this.selectedDeviceIndex][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
+                                    this.dndSettings[this.selectedDeviceIndex][2] = this.dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                                 }
                             }
                         }
@@ -640,39 +640,39 @@ namespace TalveVo
         {
             try
             {
-                bool flag = 뽕뼄 < 0;
+                bool flag = selectedDeviceIndex < 0;
                 if (!flag)
                 {
                     string localizedGendleString = cmbxCamCtrl.SelectedItem.ToString();
                     dgvc = dataGridViewGeneric.CurrentCell;
                     dataGridViewSettings.Rows[2].Cells[1].Value = localizedGendleString;
-                    flashSpeedSettings[뽕뼄][dataGridViewGeneric.CurrentRow.Index] = localizedGendleString;
+                    flashSpeedSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index] = localizedGendleString;
 
                     bool flag2 = dgvc.RowIndex == 0;
                     if (flag2)
                     {
-                        availableSettings[뽕뼄][2] = localizedGendleString;
+                        availableSettings[selectedDeviceIndex][2] = localizedGendleString;
                     }
                     else
                     {
                         bool flag3 = dgvc.RowIndex == 1;
                         if (flag3)
                         {
-                            awaySettings[뽕뼄][2] = localizedGendleString;
+                            awaySettings[selectedDeviceIndex][2] = localizedGendleString;
                         }
                         else
                         {
                             bool flag4 = dgvc.RowIndex == 2;
                             if (flag4)
                             {
-                                busySettings[뽕뼄][2] = localizedGendleString;
+                                busySettings[selectedDeviceIndex][2] = localizedGendleString;
                             }
                             else
                             {
                                 bool flag5 = dgvc.RowIndex == 3;
                                 if (flag5)
                                 {
-                                    dndSettings[뽕뼄][2] = localizedGendleString;
+                                    dndSettings[selectedDeviceIndex][2] = localizedGendleString;
                                 }
                             }
                         }
@@ -689,12 +689,12 @@ namespace TalveVo
                     int currentIndex = dataGridViewGeneric.CurrentRow.Index;
                     string selectedValue = dataGridViewSettings.Rows[2].Cells[1].Value.ToString();
                     // flashSetting is written whether or not the outcomeAway check below passes.
-                    mainConfigureForm.aoLorrenexDevices[뽕뼄].flashSetting = selectedValue;
+                    mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = selectedValue;
 
                     bool flag7 = onCallStateText.Equals(outcomeAway[currentIndex]);
                     if (flag7)
                     {
-                        byte device_type = this.mainConfigureForm.blynclightController.aoDevInfo[this.뽕뼄].byDeviceType;
+                        byte device_type = this.mainConfigureForm.blynclightController.aoDevInfo[this.selectedDeviceIndex].byDeviceType;
 
                         bool supportsExtendedSettings = device_type == 3 || device_type == 4 || device_type == 5 || device_type == 6 || device_type == 7
                             || device_type == 8 || device_type == 9 || device_type == 12 || device_type == 13 || device_type == 14 || device_type == 15
@@ -706,36 +706,36 @@ namespace TalveVo
                             bool flag8 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
                             if (flag8)
                             {
-                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StopLightFlash();
-                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].UpdateLight();
+                                this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopLightFlash();
+                                this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
                             }
                             else
                             {
                                 bool flag9 = this.onCallStateText.Equals(a.eg.뻽뼱());
                                 if (!flag9)
                                 {
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].UpdateLight();
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StartLightFlash();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartLightFlash();
                                     bool flag10 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽙()));
                                     // Three known entries map to 1, 2 and 3. Any other entry still
                                     // gets UpdateLight and StartLightFlash, but no level call.
                                     if (flag10)
                                     {
-                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SelectLightFlashSpeed(1);
+                                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectLightFlashSpeed(1);
                                     }
                                     else
                                     {
                                         bool flag11 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽍()));
                                         if (flag11)
                                         {
-                                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SelectLightFlashSpeed(2);
+                                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectLightFlashSpeed(2);
                                         }
                                         else
                                         {
                                             bool flag12 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼶()));
                                             if (flag12)
                                             {
-                                                this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SelectLightFlashSpeed(3);
+                                                this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectLightFlashSpeed(3);
                                             }
                                         }
                                     }
@@ -752,17 +752,17 @@ namespace TalveVo
                                 bool flag15 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
                                 if (flag15)
                                 {
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].lightOff = true;
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].WaitForBlinkThread();
-                                    this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].UpdateLight();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightOff = true;
+                                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].WaitForBlinkThread();
+                                    this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
                                 }
                                 else
                                 {
                                     bool flag16 = !this.onCallStateText.Equals(a.eg.뻽뼱());
                                     if (flag16)
                                     {
-                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].lightOff = false;
-                                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].Blink(false, a.eg.뻽뽉());
+                                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightOff = false;
+                                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].Blink(false, a.eg.뻽뽉());
                                     }
                                 }
                             }
@@ -783,39 +783,39 @@ namespace TalveVo
         {
             try
             {
-                bool flag = 뽕뼄 < 0;
+                bool flag = selectedDeviceIndex < 0;
                 if (!flag)
                 {
                     string localizedGendleString = cmbxLEDOnOff.SelectedItem.ToString();
                     dgvc = dataGridViewGeneric.CurrentCell;
                     dataGridViewSettings.Rows[3].Cells[1].Value = localizedGendleString;
-                    brightnessSettings[뽕뼄][dataGridViewGeneric.CurrentRow.Index] = localizedGendleString;
+                    brightnessSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index] = localizedGendleString;
 
                     bool flag2 = dgvc.RowIndex == 0;
                     if (flag2)
                     {
-                        availableSettings[뽕뼄][3] = localizedGendleString;
+                        availableSettings[selectedDeviceIndex][3] = localizedGendleString;
                     }
                     else
                     {
                         bool flag3 = dgvc.RowIndex == 1;
                         if (flag3)
                         {
-                            awaySettings[뽕뼄][3] = localizedGendleString;
+                            awaySettings[selectedDeviceIndex][3] = localizedGendleString;
                         }
                         else
                         {
                             bool flag4 = dgvc.RowIndex == 2;
                             if (flag4)
                             {
-                                busySettings[뽕뼄][3] = localizedGendleString;
+                                busySettings[selectedDeviceIndex][3] = localizedGendleString;
                             }
                             else
                             {
                                 bool flag5 = dgvc.RowIndex == 3;
                                 if (flag5)
                                 {
-                                    dndSettings[뽕뼄][3] = localizedGendleString;
+                                    dndSettings[selectedDeviceIndex][3] = localizedGendleString;
                                 }
                             }
                         }
@@ -832,19 +832,19 @@ namespace TalveVo
                     if (flag7)
                     {
                         string localizedGendleString2 = dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
-                        mainConfigureForm.aoLorrenexDevices[뽕뼄].soundSetting = localizedGendleString2;
+                        mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].soundSetting = localizedGendleString2;
 
                         bool flag8 = localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뼡()));
                         if (flag8)
                         {
-                            mainConfigureForm.aoLorrenexDevices[뽕뼄].SetLightDim();
+                            mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetLightDim();
                         }
                         else
                         {
                             bool flag9 = localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뽞()));
                             if (flag9)
                             {
-                                mainConfigureForm.aoLorrenexDevices[뽕뼄].ClearLightDim();
+                                mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearLightDim();
                             }
                         }
                     }
@@ -864,10 +864,10 @@ namespace TalveVo
         {
             try
             {
-                bool flag = 뽕뼄 < 0;
+                bool flag = selectedDeviceIndex < 0;
                 if (!flag)
                 {
-                    byte device_type = mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType;
+                    byte device_type = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                     string localizedGendleString = cmbxThreshold.SelectedItem.ToString();
                     dgvc = dataGridViewGeneric.CurrentCell;
                     dataGridViewSettings.Rows[4].Cells[1].Value = localizedGendleString;
@@ -904,26 +904,26 @@ namespace TalveVo
                         // The call order is: row 4 code, ClearVolumeMute, StartMusicPlay, row 5 code, then a 300 ms pause
                         // before StopMusicPlay. The same sequence appears in the row 5 handler. The pause
                         // blocks the UI thread.
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SelectMusicToPlay(row4Code);
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].ClearVolumeMute();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StartMusicPlay();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SetMusicVolume(row5Code);
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectMusicToPlay(row4Code);
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicVolume(row5Code);
                         Thread.Sleep(300);
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
                         int currentIndex = this.dataGridViewGeneric.CurrentRow.Index;
                         // The extra StartMusicPlay and SetMusicRepeat are sent only when row 6 holds the 뻽뽜 entry and the outcomeAway
                         // check passes.
                         bool flag6 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]) && this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
                         if (flag6)
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StartMusicPlay();
-                            this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SetMusicRepeat();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartMusicPlay();
+                            this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicRepeat();
                         }
                     }
                     else
                     {
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].StopMusicPlay();
-                        this.mainConfigureForm.aoLorrenexDevices[this.뽕뼄].SetVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetVolumeMute();
                     }
 
                     // Rows 5 and 6 may have been rewritten above, so they are read back from the
@@ -931,36 +931,36 @@ namespace TalveVo
                     bool flag8 = this.dgvc.RowIndex == 0;
                     if (flag8)
                     {
-                        this.availableSettings[this.뽕뼄][4] = localizedGendleString;
-                        this.availableSettings[this.뽕뼄][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
-                        this.availableSettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
+                        this.availableSettings[this.selectedDeviceIndex][4] = localizedGendleString;
+                        this.availableSettings[this.selectedDeviceIndex][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+                        this.availableSettings[this.selectedDeviceIndex][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                     }
                     else
                     {
                         bool flag9 = this.dgvc.RowIndex == 1;
                         if (flag9)
                         {
-                            this.awaySettings[this.뽕뼄][4] = localizedGendleString;
-                            this.awaySettings[this.뽕뼄][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
-                            this.awaySettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
+                            this.awaySettings[this.selectedDeviceIndex][4] = localizedGendleString;
+                            this.awaySettings[this.selectedDeviceIndex][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+                            this.awaySettings[this.selectedDeviceIndex][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                         }
                         else
                         {
                             bool flag10 = this.dgvc.RowIndex == 2;
                             if (flag10)
                             {
-                                this.busySettings[this.뽕뼄][4] = localizedGendleString;
-                                this.busySettings[this.뽕뼄][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
-                                this.busySettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
+                                this.busySettings[this.selectedDeviceIndex][4] = localizedGendleString;
+                                this.busySettings[this.selectedDeviceIndex][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+                                this.busySettings[this.selectedDeviceIndex][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                             }
                             else
                             {
                                 bool flag11 = this.dgvc.RowIndex == 3;
                                 if (flag11)
                                 {
-                                    this.dndSettings[this.뽕뼄][4] = localizedGendleString;
-                                    this.dndSettings[this.뽕뼄][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
-                                    this.dndSettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
+                                    this.dndSettings[this.selectedDeviceIndex][4] = localizedGendleString;
+                                    this.dndSettings[this.selectedDeviceIndex][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+                                    this.dndSettings[this.selectedDeviceIndex][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                                 }
                             }
                         }
@@ -984,10 +984,10 @@ namespace TalveVo
         {
             try
             {
-                bool flag = 뽕뼄 < 0;
+                bool flag = selectedDeviceIndex < 0;
                 if (!flag)
                 {
-                    byte device_type = mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType;
+                    byte device_type = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
 
                     string localizedGendleString = cmbxLED10_100.SelectedItem.ToString();
                     dgvc = dataGridViewGeneric.CurrentCell;
@@ -1002,18 +1002,18 @@ namespace TalveVo
                         byte row4Code = this.GetOptionIndex(device_type, Localization.GetEnUsStringFromLocalizedString(dataGridViewSettings.Rows[4].Cells[1].Value.ToString()));
                         byte row5Code = GetLevelValue(Localization.GetEnUsStringFromLocalizedString(localizedGendleString));
 
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].SelectMusicToPlay(row4Code);
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].ClearVolumeMute();
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].StartMusicPlay();
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].SetMusicVolume(row5Code);
+                        this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SelectMusicToPlay(row4Code);
+                        this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicVolume(row5Code);
                         Thread.Sleep(300);
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
                         int currentIndex = this.dataGridViewGeneric.CurrentRow.Index;
                         bool flag3 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]) && this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
                         if (flag3)
                         {
-                            this.mainConfigureForm.aoLorrenexDevices[뽕뼄].StartMusicPlay();
-                            this.mainConfigureForm.aoLorrenexDevices[뽕뼄].SetMusicRepeat();
+                            this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
+                            this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
                         }
                     }
                     else
@@ -1026,8 +1026,8 @@ namespace TalveVo
                             this.dataGridViewSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
                             this.dataGridViewSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                         }
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].StopMusicPlay();
-                        this.mainConfigureForm.aoLorrenexDevices[뽕뼄].SetVolumeMute();
+                        this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+                        this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
                     }
 
                     // All three linked slots, 4, 5 and 6, are saved together, taking rows 4 and 6
@@ -1035,36 +1035,36 @@ namespace TalveVo
                     bool flag5 = this.dgvc.RowIndex == 0;
                     if (flag5)
                     {
-                        this.availableSettings[this.뽕뼄][5] = localizedGendleString;
-                        this.availableSettings[this.뽕뼄][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
-                        this.availableSettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
+                        this.availableSettings[this.selectedDeviceIndex][5] = localizedGendleString;
+                        this.availableSettings[this.selectedDeviceIndex][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+                        this.availableSettings[this.selectedDeviceIndex][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                     }
                     else
                     {
                         bool flag6 = this.dgvc.RowIndex == 1;
                         if (flag6)
                         {
-                            this.awaySettings[this.뽕뼄][5] = localizedGendleString;
-                            this.awaySettings[this.뽕뼄][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
-                            this.awaySettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
+                            this.awaySettings[this.selectedDeviceIndex][5] = localizedGendleString;
+                            this.awaySettings[this.selectedDeviceIndex][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+                            this.awaySettings[this.selectedDeviceIndex][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                         }
                         else
                         {
                             bool flag7 = this.dgvc.RowIndex == 2;
                             if (flag7)
                             {
-                                this.busySettings[this.뽕뼄][5] = localizedGendleString;
-                                this.busySettings[this.뽕뼄][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
-                                this.busySettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
+                                this.busySettings[this.selectedDeviceIndex][5] = localizedGendleString;
+                                this.busySettings[this.selectedDeviceIndex][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+                                this.busySettings[this.selectedDeviceIndex][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                             }
                             else
                             {
                                 bool flag8 = this.dgvc.RowIndex == 3;
                                 if (flag8)
                                 {
-                                    this.dndSettings[this.뽕뼄][5] = localizedGendleString;
-                                    this.dndSettings[this.뽕뼄][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
-                                    this.dndSettings[this.뽕뼄][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
+                                    this.dndSettings[this.selectedDeviceIndex][5] = localizedGendleString;
+                                    this.dndSettings[this.selectedDeviceIndex][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+                                    this.dndSettings[this.selectedDeviceIndex][6] = this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString();
                                 }
                             }
                         }

@@ -22,7 +22,7 @@ namespace TalveVo
 			{
 				// A negative index means no device is selected, and then nothing is stored or
 				// applied.
-				if (뽕뼄 >= 0)
+				if (selectedDeviceIndex >= 0)
 				{
 					string s = cmbxCamPwrCtrl.SelectedItem.ToString();
 					dgvc = dataGridViewGeneric.CurrentCell;
@@ -38,27 +38,27 @@ namespace TalveVo
 					// indexes 4, 5 and 6 mirror action-grid rows 4, 5 and 6.
 					if (dgvc.RowIndex == 0)
 					{
-						availableSettings[뽕뼄][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
-						availableSettings[뽕뼄][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
-						availableSettings[뽕뼄][6] = s;
+						availableSettings[selectedDeviceIndex][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+						availableSettings[selectedDeviceIndex][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+						availableSettings[selectedDeviceIndex][6] = s;
 					}
 					else if (dgvc.RowIndex == 1)
 					{
-						awaySettings[뽕뼄][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
-						awaySettings[뽕뼄][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
-						awaySettings[뽕뼄][6] = s;
+						awaySettings[selectedDeviceIndex][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+						awaySettings[selectedDeviceIndex][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+						awaySettings[selectedDeviceIndex][6] = s;
 					}
 					else if (dgvc.RowIndex == 2)
 					{
-						busySettings[뽕뼄][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
-						busySettings[뽕뼄][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
-						busySettings[뽕뼄][6] = s;
+						busySettings[selectedDeviceIndex][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+						busySettings[selectedDeviceIndex][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+						busySettings[selectedDeviceIndex][6] = s;
 					}
 					else if (dgvc.RowIndex == 3)
 					{
-						dndSettings[뽕뼄][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
-						dndSettings[뽕뼄][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
-						dndSettings[뽕뼄][6] = s;
+						dndSettings[selectedDeviceIndex][4] = dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
+						dndSettings[selectedDeviceIndex][5] = dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
+						dndSettings[selectedDeviceIndex][6] = s;
 					}
 
 					int i = dataGridViewGeneric.CurrentRow.Index;
@@ -69,22 +69,22 @@ namespace TalveVo
 					{
 						if (s.Equals(Localization.GetLocalizedString(a.eg.뻽뻳())))
 						{
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].ClearMusicRepeat();
+							mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
 						}
 						else if (s.Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
 						{
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].SetMusicRepeat();
+							mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
 						}
 						else if (s.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 						{
 							dataGridViewSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
 							dataGridViewSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].ClearMusicRepeat();
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].StopMusicPlay();
-							mainConfigureForm.aoLorrenexDevices[뽕뼄].SetVolumeMute();
+							mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
+							mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
+							mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();
 						}
 						// This runs for every action, including the three handled above it.
-						mainConfigureForm.aoLorrenexDevices[뽕뼄].UpdateSecondaryPresence(onCallStateText);
+						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateSecondaryPresence(onCallStateText);
 					}
 					// SaveStatusSettings is called regardless of whether the device was driven.
 					if (mainConfigureForm.ShowSecondGrid)
@@ -340,11 +340,11 @@ namespace TalveVo
 					dataGridViewGeneric.CurrentCell = dataGridViewGeneric.Rows[0].Cells[0];
 					dataGridViewGeneric.CurrentCell = cell;
 				}
-				if (뽕뼄 >= 0)
+				if (selectedDeviceIndex >= 0)
 				{
 					// The grid is enabled only when the flag, 뽕뼢 and the device capability all
 					// hold, and it is disabled otherwise.
-					if (mainConfigureForm.ShowSecondGrid && 뽕뼢 && mainConfigureForm.aoLorrenexDevices[뽕뼄].activeClients.Contains(a.eg.뻽뽉()))
+					if (mainConfigureForm.ShowSecondGrid && 뽕뼢 && mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뽉()))
 					{
 						dataGridViewSettings.Enabled = true;
 					}

@@ -53,7 +53,7 @@ namespace TalveVo
                         }
                         else if (mainConfigureForm.aoLorrenexDevices[e].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.AlarmOn)
                         {
-                            // 뼓뽘 is set to true before each apply call in every branch, so it is
+                            // StatusChanged is set to true before each apply call in every branch, so it is
                             // already true while the call runs.
                             mainConfigureForm.aoLorrenexDevices[e].StatusChanged = true;
                             mainConfigureForm.aoLorrenexDevices[e].HandleSecondaryClientStatus(mainConfigureForm.skypeApp.currentText);

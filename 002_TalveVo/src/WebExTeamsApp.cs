@@ -79,7 +79,7 @@ namespace TalveVo
         // (-1 none; the grids' handlers act on it), Webex running (OnConnected sets it, StopPhoneMonitor clears
         // it; no light is told anything while it is clear), Webex's status wins over the other apps on a shared
         // light (StartPollPresence), and the other platforms' light steps' second flag (set nowhere here).
-        internal int 뽕뼄 = -1;
+        internal int selectedDeviceIndex = -1;
         internal bool 뽕뼢;
         internal bool 뽂뽕;
         internal bool 뽂뻻;
@@ -107,7 +107,7 @@ namespace TalveVo
 
         /// <summary>
         /// Declared nowhere in the first commit (StartPollPresence, StartPhoneSubscribeTask and OnConnected call it;
-        /// the other window versions call it 뼳뼼.뻡() after a light's apps change): shows Webex's status,
+        /// the other window versions call it webexteamsApp.뻡() after a light's apps change): shows Webex's status,
         /// onCallStateText, on the lights, each light by Webex's light step (ApplyStatusToDevice).
         /// </summary>
         internal void syncPresenceStateUpdate()
@@ -275,8 +275,8 @@ namespace TalveVo
             try
             {
                 // Returns early with an empty settings grid or a negative port index, because
-                // every step below indexes rows 0 to 6 and aoDevInfo by 뽕뼄.
-                if (dataGridViewSettings.Rows.Count <= 0 || 뽕뼄 < 0)
+                // every step below indexes rows 0 to 6 and aoDevInfo by selectedDeviceIndex.
+                if (dataGridViewSettings.Rows.Count <= 0 || selectedDeviceIndex < 0)
                 {
                     return;
                 }
@@ -284,7 +284,7 @@ namespace TalveVo
                 // Three groups of device types. The first group shows rows 3 to 6, the second
                 // shows only row 3, and every other type hides rows 3 to 6. Rows 0 to 2 are never
                 // hidden here.
-                byte byDevType = mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType;
+                byte byDevType = mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType;
                 if (byDevType == 4 ||
                     byDevType == 16 ||
                     byDevType == 24 ||
@@ -323,7 +323,7 @@ namespace TalveVo
                 }
 
                 ((DataGridViewComboBoxCell)dataGridViewSettings.Rows[1].Cells[1]).Items.Clear();
-                if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 2)
+                if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                 {
                     ((DataGridViewComboBoxCell)dataGridViewSettings.Rows[1].Cells[1]).Items.AddRange(phoneState);
                 }
@@ -333,15 +333,15 @@ namespace TalveVo
                 }
 
                 ((DataGridViewComboBoxCell)dataGridViewSettings.Rows[4].Cells[1]).Items.Clear();
-                if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 21)
+                if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
                 {
                     ((DataGridViewComboBoxCell)dataGridViewSettings.Rows[4].Cells[1]).Items.AddRange(phoneOutcomeInitial);
                 }
-                else if(mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 22)
+                else if(mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
                 {
                     ((DataGridViewComboBoxCell)dataGridViewSettings.Rows[4].Cells[1]).Items.AddRange(phoneOutcomeAccepted);
                 }
-                else if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 14)
+                else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                 {
                     ((DataGridViewComboBoxCell)dataGridViewSettings.Rows[4].Cells[1]).Items.AddRange(phoneOutcomeEstablished);
                 }
@@ -351,29 +351,29 @@ namespace TalveVo
                 dgvc = dataGridViewGeneric.CurrentCell;
                 if(dgvc.RowIndex == 0)
                 {
-                    dataGridViewSettings.Rows[0].Cells[1].Value = availableSettings[뽕뼄][0];
+                    dataGridViewSettings.Rows[0].Cells[1].Value = availableSettings[selectedDeviceIndex][0];
 
 
                     // Types 1 and 2 use the phoneState list for row 1. A stored SetDND value is therefore
                     // rewritten to CameraControl, and the change is written back into the stored
                     // array, not just the cell. This runs before the value is assigned so it
                     // matches the list.
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 1 ||
-                        mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 2)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (availableSettings[뽕뼄][1].Equals(Localization.GetLocalizedString(TranslationStringsNames.SetDND)))
+                        if (availableSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(TranslationStringsNames.SetDND)))
                         {
-                            availableSettings[뽕뼄][1] = Localization.GetLocalizedString(TranslationStringsNames.CameraControl);
+                            availableSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(TranslationStringsNames.CameraControl);
                         }
                     }
-                    dataGridViewSettings.Rows[1].Cells[1].Value = availableSettings[뽕뼄][1];
-                    dataGridViewSettings.Rows[2].Cells[1].Value = availableSettings[뽕뼄][2];
-                    dataGridViewSettings.Rows[3].Cells[1].Value = availableSettings[뽕뼄][3];
+                    dataGridViewSettings.Rows[1].Cells[1].Value = availableSettings[selectedDeviceIndex][1];
+                    dataGridViewSettings.Rows[2].Cells[1].Value = availableSettings[selectedDeviceIndex][2];
+                    dataGridViewSettings.Rows[3].Cells[1].Value = availableSettings[selectedDeviceIndex][3];
                     // For types 6 and 14 with LED power turned off on the form, row 4 shows None.
                     // The stored value in the array is left untouched, so it comes back once LED
                     // power is enabled.
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 6 ||
-                        mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.ShowSecondGrid)
                         {
@@ -381,21 +381,21 @@ namespace TalveVo
                         }
                         else
                         {
-                            dataGridViewSettings.Rows[4].Cells[1].Value = availableSettings[뽕뼄][4];
+                            dataGridViewSettings.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
                         }
                     }
                     else
                     {
-                        dataGridViewSettings.Rows[4].Cells[1].Value = availableSettings[뽕뼄][4];
+                        dataGridViewSettings.Rows[4].Cells[1].Value = availableSettings[selectedDeviceIndex][4];
                     }
-                    dataGridViewSettings.Rows[5].Cells[1].Value = availableSettings[뽕뼄][5];
-                    dataGridViewSettings.Rows[6].Cells[1].Value = availableSettings[뽕뼄][6];
+                    dataGridViewSettings.Rows[5].Cells[1].Value = availableSettings[selectedDeviceIndex][5];
+                    dataGridViewSettings.Rows[6].Cells[1].Value = availableSettings[selectedDeviceIndex][6];
 
                     // Rows 1 to 6 are editable only when row 0 holds the localized
                     // ConfigureYourself text; any other choice locks them. Row 0 itself is never
                     // locked here, so the user can always switch modes. The comparison is on
                     // display text, so it depends on the same language being active.
-                    if (availableSettings[뽕뼄][0].Equals(Localization.GetLocalizedString(TranslationStringsNames.ConfigureYourself)))//if devices is configured by user
+                    if (availableSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(TranslationStringsNames.ConfigureYourself)))//if devices is configured by user
                     {
                         dataGridViewSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -416,20 +416,20 @@ namespace TalveVo
                 }
                 else if (dgvc.RowIndex == 1)
                 {
-                    dataGridViewSettings.Rows[0].Cells[1].Value = awaySettings[뽕뼄][0];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 1 ||
-                        mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 2)
+                    dataGridViewSettings.Rows[0].Cells[1].Value = awaySettings[selectedDeviceIndex][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (awaySettings[뽕뼄][1].Equals(Localization.GetLocalizedString(TranslationStringsNames.SetDND)))
+                        if (awaySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(TranslationStringsNames.SetDND)))
                         {
-                            awaySettings[뽕뼄][1] = Localization.GetLocalizedString(TranslationStringsNames.CameraControl);
+                            awaySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(TranslationStringsNames.CameraControl);
                         }
                     }
-                    dataGridViewSettings.Rows[1].Cells[1].Value = awaySettings[뽕뼄][1];
-                    dataGridViewSettings.Rows[2].Cells[1].Value = awaySettings[뽕뼄][2];
-                    dataGridViewSettings.Rows[3].Cells[1].Value = awaySettings[뽕뼄][3];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 6 ||
-                        mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 14)
+                    dataGridViewSettings.Rows[1].Cells[1].Value = awaySettings[selectedDeviceIndex][1];
+                    dataGridViewSettings.Rows[2].Cells[1].Value = awaySettings[selectedDeviceIndex][2];
+                    dataGridViewSettings.Rows[3].Cells[1].Value = awaySettings[selectedDeviceIndex][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.ShowSecondGrid)
                         {
@@ -437,17 +437,17 @@ namespace TalveVo
                         }
                         else
                         {
-                            dataGridViewSettings.Rows[4].Cells[1].Value = awaySettings[뽕뼄][4];
+                            dataGridViewSettings.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
                         }
                     }
                     else
                     {
-                        dataGridViewSettings.Rows[4].Cells[1].Value = awaySettings[뽕뼄][4];
+                        dataGridViewSettings.Rows[4].Cells[1].Value = awaySettings[selectedDeviceIndex][4];
                     }
-                    dataGridViewSettings.Rows[5].Cells[1].Value = awaySettings[뽕뼄][5];
-                    dataGridViewSettings.Rows[6].Cells[1].Value = awaySettings[뽕뼄][6];
+                    dataGridViewSettings.Rows[5].Cells[1].Value = awaySettings[selectedDeviceIndex][5];
+                    dataGridViewSettings.Rows[6].Cells[1].Value = awaySettings[selectedDeviceIndex][6];
 
-                    if (awaySettings[뽕뼄][0].Equals(Localization.GetLocalizedString(TranslationStringsNames.ConfigureYourself)))//if devices is configured by user
+                    if (awaySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(TranslationStringsNames.ConfigureYourself)))//if devices is configured by user
                     {
                         dataGridViewSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -468,20 +468,20 @@ namespace TalveVo
                 }
                 else if (dgvc.RowIndex == 2)
                 {
-                    dataGridViewSettings.Rows[0].Cells[1].Value = busySettings[뽕뼄][0];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 1 ||
-                        mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 2)
+                    dataGridViewSettings.Rows[0].Cells[1].Value = busySettings[selectedDeviceIndex][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (busySettings[뽕뼄][1].Equals(Localization.GetLocalizedString(TranslationStringsNames.SetDND)))
+                        if (busySettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(TranslationStringsNames.SetDND)))
                         {
-                            busySettings[뽕뼄][1] = Localization.GetLocalizedString(TranslationStringsNames.CameraControl);
+                            busySettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(TranslationStringsNames.CameraControl);
                         }
                     }
-                    dataGridViewSettings.Rows[1].Cells[1].Value = busySettings[뽕뼄][1];
-                    dataGridViewSettings.Rows[2].Cells[1].Value = busySettings[뽕뼄][2];
-                    dataGridViewSettings.Rows[3].Cells[1].Value = busySettings[뽕뼄][3];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 6 ||
-                        mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 14)
+                    dataGridViewSettings.Rows[1].Cells[1].Value = busySettings[selectedDeviceIndex][1];
+                    dataGridViewSettings.Rows[2].Cells[1].Value = busySettings[selectedDeviceIndex][2];
+                    dataGridViewSettings.Rows[3].Cells[1].Value = busySettings[selectedDeviceIndex][3];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.ShowSecondGrid)
                         {
@@ -489,17 +489,17 @@ namespace TalveVo
                         }
                         else
                         {
-                            dataGridViewSettings.Rows[4].Cells[1].Value = busySettings[뽕뼄][4];
+                            dataGridViewSettings.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
                         }
                     }
                     else
                     {
-                        dataGridViewSettings.Rows[4].Cells[1].Value = busySettings[뽕뼄][4];
+                        dataGridViewSettings.Rows[4].Cells[1].Value = busySettings[selectedDeviceIndex][4];
                     }
-                    dataGridViewSettings.Rows[5].Cells[1].Value = busySettings[뽕뼄][5];
-                    dataGridViewSettings.Rows[6].Cells[1].Value = busySettings[뽕뼄][6];
+                    dataGridViewSettings.Rows[5].Cells[1].Value = busySettings[selectedDeviceIndex][5];
+                    dataGridViewSettings.Rows[6].Cells[1].Value = busySettings[selectedDeviceIndex][6];
 
-                    if (busySettings[뽕뼄][0].Equals(Localization.GetLocalizedString(TranslationStringsNames.ConfigureYourself)))//if devices is configured by user
+                    if (busySettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(TranslationStringsNames.ConfigureYourself)))//if devices is configured by user
                     {
                         dataGridViewSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -520,21 +520,21 @@ namespace TalveVo
                 }
                 else if (dgvc.RowIndex == 3)
                 {
-                    dataGridViewSettings.Rows[0].Cells[1].Value = dndSettings[뽕뼄][0];
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 1 ||
-                        mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 2)
+                    dataGridViewSettings.Rows[0].Cells[1].Value = dndSettings[selectedDeviceIndex][0];
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
                     {
-                        if (dndSettings[뽕뼄][1].Equals(Localization.GetLocalizedString(TranslationStringsNames.SetDND)))
+                        if (dndSettings[selectedDeviceIndex][1].Equals(Localization.GetLocalizedString(TranslationStringsNames.SetDND)))
                         {
-                            dndSettings[뽕뼄][1] = Localization.GetLocalizedString(TranslationStringsNames.CameraControl);
+                            dndSettings[selectedDeviceIndex][1] = Localization.GetLocalizedString(TranslationStringsNames.CameraControl);
                         }
                     }
-                    dataGridViewSettings.Rows[1].Cells[1].Value = dndSettings[뽕뼄][1];
-                    dataGridViewSettings.Rows[2].Cells[1].Value = dndSettings[뽕뼄][2];
-                    dataGridViewSettings.Rows[3].Cells[1].Value = dndSettings[뽕뼄][3];
+                    dataGridViewSettings.Rows[1].Cells[1].Value = dndSettings[selectedDeviceIndex][1];
+                    dataGridViewSettings.Rows[2].Cells[1].Value = dndSettings[selectedDeviceIndex][2];
+                    dataGridViewSettings.Rows[3].Cells[1].Value = dndSettings[selectedDeviceIndex][3];
 
-                    if (mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 6 ||
-                        mainConfigureForm.blynclightController.aoDevInfo[뽕뼄].byDeviceType == 14)
+                    if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 ||
+                        mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
                     {
                         if (!mainConfigureForm.ShowSecondGrid)
                         {
@@ -542,18 +542,18 @@ namespace TalveVo
                         }
                         else
                         {
-                            dataGridViewSettings.Rows[4].Cells[1].Value = dndSettings[뽕뼄][4];
+                            dataGridViewSettings.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
                         }
                     }
                     else
                     {
-                        dataGridViewSettings.Rows[4].Cells[1].Value = dndSettings[뽕뼄][4];
+                        dataGridViewSettings.Rows[4].Cells[1].Value = dndSettings[selectedDeviceIndex][4];
                     }
 
-                    dataGridViewSettings.Rows[5].Cells[1].Value = dndSettings[뽕뼄][5];
-                    dataGridViewSettings.Rows[6].Cells[1].Value = dndSettings[뽕뼄][6];
+                    dataGridViewSettings.Rows[5].Cells[1].Value = dndSettings[selectedDeviceIndex][5];
+                    dataGridViewSettings.Rows[6].Cells[1].Value = dndSettings[selectedDeviceIndex][6];
 
-                    if (dndSettings[뽕뼄][0].Equals(Localization.GetLocalizedString(TranslationStringsNames.ConfigureYourself)))//if devices is configured by user
+                    if (dndSettings[selectedDeviceIndex][0].Equals(Localization.GetLocalizedString(TranslationStringsNames.ConfigureYourself)))//if devices is configured by user
                     {
                         dataGridViewSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewSettings.Rows[2].Cells[1].ReadOnly = false;

@@ -187,7 +187,7 @@ namespace TalveVo
                 EnableDeviceTable4();
                 // The extra step runs only when the main form flag is set, the same condition
                 // EnableDeviceTable4 checks.
-                if (mainConfigureForm.뼓뼊)
+                if (mainConfigureForm.bZoomConfigurationEnabled)
                 {
                     ApplyStatus();
                 }
@@ -238,7 +238,7 @@ namespace TalveVo
         {
             // Enabling depends on the main form flag, while disabling never checks it; so with the
             // flag cleared the table can be switched off but not back on here.
-            if (mainConfigureForm.뼓뼊)
+            if (mainConfigureForm.bZoomConfigurationEnabled)
             {
                 settingsGrid.Enabled = true;
             }
@@ -280,7 +280,7 @@ namespace TalveVo
                 {
                     // The option table is enabled only when all three flags agree; any false
                     // value, including a device that lacks the capability string, disables it.
-                    if ((mainConfigureForm.뼓뼊 == true) && (isMonitoring == true) && (mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뽖()) == true))
+                    if ((mainConfigureForm.bZoomConfigurationEnabled == true) && (isMonitoring == true) && (mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].activeClients.Contains(a.eg.뻽뽖()) == true))
                     {
                         settingsGrid.Enabled = true;
                     }

@@ -51,7 +51,7 @@ namespace TalveVo
                 // service's a.eg value, plus two flags on the matching mainConfigureForm object.
                 // Its call then passes that object's own value instead of currentStatus, and each service has
                 // its own device method. Branch order is the priority. If a device lists both 뻽뼔()
-                // and 뻽뼅() and 뼳뽂 (뼬뽙, 뼬뽖) and 뼳뻻 (뼙뽈, 뼥뽒) are all set, it gets 뻧(뼬뽛), and 뼙(뼥뼬)
+                // and 뻽뼅() and skypeApp (sfbActive, AlarmOn) and ciscoJabberCommApp (뼙뽈, 뼥뽒) are all set, it gets 뻧(뼬뽛), and 뼙(뼥뼬)
                 // is never reached. Inserting a service changes which one wins for such devices.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
                 // The value passed comes from the same object whose flags were tested. Keep the
@@ -189,8 +189,8 @@ namespace TalveVo
             {
                 // In the zoomActive-false half, every branch also needs currentStatus not to equal a.eg.뼆뼆(). When it
                 // is equal, nothing in this half runs and the device is left as it was, even if a
-                // service is active. For example, with zoomActive false, currentStatus equal to 뼆뼆(), and 뼳뽂's 뼬뽙 and
-                // 뼬뽖 both set, a device listing 뻽뼔() does not get 뼬뽛. The one exception is a
+                // service is active. For example, with zoomActive false, currentStatus equal to 뼆뼆(), and skypeApp's sfbActive and
+                // AlarmOn both set, a device listing 뻽뼔() does not get 뼬뽛. The one exception is a
                 // device whose activeClients equals 뻽뽖() exactly, which the first branch already handled. As
                 // in the other half, IsPriority here shadows all service branches.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
@@ -364,10 +364,10 @@ namespace TalveVo
                 (mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뻽뼔()) && mainConfigureForm.skypeApp.sfbActive && mainConfigureForm.skypeApp.platformStatusState))
             {
                 // A second pass starts here over the same services in the same order. It keeps the
-                // first flag of each pair but tests a different second flag, for example 뼬뼃
-                // instead of 뼬뽖. It is reached only when no first-pass branch matched, so ordering
-                // across the two passes matters. Take a device listing 뻽뼔() and 뻽뼅(), with 뼳뽂
-                // having 뼬뽙 and 뼬뼃 set but not 뼬뽖, and 뼳뻻 having 뼙뽈 and 뼥뽒 set. It gets 뼙(뼥뼬) from
+                // first flag of each pair but tests a different second flag, for example platformStatusState
+                // instead of AlarmOn. It is reached only when no first-pass branch matched, so ordering
+                // across the two passes matters. Take a device listing 뻽뼔() and 뻽뼅(), with skypeApp
+                // having sfbActive and platformStatusState set but not AlarmOn, and ciscoJabberCommApp having 뼙뽈 and 뼥뽒 set. It gets 뼙(뼥뼬) from
                 // the first pass, although 뻽뼔() is listed earlier. The zoomActive half has no such pass,
                 // so there the second flags checked here never select a service.
                 mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
@@ -562,18 +562,18 @@ namespace TalveVo
             // to false, so controls enabled by an earlier call stay enabled.
             if (mainConfigureForm.iNumberOfLorrenexDevices > 0)
             {
-                mainConfigureForm.뻿뼺.Enabled = true;
+                mainConfigureForm.zoomButton1.Enabled = true;
                 mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
-                mainConfigureForm.뻿뼊.Enabled = true;
+                mainConfigureForm.zoomAppliedCaption.Enabled = true;
                 statusGrid.Enabled = true;
-                if (mainConfigureForm.뼓뼊)
+                if (mainConfigureForm.bZoomConfigurationEnabled)
                 {
-                    // settingsGrid also needs mainConfigureForm.뼓뼊. When that is false, its Enabled is left
+                    // settingsGrid also needs mainConfigureForm.bZoomConfigurationEnabled. When that is false, its Enabled is left
                     // as it was rather than being cleared.
                     settingsGrid.Enabled = true;
                 }
-                mainConfigureForm.뻿뽀.Enabled = true;
-                mainConfigureForm.뻿뻦.Enabled = true;
+                mainConfigureForm.zoomButton2.Enabled = true;
+                mainConfigureForm.zoomButton3.Enabled = true;
                 // UpdateDevices and Resume are called only on the iNumberOfLorrenexDevices > 0 path, after every Enabled change above has
                 // been made.
                 UpdateDevices();

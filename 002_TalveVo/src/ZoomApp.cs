@@ -89,7 +89,7 @@ namespace TalveVo
         /// Copies a choice of settings row `row` into the grid and into that slot of the current statusGrid
         /// row's array for the selected light; a row-2 choice is also kept in deviceStatusOptions, from which
         /// Row1ComboBox_SelectedIndexChanged restores row 2. Like rows 0 and 1, statusGrid row 6 has no array,
-        /// and the preview follows when the form flag 뼓뼊 is set.
+        /// and the preview follows when the form flag bZoomConfigurationEnabled is set.
         /// </summary>
         private void StoreSettingChoice(ComboBox comboBox, byte row)
         {
@@ -111,7 +111,7 @@ namespace TalveVo
                 {
                     deviceStatusOptions[selectedDeviceIndex][selectedStatusCell.RowIndex] = choice;
                 }
-                if (mainConfigureForm.뼓뼊)
+                if (mainConfigureForm.bZoomConfigurationEnabled)
                 {
                     ApplyStatus();
                 }
@@ -142,264 +142,264 @@ namespace TalveVo
                 case 0:
                     if (n == 0)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뻸());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뻸());
                         return;
                     }
                     else if (n == 1)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼕());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼕());
                         return;
                     }
                     else if (n == 2)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뽈());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뽈());
                         return;
                     }
                     else if (n == 3)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼁());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼁());
                         return;
                     }
                     else if (n == 4)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼷());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼷());
                         return;
                     }
                     else if (n == 5)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뽌());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뽌());
                         return;
                     }
                     else if (n == 6)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼂());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼂());
                         return;
                     }
                     break;
                 case 1:
                     if (n == 0)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼇());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼇());
                         return;
                     }
                     else if (n == 1)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼔());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼔());
                         return;
                     }
                     else if (n == 2)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뻮());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뻮());
                         return;
                     }
                     else if (n == 3)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼢());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼢());
                         return;
                     }
                     else if (n == 4)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼑());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼑());
                         return;
                     }
                     else if (n == 5)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뽇());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뽇());
                         return;
                     }
                     else if (n == 6)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼴());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼴());
                         return;
                     }
                     break;
                 case 2:
                     if (n == 0)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뽛());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뽛());
                         return;
                     }
                     else if (n == 1)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼅());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼅());
                         return;
                     }
                     else if (n == 2)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뽖());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뽖());
                         return;
                     }
                     else if (n == 3)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뽅());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뽅());
                         return;
                     }
                     else if (n == 4)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼠());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼠());
                         return;
                     }
                     else if (n == 5)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뻷());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뻷());
                         return;
                     }
                     else if (n == 6)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뻱());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뻱());
                         return;
                     }
                     break;
                 case 3:
                     if (n == 0)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼃());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼃());
                         return;
                     }
                     else if (n == 1)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼯());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼯());
                         return;
                     }
                     else if (n == 2)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뽉());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뽉());
                         return;
                     }
                     else if (n == 3)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뽝());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뽝());
                         return;
                     }
                     else if (n == 4)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼄());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼄());
                         return;
                     }
                     else if (n == 5)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뻻뼎());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뻻뼎());
                         return;
                     }
                     else if (n == 6)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뼾());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뼾());
                         return;
                     }
                     break;
                 case 4:
                     if (n == 0)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뻽());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뻽());
                         return;
                     }
                     else if (n == 1)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뼆());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뼆());
                         return;
                     }
                     else if (n == 2)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뽓());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뽓());
                         return;
                     }
                     else if (n == 3)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뻶());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뻶());
                         return;
                     }
                     else if (n == 4)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뻾());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뻾());
                         return;
                     }
                     else if (n == 5)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뻧());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뻧());
                         return;
                     }
                     else if (n == 6)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뻡());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뻡());
                         return;
                     }
                     break;
                 case 5:
                     if (n == 0)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뽉());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뼽());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뽉());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뼽());
                         return;
                     }
                     else if (n == 1)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뼄());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뼍());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뼄());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뼍());
                         return;
                     }
                     else if (n == 2)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼾());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뽘());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼾());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뽘());
                         return;
                     }
                     else if (n == 3)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼆());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뼙());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼆());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뼙());
                         return;
                     }
                     else if (n == 4)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻶());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뼥());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻶());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뼥());
                         return;
                     }
                     else if (n == 5)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뻧());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뼤());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뻧());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뼤());
                         return;
                     }
                     else if (n == 6)
                     {
-                        mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(eg.뻽뼽());
-                        mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(eg.뼨뽐());
+                        mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(eg.뻽뼽());
+                        mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(eg.뼨뽐());
                         return;
                     }
                     break;
@@ -832,7 +832,7 @@ namespace TalveVo
 
                 // When this form flag is set, ApplyStatus runs after every change so the preview follows the
                 // new settings.
-                if(mainConfigureForm.뼓뼊 == true)
+                if(mainConfigureForm.bZoomConfigurationEnabled == true)
                 {
                     ApplyStatus();
                 }
@@ -965,7 +965,7 @@ namespace TalveVo
                     deviceVolumeOptions[selectedDeviceIndex][3] = settingsGrid.Rows[3].Cells[1].Value.ToString();
                     deviceVolumeOptions[selectedDeviceIndex][2] = settingsGrid.Rows[2].Cells[1].Value.ToString();
                 }
-                if(mainConfigureForm.뼓뼊 == true)
+                if(mainConfigureForm.bZoomConfigurationEnabled == true)
                 {
                     ApplyStatus();
                 }

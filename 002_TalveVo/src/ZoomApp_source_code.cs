@@ -142,8 +142,8 @@ namespace TalveVo
 			// The grids are taken from the form, so mainConfigureForm must be set before
 			// Initialize runs. Handlers are added on each call, so calling it twice would fire
 			// every handler twice.
-			statusGrid = mainConfigureForm.뻿뼐;
-			settingsGrid = mainConfigureForm.뽄뼭;
+			statusGrid = mainConfigureForm.zoomStatusGridView;
+			settingsGrid = mainConfigureForm.zoomSettingsGridView;
 			statusGrid.CellEnter += StatusGrid_CellEnter;
 			settingsGrid.CellEnter += ShowSettingDescription;
 			settingsGrid.CellEndEdit += DetachSettingComboBoxHandlers;
@@ -195,28 +195,28 @@ namespace TalveVo
 			switch (rowIndex)
 			{
 			case 0:
-				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뽌());
-				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뻣());
+				mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽌());
+				mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(a.eg.뻻뻣());
 				break;
 			case 1:
-				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뻮());
-				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뻼());
+				mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뻮());
+				mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(a.eg.뻻뻼());
 				break;
 			case 2:
-				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뼑());
-				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뼝());
+				mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼑());
+				mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(a.eg.뻻뼝());
 				break;
 			case 3:
-				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뼴());
-				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뻭());
+				mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼴());
+				mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(a.eg.뻻뻭());
 				break;
 			case 4:
-				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뽐뽏());
-				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뽟());
+				mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뽐뽏());
+				mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(a.eg.뻻뽟());
 				break;
 			case 5:
-				mainConfigureForm.뻿뼲.Text = Localization.GetLocalizedString(a.eg.뼅());
-				mainConfigureForm.뻿뼿.Text = Localization.GetLocalizedString(a.eg.뻻뽊());
+				mainConfigureForm.zoomComboboxTooltip.Text = Localization.GetLocalizedString(a.eg.뼅());
+				mainConfigureForm.zoomTextTooltip.Text = Localization.GetLocalizedString(a.eg.뻻뽊());
 				break;
 			}
 			try
@@ -308,11 +308,11 @@ namespace TalveVo
 					settingsGrid.Rows[2].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][2];
 					settingsGrid.Rows[3].Cells[1].Value = savedDeviceOptions[selectedDeviceIndex][3];
 					// On device types 6 and 14, row 4 shows a fixed localized string instead of
-					// the stored value whenever the form flag 뼓뼊 is false. The stored value is
+					// the stored value whenever the form flag bZoomConfigurationEnabled is false. The stored value is
 					// left unchanged.
 					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼊)
+						if (!mainConfigureForm.bZoomConfigurationEnabled)
 						{
 							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -361,7 +361,7 @@ namespace TalveVo
 					settingsGrid.Rows[3].Cells[1].Value = editedDeviceOptions[selectedDeviceIndex][3];
 					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼊)
+						if (!mainConfigureForm.bZoomConfigurationEnabled)
 						{
 							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -407,7 +407,7 @@ namespace TalveVo
 					settingsGrid.Rows[3].Cells[1].Value = deviceLightOptions[selectedDeviceIndex][3];
 					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼊)
+						if (!mainConfigureForm.bZoomConfigurationEnabled)
 						{
 							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -453,7 +453,7 @@ namespace TalveVo
 					settingsGrid.Rows[3].Cells[1].Value = deviceSoundOptions[selectedDeviceIndex][3];
 					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼊)
+						if (!mainConfigureForm.bZoomConfigurationEnabled)
 						{
 							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -499,7 +499,7 @@ namespace TalveVo
 					settingsGrid.Rows[3].Cells[1].Value = deviceFlashOptions[selectedDeviceIndex][3];
 					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼊)
+						if (!mainConfigureForm.bZoomConfigurationEnabled)
 						{
 							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}
@@ -545,7 +545,7 @@ namespace TalveVo
 					settingsGrid.Rows[3].Cells[1].Value = deviceVolumeOptions[selectedDeviceIndex][3];
 					if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 					{
-						if (!mainConfigureForm.뼓뼊)
+						if (!mainConfigureForm.bZoomConfigurationEnabled)
 						{
 							settingsGrid.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뼃());
 						}

@@ -35,11 +35,11 @@ namespace TalveVo
             {
             }
             mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
-            mainConfigureForm.뼞뼏.Enabled = false;
+            mainConfigureForm.cxcloudButton2.Enabled = false;
             dataGridMenu.Enabled = false;
             dataGridConfigure.Enabled = false;
-            mainConfigureForm.뼞뻢.Enabled = false;
-            mainConfigureForm.뼞뻥.Enabled = false;
+            mainConfigureForm.cxcloudButton3.Enabled = false;
+            mainConfigureForm.cxcloudPairButton.Enabled = false;
             bsPresenceIntegration = false;
             UpdateMatchingDevices();
         }

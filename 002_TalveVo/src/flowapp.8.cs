@@ -15,13 +15,13 @@ namespace TalveVo {
 				Console.WriteLine(E.뻶뼆() + ex.Message);
 			}
 			mainConfigureForm.cbxLorrenexDevicesList.Enabled = false;
-			mainConfigureForm.뼜뻢.Enabled = false;
+			mainConfigureForm.flowButton2.Enabled = false;
 			flowGrid.Enabled = false;
 			settingsGrid.Enabled = false;
-			mainConfigureForm.뼜뽔.Enabled = false;
-			mainConfigureForm.뼜뼌.Enabled = false;
-			mainConfigureForm.뼜뻥.Enabled = false;
-			mainConfigureForm.뼜뼣.Enabled = false;
+			mainConfigureForm.flowButton3.Enabled = false;
+			mainConfigureForm.flowButton4.Enabled = false;
+			mainConfigureForm.flowButton5.Enabled = false;
+			mainConfigureForm.flowButton6.Enabled = false;
 			isEnabled = false;
 			NotifyMatchingDevices();
 		}

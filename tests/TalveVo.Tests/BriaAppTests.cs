@@ -186,7 +186,7 @@ namespace TalveVo.Tests
             BriaApp bria = form.briaApp;
             Assert.Equal(oneByOne ? "Purple" : "Green", bria.awaySettings[0][1]);
             Assert.Equal(oneByOne ? "Slow" : "Fast", bria.flashSpeedSettings[0][3]);
-            Assert.Equal(oneByOne, form.뻿뻨.Enabled);
+            Assert.Equal(oneByOne, form.briaSettingsGridView.Enabled);
         }
     }
 }

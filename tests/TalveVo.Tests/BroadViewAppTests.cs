@@ -212,7 +212,7 @@ namespace TalveVo.Tests
             broadView.SetBroadViewStatus(AppModernLangCodeHolderClass.appIsSkype);
             form.cbxLorrenexDevicesList.SelectedIndex = 0;
             Assert.Equal(0, broadView.selectedDeviceIndex);
-            DataGridView statuses = form.뻿뻥, settings = form.뽄뼬;
+            DataGridView statuses = form.broadViewStatusGridView, settings = form.broadViewSettingsGridView;
             statuses.CurrentCell = statuses.Rows[2].Cells[0];
 
             Choose(settings, 0, a.eg.뼯());

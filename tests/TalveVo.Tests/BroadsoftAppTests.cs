@@ -100,8 +100,8 @@ namespace TalveVo.Tests
             Assert.True(form.trayIcon.Enabled);
             // The page's choice put BroadSoft's tag on both lights and ran the light step on them.
             Assert.Equal("01", Told());
-            Assert.Equal(6, form.뼋뻨.RowCount);
-            Assert.Equal(7, form.뼋뼧.RowCount);
+            Assert.Equal(6, form.bsoftStateGridView.RowCount);
+            Assert.Equal(7, form.bsoftSettingsGridView.RowCount);
             var heard = new BlockingCollection<string>();
             broadsoft.communicatorClient.OnPresenceCallStatusChange += (sender, e) => heard.Add(e.presenceCallStatus.presenceStatus + "/" + e.presenceCallStatus.callStatus);
 
@@ -219,7 +219,7 @@ namespace TalveVo.Tests
             Assert.Equal(1, broadsoft.currentIndex);
             broadsoft.currentStatus = a.eg.뼆뽐();
             broadsoft.BroadsoftStateChecker();
-            DataGridView states = form.뼋뻨, settings = form.뼋뼧;
+            DataGridView states = form.bsoftStateGridView, settings = form.bsoftSettingsGridView;
             states.CurrentCell = states.Rows[1].Cells[0];
 
             Choose(settings, 0, a.eg.뼯());

@@ -72,9 +72,9 @@ namespace TalveVo.Tests
             IvesApp ives = form.ivesApp;
             Choose(MainConfigureForm.IVES_APP);
             Assert.True(ives.isEnabled);
-            Assert.Equal(3, form.뼋뻮.RowCount);
-            Assert.Equal(7, form.뼋뼂.RowCount);
-            Assert.True(form.뼋뻮.Enabled);
+            Assert.Equal(3, form.ivesStationsGrid.RowCount);
+            Assert.Equal(7, form.ivesSettingsGrid.RowCount);
+            Assert.True(form.ivesStationsGrid.Enabled);
             Assert.Equal(0, ives.ivesDeviceIndex);
             Assert.Equal(a.eg.뻽뽛(), form.aoLorrenexDevices[0].activeClients);
             Assert.Equal(a.eg.뻽뽛(), form.aoLorrenexDevices[1].activeClients);
@@ -170,9 +170,9 @@ namespace TalveVo.Tests
         {
             form.bManageDeviceIndependentlyInPhonesForm = true;
             Choose(MainConfigureForm.IVES_APP);
-            DataGridView settings = form.뼋뼂;
+            DataGridView settings = form.ivesSettingsGrid;
             Assert.True(settings.Enabled);
-            form.뼋뻮.CurrentCell = form.뼋뻮.Rows[0].Cells[0];
+            form.ivesStationsGrid.CurrentCell = form.ivesStationsGrid.Rows[0].Cells[0];
             settings.CurrentCell = settings.Rows[0].Cells[1];
             Assert.True(settings.BeginEdit(true));
             ((ComboBox)settings.EditingControl).SelectedItem = a.eg.뻽뼂();

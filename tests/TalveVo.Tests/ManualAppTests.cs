@@ -114,7 +114,7 @@ namespace TalveVo.Tests
             // status shown.
             statuses.CurrentCell = statuses.Rows[6].Cells[0];
             form.cbxLorrenexDevicesList.SelectedIndex = 1;
-            Assert.Equal(1, app.뼥뻺);
+            Assert.Equal(1, app.selectedDeviceIndex);
             Assert.Equal(1, statuses.CurrentCell.RowIndex);
 
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];

@@ -164,20 +164,20 @@ namespace TalveVo.Tests
         public void ThePairButtonPairsAndReleasesTheChosenLight()
         {
             form.cbxLorrenexDevicesList.SelectedIndex = 1;
-            Assert.Equal(a.eg.뼳뻷(), form.뻿뻦.Text);
+            Assert.Equal(a.eg.뼳뻷(), form.zoomButton3.Text);
 
-            Click(form.뻿뻦);
+            Click(form.zoomButton3);
 
             Assert.Equal(a.eg.뻽뽖(), form.aoLorrenexDevices[1].activeClients);
             Assert.Equal("", form.aoLorrenexDevices[0].activeClients);
             Assert.Equal(a.eg.뻽뽖(), DeviceAppConfiguration.Default.Application_Device1);
-            Assert.Equal(a.eg.뼳뼠(), form.뻿뻦.Text);
+            Assert.Equal(a.eg.뼳뼠(), form.zoomButton3.Text);
 
-            Click(form.뻿뻦);
+            Click(form.zoomButton3);
 
             Assert.Equal(a.eg.뼾(), form.aoLorrenexDevices[1].activeClients);
             Assert.Equal(a.eg.뼾(), DeviceAppConfiguration.Default.Application_Device1);
-            Assert.Equal(a.eg.뼳뻷(), form.뻿뻦.Text);
+            Assert.Equal(a.eg.뼳뻷(), form.zoomButton3.Text);
         }
     }
 }

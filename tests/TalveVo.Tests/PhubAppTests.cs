@@ -216,7 +216,7 @@ namespace TalveVo.Tests
             Assert.Equal("Red", BlynclightStandIn.Light(0).Colour);
             form.cbxLorrenexDevicesList.SelectedIndex = 1;
             form.cbxLorrenexDevicesList.SelectedIndex = 0;
-            Assert.Equal(0, form.phubApp.뻶뽈);
+            Assert.Equal(0, form.phubApp.selectedDeviceIndex);
             System.Windows.Forms.DataGridView statuses = form.dataGridInfo;
             System.Windows.Forms.DataGridView settings = form.dataGridInfo2;
             Assert.True(settings.Enabled);
@@ -234,10 +234,10 @@ namespace TalveVo.Tests
             Assert.Equal("Green", BlynclightStandIn.Light(0).Colour);
 
             // The pair button releases the chosen light, which follows Phub.
-            Assert.Equal(a.eg.뼳뼠(), form.뼋뻧.Text);
-            form.뼋뻧.PerformClick();
+            Assert.Equal(a.eg.뼳뼠(), form.phubPairButton.Text);
+            form.phubPairButton.PerformClick();
             Assert.DoesNotContain(a.eg.뻽뼠(), form.aoLorrenexDevices[0].activeClients);
-            Assert.Equal(a.eg.뼳뻷(), form.뼋뻧.Text);
+            Assert.Equal(a.eg.뼳뻷(), form.phubPairButton.Text);
 
         }
 

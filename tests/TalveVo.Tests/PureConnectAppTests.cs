@@ -263,7 +263,7 @@ namespace TalveVo.Tests
             grid.EndEdit();
         }
 
-        // The page: while the window's flag 뼓뼧 is set (nothing sets it) and PureConnect is signed in, the settings
+        // The page: while the window's flag bPureConnectConfigurationEnabled is set (nothing sets it) and PureConnect is signed in, the settings
         // grid takes changes for a light that carries PureConnect; the light chosen in the lights list shows a colour
         // chosen for the state PureConnect shows now, at once, and keeps it in that state's settings; a state's
         // settings other than its switch take changes only once it is switched on; a colour chosen for another state
@@ -272,7 +272,7 @@ namespace TalveVo.Tests
         public void ColourChosenOnThePageForTheCurrentStatusShowsOnTheChosenLight()
         {
             form.bManageDeviceIndependentlyInPhonesForm = true;
-            form.뼓뼧 = true;
+            form.bPureConnectConfigurationEnabled = true;
             form.aoLorrenexDevices[1].activeClients = a.eg.뻽뼃();
             PureConnectApp app = ChoosePureConnect();
             app.bPureConnectConnected = true;

@@ -85,9 +85,9 @@ namespace TalveVo.Tests
             // status, offline until the service reports one: turned off. Light 1 is shared with Teams: RingCentral
             // shows only a status other than offline there.
             Assert.True(ringCentral.뼞뼔);
-            Assert.Equal(5, ringCentral.뼬뼬.RowCount);
-            Assert.Equal(7, ringCentral.뼬뽒.RowCount);
-            Assert.True(form.뻵뽅.Enabled);
+            Assert.Equal(5, ringCentral.RingCentralStatusGrid.RowCount);
+            Assert.Equal(7, ringCentral.RingCentralSettingsGrid.RowCount);
+            Assert.True(form.ringCentralPairButton.Enabled);
             Assert.Equal("0", Told());
             Assert.Equal("Off", BlynclightStandIn.Light(0).Colour);
 
@@ -95,16 +95,16 @@ namespace TalveVo.Tests
             // switched on for it (its other settings can then be chosen), then two choices: a tune, then a volume;
             // each plays on the light at once (a preview) and is kept.
             form.cbxLorrenexDevicesList.SelectedIndex = 0;
-            Assert.Equal(0, ringCentral.뼞뽝);
-            Assert.True(ringCentral.뼬뽒.Enabled);
-            ringCentral.뼬뼬.CurrentCell = ringCentral.뼬뼬[0, 0];
-            Assert.True(ringCentral.뼬뽒[1, 4].ReadOnly);
-            Choose(ringCentral.뼬뽒, 0, a.eg.뼯());
+            Assert.Equal(0, ringCentral.selectedDeviceIndex);
+            Assert.True(ringCentral.RingCentralSettingsGrid.Enabled);
+            ringCentral.RingCentralStatusGrid.CurrentCell = ringCentral.RingCentralStatusGrid[0, 0];
+            Assert.True(ringCentral.RingCentralSettingsGrid[1, 4].ReadOnly);
+            Choose(ringCentral.RingCentralSettingsGrid, 0, a.eg.뼯());
             Assert.Equal("", Told());
-            Choose(ringCentral.뼬뽒, 4, a.eg.뻽뼊());
+            Choose(ringCentral.RingCentralSettingsGrid, 4, a.eg.뻽뼊());
             Assert.Equal(2, BlynclightStandIn.Light(0).Music);
             Assert.Equal(2, BlynclightStandIn.Light(0).Volume);
-            Choose(ringCentral.뼬뽒, 5, a.eg.뻽뼫());
+            Choose(ringCentral.RingCentralSettingsGrid, 5, a.eg.뻽뼫());
             Assert.Equal(5, BlynclightStandIn.Light(0).Volume);
             Assert.Equal(Localization.GetLocalizedString(a.eg.뻽뼊()), ringCentral.Device_ComboBoxString[0][4]);
             Assert.Equal(Localization.GetLocalizedString(a.eg.뻽뼫()), ringCentral.Device_ComboBoxString[0][5]);
@@ -113,7 +113,7 @@ namespace TalveVo.Tests
 
             form.tabControlGeneral.SelectedTab = form.tabControlGeneral.TabPages[MainConfigureForm.ZOOM_APP];
             Assert.False(ringCentral.뼞뼔);
-            Assert.False(form.뻵뽅.Enabled);
+            Assert.False(form.ringCentralPairButton.Enabled);
         }
 
         [Fact]

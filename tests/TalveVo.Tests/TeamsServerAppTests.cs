@@ -190,7 +190,7 @@ namespace TalveVo.Tests
         {
             TeamsServerApp app = ChooseTeamsServer();
             form.cbxLorrenexDevicesList.SelectedIndex = 1;
-            Assert.Equal(1, app.뼭뽒);
+            Assert.Equal(1, app.selectedDeviceIndex);
             app.teamsStatus = a.eg.뼆뼍();
             DataGridView statuses = form.dataGridViewDevices, settings = form.dataGridViewAuxDevices;
             statuses.CurrentCell = statuses.Rows[5].Cells[0];

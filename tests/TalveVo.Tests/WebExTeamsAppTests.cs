@@ -201,7 +201,7 @@ namespace TalveVo.Tests
         {
             WebExTeamsApp webex = ChooseWebex();
             form.cbxLorrenexDevicesList.SelectedIndex = 2;
-            Assert.Equal(2, webex.뽕뼄);
+            Assert.Equal(2, webex.selectedDeviceIndex);
             client.SetPresence(a.eg.뼆뼍());
             DataGridView statuses = form.dgvMain, settings = form.dgvUC;
             statuses.CurrentCell = statuses.Rows[0].Cells[0];

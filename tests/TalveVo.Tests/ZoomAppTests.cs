@@ -197,7 +197,7 @@ namespace TalveVo.Tests
             form.cbxLorrenexDevicesList.SelectedIndex = 2;
             Assert.Equal(2, zoom.selectedDeviceIndex);
             뼾.뽓.SetPresence("Online", "Online");
-            DataGridView statuses = form.뻿뼐, settings = form.뽄뼭;
+            DataGridView statuses = form.zoomStatusGridView, settings = form.zoomSettingsGridView;
             statuses.CurrentCell = statuses.Rows[1].Cells[0];
 
             Choose(settings, 0, a.eg.뼯());
