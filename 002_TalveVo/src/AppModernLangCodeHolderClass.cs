@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings: the app and request names LorrenexDevices.6.cs switches on. Their
+    /// Hidden strings: the app and request names LorrenexDevices.BriaRequests.cs switches on. Their
     /// text is not in the commit; each constant is a token, its own name.
     /// </summary>
     internal static class AppModernLangCodeHolderClass

@@ -1,10 +1,10 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings that ManualApp.4.cs reads through AppStrings.Values: the status and settings rows' names, the
+    /// Hidden strings that ManualApp.StateOptions.cs reads through AppStrings.Values: the status and settings rows' names, the
     /// choices its handlers compare and set. Their data is not in the code; each member gives its own name as a token.
     /// (The states SelectCurrentState selects and the app name it looks for on a light are the a.eg accessors that
-    /// ManualApp.2.cs and .8.cs set and tag them with.)
+    /// ManualApp.StatusList.cs and .StateControl.cs set and tag them with.)
     /// </summary>
     internal static class AppStrings
     {

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings that PhubApp.9.cs reads through BlynclightConstants: the entries of the Phub page's option lists
+    /// Hidden strings that PhubApp.SdkHandlers.cs reads through BlynclightConstants: the entries of the Phub page's option lists
     /// and the headset's event names. Their data is not in the code; each constant gives its own name as a token.
     /// </summary>
     internal static class BlynclightConstants

@@ -48,7 +48,7 @@ namespace TalveVo
 		// The page's option lists, in the order Initialize localizes them: the light colours (types 1
 		// and 2, and the others), flash speeds, volumes, the sounds of the three sound-capable device
 		// groups (StatusGrid_CellEnter), ring modes, brightness levels and on/off. Their items are the
-		// same hidden strings as the option lists of BroadSoft's page (BroadSoftApp.11.cs).
+		// same hidden strings as the option lists of BroadSoft's page (BroadsoftApp.Connection.cs).
 		private string[] colorChoices = new string[] { a.eg.뼆뼜(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
 		private string[] colorChoicesExtended = new string[] { a.eg.뼆뼜(), a.eg.뻷(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
 		private string[] speedChoices = new string[] { a.eg.뻽뼡(), a.eg.뻽뽞(), a.eg.뻽뻥() };

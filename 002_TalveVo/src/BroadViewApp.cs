@@ -122,7 +122,7 @@ namespace TalveVo
         // The page's option lists, in the order Initialize localizes them: the light colours (types 1 and 2, and the
         // others), flash speeds, volumes, the sounds of the three sound-capable device groups (LinesGridView_CellEnter),
         // ring modes, brightness levels and on/off. Their items are the same hidden strings as the option lists of
-        // BroadSoft's and Bria's pages (BroadSoftApp.11.cs, BriaApp.cs).
+        // BroadSoft's and Bria's pages (BroadsoftApp.Connection.cs, BriaApp.cs).
         private string[] colorChoices = new string[] { a.eg.뼆뼜(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
         private string[] colorChoicesExtended = new string[] { a.eg.뼆뼜(), a.eg.뻷(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
         private string[] speedChoices = new string[] { a.eg.뻽뼡(), a.eg.뻽뽞(), a.eg.뻽뻥() };
@@ -264,7 +264,7 @@ namespace TalveVo
             this.StartBroadViewConnections();
         }
 
-        // The softphone's connection, as BriaApp follows the same client library's (BriaApp.11.cs): a closed or
+        // The softphone's connection, as BriaApp follows the same client library's (BriaApp.Connection.cs): a closed or
         // failed connection is tried again after 5 seconds unless Disconnect closed it.
 
         /// <summary>Starts the client library; a close after this point leads to a reconnect again.</summary>

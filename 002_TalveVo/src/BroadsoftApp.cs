@@ -74,7 +74,7 @@ namespace TalveVo
 
         internal bool optionFlag4;
 
-        // Members the class's pieces use and no piece declares (their names from BroadsoftApp.6.cs, the
+        // Members the class's pieces use and no piece declares (their names from BroadsoftApp.BroadsoftUpdate.cs, the
         // readable copy of the light step ApplyDeviceStatus, and from the pieces that call them).
 
         // One row per light (Initialize makes them), seven columns: 0 enabled, 1 light, 2 flash speed,

@@ -174,7 +174,7 @@ namespace TalveVo {
             this.ruleTriggerA.SelectedIndexChanged += new System.EventHandler(this.ruleTriggerA_SelectedIndexChanged);
 
             // The option, mode and enable drop-downs, the option check boxes and the duration boxes of the
-            // chosen agent state: each handler (CiscoFinesseApp.cs, .2.cs) reads the control it is hooked to.
+            // chosen agent state: each handler (CiscoFinesseApp.cs, .SettingsControls.cs) reads the control it is hooked to.
             this.뼽뻢.SelectedIndexChanged += new System.EventHandler(this.OnOption1Changed);
             this.뼽뼪.SelectedIndexChanged += new System.EventHandler(this.OnOption2Changed);
             this.뼽뼼.SelectedIndexChanged += new System.EventHandler(this.OnOption3Changed);

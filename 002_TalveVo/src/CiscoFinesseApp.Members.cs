@@ -34,7 +34,7 @@ namespace TalveVo
         private bool 뼽뽃, 뼽뼏, 뼽뽙, 뼽뽍;
         private string 뼽뼱, 뼽뼶;
 
-        // Pulse colour, pulse thread and alert flags (CiscoFinesseApp.15.cs, .17.cs).
+        // Pulse colour, pulse thread and alert flags (CiscoFinesseApp.NamePlateAndAlerts.cs, .WallboardHttpServer.cs).
         private int 뽘뼊, 뽘뽆, 뽘뽎;
         private Thread pulsatingThread;
         private bool 뽘뼣, 뽘뼦, 뽘뼗;
@@ -42,7 +42,7 @@ namespace TalveVo
         // Option lists whose items no file holds.
         private string[] 뼽뻺 = new string[0], 뼽뽋 = new string[0], 뼽뽀 = new string[0], 뼽뻳 = new string[0], 뼽뻯 = new string[0], 뼍뼍 = new string[0], 뼍뽘 = new string[0];
 
-        // The page's controls that the handlers of CiscoFinesseApp.cs, .2.cs, .6.cs and .16.cs use.
+        // The page's controls that the handlers of CiscoFinesseApp.cs, .SettingsControls.cs, .AgentStateDictionaries.cs and .ThresholdRules.cs use.
         internal ComboBox 뼽뼘 = new ComboBox(), 뼽뼖 = new ComboBox(), 뼽뽔 = new ComboBox(), 뼽뼩 = new ComboBox(), 뼽뽏 = new ComboBox(), 뼽뼸 = new ComboBox(), 뼽뼚 = new ComboBox(), 뼽뼉 = new ComboBox(), 뼽뻹 = new ComboBox(), 뼽뻢 = new ComboBox(), 뼽뼪 = new ComboBox(), 뼽뼼 = new ComboBox(), 뼽뻪 = new ComboBox(), 뼽뽑 = new ComboBox(), 뼽뻨 = new ComboBox(), 뼽뻫 = new ComboBox(), 뼽뽟 = new ComboBox(), 뼽뽊 = new ComboBox(), 뼽뻸 = new ComboBox(), 뼽뼕 = new ComboBox(), 뼽뽈 = new ComboBox(), 뼽뼁 = new ComboBox(), 뼽뼷 = new ComboBox(), 뼽뽌 = new ComboBox(), 뼽뼂 = new ComboBox(), 뼽뼇 = new ComboBox(), 뼽뼔 = new ComboBox(), 뼽뻮 = new ComboBox(), 뼽뽆 = new ComboBox();
         internal ComboBox 뼍뼤 = new ComboBox(), 뼍뼓 = new ComboBox(), 뼍뻰 = new ComboBox(), 뼍뻵 = new ComboBox(), 뼍뻿 = new ComboBox(), 뼍뼋 = new ComboBox(), 뼍뼞 = new ComboBox(), 뼍뼬 = new ComboBox(), 뼍뽒 = new ComboBox(), 뼍뼀 = new ComboBox(), 뼍뽕 = new ComboBox(), 뼍뼦 = new ComboBox(), 뼍뼻 = new ComboBox(), 뼍뽗 = new ComboBox(), 뼍뻻 = new ComboBox(), 뼍뽚 = new ComboBox(), 뼍뼌 = new ComboBox(), 뼍뼒 = new ComboBox();
         internal CheckBox 뼽뼰 = new CheckBox(), 뼽뼧 = new CheckBox(), 뼽뽗 = new CheckBox(), 뼽뽁 = new CheckBox(), 뼽뻻 = new CheckBox(), 뼽뼨 = new CheckBox();

@@ -2,8 +2,8 @@ namespace TalveVo
 {
     /// <summary>
     /// Cisco Jabber's members that its pieces, the main window and the lights use and no first-commit file declares:
-    /// the light settings of each light (LoadStatusSettings, CiscoJabberApp.6.cs, loads them from ConfigSettingsCjab or
-    /// the main window's shared ConfigurationSettingsCjab; SaveLightSettings, CiscoJabberApp.5.cs, stores them), the
+    /// the light settings of each light (LoadStatusSettings, CiscoJabberApp.LoadSettings.cs, loads them from ConfigSettingsCjab or
+    /// the main window's shared ConfigurationSettingsCjab; SaveLightSettings, CiscoJabberApp.SaveSettings.cs, stores them), the
     /// flags the light steps read, and the status text of the light reset. Hangul names have no readable twin and keep
     /// their names.
     /// </summary>

@@ -3,7 +3,7 @@ namespace TalveVo
     public partial class CiscoJabberApp
     {
         /// <summary>
-        /// Hidden strings that CiscoJabberApp.2.cs calls as eg.*: the settings grid's help texts and the
+        /// Hidden strings that CiscoJabberApp.ConfigGrid.cs calls as eg.*: the settings grid's help texts and the
         /// choices its handlers compare with. Their data is not in the commit; each member gives its own name, a token.
         /// Declared inside CiscoJabberApp, the only class that calls these: a class eg in namespace TalveVo would hide
         /// a.eg from the files that name it as eg (`using a;`).

@@ -3,7 +3,7 @@ namespace TalveVo
     /// <summary>
     /// Hidden strings of PureConnect's registry settings load: the registry paths, value names and the
     /// values compared with them. Their data is not in the commit; each member gives its own name, a token. Only the
-    /// members that built files call (MainConfigureForm.19.cs).
+    /// members that built files call (MainConfigureForm.PureConnectConfiguration.cs).
     /// </summary>
     internal static class ConfigStrings
     {

@@ -2,7 +2,7 @@ namespace TalveVo
 {
     /// <summary>
     /// Genesys's light settings shared by every light (MainConfigureForm.configurationSettingsGenesys, the
-    /// genesysSettings of MainConfigureForm.5.Designer.cs and the GenesysDevice of GenesysApp.6.cs): the
+    /// genesysSettings of MainConfigureForm.GenesysSettings.Designer.cs and the GenesysDevice of GenesysApp.ConfigurationSettings.cs): the
     /// registry load (MainConfigureForm.ReadGenesysRegistrySettings) fills it, GenesysApp.GetGenesysConfigurationSettings
     /// copies it to every light when the configuration is not the user's (bConfigurationEnabled false).
     /// </summary>

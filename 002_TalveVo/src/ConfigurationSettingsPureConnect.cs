@@ -3,7 +3,7 @@ namespace TalveVo
     /// <summary>
     /// PureConnect's light settings shared by every light (MainConfigureForm.configurationSettingsPureConnect), read by
     /// PureConnectApp.GetPureConnectConfigurationSettings when the lights are not set one by one; the registry load
-    /// (MainConfigureForm.LoadClientConfiguration, the ApplicationConfiguration of MainConfigureForm.19.cs) fills it.
+    /// (MainConfigureForm.LoadClientConfiguration, the ApplicationConfiguration of MainConfigureForm.PureConnectConfiguration.cs) fills it.
     /// Plain strings, one group per state.
     /// </summary>
     public class ConfigurationSettingsPureConnect

@@ -3,7 +3,7 @@ namespace TalveVo
     /// <summary>
     /// Teams server's light settings shared by every light (MainConfigureForm.configurationSettingsTeamsServer), read by
     /// TeamsServerApp.LoadSettings when the lights are not set one by one. Plain strings, one group per state; no
-    /// first-commit file declares the class (MainConfigureForm.2.cs makes it) or gives them values.
+    /// first-commit file declares the class (MainConfigureForm.Constructor.cs makes it) or gives them values.
     /// </summary>
     public class ConfigurationSettingsTeamsServer
     {

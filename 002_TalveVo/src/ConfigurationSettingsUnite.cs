@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Unite's light settings shared by every light (first commit: declared nowhere; UniteApp.3.cs 뼆 reads them when
+    /// Unite's light settings shared by every light (first commit: declared nowhere; UniteApp.GridsAndLoad.cs 뼆 reads them when
     /// the lights are not set one by one, bManageDeviceIndependentlyInPhonesForm off): enabled, light, flash speed,
     /// brightness, sound, volume and ring mode of the three statuses, as ConfigurationSettingsBria holds Bria's.
     /// </summary>

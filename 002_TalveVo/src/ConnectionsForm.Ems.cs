@@ -4,8 +4,8 @@ namespace TalveVo
 {
     /// <summary>
     /// The connections window's EMS connect, declared nowhere in this version; written after its twin in
-    /// ConnectionsForm.4.cs (another product's form), on this window's EMS connection: the platform address, web user,
-    /// password, client id and secret of its rows 5 to 9 (ConnectionsForm.3.cs, ConnectionsForm1.cs).
+    /// ConnectionsForm.SaveAndClose.cs (another product's form), on this window's EMS connection: the platform address, web user,
+    /// password, client id and secret of its rows 5 to 9 (ConnectionsForm.ProtocolPanel.cs, ConnectionsForm.Constructor.cs).
     /// </summary>
     public partial class ConnectionsForm
     {

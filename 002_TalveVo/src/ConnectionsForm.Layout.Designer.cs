@@ -5,7 +5,7 @@ namespace TalveVo
 
     /// <summary>
     /// The connections window's layout: its designer file is not in the first commit, so this is the plainest
-    /// layout of the controls its code uses (ConnectionsForm1.cs and its pieces). Left the connections list,
+    /// layout of the controls its code uses (ConnectionsForm.Constructor.cs and its pieces). Left the connections list,
     /// right the chosen connection's panel: title, description, state grid, details grid, buttons. Controls
     /// show their own names as text (the designer texts are not in the commit).
     /// </summary>

@@ -7,7 +7,7 @@ using Microsoft.Win32;
 namespace TalveVo
 {
     /// <summary>
-    /// The connections window's members that its pieces (ConnectionsForm1.cs, .2, .3, .6, .7, .8, .9) use
+    /// The connections window's members that its pieces (ConnectionsForm.Constructor.cs, .ControlHandlers, .ProtocolPanel, .ConnectDisconnect, .SelectedConnections, .RingCentral, .ConnectedState) use
     /// and no first-commit file declares, and the list's tick handler that the constructor hooks.
     /// </summary>
     public partial class ConnectionsForm

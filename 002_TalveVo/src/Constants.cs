@@ -1,8 +1,8 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings: the Constants members that LorrenexDevices.8.cs and
-    /// TeamsServerApp.13.cs call and the Win32 Constants class (Flows.cs) lacks. Their text is not in the commit; each gives its own
+    /// Hidden strings: the Constants members that LorrenexDevices.GenesysPremiumPureConnect.cs and
+    /// TeamsServerApp.TimersAndModels.cs call and the Win32 Constants class (Flows.cs) lacks. Their text is not in the commit; each gives its own
     /// name, a token.
     /// </summary>
     public partial class Constants
@@ -21,13 +21,13 @@ namespace TalveVo
         internal static string STR시황스위치오프() { return nameof(STR시황스위치오프); }
         internal static string STR시황인디케이라이트셋() { return nameof(STR시황인디케이라이트셋); }
 
-        // TeamsServerApp.13.cs (Teams server)
+        // TeamsServerApp.TimersAndModels.cs (Teams server)
         internal const string L_EMPTY_STRING = nameof(L_EMPTY_STRING);
         internal const string L_MSAPIRESP_NONE = nameof(L_MSAPIRESP_NONE);
         internal const string L_OnQuitThread_MESSAGE = nameof(L_OnQuitThread_MESSAGE);
         internal const string L_OnStartThreadWebexTeams_MESSAGE = nameof(L_OnStartThreadWebexTeams_MESSAGE);
         internal const string L_OnStartThread_MESSAGE = nameof(L_OnStartThread_MESSAGE);
-        // LorrenexDevices.8.cs SetGenesysPremiumStatus (Genesys premium)
+        // LorrenexDevices.GenesysPremiumPureConnect.cs SetGenesysPremiumStatus (Genesys premium)
         internal static string STR상황문자열초기화() { return nameof(STR상황문자열초기화); }
         internal static string STR시황데스드릭스위치셋() { return nameof(STR시황데스드릭스위치셋); }
         internal static string STR시황밀폐라이트셋() { return nameof(STR시황밀폐라이트셋); }
@@ -35,7 +35,7 @@ namespace TalveVo
         internal static string STR시황인디컴컨트롤라이트셋() { return nameof(STR시황인디컴컨트롤라이트셋); }
         internal static string STR시황인시그니어라이트셋() { return nameof(STR시황인시그니어라이트셋); }
 
-        // CiscoJabberApp.10.cs (Cisco Jabber): the option lists, the presence states and the client's
+        // CiscoJabberApp.Presence.cs (Cisco Jabber): the option lists, the presence states and the client's
         // colours and activities it compares with, the status log prefix, the incoming-call file and the light tag.
         internal const string red = nameof(red);
         internal const string yellow = nameof(yellow);

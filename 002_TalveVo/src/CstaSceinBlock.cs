@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// The hidden sound names of the other lights that CxcloudApp.ChildInDeviceMain (CxcloudApp.3.cs) numbers 1 to
+    /// The hidden sound names of the other lights that CxcloudApp.ChildInDeviceMain (CxcloudApp.OptionSelectors.cs) numbers 1 to
     /// 14, constants for its switch. Their text is not in the commit; each gives its own name.
     /// </summary>
     internal static class CstaSceinBlock

@@ -712,7 +712,7 @@ namespace TalveVo
         #endregion
 
         #region Members no piece declares
-        // The class's pieces use these and no piece declares them. The flags' names are those of Program.cs, a
+        // The class's pieces use these and no piece declares them. The flags' names are those of CxcloudApp.GenericVendorPresence.cs, a
         // copy of the light step under other names (its inMeeting, confluenceSetup and bsPresenceIntegration
         // stand where SendToDevice tests them).
 
@@ -740,7 +740,7 @@ namespace TalveVo
         internal bool loggingEnabled;
 
         /// <summary>
-        /// CX cloud's light step over every light (Program.cs's UpdateVendorPresence runs the blocks of
+        /// CX cloud's light step over every light (CxcloudApp.GenericVendorPresence.cs's UpdateVendorPresence runs the blocks of
         /// SendToDevice for each light): each connected light takes CX cloud's status, or another app's.
         /// </summary>
         internal void UpdateVendorPresence()

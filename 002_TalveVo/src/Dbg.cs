@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// The trace RingCentralApp.8.cs writes each step of its connection to (Dbg.TraceF), declared in no file:
+    /// The trace RingCentralApp.Connection.cs writes each step of its connection to (Dbg.TraceF), declared in no file:
     /// each text is one line of the program's log (Logger, TalveVo.log).
     /// </summary>
     internal static class Dbg

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden string of Cisco Jabber's light functions (CiscoJabberApp.4.cs): the name a light's app
+    /// Hidden string of Cisco Jabber's light functions (CiscoJabberApp.DeviceFunctions.cs): the name a light's app
     /// list carries for the lights it drives. Its data is not in the commit; the member gives its own name, a token.
     /// </summary>
     internal static class DeviceManager

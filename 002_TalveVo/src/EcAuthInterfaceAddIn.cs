@@ -1,4 +1,4 @@
-// Moved from cxcloudapp.8.cs (first commit, lines 902-963): the pipe through which the sign-in helper
+// Moved from CxcloudApp.EventsAndHttpServer.cs (first commit, lines 902-963): the pipe through which the sign-in helper
 // program hands TeamsServerApp the OAuth response, used only by TeamsServerApp (StartEcAuthAddin,
 // StopEcAuthAddin). Its file is left out of the build with CX cloud.
 using System;

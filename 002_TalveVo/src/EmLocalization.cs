@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings that CxcloudApp's settings-row handlers (CxcloudApp.3.cs) compare the rows' choices with and
+    /// Hidden strings that CxcloudApp's settings-row handlers (CxcloudApp.OptionSelectors.cs) compare the rows' choices with and
     /// hand to the light as its source. Their text is not in the commit; each gives its own name.
     /// </summary>
     internal static class EmLocalization

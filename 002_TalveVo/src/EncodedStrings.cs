@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings: the log texts TeamsServerApp.7.cs calls as <c>EncodedStrings.Log.Name()</c>.
+    /// Hidden strings: the log texts TeamsServerApp.LoadSettings.cs calls as <c>EncodedStrings.Log.Name()</c>.
     /// Their text is not in the commit; each gives its own name, a token (README, "Hidden strings").
     /// </summary>
     internal static class EncodedStrings

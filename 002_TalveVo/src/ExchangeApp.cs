@@ -765,7 +765,7 @@ namespace TalveVo
         /// Shows the chosen light's settings again (the windows' other versions call exchangeApp.뻽() after a light is
         /// chosen): moving the status grid's current cell to row 1 and back makes it raise CellEnter, which fills the
         /// settings grid, and the row chosen before is chosen again. No first-commit body: written after
-        /// ZoomApp.3.cs ManageBlynclightDeviceTable. With fewer than two rows nothing changes.
+        /// ZoomApp.DeviceTables.cs ManageBlynclightDeviceTable. With fewer than two rows nothing changes.
         /// </summary>
         internal void 뻽()
         {
@@ -787,7 +787,7 @@ namespace TalveVo
         /// <summary>
         /// Settings rows 3 to 6 (brightness, sound, volume, ring mode) each store a choice the same way
         /// (StoreSettingChoice). Their handlers are in no file: written after the rows 0 to 2 handlers
-        /// (ExchangeApp.2.cs).
+        /// (ExchangeApp.SettingsGrid.cs).
         /// </summary>
         private void 뽓(object e, EventArgs f)
         {

@@ -78,7 +78,7 @@ namespace TalveVo
 		internal string m_WRPreSet;
 
 		// Flow runs: OnFlowPageVisited sets it, Disable clears it. The light step (RestoreDeviceStandbyLight) acts
-		// only while it is set. Its name, and those of hasPriority and isBusy, are the ones FlowApp.5.cs (another
+		// only while it is set. Its name, and those of hasPriority and isBusy, are the ones FlowApp.UpdateDeviceLights.cs (another
 		// version of the same light step) gives these flags.
 		internal bool isEnabled;
 
@@ -254,7 +254,7 @@ namespace TalveVo
 
 		/// <summary>
 		/// Row 6 choice (the sound's repeat; its handler is in no file, written after the other rows' handlers and
-		/// the other platforms' copies, TeamsApp.4.cs OnRepeatSelectionChanged): stored for the status chosen in the
+		/// the other platforms' copies, TeamsApp.RowOptions.cs OnRepeatSelectionChanged): stored for the status chosen in the
 		/// status grid; for the status now shown, the chosen light's sound repeat follows it.
 		/// </summary>
 		private void 뻧(object sender, EventArgs args)

@@ -5,7 +5,7 @@ namespace TalveVo.Properties
     /// <summary>
     /// The connections window's choices (user.config): each connection's selection (a.eg.뼯() when ticked;
     /// empty until first stored), enabled flag and place in the list, the stored credentials and the last
-    /// connection attempts; defaults from the window's fields (ConnectionsForm1.cs).
+    /// connection attempts; defaults from the window's fields (ConnectionsForm.Constructor.cs).
     /// </summary>
     internal sealed partial class ConnectionsSettings : ApplicationSettingsBase
     {

@@ -2,7 +2,7 @@ namespace TalveVo
 {
     /// <summary>
     /// Hidden strings (README, "Hidden strings"): the captions of the Genesys premium page's settings grid
-    /// (Program.2.cs). Their texts are not in the first commit; each member gives its own name, a token.
+    /// (GenesysPremiumApp.SettingsRowChoice.cs). Their texts are not in the first commit; each member gives its own name, a token.
     /// </summary>
     internal static class GPEStaticValues
     {

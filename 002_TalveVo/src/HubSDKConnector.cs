@@ -7,7 +7,7 @@ namespace TalveVo
     /// <summary>
     /// TalveVo's connector to the Norsafen headset hub's SDK, declared nowhere in the first commit and written from
     /// PhubApp's uses: MainConfigureForm.Phone.cs makes it with a name (a.eg.뽓(), a token here) and handles its four
-    /// events, PhubApp.9.cs reads the info and error kinds. It is TalveVo's own: its call and headset events carry the
+    /// events, PhubApp.SdkHandlers.cs reads the info and error kinds. It is TalveVo's own: its call and headset events carry the
     /// SDK's interop types, which TalveVo embeds (Interop/Norsafen, TypeIdentifier) and no other assembly can hand
     /// over. It connects to the hub under the name it is given (the hub is the stand-in stubs/NorsafenHub) and tells
     /// each report of the hub as its own event.

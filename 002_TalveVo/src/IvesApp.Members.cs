@@ -23,7 +23,7 @@ namespace TalveVo
         /// <summary>
         /// The option lists of the settings grid's rows (Initialize localizes them, MainTalveVoInterfaceForm and
         /// OnStationsCellEnter put them in the rows): the same option texts as the other platforms' pages
-        /// (ManualApp.8.cs, UniteApp.8.cs), hidden strings. Row 1 colours of basic lights (types 1 and 2) and of
+        /// (ManualApp.StateControl.cs, UniteApp.EventsAndSave.cs), hidden strings. Row 1 colours of basic lights (types 1 and 2) and of
         /// the others, row 2 flash, row 3 brightness, row 4 sounds of types 4, 16, 21, 24, of types 7, 13, 22 and
         /// of types 6, 14, row 5 volume, row 6 repeat, row 0 on or off.
         /// </summary>
@@ -49,15 +49,15 @@ namespace TalveVo
 
         /// <summary>
         /// The status each row of the stations grid stands for (incoming call, on call, available), as the lights'
-        /// SetRequestGreen shows those rows (LorrenexDevices.6.cs): a choice on the settings grid drives the chosen
+        /// SetRequestGreen shows those rows (LorrenexDevices.BriaRequests.cs): a choice on the settings grid drives the chosen
         /// light only for the row of the status IVES shows now.
         /// </summary>
         internal string[] 뽓뼸 = { AppModernLangCodeHolderClass.appIsWeb, AppModernLangCodeHolderClass.appIsZoom, AppModernLangCodeHolderClass.appIsSkype };
 
         /// <summary>
         /// The settings grid can be edited for the chosen light while the lights are set one by one
-        /// (EnableDeviceFunctionsForActivities and the other enable steps, IvesApp.3.cs), as the other platforms'
-        /// grids (RingCentralApp.3.cs EnableActivityGrid).
+        /// (EnableDeviceFunctionsForActivities and the other enable steps, IvesApp.ActivityStatus.cs), as the other platforms'
+        /// grids (RingCentralApp.Integration.cs EnableActivityGrid).
         /// </summary>
         internal void EnableConfigurationForms()
         {

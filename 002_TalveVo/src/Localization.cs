@@ -158,7 +158,7 @@ namespace TalveVo
         internal static string SuppressAutoDeleteId { get { return nameof(SuppressAutoDeleteId); } }
         internal static string IgnoreAutoDeleteId { get { return nameof(IgnoreAutoDeleteId); } }
 
-        // Hidden strings that PhubApp.2.cs looks up as Localization.aaaa.*: the texts of the Phub settings grid's
+        // Hidden strings that PhubApp.SettingsGrid.cs looks up as Localization.aaaa.*: the texts of the Phub settings grid's
         // choices that it compares and sets. Their text is not in the commit; each gives its own name, a token.
         internal static class aaaa
         {
@@ -174,7 +174,7 @@ namespace TalveVo
             internal const string Local_page_multicast_listenall = nameof(Local_page_multicast_listenall);
             internal const string Page_multicast = nameof(Page_multicast);
         }
-// Hidden strings of BroadSoft's page (BroadsoftApp.3.cs): the labels of its grids' rows and the choices
+// Hidden strings of BroadSoft's page (BroadsoftApp.RowOptions.cs): the labels of its grids' rows and the choices
         // its row handlers compare (README, "Hidden strings"). Each gives its own name.
         internal const string CALL_STATE_LABEL_PREFIX = nameof(CALL_STATE_LABEL_PREFIX);
         internal const string CALL_STATE_ROW_0 = nameof(CALL_STATE_ROW_0);
@@ -231,7 +231,7 @@ namespace TalveVo
         internal const string ROW6_DEFAULT = nameof(ROW6_DEFAULT);
         internal const string ROW6_INACTIVE = nameof(ROW6_INACTIVE);
         internal const string ROW6_OPTION_B = nameof(ROW6_OPTION_B);
-        // Hidden strings that ManualApp.3.cs looks up by these names (the settings grid's captions, the light
+        // Hidden strings that ManualApp.ParamGrid.cs looks up by these names (the settings grid's captions, the light
         // effects and the colour texts they give). Their text is not in the commit; each gives its own name, a token.
         internal static string BLACK { get { return nameof(BLACK); } }
         internal static string BLACK_2 { get { return nameof(BLACK_2); } }

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings: the localization keys TeamsServerApp.13.cs looks up as
+    /// Hidden strings: the localization keys TeamsServerApp.TimersAndModels.cs looks up as
     /// <c>Localization.GetLocalizedString(LocalizationStrings.Name)</c>. Their text is not in the commit; each gives
     /// its own name, a token (README, "Hidden strings").
     /// </summary>

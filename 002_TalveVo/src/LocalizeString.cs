@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings of Cisco Jabber's light functions (CiscoJabberApp.4.cs): the texts of a light's
+    /// Hidden strings of Cisco Jabber's light functions (CiscoJabberApp.DeviceFunctions.cs): the texts of a light's
     /// enabled and disabled states. Their data is not in the commit; each member gives its own name, a token.
     /// </summary>
     internal static class LocalizeString

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace TalveVo
 {
     /// <summary>
-    /// The sign-in window RingCentralApp.8.cs opens (CreateAndLaunchBrowserWindow), declared in no file: it shows the
+    /// The sign-in window RingCentralApp.Connection.cs opens (CreateAndLaunchBrowserWindow), declared in no file: it shows the
     /// service's sign-in page at the address it is given (NavigateUrl). When the page sends the browser on to an address
     /// that carries a "code" value (the sign-in's answer), the value goes to the application (sPreTalveVoToken; the
     /// whole address to sAuthorizationResponse) and the window closes. Closing it, with or without an answer, lets the

@@ -30,7 +30,7 @@ namespace TalveVo
         byte pulseBlue = 0;
 
         // deviceIndex, lightOff (ends a blink), pulseStopped (ends a pulse), statusTimer and the
-        // status-handler fields are declared in LorrenexDevices.9.cs.
+        // status-handler fields are declared in LorrenexDevices.StatusLight.cs.
         internal System.Timers.Timer meetingTimer = new System.Timers.Timer(6000);
         internal System.Timers.Timer presenceTimer = new System.Timers.Timer(6000);
         // The model name the device lists show.

@@ -20,7 +20,7 @@ namespace TalveVo
         internal Label bsoftTextTooltip;
 
         // The page's controls that BroadsoftApp.OnConnected enables once lights are present and Disable disables
-        // (readable names as BroadsoftApp.9.cs gives them; the light choice is the lights list every page shares,
+        // (readable names as BroadsoftApp.StatusReset.cs gives them; the light choice is the lights list every page shares,
         // cbxLorrenexDevicesList).
         internal Button IPAddressString;
         internal Button bsoftButton2;

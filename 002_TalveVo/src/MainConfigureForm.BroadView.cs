@@ -22,7 +22,7 @@ namespace TalveVo
         internal Label broadViewBusyLabel;
         internal Button 뻿뼱;
 
-        // The link that opens BroadView's hot keys window (BroadViewHotKeysLinkClicked, MainConfigureForm.29.cs).
+        // The link that opens BroadView's hot keys window (BroadViewHotKeysLinkClicked, MainConfigureForm.HotkeysAndBooking.cs).
         internal LinkLabel linkLabelBroadViewHotKeys;
 
         /// <summary>

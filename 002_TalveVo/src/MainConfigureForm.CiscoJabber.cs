@@ -38,7 +38,7 @@ namespace TalveVo
         internal bool CheckIfSaveAll;
 
         /// <summary>
-        /// Hidden string the lights' Jabber handler hands to ApplyStatus (LorrenexDevices.5.cs
+        /// Hidden string the lights' Jabber handler hands to ApplyStatus (LorrenexDevices.FeatherLight.cs
         /// SetFeatherLightFromPresence), as 착신중() is Finesse's: a token, its own name.
         /// </summary>
         internal static string 전화() { return nameof(전화); }
@@ -106,7 +106,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list while the Cisco Jabber page is chosen becomes Jabber's chosen light (first
-        /// commit: MainConfigureForm.13.cs 뽌, on Jabber's own light list): the settings grid is offered only for a
+        /// commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뽌, on Jabber's own light list): the settings grid is offered only for a
         /// light that follows Jabber, and the grids show its settings.
         /// </summary>
         private void CiscoJabberLightSelected(object sender, EventArgs e)

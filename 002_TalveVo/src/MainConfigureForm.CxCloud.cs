@@ -20,7 +20,7 @@ namespace TalveVo
         internal Label labelConfigureTitleTip;
 
         // The page's controls that CxcloudApp.SendToAllDevices enables once lights are present and Disable
-        // disables (cxcloudPairButton is the page's pair button, MainConfigureForm.14.cs:212; its handler is in a left-out
+        // disables (cxcloudPairButton is the page's pair button, MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs:212; its handler is in a left-out
         // version of the window).
         internal Button cxcloudButton1;
         internal Button cxcloudButton2;
@@ -81,7 +81,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list while the CX cloud page is chosen becomes CX cloud's chosen light (as
-        /// the CX cloud list's handler of MainConfigureForm.14.cs does): the settings rows are offered only for a
+        /// the CX cloud list's handler of MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs does): the settings rows are offered only for a
         /// light that follows CX cloud, and the grids show its settings.
         /// </summary>
         private void CxcloudLightSelected(object sender, EventArgs e)

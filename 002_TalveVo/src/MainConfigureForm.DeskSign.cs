@@ -7,7 +7,7 @@ namespace TalveVo
     /// <summary>
     /// The main window's side of the desk sign: the controls and members DeskSignApp uses that the first
     /// commit declares nowhere, their place on the Desk Sign page, the start of DeskSignApp when the platform is
-    /// chosen, and the desk sign calls of the hot-plug window (Program.3.cs) on the desk sign's USB driver.
+    /// chosen, and the desk sign calls of the hot-plug window (LorrenexHotPlug.cs) on the desk sign's USB driver.
     /// </summary>
     public partial class MainConfigureForm
     {
@@ -31,7 +31,7 @@ namespace TalveVo
         internal Timer tranTeamsProcess = new Timer();
         internal Timer timerDeskSignConnectionStatus = new Timer();
 
-        // The hot-plug window's copy of the desk sign's USB state, cleared when the sign is gone (Program.3.cs).
+        // The hot-plug window's copy of the desk sign's USB state, cleared when the sign is gone (LorrenexHotPlug.cs).
         internal int is_device_connectedtmp;
 
         internal bool bDeskSignActive = false;

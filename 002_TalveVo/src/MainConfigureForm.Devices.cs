@@ -12,14 +12,14 @@ namespace TalveVo
     public partial class MainConfigureForm
     {
         /// <summary>
-        /// The docking states OnDockingStateChanged compares the listener's state with (MainConfigureForm.9.cs);
+        /// The docking states OnDockingStateChanged compares the listener's state with (MainConfigureForm.DockingAndTooltips.cs);
         /// declared nowhere, no twin: hidden strings, each gives its own name, a token (PLAN rules 4, 5).
         /// </summary>
         private string 뻰뻻 = nameof(뻰뻻);
         private string 뻰뼨 = nameof(뻰뼨);
 
         /// <summary>
-        /// The light being identified and the thread that flashes it (MainConfigureForm.29.cs IdentifyDevice);
+        /// The light being identified and the thread that flashes it (MainConfigureForm.HotkeysAndBooking.cs IdentifyDevice);
         /// declared in no first-commit file.
         /// </summary>
         private int identifyDeviceIndex;
@@ -42,7 +42,7 @@ namespace TalveVo
 
         /// <summary>
         /// The tray menu's Devices (the first commit's toolStripMenuItemDevices): the devices window, modal, centred on this one; a disposed one is made
-        /// again (MainConfigureForm.28.cs UpdatePanes, in the built window's names).
+        /// again (MainConfigureForm.LinkCheckBoxes.cs UpdatePanes, in the built window's names).
         /// </summary>
         private void toolStripMenuItemDevices_Click(object sender, EventArgs e)
         {

@@ -5,7 +5,7 @@ namespace TalveVo
 {
     /// <summary>
     /// The main window's side of the EMS platform: the EMS page's controls that EmsApp and
-    /// MainConfigureForm.29.cs use and the first commit declares nowhere, their place on the page, and the start of
+    /// MainConfigureForm.HotkeysAndBooking.cs use and the first commit declares nowhere, their place on the page, and the start of
     /// EmsApp when its page is chosen, its light choice and the lights' plugging in and pulling out.
     /// </summary>
     public partial class MainConfigureForm

@@ -94,7 +94,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list while Exchange runs becomes Exchange's chosen light (first commit:
-        /// TalveVo.decompiled.cs AppDDeviceComboBox_SelectedIndexChanged, on the page's own list AppDDeviceComboBox): the grids show
+        /// MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs AppDDeviceComboBox_SelectedIndexChanged, on the page's own list AppDDeviceComboBox): the grids show
         /// its settings.
         /// </summary>
         private void ExchangeLightSelected(object sender, EventArgs e)

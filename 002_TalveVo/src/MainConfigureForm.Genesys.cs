@@ -27,8 +27,8 @@ namespace TalveVo
         internal ComboBox comboBox8;
         internal ComboBox comboBox9;
 
-        // The Genesys page's light list and buttons that GenesysApp enables on connect (GenesysApp.13.cs,
-        // EnableControlsOnConnect) and the light list of the per-light settings (GenesysApp.6.cs).
+        // The Genesys page's light list and buttons that GenesysApp enables on connect (GenesysApp.LightsAndControls.cs,
+        // EnableControlsOnConnect) and the light list of the per-light settings (GenesysApp.ConfigurationSettings.cs).
         internal ComboBox 뻵뼏;
         internal Button 뻵뽞;
         internal Button 뻵뽙;
@@ -38,12 +38,12 @@ namespace TalveVo
         /// <summary>
         /// The lights' Genesys settings are the user's (each light its own, the page's settings grid
         /// editable); false when the registry holds the whole configuration and disables the client's
-        /// (MainConfigureForm.5.Designer.cs, ReadGenesysRegistrySettings).
+        /// (MainConfigureForm.GenesysSettings.Designer.cs, ReadGenesysRegistrySettings).
         /// </summary>
         internal bool bConfigurationEnabled;
 
         /// <summary>
-        /// The two call duration alert timers GenesysApp starts when a call begins (GenesysApp.14.cs).
+        /// The two call duration alert timers GenesysApp starts when a call begins (GenesysApp.NotReadyTimers.cs).
         /// </summary>
         internal Timer workTimer;
         internal Timer NotReadyOnlyTimer;

@@ -10,7 +10,7 @@ namespace TalveVo
     /// </summary>
     public partial class MainConfigureForm
     {
-        // The caption and help text of the page's grids (GenesysPremiumApp.4.cs, Program.2.cs).
+        // The caption and help text of the page's grids (GenesysPremiumApp.SettingsGridCells.cs, GenesysPremiumApp.SettingsRowChoice.cs).
         internal Label GPELabelName;
         internal Label GPELabelName2;
 
@@ -28,7 +28,7 @@ namespace TalveVo
         /// <summary>
         /// The lights' Genesys premium settings are the user's (each light its own, the page's settings grid
         /// editable); false when the registry holds the whole configuration and disables the client's
-        /// (MainConfigureForm.6.Designer.cs, LoadGenesysPremiumRegistrySettings).
+        /// (MainConfigureForm.GenesysPremiumSettings.Designer.cs, LoadGenesysPremiumRegistrySettings).
         /// </summary>
         internal bool bConfigureControlsEnabled;
 
@@ -101,7 +101,7 @@ namespace TalveVo
 
         /// <summary>
         /// Uses the WinINet connected-state call, with one returned flag value forced to count as
-        /// offline. (Moved from MainConfigureForm.29.cs, left out of the build.)
+        /// offline. (Moved from MainConfigureForm.HotkeysAndBooking.cs, left out of the build.)
         /// </summary>
         public static bool IsConnectedToInternet()
         {

@@ -54,7 +54,7 @@ namespace TalveVo
         /// Choosing the IVES page in the platform list (or finding it chosen at start, once the lights are listed)
         /// loads IVES' stored light settings and starts IvesApp (OnConnected: the page's grids, the pipe to the IVES
         /// program, the controls once lights are present, and IVES' status on its lights). IvesApp's isEnabled tells
-        /// whether it runs; the first commit has no body for its stop (MainConfigureForm.27.cs:417 `ivesApp.뽘()`).
+        /// whether it runs; the first commit has no body for its stop (MainConfigureForm.PlatformCheckBoxes.cs:417 `ivesApp.뽘()`).
         /// </summary>
         private void IvesPlatformChosen(string platformName)
         {
@@ -67,7 +67,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list while IVES runs becomes IVES' chosen light (first commit:
-        /// TalveVo.decompiled.cs AppCDeviceComboBox_SelectedIndexChanged, on the page's own list AppCDeviceComboBox): the settings
+        /// MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs AppCDeviceComboBox_SelectedIndexChanged, on the page's own list AppCDeviceComboBox): the settings
         /// grid is offered only for a light that follows IVES, and the grids show its settings.
         /// </summary>
         private void IvesLightSelected(object sender, EventArgs e)

@@ -22,7 +22,7 @@ namespace TalveVo
         internal bool overrideActive;
 
         /// <summary>
-        /// Hidden strings that LorrenexDevices.5.cs reads on the main window (the enabled mark it compares a
+        /// Hidden strings that LorrenexDevices.FeatherLight.cs reads on the main window (the enabled mark it compares a
         /// row's column 0 with, and its source for ApplyStatus); declared nowhere, no twin: each gives its own
         /// name, a token (PLAN rules 4, 5).
         /// </summary>

@@ -51,7 +51,7 @@ namespace TalveVo
         /// </summary>
         internal bool 뻰뻥;
 
-        // The hot-key watchers' threads, run flags and named events (MainConfigureForm.29.cs StartHotkeyWatchers);
+        // The hot-key watchers' threads, run flags and named events (MainConfigureForm.HotkeysAndBooking.cs StartHotkeyWatchers);
         // declared in no first-commit file.
         private System.Threading.Thread hotkeyThread1;
         private System.Threading.Thread hotkeyThread2;

@@ -5,7 +5,7 @@ namespace TalveVo
 {
     /// <summary>
     /// The main window's pairing of lights and platforms: the routines of the built version (first commit:
-    /// MainConfigureForm.13.cs, .14.cs, .15.cs, .23.cs, .25.cs, TalveVo.decompiled.cs, one version with a light
+    /// MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs, .CxCloudPhubFinesseRingCentralLights.cs, .BriaWebExTeamsServerPureConnectBroadViewLights.cs, .IntegrationDeviceToggles.cs, .PairButtons.cs, MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs, one version with a light
     /// list and a pair button per platform) that put a platform's tag on the lights' app lists (activeClients),
     /// the store of the tags and their read-back at the lights' scan. Each platform's light step takes only the
     /// lights whose app list equals or holds its tag.
@@ -14,7 +14,7 @@ namespace TalveVo
     {
         /// <summary>
         /// Stores the app list of each light (first commit: 뼃(), whose readable twin is
-        /// MainConfigureForm.16.cs's). The gate is the settings lock every settings writer shares.
+        /// MainConfigureForm.GenesysLightsAndTimers.cs's). The gate is the settings lock every settings writer shares.
         /// </summary>
         private void DeviceAppConfigurationForDeviceIndexWriteAllSettings()
         {
@@ -36,7 +36,7 @@ namespace TalveVo
 
         /// <summary>
         /// Returns the stored app list of light 0, 1 or 2 (first commit: 뼞(int), whose readable twin is
-        /// MainConfigureForm.22.cs's). Any other value returns the none tag.
+        /// MainConfigureForm.LightConfigurationMapping.cs's). Any other value returns the none tag.
         /// </summary>
         private string GetApplicationDevice(int attendant)
         {
@@ -176,7 +176,7 @@ namespace TalveVo
 
         /// <summary>
         /// Picks the caption of Webex's pair button from whether the chosen light already carries Webex's tag
-        /// (first commit: MainConfigureForm.15.cs 뻣()). If that light's app list is null, Contains throws, the
+        /// (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뻣()). If that light's app list is null, Contains throws, the
         /// catch swallows it, and the previous caption stays.
         /// </summary>
         private void UpdateWebExTeamsApplyButtonText()
@@ -203,7 +203,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// The same for Zoom's pair button (first commit: MainConfigureForm.13.cs 뽋()).
+        /// The same for Zoom's pair button (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뽋()).
         /// </summary>
         private void UpdateZoomApplyButtonText()
         {
@@ -774,7 +774,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Cisco Jabber tag on every connected light (first commit: MainConfigureForm.13.cs 뼏()). A light without a
+        /// Puts the Cisco Jabber tag on every connected light (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뼏()). A light without a
         /// tag, or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix form
         /// appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -826,7 +826,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Only acts when no light is connected (first commit: MainConfigureForm.13.cs 뼱()). It then tags every slot up
+        /// Only acts when no light is connected (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뼱()). It then tags every slot up
         /// to MAX_NUM_RADIO_BUTTONS, so the settings are ready when a light appears.
         /// </summary>
         internal void ApplyCiscoJabberToAllDevicesIfNoneConnected()
@@ -865,7 +865,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Teams tag on every connected light (first commit: MainConfigureForm.13.cs 뼶()). A light without a tag,
+        /// Puts the Teams tag on every connected light (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뼶()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -908,7 +908,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.13.cs 뻲()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뻲()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -945,7 +945,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Slack tag on every connected light (first commit: MainConfigureForm.13.cs 뻺()). A light without a tag,
+        /// Puts the Slack tag on every connected light (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뻺()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -990,7 +990,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.13.cs 뼫()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뼫()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1029,7 +1029,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Zoom tag on every connected light (first commit: MainConfigureForm.13.cs 뽀()). A light without a tag,
+        /// Puts the Zoom tag on every connected light (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뽀()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1070,7 +1070,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.14.cs 뼿()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뼿()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1105,7 +1105,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the CX cloud tag on every connected light (first commit: MainConfigureForm.14.cs 뼟()). A light without a tag,
+        /// Puts the CX cloud tag on every connected light (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뼟()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1151,7 +1151,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.14.cs 뻦()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뻦()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1190,7 +1190,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Phub tag on every connected light (first commit: MainConfigureForm.14.cs 뼣()). A light without a tag,
+        /// Puts the Phub tag on every connected light (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뼣()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1233,7 +1233,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.14.cs 뼗()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뼗()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1270,7 +1270,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Cisco Finesse tag on every connected light (first commit: MainConfigureForm.14.cs 뽎()). A light without a tag,
+        /// Puts the Cisco Finesse tag on every connected light (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뽎()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1309,7 +1309,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.14.cs 뻬()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뻬()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1343,7 +1343,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the RingCentral tag on every connected light (first commit: MainConfigureForm.14.cs 뼮()). A light without a tag,
+        /// Puts the RingCentral tag on every connected light (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뼮()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1381,7 +1381,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.14.cs 뼰()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뼰()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1414,7 +1414,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Bria tag on every connected light (first commit: MainConfigureForm.15.cs 뽑()). A light without a tag,
+        /// Puts the Bria tag on every connected light (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뽑()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1452,7 +1452,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.15.cs 뻨()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뻨()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1485,7 +1485,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Webex tag on every connected light (first commit: MainConfigureForm.15.cs 뻼()). A light without a tag,
+        /// Puts the Webex tag on every connected light (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뻼()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1530,7 +1530,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.15.cs 뼝()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뼝()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1569,7 +1569,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the PureConnect tag on every connected light (first commit: MainConfigureForm.15.cs 뼁()). A light without a tag,
+        /// Puts the PureConnect tag on every connected light (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뼁()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1607,7 +1607,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.15.cs 뼷()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뼷()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1640,7 +1640,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the BroadView tag on every connected light (first commit: MainConfigureForm.15.cs 뼇()). A light without a tag,
+        /// Puts the BroadView tag on every connected light (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뼇()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1685,7 +1685,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.15.cs 뼔()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.BriaWebExTeamsServerPureConnectBroadViewLights.cs 뼔()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1724,7 +1724,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Skype home tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppAToAllDevices()).
+        /// Puts the Skype home tag on every connected light (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppAToAllDevices()).
         /// A light without a tag, or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps
         /// gets the suffix form a.eg.뻵뼃() appended. Then Skype home's rows follow the tags, the tags are stored and
         /// Skype home's light step runs.
@@ -1770,7 +1770,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: TalveVo.decompiled.cs ApplyAppAToAllDevicesIfNoneConnected()).
+        /// Acts only when no light is connected (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppAToAllDevicesIfNoneConnected()).
         /// It then tags every slot up to MAX_NUM_RADIO_BUTTONS; a none tag gets the suffix form appended rather than
         /// replaced, and Skype home's light step does not run.
         /// </summary>
@@ -1810,7 +1810,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Flow tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppBToAllDevices()). A light without a tag,
+        /// Puts the Flow tag on every connected light (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppBToAllDevices()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -1854,7 +1854,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: TalveVo.decompiled.cs ApplyAppBToAllDevicesIfNoneConnected()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppBToAllDevicesIfNoneConnected()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1892,7 +1892,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the IVES tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppCToAllDevices()). A light without a tag,
+        /// Puts the IVES tag on every connected light (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppCToAllDevices()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. IvesApp then switches its settings on for the tagged lights,
         /// refreshes its grid, the tags (and, with lights set one by one, IVES' settings) are stored, and IVES' light
@@ -1939,7 +1939,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: TalveVo.decompiled.cs ApplyAppCToAllDevicesIfNoneConnected()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppCToAllDevicesIfNoneConnected()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -1978,7 +1978,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the BroadSoft tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppEToAllDevices()). A light without a tag,
+        /// Puts the BroadSoft tag on every connected light (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppEToAllDevices()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -2023,7 +2023,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: TalveVo.decompiled.cs ApplyAppEToAllDevicesIfNoneConnected()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppEToAllDevicesIfNoneConnected()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -2062,7 +2062,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Exchange tag on every connected light (first commit: TalveVo.decompiled.cs ApplyAppDToAllDevices()). A light without a tag,
+        /// Puts the Exchange tag on every connected light (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppDToAllDevices()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -2106,7 +2106,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: TalveVo.decompiled.cs ApplyAppDToAllDevicesIfNoneConnected()). It then tags every
+        /// Acts only when no light is connected (first commit: MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs ApplyAppDToAllDevicesIfNoneConnected()). It then tags every
         /// slot up to MAX_NUM_RADIO_BUTTONS, so the tags are ready when a light appears; a none tag gets the
         /// suffix form appended rather than replaced.
         /// </summary>
@@ -2144,7 +2144,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Puts the Unite tag on every connected light (first commit: MainConfigureForm.13.cs 뻩()). A light without a tag,
+        /// Puts the Unite tag on every connected light (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뻩()). A light without a tag,
         /// or with the none tag a.eg.뻰뼯(), gets the bare tag; a light that lists other apps gets the suffix
         /// form appended, unless it already holds the tag. With no light connected nothing runs here.
         /// </summary>
@@ -2190,7 +2190,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Acts only when no light is connected (first commit: MainConfigureForm.13.cs 뼺()) and covers every slot up to
+        /// Acts only when no light is connected (first commit: MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뼺()) and covers every slot up to
         /// MAX_NUM_RADIO_BUTTONS.
         /// </summary>
         internal void ApplyUniteToAllDevicesIfNoneConnected()

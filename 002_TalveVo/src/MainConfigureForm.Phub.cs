@@ -8,7 +8,7 @@ namespace TalveVo
     /// The main window's side of Phub, the Norsafen headset hub (issues 24, 57): the Phub page's grids and controls that
     /// PhubApp takes from the window and the first commit declares nowhere, the start and stop of PhubApp when its page
     /// is chosen, the lights list's choice, and Phub's registry settings and their load into PhubApp's tables (moved
-    /// here from MainConfigureForm.21.cs, another version of the window). Hangul names have no readable twin.
+    /// here from MainConfigureForm.PhubAlertSettings.cs, another version of the window). Hangul names have no readable twin.
     /// </summary>
     public partial class MainConfigureForm
     {
@@ -27,7 +27,7 @@ namespace TalveVo
         internal Button phubPairButton;
 
         /// <summary>
-        /// The output types of PhubApp.9.cs's per-type tables, which have one slot per type below kUNKNOWN; the
+        /// The output types of PhubApp.SdkHandlers.cs's per-type tables, which have one slot per type below kUNKNOWN; the
         /// commit names no other type.
         /// </summary>
         internal enum eOuputType
@@ -35,7 +35,7 @@ namespace TalveVo
             kUNKNOWN
         }
 
-        // The headset's per-state signals that PhubApp.9.cs resets when the hub disconnects or fails (light, ring
+        // The headset's per-state signals that PhubApp.SdkHandlers.cs resets when the hub disconnects or fails (light, ring
         // mode, sound and volume of available, busy, do not disturb and away). Nothing else in the commit uses them.
         internal ManualResetEvent availableLight = new ManualResetEvent(false);
         internal ManualResetEvent availableRingMode = new ManualResetEvent(false);
@@ -99,7 +99,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list while Phub runs becomes Phub's chosen light (first commit:
-        /// MainConfigureForm.14.cs 뽅, the handler of Phub's own list in another version of the window): the settings
+        /// MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뽅, the handler of Phub's own list in another version of the window): the settings
         /// grid is offered only for a light that follows Phub, and the grids show its settings.
         /// </summary>
         private void PhubLightSelected(object sender, EventArgs e)
@@ -129,7 +129,7 @@ namespace TalveVo
 
         /// <summary>
         /// The caption of Phub's pair button for the light chosen in the lights list (first commit:
-        /// MainConfigureForm.14.cs 뼛()): release for a light that follows Phub, pair for another.
+        /// MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs 뼛()): release for a light that follows Phub, pair for another.
         /// </summary>
         private void UpdatePhubApplyButtonText()
         {
@@ -150,7 +150,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Phub's pair button (first commit: MainConfigureForm.23.cs): pairs the light chosen in the lights list with
+        /// Phub's pair button (first commit: MainConfigureForm.IntegrationDeviceToggles.cs): pairs the light chosen in the lights list with
         /// Phub, or releases it, by its caption.
         /// </summary>
         private void ToggleIntegrationDevice4_Click(object sender, EventArgs e)
@@ -288,7 +288,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Same procedure as MainConfigureForm.21.cs 뻽뼙 for the headset alerts, writing into configurationSettingsPhub and bManageDeviceIndependentlyInPhonesForm. Reads
+        /// Same procedure as MainConfigureForm.PhubAlertSettings.cs 뻽뼙 for the headset alerts, writing into configurationSettingsPhub and bManageDeviceIndependentlyInPhonesForm. Reads
         /// come from the subkey a.eg.뻧뼬() instead of a.eg.뼜뼬(). The lock value name and the
         /// incoming-call and on-call value names are the same accessors as there, so both subkeys
         /// use the same names for those entries.

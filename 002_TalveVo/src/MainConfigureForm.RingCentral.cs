@@ -25,7 +25,7 @@ namespace TalveVo
         internal System.Windows.Forms.Timer 뽄뻻;
 
         // Whether RingCentral's settings may be changed (the settings grid is enabled, each change is saved at once).
-        // Only a policy locks them (LoadCallClientPolicySettings, MainConfigureForm.18.cs, which nothing calls): unlocked.
+        // Only a policy locks them (LoadCallClientPolicySettings, MainConfigureForm.ClientPolicySettings.cs, which nothing calls): unlocked.
         internal bool bRingCentralConfigurationEnabled = true;
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace TalveVo
         /// <summary>
         /// Choosing the RingCentral platform (or finding it chosen at start) starts RingCentralApp (EnableIntegration:
         /// its grids, its controls, its status on its lights) and connects it to the service on a worker thread, as the
-        /// connections window's connect does (ConnectionsForm.8.cs, ConnectRingCentral; silent, as at a restore: a failed
+        /// connections window's connect does (ConnectionsForm.RingCentral.cs, ConnectRingCentral; silent, as at a restore: a failed
         /// step goes to the log). Choosing another platform after it stops it and disconnects it.
         /// </summary>
         private void RingCentralPlatformChosen(string platformName)
@@ -75,7 +75,7 @@ namespace TalveVo
         /// <summary>
         /// A light chosen in the lights list while the RingCentral page is chosen becomes RingCentral's chosen light: the
         /// settings grid is offered only for a light that follows RingCentral, and the grids show its settings
-        /// (MainConfigureForm.14.cs, the lights list's handler of another version of the window).
+        /// (MainConfigureForm.CxCloudPhubFinesseRingCentralLights.cs, the lights list's handler of another version of the window).
         /// </summary>
         private void RingCentralLightSelected(object sender, EventArgs e)
         {

@@ -64,7 +64,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list becomes Skype home's light (first commit: the page's own list,
-        /// TalveVo.decompiled.cs AppADeviceComboBox_SelectedIndexChanged): a light that carries Skype home's tag
+        /// MainConfigureForm.SkypeHomeFlowIvesExchangeBroadSoftLights.cs AppADeviceComboBox_SelectedIndexChanged): a light that carries Skype home's tag
         /// gets its settings grid, another has its rows switched off, and the grids show its settings.
         /// </summary>
         private void SkypeForHomeLightSelected(object sender, EventArgs e)

@@ -29,7 +29,7 @@ namespace TalveVo
         internal bool bBlockApplicationsSelected;
 
         // The Teams page's help: the title and the description of the state or setting chosen in the
-        // grids (TeamsApp.2.cs, TeamsApp.3.cs), and the incoming-message alert's two extra controls that
+        // grids (TeamsApp.StatusGrid.cs, TeamsApp.SettingsGrid.cs), and the incoming-message alert's two extra controls that
         // only the incoming-message state shows (its extra duration: on or off, and the seconds).
         internal Label teamsHelpTitleLabel;
         internal Label teamsHelpDescriptionLabel;
@@ -39,7 +39,7 @@ namespace TalveVo
         /// <summary>
         /// The Teams client settings may be changed on the page (TeamsApp saves each change, and types 6
         /// and 14 show their own sound). Only a locked client configuration in the registry clears it,
-        /// a load that no built file has (MainConfigureForm.21.cs, another version), so it stays true.
+        /// a load that no built file has (MainConfigureForm.PhubAlertSettings.cs, another version), so it stays true.
         /// </summary>
         internal bool bTeamsConfigurationEnabled = true;
 
@@ -104,7 +104,7 @@ namespace TalveVo
         /// <summary>
         /// The light chosen in the lights list is the one the Teams page shows and edits (TeamsApp's
         /// selectedIndex, -1 when none), as the main window's other version sets it
-        /// (MainConfigureForm.13.cs).
+        /// (MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs).
         /// </summary>
         private void TeamsLightSelected(object sender, System.EventArgs e)
         {

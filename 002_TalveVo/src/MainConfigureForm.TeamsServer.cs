@@ -35,7 +35,7 @@ namespace TalveVo
         internal bool createTempXML = true;
 
         /// <summary>
-        /// The kinds of user that TeamsServerApp.13.cs's status tables are sized by. Only the count is named in the
+        /// The kinds of user that TeamsServerApp.TimersAndModels.cs's status tables are sized by. Only the count is named in the
         /// first commit.
         /// </summary>
         internal enum E_KindOfUser
@@ -43,7 +43,7 @@ namespace TalveVo
             EKOU_NUMDIMENSIONS
         }
 
-        // TeamsServerApp's timers (TeamsServerApp.13.cs): StartSignInTimer renews the access token before it expires
+        // TeamsServerApp's timers (TeamsServerApp.TimersAndModels.cs): StartSignInTimer renews the access token before it expires
         // (VoidOnStart sets its period from the token's lifetime), WebexTeamsSignInTimer polls the presence (stopped
         // while an incoming message or call is shown); the first commit names no handler for the other three (the
         // missed message and missed call follow-ups, and the second timer started with the poll).
@@ -92,7 +92,7 @@ namespace TalveVo
 
         /// <summary>
         /// The light chosen in the lights list is the one the Teams server page shows and edits (TeamsServerApp's selectedDeviceIndex,
-        /// -1 when none), as the main window's other version sets it (MainConfigureForm.25.cs).
+        /// -1 when none), as the main window's other version sets it (MainConfigureForm.PairButtons.cs).
         /// </summary>
         private void TeamsServerLightSelected(object sender, System.EventArgs e)
         {
@@ -102,7 +102,7 @@ namespace TalveVo
         /// <summary>
         /// Choosing the Teams server platform in the platform list (or finding it chosen at start) loads its light
         /// settings, starts TeamsServerApp (Run: the page's grids and controls, the light step) and connects it on its
-        /// own thread, as the connections window does (ConnectionsForm.7.cs, resetTeamsServerSettingsinBackGround: the
+        /// own thread, as the connections window does (ConnectionsForm.SelectedConnections.cs, resetTeamsServerSettingsinBackGround: the
         /// sign-in waits for the user); choosing another platform after it disconnects and stops it.
         /// bTeamsServerActive tells which. Stop disables the lights list (the page's own light list in the first
         /// commit, 뼞뼻), so the window asks this platform first, before the next one enables the list again.

@@ -86,7 +86,7 @@ namespace TalveVo
 
         /// <summary>
         /// A light chosen in the lights list while the Unite page is chosen becomes Unite's chosen light (first commit:
-        /// MainConfigureForm.13.cs 뼑, the handler of the page's own light list): the settings grid is offered only for a
+        /// MainConfigureForm.JabberTeamsSlackZoomUniteLights.cs 뼑, the handler of the page's own light list): the settings grid is offered only for a
         /// light that follows Unite, and the grids show its settings.
         /// </summary>
         private void UniteLightSelected(object sender, EventArgs e)

@@ -19,7 +19,7 @@ namespace TalveVo
         internal TextBox txtNote;
         internal TextBox tbLable;
 
-        // The Webex page's controls that OnConnected enables (readable names as BroadViewApp.9.cs gives them; the
+        // The Webex page's controls that OnConnected enables (readable names as BroadViewApp.OneLightStep.cs gives them; the
         // second, the light choice, is the lights list every page shares, cbxLorrenexDevicesList).
         internal Button statusControl1;
         internal Button statusControl3;

@@ -33,7 +33,7 @@ namespace TalveVo
 
         /// <summary>
         /// Whether the Zoom light settings may be edited and previewed. The meeting client's policy sets it
-        /// (LoadMeetingClientPolicySettings, MainConfigureForm.18.cs, not built); with no policy on the machine
+        /// (LoadMeetingClientPolicySettings, MainConfigureForm.ClientPolicySettings.cs, not built); with no policy on the machine
         /// that gives true.
         /// </summary>
         internal bool bZoomConfigurationEnabled = true;

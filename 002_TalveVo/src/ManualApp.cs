@@ -115,7 +115,7 @@ namespace TalveVo
         }
         /// <summary>
         /// The sound a light plays for the sound chosen in settings row 4 (en-US text): its place, from 1, in the
-        /// sound list the status grid gives the light's type (뼥뽑, 뼥뻨 or 뼥뻫, ManualApp.2.cs); 1 when it is not
+        /// sound list the status grid gives the light's type (뼥뽑, 뼥뻨 or 뼥뻫, ManualApp.StatusList.cs); 1 when it is not
         /// there. Declared in no first-commit file; written after the other platforms' copies (FlowApp.cs
         /// GetSoundIndex, TeamsApp.cs).
         /// </summary>

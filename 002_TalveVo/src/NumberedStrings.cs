@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// The hidden strings that CiscoFinesseApp.17.cs reads as <c>50.Quilt()</c>, <c>12.Holocene()</c> ...: an
+    /// The hidden strings that CiscoFinesseApp.WallboardHttpServer.cs reads as <c>50.Quilt()</c>, <c>12.Holocene()</c> ...: an
     /// accessor called on a number. Their data and decoder are not in the code, and none is written: each
     /// gives a token, its own name followed by the number it is called on, so that <c>12.Holocene()</c> and
     /// <c>11.Holocene()</c> stay two tokens, as a.eg.es keeps "String" + n apart. A token equals itself and

@@ -5,7 +5,7 @@ using System.Text;
 namespace TalveVo
 {
     /// <summary>
-    /// The proof key of TeamsServerApp's sign-in (TeamsServerApp.12.cs, Connect): a fresh random code verifier and
+    /// The proof key of TeamsServerApp's sign-in (TeamsServerApp.ConnectAndPresence.cs, Connect): a fresh random code verifier and
     /// its challenge, the verifier's SHA-256 in base64url without padding, made once per instance (RFC 7636, S256).
     /// The challenge goes into the sign-in address, the verifier into the code exchange.
     /// </summary>

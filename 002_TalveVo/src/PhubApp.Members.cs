@@ -4,7 +4,7 @@ namespace TalveVo
     /// PhubApp's members that its pieces use and the first commit declares nowhere: the per-light
     /// tables Initialize (PhubApp.cs) sizes, the chosen light, Phub's status fields, the flags of its start
     /// (MainConfigureForm.Phone.cs), the light step over all lights and the step SDKInfoHandler and SDKErrorHandler
-    /// (PhubApp.9.cs) end with. Hangul names have no readable twin and keep their names.
+    /// (PhubApp.SdkHandlers.cs) end with. Hangul names have no readable twin and keep their names.
     /// </summary>
     public partial class PhubApp
     {

@@ -80,9 +80,9 @@ namespace TalveVo
         internal string[][] flashSpeedSettings = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
         // The page's option lists, one per row of the settings grid (InitializeGrids, StatusGrid_CellClick), in
-        // the order of the other platforms' lists (SkypeForBusinessApp.11.cs, CiscoFinesseApp.15.cs): light
+        // the order of the other platforms' lists (SkypeForBusinessApp.OptionLists.cs, CiscoFinesseApp.NamePlateAndAlerts.cs): light
         // colours (basic lights, then the others), colours without off, brightness, flash speed, sounds by device
-        // group (PureConnectApp.3.cs GetStatusCode's two lists), volume (GetStatusLevel's list), ring mode, enabled.
+        // group (PureConnectApp.StatusCodes.cs GetStatusCode's two lists), volume (GetStatusLevel's list), ring mode, enabled.
         // Hidden strings: a.eg tokens, localized in place by Initialize.
         private string[] 뻡뽕 = { a.eg.뼆뼜(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
         private string[] 뻡뽂 = { a.eg.뼆뼜(), a.eg.뻷(), a.eg.뻱(), a.eg.뼆뼋(), a.eg.뼆뽄(), a.eg.뼆뼞(), a.eg.뻽뽃() };
@@ -240,7 +240,7 @@ namespace TalveVo
         /// The connect control's action and the sign-in window's (PureConnectLoginForm): the stored sign-in goes to
         /// the PureConnect client through the add-in (PureConnectAddIn.SendMessagetoLorrenexPureConnect) when it is
         /// complete (server name and port, and user name and password unless the Windows user signs in); otherwise
-        /// the sign-in window opens, as the other version's ConnectToPureConnectCic (PureConnectApp.12.cs) does.
+        /// the sign-in window opens, as the other version's ConnectToPureConnectCic (PureConnectApp.SignIn.cs) does.
         /// </summary>
         internal void TryToConenctToPureConnect()
         {
@@ -254,7 +254,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Opens the sign-in window with the stored sign-in (as PureConnectApp.12.cs's ShowPureConnectLoginForm).
+        /// Opens the sign-in window with the stored sign-in (as PureConnectApp.SignIn.cs's ShowPureConnectLoginForm).
         /// </summary>
         internal void ShowPureConnectLoginForm()
         {
@@ -273,7 +273,7 @@ namespace TalveVo
         }
 
         /// <summary>
-        /// Stores the sign-in the sign-in window took (as PureConnectApp.12.cs's SavePureConnectLoginData): the
+        /// Stores the sign-in the sign-in window took (as PureConnectApp.SignIn.cs's SavePureConnectLoginData): the
         /// password AES-encrypted with Initialize's key, empty when that fails.
         /// </summary>
         internal void SavePureConnectSettings()
@@ -321,8 +321,8 @@ namespace TalveVo
 
         /// <summary>
         /// Signs out of the PureConnect client through the add-in; PureConnect's lights no longer take its status and
-        /// it loses its priority (the other version's DisconnectCicPure, PureConnectApp.12.cs; the connections
-        /// window's DisconnectFromPureConnect calls it as 뼬(), ConnectionsForm.6.cs:725).
+        /// it loses its priority (the other version's DisconnectCicPure, PureConnectApp.SignIn.cs; the connections
+        /// window's DisconnectFromPureConnect calls it as 뼬(), ConnectionsForm.ConnectDisconnect.cs:725).
         /// </summary>
         internal void DisconnectCicPure()
         {

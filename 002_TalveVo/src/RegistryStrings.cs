@@ -3,7 +3,7 @@ namespace TalveVo
     /// <summary>
     /// Hidden strings of the registry settings loads: the registry paths, value names and the
     /// values compared with them. Their data is not in the commit; each member gives its own name, a token.
-    /// Only the members that built files call (MainConfigureForm.5.Designer.cs).
+    /// Only the members that built files call (MainConfigureForm.GenesysSettings.Designer.cs).
     /// </summary>
     internal static class RegistryStrings
     {
@@ -97,7 +97,7 @@ namespace TalveVo
         public static string TrainingVolume() { return nameof(TrainingVolume); }
         public static string TrueValue() { return nameof(TrueValue); }
 
-        // Genesys premium: MainConfigureForm.6.Designer.cs
+        // Genesys premium: MainConfigureForm.GenesysPremiumSettings.Designer.cs
         public static string AvailableBrightnessName() { return nameof(AvailableBrightnessName); }
         public static string AvailableEnabledName() { return nameof(AvailableEnabledName); }
         public static string AvailableFlashSpeedName() { return nameof(AvailableFlashSpeedName); }

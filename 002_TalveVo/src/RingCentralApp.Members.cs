@@ -9,11 +9,11 @@ namespace TalveVo
 {
     /// <summary>
     /// RingCentral's members that its pieces and the main window use and no first-commit file declares: the light
-    /// settings of each light (setConfigurationSettings, RingCentralApp.7.cs, loads them from ConfigSettingsRng or
+    /// settings of each light (setConfigurationSettings, RingCentralApp.SettingsAndSignIn.cs, loads them from ConfigSettingsRng or
     /// from the main window's shared ConfigurationSettingsRng; SaveAllSettingsNow, RingCentralApplication.cs, stores
-    /// them), the page's grids and option lists (InitializeGrids and the grid handlers, RingCentralApp.cs and .2.cs),
-    /// the status the lights show and its flags (the light step, RingCentralApp.4.cs), and the connection's client,
-    /// token and socket (RingCentralApp.7.cs to .10.cs). Hangul names have no readable twin and keep their names.
+    /// them), the page's grids and option lists (InitializeGrids and the grid handlers, RingCentralApp.cs and .RowOptions.cs),
+    /// the status the lights show and its flags (the light step, RingCentralApp.LightStep.cs), and the connection's client,
+    /// token and socket (RingCentralApp.SettingsAndSignIn.cs, .Connection.cs, .Subscription.cs, .Reconnect.cs). Hangul names have no readable twin and keep their names.
     /// </summary>
     public partial class RingCentralApp
     {
@@ -78,7 +78,7 @@ namespace TalveVo
         private object[] tuneOptions = { a.eg.뻽뼗(), a.eg.뻽뼊(), a.eg.뻽뽆(), a.eg.뻽뽎(), a.eg.뻽뻬(), a.eg.뻽뻴(), a.eg.뻽뼹(), a.eg.뻽뼮(), a.eg.뻽뼰(), a.eg.뻽뼧(), a.eg.뻽뻪(), a.eg.뻽뽑(), a.eg.뻽뻨(), a.eg.뻽뻫(), a.eg.뻽뽠() };
         private object[] otherTuneOptions = { a.eg.뼃(), a.eg.뻽뻩(), a.eg.뻽뼺(), a.eg.뻽뼐(), a.eg.뻽뽋(), a.eg.뻽뽀(), a.eg.뻽뼿(), a.eg.뻽뼲(), a.eg.뻽뼵(), a.eg.뻽뼟(), a.eg.뻽뻦(), a.eg.뻽뻤(), a.eg.뻽뼛(), a.eg.뻽뼣(), a.eg.뻽뽠() };
 
-        // The connection (RingCentralApp.7.cs to .10.cs): the REST client, its token, the web socket and the
+        // The connection (RingCentralApp.SettingsAndSignIn.cs, .Connection.cs, .Subscription.cs, .Reconnect.cs): the REST client, its token, the web socket and the
         // subscription on it, the retry extension; the client's id and secret, the sign-in's return address (its
         // value is in no file), the extension id GetExtensionId reads, the presence islandLogic maps, the two values
         // 뻵 refreshes; the handle RefreshSubscription signals.
@@ -190,16 +190,16 @@ namespace TalveVo
             ((DataGridViewComboBoxCell)RingCentralSettingsGrid[1, row]).Items.AddRange(options);
         }
 
-        /// <summary>One line of the program's log (the connection's steps, RingCentralApp.7.cs, .9.cs, .10.cs).</summary>
+        /// <summary>One line of the program's log (the connection's steps, RingCentralApp.SettingsAndSignIn.cs, .Subscription.cs, .Reconnect.cs).</summary>
         internal void Log(string text)
         {
             Dbg.TraceF(text);
         }
 
         /// <summary>
-        /// DetermineCurrentStatus's last step (RingCentralApp.8.cs): the phone state it left in sCurrentPhoneState
+        /// DetermineCurrentStatus's last step (RingCentralApp.Connection.cs): the phone state it left in sCurrentPhoneState
         /// becomes the status RingCentral shows, that of the status grid's row of the same state (offline for a state
-        /// it has no row for), with islandLogic's rule (RingCentralApp.7.cs): the status before it is kept, RingCentral
+        /// it has no row for), with islandLogic's rule (RingCentralApp.SettingsAndSignIn.cs): the status before it is kept, RingCentral
         /// wins over the other apps unless busy or offline, and the light step runs when the status changed.
         /// </summary>
         private void AppendCallGrabState()

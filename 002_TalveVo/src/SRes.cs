@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings of RingCentralApp.8.cs: its trace and console texts, message-box texts, the
+    /// Hidden strings of RingCentralApp.Connection.cs: its trace and console texts, message-box texts, the
     /// subscription events, and the presence, do-not-disturb, telephony and call-state values it compares the
     /// service's answers with. Their data is not in the commit; each member gives its own name, a token. Only the
     /// members that built files call.

@@ -10,7 +10,7 @@ namespace TalveVo
     /// </summary>
     public partial class SkypeForBusinessApp
     {
-        // The pushes of the status to SpaceConnect (SkypeForBusinessApp.3.cs, .5.cs) happen only while this is false;
+        // The pushes of the status to SpaceConnect (SkypeForBusinessApp.GridsAndPresence.cs, .LyncClient.cs) happen only while this is false;
         // nothing sets it.
         internal bool 뼬뼎;
 

@@ -75,7 +75,7 @@ namespace TalveVo
 
         /// <summary>
         /// The light step for the light chosen in the lights list (first commit: 뻶(), declared nowhere; its body
-        /// stands in SkypeForHomeApp.7.cs, a repeat of UpdateDeviceStatus(int) for selectedDeviceIndex).
+        /// stands in SkypeForHomeApp.ChosenLightStep.cs, a repeat of UpdateDeviceStatus(int) for selectedDeviceIndex).
         /// </summary>
         internal void UpdateDeviceStatus()
         {

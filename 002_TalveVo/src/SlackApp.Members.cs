@@ -4,10 +4,10 @@ using TalveVo.Properties;
 namespace TalveVo
 {
     /// <summary>
-    /// Slack's light settings for each light: UpdateSlackAppParams (SlackApp.5.cs) loads them from
+    /// Slack's light settings for each light: UpdateSlackAppParams (SlackApp.LoadSettings.cs) loads them from
     /// ConfigSettingsSlack (lights set one by one) or from the main window's shared
-    /// ConfigurationSettingsSlack, SaveSettings (SlackApp.10.cs) stores them. The page (SlackApp.cs, .3,
-    /// .4, .6) shows and edits them for the light chosen in the lights list. The members below are the
+    /// ConfigurationSettingsSlack, SaveSettings (SlackApp.SaveSettings.cs) stores them. The page (SlackApp.cs, .RowOptions,
+    /// .Grids, .RefreshGrid) shows and edits them for the light chosen in the lights list. The members below are the
     /// ones those pieces, the lights and the main window use and no first-commit file declares.
     /// </summary>
     public partial class SlackApp
@@ -26,7 +26,7 @@ namespace TalveVo
         // (LorrenexDevices.HandlePrimaryClientStatus) maps to a row of the tables below, off until a status
         // comes; isLoggedIn, isPrimary and hasPriority are the light step's flags (signed in to Slack, Slack
         // first among the apps of a light, Slack's status wins). No first-commit file sets them but the clear
-        // steps (SlackApp.9.cs): the Slack web code that would is not in the commit. 뽒뽖 is the status before
+        // steps (SlackApp.StatusReset.cs): the Slack web code that would is not in the commit. 뽒뽖 is the status before
         // (no twin).
         internal string presenceStatus = a.eg.뼆뼆();
         internal string 뽒뽖 = a.eg.뼆뼆();
@@ -37,12 +37,12 @@ namespace TalveVo
         /// <summary>
         /// The status each row of the status grid stands for, in the lights' Slack handler's terms: incoming
         /// call, incoming IM, on call, active, away, custom status. A choice on the page reaches the light only
-        /// for the row of the current status (SlackApp.3.cs, .4.cs).
+        /// for the row of the current status (SlackApp.RowOptions.cs, .Grids.cs).
         /// </summary>
         internal string[] 뽒뼅 = { a.eg.뼆뻧(), a.eg.뻽뼱(), a.eg.뼆뽐(), a.eg.뻶뼕(), a.eg.뻽뼕(), a.eg.뻰뽖() };
 
         // Per light and status row: the last indicator (row 3) and alert (row 2) chosen, which the light handler
-        // puts back when the light leaves the mode that forces them (SlackApp.3.cs).
+        // puts back when the light leaves the mode that forces them (SlackApp.RowOptions.cs).
         internal string[][] 뽒뻪 = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
         internal string[][] 뽒뽑 = new string[MainConfigureForm.MAX_NUM_RADIO_BUTTONS][];
 
@@ -176,7 +176,7 @@ namespace TalveVo
 
         /// <summary>
         /// The settings grid can be edited for the chosen light while the lights are set one by one
-        /// (EnableDeviceFunctionsForActivities and the other enable steps, SlackApp.4.cs).
+        /// (EnableDeviceFunctionsForActivities and the other enable steps, SlackApp.Grids.cs).
         /// </summary>
         internal void EnableActionsGrid()
         {

@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 namespace TalveVo
 {
     /// <summary>
-    /// The update check behind the tray menu's "Check for updates" (MainConfigureForm.10.cs calls it
+    /// The update check behind the tray menu's "Check for updates" (MainConfigureForm.FormLoad.cs calls it
     /// checkForUpdateToolStripMenuItem_Click; no file holds its body). It reads the latest release
     /// from the update server at AppConfiguration.UpdateServerUrl into mainForm.updateInformation
     /// and, when that version is above this program's, downloads its installer to the temp folder

@@ -2,7 +2,7 @@ namespace TalveVo
 {
     /// <summary>
     /// Hidden strings that SlackApp.cs reads through StringKeys: the Slack page's status captions and help texts,
-    /// and the option texts its settings grid compares; and those of Cisco Jabber's light step (CiscoJabberApp.8.cs):
+    /// and the option texts its settings grid compares; and those of Cisco Jabber's light step (CiscoJabberApp.ChosenLightStep.cs):
     /// the key a light's app list carries for it and the idle status. Their data is not in the code; each member gives
     /// its own name as a token.
     /// </summary>
@@ -24,7 +24,7 @@ namespace TalveVo
         internal static string DefaultColorOption() { return nameof(DefaultColorOption); }
         internal static string ToneUnavailable() { return nameof(ToneUnavailable); }
         internal static string CustomOption() { return nameof(CustomOption); }
-        // CiscoJabberApp.8.cs (Cisco Jabber)
+        // CiscoJabberApp.ChosenLightStep.cs (Cisco Jabber)
         internal static string DeviceKey() { return nameof(DeviceKey); }
         internal static string IdleStatus() { return nameof(IdleStatus); }
     }

@@ -5,8 +5,8 @@ namespace TalveVo
     /// and fonts, the separator of the stored list of custom statuses and the texts of its messages. Their data is
     /// not in the code; each member gives its own name as a token. (005's Localization.StringTable is another
     /// class, the library's own.)
-    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.29.cs); Cisco
-    /// Jabber's light reset (CiscoJabberApp.6.cs) reads Values: the status text it shows and the key of the lights
+    /// The main window's hot-key, identify and support pieces read the last six (MainConfigureForm.HotkeysAndBooking.cs); Cisco
+    /// Jabber's light reset (CiscoJabberApp.LoadSettings.cs) reads Values: the status text it shows and the key of the lights
     /// it turns off.
     /// </summary>
     internal static class StringTable
@@ -35,17 +35,17 @@ namespace TalveVo
         internal static string DeleteConfirmJoiner() { return nameof(DeleteConfirmJoiner); }
         internal static string DeleteConfirmQuestion() { return nameof(DeleteConfirmQuestion); }
         internal static string DeleteConfirmTitle() { return nameof(DeleteConfirmTitle); }
-        // MainConfigureForm.29.cs
+        // MainConfigureForm.HotkeysAndBooking.cs
         internal static string ClearedHotkeyChar() { return nameof(ClearedHotkeyChar); }
         internal static string IdentifyColor() { return nameof(IdentifyColor); }
         internal static string InvalidHotkeyCharMessage() { return nameof(InvalidHotkeyCharMessage); }
         internal static string MessageBoxTitle() { return nameof(MessageBoxTitle); }
         internal static string PingHost() { return nameof(PingHost); }
         internal static string SupportPageUrl() { return nameof(SupportPageUrl); }
-        // MainConfigureForm.29.cs, the EMS page
+        // MainConfigureForm.HotkeysAndBooking.cs, the EMS page
         internal static string InvalidBookingHoursMessage() { return nameof(InvalidBookingHoursMessage); }
         internal static string NoDeviceItemText() { return nameof(NoDeviceItemText); }
-        // MainConfigureForm.29.cs, the manual status's hot keys
+        // MainConfigureForm.HotkeysAndBooking.cs, the manual status's hot keys
         internal static string DuplicateHotkeyCharMessage() { return nameof(DuplicateHotkeyCharMessage); }
         internal static string DuplicateHotkeyNameMessage() { return nameof(DuplicateHotkeyNameMessage); }
         internal static string HotkeyEvent1Name() { return nameof(HotkeyEvent1Name); }
@@ -54,7 +54,7 @@ namespace TalveVo
         internal static string HotkeyEvent4Name() { return nameof(HotkeyEvent4Name); }
         internal static string HotkeyFieldsMissingMessage() { return nameof(HotkeyFieldsMissingMessage); }
 
-        // CiscoJabberApp.6.cs (Cisco Jabber)
+        // CiscoJabberApp.LoadSettings.cs (Cisco Jabber)
         internal static class Values
         {
             internal static string StatusText() { return nameof(StatusText); }

@@ -29,7 +29,7 @@ namespace TalveVo
         public static string WebExTeamsClientLib_KeyParameterConstants_sTeams() { return nameof(WebExTeamsClientLib_KeyParameterConstants_sTeams); }
         public static string WebExTeamsClientLib_KeyParameterConstants_sTeamsLight() { return nameof(WebExTeamsClientLib_KeyParameterConstants_sTeamsLight); }
 
-        // Genesys premium: GenesysPremiumApp.12.cs
+        // Genesys premium: GenesysPremiumApp.SettingsAndChannel.cs
         public static string AddNotificationSubscription_ended { get { return nameof(AddNotificationSubscription_ended); } }
         public static string AddNotificationSubscription_started { get { return nameof(AddNotificationSubscription_started); } }
         public static string Add_Subscription_Exception_during_response_ { get { return nameof(Add_Subscription_Exception_during_response_); } }
@@ -240,7 +240,7 @@ namespace TalveVo
         public static string updateUiInformation() { return nameof(updateUiInformation); }
         public static string updateUiInformationDone() { return nameof(updateUiInformationDone); }
         public static string user() { return nameof(user); }
-        // Genesys premium: GenesysPremiumApp.10.cs
+        // Genesys premium: GenesysPremiumApp.WebSocket.cs
         internal static class Text
         {
             public static string Blank() { return nameof(Blank); }

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings: the accessors TeamsServerApp.12.cs calls as <c>TalveVo19.eName.Value</c>.
+    /// Hidden strings: the accessors TeamsServerApp.ConnectAndPresence.cs calls as <c>TalveVo19.eName.Value</c>.
     /// Their text is not in the commit; each gives its own name, a token (README, "Hidden strings").
     /// </summary>
     internal static class TalveVo19

@@ -5,7 +5,7 @@ namespace TalveVo
 {
     /// <summary>
     /// Server side of the named pipe to the IVES program (declared nowhere in the first commit; written from its
-    /// callers, MainConfigureForm.2.cs and IvesApp.3.cs / .7.cs, in the form of TalveVoFlowInterface). The IVES
+    /// callers, MainConfigureForm.Constructor.cs and IvesApp.ActivityStatus.cs / .OneLightStep.cs, in the form of TalveVoFlowInterface). The IVES
     /// program connects and sends its current state, one message per change: each becomes IvesApp's reported
     /// state (뽓뻹) and goes through its mapping (ActivateAppRun). officeIsRunning tells whether the program is
     /// connected; when it goes, the mapping runs once more and takes IVES off its lights.

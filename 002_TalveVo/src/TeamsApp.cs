@@ -51,8 +51,8 @@ namespace TalveVo
     private Thread workerThread2;
     private bool flag10;
 
-    // Members the built pieces use (TeamsApp.6.cs, TeamsApp.7.cs, TeamsApp.11.cs) that the first commit
-    // declares nowhere, and the obfuscated fields of TeamsApp.11.cs under readable names.
+    // Members the built pieces use (TeamsApp.SaveSettings.cs, TeamsApp.LoadSettings.cs, TeamsApp.Client.cs) that the first commit
+    // declares nowhere, and the obfuscated fields of TeamsApp.Client.cs under readable names.
 
     /// <summary>
     /// Each light's settings of each state: a row per light, filled by Initialize and LoadSettings and
@@ -86,7 +86,7 @@ namespace TalveVo
     /// <summary>
     /// The option lists of the settings grid's rows (Initialize localizes them; StatusGrid_CellClick
     /// gives rows 1 and 4 the lists of the chosen light's type, the page layout the others): the same
-    /// option texts as the other platforms' pages (ManualApp.8.cs, UniteApp.8.cs), hidden strings.
+    /// option texts as the other platforms' pages (ManualApp.StateControl.cs, UniteApp.EventsAndSave.cs), hidden strings.
     /// Row 1 colours of basic lights (types 1 and 2) and of the others, row 3 brightness, row 2 flash,
     /// row 4 sounds of types 4, 16, 21, 24, of types 7, 13, 22 and of types 6, 14, row 5 volume,
     /// row 6 repeat, row 0 on or off.
@@ -103,8 +103,8 @@ namespace TalveVo
     internal string[] 뼀뼕 = { a.eg.뼯(), a.eg.뻽뼂() };
 
     /// <summary>
-    /// The light priority chains' second flag (TeamsAppIntegration.cs, TeamsApp.9.cs and the other
-    /// platforms' copies): Teams is the application the lights show first. Only ConnectionsForm.6.cs
+    /// The light priority chains' second flag (TeamsAppIntegration.cs, TeamsApp.ChosenLightStep.cs and the other
+    /// platforms' copies): Teams is the application the lights show first. Only ConnectionsForm.ConnectDisconnect.cs
     /// (left out) sets it.
     /// </summary>
     internal bool 뼀뽇;
@@ -135,7 +135,7 @@ namespace TalveVo
     }
 
     /// <summary>
-    /// The class's log under the name TeamsApp.11.cs calls it by: WriteLog.
+    /// The class's log under the name TeamsApp.Client.cs calls it by: WriteLog.
     /// </summary>
     private void fnLogAppMessage(string message)
     {
@@ -154,7 +154,7 @@ namespace TalveVo
     /// <summary>
     /// The sound a light plays for the sound name chosen on the page (en-US): its place, from 1, in
     /// the sound list of the light's type (6 and 14 have their own); 1 when the name is in neither,
-    /// as in the other platforms' copies (ExchangeApp.4.cs GetSoundIndex).
+    /// as in the other platforms' copies (ExchangeApp.LoadSettings.cs GetSoundIndex).
     /// </summary>
     internal byte GetSoundIndex(byte deviceType, string soundName)
     {
@@ -167,7 +167,7 @@ namespace TalveVo
 
     /// <summary>
     /// The volume level (1, 2, 5, 7 or 10) of the volume name chosen on the page (en-US); 2 when the
-    /// name is none of them (ExchangeApp.4.cs GetLevel).
+    /// name is none of them (ExchangeApp.LoadSettings.cs GetLevel).
     /// </summary>
     internal byte GetLevel(string levelName)
     {

@@ -8,14 +8,14 @@ namespace TalveVo
     /// grid's option lists, the per-light tables, the light chosen on the page, the states it follows and shows, the
     /// sign-in's values, and the handlers of the settings grid's row editors (OnSettingEditingControlShowing
     /// attaches them, ReleaseSettingMenu detaches them). Names with a readable twin in the class's readable pieces
-    /// (TeamsServerApp.cs, .6, .7, .9, .13) are declared under it; the others keep their Hangul names.
+    /// (TeamsServerApp.cs, .SaveSettings, .LoadSettings, .UpdateDeviceStatuses, .TimersAndModels) are declared under it; the others keep their Hangul names.
     /// </summary>
     public partial class TeamsServerApp
     {
         /// <summary>
         /// The option lists of the settings grid's rows (Initialize localizes them; InitializeActivityGrids and
         /// StatusGrid_CellClick put them in the rows): the same option texts as the other platforms' pages
-        /// (ManualApp.8.cs, UniteApp.8.cs, TeamsApp.cs), hidden strings. Row 0 on or off, row 1 colours of basic
+        /// (ManualApp.StateControl.cs, UniteApp.EventsAndSave.cs, TeamsApp.cs), hidden strings. Row 0 on or off, row 1 colours of basic
         /// lights (types 1 and 2) and of the others, row 2 flash, row 3 brightness, row 4 sounds of types 4, 16, 21,
         /// 24, of types 7, 13, 22 and of types 6, 14, row 5 volume, row 6 repeat.
         /// </summary>
@@ -33,7 +33,7 @@ namespace TalveVo
         /// <summary>
         /// The status of each row of the status grid (0 incoming call, 1 missed call, 2 incoming message, 3 missed
         /// message, 4 on call, 5 available, 6 away, 7 busy, 8 do not disturb), as the lights' Teams server handler
-        /// (LorrenexDevices.3.cs, UpdatePresence) takes them in that order; a choice on the page is shown on the
+        /// (LorrenexDevices.UpdatePresence.cs, UpdatePresence) takes them in that order; a choice on the page is shown on the
         /// light at once when its row's status is the one shown (teamsStatus).
         /// </summary>
         private string[] 뼭뽍 = { a.eg.뼆뻧(), a.eg.뻰뼴(), a.eg.뻽뼱(), a.eg.뻰뽛(), a.eg.뼆뽐(), a.eg.뼆뼍(), a.eg.뻽뼕(), a.eg.뻽뽈(), a.eg.뼆뻵() };
@@ -58,7 +58,7 @@ namespace TalveVo
         internal int imAlertExtraDurationInSeconds;
 
         /// <summary>
-        /// The status the lights' Teams server handler records when a state's row is off (LorrenexDevices.3.cs,
+        /// The status the lights' Teams server handler records when a state's row is off (LorrenexDevices.UpdatePresence.cs,
         /// ApplyTrackedBehaviour, its primarySettings.defaultStatus). No first-commit file sets it.
         /// </summary>
         internal string defaultStatus;
@@ -67,11 +67,11 @@ namespace TalveVo
         internal int selectedDeviceIndex = -1;
 
         /// <summary>
-        /// The light step's flags and status (TeamsServerApp.9.cs's names): teamsConnected, the platform runs (Run
+        /// The light step's flags and status (TeamsServerApp.UpdateDeviceStatuses.cs's names): teamsConnected, the platform runs (Run
         /// sets it, Stop clears it); teamsPrimary, a light Teams server shares shows it first (nothing sets it in the
         /// built program, as the chains' flags of the other platforms); teamsOverride, its status wins over the other
         /// applications (message, call and busy states); teamsStatus, the status the lights show, pending until a
-        /// presence is followed (the class's own reset value, TeamsServerApp.12.cs).
+        /// presence is followed (the class's own reset value, TeamsServerApp.ConnectAndPresence.cs).
         /// </summary>
         internal bool teamsConnected;
         internal bool teamsPrimary;
@@ -92,7 +92,7 @@ namespace TalveVo
 
         /// <summary>
         /// The key and IV of the stored refresh token's AES (Initialize): the same hidden strings as the connections
-        /// window's and the other platforms' stored credentials (ConnectionsForm1.cs aesKey/aesIV, ExchangeApp.11.cs,
+        /// window's and the other platforms' stored credentials (ConnectionsForm.Constructor.cs aesKey/aesIV, ExchangeApp.Presence.cs,
         /// GenesysPremiumApp.cs: a.eg.뻶뼀(), a.eg.뻶뼭()).
         /// </summary>
         private string 뼭뼟 = a.eg.뻶뼀();

@@ -54,7 +54,7 @@ namespace TalveVo
 	    private bool logEnabled = false;
 	    internal bool TimeAuto;
 
-	    // Declared nowhere in the first commit; named after their readable twins in UniteApp.5.cs.
+	    // Declared nowhere in the first commit; named after their readable twins in UniteApp.LightStep.cs.
 	    // isEnabled: Unite runs (뻧 sets it, OnUniteUserSignedOut clears it); isBusy: the light step's first flag
 	    // (nothing built sets it); hasPriority: Unite's status wins over the other apps (ApplyUniteStatus).
 	    internal bool isEnabled;
@@ -71,7 +71,7 @@ namespace TalveVo
 
 	    /// <summary>
 	    /// Unite's light step over every connected light (first-commit callers: UpdateDeviceStatus, Hangul 뻶(); its only
-	    /// body is UniteApp.5.cs's readable copy, another version's names): each light gets ApplyStatusToDevice.
+	    /// body is UniteApp.LightStep.cs's readable copy, another version's names): each light gets ApplyStatusToDevice.
 	    /// </summary>
 	    internal void UpdateDeviceStatus()
 	    {

@@ -1,7 +1,7 @@
-// UniteInterfaceAddIn: declared nowhere in the first commit. The main window makes it (MainConfigureForm.2.cs:112) and
-// hands it uniteApp (:641); UniteApp.7.cs 뻧 calls 뼆() then 뼾() when Unite starts, UniteApp.8.cs OnUniteUserSignedOut
+// UniteInterfaceAddIn: declared nowhere in the first commit. The main window makes it (MainConfigureForm.Constructor.cs:112) and
+// hands it uniteApp (:641); UniteApp.OneLightStep.cs 뻧 calls 뼆() then 뼾() when Unite starts, UniteApp.EventsAndSave.cs OnUniteUserSignedOut
 // 뻽() then 뽓() when its user signs out. Written from those callers and from its twins SkypeAddIn and
-// EcAuthInterfaceAddIn: it hosts UniteStatusPipeInterface (IUniteStatusPipeInterface, UniteApp.8.cs) on a named pipe,
+// EcAuthInterfaceAddIn: it hosts UniteStatusPipeInterface (IUniteStatusPipeInterface, UniteApp.EventsAndSave.cs) on a named pipe,
 // through which the Unite plug-in reports its status. The pipe's address is an application setting
 // (ConfigSettingsUnite.PipeBaseAddress, PipeEndpointName).
 using System;

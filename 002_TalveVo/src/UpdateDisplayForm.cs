@@ -4,7 +4,7 @@ namespace TalveVo
 {
     /// <summary>
     /// The update display window. No first-commit file declares it; the main window makes it
-    /// (MainConfigureForm.2.cs: `updateDisplayForm = new UpdateDisplayForm(this)`) and nothing in the code
+    /// (MainConfigureForm.Constructor.cs: `updateDisplayForm = new UpdateDisplayForm(this)`) and nothing in the code
     /// shows it, so it has only what that line uses.
     /// </summary>
     public class UpdateDisplayForm : Form

@@ -58,7 +58,7 @@ namespace TalveVo
 
         internal bool bIsExceptionRaised = false;
 
-        // Declared nowhere in the first commit (WebExTeamsApp.4/.5/.9 and Initialize use them):
+        // Declared nowhere in the first commit (WebExTeamsApp.SaveSettings.cs, .LoadSettings.cs, .PresenceMonitor.cs and Initialize use them):
         // each light's settings rows of the four states, seven entries each (0 enabled, 1 light, 2 flash
         // speed, 3 brightness, 4 sound, 5 volume, 6 ring mode), and each light's brightness and flash
         // speed per state (0 available, 1 away, 2 busy, 3 do not disturb). Initialize makes the rows.

@@ -5,7 +5,7 @@ using Microsoft.Web.WebView2.WinForms;
 namespace TalveVo
 {
     /// <summary>
-    /// TeamsServerApp's sign-in window (TeamsServerApp.12.cs, GetNewAccessTokenByUserRefreshToken; no first-commit
+    /// TeamsServerApp's sign-in window (TeamsServerApp.ConnectAndPresence.cs, GetNewAccessTokenByUserRefreshToken; no first-commit
     /// file declares it): 뻻뽖 is the app that asks, 뻻뼅 the sign-in address, and 뼾(), queued on the main window's
     /// thread, shows the window (the app's 뼭뼁) with the sign-in page in a web view. The code the sign-in gives comes
     /// back through the sign-in helper's pipe (EcAuthInterfaceAddIn, TeamsServerApp.EcAddinProcessOAUTHResponse),

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings that RingCentralApp.3.cs reads by number, <c>m.xxxz[N]</c>: the light tag it
+    /// Hidden strings that RingCentralApp.Integration.cs reads by number, <c>m.xxxz[N]</c>: the light tag it
     /// looks for, the values it writes. Their data and decoder are not in the commit, and none is written: slot N
     /// keeps the token "xxxz" + N, as a.eg.es keeps "String" + n, one slot past the highest index called.
     /// </summary>

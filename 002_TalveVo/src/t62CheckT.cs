@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// The hidden sound names of the lights of types 6 and 14 that CxcloudApp.ChildInDeviceMain (CxcloudApp.3.cs)
+    /// The hidden sound names of the lights of types 6 and 14 that CxcloudApp.ChildInDeviceMain (CxcloudApp.OptionSelectors.cs)
     /// numbers 1 to 14, constants for its switch. Their text is not in the commit; each gives its own
     /// name.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace TalveVo
 {
     /// <summary>
-    /// Hidden strings: the option and state names IvesApp.2.cs's settings grid handlers compare
+    /// Hidden strings: the option and state names IvesApp.DetailGrid.cs's settings grid handlers compare
     /// the grid's choices with and hand to the lights. Their text is not in the commit; each member is a token,
     /// its own name.
     /// </summary>

@@ -1,7 +1,7 @@
 // Stands in for CommonUtility, the shared library of constants, log texts and helpers that TeamsApp
-// (TeamsApp.11.cs), ZoomApp (MainConfigureForm.Zoom.cs), the connections window (ConnectionsForm1.cs, .2, .6:
+// (TeamsApp.Client.cs), ZoomApp (MainConfigureForm.Zoom.cs), the connections window (ConnectionsForm.Constructor.cs, .ControlHandlers, .ConnectDisconnect:
 // the stored credentials' AES, the clients' installed versions), PureConnectApp (its stored password's AES) and
-// ExchangeApp (ExchangeApp.11.cs: an instance field, the stored credentials' AES), DeskSignApp (the account's names,
+// ExchangeApp (ExchangeApp.Presence.cs: an instance field, the stored credentials' AES), DeskSignApp (the account's names,
 // the monitors, the main window's instance with the desk sign's organisation credentials) and HuddleConnect's
 // ProfileMgmtAlteration (the Jabber thin client's window and element names, the window calls) use and that no
 // registry serves. Only the members they call are here.

@@ -1,6 +1,6 @@
 // Stands in for the Genesys Cloud platform client library (PureCloudPlatform.Client.V2, no registry serves it here):
 // only the notification types GenesysPremiumApp reads from the messages of its notification channel
-// (GenesysPremiumApp.11.cs, OnNotificationMessage): a message's topic and body, the user's presence, a call's
+// (GenesysPremiumApp.NotificationsAndLights.cs, OnNotificationMessage): a message's topic and body, the user's presence, a call's
 // participants, out of office and routing status. Plain data, filled by Json.NET from the message text.
 using System.Collections.Generic;
 

@@ -1,7 +1,7 @@
 // Stands in for genesyslib, the Genesys cloud client library that TalveVo's GenesysApp uses (no registry
 // serves it). Only the members the built GenesysApp calls: the presence and connection-closed events,
 // GetCurrentUserPresence, RemoveSubscriptionNotification, and AssignApiBaseUrl / InitializeNotificationHandler
-// (the calls GenesysApp.13.cs makes on the same client before it follows the presence). It talks HTTP to the
+// (the calls GenesysApp.LightsAndControls.cs makes on the same client before it follows the presence). It talks HTTP to the
 // Genesys cloud stand-in (stubs/GenesysCloudServer) at the address it is given: the user's presence, and a
 // notification channel (long poll) that tells each change of it.
 using System;

@@ -226,7 +226,7 @@ namespace TalveVo.Tests
 
         // The sign-in's first step, as the connections window starts it: an empty user name is refused with the
         // code's own message and nothing connects; so is a real address, whose domain part the hidden separator
-        // cannot split off (ExchangeApp.10.cs:45).
+        // cannot split off (ExchangeApp.Connection.cs:45).
         [Fact]
         public void ConnectRefusesAUserNameItCannotSplitWithItsOwnMessage()
         {

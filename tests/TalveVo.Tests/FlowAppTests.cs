@@ -77,7 +77,7 @@ namespace TalveVo.Tests
         }
 
         // The two presences reach the light step: light 0 follows Flow alone and is chosen each time, light 1
-        // follows Teams only. SetFlowStatus knows Flow's statuses by hidden names (LorrenexDevices.4.cs), which
+        // follows Teams only. SetFlowStatus knows Flow's statuses by hidden names (LorrenexDevices.FlowSkypeHomeRingCentralExchange.cs), which
         // no presence text equals, so the light is told nothing; leaving the page turns Flow's light off.
         [Fact]
         public void ChoosingFlowStartsTheWrapperAndFollowsFlowsPresence()

@@ -5,7 +5,7 @@ using Xunit;
 namespace TalveVo.Tests
 {
     // L1 (branch l1): each platform's light step holds the first-commit branches of the other platforms on main, so
-    // a light that follows two apps shows the one whose flags win. Here Zoom's light step (ZoomApp.8.cs
+    // a light that follows two apps shows the one whose flags win. Here Zoom's light step (ZoomApp.OneLightStep.cs
     // UpdateDeviceLight) on a light Zoom shares with Skype for Business, driven by the Zoom client stand-in.
     [Collection("MainConfigureForm")]
     public class L1Tests : IDisposable

@@ -38,7 +38,7 @@ namespace TalveVo.Tests
         }
 
         // The lights' rows are loaded per light (bManageDeviceIndependentlyInPhonesForm): in the shared mode they come
-        // from mainConfigureForm.configurationSettingsManual, whose fields nothing sets (ManualApp.6.cs), so a tagged
+        // from mainConfigureForm.configurationSettingsManual, whose fields nothing sets (ManualApp.LoadSettings.cs), so a tagged
         // light gets null rows there.
         private ManualApp ChooseManual()
         {

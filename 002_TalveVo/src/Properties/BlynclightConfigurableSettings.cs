@@ -3,7 +3,7 @@ using System.Configuration;
 namespace TalveVo.Properties
 {
     /// <summary>
-    /// The light option texts PhubApp.9.cs fills the Phub page's option lists with (application settings, so
+    /// The light option texts PhubApp.SdkHandlers.cs fills the Phub page's option lists with (application settings, so
     /// TalveVo.exe.config can give them). The code gives no defaults: texts start empty.
     /// </summary>
     internal sealed partial class BlynclightConfigurableSettings : ApplicationSettingsBase

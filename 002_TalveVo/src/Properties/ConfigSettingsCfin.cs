@@ -5,7 +5,7 @@ namespace TalveVo.Properties
     /// <summary>
     /// Cisco Finesse's stored settings (user.config): the upgrade flag (MainConfigureForm.UpgradeSettings)
     /// and the per-light settings of each agent state, the reason-code list and the call-queue choices that
-    /// CiscoFinesseApp.LoadStateSettings reads (CiscoFinesseApp.9.cs). The code gives them no defaults, so
+    /// CiscoFinesseApp.LoadStateSettings reads (CiscoFinesseApp.StateSettings.cs). The code gives them no defaults, so
     /// a text starts empty and a choice off.
     /// </summary>
     internal sealed partial class ConfigSettingsCfin : ApplicationSettingsBase

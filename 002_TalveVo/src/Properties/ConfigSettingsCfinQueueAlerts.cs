@@ -4,7 +4,7 @@ namespace TalveVo.Properties
 {
     /// <summary>
     /// Cisco Finesse's queue-alert settings (user.config) that CiscoFinesseApp.SaveQueueAlertSettings stores
-    /// and LoadQueueAlertSettings reads (CiscoFinesseApp.10.cs). The code gives them no defaults.
+    /// and LoadQueueAlertSettings reads (CiscoFinesseApp.WallboardSettings.cs). The code gives them no defaults.
     /// </summary>
     internal sealed partial class ConfigSettingsCfinQueueAlerts : ApplicationSettingsBase
     {

@@ -4,8 +4,8 @@ namespace TalveVo.Properties
 {
     /// <summary>
     /// Cisco Finesse's wallboard and name-plate settings (user.config) that CiscoFinesseApp.SaveWallboardSettings
-    /// stores and LoadWallboardSettings reads (CiscoFinesseApp.10.cs). Defaults from the code: both
-    /// activations on and every threshold 10 (CiscoFinesseApp.15.cs), the other texts empty.
+    /// stores and LoadWallboardSettings reads (CiscoFinesseApp.WallboardSettings.cs). Defaults from the code: both
+    /// activations on and every threshold 10 (CiscoFinesseApp.NamePlateAndAlerts.cs), the other texts empty.
     /// </summary>
     internal sealed partial class ConfigSettingsCfinWallboard : ApplicationSettingsBase
     {

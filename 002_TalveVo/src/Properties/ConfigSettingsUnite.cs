@@ -25,7 +25,7 @@ namespace TalveVo.Properties
         [ApplicationScopedSetting, DefaultSettingValue("UniteStatus")]
         public string PipeEndpointName { get { return (string)this["PipeEndpointName"]; } }
 
-        // The light settings of lights 0 to 2, each stored for itself (UniteApp.3.cs 뼆 loads them, UniteApp.8.cs
+        // The light settings of lights 0 to 2, each stored for itself (UniteApp.GridsAndLoad.cs 뼆 loads them, UniteApp.EventsAndSave.cs
         // SaveUniteSettings stores them; en-US texts, default empty).
         [UserScopedSetting, DefaultSettingValue("")]
         public string UserConnectedEnabled_Device0 { get { return (string)this["UserConnectedEnabled_Device0"]; } set { this["UserConnectedEnabled_Device0"] = value; } }

@@ -5,7 +5,7 @@ namespace TalveVo.Properties
     /// <summary>
     /// The stored PureConnect sign-in (user.config), read by PureConnectApp.Initialize: the server's name and port,
     /// whether the Windows user signs in, and the user name and the encrypted password otherwise. Defaults are the
-    /// code's reset values (PureConnectApp.12.cs ResetDefaultPureConnectLoginData): no server, no user, no password,
+    /// code's reset values (PureConnectApp.SignIn.cs ResetDefaultPureConnectLoginData): no server, no user, no password,
     /// Windows sign-in on.
     /// </summary>
     internal sealed partial class PureConnectLoginConfiguration : ApplicationSettingsBase

@@ -4,7 +4,7 @@ namespace TalveVo.Properties
 {
     /// <summary>
     /// RingCentral's stored sign-in (user.config): the upgrade flag (MainConfigureForm.UpgradeSettings) and the
-    /// refresh token of the last sign-in (RingCentralApp.8.cs: ConnectToRingCentral reads it,
+    /// refresh token of the last sign-in (RingCentralApp.Connection.cs: ConnectToRingCentral reads it,
     /// SaveRingCentralRefreshToken writes it). The code gives no default: it starts empty.
     /// </summary>
     internal sealed partial class RingCentralCredentials : ApplicationSettingsBase

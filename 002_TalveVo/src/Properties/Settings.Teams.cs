@@ -3,7 +3,7 @@ using System.Configuration;
 namespace TalveVo.Properties
 {
     /// <summary>
-    /// The program settings that TeamsApp reads (TeamsApp.11.cs): the message box title and the Teams
+    /// The program settings that TeamsApp reads (TeamsApp.Client.cs): the message box title and the Teams
     /// status texts of its presence lists. The code gives no defaults: texts start empty.
     /// </summary>
     internal sealed partial class Settings

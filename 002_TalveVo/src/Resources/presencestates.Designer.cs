@@ -1,5 +1,5 @@
 namespace TalveVo.Resources {
-    // The presence-state resource classes that CiscoJabberApp.10.cs (MapCiscoAvailabilityStatus) reads and no
+    // The presence-state resource classes that CiscoJabberApp.Presence.cs (MapCiscoAvailabilityStatus) reads and no
     // first-commit file declares, in the form of their siblings (presencestates.he-IL.Designer.cs ...) with only the
     // member it calls, ResourceManager. Their keys are hidden strings like the siblings': each has an empty .resx.
 

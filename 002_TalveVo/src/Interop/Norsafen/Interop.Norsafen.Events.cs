@@ -1,7 +1,7 @@
 namespace Interop.Norsafen
 {
     /// <summary>
-    /// The Norsafen headset SDK's event arguments that PhubApp's handlers read (PhubApp.8.cs LogCallEvent,
+    /// The Norsafen headset SDK's event arguments that PhubApp's handlers read (PhubApp.SaveSettings.cs LogCallEvent,
     /// LogHeadsetEvent) and Interop.Norsafen.cs does not hold: declared from those reads. Like the types beside them
     /// they are TalveVo's own copies of the SDK's interop types, so they are declared here and handed over by
     /// HubSDKConnector, which makes them from what the hub (stubs/NorsafenHub) reports.
