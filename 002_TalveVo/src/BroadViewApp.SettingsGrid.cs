@@ -444,9 +444,9 @@ namespace TalveVo
                     // The editing control may be something other than a ComboBox. In that case
                     // nothing is stored and nothing is attached, so the matching detach step finds
                     // the stored combo for that row unchanged.
-                    if (!((object)e.Control is ComboBox))
+                    if (!(e.Control is ComboBox))
                         return;
-                    this.comboBoxLine1 = (ComboBox)(object)e.Control;
+                    this.comboBoxLine1 = (ComboBox)e.Control;
                     if (this.comboBoxLine1 == null)
                         return;
                     // OwnerDrawFixed is what makes DrawItem fire. Without it the centred,
@@ -457,9 +457,9 @@ namespace TalveVo
                 }
                 else if (this.currentLineCell.RowIndex == 1)
                 {
-                    if (!((object)e.Control is ComboBox))
+                    if (!(e.Control is ComboBox))
                         return;
-                    this.comboBoxLine2 = (ComboBox)(object)e.Control;
+                    this.comboBoxLine2 = (ComboBox)e.Control;
                     if (this.comboBoxLine2 == null)
                         return;
                     this.comboBoxLine2.DrawMode = DrawMode.OwnerDrawFixed;
@@ -468,9 +468,9 @@ namespace TalveVo
                 }
                 else if (this.currentLineCell.RowIndex == 3)
                 {
-                    if (!((object)e.Control is ComboBox))
+                    if (!(e.Control is ComboBox))
                         return;
-                    this.comboBoxLine4 = (ComboBox)(object)e.Control;
+                    this.comboBoxLine4 = (ComboBox)e.Control;
                     if (this.comboBoxLine4 == null)
                         return;
                     // Row 3 is the only row whose item list is rebuilt each time its editor opens,
@@ -479,26 +479,26 @@ namespace TalveVo
                     // item that is absent, so every removal here is harmless on repeat openings.
                     if (Convert.ToString(this.comboBoxLine4.SelectedItem).Equals(Localization.GetLocalizedString(eg.뻽뻥())))
                     {
-                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
-                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
+                        this.comboBoxLine4.Items.Remove(Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.comboBoxLine4.Items.Remove(Localization.GetLocalizedString(eg.뻽뽞()));
                     }
                     else
                     {
                         // This branch strips all three optional entries and then re-adds two of
                         // them at the end, so their order in the list is always the 뻽뼡 entry
                         // followed by the 뻽뽞 entry, whatever the list held before.
-                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뻥()));
-                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뼡()));
-                        this.comboBoxLine4.Items.Remove((object)Localization.GetLocalizedString(eg.뻽뽞()));
-                        this.comboBoxLine4.Items.Add((object)Localization.GetLocalizedString(eg.뻽뼡()));
-                        this.comboBoxLine4.Items.Add((object)Localization.GetLocalizedString(eg.뻽뽞()));
+                        this.comboBoxLine4.Items.Remove(Localization.GetLocalizedString(eg.뻽뻥()));
+                        this.comboBoxLine4.Items.Remove(Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.comboBoxLine4.Items.Remove(Localization.GetLocalizedString(eg.뻽뽞()));
+                        this.comboBoxLine4.Items.Add(Localization.GetLocalizedString(eg.뻽뼡()));
+                        this.comboBoxLine4.Items.Add(Localization.GetLocalizedString(eg.뻽뽞()));
                         // The 뻽뻥 entry was just removed, so a stored value equal to it could not
                         // be selected. In that case the 뻽뼡 entry is selected in its place. Any
                         // other stored value is selected as it stands.
                         if (this.brightnessSettings[this.selectedDeviceIndex][this.linesGridView.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(eg.뻽뻥())))
-                            this.comboBoxLine4.SelectedItem = (object)Localization.GetLocalizedString(eg.뻽뼡());
+                            this.comboBoxLine4.SelectedItem = Localization.GetLocalizedString(eg.뻽뼡());
                         else
-                            this.comboBoxLine4.SelectedItem = (object)this.brightnessSettings[this.selectedDeviceIndex][this.linesGridView.CurrentRow.Index];
+                            this.comboBoxLine4.SelectedItem = this.brightnessSettings[this.selectedDeviceIndex][this.linesGridView.CurrentRow.Index];
                     }
                     this.comboBoxLine4.DrawMode = DrawMode.OwnerDrawFixed;
                     this.comboBoxLine4.DrawItem += new DrawItemEventHandler(this.DrawRow3ComboItem);
@@ -506,9 +506,9 @@ namespace TalveVo
                 }
                 else if (this.currentLineCell.RowIndex == 2)
                 {
-                    if (!((object)e.Control is ComboBox))
+                    if (!(e.Control is ComboBox))
                         return;
-                    this.comboBoxLine3 = (ComboBox)(object)e.Control;
+                    this.comboBoxLine3 = (ComboBox)e.Control;
                     if (this.comboBoxLine3 == null)
                         return;
                     this.comboBoxLine3.DrawMode = DrawMode.OwnerDrawFixed;
@@ -517,9 +517,9 @@ namespace TalveVo
                 }
                 else if (this.currentLineCell.RowIndex == 4)
                 {
-                    if (!((object)e.Control is ComboBox))
+                    if (!(e.Control is ComboBox))
                         return;
-                    this.comboBoxLine5 = (ComboBox)(object)e.Control;
+                    this.comboBoxLine5 = (ComboBox)e.Control;
                     if (this.comboBoxLine5 == null)
                         return;
                     this.comboBoxLine5.DrawMode = DrawMode.OwnerDrawFixed;
@@ -528,9 +528,9 @@ namespace TalveVo
                 }
                 else if (this.currentLineCell.RowIndex == 5)
                 {
-                    if (!((object)e.Control is ComboBox))
+                    if (!(e.Control is ComboBox))
                         return;
-                    this.comboBoxLine6 = (ComboBox)(object)e.Control;
+                    this.comboBoxLine6 = (ComboBox)e.Control;
                     if (this.comboBoxLine6 == null)
                         return;
                     this.comboBoxLine6.DrawMode = DrawMode.OwnerDrawFixed;
@@ -539,9 +539,9 @@ namespace TalveVo
                 }
                 else
                 {
-                    if (this.currentLineCell.RowIndex != 6 || !((object)e.Control is ComboBox))
+                    if (this.currentLineCell.RowIndex != 6 || !(e.Control is ComboBox))
                         return;
-                    this.comboBoxLine7 = (ComboBox)(object)e.Control;
+                    this.comboBoxLine7 = (ComboBox)e.Control;
                     if (this.comboBoxLine7 == null)
                         return;
                     this.comboBoxLine7.DrawMode = DrawMode.OwnerDrawFixed;
@@ -644,7 +644,7 @@ namespace TalveVo
                 this.currentLineCell = this.linesGridView.CurrentCell;
                 // Row 0, column 1 of settingsGridView is updated straight away so the grid shows the new mode
                 // before the rest of this method runs.
-                this.settingsGridView.Rows[0].Cells[1].Value = (object)selected;
+                this.settingsGridView.Rows[0].Cells[1].Value = selected;
                 // Slot 0 of the array for the current status row in linesGridView holds the mode. Each status
                 // row 0 to 6 has its own array, and selectedDeviceIndex picks the entry inside it. For example,
                 // status row 2 with selectedDeviceIndex = 1 writes availableSettings[1][0].

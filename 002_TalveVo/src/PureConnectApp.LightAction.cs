@@ -27,13 +27,13 @@ namespace TalveVo
 				}
 				string m = mainStatusStatusMarkComboBox.SelectedItem.ToString();
 				dataGridViewCell = dataGridView1.CurrentCell;
-				dataGridView2.Rows[6].Cells[1].Value = (object)m;
+				dataGridView2.Rows[6].Cells[1].Value = m;
 				// This choice forces fixed values into rows 4 and 5 before they are copied into
 				// the stored settings below.
 				if (m.Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
 				{
-					dataGridView2.Rows[4].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뽠());
-					dataGridView2.Rows[5].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뻯());
+					dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+					dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
 				}
 				// The current grid row picks which per-state table receives the values; rows
 				// outside 0 to 9 store nothing.
@@ -114,8 +114,8 @@ namespace TalveVo
 					{
 						// Rows 4 and 5 are set again before the device calls, so the grid shows
 						// the fixed values even if the first reset was overwritten.
-						dataGridView2.Rows[4].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뽠());
-						dataGridView2.Rows[5].Cells[1].Value = (object)Localization.GetLocalizedString(a.eg.뻽뻯());
+						dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
+						dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
 						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
 						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
 						mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetVolumeMute();

@@ -107,35 +107,35 @@ namespace TalveVo
 					settingsGrid.Rows[6].Visible = false;
 					break;
 				}
-				((DataGridViewComboBoxCell)(object)settingsGrid.Rows[1].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.Clear();
 				// Types 1 and 2 get the reduced colour list, and every other type gets the full
 				// list. The list is cleared first so it is rebuilt on each click, and it is filled
 				// before any value is assigned so the assigned colour can be found among the
 				// items.
 				if (byDeviceType == 1 || byDeviceType == 2)
 				{
-					((DataGridViewComboBoxCell)(object)settingsGrid.Rows[1].Cells[1]).Items.AddRange(basicColorOptions);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(basicColorOptions);
 				}
 				else
 				{
-					((DataGridViewComboBoxCell)(object)settingsGrid.Rows[1].Cells[1]).Items.AddRange(colorOptions);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[1].Cells[1]).Items.AddRange(colorOptions);
 				}
-				((DataGridViewComboBoxCell)(object)settingsGrid.Rows[4].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.Clear();
 				// Each tone list is tied to a subset of the first visibility group: 4, 16, 24 and
 				// 21 get group A; 7, 13 and 22 get group B; 6 and 14 get group C. Every other type
 				// leaves the tone list empty, and for those types row 4 has already been hidden
 				// above.
 				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
 				{
-					((DataGridViewComboBoxCell)(object)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupA);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupA);
 				}
 				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
 				{
-					((DataGridViewComboBoxCell)(object)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupB);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupB);
 				}
 				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 				{
-					((DataGridViewComboBoxCell)(object)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupC);
+					((DataGridViewComboBoxCell)settingsGrid.Rows[4].Cells[1]).Items.AddRange(toneOptionsGroupC);
 				}
 				// Row 7 belongs only to custom statuses. It is hidden here and shown again only in
 				// the row 5 branch, so the preset statuses never display it.

@@ -121,39 +121,39 @@ namespace TalveVo
 					break;
 				}
 				}
-				((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[1].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[1].Cells[1]).Items.Clear();
 				// Types 1 and 2 get their own choice list for row 1. All other types share a
 				// second list.
 				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 1 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 2)
 				{
-					DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[1].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[1].Cells[1]).Items;
 					object[] viewStatus = 뼭뼉;
 					items.AddRange(viewStatus);
 				}
 				else
 				{
-					DataGridViewComboBoxCell.ObjectCollection items2 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[1].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items2 = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[1].Cells[1]).Items;
 					object[] viewStatus2 = 뼭뻹;
 					items2.AddRange(viewStatus2);
 				}
-				((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items.Clear();
+				((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[4].Cells[1]).Items.Clear();
 				// Only these three groups get row 4 choices. Any other type leaves row 4's list
 				// empty, which matches row 4 being hidden for those types.
 				if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 4 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 16 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 24 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 21)
 				{
-					DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items3 = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus3 = 뼭뼼;
 					items3.AddRange(viewStatus3);
 				}
 				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 7 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 13 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 22)
 				{
-					DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items4 = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus4 = 뼭뻥;
 					items4.AddRange(viewStatus4);
 				}
 				else if (mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 6 || mainConfigureForm.blynclightController.aoDevInfo[selectedDeviceIndex].byDeviceType == 14)
 				{
-					DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)(object)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
+					DataGridViewComboBoxCell.ObjectCollection items5 = ((DataGridViewComboBoxCell)dataGridViewAuxDevices.Rows[4].Cells[1]).Items;
 					object[] viewStatus5 = 뼭뼡;
 					items5.AddRange(viewStatus5);
 				}

@@ -231,7 +231,7 @@ namespace TalveVo
                                             }
                                             else
                                             {
-                                                cmbxLEDOnOff.SelectedItem = (object)brightnessSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index];
+                                                cmbxLEDOnOff.SelectedItem = brightnessSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index];
                                             }
                                         }
                                         // Draw and selection handlers are attached after
@@ -555,7 +555,7 @@ namespace TalveVo
                             }
                             else
                             {
-                                this.dataGridViewSettings.Rows[3].Cells[1].Value = (object)this.brightnessSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index];
+                                this.dataGridViewSettings.Rows[3].Cells[1].Value = this.brightnessSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index];
                             }
                         }
                     }
@@ -567,7 +567,7 @@ namespace TalveVo
                     }
                     else
                     {
-                        this.dataGridViewSettings.Rows[2].Cells[1].Value = (object)this.flashSpeedSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index];
+                        this.dataGridViewSettings.Rows[2].Cells[1].Value = this.flashSpeedSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index];
                     }
                     // The device gets the row 1 value read back from the cell, which was set from
                     // selectedValue above.
