@@ -98,8 +98,7 @@ namespace TalveVo
 		private void EnumerateDevices_ButtonEnableChanged(object sender, EventArgs e)
 		{
 			Button btn = (Button)sender;
-			bool flag = !btn.Enabled;
-			if (flag)
+			if (!btn.Enabled)
 			{
 				// A flat button does not grey its text when disabled, so the fore colour is
 				// switched by hand.
@@ -135,8 +134,7 @@ namespace TalveVo
 			this.RefreshDeviceList();
 			// OK and Info start disabled in the designer, and they are enabled only when at least
 			// one light is present.
-			bool flag = this.mainForm.iNumberOfLorrenexDevices > 0;
-			if (flag)
+			if (this.mainForm.iNumberOfLorrenexDevices > 0)
 			{
 				this.btnOk.Enabled = true;
 				this.btnInfo.Enabled = true;
@@ -153,8 +151,7 @@ namespace TalveVo
 			{
 				this.lstDevices.Items.Add(mainForm.aoLorrenexDevices[i].sDeviceModel);
 			}
-			bool flag = this.lstDevices.Items.Count > 0;
-			if (flag)
+			if (this.lstDevices.Items.Count > 0)
 			{
 				// Selecting the first entry raises SelectedIndexChanged, which fills in the type
 				// and ID labels.
@@ -194,8 +191,7 @@ namespace TalveVo
 			int selectedIndex = this.lstDevices.SelectedIndex;
 			ulong deviceUniqueId = this.mainForm.blynclightController.GetDeviceUniqueId(selectedIndex);
 			// An ID of 0 hides the label instead of showing a zero ID.
-			bool flag = deviceUniqueId > 0ul;
-			if (flag)
+			if (deviceUniqueId > 0ul)
 			{
 				this.lblUniqueDeviceId.Visible = true;
 				this.lblUniqueDeviceId.Text = Localization.GetLocalizedString("LabelUniqueID") + "" + deviceUniqueId;
@@ -293,8 +289,7 @@ namespace TalveVo
 			// The index is captured here on the UI thread, so the worker and its cleanup keep
 			// addressing the same light even if the list selection changes later.
 			this.selectedDeviceIndex = this.lstDevices.SelectedIndex;
-			bool flag = this.selectedDeviceIndex >= 0;
-			if (flag)
+			if (this.selectedDeviceIndex >= 0)
 			{
 				this.StartUpdate();
 			}
@@ -345,15 +340,13 @@ namespace TalveVo
 					this.waitHandle.WaitOne(3000);
 					// isUpdating is checked after each pause, so a cancel takes effect at the next
 					// step boundary and not in the middle of a step.
-					bool flag2 = this.isUpdating;
-					if (flag2)
+					if (this.isUpdating)
 					{
 						this.BeginInvoke(new Action(this.ShowProgressFirmware));
 						this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnGreenLight();
 						this.waitHandle.Reset();
 						this.waitHandle.WaitOne(2000);
-						bool flag3 = this.isUpdating;
-						if (flag3)
+						if (this.isUpdating)
 						{
 							this.BeginInvoke(new Action(this.ShowProgressLegacy));
 							// Five passes, each with two pauses of 500 ms, take about 5 s when
@@ -367,36 +360,31 @@ namespace TalveVo
 								this.waitHandle.Reset();
 								this.waitHandle.WaitOne(500);
 								b += 1;
-								bool flag4 = !this.isUpdating;
-								if (flag4)
+								if (!this.isUpdating)
 								{
 									break;
 								}
 							}
-							bool flag5 = this.isUpdating;
-							if (flag5)
+							if (this.isUpdating)
 							{
 								this.BeginInvoke(new Action(this.ShowProgressBlue));
 								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnMagentaLight();
 								this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].SetLightDim();
 								this.waitHandle.Reset();
 								this.waitHandle.WaitOne(2000);
-								bool flag6 = this.isUpdating;
-								if (flag6)
+								if (this.isUpdating)
 								{
 									bool cancelled = false;
 									// Only the device types listed here get the two extra steps.
 									// Types 1, 2 and 9 are excluded, as are any types not listed.
-									bool flag7 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 3 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 15 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 23 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 17 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 12 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 4 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 16 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 24 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 21 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 7 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 13 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 22 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 6 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 14 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 5 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 8 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 9;
-									if (flag7)
+									if (this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 3 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 15 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 23 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 17 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 12 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 4 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 16 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 24 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 21 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 7 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 13 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 22 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 6 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 14 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 5 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 8 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 9)
 									{
 										this.BeginInvoke(new Action(this.ShowProgressStatus));
 										this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].StopLightFlash();
 										this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnOrangeLight();
 										this.waitHandle.Reset();
 										this.waitHandle.WaitOne(2000);
-										bool flag8 = !this.isUpdating;
-										if (flag8)
+										if (!this.isUpdating)
 										{
 											cancelled = true;
 										}
@@ -406,8 +394,7 @@ namespace TalveVo
 											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearLightDim();
 											this.waitHandle.Reset();
 											this.waitHandle.WaitOne(2000);
-											bool flag9 = !this.isUpdating;
-											if (flag9)
+											if (!this.isUpdating)
 											{
 												cancelled = true;
 											}
@@ -417,8 +404,7 @@ namespace TalveVo
 									{
 										// This list is a subset of the one above. Types 3, 15, 23,
 										// 17, 5, 8 and 9 skip the light and colour steps.
-										bool flag10 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 4 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 16 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 24 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 21 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 7 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 13 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 22 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 6 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 14;
-										if (flag10)
+										if (this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 4 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 16 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 24 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 21 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 7 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 13 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 22 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 6 || this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 14)
 										{
 											this.BeginInvoke(new Action(this.ShowProgressLight));
 											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].ClearVolumeMute();
@@ -442,8 +428,7 @@ namespace TalveVo
 											this.waitHandle.WaitOne(2000);
 										}
 										// Type 17 is the only type that gets the calibrate step.
-										bool flag11 = this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 17;
-										if (flag11)
+										if (this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].deviceType == 17)
 										{
 											this.BeginInvoke(new Action(this.ShowProgressCalibrate));
 											this.mainForm.aoLorrenexDevices[this.selectedDeviceIndex].TurnOnAllPixels();
@@ -513,15 +498,13 @@ namespace TalveVo
 		internal void WaitForUpdateThread()
 		{
 			byte b = 0;
-			bool flag = this.updateThread != null;
-			if (flag)
+			if (this.updateThread != null)
 			{
 				while (this.updateThread.IsAlive)
 				{
 					Thread.Sleep(100);
 					b += 1;
-					bool flag2 = b >= 50;
-					if (flag2)
+					if (b >= 50)
 					{
 						break;
 					}
@@ -537,8 +520,7 @@ namespace TalveVo
 		{
 			try
 			{
-				bool flag = this.mainForm.iNumberOfLorrenexDevices == 0;
-				if (flag)
+				if (this.mainForm.iNumberOfLorrenexDevices == 0)
 				{
 					this.StopUpdate();
 					this.BeginInvoke(new Action(this.DisableButtons));
@@ -575,8 +557,7 @@ namespace TalveVo
 				}
 				else
 				{
-					bool flag = this.mainForm.npConfigurationForm == null;
-					if (flag)
+					if (this.mainForm.npConfigurationForm == null)
 					{
 						this.mainForm.npConfigurationForm = new NPConfigurationForm(this.mainForm);
 					}
@@ -887,8 +868,7 @@ namespace TalveVo
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

@@ -22,13 +22,11 @@ namespace TalveVo
 			stringFormat.Alignment = global::System.Drawing.StringAlignment.Center;
 			stringFormat.LineAlignment = global::System.Drawing.StringAlignment.Center;
 			string arg = "Logged Out";
-			bool flag = this.뽄뽃.SelectedIndex >= 0;
-			if (flag)
+			if (this.뽄뽃.SelectedIndex >= 0)
 			{
 				try
 				{
-					bool flag2 = this.aoLorrenexDevices[this.뽄뽃.SelectedIndex].Name.Contains("ISpSip");
-					if (flag2)
+					if (this.aoLorrenexDevices[this.뽄뽃.SelectedIndex].Name.Contains("ISpSip"))
 					{
 						arg = "Logged In";
 					}
@@ -41,8 +39,7 @@ namespace TalveVo
 			}
 			button.Text = "Check Login status";
 			arg = Localization.GetLocalizedString(arg);
-			bool flag3 = !string.IsNullOrEmpty(arg);
-			if (flag3)
+			if (!string.IsNullOrEmpty(arg))
 			{
 				dt.Graphics.DrawString(arg, button.Font, solidBrush, button.ClientRectangle, stringFormat);
 			}
@@ -83,13 +80,11 @@ namespace TalveVo
 			stringFormat.Alignment = global::System.Drawing.StringAlignment.Center;
 			stringFormat.LineAlignment = global::System.Drawing.StringAlignment.Center;
 			string arg = "Logged Out";
-			bool flag = this.뻿뻤.SelectedIndex >= 0;
-			if (flag)
+			if (this.뻿뻤.SelectedIndex >= 0)
 			{
 				try
 				{
-					bool flag2 = this.aoLorrenexDevices[this.뻿뻤.SelectedIndex].Name.Contains("ISpTalk");
-					if (flag2)
+					if (this.aoLorrenexDevices[this.뻿뻤.SelectedIndex].Name.Contains("ISpTalk"))
 					{
 						arg = "Logged In";
 					}
@@ -102,8 +97,7 @@ namespace TalveVo
 			}
 			button.Text = "Check Login status";
 			arg = Localization.GetLocalizedString(arg);
-			bool flag3 = !string.IsNullOrEmpty(arg);
-			if (flag3)
+			if (!string.IsNullOrEmpty(arg))
 			{
 				dt.Graphics.DrawString(arg, button.Font, solidBrush, button.ClientRectangle, stringFormat);
 			}

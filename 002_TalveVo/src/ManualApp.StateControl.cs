@@ -103,8 +103,7 @@ namespace TalveVo
 		{
 			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 			{
-				bool flag = !string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].activeClients) && this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉());
-				if (flag)
+				if (!string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].activeClients) && this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉()))
 				{
 					this.mainConfigureForm.aoLorrenexDevices[i].lightOff = true;
 					this.mainConfigureForm.aoLorrenexDevices[i].WaitForBlinkThread();
@@ -120,8 +119,7 @@ namespace TalveVo
 		{
 			for (int i = 0; i < MainConfigureForm.MAX_NUM_RADIO_BUTTONS; i++)
 			{
-				bool flag = !string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].activeClients) && this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉());
-				if (flag)
+				if (!string.IsNullOrEmpty(this.mainConfigureForm.aoLorrenexDevices[i].activeClients) && this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉()))
 				{
 					this.mainConfigureForm.aoLorrenexDevices[i].statusUpdateHandle.Set();
 				}
@@ -139,8 +137,7 @@ namespace TalveVo
 			// holding a non-null value.
 			for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉());
-				if (flag)
+				if (this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉()))
 				{
 					this.mainConfigureForm.aoLorrenexDevices[i].TurnOffLight();
 				}
@@ -154,8 +151,7 @@ namespace TalveVo
 		{
 			for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive;
-				if (flag)
+				if (this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive)
 				{
 					this.mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 					this.mainConfigureForm.aoLorrenexDevices[i].SetManualStatus(this.뼥뼕);
@@ -170,8 +166,7 @@ namespace TalveVo
 		{
 			for (int i = 0; i < this.mainConfigureForm.iNumberOfLorrenexDevices; i++)
 			{
-				bool flag = this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉());
-				if (flag)
+				if (this.mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(a.eg.뼓뼉()))
 				{
 					this.mainConfigureForm.aoLorrenexDevices[i].StatusChanged = true;
 					this.mainConfigureForm.aoLorrenexDevices[i].SetManualStatus(this.뼥뼕);
@@ -185,8 +180,7 @@ namespace TalveVo
 			bool flag = this.selectedDeviceIndex < 0;
 			if (!flag)
 			{
-				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive;
-				if (flag2)
+				if (this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive)
 				{
 					this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StatusChanged = true;
 					this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetManualStatus(this.뼥뼕);
@@ -199,8 +193,7 @@ namespace TalveVo
 			bool flag = deviceIndex < 0;
 			if (!flag)
 			{
-				bool flag2 = this.mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive;
-				if (flag2)
+				if (this.mainConfigureForm.aoLorrenexDevices[deviceIndex].activeClients.Contains(a.eg.뼓뼉()) && this.bManualActive)
 				{
 					this.mainConfigureForm.aoLorrenexDevices[deviceIndex].StatusChanged = true;
 					this.mainConfigureForm.aoLorrenexDevices[deviceIndex].SetManualStatus(this.뼥뼕);
@@ -215,13 +208,11 @@ namespace TalveVo
 		internal void 뼜()
 		{
 			this.bManualActive = true;
-			bool flag = !this.bSettingsLoaded;
-			if (flag)
+			if (!this.bSettingsLoaded)
 			{
 				this.InitializeGrids();
 			}
-			bool flag2 = this.mainConfigureForm.iNumberOfLorrenexDevices > 0;
-			if (flag2)
+			if (this.mainConfigureForm.iNumberOfLorrenexDevices > 0)
 			{
 				this.mainConfigureForm.manualButton1.Enabled = true;
 				this.mainConfigureForm.cbxLorrenexDevicesList.Enabled = true;
@@ -262,13 +253,11 @@ namespace TalveVo
 		internal void 뽄()
 		{
 			string text = this.manualUserStatus;
-			bool flag = text == a.eg.뼆뽐();
-			if (flag)
+			if (text == a.eg.뼆뽐())
 			{
 				this.뼥뻸 = this.뼥뼕;
 				this.뼥뼕 = a.eg.뼆뽐();
-				bool flag2 = this.뼥뻸.Equals(this.뼥뼕);
-				if (flag2)
+				if (this.뼥뻸.Equals(this.뼥뼕))
 				{
 					return;
 				}
@@ -276,13 +265,11 @@ namespace TalveVo
 			}
 			else
 			{
-				bool flag3 = text == a.eg.뼆뼍();
-				if (flag3)
+				if (text == a.eg.뼆뼍())
 				{
 					this.뼥뻸 = this.뼥뼕;
 					this.뼥뼕 = a.eg.뼆뼍();
-					bool flag4 = this.뼥뻸.Equals(this.뼥뼕);
-					if (flag4)
+					if (this.뼥뻸.Equals(this.뼥뼕))
 					{
 						return;
 					}
@@ -290,13 +277,11 @@ namespace TalveVo
 				}
 				else
 				{
-					bool flag5 = text == a.eg.뻽뼕();
-					if (flag5)
+					if (text == a.eg.뻽뼕())
 					{
 						this.뼥뻸 = this.뼥뼕;
 						this.뼥뼕 = a.eg.뻽뼕();
-						bool flag6 = this.뼥뻸.Equals(this.뼥뼕);
-						if (flag6)
+						if (this.뼥뻸.Equals(this.뼥뼕))
 						{
 							return;
 						}
@@ -304,13 +289,11 @@ namespace TalveVo
 					}
 					else
 					{
-						bool flag7 = text == a.eg.뻽뽈();
-						if (flag7)
+						if (text == a.eg.뻽뽈())
 						{
 							this.뼥뻸 = this.뼥뼕;
 							this.뼥뼕 = a.eg.뻽뽈();
-							bool flag8 = this.뼥뻸.Equals(this.뼥뼕);
-							if (flag8)
+							if (this.뼥뻸.Equals(this.뼥뼕))
 							{
 								return;
 							}
@@ -318,13 +301,11 @@ namespace TalveVo
 						}
 						else
 						{
-							bool flag9 = text == a.eg.뼆뻵();
-							if (flag9)
+							if (text == a.eg.뼆뻵())
 							{
 								this.뼥뻸 = this.뼥뼕;
 								this.뼥뼕 = a.eg.뼆뻵();
-								bool flag10 = this.뼥뻸.Equals(this.뼥뼕);
-								if (flag10)
+								if (this.뼥뻸.Equals(this.뼥뼕))
 								{
 									return;
 								}
@@ -332,8 +313,7 @@ namespace TalveVo
 							}
 							else
 							{
-								bool flag11 = text == a.eg.뼆뼆();
-								if (flag11)
+								if (text == a.eg.뼆뼆())
 								{
 									this.뼥뻸 = this.뼥뼕;
 									this.뼥뼕 = a.eg.뼆뼆();

@@ -27,11 +27,9 @@ namespace TalveVo
             try
             {
                 dgvc = dataGridViewSettings.CurrentCell;
-                bool flag = dgvc.RowIndex == 0;
-                if (flag)
+                if (dgvc.RowIndex == 0)
                 {
-                    bool flag2 = cmbbx != null;
-                    if (flag2)
+                    if (cmbbx != null)
                     {
                         cmbbx.SelectedIndexChanged -= Row0ComboBox_SelectedIndexChanged;
                         cmbbx.DrawItem -= Row0ComboBox_DrawItem;
@@ -40,11 +38,9 @@ namespace TalveVo
                 }
                 else
                 {
-                    bool flag3 = dgvc.RowIndex == 1;
-                    if (flag3)
+                    if (dgvc.RowIndex == 1)
                     {
-                        bool flag4 = row1ComboBox != null;
-                        if (flag4)
+                        if (row1ComboBox != null)
                         {
                             row1ComboBox.SelectedIndexChanged -= Row1ComboBox_SelectedIndexChanged;
                             row1ComboBox.DrawItem -= Row1ComboBox_DrawItem;
@@ -53,11 +49,9 @@ namespace TalveVo
                     }
                     else
                     {
-                        bool flag5 = dgvc.RowIndex == 3;
-                        if (flag5)
+                        if (dgvc.RowIndex == 3)
                         {
-                            bool flag6 = cmbxLEDOnOff != null;
-                            if (flag6)
+                            if (cmbxLEDOnOff != null)
                             {
                                 cmbxLEDOnOff.SelectedIndexChanged -= Row3ComboBox_SelectedIndexChanged;
                                 cmbxLEDOnOff.DrawItem -= Row3ComboBox_DrawItem;
@@ -66,11 +60,9 @@ namespace TalveVo
                         }
                         else
                         {
-                            bool flag7 = dgvc.RowIndex == 2;
-                            if (flag7)
+                            if (dgvc.RowIndex == 2)
                             {
-                                bool flag8 = cmbxCamCtrl != null;
-                                if (flag8)
+                                if (cmbxCamCtrl != null)
                                 {
                                     cmbxCamCtrl.SelectedIndexChanged -= Row2ComboBox_SelectedIndexChanged;
                                     cmbxCamCtrl.DrawItem -= Row2ComboBox_DrawItem;
@@ -79,11 +71,9 @@ namespace TalveVo
                             }
                             else
                             {
-                                bool flag9 = dgvc.RowIndex == 4;
-                                if (flag9)
+                                if (dgvc.RowIndex == 4)
                                 {
-                                    bool flag10 = cmbxThreshold != null;
-                                    if (flag10)
+                                    if (cmbxThreshold != null)
                                     {
                                         cmbxThreshold.SelectedIndexChanged -= Row4ComboBox_SelectedIndexChanged;
                                         cmbxThreshold.DrawItem -= Row4ComboBox_DrawItem;
@@ -92,11 +82,9 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    bool flag11 = dgvc.RowIndex == 5;
-                                    if (flag11)
+                                    if (dgvc.RowIndex == 5)
                                     {
-                                        bool flag12 = cmbxLED10_100 != null;
-                                        if (flag12)
+                                        if (cmbxLED10_100 != null)
                                         {
                                             cmbxLED10_100.SelectedIndexChanged -= Row5ComboBox_SelectedIndexChanged;
                                             cmbxLED10_100.DrawItem -= Row5ComboBox_DrawItem;
@@ -110,8 +98,7 @@ namespace TalveVo
                                         bool flag13 = dgvc.RowIndex != 6;
                                         if (!flag13)
                                         {
-                                            bool flag14 = cmbxCamPwrCtrl != null;
-                                            if (flag14)
+                                            if (cmbxCamPwrCtrl != null)
                                             {
                                                 // This must be the same handler that
                                                 // EditingControlShowing attaches for row 6, or the
@@ -152,15 +139,12 @@ namespace TalveVo
                 if (!flag)
                 {
                     dgvc = dataGridViewSettings.CurrentCell;
-                    bool flag2 = dgvc.RowIndex == 0;
-                    if (flag2)
+                    if (dgvc.RowIndex == 0)
                     {
-                        bool flag3 = e.Control is ComboBox;
-                        if (flag3)
+                        if (e.Control is ComboBox)
                         {
                             cmbbx = (ComboBox)e.Control;
-                            bool flag4 = cmbbx != null;
-                            if (flag4)
+                            if (cmbbx != null)
                             {
                                 // Owner drawing has to be switched on before DrawItem is attached,
                                 // or the handler never runs.
@@ -172,15 +156,12 @@ namespace TalveVo
                     }
                     else
                     {
-                        bool flag5 = dgvc.RowIndex == 1;
-                        if (flag5)
+                        if (dgvc.RowIndex == 1)
                         {
-                            bool flag6 = e.Control is ComboBox;
-                            if (flag6)
+                            if (e.Control is ComboBox)
                             {
                                 row1ComboBox = (ComboBox)e.Control;
-                                bool flag7 = row1ComboBox != null;
-                                if (flag7)
+                                if (row1ComboBox != null)
                                 {
                                     row1ComboBox.DrawMode = DrawMode.OwnerDrawFixed;
                                     row1ComboBox.DrawItem += Row1ComboBox_DrawItem;
@@ -190,22 +171,18 @@ namespace TalveVo
                         }
                         else
                         {
-                            bool flag8 = dgvc.RowIndex == 3;
-                            if (flag8)
+                            if (dgvc.RowIndex == 3)
                             {
-                                bool flag9 = e.Control is ComboBox;
-                                if (flag9)
+                                if (e.Control is ComboBox)
                                 {
                                     cmbxLEDOnOff = (ComboBox)e.Control;
-                                    bool flag10 = cmbxLEDOnOff != null;
-                                    if (flag10)
+                                    if (cmbxLEDOnOff != null)
                                     {
                                         // Row 3's item list depends on the value it holds now.
                                         // When that value is the 뻽뻥 entry, the other two entries
                                         // are removed and only 뻽뻥 is offered. Removing an item
                                         // that is not in the list does nothing.
-                                        bool flag11 = Convert.ToString(cmbxLEDOnOff.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
-                                        if (flag11)
+                                        if (Convert.ToString(cmbxLEDOnOff.SelectedItem).Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                                         {
                                             cmbxLEDOnOff.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뼡()));
                                             cmbxLEDOnOff.Items.Remove(Localization.GetLocalizedString(a.eg.뻽뽞()));
@@ -224,8 +201,7 @@ namespace TalveVo
                                             // A stored 뻽뻥 cannot be selected once it has been
                                             // removed from the list, so 뻽뼡 is preselected in its
                                             // place.
-                                            bool flag12 = brightnessSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
-                                            if (flag12)
+                                            if (brightnessSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                                             {
                                                 cmbxLEDOnOff.SelectedItem = Localization.GetLocalizedString(a.eg.뻽뼡());
                                             }
@@ -245,15 +221,12 @@ namespace TalveVo
                             }
                             else
                             {
-                                bool flag13 = dgvc.RowIndex == 2;
-                                if (flag13)
+                                if (dgvc.RowIndex == 2)
                                 {
-                                    bool flag14 = e.Control is ComboBox;
-                                    if (flag14)
+                                    if (e.Control is ComboBox)
                                     {
                                         cmbxCamCtrl = (ComboBox)e.Control;
-                                        bool flag15 = cmbxCamCtrl != null;
-                                        if (flag15)
+                                        if (cmbxCamCtrl != null)
                                         {
                                             cmbxCamCtrl.DrawMode = DrawMode.OwnerDrawFixed;
                                             cmbxCamCtrl.DrawItem += Row2ComboBox_DrawItem;
@@ -263,15 +236,12 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    bool flag16 = dgvc.RowIndex == 4;
-                                    if (flag16)
+                                    if (dgvc.RowIndex == 4)
                                     {
-                                        bool flag17 = e.Control is ComboBox;
-                                        if (flag17)
+                                        if (e.Control is ComboBox)
                                         {
                                             cmbxThreshold = (ComboBox)e.Control;
-                                            bool flag18 = cmbxThreshold != null;
-                                            if (flag18)
+                                            if (cmbxThreshold != null)
                                             {
                                                 cmbxThreshold.DrawMode = DrawMode.OwnerDrawFixed;
                                                 cmbxThreshold.DrawItem += Row4ComboBox_DrawItem;
@@ -281,15 +251,12 @@ namespace TalveVo
                                     }
                                     else
                                     {
-                                        bool flag19 = dgvc.RowIndex == 5;
-                                        if (flag19)
+                                        if (dgvc.RowIndex == 5)
                                         {
-                                            bool flag20 = e.Control is ComboBox;
-                                            if (flag20)
+                                            if (e.Control is ComboBox)
                                             {
                                                 cmbxLED10_100 = (ComboBox)e.Control;
-                                                bool flag21 = cmbxLED10_100 != null;
-                                                if (flag21)
+                                                if (cmbxLED10_100 != null)
                                                 {
                                                     cmbxLED10_100.DrawMode = DrawMode.OwnerDrawFixed;
                                                     cmbxLED10_100.DrawItem += Row5ComboBox_DrawItem;
@@ -302,12 +269,10 @@ namespace TalveVo
                                             bool flag22 = dgvc.RowIndex != 6;
                                             if (!flag22)
                                             {
-                                                bool flag23 = e.Control is ComboBox;
-                                                if (flag23)
+                                                if (e.Control is ComboBox)
                                                 {
                                                     cmbxCamPwrCtrl = (ComboBox)e.Control;
-                                                    bool flag24 = cmbxCamPwrCtrl != null;
-                                                    if (flag24)
+                                                    if (cmbxCamPwrCtrl != null)
                                                     {
                                                         cmbxCamPwrCtrl.DrawMode = DrawMode.OwnerDrawFixed;
                                                         cmbxCamPwrCtrl.DrawItem += Row6ComboBox_DrawItem;
@@ -374,19 +339,16 @@ namespace TalveVo
             try
             {
                 ComboBox comboBox = sender as ComboBox;
-                bool flag = comboBox != null;
-                if (flag)
+                if (comboBox != null)
                 {
                     e.DrawBackground();
-                    bool flag2 = e.Index >= 0;
-                    if (flag2)
+                    if (e.Index >= 0)
                     {
                         StringFormat stringFormat = new StringFormat();
                         stringFormat.LineAlignment = StringAlignment.Center;
                         stringFormat.Alignment = StringAlignment.Center;
                         Brush brush = new SolidBrush(comboBox.ForeColor);
-                        bool flag3 = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
-                        if (flag3)
+                        if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
                         {
                             brush = SystemBrushes.HighlightText;
                             e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(78, 175, 255)), e.Bounds);
@@ -422,29 +384,25 @@ namespace TalveVo
                     // The choice is saved to slot 0 of one of four per-device arrays, picked by
                     // the current row 0 to 3. Higher rows are shown in the grid but not saved
                     // here.
-                    bool flag2 = dgvc.RowIndex == 0;
-                    if (flag2)
+                    if (dgvc.RowIndex == 0)
                     {
                         availableSettings[selectedDeviceIndex][0] = localizedGendleString;
                     }
                     else
                     {
-                        bool flag3 = dgvc.RowIndex == 1;
-                        if (flag3)
+                        if (dgvc.RowIndex == 1)
                         {
                             awaySettings[selectedDeviceIndex][0] = localizedGendleString;
                         }
                         else
                         {
-                            bool flag4 = dgvc.RowIndex == 2;
-                            if (flag4)
+                            if (dgvc.RowIndex == 2)
                             {
                                 busySettings[selectedDeviceIndex][0] = localizedGendleString;
                             }
                             else
                             {
-                                bool flag5 = dgvc.RowIndex == 3;
-                                if (flag5)
+                                if (dgvc.RowIndex == 3)
                                 {
                                     dndSettings[selectedDeviceIndex][0] = localizedGendleString;
                                 }
@@ -452,8 +410,7 @@ namespace TalveVo
                         }
                     }
 
-                    bool flag6 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뼯()));
-                    if (flag6)
+                    if (localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뼯())))
                     {
                         dataGridViewSettings.Rows[1].Cells[1].ReadOnly = false;
                         dataGridViewSettings.Rows[2].Cells[1].ReadOnly = false;
@@ -465,8 +422,7 @@ namespace TalveVo
                         int currentIndex = dataGridViewGeneric.CurrentRow.Index;
                         // dataGridViewGeneric and dataGridViewSettings are used separately. The row index for the check comes from
                         // dataGridViewGeneric, while the edited values live in dataGridViewSettings.
-                        bool flag7 = onCallStateText.Equals(outcomeAway[currentIndex]);
-                        if (flag7)
+                        if (onCallStateText.Equals(outcomeAway[currentIndex]))
                         {
                             mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].UpdateSecondaryPresence(onCallStateText);
                         }
@@ -481,8 +437,7 @@ namespace TalveVo
                         dataGridViewSettings.Rows[6].Cells[1].ReadOnly = true;
 
                         int currentIndex = dataGridViewGeneric.CurrentRow.Index;
-                        bool flag8 = onCallStateText.Equals(outcomeAway[currentIndex]);
-                        if (flag8)
+                        if (onCallStateText.Equals(outcomeAway[currentIndex]))
                         {
                             // lightOff is set before the device calls that follow, the same order used
                             // for device types 1 and 2 in the row 2 handler.
@@ -539,8 +494,7 @@ namespace TalveVo
                         {
                             this.brightnessSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
                         }
-                        bool flag1 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
-                        if (flag1)
+                        if (selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                         {
                             this.dataGridViewSettings.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻥());
                         }
@@ -548,8 +502,7 @@ namespace TalveVo
                         {
                             // If only 뻽뻥 was ever stored, there is no user choice to restore, so
                             // 뻽뼡 is used as the default.
-                            bool flag2 = this.brightnessSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥()));
-                            if (flag2)
+                            if (this.brightnessSettings[this.selectedDeviceIndex][this.dataGridViewGeneric.CurrentRow.Index].ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻥())))
                             {
                                 this.dataGridViewSettings.Rows[3].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼡());
                             }
@@ -560,8 +513,7 @@ namespace TalveVo
                         }
                     }
                     // This check runs for every device type, unlike the row 3 block above.
-                    bool flag3 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃()));
-                    if (flag3)
+                    if (selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                     {
                         this.dataGridViewSettings.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                     }
@@ -572,8 +524,7 @@ namespace TalveVo
                     // The device gets the row 1 value read back from the cell, which was set from
                     // selectedValue above.
                     int currentIndex = this.dataGridViewGeneric.CurrentRow.Index;
-                    bool flag4 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]);
-                    if (flag4)
+                    if (this.onCallStateText.Equals(this.outcomeAway[currentIndex]))
                     {
                         this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightColor = this.dataGridViewSettings.Rows[1].Cells[1].Value.ToString();
                         this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
@@ -581,8 +532,7 @@ namespace TalveVo
 
                     // Row 1 changes rows 2 and 3 as well, so all three slots are saved together to
                     // keep the stored set matching the grid.
-                    bool flag5 = dgvc.RowIndex == 0;
-                    if (flag5)
+                    if (dgvc.RowIndex == 0)
                     {
                         this.availableSettings[this.selectedDeviceIndex][1] = selectedValue;
                         this.availableSettings[this.selectedDeviceIndex][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
@@ -590,8 +540,7 @@ namespace TalveVo
                     }
                     else
                     {
-                        bool flag6 = dgvc.RowIndex == 1;
-                        if (flag6)
+                        if (dgvc.RowIndex == 1)
                         {
                             this.awaySettings[this.selectedDeviceIndex][1] = selectedValue;
                             this.awaySettings[this.selectedDeviceIndex][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
@@ -599,8 +548,7 @@ namespace TalveVo
                         }
                         else
                         {
-                            bool flag7 = dgvc.RowIndex == 2;
-                            if (flag7)
+                            if (dgvc.RowIndex == 2)
                             {
                                 this.busySettings[this.selectedDeviceIndex][1] = selectedValue;
                                 this.busySettings[this.selectedDeviceIndex][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
@@ -608,8 +556,7 @@ namespace TalveVo
                             }
                             else
                             {
-                                bool flag8 = dgvc.RowIndex == 3;
-                                if (flag8)
+                                if (dgvc.RowIndex == 3)
                                 {
                                     this.dndSettings[this.selectedDeviceIndex][1] = selectedValue;
                                     this.dndSettings[this.selectedDeviceIndex][3] = this.dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
@@ -648,29 +595,25 @@ namespace TalveVo
                     dataGridViewSettings.Rows[2].Cells[1].Value = localizedGendleString;
                     flashSpeedSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index] = localizedGendleString;
 
-                    bool flag2 = dgvc.RowIndex == 0;
-                    if (flag2)
+                    if (dgvc.RowIndex == 0)
                     {
                         availableSettings[selectedDeviceIndex][2] = localizedGendleString;
                     }
                     else
                     {
-                        bool flag3 = dgvc.RowIndex == 1;
-                        if (flag3)
+                        if (dgvc.RowIndex == 1)
                         {
                             awaySettings[selectedDeviceIndex][2] = localizedGendleString;
                         }
                         else
                         {
-                            bool flag4 = dgvc.RowIndex == 2;
-                            if (flag4)
+                            if (dgvc.RowIndex == 2)
                             {
                                 busySettings[selectedDeviceIndex][2] = localizedGendleString;
                             }
                             else
                             {
-                                bool flag5 = dgvc.RowIndex == 3;
-                                if (flag5)
+                                if (dgvc.RowIndex == 3)
                                 {
                                     dndSettings[selectedDeviceIndex][2] = localizedGendleString;
                                 }
@@ -680,8 +623,7 @@ namespace TalveVo
 
                     // Here the refresh runs before the device update, the reverse of the order in
                     // the row 0 and row 1 handlers.
-                    bool flag6 = mainConfigureForm.ShowSecondGrid;
-                    if (flag6)
+                    if (mainConfigureForm.ShowSecondGrid)
                     {
                         SaveStatusSettings();
                     }
@@ -691,8 +633,7 @@ namespace TalveVo
                     // flashSetting is written whether or not the outcomeAway check below passes.
                     mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].flashSetting = selectedValue;
 
-                    bool flag7 = onCallStateText.Equals(outcomeAway[currentIndex]);
-                    if (flag7)
+                    if (onCallStateText.Equals(outcomeAway[currentIndex]))
                     {
                         byte device_type = this.mainConfigureForm.blynclightController.aoDevInfo[this.selectedDeviceIndex].byDeviceType;
 
@@ -703,8 +644,7 @@ namespace TalveVo
                         {
                             // For extended device types, the 뻽뼏 entry resets the device. Any other
                             // entry sends a numeric level, unless onCallStateText equals the 뻽뼱 entry.
-                            bool flag8 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
-                            if (flag8)
+                            if (selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                             {
                                 this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StopLightFlash();
                                 this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].UpdateLight();
@@ -725,15 +665,13 @@ namespace TalveVo
                                     }
                                     else
                                     {
-                                        bool flag11 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽍()));
-                                        if (flag11)
+                                        if (selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뽍())))
                                         {
                                             this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectLightFlashSpeed(2);
                                         }
                                         else
                                         {
-                                            bool flag12 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼶()));
-                                            if (flag12)
+                                            if (selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼶())))
                                             {
                                                 this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SelectLightFlashSpeed(3);
                                             }
@@ -746,11 +684,9 @@ namespace TalveVo
                         {
                             // Device types 1 and 2 have their own path. Any type in neither list
                             // gets no device call from row 2.
-                            bool flag14 = device_type == 1 || device_type == 2;
-                            if (flag14)
+                            if (device_type == 1 || device_type == 2)
                             {
-                                bool flag15 = selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏()));
-                                if (flag15)
+                                if (selectedValue.Equals(Localization.GetLocalizedString(a.eg.뻽뼏())))
                                 {
                                     this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightOff = true;
                                     this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].WaitForBlinkThread();
@@ -758,8 +694,7 @@ namespace TalveVo
                                 }
                                 else
                                 {
-                                    bool flag16 = !this.onCallStateText.Equals(a.eg.뻽뼱());
-                                    if (flag16)
+                                    if (!this.onCallStateText.Equals(a.eg.뻽뼱()))
                                     {
                                         this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].lightOff = false;
                                         this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].Blink(false, a.eg.뻽뽉());
@@ -791,29 +726,25 @@ namespace TalveVo
                     dataGridViewSettings.Rows[3].Cells[1].Value = localizedGendleString;
                     brightnessSettings[selectedDeviceIndex][dataGridViewGeneric.CurrentRow.Index] = localizedGendleString;
 
-                    bool flag2 = dgvc.RowIndex == 0;
-                    if (flag2)
+                    if (dgvc.RowIndex == 0)
                     {
                         availableSettings[selectedDeviceIndex][3] = localizedGendleString;
                     }
                     else
                     {
-                        bool flag3 = dgvc.RowIndex == 1;
-                        if (flag3)
+                        if (dgvc.RowIndex == 1)
                         {
                             awaySettings[selectedDeviceIndex][3] = localizedGendleString;
                         }
                         else
                         {
-                            bool flag4 = dgvc.RowIndex == 2;
-                            if (flag4)
+                            if (dgvc.RowIndex == 2)
                             {
                                 busySettings[selectedDeviceIndex][3] = localizedGendleString;
                             }
                             else
                             {
-                                bool flag5 = dgvc.RowIndex == 3;
-                                if (flag5)
+                                if (dgvc.RowIndex == 3)
                                 {
                                     dndSettings[selectedDeviceIndex][3] = localizedGendleString;
                                 }
@@ -821,28 +752,24 @@ namespace TalveVo
                         }
                     }
 
-                    bool flag6 = mainConfigureForm.ShowSecondGrid;
-                    if (flag6)
+                    if (mainConfigureForm.ShowSecondGrid)
                     {
                         SaveStatusSettings();
                     }
 
                     int currentIndex = dataGridViewGeneric.CurrentRow.Index;
-                    bool flag7 = onCallStateText.Equals(outcomeAway[currentIndex]);
-                    if (flag7)
+                    if (onCallStateText.Equals(outcomeAway[currentIndex]))
                     {
                         string localizedGendleString2 = dataGridViewSettings.Rows[3].Cells[1].Value.ToString();
                         mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].soundSetting = localizedGendleString2;
 
-                        bool flag8 = localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뼡()));
-                        if (flag8)
+                        if (localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뼡())))
                         {
                             mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetLightDim();
                         }
                         else
                         {
-                            bool flag9 = localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뽞()));
-                            if (flag9)
+                            if (localizedGendleString2.Equals(Localization.GetLocalizedString(a.eg.뻽뽞())))
                             {
                                 mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearLightDim();
                             }
@@ -872,29 +799,25 @@ namespace TalveVo
                     dgvc = dataGridViewGeneric.CurrentCell;
                     dataGridViewSettings.Rows[4].Cells[1].Value = localizedGendleString;
 
-                    bool flag2 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠()));
-                    if (flag2)
+                    if (localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())))
                     {
                         dataGridViewSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻯());
                         dataGridViewSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
                     }
                     else
                     {
-                        bool flag3 = dataGridViewSettings.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
-                        if (flag3)
+                        if (dataGridViewSettings.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                         {
                             dataGridViewSettings.Rows[5].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼫());
                         }
-                        bool flag4 = dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺()));
-                        if (flag4)
+                        if (dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻺())))
                         {
                             dataGridViewSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻳());
                         }
                     }
                     // Codes are sent only when both row 4 and row 5 hold real choices. Otherwise
                     // the device just gets StopMusicPlay and SetVolumeMute.
-                    bool flag5 = !localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !dataGridViewSettings.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
-                    if (flag5)
+                    if (!localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뽠())) && !dataGridViewSettings.Rows[5].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                     {
                         // Localized text is converted back to en-US before mapping, so the byte
                         // codes do not depend on the UI language. Row 4's code also depends on
@@ -913,8 +836,7 @@ namespace TalveVo
                         int currentIndex = this.dataGridViewGeneric.CurrentRow.Index;
                         // The extra StartMusicPlay and SetMusicRepeat are sent only when row 6 holds the 뻽뽜 entry and the outcomeAway
                         // check passes.
-                        bool flag6 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]) && this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
-                        if (flag6)
+                        if (this.onCallStateText.Equals(this.outcomeAway[currentIndex]) && this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
                             this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].StartMusicPlay();
                             this.mainConfigureForm.aoLorrenexDevices[this.selectedDeviceIndex].SetMusicRepeat();
@@ -928,8 +850,7 @@ namespace TalveVo
 
                     // Rows 5 and 6 may have been rewritten above, so they are read back from the
                     // grid rather than taken from the selection.
-                    bool flag8 = this.dgvc.RowIndex == 0;
-                    if (flag8)
+                    if (this.dgvc.RowIndex == 0)
                     {
                         this.availableSettings[this.selectedDeviceIndex][4] = localizedGendleString;
                         this.availableSettings[this.selectedDeviceIndex][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
@@ -937,8 +858,7 @@ namespace TalveVo
                     }
                     else
                     {
-                        bool flag9 = this.dgvc.RowIndex == 1;
-                        if (flag9)
+                        if (this.dgvc.RowIndex == 1)
                         {
                             this.awaySettings[this.selectedDeviceIndex][4] = localizedGendleString;
                             this.awaySettings[this.selectedDeviceIndex][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
@@ -946,8 +866,7 @@ namespace TalveVo
                         }
                         else
                         {
-                            bool flag10 = this.dgvc.RowIndex == 2;
-                            if (flag10)
+                            if (this.dgvc.RowIndex == 2)
                             {
                                 this.busySettings[this.selectedDeviceIndex][4] = localizedGendleString;
                                 this.busySettings[this.selectedDeviceIndex][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
@@ -955,8 +874,7 @@ namespace TalveVo
                             }
                             else
                             {
-                                bool flag11 = this.dgvc.RowIndex == 3;
-                                if (flag11)
+                                if (this.dgvc.RowIndex == 3)
                                 {
                                     this.dndSettings[this.selectedDeviceIndex][4] = localizedGendleString;
                                     this.dndSettings[this.selectedDeviceIndex][5] = this.dataGridViewSettings.Rows[5].Cells[1].Value.ToString();
@@ -1009,8 +927,7 @@ namespace TalveVo
                         Thread.Sleep(300);
                         this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StopMusicPlay();
                         int currentIndex = this.dataGridViewGeneric.CurrentRow.Index;
-                        bool flag3 = this.onCallStateText.Equals(this.outcomeAway[currentIndex]) && this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜()));
-                        if (flag3)
+                        if (this.onCallStateText.Equals(this.outcomeAway[currentIndex]) && this.dataGridViewSettings.Rows[6].Cells[1].Value.ToString().Equals(Localization.GetLocalizedString(a.eg.뻽뽜())))
                         {
                             this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].StartMusicPlay();
                             this.mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
@@ -1020,8 +937,7 @@ namespace TalveVo
                     {
                         // The forced values are written only for the 뻽뻯 entry. When row 4 is
                         // already 뻽뽠, rows 4 and 6 keep what they hold.
-                        bool flag4 = localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뻯()));
-                        if (flag4)
+                        if (localizedGendleString.Equals(Localization.GetLocalizedString(a.eg.뻽뻯())))
                         {
                             this.dataGridViewSettings.Rows[4].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뽠());
                             this.dataGridViewSettings.Rows[6].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뻺());
@@ -1032,8 +948,7 @@ namespace TalveVo
 
                     // All three linked slots, 4, 5 and 6, are saved together, taking rows 4 and 6
                     // from the grid after any forced change.
-                    bool flag5 = this.dgvc.RowIndex == 0;
-                    if (flag5)
+                    if (this.dgvc.RowIndex == 0)
                     {
                         this.availableSettings[this.selectedDeviceIndex][5] = localizedGendleString;
                         this.availableSettings[this.selectedDeviceIndex][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
@@ -1041,8 +956,7 @@ namespace TalveVo
                     }
                     else
                     {
-                        bool flag6 = this.dgvc.RowIndex == 1;
-                        if (flag6)
+                        if (this.dgvc.RowIndex == 1)
                         {
                             this.awaySettings[this.selectedDeviceIndex][5] = localizedGendleString;
                             this.awaySettings[this.selectedDeviceIndex][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
@@ -1050,8 +964,7 @@ namespace TalveVo
                         }
                         else
                         {
-                            bool flag7 = this.dgvc.RowIndex == 2;
-                            if (flag7)
+                            if (this.dgvc.RowIndex == 2)
                             {
                                 this.busySettings[this.selectedDeviceIndex][5] = localizedGendleString;
                                 this.busySettings[this.selectedDeviceIndex][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
@@ -1059,8 +972,7 @@ namespace TalveVo
                             }
                             else
                             {
-                                bool flag8 = this.dgvc.RowIndex == 3;
-                                if (flag8)
+                                if (this.dgvc.RowIndex == 3)
                                 {
                                     this.dndSettings[this.selectedDeviceIndex][5] = localizedGendleString;
                                     this.dndSettings[this.selectedDeviceIndex][4] = this.dataGridViewSettings.Rows[4].Cells[1].Value.ToString();
