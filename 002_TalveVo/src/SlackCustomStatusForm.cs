@@ -60,7 +60,7 @@ namespace TalveVo
         {
             try
             {
-                button_Add_Paint();
+                RefreshStatusList();
                 listBoxStatus.DrawItem += new DrawItemEventHandler(listBoxStatus_DrawItem);
             }
             catch(Exception)
@@ -119,10 +119,10 @@ namespace TalveVo
             // The order is: store the new string, call CoreStart, then rebuild the list. Delete
             // follows the same order.
             slackApp.CoreStart();
-            button_Add_Paint();
+            RefreshStatusList();
         }
 
-        private void button_Add_Paint()
+        private void RefreshStatusList()
         {
             try
             {
@@ -166,7 +166,7 @@ namespace TalveVo
             }
         }
 
-        private void button_Add_Paint(object sender, System.EventArgs e)
+        private void button_Add_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -202,7 +202,7 @@ namespace TalveVo
             }
         }
 
-        private void button_Save_Paint(object sender, System.EventArgs e)
+        private void button_Save_Click(object sender, System.EventArgs e)
         {
             FlexibleMessageBox.FONT = new Font(StringTable.DefaultFontName(), 10.2f);
             DialogResult result = FlexibleMessageBox.Show(Localization.GetLocalizedString(StringTable.DeleteConfirmMessage()) + StringTable.DeleteConfirmJoiner() + Localization.GetLocalizedString(StringTable.DeleteConfirmQuestion()), Localization.GetLocalizedString(StringTable.DeleteConfirmTitle()), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -223,7 +223,7 @@ namespace TalveVo
 
                 slackApp.customStatusList = oldData;
                 slackApp.CoreStart();
-                button_Add_Paint();
+                RefreshStatusList();
             }
 
             return;
@@ -358,7 +358,7 @@ namespace TalveVo
             this.button_Add.TabIndex = 19;
             this.button_Add.Text = StringTable.AddButtonText();
             this.button_Add.UseVisualStyleBackColor = false;
-            this.button_Add.Click += new System.EventHandler(this.button_Add_Paint);
+            this.button_Add.Click += new System.EventHandler(this.button_Add_Click);
             // 
             // button_Save
             // 
@@ -374,7 +374,7 @@ namespace TalveVo
             this.button_Save.TabIndex = 20;
             this.button_Save.Text = StringTable.SaveButtonText();
             this.button_Save.UseVisualStyleBackColor = false;
-            this.button_Save.Click += new System.EventHandler(this.button_Save_Paint);
+            this.button_Save.Click += new System.EventHandler(this.button_Save_Click);
             // 
             // button_Cancel
             // 
