@@ -169,17 +169,16 @@ namespace CommunicatorLib
                 {
                     string communicatorClientChannelUrl = "ws" + communicatorClientUrl.Substring("http".Length) + "/channel?session_id=" + sessionId;
 
-                    // The socket object is reused across calls, so handlers are attached again on
-                    // every Connect. After two calls without Disconnect each notification is
-                    // handled twice.
+                    // The socket object is reused across calls, so handlers are attached only when
+                    // it is made; a second Connect without Disconnect handles each notification once.
                     if (webSocket == null)
                     {
                         webSocket = new WebSocket(communicatorClientChannelUrl);
+                        webSocket.OnOpen += WebSocket_OnOpen;
+                        webSocket.OnMessage += WebSocket_OnMessage;
+                        webSocket.OnError += WebSocket_OnError;
+                        webSocket.OnClose += WebSocket_OnClose;
                     }
-                    webSocket.OnOpen += WebSocket_OnOpen;
-                    webSocket.OnMessage += WebSocket_OnMessage;
-                    webSocket.OnError += WebSocket_OnError;
-                    webSocket.OnClose += WebSocket_OnClose;
                     webSocket.Connect();
                  }                 
                 

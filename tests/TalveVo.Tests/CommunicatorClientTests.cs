@@ -91,5 +91,20 @@ namespace TalveVo.Tests
             Assert.Equal((HttpStatusCode.Conflict, "Already connected"), (communicator.responseStatusCode, communicator.responseDescription));
             Assert.Equal(("available", "idle"), NextEvent());
         }
+
+        // A second Connect without Disconnect raises each later change once.
+        [Fact]
+        public void SecondConnectRaisesEachChangeOnce()
+        {
+            Assert.True(communicator.Connect());
+            NextEvent();
+            Assert.True(communicator.Connect());
+            NextEvent();
+
+            host.SetPresence("Busy");
+
+            Assert.Equal(("busy", "idle"), NextEvent());
+            Assert.False(events.TryTake(out _, 1000), "a change raised twice");
+        }
     }
 }
