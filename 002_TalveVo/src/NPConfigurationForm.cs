@@ -54,10 +54,10 @@ namespace TalveVo
 		private byte currentFontType = 6;
 		/// <summary>
 		/// Starts signalled so the first worker runs at once; each worker waits on it, resets it,
-		/// and sets it again at the end, so only one update talks to the devices at a time. WaitOne
-		/// followed by Reset is not atomic, so two workers released together can both pass.
+		/// and sets it again at the end, so only one update talks to the devices at a time. The
+		/// handle resets itself as WaitOne lets one worker through, so two workers cannot both pass.
 		/// </summary>
-		private System.Threading.EventWaitHandle nameDisplayLock = new System.Threading.EventWaitHandle(true, System.Threading.EventResetMode.ManualReset);
+		private System.Threading.EventWaitHandle nameDisplayLock = new System.Threading.EventWaitHandle(true, System.Threading.EventResetMode.AutoReset);
 		public NPConfigurationForm(MainConfigureForm mainConfigureForm)
 		{
 			this.InitializeComponent();
