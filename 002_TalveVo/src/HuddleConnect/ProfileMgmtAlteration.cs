@@ -71,11 +71,12 @@ namespace HuddleConnect
                                     IntPtr childWindow2 = IntPtr.Zero;
                                     while ((childWindow2 = NativeMethods.FindWindowEx(childWindow, childWindow2, CommonUtility.StaticVariables.sChrome_WidgetWin, null)) != IntPtr.Zero)
                                     {
+                                        int nEntriesBefore = oActiveCallWindows.Count;
                                         try
                                         {
                                             // First throws when no descendant has that automation
-                                            // id. The catch below then clears every entry gathered
-                                            // so far, not only those of this window.
+                                            // id. The catch below then drops the entries of this
+                                            // window only, keeping those of the other windows.
                                             var aa = (((((oAutomation.FromHandle(childWindow2).FindAllDescendants(cf.ByAutomationId(CommonUtility.StaticVariables.sContactListScrollView))).First()).FindAllDescendants())));
 
                                             // Lists with two elements or fewer are skipped.
@@ -102,7 +103,7 @@ namespace HuddleConnect
                                         }
                                         catch (Exception)
                                         {
-                                            oActiveCallWindows.Clear();
+                                            oActiveCallWindows.RemoveRange(nEntriesBefore, oActiveCallWindows.Count - nEntriesBefore);
                                         }
                                     }
                                 }
