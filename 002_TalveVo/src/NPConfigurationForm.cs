@@ -472,6 +472,8 @@ namespace TalveVo
 		{
 			this.nameDisplayLock.WaitOne();
 			this.nameDisplayLock.Reset();
+			try
+			{
 			CiscoFinesseApp.StatisticsValue statisticsValue = (CiscoFinesseApp.StatisticsValue)state;
 			string s = a.eg.뽘뼮();
 			string answered = statisticsValue.Answered;
@@ -542,8 +544,10 @@ namespace TalveVo
 					this.mainConfigureForm.aoLorrenexDevices[i].DisplayNameEx(s, fontType, nameToBeDisplayed, avgTalk2);
 				}
 			}
-			// There is no try here, so an exception while sending leaves the lock reset and blocks
-			// every later name or wallboard update.
+			}
+			catch (System.Exception)
+			{
+			}
 			this.nameDisplayLock.Set();
 		}
 		private void checkBoxFlipNames_CheckedChanged(object sender, System.EventArgs e)
