@@ -132,7 +132,7 @@ namespace TalveVo
             btnFactoryReset.Name = DesignerText.BtnFactoryResetName();
             btnFactoryReset.Size = new Size(52, 26);
             btnFactoryReset.TabIndex = 23;
-            btnFactoryReset.Text = DesignerText.ConnectText();
+            btnFactoryReset.Text = DesignerText.BtnFactoryResetText();
             btnFactoryReset.UseVisualStyleBackColor = false;
             btnFactoryReset.Click += btnFactoryReset_Click;
             // 
