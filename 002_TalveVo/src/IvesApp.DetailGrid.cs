@@ -800,7 +800,7 @@ namespace TalveVo
 					{
 						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].ClearMusicRepeat();
 					}
-					else if (selectedPattern.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(빩뻋뽁뻬.Flash))))
+					else if (selectedPattern.Equals(Localization.GetLocalizedString(빩뻋뽁뻬.Flash)))
 					{
 						mainConfigureForm.aoLorrenexDevices[ivesDeviceIndex].SetMusicRepeat();
 					}
