@@ -53,7 +53,7 @@ namespace TalveVo
                         mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
                     } else if (selected.Equals(Localization.GetLocalizedString(eg.뻽뽜()))) {
                         mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].SetMusicRepeat();
-                    } else if (selected.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(eg.뻽뻺())))) {
+                    } else if (selected.Equals(Localization.GetLocalizedString(eg.뻽뻺()))) {
                         dataGridView2.Rows[4].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뽠());
                         dataGridView2.Rows[5].Cells[1].Value = Localization.GetLocalizedString(eg.뻽뻯());
                         mainConfigureForm.aoLorrenexDevices[selectedDeviceIndex].ClearMusicRepeat();
