@@ -603,7 +603,7 @@ namespace TalveVo
                     dndSettings[selectedDeviceIndex][0] = selection;
                 }
 
-                if (selection.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(Localization.Simple))))
+                if (selection.Equals(Localization.GetLocalizedString(Localization.Simple)))
                 {
                     // Only the Simple mode lets the user edit parameter rows 1 to 6. Any other
                     // mode makes them read-only.
