@@ -694,10 +694,7 @@ namespace TalveVo
                         this.settingsGrid.Rows[3].Cells[1].Value = this.brightnessSettings[this.currentIndex][this.stateGrid.CurrentRow.Index];
                     }
                 }
-                // The 뻽뽃 text is passed through GetLocalizedString twice here, while the row 3
-                // check above passes it once. Both checks match only if the second lookup returns
-                // the text unchanged.
-                if (text.Equals(Localization.GetLocalizedString(Localization.GetLocalizedString(a.eg.뻽뽃()))))
+                if (text.Equals(Localization.GetLocalizedString(a.eg.뻽뽃())))
                 {
                     this.settingsGrid.Rows[2].Cells[1].Value = Localization.GetLocalizedString(a.eg.뻽뼏());
                 }
