@@ -551,7 +551,7 @@ namespace TalveVo
             {
                 if (mainConfigureForm.aoLorrenexDevices[i].activeClients.Contains(App.Activities))
                 {
-                    incomingCallSettings[i][0] = Localization.GetLocalizedString(Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC));
+                    incomingCallSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
                     onCallSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
                     availableSettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
                     awaySettings[i][0] = Localization.GetLocalizedString(Localization.LORRENEXLABS_WORKFLOW_GENERIC);
