@@ -56,14 +56,14 @@ namespace TalveVo
                 {
                     this.pcApp.mainConfigureForm.tabOptions.bPureConnectConnectedNow = true;
                     pcApp.mainConfigureForm.tabOptions.btnPCLogin.Enabled = false;
-                    pcApp.mainConfigureForm.tabOptions.btnPCLogout.Enabled = false;
+                    pcApp.mainConfigureForm.tabOptions.btnPCLogout.Enabled = true;
                     pcApp.mainConfigureForm.tabOptions.btnPCSettings.Enabled = true;
                 }
                 else
                 {
                     this.pcApp.mainConfigureForm.tabOptions.bPureConnectConnectedNow = false;
                     pcApp.mainConfigureForm.tabOptions.btnPCLogin.Enabled = true;
-                    pcApp.mainConfigureForm.tabOptions.btnPCLogout.Enabled = true;
+                    pcApp.mainConfigureForm.tabOptions.btnPCLogout.Enabled = false;
                     pcApp.mainConfigureForm.tabOptions.btnPCSettings.Enabled = false;
                 }
             }

@@ -377,6 +377,21 @@ namespace TalveVo.Tests
             }
         }
 
+        // Closing the sign-in window leaves the disconnect control usable only while signed in.
+        [Theory]
+        [InlineData("8018", true)]
+        [InlineData("9999", false)]
+        public void ClosingTheSignInWindowLeavesDisconnectEnabledOnlyWhileConnected(string port, bool connected)
+        {
+            PureConnectApp app = ChoosePureConnect();
+            app.PureConnectServerPort = port;
+            ConnectUntilAnswered(app);
+            Assert.Equal(connected, app.bPureConnectConnected);
+
+            Assert.Equal(new List<string> { "sign-in" }, WindowsWhile(form.tabOptions.btnPCSettings.PerformClick));
+            Assert.Equal(connected, form.tabOptions.btnPCLogout.Enabled);
+        }
+
         // Each light's brightness and flash speed by state come from the state's slots 3 and 2; with one set of
         // settings for all lights every light gets the shared values, otherwise each its own stored ones
         // (the incoming call's ring mode is stored as IncomingCall...).
