@@ -476,6 +476,8 @@ namespace TalveVo
             else if (NewProtocolSetting == a.eg.뼬())
             {
                 pureCloudConfigGrid.Rows[0].Cells[1].Value = Localization.GetLocalizedString(spaceConnectSelected);
+                뽐뻭.Text = Localization.GetLocalizedString(a.eg.뼬());
+                뽐뼔.Text = Localization.GetLocalizedString(a.eg.뽚뻽());
 
                 emsConfigGrid.Rows[0].Visible = false;
                 emsConfigGrid.Rows[10].Visible = true;
