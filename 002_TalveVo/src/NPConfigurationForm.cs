@@ -124,10 +124,12 @@ namespace TalveVo
 		public void SaveNameDisplaySettings()
 		{
 			// The main form's wait handle guards the settings store; WaitOne then Reset takes it
-			// and Set releases it. An exception from Save leaves it reset and blocks every later
-			// save.
+			// and Set releases it, in a finally so that an exception from Save does not block
+			// every later save.
 			this.mainConfigureForm.mutexObject.WaitOne();
 			this.mainConfigureForm.mutexObject.Reset();
+			try
+			{
 			TalveVo.Properties.NameDisplaySettings.Default.SyncWithConnectionEnabled = this.bSyncWithConnection;
 			TalveVo.Properties.NameDisplaySettings.Default.SyncWithWindowsUsernameEnabled = this.bSyncWithWindowsUsername;
 			TalveVo.Properties.NameDisplaySettings.Default.ManualNameEnabled = this.bManualName;
@@ -136,7 +138,11 @@ namespace TalveVo
 			TalveVo.Properties.NameDisplaySettings.Default.NameplateFontSize = this.fontSize;
 			TalveVo.Properties.NameDisplaySettings.Default.NamesToBeFlipped = this.bNamesToBeFlipped;
 			TalveVo.Properties.NameDisplaySettings.Default.Save();
+			}
+			finally
+			{
 			this.mainConfigureForm.mutexObject.Set();
+			}
 		}
 		public void UpdateNameDisplayText()
 		{
