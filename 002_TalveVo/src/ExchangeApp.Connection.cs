@@ -414,7 +414,8 @@ namespace TalveVo
 				//process the data here
 				var linkObject = Newtonsoft.Json.JsonConvert.DeserializeObject<AutoDiscoveryResponseLinks>(responseFromExchangeServer);
 
-				if (linkObject != null && linkObject._links.user != null)
+				// Only a reply received over HTTPS may name the host that the credentials are sent to.
+				if (useHTTPS && linkObject != null && linkObject._links.user != null)
 				{
 					string userHref = linkObject._links.user.href;
 					if (!string.IsNullOrEmpty(userHref))
