@@ -13,8 +13,8 @@ namespace EmsPlatformServicesApi
 
         /// <summary>
         /// Returns one record per entry in "results", or null when the response is empty,
-        /// "resultsCount" is zero or less, or any step throws, so callers must null-check. The rsvd
-        /// argument is not read here.
+        /// "resultsCount" is zero or less, or any step throws, so callers must null-check; a step
+        /// that throws leaves its message in errorResponse. The rsvd argument is not read here.
         /// </summary>
         public BookingResult[] GetBookingsForRoom(string authToken, string roomId, string minReserveStartTime, string maxReserveStartTime, string rsvd)
         {
@@ -49,15 +49,15 @@ namespace EmsPlatformServicesApi
                             String startTimeValueDate = reserveStartTime.ToLocalTime().Date.ToLongDateString();
                             String endTimeValueDate = reserveEndTime.ToLocalTime().Date.ToLongDateString();
                             dynamic statusObject = bookingJsonObject["status"];
-                            // A missing "status", "room" or "reservation" object makes the
-                            // indexing throw, which discards every booking, not just this one.
-                            String statusTypeValue = (string)statusObject["statusType"];
+                            // A missing "status", "room" or "reservation" object leaves its
+                            // values null in this booking; the other bookings are kept.
+                            String statusTypeValue = (string)statusObject?["statusType"];
                             dynamic roomObject = bookingJsonObject["room"];
-                            String roomNameValue = (String)roomObject["description"];
-                            String roomIdValue = (String)roomObject["id"];
+                            String roomNameValue = (String)roomObject?["description"];
+                            String roomIdValue = (String)roomObject?["id"];
                             String bookingIdValue = (String)bookingJsonObject["id"];
                             dynamic reservationObject = bookingJsonObject["reservation"];
-                            String webUserIdValue = (String)reservationObject["webUserId"];
+                            String webUserIdValue = (String)reservationObject?["webUserId"];
 
                             // Casting a JSON boolean to string yields "True" or "False", so
                             // callers compare strings rather than bools. A missing property gives
@@ -103,10 +103,12 @@ namespace EmsPlatformServicesApi
             }
             catch (Exception ex)
             {
-                // Any parse or network failure is swallowed here, and the exception is not passed
-                // to the caller.
+                // Any parse or network failure ends here; its message goes to errorResponse, so a
+                // caller can tell it from no bookings.
                 jsonResultBookings = "";
                 bookingResult = null;
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
             }
             return bookingResult;
         }

@@ -78,9 +78,11 @@ namespace EmsPlatformServicesApi
             }
             catch (Exception ex)
             {
-                // On an exception errorResponse is left unchanged, so callers may see a message
-                // from an earlier call.
+                // An exception, such as a body that is not valid JSON, leaves its message in
+                // errorResponse.
                 getBookingsForRoomResult = "";
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
                 WriteToLog("EmsPlatform GetBookingsForRoom Exception = " + ex.Message);
             }
 

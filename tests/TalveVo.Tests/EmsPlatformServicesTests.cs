@@ -1,7 +1,10 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using EmsPlatformServicesApi;
 using Xunit;
 
@@ -92,6 +95,25 @@ namespace TalveVo.Tests
             EmsPlatformServices.BookingResult booking = ems.GetCurrentOrNextBookingForWebUserForRoom(ems.AuthenticateTalveVoClient(), "1", "10");
 
             Assert.Equal(found ? added.Id.ToString() : null, booking?.bookingId);
+        }
+
+        // A booking that comes without its reservation object leaves the room's other bookings whole.
+        [Fact]
+        public void BookingWithoutItsReservationKeepsTheOthers()
+        {
+            string url = "http://localhost:" + FreePort() + "/";
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            byte[] body = Encoding.UTF8.GetBytes("{'resultsCount':2,'results':[" +
+                "{'id':'1','reserveStartTime':'2030-06-03T10:00:00Z','reserveEndTime':'2030-06-03T11:00:00Z','status':{'statusType':'BookedSpace'},'room':{'id':'10','description':'Room 101'},'reservation':{'webUserId':'1'}}," +
+                "{'id':'2','reserveStartTime':'2030-06-03T11:00:00Z','reserveEndTime':'2030-06-03T12:00:00Z','status':{'statusType':'BookedSpace'},'room':{'id':'10','description':'Room 101'}}]}");
+            ThreadPool.QueueUserWorkItem(_ => { HttpListenerContext c = listener.GetContext(); c.Response.OutputStream.Write(body, 0, body.Length); c.Response.Close(); });
+
+            EmsPlatformServices.BookingResult[] bookings = new EmsPlatformServices { EmsPlatformServicesUrl = url + "api/v1" }.GetBookingsForRoom("token", "10", "2030-06-03T00:00:00Z", "2030-06-03T23:59:00Z", "");
+            listener.Stop();
+
+            Assert.Equal(new[] { ("1", "1"), ("2", (string)null) }, bookings.Select(b => (b.bookingId, b.webuserId)));
         }
 
         // A check-in the server refuses (the booking is checked in already) gives no result and sets the error.
