@@ -59,6 +59,8 @@ namespace EmsPlatformServicesApi
             catch (Exception ex)
             {
                 getBookingResult = "";
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
 
                 WriteToLog("EmsPlatform GetBookingForBookingId Exception = " + ex.Message);
             }
@@ -169,6 +171,8 @@ namespace EmsPlatformServicesApi
             {
                 getBookingResult = "";
                 bookingResult = null;
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
             }
 
             return bookingResult;

@@ -101,9 +101,11 @@ namespace EmsPlatformServicesApi
                     result = null;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 result = null;
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
             }
 
             WriteToLog("EmsPlatform GetCurrentOrNextBookingForWebUser Exit");

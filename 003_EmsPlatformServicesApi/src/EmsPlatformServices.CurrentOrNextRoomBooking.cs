@@ -9,7 +9,7 @@ namespace EmsPlatformServicesApi
            /// <summary>
            /// Returns the first booking the service lists for this user and room between now and
            /// the end of the local day. Returns null when there is none, when the response is
-           /// empty, or on any exception.
+           /// empty, or on any exception, whose message is left in errorResponse.
            /// </summary>
            public BookingResult GetCurrentOrNextBookingForWebUserForRoom(string authToken, string webUserId, string roomId)
         {
@@ -132,8 +132,10 @@ namespace EmsPlatformServicesApi
             catch (Exception e)
             {
                 // Parse, cast and network failures all collapse to null, the same result as "no
-                // booking". Only the message is logged.
+                // booking"; the message is logged and left in errorResponse.
                 bookingResult = null;
+                errorResponse = new ErrorResponse();
+                errorResponse.message = e.Message;
                 WriteToLog("EmsPlatform GetCurrentOrNextBookingForWebUserForRoom Exception = " + e.Message);
             }
 

@@ -17,7 +17,7 @@ namespace EmsPlatformServicesApi
         /// Returns the bookings in the room that overlap reservationStartTime..reservationEndTime,
         /// both parsed as "MM/dd/yyyy hh:mm tt" in the invariant culture. Returns null when the
         /// service reply is empty, reports zero results, or any step throws; it never returns an
-        /// empty array for those cases.
+        /// empty array for those cases. A step that throws leaves its message in errorResponse.
         /// </summary>
         public EmsPlatformServices.BookingResult[] GetBookingsForRoomForThisTimePeriod(string authToken, string roomId, string reservationStartTime, string reservationEndTime)
         {
@@ -122,13 +122,15 @@ namespace EmsPlatformServicesApi
                                 string reservationStartDateString = reserveStartTime.ToLocalTime().Date.ToLongDateString();
                                 string reservationEndDateString = reserveEndTime.ToLocalTime().Date.ToLongDateString();
 
-                                string statusType = (string)obj.status.statusType;
-                                string roomName = obj.room.description;
-                                string roomIdFromGetBookingsForRoomResult = obj.room.id;
+                                // A missing status, room or reservation object leaves its values
+                                // null in this booking; the other bookings are kept.
+                                string statusType = (string)obj.status?.statusType;
+                                string roomName = obj.room?.description;
+                                string roomIdFromGetBookingsForRoomResult = obj.room?.id;
 
                                 string bookingId = (string)obj.id;
 
-                                string webUserId = (string)obj.reservation.webUserId;
+                                string webUserId = (string)obj.reservation?.webUserId;
 
                                 // These fields are converted to strings through dynamic; a JSON
                                 // boolean becomes "True" or "False".
@@ -176,9 +178,11 @@ namespace EmsPlatformServicesApi
             catch (Exception ex)
             {
                 // Any failure, including parse and cast errors on a single booking, discards all
-                // results; only the exception message is logged.
+                // results; the exception message is logged and left in errorResponse.
                 getBookingsForWebUserForRoomResult = "";
                 bookings = null;
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
 
                 WriteToLog("EmsPlatform GetWebUserIdByEmail Exception = " + ex.Message);
             }

@@ -12,7 +12,7 @@ namespace EmsPlatformServicesApi
         /// <summary>
         /// Overload taking rsvd; rsvd is never read, and the four-argument call it makes returns
         /// the raw JSON reply text. Returns null rather than an empty array for no bookings or any
-        /// failure.
+        /// failure; a step that throws leaves its message in errorResponse.
         /// </summary>
         public BookingResult[] GetBookingsForWebUser(string authToken, string webUserId, string minReserveStartTime, string maxReserveStartTime, string rsvd)
         {
@@ -47,14 +47,16 @@ namespace EmsPlatformServicesApi
                             // of the local time shown beside it.
                             string reservationStartDate = dtReserveStartTime.ToLocalTime().Date.ToLongDateString();
                             string reservationEndDate = dtReserveEndTime.ToLocalTime().Date.ToLongDateString();
+                            // A missing status, room or reservation object leaves its values
+                            // null in this booking; the other bookings are kept.
                             var status = subResult["status"];
-                            string statusType = (string)status["statusType"];
+                            string statusType = (string)status?["statusType"];
                             var room = subResult["room"];
-                            string roomName = (string)room["description"];
-                            string roomId = (string)room["id"];
+                            string roomName = (string)room?["description"];
+                            string roomId = (string)room?["id"];
                             string bookingId = (string)subResult["id"];
                             var reservation = subResult["reservation"];
-                            string webuserId = (string)reservation["webUserId"];
+                            string webuserId = (string)reservation?["webUserId"];
                             // These flags are read as strings, so a JSON true arrives as "True"; a
                             // missing key gives null.
                             string canCancel = (string)subResult["canCancel"];
@@ -95,10 +97,12 @@ namespace EmsPlatformServicesApi
                     objectBookingResult = null;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 strResponse = "";
                 objectBookingResult = null;
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
             }
             return objectBookingResult;
         }

@@ -112,8 +112,8 @@ namespace EmsPlatformServicesApi
 
         /// <summary>
         /// Returns the service's bookings JSON, reformatted as indented text, unparsed. Returns ""
-        /// on transport failure, 403, a body without resultsCount, or any exception; only the first
-        /// three also set errorResponse.
+        /// on transport failure, 403, a body without resultsCount, or any exception; each also sets
+        /// errorResponse.
         /// </summary>
         public string GetBookingsForWebUser (string authToken, string webUserId, string minReserveStartTime, string maxReserveStartTime)
         {
@@ -181,6 +181,8 @@ namespace EmsPlatformServicesApi
             catch (Exception ex)
             {
                 getBookingsForWebUser = "";
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
                 WriteToLog("EmsPlatform GetBookingsForWebUser Exception = " + ex.Message);
             }
             WriteToLog("EmsPlatform GetBookingsForWebUser Exit (3)");

@@ -14,7 +14,7 @@ namespace EmsPlatformServicesApi
 
         /// <summary>
         /// Returns null, never an empty array, when the response is empty, reports zero results, or
-        /// any step throws.
+        /// any step throws; a step that throws leaves its message in errorResponse.
         /// </summary>
         public EmsPlatformServices.BookingResult[] GetBookingsForWebUserForRoom(string authToken, string webUserId, string roomId, string minReserveStartTime, string maxReserveStartTime, string rsvd)
         {
@@ -47,12 +47,14 @@ namespace EmsPlatformServicesApi
                             string startDate = reserveStartTime.ToLocalTime().Date.ToLongDateString();
                             string endDate = reserveEndTime.ToLocalTime().Date.ToLongDateString();
 
+                            // A missing status, room or reservation object leaves its values
+                            // null in this booking; the other bookings are kept.
                             dynamic resStatus = bookingResult["status"];
-                            string resStatusType = resStatus["statusType"];
-                            string roomDescription = bookingResult["room"]["description"];
-                            string resRoomId = bookingResult["room"]["id"];
+                            string resStatusType = resStatus?["statusType"];
+                            string roomDescription = bookingResult["room"]?["description"];
+                            string resRoomId = bookingResult["room"]?["id"];
                             string bookingId = bookingResult["id"];
-                            string resWebUserId = bookingResult["reservation"]["webUserId"];
+                            string resWebUserId = bookingResult["reservation"]?["webUserId"];
 
                             // These flags are read as strings, so a JSON boolean arrives as its
                             // string form rather than as a bool. A missing key throws, and the
@@ -89,11 +91,13 @@ namespace EmsPlatformServicesApi
                 } else {
                     bookingsTemp = null;
                 }
-            } catch (Exception) {
+            } catch (Exception ex) {
                 // Any parse or cast failure on a single booking discards every booking, not just
-                // that one.
+                // that one; its message goes to errorResponse.
                 jsonObject = "";
                 bookingsTemp = null;
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
             }
             return bookingsTemp;
         }

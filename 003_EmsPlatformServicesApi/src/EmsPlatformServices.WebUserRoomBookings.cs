@@ -112,9 +112,11 @@ namespace EmsPlatformServicesApi
             }
             catch (Exception ex)
             {
-                // Exceptions do not set errorResponse, so an empty result here may leave the
-                // message from an earlier call in place.
+                // An exception, such as a body that is not valid JSON, leaves its message in
+                // errorResponse.
                 result = "";
+                errorResponse = new ErrorResponse();
+                errorResponse.message = ex.Message;
                 WriteToLog("EmsPlatform GetBookingsForWebUserForRoom Exception = " + ex.Message);
             }
 
