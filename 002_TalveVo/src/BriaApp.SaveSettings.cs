@@ -10,6 +10,8 @@ namespace TalveVo
             // save sets it again.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             for (int device = 0; device < 3; device++)
             {
@@ -25,7 +27,11 @@ namespace TalveVo
             // Persist once, after all three devices are written.
             TalveVo.Properties.ConfigSettingsBria.Default.Save();
 
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         private static void StoreStateSettings(int device, string prefix, string ringModeName, IList<string> values)
