@@ -26,6 +26,8 @@ namespace TalveVo
             // Resetting straight after the wait makes any later caller block in WaitOne until the
             // Set at the end of this method. Without it, a second save could run during this one.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // The field index maps the same way for every state and device: 0 Enabled, 1 Light, 2
             // FlashSpeed, 3 Brightness, 4 Sound, 5 Volume, 6 RingMode. Each line writes a
@@ -225,10 +227,14 @@ namespace TalveVo
             // call, the assignments exist only on the in-memory settings object.
             ConfigSettingsBsoft.Default.Save();
 
-            // Signals the event only after Save has returned, so callers waiting in WaitOne resume
-            // only once the settings are fully written. Moving this earlier would let another save
-            // start on half-written state.
+            }
+            finally
+            {
+            // Signals the event after Save has returned, or after a failure above, so callers
+            // waiting in WaitOne never resume while this save is still writing. Moving this earlier
+            // would let another save start on half-written state.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
