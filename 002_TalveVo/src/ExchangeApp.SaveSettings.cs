@@ -29,6 +29,8 @@ namespace TalveVo
             // If this line is removed, two saves could write the shared Default settings at the
             // same time.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             // Every value is converted from the display language to its English form before it is
             // stored, so the saved text does not depend on the UI language. An empty or null
             // conversion result skips the assignment and keeps the previously stored value, so a
@@ -185,9 +187,14 @@ namespace TalveVo
             // values left unchanged by the skipped empty fields above. Assignments alone do not
             // reach storage until this call.
             TalveVo.Properties.ConfigSettingsExchg.Default.Save();
+            }
+            finally
+            {
             // Signals the event so the next waiting save can pass its WaitOne. This must come
-            // after Save so that the next save starts only once this one has been written.
+            // after Save so that the next save starts only once this one has been written or has
+            // failed.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
