@@ -22,6 +22,8 @@ namespace TalveVo
             // end of the method. No write to the settings may move above this line, or that write
             // would run outside the guarded region.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // A null or empty status leaves the stored CurrentUserStatus unchanged. This is the
             // only value taken exactly as given, without the en-US conversion the remaining values
@@ -892,11 +894,14 @@ namespace TalveVo
             // settings that are already saved.
             Properties.ConfigSettingsManual.Default.Save();
 
-            // Set signals the event again and lets the next waiter through. This line is reached
-            // only if nothing above throws. An exception from an out-of-range index or from Save
-            // leaves the event unsignalled, and later WaitOne callers then block. Every path out
-            // of this method needs to reach a Set.
+            }
+            finally
+            {
+            // Set signals the event again and lets the next waiter through. It runs in a finally
+            // block, so an exception from an out-of-range index or from Save still reaches it and
+            // later WaitOne callers do not block.
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
     }
