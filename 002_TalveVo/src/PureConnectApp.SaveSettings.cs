@@ -28,6 +28,8 @@ namespace TalveVo
 			// work waits until this save finishes.
 			mainConfigureForm.mutexObject.WaitOne();
 			mainConfigureForm.mutexObject.Reset();
+			try
+			{
 			var states = new List<Tuple<string, Func<int, int, string>>>
 			{
 				Tuple.Create<string, Func<int, int, string>>("InComingCall", (device, column) => incomingCallSettings[device][column]),
@@ -60,9 +62,13 @@ namespace TalveVo
 				}
 			}
 			TalveVo.Properties.ConfigSettingsPureConnect.Default.Save();
-			// Release waiting settings work only after Save, so it sees the stored values. If
-			// anything above throws, the event stays reset.
+			}
+			finally
+			{
+			// Release waiting settings work after Save, so it sees the stored values. If
+			// anything above throws, the finally block still sets the event.
 			mainConfigureForm.mutexObject.Set();
+			}
 		}
 
 		private static string GetSettingName(string statePrefix, string settingName, int device)
