@@ -30,9 +30,11 @@ namespace TalveVo
             // waits on the same event before touching the settings.
             mainConfigureForm.mutexObject.WaitOne();
             // Clearing the event makes other waiters on mutexObject block until the Set at
-            // the end. Any early return added to this method has to call Set first, or those
-            // waiters stay blocked.
+            // the end. That Set runs in a finally block, so an exception or an early return still
+            // releases those waiters.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             // Slot layout used by every table: 0 Enabled, 1 Light, 2 FlashSpeed, 3 Brightness, 4
             // Sound, 5 Volume, 6 RingMode. The custom status tables also use 7 for StatusBusy. The
             // test is on the string returned by GetEnUsStringFromLocalizedString, not on the
@@ -1072,9 +1074,13 @@ namespace TalveVo
             // The assignments above only change the in-memory settings object. Nothing is written
             // to the settings store until this call.
             Properties.ConfigSettingsSlack.Default.Save();
-            // Lets waiters blocked at their WaitOne on mutexObject continue. It runs only
-            // after Save has returned.
+            }
+            finally
+            {
+            // Lets waiters blocked at their WaitOne on mutexObject continue. It runs after Save
+            // has returned, or after anything above has thrown.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
