@@ -31,10 +31,11 @@ namespace TalveVo
             // long as the event stays unsignaled.
             mainConfigureForm.mutexObject.WaitOne();
             // Reset puts the event back to unsignaled, so any other caller reaching WaitOne waits
-            // until the Set near the end of this method. Every path from here has to reach that
-            // Set. An early return added below must call Set first. An exception thrown before Set
-            // leaves the event unsignaled, and every later WaitOne on it then blocks.
+            // until the Set near the end of this method. That Set runs in a finally block, so an
+            // early return or an exception below still signals the event again.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             // Each settings array is indexed [device][slot]. Throughout this method the slots are
             // 0 Enabled, 1 Light, 2 FlashSpeed, 3 Brightness, 4 Sound, 5 Volume and 6 RingMode.
             // The device index always matches the _DeviceN suffix of the property written. Each
@@ -860,10 +861,14 @@ namespace TalveVo
             // The IM duration values are assigned just before this so they are part of the same
             // save.
             TalveVo.Properties.ConfigSettingsTeamsServer.Default.Save();
+            }
+            finally
+            {
             // Set comes after Save, so a caller released here starts only once this call's values
-            // have been written. Moving it above Save would let the next waiter run while this
-            // save is still writing.
+            // have been written or the save has failed. Moving it above Save would let the next
+            // waiter run while this save is still writing.
             mainConfigureForm.mutexObject.Set();
+            }
             // Logged only after Set, so the end message shows both that Save returned and that the
             // event was released.
             this.LogDebugInfo(ProtectedStrings.SaveSettingsEndMessage());
