@@ -248,6 +248,8 @@ namespace TalveVo
             // so two callers can both pass the wait before either resets.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // All three devices and all three states are written into this one settings object and
             // saved once at the end, so nothing is stored until the whole method has run.
@@ -539,9 +541,13 @@ namespace TalveVo
             // values keep whatever was stored before.
             settings.Save();
 
-            // Set is reached only when every step above succeeds; if a conversion or Save throws,
-            // the gate stays reset and the next caller that waits on it blocks.
+            }
+            finally
+            {
+            // Set runs in a finally block, so the gate opens again even if a conversion or Save
+            // throws, and the next caller that waits on it does not block.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
