@@ -222,6 +222,8 @@ namespace TalveVo
             // forever.
             mainConfigureForm.mutexObject.WaitOne();//wait
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // Modifier and enable flags are stored even for disabled shortcuts, so a shortcut
             // keeps its combination when it is turned off and on again.
@@ -271,7 +273,11 @@ namespace TalveVo
             // Persists the user-scoped values before the gate reopens, so a writer released by Set
             // sees the saved file.
             Properties.BroadViewHotkeys.Default.Save();
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();//go
+            }
             
             // Hidden, not closed, so the instance and its controls survive for the next time it is
             // shown.
