@@ -18,6 +18,8 @@ namespace TalveVo
             // Save has run.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             Properties.ConfigSettingsCfinWallboard.Default.ActivateNamePlate = showAgentNameOnNameplate;
             Properties.ConfigSettingsCfinWallboard.Default.ActivateWallboard = showWallboardOnNameplate;
             // Each text choice is stored as its en-US form, so the settings file does not depend
@@ -96,9 +98,13 @@ namespace TalveVo
             // Save persists only the wallboard settings. The queue-alert settings are saved
             // separately in SaveQueueAlertSettings.
             Properties.ConfigSettingsCfinWallboard.Default.Save();
+            }
+            finally
+            {
             // This reopens the gate taken at the start. Every path that reaches this point
             // releases it exactly once.
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         /// <summary>
@@ -114,6 +120,8 @@ namespace TalveVo
             // Save below.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             // Text values go through the en-US conversion. A null or empty result keeps the
             // previously stored value, while the Enabled flags and the Value fields are always
             // overwritten.
@@ -248,7 +256,11 @@ namespace TalveVo
             // Save runs once, after all fields are assigned, so a partly updated set of queue
             // alerts is never persisted.
             Properties.ConfigSettingsCfinQueueAlerts.Default.Save();
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         /// <summary>
