@@ -1518,6 +1518,8 @@ namespace TalveVo
         {
             _mainConfigureForm.mutexObject.WaitOne();
             _mainConfigureForm.mutexObject.Reset();
+            try
+            {
             if (!String.IsNullOrEmpty(strPresentDeskSignId))
             {
                 global::TalveVo.Properties.ConfigSettingsDeskSign.Default.DesksignID = strPresentDeskSignId;
@@ -1535,7 +1537,11 @@ namespace TalveVo
                 global::TalveVo.Properties.ConfigSettingsDeskSign.Default.DesksignConnectionTriedLastTime = strDesksignConnectionTriedLastTime;
             }
             global::TalveVo.Properties.ConfigSettingsDeskSign.Default.Save();
+            }
+            finally
+            {
             _mainConfigureForm.mutexObject.Set();
+            }
         }
         /// <summary>
         /// Returns one serial or an empty string. A serial is chosen only when there is more than
