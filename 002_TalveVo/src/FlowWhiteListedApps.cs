@@ -103,11 +103,17 @@ namespace TalveVo
             //Write to config.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             TalveVo.Properties.ConfigSettingsFlow.Default.WhitelistedApps = strAppsList;
             TalveVo.Properties.ConfigSettingsFlow.Default.Save();
 
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         protected override void Dispose(bool disposing)
