@@ -130,9 +130,15 @@ namespace TalveVo
 			// for this save, and Set releases it after Save.
 			this.mainConfigureForm.mutexObject.WaitOne();
 			this.mainConfigureForm.mutexObject.Reset();
+			try
+			{
 			GenesysCredentials.Default.GenesysAccessToken = this.accessToken;
 			GenesysCredentials.Default.Save();
+			}
+			finally
+			{
 			this.mainConfigureForm.mutexObject.Set();
+			}
 		}
 	}
 }
