@@ -22,10 +22,12 @@ namespace TalveVo
 			// event is never signalled the closing path stops here.
 			mainConfigureForm.mutexObject.WaitOne();
 			// Closing the gate right after passing it makes any other code that waits on mutexObject
-			// block until the Set at the end. That way nobody sees the settings half written. Keep
-			// this Reset paired with that Set: a new early return between them would leave the
-			// gate closed for good.
+			// block until the Set at the end. That way nobody sees the settings half written. That
+			// Set runs in a finally block, so an early return or an exception between them cannot
+			// leave the gate closed for good.
 			mainConfigureForm.mutexObject.Reset();
+			try
+			{
 
 			// This is the pattern for every field below. The displayed string is translated back
 			// to en-US and written to the setting only when the result is neither null nor empty.
@@ -407,9 +409,13 @@ namespace TalveVo
 			// user-scoped, so this writes to the per-user configuration file.
 			Properties.ConfigSettingsBroadView.Default.Save();
 
-			// Reopens the gate only after Save has returned, so code waiting on mutexObject sees the
-			// values already persisted.
+			}
+			finally
+			{
+			// Reopens the gate after Save has returned, so code waiting on mutexObject sees the
+			// values already persisted, or after a failure above.
 			mainConfigureForm.mutexObject.Set();
+			}
 		}
 	}
 }
