@@ -19,10 +19,11 @@ namespace TalveVo
                 // back.
                 mainConfigureForm.mutexObject.WaitOne();
                 // Closes the gate again so that other code waiting on this event blocks until the
-                // Set after Save. Nothing in this method sets it on any path except the normal
-                // end. If an index is out of range and throws before then, the event stays reset
-                // and nothing is saved.
+                // Set after Save. That Set runs in a finally block, so if an index is out of range
+                // and throws, the event is still set again, and nothing is saved.
                 mainConfigureForm.mutexObject.Reset();
+                try
+                {
                 // Each value is translated from the current UI language back to English before it
                 // is stored, so the settings hold the same text whatever language the form shows.
                 // A value that translates to null or empty is skipped. The stored setting then
@@ -570,9 +571,13 @@ namespace TalveVo
                 // storage until this single Save, so a failure part-way through leaves the stored
                 // settings untouched.
                 ConfigSettingsCjab.Default.Save();
-                // Reopens the gate that was closed at the start. This happens only after Save
-                // returns, so code waiting on the event sees the saved values.
+                }
+                finally
+                {
+                // Reopens the gate that was closed at the start. This happens after Save returns,
+                // so code waiting on the event sees the saved values, or after a failure above.
                 mainConfigureForm.mutexObject.Set();
+                }
             }
     }
 }
