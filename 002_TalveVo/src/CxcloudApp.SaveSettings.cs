@@ -17,9 +17,11 @@ namespace TalveVo
             // The event acts as a gate around the shared settings object. WaitOne blocks until
             // another holder calls Set. Reset then closes the gate again, so other code that waits
             // on the same event stays blocked until Set is called below. The gate is reopened only
-            // after Save returns. Any new early return or thrown exception between here and the
-            // Set call leaves the event unsignalled, and every later waiter stays blocked.
+            // after Save returns. The Set call runs in a finally block, so an early return or a
+            // thrown exception between here and it still signals the event again.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             // Default is the single shared settings instance. All assignments below change that
             // instance in memory. Nothing reaches storage until Save is called, so a reader of the
             // same instance inside this window can see a mix of old and new values. The event gate
@@ -230,9 +232,13 @@ namespace TalveVo
             // single write rather than one write per field. Values skipped as empty are written
             // with their earlier contents.
             settings.Save();
-            // This reopens the gate closed at the start, and it is reached only after Save
-            // returns. Waiters released here see the settings in their saved state.
+            }
+            finally
+            {
+            // This reopens the gate closed at the start, after Save returns or after a failure
+            // above. Waiters released after a save see the settings in their saved state.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
