@@ -21,6 +21,8 @@ namespace TalveVo
             // Clearing the signal keeps mutexObject unsignalled for the whole save, so
             // anything else waiting on it blocks until the Set below.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // The second index maps to the setting as used throughout this method: 0 Enabled, 1
             // Light, 2 FlashSpeed, 3 Brightness, 4 Sound, 5 Volume, 6 RingMode, 7 UpdateSfbStatus.
@@ -266,9 +268,13 @@ namespace TalveVo
             // are persisted.
             ConfigSettingsFlow.Default.Save();
 
-            // Set is reached only when every write and Save complete without an exception. It
+            }
+            finally
+            {
+            // Set runs in a finally block, so it is reached even when a write or Save throws. It
             // signals the event again so the next waiter on mutexObject can proceed.
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         /// <summary>
