@@ -406,6 +406,8 @@ namespace TalveVo
             // must reach Set, or later saves will wait forever.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             ConfigSettingsGenesysCco.Default.CallSupervisorHotkeyEnabled = cbEnableGenesys.Checked;
             // An empty box keeps the previously saved hotkey instead of storing an empty one.
@@ -455,7 +457,11 @@ namespace TalveVo
                 ConfigSettingsGenesysCco.Default.CallDurationFlashSpeed2 = Localization.GetEnUsStringFromLocalizedString(comboRingCentralIntegrationBehavior.Text);
             }
             ConfigSettingsGenesysCco.Default.Save();
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         private void OnCallSupervisorHotkeyTextChanged(object sender, EventArgs e)
