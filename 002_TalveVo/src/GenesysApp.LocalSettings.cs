@@ -34,6 +34,8 @@ namespace TalveVo
             // alongside this method's Save. Without the Reset, waiting code could proceed while
             // the 210 assignments below are only partly done.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // Every statement below follows this pattern. The table entry is converted to its
             // en-US text and written only when the result is neither null nor empty. An entry that
@@ -538,9 +540,14 @@ namespace TalveVo
             // reset, so code waiting on it cannot change the settings during the write.
             Properties.ConfigSettingsGenesys.Default.Save();
 
-            // Opens the gate again only after Save has returned. Code released from WaitOne then
-            // finds the new values both in memory and in the stored configuration.
+            }
+            finally
+            {
+            // Opens the gate again after Save has returned, or after a failure above. Code released
+            // from WaitOne after a save finds the new values both in memory and in the stored
+            // configuration.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
