@@ -743,6 +743,8 @@ namespace TalveVo
             // savers block until the Set at the end.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             Properties.ConfigSettingsGenesysPremiumCco.Default.CallSupervisorHotkeyEnabled = callSupervisorHotkeyCheckBox.Checked;
             // An empty text box, or combo text with no en-US equivalent, leaves the stored value
@@ -796,7 +798,11 @@ namespace TalveVo
             // been assigned.
             Properties.ConfigSettingsGenesysPremiumCco.Default.Save();
 
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
