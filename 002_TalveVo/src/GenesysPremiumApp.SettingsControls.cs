@@ -30,6 +30,8 @@ namespace TalveVo {
             // and the first property write. Without it, other waiters would find the event still
             // signalled and could run while the properties are only partly copied.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             // Each status array is indexed as [device][field]. The device index 0, 1 or 2 selects
             // the _Device0, _Device1 or _Device2 property. The field index is fixed for every
             // status: 0 enabled, 1 light colour, 2 flash speed, 3 brightness, 4 sound, 5 volume, 6
@@ -814,10 +816,14 @@ namespace TalveVo {
             // while the event is still reset, so waiting code never sees memory and disk out of
             // step.
             Properties.ConfigSettingsGenesysPremium.Default.Save();
+            }
+            finally
+            {
             // Signals the event again so that code blocked on mutexObject can go on. This
             // must come after Save(), so that waiting code sees the values as they were written to
             // disk.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
