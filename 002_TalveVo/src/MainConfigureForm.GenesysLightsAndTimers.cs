@@ -1096,14 +1096,19 @@ namespace TalveVo
             // Reset straight after WaitOne closes the gate so a second writer blocks until Set
             // below.
             configAccessSemaphore.Reset();
+            try
+            {
+                TalveVo.Properties.AppConfiguration.Default.ApplicationRunningFirstTime = 뼳뼂;
+                TalveVo.Properties.AppConfiguration.Default.AutomaticUpdateEnabled = 뻰뽠;
+                TalveVo.Properties.AppConfiguration.Default.UpdateCheckInterval = 뻰뻯;
+                TalveVo.Properties.AppConfiguration.Default.LastUpdateCheckDate = strLastUpdateCheckDate;
 
-            TalveVo.Properties.AppConfiguration.Default.ApplicationRunningFirstTime = 뼳뼂;
-            TalveVo.Properties.AppConfiguration.Default.AutomaticUpdateEnabled = 뻰뽠;
-            TalveVo.Properties.AppConfiguration.Default.UpdateCheckInterval = 뻰뻯;
-            TalveVo.Properties.AppConfiguration.Default.LastUpdateCheckDate = strLastUpdateCheckDate;
-
-            TalveVo.Properties.AppConfiguration.Default.Save();
-            configAccessSemaphore.Set();
+                TalveVo.Properties.AppConfiguration.Default.Save();
+            }
+            finally
+            {
+                configAccessSemaphore.Set();
+            }
         }
     }
 }
