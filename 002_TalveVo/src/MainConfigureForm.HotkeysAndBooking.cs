@@ -387,10 +387,12 @@ namespace TalveVo
 			}
 
 			// settingsLock serves as a gate. WaitOne waits until it is signalled, Reset closes it
-			// while the settings are written, and Set reopens it after Save. Any path that returns
-			// between Reset and Set would leave other savers blocked.
+			// while the settings are written, and Set reopens it after Save. Set runs in a finally
+			// block, so an exception between Reset and Set does not leave other savers blocked.
 			this.mutexObject.WaitOne();
 			this.mutexObject.Reset();
+			try
+			{
 
 			TalveVo.Properties.ConfigSettingsManual.Default.Hotkey1_Name = this.hotkey1NameTextBox.Text;
 			TalveVo.Properties.ConfigSettingsManual.Default.Hotkey2_Name = this.hotkey2NameTextBox.Text;
@@ -415,7 +417,11 @@ namespace TalveVo
 			TalveVo.Properties.ConfigSettingsManual.Default.Hotkey4_Enabled = this.hotkey4EnabledCheckBox.Checked;
 
 			TalveVo.Properties.ConfigSettingsManual.Default.Save();
+			}
+			finally
+			{
 			this.mutexObject.Set();
+			}
 
 			// Re-registers from the settings just saved, so it must run after Save. Otherwise the
 			// old keys would be registered.
@@ -493,6 +499,8 @@ namespace TalveVo
 			// saves do not overlap.
 			this.mutexObject.WaitOne();
 			this.mutexObject.Reset();
+			try
+			{
 			int defaultBookingHours = 0;
 			try
 			{
@@ -505,7 +513,11 @@ namespace TalveVo
 			EmsSettings.Default.DisplayBookingFormOnCheckIn = this.CheckBoxDisplayBookingFormOnCheckIn.Checked;
 			EmsSettings.Default.EndBookingOnDeviceDisconnect = this.CheckBoxEndBookingOnDeviceDisconnect.Checked;
 			EmsSettings.Default.Save();
+			}
+			finally
+			{
 			this.mutexObject.Set();
+			}
 		}
 
 		void DeviceComboSelectedIndexChanged(object sender, EventArgs args)
