@@ -21,6 +21,8 @@ namespace TalveVo
             // This value is stored as a Properties.Settings value because it needs to persist
             mutexObject.WaitOne(); // Single thread access to file
             mutexObject.Reset();
+            try
+            {
             // Device0
             DeviceAppConfiguration.Default.Application_Device0 = aoLorrenexDevices[0].activeClients;
 
@@ -31,7 +33,11 @@ namespace TalveVo
             DeviceAppConfiguration.Default.Application_Device2 = aoLorrenexDevices[2].activeClients;
 
             DeviceAppConfiguration.Default.Save();
+            }
+            finally
+            {
             mutexObject.Set();
+            }
         }
 
         /// <summary>
