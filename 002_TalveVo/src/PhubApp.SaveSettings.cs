@@ -28,10 +28,12 @@ namespace TalveVo
         {
             // Blocks until the handle on mainConfigureForm is signalled, then resets it, so that
             // no other code waiting on the same handle runs while the settings are being written.
-            // If a step before the Set at the end throws, the handle stays reset and later callers
-            // of WaitOne wait indefinitely.
+            // The Set at the end runs in a finally block, so a step that throws before it does not
+            // leave later callers of WaitOne waiting indefinitely.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // Inside each state's row, column 0 is Enabled, 1 is Light, 2 is FlashSpeed, 3 is
             // Brightness, 4 is Sound, 5 is Volume and 6 is RingMode. The columns are read in the
@@ -151,9 +153,13 @@ namespace TalveVo
             // All values are saved in one call, after every assignment has been made.
             ConfigSettingsPhub.Default.Save();
 
-            // Signals the handle again so that waiting callers can continue. This only happens
-            // when the method has run to completion.
+            }
+            finally
+            {
+            // Signals the handle again so that waiting callers can continue, also when a step
+            // above has thrown.
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
 
