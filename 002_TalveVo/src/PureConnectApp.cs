@@ -280,6 +280,8 @@ namespace TalveVo
         {
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             PureConnectLoginConfiguration.Default.PureConnectServerName = PureConnectServerName;
             PureConnectLoginConfiguration.Default.PureConnectServerPort = PureConnectServerPort;
             PureConnectLoginConfiguration.Default.UseWindowsAuthentication = useWindowsAuthentication;
@@ -295,7 +297,11 @@ namespace TalveVo
             }
             PureConnectLoginConfiguration.Default.PureConnectPassword = encryptedPassword;
             PureConnectLoginConfiguration.Default.Save();
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         /// <summary>
