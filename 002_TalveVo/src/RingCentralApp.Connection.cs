@@ -570,9 +570,15 @@ namespace TalveVo
 
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             Properties.RingCentralCredentials.Default.RingCentralRefreshToken = sRingCentralRefreshToken;
             Properties.RingCentralCredentials.Default.Save();
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
 
             Dbg.TraceF(SRes.RC_SAVE_RETURN);
         }
