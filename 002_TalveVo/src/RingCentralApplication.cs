@@ -27,6 +27,8 @@ namespace TalveVo
             // event blocks until this save finishes and signals at the end. Other code can then
             // never see a half-updated settings set.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
 
             // Each row is indexed by device (0 to 2), then by field. The fields are 0 enabled, 1
@@ -550,10 +552,14 @@ namespace TalveVo
             // file holds one consistent snapshot from this pass.
             ConfigSettingsRng.Default.Save();
 
+            }
+            finally
+            {
             // Reopen the gate closed at the start, releasing anyone waiting for the save to
-            // finish. This must stay the last step, after Save(), so waiters only go on once the
-            // file is written.
+            // finish, or after a failure above. This must stay the last step, after Save(), so
+            // waiters only go on once the file is written or the save has failed.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
