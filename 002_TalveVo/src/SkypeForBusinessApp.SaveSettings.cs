@@ -27,8 +27,9 @@ namespace TalveVo
         /// <summary>
         /// Copies the per-device alert choices into the saved settings and saves them. It waits
         /// first on mutexObject and sets it again only after Save, so two saves never
-        /// interleave their writes into the same settings object. If anything before the final Set
-        /// throws, the event stays reset and the next call to this method blocks in WaitOne.
+        /// interleave their writes into the same settings object. The final Set runs in a finally
+        /// block, so if anything before it throws, the next call to this method does not block in
+        /// WaitOne.
         /// </summary>
         internal void SaveDeviceSettings()
         {
@@ -41,6 +42,8 @@ namespace TalveVo
             // same time. WaitOne and Reset are two separate calls, so this relies on the event not
             // opening the gate to two waiters at once.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             // All writes below go to this one Default instance. Nothing reaches storage until Save
             // runs at the end, so a failure partway through leaves the stored file as it was.
             var settings = TalveVo.Properties.ConfigSettingsSfb.Default;
@@ -259,9 +262,13 @@ namespace TalveVo
             // Writes every property on the instance in one step, including values left unchanged
             // because their form choice was blank.
             settings.Save();
-            // Reopens the gate only after Save has returned, so a caller blocked in WaitOne sees
-            // the settings already saved.
+            }
+            finally
+            {
+            // Reopens the gate after Save has returned, so a caller blocked in WaitOne sees the
+            // settings already saved, or after a failure above.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 
