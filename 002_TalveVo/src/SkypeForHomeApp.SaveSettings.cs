@@ -22,6 +22,8 @@ namespace TalveVo
             // properties below are being rewritten. The Set at the end of the method signals it
             // again.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // Every assignment below goes onto the object returned by ConfigSettingsSfh.Default.
             // Nothing reaches storage until Save is called near the end.
@@ -697,9 +699,13 @@ namespace TalveVo
             // untouched above because their converted value was empty.
             settings.Save();
 
+            }
+            finally
+            {
             // Signals the handle again, letting through anything that blocked on mutexObject
             // since the Reset at the top.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
