@@ -19,6 +19,8 @@ namespace TalveVo
             // below the first assignment, a waiter could be released while the values are only
             // partly updated.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // Each settings array is indexed [device][field]. The device index 0 to 2 selects the
             // _Device0 to _Device2 property suffix. The field index means 0 Enabled, 1 Light, 2
@@ -1060,10 +1062,14 @@ namespace TalveVo
             // new values already stored.
             TalveVo.Properties.ConfigSettingsTeams.Default.Save();
 
+            }
+            finally
+            {
             // Signals the handle that was reset at the start, which releases code blocked in
-            // WaitOne on it. This is the only Set in the method, so it is reached only after every
-            // assignment and Save have completed without throwing.
+            // WaitOne on it. This is the only Set in the method, and it runs in a finally block, so
+            // it is reached after every assignment and Save, or after any of them has thrown.
             mainConfigureForm.mutexObject.Set();
+            }
         }
     }
 }
