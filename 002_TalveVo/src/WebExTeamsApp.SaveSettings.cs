@@ -19,6 +19,8 @@ namespace TalveVo
 			// Reset must follow WaitOne and come before the first settings write. The matching Set
 			// is the last step, after Save.
 			mainConfigureForm.mutexObject.Reset();
+			try
+			{
 			
 			// The first index picks the device (0, 1 or 2) and the second picks the setting. The
 			// mapping is 0 enabled, 1 light, 2 flash speed, 3 brightness, 4 sound, 5 volume, 6
@@ -226,9 +228,13 @@ namespace TalveVo
 			// Save runs once, after all 84 checks, so one call persists every value that changed
 			// in this pass together.
 			TalveVo.Properties.ConfigSettingsWebExTeams.Default.Save();
+			}
+			finally
+			{
 			// Set comes only after Save, so a waiting save cannot begin until this one has written
-			// its values.
+			// its values or has failed.
 			mainConfigureForm.mutexObject.Set();
+			}
 		}
 	}
 }
