@@ -39,6 +39,8 @@ namespace TalveVo
             // the end reopens it. A handle left signaled after WaitOne would let the next call
             // pass without waiting for the form.
             mainConfigureForm.ConfigApplyChanges.Reset();
+            try
+            {
 
             // Every block below uses the same layout in each device row: [0] enabled, [1] light,
             // [2] flash speed, [3] brightness, [4] sound, [5] volume, [6] ring mode. The guard
@@ -624,10 +626,14 @@ namespace TalveVo
             // not reached, and the values assigned so far are not saved by this method.
             ConfigSettingsZoom.Default.Save();
 
-            // Set comes after Save, so anything waiting on ConfigApplyChanges is released only
-            // once Save has returned. If an earlier line throws, Set is never reached, the handle
-            // stays unsignaled from the Reset above, and a later WaitOne on it blocks.
+            }
+            finally
+            {
+            // Set comes after Save, so anything waiting on ConfigApplyChanges is released once
+            // Save has returned. If an earlier line throws, the finally block still sets the
+            // handle, so a later WaitOne on it does not block.
             mainConfigureForm.ConfigApplyChanges.Set();
+            }
         }
     }
 }
