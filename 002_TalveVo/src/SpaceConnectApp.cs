@@ -72,17 +72,23 @@ namespace TalveVo
 
         /// <summary>
         /// The form's wait handle serialises writes to the shared settings. WaitOne then Reset
-        /// takes it, and Set releases it. If Save throws, the handle is not set again and later
-        /// callers block.
+        /// takes it, and Set releases it in a finally block, so a Save that throws does not leave
+        /// later callers blocked.
         /// </summary>
         private void SaveSettings()
         {
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             TalveVo.Properties.ConfigSettingsSpaceConnect.Default.UserActivated = userActivated;
             TalveVo.Properties.ConfigSettingsSpaceConnect.Default.ApiAccesskey = apiAccessKey;
             TalveVo.Properties.ConfigSettingsSpaceConnect.Default.Save();
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         /// <summary>
