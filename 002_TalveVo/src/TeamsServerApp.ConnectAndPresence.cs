@@ -707,9 +707,12 @@ namespace TalveVo
         {
             this.LogDebugInfo("TeamsServerApp.SaveCachedTeamsRefreshToken - Started");
             // mutexObject is a form-wide gate (WaitOne then Reset) around writing the settings, so
-            // concurrent saves do not interleave. It is set again only after Save returns.
+            // concurrent saves do not interleave. It is set again after Save returns, or after a
+            // failure.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             string sEncryptedRefreshToken = "";
             string sDecryptedRefreshToken = szSingleSignOnRefreshToken;
@@ -736,7 +739,11 @@ namespace TalveVo
             TeamsServerCredentials.Default.TeamsServerRefreshToken = sEncryptedRefreshToken;
             TeamsServerCredentials.Default.Save();
 
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
 
             this.LogDebugInfo("TeamsServerApp.SaveCachedTeamsRefreshToken - Stopped");
         }
