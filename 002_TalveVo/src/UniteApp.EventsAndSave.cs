@@ -168,9 +168,12 @@ namespace TalveVo
         internal void SaveUniteSettings()
         {
             // 뻰뼌 is waited on and then reset, so other code that waits on it blocks until the Set
-            // at the end of this method. Any new early return has to set it again first.
+            // at the end of this method. That Set runs in a finally block, so an early return or an
+            // exception still sets it again.
             mainConfigureForm.mutexObject.WaitOne();
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
 
             // Each row is read at indexes 0 to 6, as the property names show: 0 enabled, 1 light,
             // 2 flash speed, 3 brightness, 4 sound, 5 volume, 6 ring mode. Rows 0, 1 and 2 must be
@@ -435,7 +438,11 @@ namespace TalveVo
 
             // Save is called once after all assignments, so settings are written in a single pass.
             ConfigSettingsUnite.Default.Save();
+            }
+            finally
+            {
             mainConfigureForm.mutexObject.Set();
+            }
             return;
         }
 
