@@ -188,5 +188,22 @@ namespace TalveVo.Tests
             Assert.Equal(oneByOne ? "Slow" : "Fast", bria.flashSpeedSettings[0][3]);
             Assert.Equal(oneByOne, form.briaSettingsGridView.Enabled);
         }
+
+        // A save that fails (here on a short settings row) still opens the settings gate that all saves share,
+        // so the next save runs instead of waiting for ever.
+        [Fact]
+        public void ASaveThatFailsDoesNotHoldUpTheNextSave()
+        {
+            string[] row = form.briaApp.awaySettings[2];
+            form.briaApp.awaySettings[2] = new string[3];
+            Assert.ThrowsAny<Exception>(() => form.briaApp.SaveLightSettings());
+            form.briaApp.awaySettings[2] = row;
+            System.Threading.Tasks.Task save = System.Threading.Tasks.Task.Run(() => form.briaApp.SaveLightSettings());
+            bool saved = save.Wait(5000);
+            // Opens the gate whatever happened, so a save left waiting ends here and leaving the page does not hang.
+            form.mutexObject.Set();
+            save.Wait(5000);
+            Assert.True(saved, "the next save waits on the failed one");
+        }
     }
 }
