@@ -23,9 +23,11 @@ namespace TalveVo
             mainConfigureForm.mutexObject.WaitOne();
 
             // Resets the handle straight after the wait so other waiters block until Set at the
-            // end of this method. If anything between here and Set throws, the handle stays
-            // unsignalled and every later caller of this method waits forever.
+            // end of this method, which runs in a finally so that an exception here still
+            // releases them.
             mainConfigureForm.mutexObject.Reset();
+            try
+            {
             Properties.ConnectionsSettings.Default.SkypeForBusiness_Selected = skypeForBusinessSelected;
             Properties.ConnectionsSettings.Default.SkypeForHome_Selected = skypeForHomeSelected;
             Properties.ConnectionsSettings.Default.RingCentral_Selected = ringCentralSelected;
@@ -145,9 +147,13 @@ namespace TalveVo
             // Save must run before Set below, so no waiter can read settings that are only partly
             // written.
             Properties.ConnectionsSettings.Default.Save();
+            }
+            finally
+            {
             // Signals the handle again so the next waiter can enter; this has to stay the last
             // step.
             mainConfigureForm.mutexObject.Set();
+            }
         }
 
         /// <summary>
