@@ -28,11 +28,9 @@ namespace TalveVo
                 try
                 {
                     // This return happens inside the try, so it also skips the caption change
-                    // below. The button keeps its current text when iNumberOfLorrenexDevices is zero or negative.
-                    if (iNumberOfLorrenexDevices <= 0) return;
-                    // SelectedIndex is -1 when nothing is selected. Indexing aoLorrenexDevices
-                    // with it throws, the empty catch swallows the exception, and the caption
-                    // still flips even though nothing was paired.
+                    // below. The button keeps its current text when iNumberOfLorrenexDevices is zero or negative,
+                    // or when no light is selected (SelectedIndex -1).
+                    if (iNumberOfLorrenexDevices <= 0 || 뼞뽎.SelectedIndex < 0) return;
                     int index = 뼞뽎.SelectedIndex;
                     // The index is stored before the string edits. The lines below index
                     // aoLorrenexDevices through webexteamsApp.selectedDeviceIndex as well as through index, so the two must
@@ -214,9 +212,9 @@ namespace TalveVo
             {
                 try
                 {
-                    // An early return here leaves the caption unchanged. An invalid SelectedIndex
-                    // throws instead, and the caption still flips.
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    // An early return here leaves the caption unchanged, also when no light is
+                    // selected.
+                    if (iNumberOfLorrenexDevices <= 0 || 뼞뼻.SelectedIndex < 0) return;
                     int index = 뼞뼻.SelectedIndex;
                     teamsServerApp.selectedDeviceIndex = index;
                     // This uses the same rule as the Teams pairing, with the 뻽뻱 token and the 뻿뽘
@@ -381,7 +379,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뼞뼺.SelectedIndex < 0) return;
                     int index = 뼞뼺.SelectedIndex;
                     pureConnectApp.뻡뼓 = index;
                     // This uses the 뻽뼃 token and the 뻿뼙 suffix. It leaves the value unchanged if
@@ -543,7 +541,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뻿뽞.SelectedIndex < 0) return;
                     int index = 뻿뽞.SelectedIndex;
                     broadviewApp.뻽뻺 = index;
                     // This uses the 뻽뼢 token and the 뻿뼥 suffix. Pairing twice leaves the value
@@ -702,7 +700,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뻵뼏.SelectedIndex < 0) return;
                     int index = 뻵뼏.SelectedIndex;
                     genesysApp.뽘뻱 = index;
                     // This uses the 뼆뼾 token and the 뻿뼤 suffix.
@@ -870,7 +868,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뼜뼇.SelectedIndex < 0) return;
                     int index = 뼜뼇.SelectedIndex;
                     genesysPremiumApp.뻶뻾 = index;
                     // This uses the 뼆뻽 token and the 뻿뽐 suffix. A device already holding the token
