@@ -73,7 +73,7 @@ namespace TalveVo
                 {
                     // As in the pair branch, this return sits inside the try, so the caption is
                     // not changed.
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뼞뽎.SelectedIndex < 0) return;
                     int index = 뼞뽎.SelectedIndex;
                     // The device's 뻶 is called before its string is edited.
                     aoLorrenexDevices[index].뻶();
@@ -246,7 +246,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뼞뼻.SelectedIndex < 0) return;
                     // The index is read again here because the selection may have changed since
                     // the light was paired.
                     int index = 뼞뼻.SelectedIndex;
@@ -410,7 +410,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뼞뼺.SelectedIndex < 0) return;
                     int index = 뼞뼺.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
                     pureConnectApp.뻡뼓 = index;
@@ -572,7 +572,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뻿뽞.SelectedIndex < 0) return;
                     int index = 뻿뽞.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
                     broadviewApp.뻽뻺 = index;
@@ -733,7 +733,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뻵뼏.SelectedIndex < 0) return;
                     int index = 뻵뼏.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
                     genesysApp.뽘뻱 = index;
@@ -900,7 +900,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뼜뼇.SelectedIndex < 0) return;
                     int index = 뼜뼇.SelectedIndex;
                     aoLorrenexDevices[index].뻶();
                     genesysPremiumApp.뻶뻾 = index;
