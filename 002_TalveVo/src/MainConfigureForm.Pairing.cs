@@ -295,11 +295,9 @@ namespace TalveVo
                 try
                 {
                     // This return happens inside the try, so it also skips the caption change
-                    // below. The button keeps its current text when iNumberOfLorrenexDevices is zero or negative.
-                    if (iNumberOfLorrenexDevices <= 0) return;
-                    // SelectedIndex is -1 when nothing is selected. Indexing aoLorrenexDevices
-                    // with it throws, the empty catch swallows the exception, and the caption
-                    // still flips even though nothing was paired.
+                    // below. The button keeps its current text when iNumberOfLorrenexDevices is zero or negative,
+                    // or when no light is selected (SelectedIndex -1).
+                    if (iNumberOfLorrenexDevices <= 0 || cbxLorrenexDevicesList.SelectedIndex < 0) return;
                     int index = cbxLorrenexDevicesList.SelectedIndex;
                     // The index is stored before the string edits. The lines below index
                     // aoLorrenexDevices through webexteamsApp.selectedDeviceIndex as well as through index, so the two must
@@ -342,7 +340,7 @@ namespace TalveVo
                 {
                     // As in the pair branch, this return sits inside the try, so the caption is
                     // not changed.
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || cbxLorrenexDevicesList.SelectedIndex < 0) return;
                     int index = cbxLorrenexDevicesList.SelectedIndex;
                     // The light is switched off before its string is edited.
                     aoLorrenexDevices[index].TurnOffLight();
@@ -436,7 +434,7 @@ namespace TalveVo
                 try
                 {
                     int num = iNumberOfLorrenexDevices;
-                    if (num <= 0)
+                    if (num <= 0 || cbxLorrenexDevicesList.SelectedIndex < 0)
                     {
                         return;
                     }
@@ -474,7 +472,7 @@ namespace TalveVo
                 try
                 {
                     int num = iNumberOfLorrenexDevices;
-                    if (num <= 0)
+                    if (num <= 0 || cbxLorrenexDevicesList.SelectedIndex < 0)
                     {
                         return;
                     }
@@ -571,7 +569,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뻵뼏.SelectedIndex < 0) return;
                     int index = 뻵뼏.SelectedIndex;
                     genesysApp.iSelectedRow = index;
                     // This uses the 뼆뼾 token and the 뻿뼤 suffix.
@@ -594,7 +592,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || 뻵뼏.SelectedIndex < 0) return;
                     int index = 뻵뼏.SelectedIndex;
                     aoLorrenexDevices[index].TurnOffLight();
                     genesysApp.iSelectedRow = index;
@@ -681,7 +679,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || comboBoxGenPremium7.SelectedIndex < 0) return;
                     int index = comboBoxGenPremium7.SelectedIndex;
                     genesysPremiumApp.selectedRowIndex = index;
                     // This uses the 뼆뻽 token and the 뻿뽐 suffix. A device already holding the token
@@ -705,7 +703,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (iNumberOfLorrenexDevices <= 0) return;
+                    if (iNumberOfLorrenexDevices <= 0 || comboBoxGenPremium7.SelectedIndex < 0) return;
                     int index = comboBoxGenPremium7.SelectedIndex;
                     aoLorrenexDevices[index].TurnOffLight();
                     genesysPremiumApp.selectedRowIndex = index;

@@ -179,5 +179,28 @@ namespace TalveVo.Tests
             Assert.Equal(a.eg.뼾(), DeviceAppConfiguration.Default.Application_Device1);
             Assert.Equal(a.eg.뼳뻷(), form.zoomButton3.Text);
         }
+
+        // With no light chosen in the lights list, the pair button neither releases nor pairs a light, and its caption
+        // stays as it was.
+        [Fact]
+        public void ThePairButtonWithNoLightChosenChangesNeitherTheLightsNorItsCaption()
+        {
+            form.cbxLorrenexDevicesList.SelectedIndex = 1;
+            Click(form.statusControl5);
+            form.cbxLorrenexDevicesList.SelectedIndex = -1;
+
+            Click(form.statusControl5);
+
+            Assert.Equal(a.eg.뻽뽉(), form.aoLorrenexDevices[1].activeClients);
+            Assert.Equal(a.eg.뼳뼠(), form.statusControl5.Text);
+
+            form.cbxLorrenexDevicesList.SelectedIndex = 0;
+            form.cbxLorrenexDevicesList.SelectedIndex = -1;
+
+            Click(form.statusControl5);
+
+            Assert.Equal("", form.aoLorrenexDevices[0].activeClients);
+            Assert.Equal(a.eg.뼳뻷(), form.statusControl5.Text);
+        }
     }
 }
