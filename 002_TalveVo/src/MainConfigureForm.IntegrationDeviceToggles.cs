@@ -23,18 +23,16 @@ namespace TalveVo
 			{
 				try
 				{
-					// When iNumberOfLorrenexDevices is zero or less, the return leaves the method before the caption is
-					// flipped, so the button keeps its current state.
+					// When iNumberOfLorrenexDevices is zero or less, or no light is selected, the return leaves the method
+					// before the caption is flipped, so the button keeps its current state.
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뽄뽃.SelectedIndex < 0)
 					{
 						return;
 					}
 					int selectedIndex = 뽄뽃.SelectedIndex;
 					// The index is stored before the device list is touched. Later lines index
-					// aoLorrenexDevices through 뼳뼡.뽕뼸, which must equal selectedIndex here. A
-					// SelectedIndex of -1 throws inside the try, the catch swallows it, and the
-					// caption is still flipped.
+					// aoLorrenexDevices through 뼳뼡.뽕뼸, which must equal selectedIndex here.
 					뼳뼡.뽕뼸 = selectedIndex;
 					if (!string.IsNullOrEmpty(aoLorrenexDevices[selectedIndex].activeClients))
 					{
@@ -82,7 +80,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뽄뽃.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -226,7 +224,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뻿뻤.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -273,7 +271,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뻿뻤.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -412,7 +410,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뼞뼡.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -458,7 +456,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뼞뼡.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -595,7 +593,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뼋뻡.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -643,7 +641,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뼋뻡.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -778,7 +776,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뻿뻧.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -818,7 +816,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뻿뻧.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -951,7 +949,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뻵뼠.SelectedIndex < 0)
 					{
 						return;
 					}
@@ -997,7 +995,7 @@ namespace TalveVo
 				try
 				{
 					int num = iNumberOfLorrenexDevices;
-					if (num <= 0)
+					if (num <= 0 || 뻵뼠.SelectedIndex < 0)
 					{
 						return;
 					}
