@@ -164,7 +164,7 @@ namespace TalveVo
                 try
                 {
                     int num = iNumberOfLorrenexDevices;
-                    if (num <= 0)
+                    if (num <= 0 || cbxLorrenexDevicesList.SelectedIndex < 0)
                     {
                         return;
                     }
@@ -211,7 +211,7 @@ namespace TalveVo
                 try
                 {
                     int num = iNumberOfLorrenexDevices;
-                    if (num <= 0)
+                    if (num <= 0 || cbxLorrenexDevicesList.SelectedIndex < 0)
                     {
                         return;
                     }
