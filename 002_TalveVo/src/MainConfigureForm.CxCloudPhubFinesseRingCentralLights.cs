@@ -55,8 +55,8 @@ namespace TalveVo
 
         private void 뽛(object sender, EventArgs e)
     {
-        // With iNumberOfLorrenexDevices at zero or below the test does nothing, so the array is never indexed.
-        if (iNumberOfLorrenexDevices <= 0)
+        // With iNumberOfLorrenexDevices at zero or below, or no light chosen, the test does nothing, so the array is never indexed.
+        if (iNumberOfLorrenexDevices <= 0 || 뻿뻤.SelectedIndex < 0)
             return;
 
         int nIndex = 뻿뻤.SelectedIndex;
@@ -294,7 +294,7 @@ namespace TalveVo
 
         private void 뽖(object sender, EventArgs e)
         {
-            if (iNumberOfLorrenexDevices <= 0)
+            if (iNumberOfLorrenexDevices <= 0 || 뼞뼡.SelectedIndex < 0)
                 return;
 
             int nIndex = 뼞뼡.SelectedIndex;
@@ -505,7 +505,7 @@ namespace TalveVo
         }
         private void 뼠(object sender, EventArgs e)
         {
-            if (iNumberOfLorrenexDevices <= 0)
+            if (iNumberOfLorrenexDevices <= 0 || 뼋뻡.SelectedIndex < 0)
                 return;
 
             int nIndex = 뼋뻡.SelectedIndex;
@@ -717,7 +717,7 @@ namespace TalveVo
 
         private void 뻱(object sender, EventArgs e)
         {
-            if (iNumberOfLorrenexDevices <= 0)
+            if (iNumberOfLorrenexDevices <= 0 || 뻿뻧.SelectedIndex < 0)
                 return;
 
             int nIndex = 뻿뻧.SelectedIndex;
@@ -926,7 +926,7 @@ namespace TalveVo
         }
         private void 뼯(object sender, EventArgs e)
         {
-            if (iNumberOfLorrenexDevices <= 0)
+            if (iNumberOfLorrenexDevices <= 0 || 뻵뼠.SelectedIndex < 0)
                 return;
 
             int nIndex = 뻵뼠.SelectedIndex;
