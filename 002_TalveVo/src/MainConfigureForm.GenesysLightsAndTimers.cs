@@ -1098,16 +1098,17 @@ namespace TalveVo
             configAccessSemaphore.Reset();
             try
             {
-                TalveVo.Properties.AppConfiguration.Default.ApplicationRunningFirstTime = 뼳뼂;
-                TalveVo.Properties.AppConfiguration.Default.AutomaticUpdateEnabled = 뻰뽠;
-                TalveVo.Properties.AppConfiguration.Default.UpdateCheckInterval = 뻰뻯;
-                TalveVo.Properties.AppConfiguration.Default.LastUpdateCheckDate = strLastUpdateCheckDate;
 
-                TalveVo.Properties.AppConfiguration.Default.Save();
+            TalveVo.Properties.AppConfiguration.Default.ApplicationRunningFirstTime = 뼳뼂;
+            TalveVo.Properties.AppConfiguration.Default.AutomaticUpdateEnabled = 뻰뽠;
+            TalveVo.Properties.AppConfiguration.Default.UpdateCheckInterval = 뻰뻯;
+            TalveVo.Properties.AppConfiguration.Default.LastUpdateCheckDate = strLastUpdateCheckDate;
+
+            TalveVo.Properties.AppConfiguration.Default.Save();
             }
             finally
             {
-                configAccessSemaphore.Set();
+            configAccessSemaphore.Set();
             }
         }
     }
