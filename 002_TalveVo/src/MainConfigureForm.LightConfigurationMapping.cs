@@ -312,7 +312,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (디바이스Count <= 0)
+                    if (디바이스Count <= 0 || 매핑_장치1_콤보상자.SelectedIndex < 0)
                         return;
 
                     int oSelectedIndex = 매핑_장치1_콤보상자.SelectedIndex;
@@ -504,7 +504,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (디바이스Count <= 0)
+                    if (디바이스Count <= 0 || 매핑_장치2_콤보상자.SelectedIndex < 0)
                         return;
 
                     int oSelectedIndex = 매핑_장치2_콤보상자.SelectedIndex;
@@ -685,7 +685,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (디바이스Count <= 0)
+                    if (디바이스Count <= 0 || 매핑_장치3_콤보상자.SelectedIndex < 0)
                         return;
 
                     int oSelectedIndex = 매핑_장치3_콤보상자.SelectedIndex;
@@ -868,7 +868,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (디바이스Count <= 0)
+                    if (디바이스Count <= 0 || 매핑_장치4_콤보상자.SelectedIndex < 0)
                         return;
 
                     int oSelectedIndex = 매핑_장치4_콤보상자.SelectedIndex;
