@@ -61,7 +61,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (selectedRowCount <= 0)
+                    if (selectedRowCount <= 0 || ComboBox1.SelectedIndex < 0)
                     {
                         return;
                     }
@@ -105,7 +105,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (selectedRowCount <= 0)
+                    if (selectedRowCount <= 0 || ComboBox1.SelectedIndex < 0)
                     {
                         return;
                     }

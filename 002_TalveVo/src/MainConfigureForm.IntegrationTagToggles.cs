@@ -34,14 +34,13 @@ namespace TalveVo
             {
                 try
                 {
-                    // With no activities configured, this returns before the label is reassigned.
-                    // The button keeps its current text and nothing is posted.
-                    if (gintNumberOfActivities <= 0)
+                    // With no activities configured, or no light selected, this returns before the
+                    // label is reassigned. The button keeps its current text and nothing is posted.
+                    if (gintNumberOfActivities <= 0 || bwuhwActivityCodes3.SelectedIndex < 0)
                         return;
                     // The combo box position is used directly as an index into aoLorrenexDevices.
                     // The combo items and the device array must stay in the same order and length.
-                    // Any exception, including an index of -1 when nothing is selected, is
-                    // swallowed by the empty catch, and the label below still flips.
+                    // Any exception is swallowed by the empty catch, and the label below still flips.
                     var intIndex = bwuhwActivityCodes3.SelectedIndex;
                     // The index is stored on the integration before the alert is touched. The
                     // assignments below go through intActivityIndex1, so they must come after this
@@ -95,7 +94,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwActivityCodes3.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwActivityCodes3.SelectedIndex;
                     // The reset happens before the integration index is stored, unlike the apply
@@ -240,7 +239,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwActivityCodes2.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwActivityCodes2.SelectedIndex;
                     gB5Support.intCampaignIndex2 = intIndex;
@@ -281,7 +280,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwActivityCodes2.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwActivityCodes2.SelectedIndex;
                     // The device is reset before the home-email tags are stripped. Only the first
@@ -420,7 +419,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwMyCallStatusComboBox.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwMyCallStatusComboBox.SelectedIndex;
                     gBlynclightsStandalone.intDepartmentIndex = intIndex;
@@ -460,7 +459,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwMyCallStatusComboBox.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwMyCallStatusComboBox.SelectedIndex;
                     // The device is reset, then at most one Twilio token is stripped, checked in
@@ -601,7 +600,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwMyPhoneStatusComboBox.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwMyPhoneStatusComboBox.SelectedIndex;
                     gPureCloudOAuth.intChannelIndex = intIndex;
@@ -640,7 +639,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwMyPhoneStatusComboBox.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwMyPhoneStatusComboBox.SelectedIndex;
                     aoLorrenexDevices[intIndex].RevertLorrenexDeviceToDefault();
@@ -776,7 +775,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwActivityCodes1.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwActivityCodes1.SelectedIndex;
                     gIcManApp.intCategoryIndex1 = intIndex;
@@ -816,7 +815,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwActivityCodes1.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwActivityCodes1.SelectedIndex;
                     // The device is reset, then at most one token is stripped, checked in the
@@ -911,7 +910,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwMyStatusComboBox.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwMyStatusComboBox.SelectedIndex;
                     gTrimApp.intStatusIndex = intIndex;
@@ -950,7 +949,7 @@ namespace TalveVo
             {
                 try
                 {
-                    if (gintNumberOfActivities <= 0)
+                    if (gintNumberOfActivities <= 0 || bwuhwMyStatusComboBox.SelectedIndex < 0)
                         return;
                     var intIndex = bwuhwMyStatusComboBox.SelectedIndex;
                     // The device is reset, then the first of Counterpath degraded, Genesys
