@@ -20,6 +20,7 @@ namespace TalveVo.Tests
     {
         private readonly Softphone softphone = new Softphone("available", "Available");
         private readonly StringWriter console = new StringWriter();
+        private readonly TextWriter synchronizedConsole;
         private readonly TextWriter originalConsole = Console.Out;
         private readonly MainConfigureForm form;
 
@@ -27,7 +28,8 @@ namespace TalveVo.Tests
         {
             Settings.Default.Reset();
             ConfigSettingsBria.Default.Reset();
-            Console.SetOut(TextWriter.Synchronized(console));
+            synchronizedConsole = TextWriter.Synchronized(console);
+            Console.SetOut(synchronizedConsole);
             form = new MainConfigureForm();
             form.Show();
         }
@@ -59,9 +61,13 @@ namespace TalveVo.Tests
             }
         }
 
+        // The synchronized writer locks itself on each write, so the text is read under the same lock.
         private string Printed()
         {
-            return console.ToString();
+            lock (synchronizedConsole)
+            {
+                return console.ToString();
+            }
         }
 
         private static string Received(string status, string text)

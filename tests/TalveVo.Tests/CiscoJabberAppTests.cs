@@ -77,7 +77,8 @@ namespace TalveVo.Tests
         {
             TextWriter console = Console.Out;
             var output = new StringWriter();
-            Console.SetOut(output);
+            TextWriter synchronizedOutput = TextWriter.Synchronized(output);
+            Console.SetOut(synchronizedOutput);
             try
             {
                 action();
@@ -86,7 +87,10 @@ namespace TalveVo.Tests
             {
                 Console.SetOut(console);
             }
-            return output.ToString();
+            lock (synchronizedOutput)
+            {
+                return output.ToString();
+            }
         }
 
         [Fact]

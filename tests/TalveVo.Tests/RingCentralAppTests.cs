@@ -152,7 +152,8 @@ namespace TalveVo.Tests
             // A notification without its body is caught with the code's own message.
             TextWriter console = Console.Out;
             var output = new StringWriter();
-            Console.SetOut(output);
+            TextWriter synchronizedOutput = TextWriter.Synchronized(output);
+            Console.SetOut(synchronizedOutput);
             try
             {
                 Call(ringCentral, "Handle_Notification", "{\"event\":\"presence\"}");
@@ -161,7 +162,10 @@ namespace TalveVo.Tests
             {
                 Console.SetOut(console);
             }
-            Assert.StartsWith(SRes.RC_NOTIFY_CONSOLE + Environment.NewLine + SRes.RC_NOTIFY_ERR, output.ToString());
+            lock (synchronizedOutput)
+            {
+                Assert.StartsWith(SRes.RC_NOTIFY_CONSOLE + Environment.NewLine + SRes.RC_NOTIFY_ERR, output.ToString());
+            }
 
             // A phone state DetermineCurrentStatus gives becomes the status of its row: ringing is the incoming call,
             // which wins on the light shared with Teams even while Teams is on a call.
